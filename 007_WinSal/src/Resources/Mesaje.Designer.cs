@@ -4113,5 +4113,281 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("Eroaredestergereasigurat", resourceCulture);
             }
         }
+
+        internal static string CAPTION_SAVE_REPORT {
+            get {
+                return ResourceManager.GetString("CAPTION_SAVE_REPORT", resourceCulture);
+            }
+        }
+
+        internal static string DATE_FORMAT_YYYYMMDDHHMMSS {
+            get {
+                return ResourceManager.GetString("DATE_FORMAT_YYYYMMDDHHMMSS", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_CALCULARE_DECLARATIE_112_INFO {
+            get {
+                return ResourceManager.GetString("EDSD_CALCULARE_DECLARATIE_112_INFO", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_EROARE_LA_GENERARE_DECLARATIE_112 {
+            get {
+                return ResourceManager.GetString("EDSD_EROARE_LA_GENERARE_DECLARATIE_112", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_EXCEPTION_INITIALIZE {
+            get {
+                return ResourceManager.GetString("EDSD_EXCEPTION_INITIALIZE", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_REPORT_XML_FILE_FILTER {
+            get {
+                return ResourceManager.GetString("EDSD_REPORT_XML_FILE_FILTER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_VERIFICATIE_DECLARATIE_112_INFO {
+            get {
+                return ResourceManager.GetString("EDSD_VERIFICATIE_DECLARATIE_112_INFO", resourceCulture);
+            }
+        }
+
+        internal static string EXCEPTION_LOADING_DATA {
+            get {
+                return ResourceManager.GetString("EXCEPTION_LOADING_DATA", resourceCulture);
+            }
+        }
+
+        internal static string FILETYPE_XML {
+            get {
+                return ResourceManager.GetString("FILETYPE_XML", resourceCulture);
+            }
+        }
+
+        internal static string INFO_SAVE_REPORT_FAILURE {
+            get {
+                return ResourceManager.GetString("INFO_SAVE_REPORT_FAILURE", resourceCulture);
+            }
+        }
+
+        internal static string INFO_SAVE_REPORT_SUCCESS {
+            get {
+                return ResourceManager.GetString("INFO_SAVE_REPORT_SUCCESS", resourceCulture);
+            }
+        }
+
+        internal static string INFO_SAVE_REPORT_SUCCESS_SUFFIX {
+            get {
+                return ResourceManager.GetString("INFO_SAVE_REPORT_SUCCESS_SUFFIX", resourceCulture);
+            }
+        }
+
+        internal static string REPORT_DEFAULT_FILE_NAME {
+            get {
+                return ResourceManager.GetString("REPORT_DEFAULT_FILE_NAME", resourceCulture);
+            }
+        }
+
+        internal static string TAG_VALIDARE_DATE_ANEXA_45 {
+            get {
+                return ResourceManager.GetString("TAG_VALIDARE_DATE_ANEXA_45", resourceCulture);
+            }
+        }
+
+        internal static string TEXT_113_DECLARATIA_112_INFO_CALCULARE_HEADER {
+            get {
+                return ResourceManager.GetString("TEXT_113_DECLARATIA_112_INFO_CALCULARE_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string TEXT_113_DECLARATIA_112_INFO_SALVARE_HEADER {
+            get {
+                return ResourceManager.GetString("TEXT_113_DECLARATIA_112_INFO_SALVARE_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0126_BODY {
+            get {
+                return ResourceManager.GetString("EDSD_0126_BODY", resourceCulture);
+            }
+        }
+
+        internal static string ErrAdaugaDateSectA {
+            get {
+                return ResourceManager.GetString("ErrAdaugaDateSectA", resourceCulture);
+            }
+        }
+
+        internal static string ErrSalvareRegistru {
+            get {
+                return ResourceManager.GetString("ErrSalvareRegistru", resourceCulture);
+            }
+        }
+
+        internal static string ConfirmaStergereLinieDinDataGrid {
+            get {
+                return ResourceManager.GetString("ConfirmaStergereLinieDinDataGrid", resourceCulture);
+            }
+        }
+
+        internal static string ConfirmaStergereLinieDinDataGrid_INFO {
+            get {
+                return ResourceManager.GetString("ConfirmaStergereLinieDinDataGrid_INFO", resourceCulture);
+            }
+        }
+
+        internal static string InitFormError {
+            get {
+                return ResourceManager.GetString("InitFormError", resourceCulture);
+            }
+        }
+
+        internal static string EroareSectiunea1 {
+            get {
+                return ResourceManager.GetString("EroareSectiunea1", resourceCulture);
+            }
+        }
+
+        internal static string StergeB1 {
+            get {
+                return ResourceManager.GetString("StergeB1", resourceCulture);
+            }
+        }
+
+        internal static string StergereaDate {
+            get {
+                return ResourceManager.GetString("StergereaDate", resourceCulture);
+            }
+        }
+
+        internal static string CNP_COLUMN {
+            get {
+                return ResourceManager.GetString("CNP_COLUMN", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132 {
+            get {
+                return ResourceManager.GetString("EDSD_0132", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_2 {
+            get {
+                return ResourceManager.GetString("EDSD_0132_2", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_2_COLUMN {
+            get {
+                return ResourceManager.GetString("EDSD_0132_2_COLUMN", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_3 {
+            get {
+                return ResourceManager.GetString("EDSD_0132_3", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_3_COLUMN {
+            get {
+                return ResourceManager.GetString("EDSD_0132_3_COLUMN", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_4 {
+            get {
+                return ResourceManager.GetString("EDSD_0132_4", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_5 {
+            get {
+                return ResourceManager.GetString("EDSD_0132_5", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_5_COLUMN {
+            get {
+                return ResourceManager.GetString("EDSD_0132_5_COLUMN", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0132_COLUMN {
+            get {
+                return ResourceManager.GetString("EDSD_0132_COLUMN", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0200_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0200_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0201_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0201_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0202_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0202_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0203_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0203_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0204_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0204_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0205_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0205_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0206_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0206_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0208_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0208_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0209_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0209_NOM", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0209_1_NOM {
+            get {
+                return ResourceManager.GetString("EDSD_0209_1_NOM", resourceCulture);
+            }
+        }
+
+        internal static string SYSTEM_ERROR {
+            get {
+                return ResourceManager.GetString("SYSTEM_ERROR", resourceCulture);
+            }
+        }
     }
 }

@@ -64,18 +64,18 @@ namespace WinSal.Controls.d_112.v2_08
 
             // The first four columns are read-only. The tick column added below is the only one
             // the user can change.
-            dataGridViewAsigurati.Columns.Add(Localization.Messages.EDSD_0132, Localization.Messages.EDSD_0132_COLUMN);
+            dataGridViewAsigurati.Columns.Add(Resources.Mesaje.EDSD_0132, Resources.Mesaje.EDSD_0132_COLUMN);
             dataGridViewAsigurati.Columns[0].ReadOnly = true;
-            dataGridViewAsigurati.Columns.Add(Localization.Messages.EDSD_0132_2, Localization.Messages.EDSD_0132_2_COLUMN);
+            dataGridViewAsigurati.Columns.Add(Resources.Mesaje.EDSD_0132_2, Resources.Mesaje.EDSD_0132_2_COLUMN);
             dataGridViewAsigurati.Columns[1].ReadOnly = true;
-            dataGridViewAsigurati.Columns.Add(Localization.Messages.EDSD_0132_3, Localization.Messages.EDSD_0132_3_COLUMN);
+            dataGridViewAsigurati.Columns.Add(Resources.Mesaje.EDSD_0132_3, Resources.Mesaje.EDSD_0132_3_COLUMN);
             dataGridViewAsigurati.Columns[2].ReadOnly = true;
-            dataGridViewAsigurati.Columns.Add(Localization.Messages.EDSD_0132_4, Localization.Messages.CNP_COLUMN);
+            dataGridViewAsigurati.Columns.Add(Resources.Mesaje.EDSD_0132_4, Resources.Mesaje.CNP_COLUMN);
             dataGridViewAsigurati.Columns[3].ReadOnly = true;
 
             DataGridViewCheckBoxColumn checkboxColumn = new DataGridViewCheckBoxColumn();
-            checkboxColumn.HeaderText = Localization.Messages.EDSD_0132_5;
-            checkboxColumn.Name = Localization.Messages.EDSD_0132_5_COLUMN;
+            checkboxColumn.HeaderText = Resources.Mesaje.EDSD_0132_5;
+            checkboxColumn.Name = Resources.Mesaje.EDSD_0132_5_COLUMN;
             dataGridViewAsigurati.Columns.Add(checkboxColumn);
 
             dataGridViewAsigurati.CellDoubleClick += new DataGridViewCellEventHandler(dataGridViewAsigurati_CellDoubleClick);
@@ -107,7 +107,7 @@ namespace WinSal.Controls.d_112.v2_08
             {
                 // The direct bool cast relies on every row's tick cell holding a bool. The add
                 // path sets true and SetFormData sets false, so it is never left null.
-                if ((bool)((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Localization.Messages.EDSD_0132_5_COLUMN]).Value == true)
+                if ((bool)((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Resources.Mesaje.EDSD_0132_5_COLUMN]).Value == true)
                 {
                     buttonPrint.Enabled = true;
                     ok = true;
@@ -149,7 +149,7 @@ namespace WinSal.Controls.d_112.v2_08
 
             for (int i = 0; i < dataGridViewAsigurati.Rows.Count; i++)
             {
-                if ((bool)((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Localization.Messages.EDSD_0132_5_COLUMN]).Value == true)
+                if ((bool)((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Resources.Mesaje.EDSD_0132_5_COLUMN]).Value == true)
                 {
                     buttonPrint.Enabled = true;
                     ok = true;
@@ -201,19 +201,19 @@ namespace WinSal.Controls.d_112.v2_08
             // ticked employees, all inside a single DATA element.
             StringBuilder sb = new StringBuilder("<DATA Va=\"2.08\" Vcm=\"5\">");
 
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0200_NOM, new NomCASManager().CodDenumire()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0201_NOM, new NomTipSalariatManager()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0202_NOM, new NomPensionarManager().SearchByValue()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0203_NOM, new NomTipContractManager().Search2()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0204_NOM, new NomOreNormaZilnicaManager().GetOre()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0205_NOM, new NomConditiiSpecialeManager()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0206_NOM, new NomAlteEntitatiAsimilateManager()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0208_NOM, new NomTipSalariatManager()));
-            sb.Append(WinSalUtils.Util.NomenclatureToXml(Localization.Messages.EDSD_0209_NOM, new NomLocPrescriereCMManager()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0200_NOM, new NomCASManager().CodDenumire()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0201_NOM, new NomTipSalariatManager()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0202_NOM, new NomPensionarManager().SearchByValue()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0203_NOM, new NomTipContractManager().Search2()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0204_NOM, new NomOreNormaZilnicaManager().GetOre()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0205_NOM, new NomConditiiSpecialeManager()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0206_NOM, new NomAlteEntitatiAsimilateManager()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0208_NOM, new NomTipSalariatManager()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml(Resources.Mesaje.EDSD_0209_NOM, new NomLocPrescriereCMManager()));
 
             // This list is written by hand rather than through NomenclatureToXml. Each item is
             // emitted as Cd = Value and Den = Text.
-            sb.Append("<NOM Tip=\"" + Localization.Messages.EDSD_0209_1_NOM + "\">");
+            sb.Append("<NOM Tip=\"" + Resources.Mesaje.EDSD_0209_1_NOM + "\">");
             var listaTipuriCM = new TipuriCMManager().Search();
             foreach (ListItemRow<string> inr in listaTipuriCM)
             {
@@ -232,7 +232,7 @@ namespace WinSal.Controls.d_112.v2_08
             dataGridViewAsigurati.EndEdit();
             for (int i = 0; i < dataGridViewAsigurati.Rows.Count; i++)
             {
-                if ((bool)((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Localization.Messages.EDSD_0132_5_COLUMN]).Value == true)
+                if ((bool)((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Resources.Mesaje.EDSD_0132_5_COLUMN]).Value == true)
                 {
                     maAsigurat.Add(((AsiguratEduSALItem_2_08)dataGridViewAsigurati.Rows[i].Tag).Asigurat);
                 }
@@ -263,7 +263,7 @@ namespace WinSal.Controls.d_112.v2_08
                 chkNimic.Checked = false;
                 for (int i = 0; i < dataGridViewAsigurati.Rows.Count; i++)
                 {
-                    ((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Localization.Messages.EDSD_0132_5_COLUMN]).Value = true;
+                    ((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Resources.Mesaje.EDSD_0132_5_COLUMN]).Value = true;
                 }
 
                 buttonPrint.Enabled = true;
@@ -280,7 +280,7 @@ namespace WinSal.Controls.d_112.v2_08
                 chkTotal.Checked = false;
                 for (int i = 0; i < dataGridViewAsigurati.Rows.Count; i++)
                 {
-                    ((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Localization.Messages.EDSD_0132_5_COLUMN]).Value = false;
+                    ((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Resources.Mesaje.EDSD_0132_5_COLUMN]).Value = false;
                 }
 
                 buttonPrint.Enabled = false;
@@ -328,11 +328,11 @@ namespace WinSal.Controls.d_112.v2_08
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, new Exception(Localization.Messages.SYSTEM_ERROR, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Resources.Mesaje.EDSD_0126_HEADER, new Exception(Resources.Mesaje.SYSTEM_ERROR, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -366,11 +366,11 @@ namespace WinSal.Controls.d_112.v2_08
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, new Exception(Localization.Messages.SYSTEM_ERROR, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Resources.Mesaje.EDSD_0126_HEADER, new Exception(Resources.Mesaje.SYSTEM_ERROR, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -386,7 +386,7 @@ namespace WinSal.Controls.d_112.v2_08
                 if (dataGridViewAsigurati.CurrentRow != null)
                 {
                     if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.intrebare,
-                        Localization.Messages.EDSD_0251_HEADER, Localization.Messages.EDSD_0251) == System.Windows.Forms.DialogResult.Yes)
+                        Resources.Mesaje.EDSD_0251_HEADER, Resources.Mesaje.EDSD_0251) == System.Windows.Forms.DialogResult.Yes)
                     {
                         dataGridViewAsigurati.Rows.Remove(dataGridViewAsigurati.CurrentRow);
                         dataGridViewAsigurati.Refresh();
@@ -407,11 +407,11 @@ namespace WinSal.Controls.d_112.v2_08
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, new Exception(Localization.Messages.SYSTEM_ERROR, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Resources.Mesaje.EDSD_0126_HEADER, new Exception(Resources.Mesaje.SYSTEM_ERROR, ex));
                 Util.LogMessage(ex);
             }
         }

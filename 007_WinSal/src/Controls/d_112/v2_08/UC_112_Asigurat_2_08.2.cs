@@ -72,8 +72,8 @@ namespace WinSal.Controls.d_112.v2_08
             }
             catch (Exception ex)
             {
-                Util.LogMessage(ex);
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, "Eroare adaugare date asigurat",
+                WinSalUtils.Util.LogMessage(ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Eroare adaugare date asigurat",
                     new Exception("Eroare adaugare date asigurat", ex));
             }
         }
@@ -110,7 +110,7 @@ namespace WinSal.Controls.d_112.v2_08
         private void delToolStripButtonD_click(object sender, EventArgs evt)
         {
             if(dgvAsigD.CurrentRow != null && 
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Question, "Stergere date asigurat", "Aceasta operatie va sterge inregistrarea curenta. Continuati?") 
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, "Stergere date asigurat", "Aceasta operatie va sterge inregistrarea curenta. Continuati?") 
                 == DialogResult.Yes)
             {
                 // Removes CurrentRow, which is the focused row and can differ from the selected
@@ -244,7 +244,7 @@ namespace WinSal.Controls.d_112.v2_08
                 this.dgvCoas.SelectedRows[0].Cells[schemaPI.Prenume.ColumnName].Value);
 
             String stergereConfirmMesaj = String.Format("Aceasta operatie va sterge inregistrarea: {0}.\r\nContinuati?", stergereInformations);
-            if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Question, "Stergere Co-Asigurat", stergereConfirmMesaj) == DialogResult.No)
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, "Stergere Co-Asigurat", stergereConfirmMesaj) == DialogResult.No)
             {
                 return;
             }
@@ -254,17 +254,17 @@ namespace WinSal.Controls.d_112.v2_08
                 this.dgvCoas.Rows.RemoveAt(this.dgvCoas.CurrentRow.Index); ;
                 this.btnCoas_Sterge.Enabled = (this.dgvCoas.CurrentRow != null);
 
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.OK, "Stergere Co-Asigurat", "Stergerea s-a realizat cu succes.");
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.OK, "Stergere Co-Asigurat", "Stergerea s-a realizat cu succes.");
             }
             catch(EduSalException exWS)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, "Stergere Co-Asigurat", exWS);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Stergere Co-Asigurat", exWS);
 
                 
             }
             catch(Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, "Stergere Co-Asigurat", new Exception("Eroare la stergerea unui asigurat.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Stergere Co-Asigurat", new Exception("Eroare la stergerea unui asigurat.", ex));
             }
         }
 
@@ -446,7 +446,7 @@ namespace WinSal.Controls.d_112.v2_08
                 this.txtA9.Text = m_asig.asiguratA.A_9;
 
                 // The tax is shown in the format of the current culture.
-                DecimalManager dm = new DecimalManager(Application.CurrentCulture.NumberFormat);
+                DecimalManager dm = new DecimalManager(SelneRia.Cache.RunningCulture);
                 this.txtImpozit.Text = dm.DecimalToString10(item.Impozit);
 
 
@@ -503,7 +503,7 @@ namespace WinSal.Controls.d_112.v2_08
                 this.txtB2_6.Text = m_asig.asiguratB2.B2_6;
                 this.txtB2_7.Text = m_asig.asiguratB2.B2_7;
                 this.txtB2_7.Text = m_asig.asiguratB2.B2_7;
-                this.EnableControlB2(true);
+                this.SetSectionB2Enabled(true);
             }
         }
         #endregion
@@ -526,7 +526,7 @@ namespace WinSal.Controls.d_112.v2_08
                 this.txtB3_7.Text = m_asig.asiguratB3.B3_7;
                 this.txtB3_8.Text = m_asig.asiguratB3.B3_8;
                 this.txtB3_9.Text = m_asig.asiguratB3.B3_9;
-                this.EnableSectiuneaB3(true);
+                this.SetSectionB3Enabled(true);
             }
 
         }
@@ -551,7 +551,7 @@ namespace WinSal.Controls.d_112.v2_08
                 this.txtB4_8.Text = m_asig.asiguratB4.B4_8;
                 // Having section B4 data turns off deleting section A.
                 this.EnableSterge_SectA(false);
-                this.EnableAdaugareSectiuneB4(true);
+                this.SetSectionB4Enabled(true);
             }
         }
         #endregion

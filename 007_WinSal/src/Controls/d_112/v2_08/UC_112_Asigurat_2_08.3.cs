@@ -207,7 +207,7 @@ public partial class UC_112_Asigurat_2_08 : UserControl
             ReadSectionA(asig);
             // The tax value is parsed from the section A field only on this branch; on the other
             // branch the value already held in UxyUskqi0QF is kept and passed on below.
-            UxyUskqi0QF = new Compute.DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV()).DecimalParseExact(wi2U4LR2Tnw.Text);
+            UxyUskqi0QF = new Compute.DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(wi2U4LR2Tnw.Text);
         }
         else
         {
@@ -523,7 +523,7 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         // empty-grid checks above throw at once and stop further checks.
         if (TqgUsTRhH7t.ErrorCount > 0 || !isSuccess)
         {
-            throw new EduSalException(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0005);
+            throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
     }
 
@@ -584,8 +584,8 @@ public partial class UC_112_Asigurat_2_08 : UserControl
             // The parent is cast to FrmAsigurat_2_08; hosting this control in any other form makes
             // the cast throw, and the general handler below reports it.
             Parent.Tag = Tag;
-            ((Forms.d_112.v2_08.FrmAsigurat_2_08)Parent).DialogResult = DialogResult.OK;
-            ((Forms.d_112.v2_08.FrmAsigurat_2_08)Parent).Close();
+            ((WinSal.Forms.d_112.v2_08.FrmAsigurat_2_08)Parent).DialogResult = DialogResult.OK;
+            ((WinSal.Forms.d_112.v2_08.FrmAsigurat_2_08)Parent).Close();
         }
         catch (EduSalException ex)
         {

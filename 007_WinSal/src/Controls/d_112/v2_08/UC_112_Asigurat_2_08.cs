@@ -13,7 +13,7 @@ namespace WinSal.Controls.d_112.v2_08
     using WinSal.Classes.Core.UI;
     using WinSal.Classes.DataMapper.Nomenclatures;
     using WinSal.Classes.DataMapper.PersoaneIntretinere;
-    using WinSal.Classes.UI.DataGridViewManager;
+    using WinSal.Classes.UI;
     using WinSal.Forms.d_112.v2_08;
     using WinSalUtils;
 
@@ -252,7 +252,8 @@ namespace WinSal.Controls.d_112.v2_08
         public UC_112_Asigurat_2_08()
         {
             InitializeComponent();
-            this.btnAdaugaE3.Click += new EventHandler(this.AdaugaE3_Click);
+            InitializeLayout();
+            this.btnAdaugaE3.Click += new EventHandler(this.adaugaRandE3Buton_Click);
         }
 
         public UC_112_Asigurat_2_08(AsiguratEduSALItem_2_08 asig) : this()
@@ -262,10 +263,10 @@ namespace WinSal.Controls.d_112.v2_08
 
         private void UC_Asigurat_Load(object sender, EventArgs e)
         {
-            // Controls start disabled when no employee was passed in. The nomenclature lists and
-            // grid layout are still prepared.
+            // The section B4 edit/delete buttons start disabled when an employee was passed in. The
+            // nomenclature lists and grid layout are still prepared.
             bool enabled = Asigurat != null;
-            SetControlsEnabled(enabled);
+            EnableEliminareProdusButton(enabled);
 
             // Database-backed lists are loaded only at run time, so the designer can open the
             // control without a data source.
@@ -337,11 +338,11 @@ namespace WinSal.Controls.d_112.v2_08
                     // whatever fields were filled before the exception.
                     try
                     {
-                        this.LoadAsigurat(this.Asigurat);
+                        this.FillAsigurat(this.Asigurat);
                     }
                     catch (Exception exception1)
                     {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, MessageConstants.InitFormError, new Exception("UC_Asigurat/Load", exception1));
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.InitFormError, new Exception("UC_Asigurat/Load", exception1));
                         Util.LogMessage(exception1);
                     }
                 }
@@ -417,7 +418,7 @@ namespace WinSal.Controls.d_112.v2_08
                 // The base is read as a whole number before it is multiplied by the percentage
                 // from the salary parameters, and the result is rounded to whole units. For
                 // example, a base of 2000 at 0.005 gives 10.
-                somaj = Math.Round(Convert.ToInt32(this.txtBazaSomaj.Text) * ParametriSalarizare.GetParametri().ProcentSomaj);
+                somaj = Math.Round(Convert.ToInt32(this.txtBazaSomaj.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj);
             }
             this.txtContributieSomaj.Text = somaj.ToString();
         }
@@ -433,7 +434,7 @@ namespace WinSal.Controls.d_112.v2_08
             this.txtBazaSanatate.Text = this.txtBazaCalcul.Text;
             // Rounded the same way as the unemployment contribution. For example, a base of 3000
             // at 0.055 gives 165.
-            this.txtContributieSanatate.Text = Math.Round(Convert.ToInt32(this.txtBazaSanatate.Text) * ParametriSalarizare.GetParametri().ProcentSanatate).ToString();
+            this.txtContributieSanatate.Text = Math.Round(Convert.ToInt32(this.txtBazaSanatate.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         /// <summary>
@@ -443,7 +444,7 @@ namespace WinSal.Controls.d_112.v2_08
         private void BazaSanatate_KeyUp(object sender, KeyEventArgs e)
         {
             this.txtBazaCalcul.Text = this.txtBazaSanatate.Text;
-            this.txtContributieSanatate.Text = Math.Round(Convert.ToInt32(this.txtBazaSanatate.Text) * ParametriSalarizare.GetParametri().ProcentSanatate).ToString();
+            this.txtContributieSanatate.Text = Math.Round(Convert.ToInt32(this.txtBazaSanatate.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         private void AdaugaSectiuneanB1_Click(object sender, EventArgs e)
@@ -495,7 +496,7 @@ namespace WinSal.Controls.d_112.v2_08
             catch (Exception exception1)
             {
                 Util.LogMessage(exception1);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, MessageConstants.EroareSectiunea1, new Exception("UC_Asigurat_2_08/adaugaSectiuneanB1_Click", exception1));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EroareSectiunea1, new Exception("UC_Asigurat_2_08/adaugaSectiuneanB1_Click", exception1));
             }
         }
 
@@ -528,7 +529,7 @@ namespace WinSal.Controls.d_112.v2_08
         {
             // The row is removed only when one is current and the user confirms. Declining the
             // prompt leaves the grid untouched.
-            if (this.gridSectiuneaB1.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, MessageConstants.StergeB1, MessageConstants.StergereaDate) == DialogResult.Yes)
+            if (this.gridSectiuneaB1.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.StergeB1, WinSal.Resources.Mesaje.StergereaDate) == DialogResult.Yes)
             {
                 this.gridSectiuneaB1.Rows.Remove(this.gridSectiuneaB1.CurrentRow);
                 // The edit and delete buttons are disabled when the grid empties, so the edit

@@ -11,13 +11,10 @@ using WinSal.Classes.Core.d_112.v2_10;
 using AsiguratType = WinSal.Classes.Core.d_112.v2_10.AsiguratType;
 using WinSal.Classes.Core.d_112.v2_10.DataMapper;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.Core.individual;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Errors;
 using WinSal.Classes.UI;
 using WinSal.Classes.Utils;
-using WinSal.Common;
 using WinSal.Forms;
 using WinSal.Forms.d_112.v2_10;
 using WinSal.Forms.d_112_Anexe;
@@ -224,15 +221,15 @@ namespace WinSal.Controls.d_112.v2_10
         private void buttonTiparire_Click(object sender, EventArgs e)
         {
             System.Text.StringBuilder xmlString = new System.Text.StringBuilder("<nomenclators>");
-            xmlString.Append(Util.NomenclatureToXml("CAS", new NomCASManager().CodDenumire()));
-            xmlString.Append(Util.NomenclatureToXml("SalariatTipSalariat", new NomTipSalariatManager()));
-            xmlString.Append(Util.NomenclatureToXml("SalariatCoduriBenefPensionari", new NomPensionarManager().SearchByValue()));
-            xmlString.Append(Util.NomenclatureToXml("TipContractSalarii", new NomTipContractManager().Search2()));
-            xmlString.Append(Util.NomenclatureToXml("OreNormaZilnica", new NomOreNormaZilnicaManager().GetOre()));
-            xmlString.Append(Util.NomenclatureToXml("ConditiiSpeciale", new NomConditiiSpecialeManager()));
-            xmlString.Append(Util.NomenclatureToXml("AlteEntitatiAsimilate", new NomAlteEntitatiAsimilateManager()));
-            xmlString.Append(Util.NomenclatureToXml("CodTipSalariat", new NomTipSalariatManager()));
-            xmlString.Append(Util.NomenclatureToXml("LocPrescriereCM", new NomLocPrescriereCMManager()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("CAS", new NomCASManager().CodDenumire()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("SalariatTipSalariat", new NomTipSalariatManager()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("SalariatCoduriBenefPensionari", new NomPensionarManager().SearchByValue()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("TipContractSalarii", new NomTipContractManager().Search2()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("OreNormaZilnica", new NomOreNormaZilnicaManager().GetOre()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("ConditiiSpeciale", new NomConditiiSpecialeManager()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("AlteEntitatiAsimilate", new NomAlteEntitatiAsimilateManager()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("CodTipSalariat", new NomTipSalariatManager()));
+            xmlString.Append(WinSalUtils.Util.NomenclatureToXml("LocPrescriereCM", new NomLocPrescriereCMManager()));
             xmlString.Append("<distributie_casa_medicala>");
             List<ListItemRow<string>> tipuri_cm_list = new TipuriCMManager().Search();
             foreach (ListItemRow<string> row in tipuri_cm_list)
@@ -369,16 +366,16 @@ namespace WinSal.Controls.d_112.v2_10
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Error,
-                    MessageResources.Mesaje.EDSD_0126_HEADER,
+                    Resources.Mesaje.EDSD_0126_HEADER,
                     ee);
             }
             catch (Exception ee1)
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Error,
-                    MessageResources.Mesaje.EDSD_0126_HEADER,
+                    Resources.Mesaje.EDSD_0126_HEADER,
                     new Exception("NU SE POATE CONTINUA", ee1));
-                Util.LogMessage(ee1);
+                WinSalUtils.Util.LogMessage(ee1);
             }
         }
 
@@ -414,16 +411,16 @@ namespace WinSal.Controls.d_112.v2_10
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Error,
-                    MessageResources.Mesaje.EDSD_0126_HEADER,
+                    Resources.Mesaje.EDSD_0126_HEADER,
                     ee);
             }
             catch (Exception ee1)
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Error,
-                    MessageResources.Mesaje.EDSD_0126_HEADER,
+                    Resources.Mesaje.EDSD_0126_HEADER,
                     new Exception("NU SE POATE CONTINUA", ee1));
-                Util.LogMessage(ee1);
+                WinSalUtils.Util.LogMessage(ee1);
             }
         }
 
@@ -434,8 +431,8 @@ namespace WinSal.Controls.d_112.v2_10
                 // The && short-circuits, so the confirmation is asked only when a row is selected.
                 if (this.dataGridViewSalariat.CurrentRow != null && EduSalMessageBox.Show(
                 EduSalMessageBox.TipMesaj.Question,
-                MessageResources.Mesaje.EDSD_0251_HEADER,
-                MessageResources.Mesaje.EDSD_0251) == DialogResult.Yes)
+                Resources.Mesaje.EDSD_0251_HEADER,
+                Resources.Mesaje.EDSD_0251) == DialogResult.Yes)
                 {
                     this.dataGridViewSalariat.Rows.Remove(this.dataGridViewSalariat.CurrentRow);
                     dataGridViewSalariat.Refresh();
@@ -457,16 +454,16 @@ namespace WinSal.Controls.d_112.v2_10
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Error,
-                    MessageResources.Mesaje.EDSD_0126_HEADER,
+                    Resources.Mesaje.EDSD_0126_HEADER,
                     ee);
             }
             catch (Exception ee1)
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Error,
-                    MessageResources.Mesaje.EDSD_0126_HEADER,
+                    Resources.Mesaje.EDSD_0126_HEADER,
                     new Exception("NU SE POATE CONTINUA", ee1));
-                Util.LogMessage(ee1);
+                WinSalUtils.Util.LogMessage(ee1);
             }
         }
 

@@ -60,11 +60,11 @@ namespace WinSal.Controls.d_112.v2_10
             }
             catch (Exception ex)
             {
-                Util.LogMessage(ex);
+                WinSalUtils.Util.LogMessage(ex);
 
                 // Any failure is logged and shown to the user, and the grid is left as it was
                 // before the failing step.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.ErrAdaugaDateSectA, new Exception(Resources.ErrSalvareRegistru, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.Mesaje.ErrAdaugaDateSectA, new Exception(Resources.Mesaje.ErrSalvareRegistru, ex));
             }
         }
 
@@ -101,7 +101,7 @@ namespace WinSal.Controls.d_112.v2_10
         {
             if (dgvSectA.CurrentRow != null)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resources.ConfirmaStergereLinieDinDataGrid, Resources.ConfirmaStergereLinieDinDataGrid_INFO) == DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resources.Mesaje.ConfirmaStergereLinieDinDataGrid, Resources.Mesaje.ConfirmaStergereLinieDinDataGrid_INFO) == DialogResult.Yes)
                 {
                     // Removes the current row, which may differ from the selected row.
                     dgvSectA.Rows.Remove(dgvSectA.CurrentRow);
@@ -173,8 +173,8 @@ namespace WinSal.Controls.d_112.v2_10
             cmbTipFormulareC.RenderAsXml(data, "TipFormulareC");
             cmbxHarta.RenderAsXml(data, "CasaSanatate");
 
-            data.Append(Util.NomenclatureToXml("NomTipSalariat", (INomenclature)new NomTipSalariatManager()));
-            data.Append(Util.NomenclatureToXml("NomLocPrescriereCM", (INomenclature)new NomLocPrescriereCMManager()));
+            data.Append(WinSalUtils.Util.NomenclatureToXml("NomTipSalariat", (INomenclature)new NomTipSalariatManager()));
+            data.Append(WinSalUtils.Util.NomenclatureToXml("NomLocPrescriereCM", (INomenclature)new NomLocPrescriereCMManager()));
 
             data.Append("<NomenclatureCMs>");
 
@@ -374,7 +374,7 @@ namespace WinSal.Controls.d_112.v2_10
                 txtGradInv.Text = dataAsigurat.asiguratA.A_7;
                 txtValDataInv.Text = dataAsigurat.asiguratA.A_8;
                 txtValDataExp.Text = dataAsigurat.asiguratA.A_9;
-                txtSumImpozit.Text = new DecimalManager(DecimalManager.RoundMode.None).DecimalToString10(value.Impozit);
+                txtSumImpozit.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(value.Impozit);
 
                 // Blochez controalele
 
@@ -427,7 +427,7 @@ namespace WinSal.Controls.d_112.v2_10
 
                 // Only saved B2 data unlocks the withholding controls. Without it they keep their
                 // current state.
-                SetStareControaleRetB2(true);
+                EnableSectiuneaB2(true);
             }
         }
 
@@ -449,7 +449,7 @@ namespace WinSal.Controls.d_112.v2_10
                 txtB3_8.Text = dataAsigurat.asiguratB3.B3_8;
                 txtB3_9.Text = dataAsigurat.asiguratB3.B3_9;
 
-                SetStareControaleFelPrestatie(true);
+                EnableSectiuneaB3(true);
             }
         }
 
@@ -474,7 +474,7 @@ namespace WinSal.Controls.d_112.v2_10
                 txtFormulare7.Text = dataAsigurat.asiguratB4.B4_8;
 
                 SetStareControale(false);
-                SetStareControaleB4(true);               
+                EnableSectiuneaB4(true);               
             }
         }
 

@@ -56,7 +56,7 @@ namespace WinSal.Controls.d_112.v2_10
                     sectiuneE3.AreSectiuneaA =
                         zh5AUkoiwJN;
                     sectiuneE3.EventSterge +=
-                        lU1AUlu3muP;
+                        pn_EventSterge;
                     sectiuneE3.SetFormData(
                         c8eAUsHccWU.asiguratE3[t]);
                     DIyAtrkcAcn.Parent.Controls.Add(
@@ -248,7 +248,7 @@ namespace WinSal.Controls.d_112.v2_10
                 // Only the section A path refreshes this value. On the other path it keeps
                 // whatever an earlier read stored, and that value then goes into Impozit below.
                 B4kAU40tmli = new DecimalManager(
-                    EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV()).DecimalParseExact(
+                    SelneRia.Cache.RunningCulture).DecimalParseExact(
                                                       JmHAvXGaDRW.Text);
             }
             else
@@ -535,7 +535,7 @@ namespace WinSal.Controls.d_112.v2_10
             // SaveData shows to the user.
             if(Jc0AUjgUUZa.ErrorCount > 0 || !valid)
                 throw new EduSalException(
-                    LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0005);
+                    WinSal.Resources.Mesaje.EDSD_0005);
         }
         /// <summary>
         /// Any exception from setting Enabled is swallowed, so one failing list does not stop the

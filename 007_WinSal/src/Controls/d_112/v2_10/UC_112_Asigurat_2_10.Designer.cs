@@ -449,7 +449,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.TUGAvNCRHNq.Text = "Adauga";
             this.TUGAvNCRHNq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.TUGAvNCRHNq.UseMnemonic = true;
-            this.TUGAvNCRHNq.Click += new System.EventHandler(this.JaJAUYwEkhn);
+            this.TUGAvNCRHNq.Click += new System.EventHandler(this.btnDbAdaugare_Click);
             // 
             // iBaAvCIqBQI
             // 
@@ -471,7 +471,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.iBaAvCIqBQI.Text = "Renunta";
             this.iBaAvCIqBQI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.iBaAvCIqBQI.UseMnemonic = true;
-            this.iBaAvCIqBQI.Click += new System.EventHandler(this.oSFAUryRxZI);
+            this.iBaAvCIqBQI.Click += new System.EventHandler(this.btnDbStergere_Click);
             // 
             // YbfAvVTwsa7
             // 
@@ -493,7 +493,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.YbfAvVTwsa7.Text = "Modifica";
             this.YbfAvVTwsa7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.YbfAvVTwsa7.UseMnemonic = true;
-            this.YbfAvVTwsa7.Click += new System.EventHandler(this.coeAUQlt0gN);
+            this.YbfAvVTwsa7.Click += new System.EventHandler(this.btnDbInlocuire_Click);
             // 
             // Tb1Avy1YQCA
             // 
@@ -1273,7 +1273,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.mHZAtSRljPZ.Text = "Adauga";
             this.mHZAtSRljPZ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.mHZAtSRljPZ.UseMnemonic = true;
-            this.mHZAtSRljPZ.Click += new System.EventHandler(this.WAiAUEvdbVT);
+            this.mHZAtSRljPZ.Click += new System.EventHandler(this.btnAdaugaE3_Click);
             // 
             // rK9AvIwMmXR
             // 
@@ -1595,7 +1595,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.VwBAvf95kjA.Text = "Renunta";
             this.VwBAvf95kjA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.VwBAvf95kjA.UseMnemonic = true;
-            this.VwBAvf95kjA.Click += new System.EventHandler(this.DaPAUhqZHYS);
+            this.VwBAvf95kjA.Click += new System.EventHandler(this.btnStergeSectA_Click);
             // 
             // VJOAvqCd0oT
             // 
@@ -1617,7 +1617,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.VJOAvqCd0oT.Text = "Adauga";
             this.VJOAvqCd0oT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.VJOAvqCd0oT.UseMnemonic = true;
-            this.VJOAvqCd0oT.Click += new System.EventHandler(this.trhAUap0Qnq);
+            this.VJOAvqCd0oT.Click += new System.EventHandler(this.btnAdaugaSectA_Click);
             // 
             // ApNAvRZ7cAQ
             // 
@@ -1639,7 +1639,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.ApNAvRZ7cAQ.Text = "Modifica";
             this.ApNAvRZ7cAQ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ApNAvRZ7cAQ.UseMnemonic = true;
-            this.ApNAvRZ7cAQ.Click += new System.EventHandler(this.etcAU21iXR8);
+            this.ApNAvRZ7cAQ.Click += new System.EventHandler(this.btnEditeazaSectA_Click);
             // 
             // h9oAvLiUfF0
             // 
@@ -1705,7 +1705,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.JGKAtaf9khg.Name = "JGKAtaf9khg";
             this.JGKAtaf9khg.Size = new System.Drawing.Size(164, 19);
             this.JGKAtaf9khg.TabIndex = 25;
-            this.JGKAtaf9khg.SelectedIndexChanged += new System.EventHandler(this.rGEAUGNGKaa);
+            this.JGKAtaf9khg.SelectedIndexChanged += new System.EventHandler(this.cmbProgram_SelectedIndexChanged);
             // 
             // SfIAt2ZVfOy
             // 
@@ -2369,7 +2369,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.lhkAv7LNZk7.Text = "Renunta";
             this.lhkAv7LNZk7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lhkAv7LNZk7.UseMnemonic = true;
-            this.lhkAv7LNZk7.Click += new System.EventHandler(this.jwMAUJtQXxP);
+            this.lhkAv7LNZk7.Click += new System.EventHandler(this.btnStergePI_Click);
             // 
             // PwCAvaAvQvF
             // 
@@ -2673,8 +2673,8 @@ namespace WinSal.Controls.d_112.v2_10
             this.ma9AABNjb1Q.Size = new System.Drawing.Size(100, 21);
             this.ma9AABNjb1Q.TabIndex = 10;
             this.ma9AABNjb1Q.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ma9AABNjb1Q.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kd9AUUYU2Qv);
-            this.ma9AABNjb1Q.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TSQAUA86ExW);
+            this.ma9AABNjb1Q.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.ma9AABNjb1Q.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             this.ma9AABNjb1Q.KeyUp += new System.Windows.Forms.KeyEventHandler(this.mk1AUtvHKDF);
             // 
             // cQGAAC4ppFt
@@ -2698,8 +2698,8 @@ namespace WinSal.Controls.d_112.v2_10
             this.uDTAAVGfCsj.Size = new System.Drawing.Size(100, 21);
             this.uDTAAVGfCsj.TabIndex = 8;
             this.uDTAAVGfCsj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uDTAAVGfCsj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kd9AUUYU2Qv);
-            this.uDTAAVGfCsj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TSQAUA86ExW);
+            this.uDTAAVGfCsj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.uDTAAVGfCsj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             this.uDTAAVGfCsj.KeyUp += new System.Windows.Forms.KeyEventHandler(this.SafAU8Kw4cn);
             // 
             // XU9AAN1Ipni
@@ -2712,8 +2712,8 @@ namespace WinSal.Controls.d_112.v2_10
             this.XU9AAN1Ipni.Size = new System.Drawing.Size(100, 21);
             this.XU9AAN1Ipni.TabIndex = 7;
             this.XU9AAN1Ipni.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.XU9AAN1Ipni.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kd9AUUYU2Qv);
-            this.XU9AAN1Ipni.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TSQAUA86ExW);
+            this.XU9AAN1Ipni.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.XU9AAN1Ipni.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             this.XU9AAN1Ipni.KeyUp += new System.Windows.Forms.KeyEventHandler(this.F7FAUvOIAiJ);
             // 
             // sR1AAyrQKUC
@@ -2841,7 +2841,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.e5pAv64S8Jw.Text = "Salveaza";
             this.e5pAv64S8Jw.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.e5pAv64S8Jw.UseMnemonic = true;
-            this.e5pAv64S8Jw.Click += new System.EventHandler(this.mTFASzs9chw);
+            this.e5pAv64S8Jw.Click += new System.EventHandler(this.btnSalvare_Click);
             // 
             // GvKAvmD6u7v
             // 
@@ -2864,7 +2864,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.GvKAvmD6u7v.Text = "Renunta";
             this.GvKAvmD6u7v.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.GvKAvmD6u7v.UseMnemonic = true;
-            this.GvKAvmD6u7v.Click += new System.EventHandler(this.NhbAUSwJt5k);
+            this.GvKAvmD6u7v.Click += new System.EventHandler(this.btnRenunta_Click);
             // 
             // UC_112_Asigurat_2_10
             // 
@@ -2877,7 +2877,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.Controls.Add(this.UGpAvG9a8jC);
             this.Name = "UC_112_Asigurat_2_10";
             this.Size = new System.Drawing.Size(729, 569);
-            this.Load += new System.EventHandler(this.rsPASdYwixY);
+            this.Load += new System.EventHandler(this.UC_112_Asigurat_2_10_Load);
             this.UGpAvG9a8jC.ResumeLayout(false);
             this.v69AA9744t1.ResumeLayout(false);
             this.v69AA9744t1.PerformLayout();

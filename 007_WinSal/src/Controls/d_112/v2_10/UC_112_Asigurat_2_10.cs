@@ -15,9 +15,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.UI;
 using WinSal.Classes.Core.d_112.v2_10;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
-using Garrovo.Classes;
 using WinSal.Forms.d_112.v2_10;
-using Garrovo.Classes.Utils;
 using UserControl = System.Windows.Forms.UserControl;
 using WinSal.Classes;
 
@@ -271,6 +269,7 @@ namespace WinSal.Controls.d_112.v2_10
         public UC_112_Asigurat_2_10()
         {
             InitializeComponent();
+            InitializeLayout();
             // This handler is wired here rather than in the designer file.
             this.btnDaf2.Click += new EventHandler(btnDaf2_Click);
         }
@@ -293,9 +292,9 @@ namespace WinSal.Controls.d_112.v2_10
         /// <param name="e"></param>
         private void UC_112_Asigurat_2_10_Load(object b, EventArgs e)
         {
-            // Controls are enabled or disabled before any data is loaded; they stay disabled when
-            // no insured entry was supplied.
-            EnableControls(Asigurat != null);
+            // The identity box is read-only (and two buttons disabled) when an entry was passed in,
+            // before any data is loaded.
+            SetViewMode(Asigurat != null);
 
 
             // The lookup managers read nomenclature data, so they must not run inside the Windows
@@ -311,7 +310,7 @@ namespace WinSal.Controls.d_112.v2_10
                 ddlCasSectorAM2A.SelectedIndex = -1;
 
                 List<NomTipScutireImpozitRow> scutiri = new NomTipScutireImpozitManager().GetAll();
-                ddlCbScutire.DataSource = scutiri.Select(row => new ListItemRow<string>(row.Cod, row.Denumire)).ToList();
+                ddlCbScutire.DataSource = scutiri.Select(row => new ListItemRow<string>(row.Text, row.Value.ToString())).ToList();
                 ddlCbScutire.DataBind();
                 // Index 0 preselects the first exemption type. This requires the exemption list to
                 // contain at least one row.
@@ -379,7 +378,7 @@ namespace WinSal.Controls.d_112.v2_10
                     // form still opens and the snapshot below is still taken.
                     try
                     {
-                        BindData(Asigurat);
+                        SetFormData(Asigurat);
                     }
                     catch (Exception ex)
                     {

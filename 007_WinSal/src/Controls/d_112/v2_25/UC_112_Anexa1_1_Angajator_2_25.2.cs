@@ -6,7 +6,7 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_25;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Taxe;
-using WinSal.Forms.Taxe;
+using WinSal.Forms;
 
 namespace WinSal.Controls.d_112.v2_25
 {
@@ -37,7 +37,7 @@ namespace WinSal.Controls.d_112.v2_25
                     // Once at least one entry exists, edit and delete become available.
                     btn_ModificaAjutorDeces.Enabled = true;
                     btn_StergeAjutorDeces.Enabled = true;
-                    ActualizeazaAjutorDeces();
+                    RecalculateAvocatTotals();
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace WinSal.Controls.d_112.v2_25
                     // The dialog is prefilled from the grid cells by column index, so these
                     // indexes must match the order used when rows are added.
                     formAjutor.Adresa = new AjutorDecesRow();
-                    formAjutor.Adresa.IdStatPlata = SettingsManager.Instance.GetStatPlataCurent().IDStatPlata;
+                    formAjutor.Adresa.IdStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
                     formAjutor.Adresa.NumePrenumePersoanaDecedata = row.Cells[1].Value.ToString();
                     formAjutor.Adresa.CNPPersoanaDecedata = row.Cells[0].Value.ToString();
                     formAjutor.Adresa.SerieNumarCertificat = row.Cells[2].Value.ToString();
@@ -84,7 +84,7 @@ namespace WinSal.Controls.d_112.v2_25
                         btn_StergeAjutorDeces.Enabled = true;
                     }
                     // Totals are refreshed whether the dialog was confirmed or cancelled.
-                    ActualizeazaAjutorDeces();
+                    RecalculateAvocatTotals();
                 }
             }
         }
@@ -109,7 +109,7 @@ namespace WinSal.Controls.d_112.v2_25
                     btn_ModificaAjutorDeces.Enabled = false;
                     btn_StergeAjutorDeces.Enabled = false;
                 }
-                ActualizeazaAjutorDeces();
+                RecalculateAvocatTotals();
             }
         }
 
@@ -268,12 +268,12 @@ namespace WinSal.Controls.d_112.v2_25
                 // empty string and zero are passed as given.
                 WinSal.Forms.d_112.v2_25.RaportAnexa_1_1 raport = new WinSal.Forms.d_112.v2_25.RaportAnexa_1_1();
 
-                raport.SetParameters("", 0, "1.1", declaratieUnica);
+                raport.SetParameters("", 0, "1.1", _declaratie);
                 raport.ShowDialog();
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.critic, Resources.EDSD_0126_HEADER, new Exception(Resources.EDSD_0126_BODY, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.critic, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0126_BODY, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -283,30 +283,30 @@ namespace WinSal.Controls.d_112.v2_25
         {
             // The message is also kept in the provider's Tag so other code can read the last
             // error, and focus moves to the offending control.
-            errorProvider.SetError(control, mesaj);
+            errorNotifier.SetError(control, mesaj);
             control.Focus();
-            errorProvider.Tag = mesaj;
+            errorNotifier.Tag = mesaj;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetFormData(AngajatorType angajator)
         {
-            txt_AdresaSediuSocial.Text = angajator.adrSoc;
-            txt_TelefonSediuSocial.Text = angajator.telSoc;
-            txt_NrRegConcCad.Text = angajator.rgCom;
-            txt_FaxSediuSocial.Text = angajator.faxSoc;
-            txt_EmailSediuSocial.Text = angajator.mailSoc;
+            descriptionTextBox.Text = angajator.adrSoc;
+            phoneTextBox.Text = angajator.telSoc;
+            nameTextBox.Text = angajator.rgCom;
+            registrationTextBox.Text = angajator.faxSoc;
+            addressTextBox.Text = angajator.mailSoc;
             this.cmbAutoritateTutelara.Text = string.Empty;
 
             // Only the exact lowercase string "true" checks the box; null or any other text leaves
             // it unchecked.
-            chkAM.Checked = angajator.datCAM == "true" ? true : false;
+            isActiveCheckBox.Checked = angajator.datCAM == "true" ? true : false;
             
             // The data source is bound before SelectedValue is set, so the stored code can be
             // matched against the loaded list.
-            cb_CASAng.DataSource = new NomCASManager().CodDenumire();
-            cb_CASAng.DataBind();
-            cb_CASAng.SelectedValue = angajator.casaAng.ToString();
+            countyDropDown.DataSource = new NomCASManager().CodDenumire();
+            countyDropDown.DataBind();
+            countyDropDown.SelectedValue = angajator.casaAng.ToString();
 
             // Each section loader returns without doing anything when its section is absent,
             // except C2, which zeroes its boxes.
@@ -531,9 +531,9 @@ namespace WinSal.Controls.d_112.v2_25
         {
             if (angajator.angajatorF1 != null)
             {
-                txt_angajatorF1_suma.Text = angajator.angajatorF1.F1_suma;
-                txt_angajatorF1_suma_ded.Text = angajator.angajatorF1.F1_suma_ded;
-                txt_angajatorF1_deplata.Text = angajator.angajatorF1.F1_deplata;
+                employeeSearchNumeric.Text = angajator.angajatorF1.F1_suma;
+                activeEmployeesNumeric.Text = angajator.angajatorF1.F1_suma_ded;
+                totalEmployeesNumeric.Text = angajator.angajatorF1.F1_deplata;
                 txt_angajatorF1_suma_scut.Text = angajator.angajatorF1.F1_suma_scut;
             }
         }
@@ -545,12 +545,12 @@ namespace WinSal.Controls.d_112.v2_25
             {
                 // The grid is cleared only when the section is present; otherwise existing rows
                 // stay.
-                this.dgv_angajatorF2.Rows.Clear();
+                this.employeeGrid.Rows.Clear();
 
                 foreach (AngajatorF2Type angajatorF2 in angajator.angajatorF2)
                 {
                     // Columns are id, CIF and amount, in that order.
-                    this.dgv_angajatorF2.Rows.Add(new object[] { angajatorF2.F2_id, angajatorF2.F2_cif, angajatorF2.F2_suma });
+                    this.employeeGrid.Rows.Add(new object[] { angajatorF2.F2_id, angajatorF2.F2_cif, angajatorF2.F2_suma });
                 }
             }
         }
@@ -610,21 +610,21 @@ namespace WinSal.Controls.d_112.v2_25
             // defaults.
             declaratie.angajator.angajatorC1 = new AngajatorC1Type();
 
-            declaratie.angajator.angajatorC1.C1_11 = GetTextValue(txt_angajatorC1_11);
-            declaratie.angajator.angajatorC1.C1_12 = GetTextValue(txt_angajatorC1_12);
-            declaratie.angajator.angajatorC1.C1_13 = GetTextValue(txt_angajatorC1_13);
-            declaratie.angajator.angajatorC1.C1_21 = GetTextValue(txt_angajatorC1_21);
-            declaratie.angajator.angajatorC1.C1_22 = GetTextValue(txt_angajatorC1_22);
-            declaratie.angajator.angajatorC1.C1_23 = GetTextValue(txt_angajatorC1_23);
-            declaratie.angajator.angajatorC1.C1_31 = GetTextValue(txt_angajatorC1_31);
-            declaratie.angajator.angajatorC1.C1_32 = GetTextValue(txt_angajatorC1_32);
-            declaratie.angajator.angajatorC1.C1_33 = GetTextValue(txt_angajatorC1_33);
-            declaratie.angajator.angajatorC1.C1_T1 = GetTextValue(txt_angajatorC1_T1);
-            declaratie.angajator.angajatorC1.C1_T2 = GetTextValue(txt_angajatorC1_T2);
-            declaratie.angajator.angajatorC1.C1_T3 = GetTextValue(txt_angajatorC1_T3);
-            declaratie.angajator.angajatorC1.C1_T = GetTextValue(txt_angajatorC1_T);
-            declaratie.angajator.angajatorC1.C1_5 = GetTextValue(txt_angajatorC1_5);
-            declaratie.angajator.angajatorC1.C1_7 = GetTextValue(txt_angajatorC1_7);
+            declaratie.angajator.angajatorC1.C1_11 = StringReturn(txt_angajatorC1_11);
+            declaratie.angajator.angajatorC1.C1_12 = StringReturn(txt_angajatorC1_12);
+            declaratie.angajator.angajatorC1.C1_13 = StringReturn(txt_angajatorC1_13);
+            declaratie.angajator.angajatorC1.C1_21 = StringReturn(txt_angajatorC1_21);
+            declaratie.angajator.angajatorC1.C1_22 = StringReturn(txt_angajatorC1_22);
+            declaratie.angajator.angajatorC1.C1_23 = StringReturn(txt_angajatorC1_23);
+            declaratie.angajator.angajatorC1.C1_31 = StringReturn(txt_angajatorC1_31);
+            declaratie.angajator.angajatorC1.C1_32 = StringReturn(txt_angajatorC1_32);
+            declaratie.angajator.angajatorC1.C1_33 = StringReturn(txt_angajatorC1_33);
+            declaratie.angajator.angajatorC1.C1_T1 = StringReturn(txt_angajatorC1_T1);
+            declaratie.angajator.angajatorC1.C1_T2 = StringReturn(txt_angajatorC1_T2);
+            declaratie.angajator.angajatorC1.C1_T3 = StringReturn(txt_angajatorC1_T3);
+            declaratie.angajator.angajatorC1.C1_T = StringReturn(txt_angajatorC1_T);
+            declaratie.angajator.angajatorC1.C1_5 = StringReturn(txt_angajatorC1_5);
+            declaratie.angajator.angajatorC1.C1_7 = StringReturn(txt_angajatorC1_7);
         }
     }
 }

@@ -40,8 +40,8 @@ namespace WinSal.Controls.d_112.v2_25
             topRightBox2.Size = new System.Drawing.Size (100, 21);
             topRightBox2.TabIndex = 3;
             topRightBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            topRightBox2.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            topRightBox2.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            topRightBox2.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            topRightBox2.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // topRightLabel1
             // 
@@ -64,8 +64,8 @@ namespace WinSal.Controls.d_112.v2_25
             topRightBox1.Size = new System.Drawing.Size (100, 21);
             topRightBox1.TabIndex = 2;
             topRightBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            topRightBox1.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            topRightBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            topRightBox1.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            topRightBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // topLeftLabel2
             // 
@@ -88,8 +88,8 @@ namespace WinSal.Controls.d_112.v2_25
             topLeftBox2.Size = new System.Drawing.Size (100, 21);
             topLeftBox2.TabIndex = 1;
             topLeftBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            topLeftBox2.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            topLeftBox2.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            topLeftBox2.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            topLeftBox2.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // topLeftLabel1
             // 
@@ -260,8 +260,8 @@ namespace WinSal.Controls.d_112.v2_25
             row4Col4Box.TabIndex = 135;
             row4Col4Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row4Col4Box.TextChanged += new System.EventHandler (Row4Col4Box_TextChanged);
-            row4Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row4Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row4Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row4Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row4Col3Box
             // 
@@ -274,8 +274,8 @@ namespace WinSal.Controls.d_112.v2_25
             row4Col3Box.TabIndex = 134;
             row4Col3Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row4Col3Box.TextChanged += new System.EventHandler (Row4Col3Box_TextChanged);
-            row4Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row4Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row4Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row4Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row4Col2Box
             // 
@@ -287,8 +287,8 @@ namespace WinSal.Controls.d_112.v2_25
             row4Col2Box.Size = new System.Drawing.Size (65, 21);
             row4Col2Box.TabIndex = 133;
             row4Col2Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row4Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row4Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row4Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row4Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row4Col1Box
             // 
@@ -300,8 +300,8 @@ namespace WinSal.Controls.d_112.v2_25
             row4Col1Box.Size = new System.Drawing.Size (65, 21);
             row4Col1Box.TabIndex = 132;
             row4Col1Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row4Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row4Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row4Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row4Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row4Label
             // 
@@ -325,8 +325,8 @@ namespace WinSal.Controls.d_112.v2_25
             row3Col4Box.TabIndex = 131;
             row3Col4Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row3Col4Box.TextChanged += new System.EventHandler (Row3Col4Box_TextChanged);
-            row3Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row3Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row3Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row3Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row3Col3Box
             // 
@@ -339,8 +339,8 @@ namespace WinSal.Controls.d_112.v2_25
             row3Col3Box.TabIndex = 130;
             row3Col3Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row3Col3Box.TextChanged += new System.EventHandler (Row3Col3Box_TextChanged);
-            row3Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row3Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row3Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row3Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row3Col2Box
             // 
@@ -352,8 +352,8 @@ namespace WinSal.Controls.d_112.v2_25
             row3Col2Box.Size = new System.Drawing.Size (65, 21);
             row3Col2Box.TabIndex = 129;
             row3Col2Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row3Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row3Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row3Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row3Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row3Col1Box
             // 
@@ -365,8 +365,8 @@ namespace WinSal.Controls.d_112.v2_25
             row3Col1Box.Size = new System.Drawing.Size (65, 21);
             row3Col1Box.TabIndex = 128;
             row3Col1Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row3Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row3Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row3Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row3Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row3Label
             // 
@@ -390,8 +390,8 @@ namespace WinSal.Controls.d_112.v2_25
             row2Col4Box.TabIndex = 127;
             row2Col4Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row2Col4Box.TextChanged += new System.EventHandler (Row2Col4Box_TextChanged);
-            row2Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row2Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row2Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row2Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row2Col3Box
             // 
@@ -404,8 +404,8 @@ namespace WinSal.Controls.d_112.v2_25
             row2Col3Box.TabIndex = 126;
             row2Col3Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row2Col3Box.TextChanged += new System.EventHandler (Row2Col3Box_TextChanged);
-            row2Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row2Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row2Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row2Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row2Col2Box
             // 
@@ -417,8 +417,8 @@ namespace WinSal.Controls.d_112.v2_25
             row2Col2Box.Size = new System.Drawing.Size (65, 21);
             row2Col2Box.TabIndex = 125;
             row2Col2Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row2Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row2Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row2Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row2Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row2Col1Box
             // 
@@ -430,8 +430,8 @@ namespace WinSal.Controls.d_112.v2_25
             row2Col1Box.Size = new System.Drawing.Size (65, 21);
             row2Col1Box.TabIndex = 124;
             row2Col1Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row2Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row2Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row2Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row2Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row2Label
             // 
@@ -455,8 +455,8 @@ namespace WinSal.Controls.d_112.v2_25
             row1Col4Box.TabIndex = 123;
             row1Col4Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row1Col4Box.TextChanged += new System.EventHandler (Row1Col4Box_TextChanged);
-            row1Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row1Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row1Col4Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row1Col4Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row1Col3Box
             // 
@@ -469,8 +469,8 @@ namespace WinSal.Controls.d_112.v2_25
             row1Col3Box.TabIndex = 122;
             row1Col3Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             row1Col3Box.TextChanged += new System.EventHandler (Row1Col3Box_TextChanged);
-            row1Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row1Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row1Col3Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row1Col3Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row1Col2Box
             // 
@@ -482,8 +482,8 @@ namespace WinSal.Controls.d_112.v2_25
             row1Col2Box.Size = new System.Drawing.Size (65, 21);
             row1Col2Box.TabIndex = 121;
             row1Col2Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row1Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row1Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row1Col2Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row1Col2Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row1Col1Box
             // 
@@ -495,8 +495,8 @@ namespace WinSal.Controls.d_112.v2_25
             row1Col1Box.Size = new System.Drawing.Size (65, 21);
             row1Col1Box.TabIndex = 120;
             row1Col1Box.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            row1Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (AmountBox_KeyDown);
-            row1Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (AmountBox_KeyPress);
+            row1Col1Box.KeyDown += new System.Windows.Forms.KeyEventHandler (Numeric_KeyDown);
+            row1Col1Box.KeyPress += new System.Windows.Forms.KeyPressEventHandler (Numeric_KeyPress);
             // 
             // row1Label
             // 

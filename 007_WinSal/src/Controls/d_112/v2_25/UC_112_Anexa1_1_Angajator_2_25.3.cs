@@ -2,14 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v2_25;
-using Compute.DataLayer.DataModel;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
-using WinSal.Classes.Core.d_112.v2_25.SecurityUtils;
 using WinSalUtils;
-using Compute.DataLayer.Commands;
 using WinSal.Controls.d_112.v2_25;
-using Compute.DataLayer.Managers;
-using WinSal.Classes.Core.d_112.v2_25.Exceptions;
 using System.Security.Cryptography.X509Certificates;
 using WinSal.Classes.UI;
 using Compute;
@@ -30,7 +25,7 @@ namespace WinSal.Controls.d_112.v2_25
             declaratieUnica_2_25 declaratieUnica = dUnicaBrametec.dUnica;
             // The declaration and payment-statement id are kept so that later reads and
             // recalculations work on the same objects.
-            this.yi1AbHqLanq = dUnicaBrametec;
+            this._declaratie = dUnicaBrametec;
             this.mNiAbxNFnWZ = statPlataId;
 
             DataGridViewManager.ApplyGridStyle(this.PgkAj1fePXo);
@@ -46,31 +41,31 @@ namespace WinSal.Controls.d_112.v2_25
             WinSalUtils.Util.AddColumn(PgkAj1fePXo, "creante_suma_plata", "Suma", 250, true, false);
 
             //---------------------------------------------------------------------------------------------------
-            DataGridViewManager.ApplyGridStyle(this.xK9AjKS9YBG);
-            this.xK9AjKS9YBG.ReadOnly = false;
-            this.xK9AjKS9YBG.EditMode = DataGridViewEditMode.EditOnEnter;
+            DataGridViewManager.ApplyGridStyle(this.employeeGrid);
+            this.employeeGrid.ReadOnly = false;
+            this.employeeGrid.EditMode = DataGridViewEditMode.EditOnEnter;
 
-            xK9AjKS9YBG.Columns.Clear();
+            employeeGrid.Columns.Clear();
             // Column names here are the keys the export code reads by name in ReadAngajatorFData,
             // so renaming one breaks that lookup.
-            WinSalUtils.Util.AddColumn(xK9AjKS9YBG, "foreclosure_id", "Indexul cont special", 30, true, true);
-            WinSalUtils.Util.AddColumn(xK9AjKS9YBG, "foreclosure_cif", "CIF/CNP/NIF executor", 250, true, true);
-            WinSalUtils.Util.AddColumn(xK9AjKS9YBG, "foreclosure_suma", "Suma", 250, true, false);
+            WinSalUtils.Util.AddColumn(employeeGrid, "foreclosure_id", "Indexul cont special", 30, true, true);
+            WinSalUtils.Util.AddColumn(employeeGrid, "foreclosure_cif", "CIF/CNP/NIF executor", 250, true, true);
+            WinSalUtils.Util.AddColumn(employeeGrid, "foreclosure_suma", "Suma", 250, true, false);
 
-            DataGridViewManager.ApplyGridStyle(this.Le3AuYZ6KdB);
-            this.Le3AuYZ6KdB.ReadOnly = false;
-            this.Le3AuYZ6KdB.EditMode = DataGridViewEditMode.EditOnEnter;
+            DataGridViewManager.ApplyGridStyle(this.dgv_angajatorG);
+            this.dgv_angajatorG.ReadOnly = false;
+            this.dgv_angajatorG.EditMode = DataGridViewEditMode.EditOnEnter;
 
-            Le3AuYZ6KdB.Columns.Clear();
+            dgv_angajatorG.Columns.Clear();
             // For this grid the column order, not the name, matters, because ReadG and
             // RecalculateAvocatTotals read cells by index.
-            WinSalUtils.Util.AddColumn(Le3AuYZ6KdB, "avocat_Id", "Indexul cont special", 30, true, true);
-            WinSalUtils.Util.AddColumn(Le3AuYZ6KdB, "avocat_DenDebitor", "Denumire av./administrator cont special sau Nume si prenume av.", 250, true, true);
-            WinSalUtils.Util.AddColumn(Le3AuYZ6KdB, "avocat_NrAct", "Nr Act Individual/Hotarare Judecatoreasca", 250, true, true);
-            WinSalUtils.Util.AddColumn(Le3AuYZ6KdB, "avocat_Data", "Data Act Individual/Hotarare Judecatoreasca", 250, true, true);
-            WinSalUtils.Util.AddColumn(Le3AuYZ6KdB, "avocat_CNPavocat", "CIF av./administrator cont special sau CNP av.", 250, true, true);
-            WinSalUtils.Util.AddColumn(Le3AuYZ6KdB, "avocat_DenAvocat", "Denumire av./administrator cont special sau Nume si prenume av.", 250, true, true);
-            WinSalUtils.Util.AddColumn(Le3AuYZ6KdB, "avocat_Cuantum", "Cuantum/procent onorariu", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorG, "avocat_Id", "Indexul cont special", 30, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorG, "avocat_DenDebitor", "Denumire av./administrator cont special sau Nume si prenume av.", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorG, "avocat_NrAct", "Nr Act Individual/Hotarare Judecatoreasca", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorG, "avocat_Data", "Data Act Individual/Hotarare Judecatoreasca", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorG, "avocat_CNPavocat", "CIF av./administrator cont special sau CNP av.", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorG, "avocat_DenAvocat", "Denumire av./administrator cont special sau Nume si prenume av.", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorG, "avocat_Cuantum", "Cuantum/procent onorariu", 250, true, true);
 
 
             //---------------------------------------------------------------------------------------------------
@@ -92,28 +87,28 @@ namespace WinSal.Controls.d_112.v2_25
 
             // ReadFormData expects dUnica.angajator to exist already; SetFormData only fills the
             // controls when it is present, but here it is dereferenced without a check.
-            declaratieUnica.dUnica.angajator.adrSoc = StringReturn(h8SAjMCcEdd);
-            declaratieUnica.dUnica.angajator.telSoc = StringReturn(dnlAjpDrScH);
-            declaratieUnica.dUnica.angajator.rgCom = StringReturn(TM0Ajsr2RXv);
-            declaratieUnica.dUnica.angajator.faxSoc = StringReturn(cssAjxBtHBI);
-            declaratieUnica.dUnica.angajator.mailSoc = StringReturn(IXXAjbr336x);
+            declaratieUnica.dUnica.angajator.adrSoc = StringReturn(descriptionTextBox);
+            declaratieUnica.dUnica.angajator.telSoc = StringReturn(phoneTextBox);
+            declaratieUnica.dUnica.angajator.rgCom = StringReturn(nameTextBox);
+            declaratieUnica.dUnica.angajator.faxSoc = StringReturn(registrationTextBox);
+            declaratieUnica.dUnica.angajator.mailSoc = StringReturn(addressTextBox);
 
             // The health-fund choice is written only when something is selected, so with no
             // selection the previously loaded value stays in the declaration; SelectedValue must
             // match a Str_casaAngListSType name exactly for Enum.Parse to succeed.
-            if (OGtAjg2KDs4.SelectedIndex > -1)
-                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), OGtAjg2KDs4.SelectedValue.ToString());
+            if (countyDropDown.SelectedIndex > -1)
+                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), countyDropDown.SelectedValue.ToString());
 
             // The checkbox becomes "1" when checked and "0" otherwise.
-            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(txGAjTZdAV9.Checked).ToString();
+            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(isActiveCheckBox.Checked).ToString();
             // bifa_CAM is always written as "0", whatever the form shows.
             declaratieUnica.dUnica.angajator.bifa_CAM = "0";
 
             /*--------------------------------------------------------------------------------------------------*/
-            InsertEvent(declaratieUnica.dUnica);
+            GetAngajatorB(declaratieUnica.dUnica);
             // The sections are filled in order and each one replaces its block in the declaration
             // with a new object, so values left from an earlier read are overwritten, not merged.
-            InsertEmployerSections(declaratieUnica.dUnica);
+            GetAngajatorC(declaratieUnica.dUnica);
             InsertAvocat(declaratieUnica.dUnica);
             InsertSocialContribution(declaratieUnica.dUnica);
 
@@ -135,35 +130,35 @@ namespace WinSal.Controls.d_112.v2_25
         /// into the given declaratieUnica_2_25 object
         /// </summary>
         /// <param name="b">declaratieUnica_2_25 object holding the current declaration document data</param>
-        private void InsertCreante(declaratieUnica_2_25 b)
+        private void GetAngajatorC2(declaratieUnica_2_25 b)
         {
             //C2----------------------------------------------------------------------------------------------
             b.angajator.angajatorC2 = new AngajatorC2Type()
             {
-                C2_11 = StringReturn(VGfAop7F04t),
-                C2_31 = StringReturn(do8ATQX5ZXu),
-                C2_41 = StringReturn(LHrATA1fpJ0),
-                C2_51 = StringReturn(AA5Aowvi8g3),
-                C2_12 = StringReturn(UhKAoFqrdjI),
-                C2_22 = StringReturn(FJXAooxo6Ni),
-                C2_32 = StringReturn(SQKATYocNCK),
-                C2_42 = StringReturn(bZkATUoSN8g),
-                C2_52 = StringReturn(VqsAo0qCLQi),
-                C2_13 = StringReturn(tBaAoxk0YxC),
-                C2_14 = StringReturn(SbFAoHBVWwV),
-                C2_24 = StringReturn(HnXAobS6w9q),
-                C2_34 = StringReturn(jkxATtcTExq),
-                C2_44 = StringReturn(etqATSAEUla),
-                C2_54 = StringReturn(WaFAo5MflhO),
-                C2_15 = StringReturn(gJWAonwOLVf),
-                C2_16 = StringReturn(wNMAoKO56a5),
-                C2_26 = StringReturn(v4dAoD5gxxw),
-                C2_36 = StringReturn(AOTATvdD7lC),
-                C2_46 = StringReturn(RvlAozR3Abj),
-                C2_56 = StringReturn(t4uAoWTU68I),
-                C2_T6 = StringReturn(xqWAo4xg11q),
-                C2_10 = StringReturn(fevATO5RGlP),
-                C2_140 = StringReturn(DDJATJpQTtF)
+                C2_11 = StringReturn(txt_angajatorC2_11),
+                C2_31 = StringReturn(txt_angajatorC2_31),
+                C2_41 = StringReturn(txt_angajatorC2_41),
+                C2_51 = StringReturn(txt_angajatorC2_51),
+                C2_12 = StringReturn(txt_angajatorC2_12),
+                C2_22 = StringReturn(txt_angajatorC2_22),
+                C2_32 = StringReturn(txt_angajatorC2_32),
+                C2_42 = StringReturn(txt_angajatorC2_42),
+                C2_52 = StringReturn(txt_angajatorC2_52),
+                C2_13 = StringReturn(txt_angajatorC2_13),
+                C2_14 = StringReturn(txt_angajatorC2_14),
+                C2_24 = StringReturn(txt_angajatorC2_24),
+                C2_34 = StringReturn(txt_angajatorC2_34),
+                C2_44 = StringReturn(txt_angajatorC2_44),
+                C2_54 = StringReturn(txt_angajatorC2_54),
+                C2_15 = StringReturn(txt_angajatorC2_15),
+                C2_16 = StringReturn(txt_angajatorC2_16),
+                C2_26 = StringReturn(txt_angajatorC2_26),
+                C2_36 = StringReturn(txt_angajatorC2_36),
+                C2_46 = StringReturn(txt_angajatorC2_46),
+                C2_56 = StringReturn(txt_angajatorC2_56),
+                C2_T6 = StringReturn(txt_angajatorC2_T6),
+                C2_10 = StringReturn(txt_angajatorC2_10),
+                C2_140 = StringReturn(txt_angajatorC2_140)
             };
         }
         /// <summary>
@@ -171,29 +166,29 @@ namespace WinSal.Controls.d_112.v2_25
         /// into the given declaratieUnica_2_25 object
         /// </summary>
         /// <param name="b">declaratieUnica_2_25 object holding the current declaration document data</param>
-        private void InsertForeclosure(declaratieUnica_2_25 b)
+        private void GetAngajatorC3(declaratieUnica_2_25 b)
         {
             //C3----------------------------------------------------------------------------------------------
             b.angajator.angajatorC3 = new AngajatorC3Type()
             {
-                C3_11 = StringReturn(LYpATKxZACe),
-                C3_12 = StringReturn(GXnATixSA0g),
-                C3_13 = StringReturn(KGkATPbxvV5),
-                C3_14 = StringReturn(u0xAT3JX8oV),
-                C3_21 = StringReturn(JmJAT7ndlxP),
-                C3_22 = StringReturn(befATXkLleA),
-                C3_23 = StringReturn(O6UAT1GwIUv),
-                C3_24 = StringReturn(kMZATLwIgdk),
-                C3_31 = StringReturn(lHrATRA9bb5),
-                C3_32 = StringReturn(su1ATfgaqW4),
-                C3_33 = StringReturn(Lb8ATyBP7FI),
-                C3_34 = StringReturn(PGfATNMgR8y),
-                C3_41 = StringReturn(IROATDh2txZ),
-                C3_42 = StringReturn(k8aATMUWsPU),
-                C3_43 = StringReturn(ntWAT9cmRTB),
-                C3_44 = StringReturn(uxDATpn1yC7),
-                C3_total = StringReturn(X6qATxxS4Kq),
-                C3_suma = StringReturn(GkoATHdS6OL)
+                C3_11 = StringReturn(txt_angajatorC3_11),
+                C3_12 = StringReturn(txt_angajatorC3_12),
+                C3_13 = StringReturn(txt_angajatorC3_13),
+                C3_14 = StringReturn(txt_angajatorC3_14),
+                C3_21 = StringReturn(txt_angajatorC3_21),
+                C3_22 = StringReturn(txt_angajatorC3_22),
+                C3_23 = StringReturn(txt_angajatorC3_23),
+                C3_24 = StringReturn(txt_angajatorC3_24),
+                C3_31 = StringReturn(txt_angajatorC3_31),
+                C3_32 = StringReturn(txt_angajatorC3_32),
+                C3_33 = StringReturn(txt_angajatorC3_33),
+                C3_34 = StringReturn(txt_angajatorC3_34),
+                C3_41 = StringReturn(txt_angajatorC3_41),
+                C3_42 = StringReturn(txt_angajatorC3_42),
+                C3_43 = StringReturn(txt_angajatorC3_43),
+                C3_44 = StringReturn(txt_angajatorC3_44),
+                C3_total = StringReturn(txt_angajatorC3_total),
+                C3_suma = StringReturn(txt_angajatorC3_suma)
             };
         }
         /// <summary>
@@ -201,13 +196,13 @@ namespace WinSal.Controls.d_112.v2_25
         /// into the given declaratieUnica_2_25 object
         /// </summary>
         /// <param name="b">declaratieUnica_2_25 object holding the current declaration document data</param>
-        private void InsertSupplimentaries(declaratieUnica_2_25 b)
+        private void GetAngajatorC4(declaratieUnica_2_25 b)
         {
             //C4----------------------------------------------------------------------------------------------
             b.angajator.angajatorC4 = new AngajatorC4Type()
             {
-                C4_baza = StringReturn(oUvAbIRE3aH),
-                C4_ct = StringReturn(Ic5AuQHU3UU)
+                C4_baza = StringReturn(txt_angajatorC4_baza),
+                C4_ct = StringReturn(txt_angajatorC4_ct)
             };
         }
         /// <summary>
@@ -219,8 +214,8 @@ namespace WinSal.Controls.d_112.v2_25
         {
             b.angajator.angajatorD = new AngajatorDType()
             {
-                D2 = StringReturn(kIXAgQQx3x8),
-                D3 = String.IsNullOrEmpty(StringReturn(eQ2AgtBlIZw)) ? 0 : Double.Parse(StringReturn(eQ2AgtBlIZw))
+                D2 = StringReturn(txt_angajatorD_2),
+                D3 = String.IsNullOrEmpty(StringReturn(txt_angajatorD_3)) ? 0 : Double.Parse(StringReturn(txt_angajatorD_3))
             };
         }
         /// <summary>
@@ -247,8 +242,8 @@ namespace WinSal.Controls.d_112.v2_25
         {
             b.angajator.angajatorE1 = new AngajatorE1Type()
             {
-                E1_baza = StringReturn(zGTAgGFwUJk),
-                E1_venit = StringReturn(dOcAg6J50No)
+                E1_baza = StringReturn(txt_angajatorE1_baza),
+                E1_venit = StringReturn(txt_angajatorE1_venit)
             };
         }
         /// <summary>
@@ -292,24 +287,24 @@ namespace WinSal.Controls.d_112.v2_25
         {
             b.angajator.angajatorE3 = new AngajatorE3Type()
             {
-                E3_11 = StringReturn(u2iAjBwcNuJ),
-                E3_12 = StringReturn(c84AjmameQf),
-                E3_13 = StringReturn(m4bAj6s9MTp),
-                E3_14 = StringReturn(y4kAjGlk8bf),
-                E3_21 = StringReturn(jpDAjEHTdX3),
-                E3_22 = StringReturn(yRIAjOhCEh8),
-                E3_23 = StringReturn(mOtAjJR7kNE),
-                E3_24 = StringReturn(z7OAjh4d0FV),
-                E3_31 = StringReturn(oGEAjac3FTF),
-                E3_32 = StringReturn(b0bAjruAvh0),
-                E3_33 = StringReturn(HheAjQ2nZGo),
-                E3_34 = StringReturn(J13AjYTOmm6),
-                E3_41 = StringReturn(srTAjvRXtdp),
-                E3_42 = StringReturn(fU2Aj8kkwuJ),
-                E3_43 = StringReturn(sNjAjATqFOL),
-                E3_44 = StringReturn(ewqAjU6ybOs),
-                E3_total = StringReturn(A3JAjSk3VbN),
-                E3_suma = StringReturn(KEJAgz0ZHQ3)
+                E3_11 = StringReturn(txt_angajatorE3_11),
+                E3_12 = StringReturn(txt_angajatorE3_12),
+                E3_13 = StringReturn(txt_angajatorE3_13),
+                E3_14 = StringReturn(txt_angajatorE3_14),
+                E3_21 = StringReturn(txt_angajatorE3_21),
+                E3_22 = StringReturn(txt_angajatorE3_22),
+                E3_23 = StringReturn(txt_angajatorE3_23),
+                E3_24 = StringReturn(txt_angajatorE3_24),
+                E3_31 = StringReturn(txt_angajatorE3_31),
+                E3_32 = StringReturn(txt_angajatorE3_32),
+                E3_33 = StringReturn(txt_angajatorE3_33),
+                E3_34 = StringReturn(txt_angajatorE3_34),
+                E3_41 = StringReturn(txt_angajatorE3_41),
+                E3_42 = StringReturn(txt_angajatorE3_42),
+                E3_43 = StringReturn(txt_angajatorE3_43),
+                E3_44 = StringReturn(txt_angajatorE3_44),
+                E3_total = StringReturn(txt_angajatorE3_total),
+                E3_suma = StringReturn(txt_angajatorE3_suma)
             };
         }
         /// <summary>
@@ -329,17 +324,17 @@ namespace WinSal.Controls.d_112.v2_25
         {
             b.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = StringReturn(fsKAjq7iDh2),
-                F1_suma_ded = StringReturn(xuaAu2PSwg5),
-                F1_deplata = StringReturn(huLAur3HNRo),
-                F1_suma_scut = StringReturn(PmpAuJCZ4Qu)
+                F1_suma = StringReturn(employeeSearchNumeric),
+                F1_suma_ded = StringReturn(activeEmployeesNumeric),
+                F1_deplata = StringReturn(totalEmployeesNumeric),
+                F1_suma_scut = StringReturn(txt_angajatorF1_suma_scut)
             };
             // The array is sized to the grid's row count, so an empty grid yields a zero-length
             // array rather than null, and each row fills the slot matching its own Index.
-            b.angajator.angajatorF2 = new AngajatorF2Type[xK9AjKS9YBG.Rows.Count];
-            if (xK9AjKS9YBG.Rows.Count > 0)
+            b.angajator.angajatorF2 = new AngajatorF2Type[employeeGrid.Rows.Count];
+            if (employeeGrid.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in xK9AjKS9YBG.Rows)
+                foreach (DataGridViewRow row in employeeGrid.Rows)
                 {
                     var index = row.Index;
                     b.angajator.angajatorF2[index] = new AngajatorF2Type()
@@ -358,27 +353,27 @@ namespace WinSal.Controls.d_112.v2_25
         /// <param name="b">declaratieUnica_2_25 object holding the current declaration document data</param>
         private void ReadG(declaratieUnica_2_25 b)
         {
-            if (Le3AuYZ6KdB.Rows.Count > 0)
+            if (dgv_angajatorG.Rows.Count > 0)
             {
                 // Only the first row of the lawyer-fee grid is exported, and only when its first
                 // cell holds a value; any further rows are ignored, and an empty first cell drops
                 // the whole G section.
-                if (Le3AuYZ6KdB.Rows[0].Cells[0].Value != null)
+                if (dgv_angajatorG.Rows[0].Cells[0].Value != null)
                 {
                     b.angajator.angajatorG = new AngajatorGType();
                     // Cells are read by position in the column order set up in SetFormData, so
                     // cell 0 is the special-account index and cell 6 the fee amount; reordering
                     // those AddColumn calls changes what lands in each G field.
-                    b.angajator.angajatorG.cnp_d = Le3AuYZ6KdB.Rows[0].Cells[0].Value.ToString();
-                    b.angajator.angajatorG.den_d = Le3AuYZ6KdB.Rows[0].Cells[1].Value.ToString();
-                    b.angajator.angajatorG.nr_act_d = Le3AuYZ6KdB.Rows[0].Cells[2].Value.ToString();
+                    b.angajator.angajatorG.cnp_d = dgv_angajatorG.Rows[0].Cells[0].Value.ToString();
+                    b.angajator.angajatorG.den_d = dgv_angajatorG.Rows[0].Cells[1].Value.ToString();
+                    b.angajator.angajatorG.nr_act_d = dgv_angajatorG.Rows[0].Cells[2].Value.ToString();
                     // The cell value is parsed with the current culture and rewritten as
                     // "yyyy-MM-dd", so the stored date does not depend on how the grid displays
                     // it; a null or unparsable date throws here.
-                    b.angajator.angajatorG.data_d = DateTime.Parse(Le3AuYZ6KdB.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
-                    b.angajator.angajatorG.cnp_b = Le3AuYZ6KdB.Rows[0].Cells[4].Value.ToString();
-                    b.angajator.angajatorG.den_b = Le3AuYZ6KdB.Rows[0].Cells[5].Value.ToString();
-                    b.angajator.angajatorG.cuantum_d = Le3AuYZ6KdB.Rows[0].Cells[6].Value.ToString();
+                    b.angajator.angajatorG.data_d = DateTime.Parse(dgv_angajatorG.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
+                    b.angajator.angajatorG.cnp_b = dgv_angajatorG.Rows[0].Cells[4].Value.ToString();
+                    b.angajator.angajatorG.den_b = dgv_angajatorG.Rows[0].Cells[5].Value.ToString();
+                    b.angajator.angajatorG.cuantum_d = dgv_angajatorG.Rows[0].Cells[6].Value.ToString();
                 }
                 else
                 {
@@ -420,17 +415,17 @@ namespace WinSal.Controls.d_112.v2_25
         {
             // With an empty grid both totals keep their previous text rather than being reset to
             // zero.
-            if (Le3AuYZ6KdB.Rows.Count > 0)
+            if (dgv_angajatorG.Rows.Count > 0)
             {
                 decimal sum = 0;
-                foreach (DataGridViewRow row in Le3AuYZ6KdB.Rows)
+                foreach (DataGridViewRow row in dgv_angajatorG.Rows)
                 {
                     // The sum reads cell 6 by position and parses it with decimal.Parse under the
                     // current culture; an empty or non-numeric fee cell throws instead of counting
                     // as zero. Example: fees 1500 and 250.50 give 1750.50 with a row count of 2.
                     sum = sum + decimal.Parse(row.Cells[6].Value.ToString());
                 }
-                GBuAbWdUvb7.Text = Le3AuYZ6KdB.Rows.Count.ToString();
+                GBuAbWdUvb7.Text = dgv_angajatorG.Rows.Count.ToString();
                 pIlAbeBGoLc.Text = sum.ToString();
             }
         }

@@ -247,8 +247,8 @@ namespace WinSal.Controls.d_112.v2_25
             surfaceCode4TextBox.Size = new System.Drawing.Size(100, 21);
             surfaceCode4TextBox.TabIndex = 93;
             surfaceCode4TextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            surfaceCode4TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(InputKeyDown);
-            surfaceCode4TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(InputKeyPress);
+            surfaceCode4TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(Numeric_KeyDown);
+            surfaceCode4TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Numeric_KeyPress);
             // 
             // CUISuprafata_3
             // 
@@ -400,8 +400,8 @@ namespace WinSal.Controls.d_112.v2_25
             localityTextBox.Size = new System.Drawing.Size(100, 21);
             localityTextBox.TabIndex = 90;
             localityTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            localityTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(InputKeyDown);
-            localityTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(InputKeyPress);
+            localityTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(Numeric_KeyDown);
+            localityTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Numeric_KeyPress);
             // 
             // label19
             // 
@@ -447,8 +447,8 @@ namespace WinSal.Controls.d_112.v2_25
             streetTextBox.Size = new System.Drawing.Size(100, 21);
             streetTextBox.TabIndex = 88;
             streetTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            streetTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(InputKeyDown);
-            streetTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(InputKeyPress);
+            streetTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(Numeric_KeyDown);
+            streetTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Numeric_KeyPress);
             // 
             // label15
             // 

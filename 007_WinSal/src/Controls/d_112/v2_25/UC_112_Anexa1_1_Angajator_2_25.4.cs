@@ -11,8 +11,8 @@ namespace WinSal.Controls.d_112.v2_25
     {
       // Clearing the provider and the Tag first keeps marks and text from an earlier run out of
       // this result. The return at the end reads this same Tag, so the two must stay in step.
-      this.errorProvider1.Clear();
-      this.errorProvider1.Tag = (object) string.Empty;
+      this.errorNotifier.Clear();
+      this.errorNotifier.Tag = (object) string.Empty;
       // Only an empty string fails here. These four fields are not trimmed, so a field holding
       // only spaces counts as filled.
       if (string.IsNullOrEmpty(this.txtRequired1.Text))
@@ -239,7 +239,7 @@ namespace WinSal.Controls.d_112.v2_25
         this.SetFieldError((Control) this.txtValue19, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784));
       // The method is valid only when the Tag is still an empty string after all checks. Any text
       // left in the Tag by the steps above makes it return false.
-      return string.IsNullOrEmpty(this.errorProvider1.Tag.ToString());
+      return string.IsNullOrEmpty(this.errorNotifier.Tag.ToString());
     }
   }
 }

@@ -21,17 +21,17 @@ namespace WinSal.Controls.d_112.v2_25
             int suma = 0;
             // Trim lets padded entries such as " 25 " count. A leading minus is accepted, so
             // negative entries lower the sum.
-            if (Int32.TryParse(KGkATPbxvV5.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(KGkATPbxvV5.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_13.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_13.Text.Trim());
 
-            if (Int32.TryParse(O6UAT1GwIUv.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(O6UAT1GwIUv.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_23.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_23.Text.Trim());
 
-            if (Int32.TryParse(Lb8ATyBP7FI.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(Lb8ATyBP7FI.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_33.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_33.Text.Trim());
 
-            if (Int32.TryParse(ntWAT9cmRTB.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(ntWAT9cmRTB.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_43.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_43.Text.Trim());
 
 
             // Unless the build enables overflow checking, a sum beyond Int32.MaxValue wraps around
@@ -44,17 +44,17 @@ namespace WinSal.Controls.d_112.v2_25
         {
             int suma_Validator;
             int suma = 0;
-            if (Int32.TryParse(u0xAT3JX8oV.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(u0xAT3JX8oV.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_14.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_14.Text.Trim());
 
-            if (Int32.TryParse(kMZATLwIgdk.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(kMZATLwIgdk.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_24.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_24.Text.Trim());
 
-            if (Int32.TryParse(PGfATNMgR8y.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(PGfATNMgR8y.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_34.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_34.Text.Trim());
 
-            if (Int32.TryParse(uxDATpn1yC7.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(uxDATpn1yC7.Text.Trim());
+            if (Int32.TryParse(txt_angajatorC3_44.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorC3_44.Text.Trim());
 
             return suma.ToString();
         }
@@ -65,17 +65,17 @@ namespace WinSal.Controls.d_112.v2_25
         {
             int suma_Validator;
             int suma = 0;
-            if (Int32.TryParse(m4bAj6s9MTp.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(m4bAj6s9MTp.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_13.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_13.Text.Trim());
 
-            if (Int32.TryParse(mOtAjJR7kNE.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(mOtAjJR7kNE.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_23.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_23.Text.Trim());
 
-            if (Int32.TryParse(HheAjQ2nZGo.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(HheAjQ2nZGo.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_33.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_33.Text.Trim());
 
-            if (Int32.TryParse(sNjAjATqFOL.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(sNjAjATqFOL.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_43.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_43.Text.Trim());
 
 
             return suma.ToString();
@@ -86,17 +86,17 @@ namespace WinSal.Controls.d_112.v2_25
         {
             int suma_Validator;
             int suma = 0;
-            if (Int32.TryParse(y4kAjGlk8bf.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(y4kAjGlk8bf.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_14.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_14.Text.Trim());
 
-            if (Int32.TryParse(z7OAjh4d0FV.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(z7OAjh4d0FV.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_24.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_24.Text.Trim());
 
-            if (Int32.TryParse(J13AjYTOmm6.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(J13AjYTOmm6.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_34.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_34.Text.Trim());
 
-            if (Int32.TryParse(ewqAjU6ybOs.Text.Trim(), out suma_Validator))
-                suma = suma + Int32.Parse(ewqAjU6ybOs.Text.Trim());
+            if (Int32.TryParse(txt_angajatorE3_44.Text.Trim(), out suma_Validator))
+                suma = suma + Int32.Parse(txt_angajatorE3_44.Text.Trim());
 
 
             return suma.ToString();
@@ -112,10 +112,10 @@ namespace WinSal.Controls.d_112.v2_25
         {
             // The field is released only on an explicit Dispose, not from a finalizer, and the
             // null check covers the case where it was never created.
-            if (disposing && vMeAbFW8rG5 != null)
+            if (disposing && components != null)
             {
 
-                vMeAbFW8rG5.Dispose();
+                components.Dispose();
 
             }
                 // Runs on both paths so the base control always releases its own resources.

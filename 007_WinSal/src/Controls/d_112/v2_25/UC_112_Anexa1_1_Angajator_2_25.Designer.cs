@@ -1,3 +1,6 @@
+using UserControls = WinSal.Controls;
+using SalBtn = WinSal.Controls;
+using Billing = WinSal.Controls;
 namespace WinSal.Controls.d_112.v2_25
 {
     public partial class UC_112_Anexa1_1_Angajator_2_25 : System.Windows.Forms.UserControl
@@ -360,7 +363,7 @@ namespace WinSal.Controls.d_112.v2_25
             this.printButton2.Text = "Tiparire D112";
             this.printButton2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.printButton2.UseMnemonic = true;
-            this.printButton2.Click += new System.EventHandler(this.printButton2_Click);
+            this.printButton2.Click += new System.EventHandler(this.btn_Raport_Click);
             // 
             // employerDetailsGroup
             // 
@@ -652,7 +655,7 @@ namespace WinSal.Controls.d_112.v2_25
             this.addButton2.Text = "Adauga";
             this.addButton2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.addButton2.UseMnemonic = true;
-            this.addButton2.Click += new System.EventHandler(this.addButton2_Click);
+            this.addButton2.Click += new System.EventHandler(this.btnAdaugaSediu_Click);
             // 
             // closeButton
             // 
@@ -674,7 +677,7 @@ namespace WinSal.Controls.d_112.v2_25
             this.closeButton.Text = "Inchide";
             this.closeButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.closeButton.UseMnemonic = true;
-            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
+            this.closeButton.Click += new System.EventHandler(this.btnStergeSediu_Click);
             // 
             // editButton2
             // 
@@ -696,7 +699,7 @@ namespace WinSal.Controls.d_112.v2_25
             this.editButton2.Text = "Modifica";
             this.editButton2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.editButton2.UseMnemonic = true;
-            this.editButton2.Click += new System.EventHandler(this.editButton2_Click);
+            this.editButton2.Click += new System.EventHandler(this.btnModificaSediu_Click);
             // 
             // employeeGrid
             // 
@@ -721,8 +724,8 @@ namespace WinSal.Controls.d_112.v2_25
             this.employeeSearchNumeric.Size = new System.Drawing.Size(118, 21);
             this.employeeSearchNumeric.TabIndex = 140;
             this.employeeSearchNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.employeeSearchNumeric.KeyDown += new System.Windows.Forms.KeyEventHandler(this.employeeSearchNumeric_KeyDown);
-            this.employeeSearchNumeric.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.employeeSearchNumeric_KeyPress);
+            this.employeeSearchNumeric.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Numeric_KeyDown);
+            this.employeeSearchNumeric.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Numeric_KeyPress);
             // 
             // employeeSearchLabel
             // 

@@ -7,8 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
-using BrameTec;
-using BrameTec.Classes;
 using WinSalUtils;
 using WinSal.Classes.Core.d_112;
 using WinSal.Forms.d_112.v2_25;
@@ -25,6 +23,7 @@ namespace WinSal.Controls.d_112.v2_25
 
         public UC_112_Anexa1_1_Angajator_2_25()
         {
+            InitializeLayout(); // before InitializeComponent: its Part2..5 set up fields only the Layout piece creates
             InitializeComponent();
         }
 
@@ -516,13 +515,13 @@ namespace WinSal.Controls.d_112.v2_25
 
         private SalButton btnAdaugaSubventie;
 
-        private SalButton btnModificaSediu;
+        private SalButton editButton2;
 
-        private SalButton btnStergeSediu;
+        private SalButton closeButton;
 
-        private SalButton btnAdaugaSediu;
+        private SalButton addButton2;
 
-        private DataGridView dgvSediiSecundare;
+        private DataGridView employeeGrid;
 
         private ErrorProvider errorProvider;
 
@@ -756,7 +755,7 @@ namespace WinSal.Controls.d_112.v2_25
                         scope.RYuQkPssm4q = form.GetFormData();
                         // Same rule as for subsidies. Any match against an existing row blocks the
                         // add.
-                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(dgvSediiSecundare.Rows), new Func<DataGridViewRow, bool>(scope.ymNQk3yPu0v));
+                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(scope.ymNQk3yPu0v));
                         if (exists)
                         {
                             BrameTecMessageBox.Show(
@@ -769,11 +768,11 @@ namespace WinSal.Controls.d_112.v2_25
                         // The running number is the row count before the add, plus one. With two
                         // rows present, the new row gets 3. Deletions do not renumber, so after
                         // deleting row 1 of 3 and adding a row, the numbers are 2, 3, 3.
-                        dgvSediiSecundare.Rows.Add(new object[]{dgvSediiSecundare.Rows.Count + 1, scope.RYuQkPssm4q[0], scope.RYuQkPssm4q[1]});
-                        btnModificaSediu.Enabled = true;
-                        btnStergeSediu.Enabled = true;
+                        employeeGrid.Rows.Add(new object[]{employeeGrid.Rows.Count + 1, scope.RYuQkPssm4q[0], scope.RYuQkPssm4q[1]});
+                        editButton2.Enabled = true;
+                        closeButton.Enabled = true;
                         form.Close();
-                        dgvSediiSecundare.Focus();
+                        employeeGrid.Focus();
                     }
                 }
             }
@@ -798,7 +797,7 @@ namespace WinSal.Controls.d_112.v2_25
             using (var form = new FrmSediiSecundare_2_25())
             {
                 var rowScope = new UC_112_Anexa1_1_Angajator_2_25.AOPbUw2mu4HsdcAclBW();
-                rowScope.K6WQkKtKBAZ = dgvSediiSecundare.SelectedRows[0];
+                rowScope.K6WQkKtKBAZ = employeeGrid.SelectedRows[0];
                 // The form receives cells 1 and 2 only. The running number in cell 0 is not part
                 // of the editable data.
                 form.SetFormData(new object[]{rowScope.K6WQkKtKBAZ.Cells[1].Value, rowScope.K6WQkKtKBAZ.Cells[2].Value});
@@ -809,7 +808,7 @@ namespace WinSal.Controls.d_112.v2_25
                     // Candidates are filtered by the new data's predicate and then tested against
                     // the edited row's predicate. A match rejects the edit and leaves the row
                     // untouched.
-                    var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(dgvSediiSecundare.Rows), new Func<DataGridViewRow, bool>(dataScope.ymrQknRMxm0)), new Func<DataGridViewRow, bool>(rowScope.OPKQkiPfiNk));
+                    var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(dataScope.ymrQknRMxm0)), new Func<DataGridViewRow, bool>(rowScope.OPKQkiPfiNk));
                     if (exists)
                     {
                         BrameTecMessageBox.Show(
@@ -836,16 +835,16 @@ namespace WinSal.Controls.d_112.v2_25
         /// </summary>
         private void btnStergeSediu_Click(object sender, System.EventArgs e)
         {
-            if (dgvSediiSecundare.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, "Atentie", "Sunteti sigur ca vreti sa " + "stergeti randul?") == DialogResult.Yes)
+            if (employeeGrid.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, "Atentie", "Sunteti sigur ca vreti sa " + "stergeti randul?") == DialogResult.Yes)
             {
-                dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
-                dgvSediiSecundare.Refresh();
+                employeeGrid.Rows.Remove(employeeGrid.CurrentRow);
+                employeeGrid.Refresh();
                 // Disabling only happens at zero rows. With any row left, edit still relies on a
                 // selection being present.
-                if (dgvSediiSecundare.Rows.Count == 0)
+                if (employeeGrid.Rows.Count == 0)
                 {
-                    btnStergeSediu.Enabled = false;
-                    btnModificaSediu.Enabled = false;
+                    closeButton.Enabled = false;
+                    editButton2.Enabled = false;
                 }
             }
         }

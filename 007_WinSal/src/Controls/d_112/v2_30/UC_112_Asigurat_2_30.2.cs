@@ -38,22 +38,22 @@ namespace WinSal.Controls.d_112.v2_30
         /// </summary>
         private void ucBtnAddD_Click(object sender, EventArgs e)
         {
-            if (dgvAppSectB1.CurrentRow != null)
+            if (dgvDetasare.CurrentRow != null)
             {
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, WinSal.Resources.Mesaje.Stergedatele, WinSal.Resources.Mesaje.intrebstergerea) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    dgvAppSectB1.Rows.Remove(dgvAppSectB1.CurrentRow);
+                    dgvDetasare.Rows.Remove(dgvDetasare.CurrentRow);
                     // When the grid empties, edit and delete are disabled because there is no row
                     // left to act on.
-                    if (dgvAppSectB1.Rows.Count == 0)
+                    if (dgvDetasare.Rows.Count == 0)
                     {
                         ucBtnEditSectB1.Enabled = false;
                         ucBtnDelSectB1.Enabled = false;
                     }
                     // Section E2 stays enabled only while at least one B1 row remains.
-                    EnableE2(dgvAppSectB1.Rows.Count > 0);
-                    dgvAppSectB1.Refresh();
-                    dgvAppSectB1.Focus();
+                    EnableE2(dgvDetasare.Rows.Count > 0);
+                    dgvDetasare.Refresh();
+                    dgvDetasare.Focus();
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace WinSal.Controls.d_112.v2_30
                         ucBtnEditEmpSectD.Enabled = false;
                     }
                     // The E2 state here is derived from the B1 grid's row count.
-                    EnableE2(dgvAppSectB1.Rows.Count > 0);
+                    EnableE2(dgvDetasare.Rows.Count > 0);
                     ucCF112_Omasiguratvalid.RemoveErrors();
                 }
             }
@@ -196,7 +196,7 @@ namespace WinSal.Controls.d_112.v2_30
             cmbSpecialSituation.RenderAsXml(xmlBuilder, "P4");
             cboScopB2_2.RenderAsXml(xmlBuilder, "motive5");
             cboScopOperC.RenderAsXml(xmlBuilder, "durata6");
-            cboCasa.RenderAsXml(xmlBuilder, "venit8");
+            cmbIndemnizatieSociala.RenderAsXml(xmlBuilder, "venit8");
 
             xmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("tip_sal", new NomTipSalariatDeclaratieManager()));
             xmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("uat", new NomLocPrescriereCMManager()));
@@ -246,14 +246,14 @@ namespace WinSal.Controls.d_112.v2_30
                         // Each E3 block below the removed one moves up by one block height, so the
                         // stack stays contiguous without gaps. This runs before the removal, while
                         // uc_E3 still has a valid Location to compare against.
-                        uc1.Location = new Point(uc1.Location.X, uc1.Location.Y - ucCF112_AsigE3.Size.Height);
+                        uc1.Location = new Point(uc1.Location.X, uc1.Location.Y - ucAsiguratE3.Size.Height);
                     }
             }
 
             panelE3Cont.Controls.Remove(uc_E3);
 
             //Scad inaltimea panelului cu inaltimea unui control
-            panelE3Cont.Height -= ucCF112_AsigE3.Height;
+            panelE3Cont.Height -= ucAsiguratE3.Height;
             // E3_18 is recomputed after the count of E3 blocks has changed.
             RefreshE3_18();
         }
@@ -268,11 +268,11 @@ namespace WinSal.Controls.d_112.v2_30
         {
             // Every E3 block in the same container gets the selected E3_18 value. SelectedValue
             // must not be null, or ToString throws.
-            foreach (Control item in ucCF112_AsigE3.Parent.Controls)
+            foreach (Control item in ucAsiguratE3.Parent.Controls)
             {
                 if (item is UC_112_AsiguratE3_2_30)
                 {
-                    (item as UC_112_AsiguratE3_2_30).SetE3_18(cboE3_18.SelectedValue.ToString());
+                    (item as UC_112_AsiguratE3_2_30).SetE3_18(cmbAutoritateTutelara.SelectedValue.ToString());
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace WinSal.Controls.d_112.v2_30
         {
             // In edit mode the CASS id is read-only, and load and save are disabled. The flag
             // works inversely for those two buttons.
-            txtCASSCnp.ReadOnly = enabledForEditFields;
+            txtIdUnic.ReadOnly = enabledForEditFields;
             ucBtnLoadAsigurat.Enabled = !enabledForEditFields;
             ucBtnSaveAsigurat.Enabled = !enabledForEditFields;
         }
@@ -291,34 +291,34 @@ namespace WinSal.Controls.d_112.v2_30
             this.asigurat = asigurat.Asigurat;
             impozit = asigurat.Impozit;
 
-            txtCASSCnp.Text = this.asigurat.idAsig;
-            txtCNP.Text = this.asigurat.cnpAsig;
-            txtNume.Text = this.asigurat.numeAsig;
-            txtPrenume.Text = this.asigurat.prenAsig;
+            txtIdUnic.Text = this.asigurat.idAsig;
+            txtCnp.Text = this.asigurat.cnpAsig;
+            txtPrenume.Text = this.asigurat.numeAsig;
+            txtInitiala.Text = this.asigurat.prenAsig;
 
-            txtCNPOld.Text = this.asigurat.cnpAnt;
-            txtNumeOld.Text = this.asigurat.numeAnt;
-            txtPrenumeOld.Text = this.asigurat.prenAnt;
+            txtCnpTutoreJud.Text = this.asigurat.cnpAnt;
+            txtCnpTutoreIc.Text = this.asigurat.numeAnt;
+            txtCnpTutoreLegal.Text = this.asigurat.prenAnt;
 
-            txtDataAngajarii.Text = this.asigurat.dataAng;
-            txtDataSfContract.Text = this.asigurat.dataSf;
-            cboCasa.SelectedValue = this.asigurat.casaSn.ToString();
+            txtMotivAsigurare.Text = this.asigurat.dataAng;
+            txtAdresaDomiciliu.Text = this.asigurat.dataSf;
+            cmbIndemnizatieSociala.SelectedValue = this.asigurat.casaSn.ToString();
 
-            ucCF112_AsigCI.Checked = this.asigurat.asigCI == "1";
-            ucCF112_AsigSO.Checked = this.asigurat.asigSO == "1";
+            chkRudaSalariat.Checked = this.asigurat.asigCI == "1";
+            chkTutelaIndefinita.Checked = this.asigurat.asigSO == "1";
             // Before the MIN_DATE_V6 period the E3_17 flag is read from asigExc. From that period
             // on the checkbox is disabled and left untouched, so it keeps whatever state it had.
             if (ConfigurationManager.Instance.ConfigSAL.LunaAn < Declaratia112Manager_2_30.MIN_DATE_V6)
             {
-                cbE3_17.Checked = this.asigurat.asigExc == "1";
+                chkAsiguratPlatitor.Checked = this.asigurat.asigExc == "1";
             }
             else
             {
-                cbE3_17.Enabled = false;
+                chkAsiguratPlatitor.Enabled = false;
             }
 
             // A null or empty asigScu falls back to STR_0, so the combo always receives a value.
-            cboE3_18.SelectedValue = (this.asigurat.asigScu != null && this.asigurat.asigScu != string.Empty) ? this.asigurat.asigScu : WinSalConstants.STR_0;
+            cmbAutoritateTutelara.SelectedValue = (this.asigurat.asigScu != null && this.asigurat.asigScu != string.Empty) ? this.asigurat.asigScu : WinSalConstants.STR_0;
 
             if (this.asigurat.coAsigurati != null)
             {
@@ -424,14 +424,14 @@ namespace WinSal.Controls.d_112.v2_30
 
                 EnableE2(true);
                 SetAsiguratEditMode(false);
-                ucCF112_AsigE3.SetSectiuneaAEnabled(true);
+                ucAsiguratE3.SetSectiuneaAEnabled(true);
             }
             else
             {
                 // A missing section A is recorded in the flag and disables the section A part of
                 // the E3 control.
                 _sectionA_Exists = false;
-                ucCF112_AsigE3.SetSectiuneaAEnabled(false);
+                ucAsiguratE3.SetSectiuneaAEnabled(false);
             }
         }
 
@@ -456,7 +456,7 @@ namespace WinSal.Controls.d_112.v2_30
                     row.Cells.Add(cell1);
                     row.Cells.Add(cell2);
                     row.Cells.Add(cell3);
-                    dgvAppSectB1.Rows.Add(row);
+                    dgvDetasare.Rows.Add(row);
                 }
             }
         }

@@ -20,57 +20,57 @@ namespace WinSal.Controls.d_112.v2_30 {
         private AsiguratEduSALItem_2_30 ReadFormData() {
             AsiguratType asigurat = new AsiguratType();
 
-            asigurat.idAsig = this.txtCASSCnp.Text;
-            asigurat.cnpAsig = this.txtCNP.Text;
-            asigurat.numeAsig = this.txtNume.Text;
-            asigurat.prenAsig = this.txtPrenume.Text;
+            asigurat.idAsig = this.txtIdUnic.Text;
+            asigurat.cnpAsig = this.txtCnp.Text;
+            asigurat.numeAsig = this.txtPrenume.Text;
+            asigurat.prenAsig = this.txtInitiala.Text;
             // Empty boxes leave these optional fields null instead of setting them to an empty
             // string.
-            if (!String.IsNullOrEmpty(this.txtCNPOld.Text)) {
-                asigurat.cnpAnt = this.txtCNPOld.Text;
+            if (!String.IsNullOrEmpty(this.txtCnpTutoreJud.Text)) {
+                asigurat.cnpAnt = this.txtCnpTutoreJud.Text;
             }
-            if (!String.IsNullOrEmpty(this.txtNumeOld.Text)) {
-                asigurat.numeAnt = this.txtNumeOld.Text;
+            if (!String.IsNullOrEmpty(this.txtCnpTutoreIc.Text)) {
+                asigurat.numeAnt = this.txtCnpTutoreIc.Text;
             }
-            if (!String.IsNullOrEmpty(this.txtPrenumeOld.Text)) {
-                asigurat.prenAnt = this.txtPrenumeOld.Text;
+            if (!String.IsNullOrEmpty(this.txtCnpTutoreLegal.Text)) {
+                asigurat.prenAnt = this.txtCnpTutoreLegal.Text;
             }
             // Unlike the optional end date below, the start date is copied even when it is empty.
-            asigurat.dataAng = this.txtDataAngajarii.Text;
-            if (!string.IsNullOrEmpty(this.txtDataSfContract.Text)) {
-                asigurat.dataSf = this.txtDataSfContract.Text;
+            asigurat.dataAng = this.txtMotivAsigurare.Text;
+            if (!string.IsNullOrEmpty(this.txtAdresaDomiciliu.Text)) {
+                asigurat.dataSf = this.txtAdresaDomiciliu.Text;
             }
-            if (this.cboCasa.SelectedIndex > -1) {
+            if (this.cmbIndemnizatieSociala.SelectedIndex > -1) {
                 // The Specified flag is set together with casaSn. When nothing is selected, both
                 // stay unset, so the field is treated as absent.
-                asigurat.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), this.cboCasa.SelectedValue.ToString());
+                asigurat.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), this.cmbIndemnizatieSociala.SelectedValue.ToString());
                 asigurat.casaSnSpecified = true;
             }
             // A checked box maps to "N" and an unchecked box to "A".
-            asigurat.asigCI = this.ucCF112_AsigCI.Checked ? "N" : "A";
-            asigurat.asigSO = this.ucCF112_AsigSO.Checked ? "N" : "A";
+            asigurat.asigCI = this.chkRudaSalariat.Checked ? "N" : "A";
+            asigurat.asigSO = this.chkTutelaIndefinita.Checked ? "N" : "A";
             // Unchecked leaves asigExc null rather than "A", so the value is omitted.
-            asigurat.asigExc = this.cbE3_17.Checked ? "N" : null;
+            asigurat.asigExc = this.chkAsiguratPlatitor.Checked ? "N" : null;
             // The choice "NU" is stored as null; any other value is stored as its text.
-            asigurat.asigScu = this.cboE3_18.SelectedValue.ToString() != "NU" ? this.cboE3_18.SelectedValue.ToString() : null;
+            asigurat.asigScu = this.cmbAutoritateTutelara.SelectedValue.ToString() != "NU" ? this.cmbAutoritateTutelara.SelectedValue.ToString() : null;
 
             // The array length equals the row count. Column 1 is not read. The cells must already
             // hold the enum and string types, or the casts throw.
-            asigurat.coAsigurati = new CoAsiguratiType[this.cfF88jaitrQ.Rows.Count];
-            for (Int32 i = 0; i < this.cfF88jaitrQ.Rows.Count; i += 1) {
+            asigurat.coAsigurati = new CoAsiguratiType[this.dgvAsigurati.Rows.Count];
+            for (Int32 i = 0; i < this.dgvAsigurati.Rows.Count; i += 1) {
                 asigurat.coAsigurati[i] = new CoAsiguratiType() {
-                    tip = (Str_coAsigTypeSType)this.cfF88jaitrQ.Rows[i].Cells[0].Value,
-                    cnp = (String)this.cfF88jaitrQ.Rows[i].Cells[2].Value,
-                    nume = (String)this.cfF88jaitrQ.Rows[i].Cells[3].Value,
-                    prenume = (String)this.cfF88jaitrQ.Rows[i].Cells[4].Value
+                    tip = (Str_coAsigTypeSType)this.dgvAsigurati.Rows[i].Cells[0].Value,
+                    cnp = (String)this.dgvAsigurati.Rows[i].Cells[2].Value,
+                    nume = (String)this.dgvAsigurati.Rows[i].Cells[3].Value,
+                    prenume = (String)this.dgvAsigurati.Rows[i].Cells[4].Value
                 };
             }
             if (this.cboTipCod.Enabled == true) {
                 GetSectiuneaA(asigurat);
                 // The tax value is reparsed only on the section A path, using the current decimal
-                // separator. On the other path lM28UcZ9IDg keeps whatever value it already held,
+                // separator. On the other path impozit keeps whatever value it already held,
                 // and that value is still copied into Impozit below.
-                lM28UcZ9IDg = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(this.iFn8vtcZC9N.Text);
+                impozit = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(this.txtImpozit_18.Text);
             } else {
                 GetSectiuneaB1(asigurat);
                 GetSectiuneaB2(asigurat);
@@ -92,7 +92,7 @@ namespace WinSal.Controls.d_112.v2_30 {
             // when nothing is selected, so that case also gives 1.
             this.Asigurat.ValPentruBSal = this.cboTipCod.SelectedIndex < 2 ? 1 : 0;
 
-            this.Asigurat.Impozit = this.lM28UcZ9IDg;
+            this.Asigurat.Impozit = this.impozit;
 
             return Asigurat;
         }
@@ -114,19 +114,19 @@ namespace WinSal.Controls.d_112.v2_30 {
             secA.A_7 = this.txtAuxiliareMo.Text;
             secA.A_8 = this.txtUrmarireBunuri.Text;
             secA.A_9 = this.txtCalamitati.Text;
-            if (QcG8UNLM0LA != null) {
-                secA.A_sal1 = QcG8UNLM0LA;
+            if (_A_sal1 != null) {
+                secA.A_sal1 = _A_sal1;
             }
-            if (QcG8UNLM0LA != null) {
-                secA.A_sal2 = xWF8UyWhsQG;
+            if (_A_sal1 != null) {
+                secA.A_sal2 = _A_sal2;
             }
             asigurat.asiguratA = secA;
         }
 
         private void GetSectiuneaB1(AsiguratType asigurat) {
             List<AsiguratB1Type> secB1 = new List<AsiguratB1Type>();
-            if (this.emu88zFXbS4.Rows.Count > 0) {
-                foreach (DataGridViewRow row in this.emu88zFXbS4.Rows) {
+            if (this.dgvDetasare.Rows.Count > 0) {
+                foreach (DataGridViewRow row in this.dgvDetasare.Rows) {
                     // Each grid row carries its section object in Tag. A row whose Tag holds
                     // another type makes the cast throw, and a row with a null Tag adds a null
                     // entry.
@@ -218,8 +218,8 @@ namespace WinSal.Controls.d_112.v2_30 {
             var secD = new List<AsiguratDType>();
             // Works the same way as B1: each row's Tag supplies one D entry, and an empty grid
             // gives an empty array, not null.
-            if (this.pVn8v8NIYSQ.Rows.Count > 0) {
-                foreach (DataGridViewRow row in this.pVn8v8NIYSQ.Rows) {
+            if (this.dgvEmpSectD.Rows.Count > 0) {
+                foreach (DataGridViewRow row in this.dgvEmpSectD.Rows) {
                     secD.Add((AsiguratDType)row.Tag);
                 }
             }
@@ -235,8 +235,8 @@ namespace WinSal.Controls.d_112.v2_30 {
             secE1.E1_5 = this.txtE1_5.Text;
             secE1.E1_6 = this.txtE1_6.Text;
             secE1.E1_7 = this.txtE1_7.Text;
-            secE1.E1_41 = REr8UfZYBcE;
-            secE1.E1_42 = yHn8URoVRKu;
+            secE1.E1_41 = _E1_41;
+            secE1.E1_42 = _E1_42;
             asigurat.asiguratE1 = secE1;
         }
 
@@ -254,14 +254,14 @@ namespace WinSal.Controls.d_112.v2_30 {
 
             // The first, fixed E3 block is always included, so asiguratE3 never has fewer than one
             // entry.
-            secE3.Add(this.iUB8vTAhPTf.ReadFormData());
+            secE3.Add(this.ucAsiguratE3.ReadFormData());
 
             // Additional E3 blocks are identified by position: only E3 controls placed below the
             // first block are collected. They are taken in the parent's Controls order, which is
             // the order they were added, not sorted by Y.
-            foreach (Control o in this.iUB8vTAhPTf.Parent.Controls) {
+            foreach (Control o in this.ucAsiguratE3.Parent.Controls) {
                 if (o  is UC_112_AsiguratE3_2_30) {
-                    if (o.Location.Y > this.iUB8vTAhPTf.Location.Y) {
+                    if (o.Location.Y > this.ucAsiguratE3.Location.Y) {
                         secE3.Add((o as UC_112_AsiguratE3_2_30).ReadFormData());
                     }
                 }
@@ -272,19 +272,19 @@ namespace WinSal.Controls.d_112.v2_30 {
 
         private void GetAnexaDetasareBuget(AsiguratType asigurat) {
             // The annex control writes its fields directly into the record it is given.
-            xmA8vI6kAJX.ReadFormData(asigurat);
+            ucAsiguratDetasare.ReadFormData(asigurat);
         }
 
         private void SetSectiuneaE3() {
-            if(CEP8U1YbCB2.asiguratE3 != null && CEP8U1YbCB2.asiguratE3.Length > 0) {
-                iUB8vTAhPTf.SetFormData(CEP8U1YbCB2.asiguratE3[0]);
+            if(asigurat.asiguratE3 != null && asigurat.asiguratE3.Length > 0) {
+                ucAsiguratE3.SetFormData(asigurat.asiguratE3[0]);
 
                 // Entry 0 fills the fixed block, and each further entry creates and fills a new
                 // block in array order. Setting several times without removing earlier blocks
                 // keeps adding new ones.
-                for (int i = 1; i < CEP8U1YbCB2.asiguratE3.Length; i++) {
+                for (int i = 1; i < asigurat.asiguratE3.Length; i++) {
                     UC_112_AsiguratE3_2_30 asigE3 = this.AddUserControl_SectiuneaE3();
-                    asigE3.SetFormData(CEP8U1YbCB2.asiguratE3[i]);
+                    asigE3.SetFormData(asigurat.asiguratE3[i]);
                 }
             }
         }
@@ -293,23 +293,23 @@ namespace WinSal.Controls.d_112.v2_30 {
             // The new block's Y is stacked under the existing ones. For example, with the first
             // block at Y=100, a height of 200 and two E3 controls already counted, newY = 100 +
             // 200 * 2 = 500.
-            Int32 currentCount = this.omB8vOeDSwu.Controls.Where(x => x is UC_112_AsiguratE3_2_30, false).Count();
-            Int32 newY = this.iUB8vTAhPTf.Location.Y + (this.iUB8vTAhPTf.Size.Height * currentCount);
+            Int32 currentCount = this.panelE3Cont.Controls.Where(x => x is UC_112_AsiguratE3_2_30, false).Count();
+            Int32 newY = this.ucAsiguratE3.Location.Y + (this.ucAsiguratE3.Size.Height * currentCount);
 
             UC_112_AsiguratE3_2_30 asigurat = new UC_112_AsiguratE3_2_30();
             asigurat.AutoScaleMode = AutoScaleMode.None;
-            asigurat.Location = new System.Drawing.Point(this.iUB8vTAhPTf.Location.X, newY);
-            asigurat.Size = iUB8vTAhPTf.Size;
+            asigurat.Location = new System.Drawing.Point(this.ucAsiguratE3.Location.X, newY);
+            asigurat.Size = ucAsiguratE3.Size;
             asigurat.Default = false;
-            asigurat.SetSectiuneaAEnabled(mOn8UX1UT4j);
+            asigurat.SetSectiuneaAEnabled(_sectionA_Exists);
 
             // Every added block is wired to the same delete handler, which the first block does
             // not receive here.
-            asigurat.EventSterge += new SectiuneaE3StergeEventHandler(this.NPw8SgTGWeu);
+            asigurat.EventSterge += new SectiuneaE3StergeEventHandler(this.ucCF112_AsigE3_DeleteControlEvent);
             // The container grows by one block height so the newly added block stays inside its
             // visible area.
-            this.omB8vOeDSwu.Height += this.iUB8vTAhPTf.Height;
-            this.iUB8vTAhPTf.Parent.Controls.Add(asigurat);
+            this.panelE3Cont.Height += this.ucAsiguratE3.Height;
+            this.ucAsiguratE3.Parent.Controls.Add(asigurat);
 
             return asigurat;
         }
@@ -317,7 +317,7 @@ namespace WinSal.Controls.d_112.v2_30 {
         private void SetTimpE3() {
             // Only added blocks (Default == false) are summed, so the first block's E3_6 is
             // excluded. Non-numeric text in E3_6 makes Convert.ToInt32 throw.
-            int numar = this.omB8vOeDSwu.Controls.Where(x => x is UC_112_AsiguratE3_2_30 && (x as UC_112_AsiguratE3_2_30).Default == false, false)
+            int numar = this.panelE3Cont.Controls.Where(x => x is UC_112_AsiguratE3_2_30 && (x as UC_112_AsiguratE3_2_30).Default == false, false)
                 .Sum(x => Convert.ToInt32((x as UC_112_AsiguratE3_2_30).E3_6.Text));
             this.txtTimpE3.Text = numar.ToString();
         }
@@ -328,22 +328,22 @@ namespace WinSal.Controls.d_112.v2_30 {
         /// through helper calls instead.
         /// </summary>
         private void SetSectionAState(Boolean enable) {
-            this.Pel8UCyxwgX(this.cboTipCod, enable);
+            this.SetComboReadOnly(this.cboTipCod, enable);
 
             this.h4E8UweVpkm.ReadOnly = !enable;
             this.txtSerieCI.ReadOnly = !enable;
             this.txtNrCI.ReadOnly = !enable;
             this.txtLocEliberare.ReadOnly = !enable;
-            this.XHb8UVxYW7M(this.cboDisabilitati, enable);
+            this.SetComboReadOnly(this.cboDisabilitati, enable);
             this.txtCertificat.ReadOnly = !enable;
-            this.XHb8UVxYW7M(this.cboHandicap, enable);
-            this.XHb8UVxYW7M(this.cmbSpecialSituation, enable);
+            this.SetComboReadOnly(this.cboHandicap, enable);
+            this.SetComboReadOnly(this.cmbSpecialSituation, enable);
             this.txtSalariu.ReadOnly = !enable;
             this.txtIndemnizatie.ReadOnly = !enable;
             this.txtAuxiliareMo.ReadOnly = !enable;
             this.txtUrmarireBunuri.ReadOnly = !enable;
             this.txtCalamitati.ReadOnly = !enable;
-            this.iFn8vtcZC9N.ReadOnly = !enable;
+            this.txtImpozit_18.ReadOnly = !enable;
 
             this.h4E8UweVpkm.Enabled = enable;
             this.txtSerieCI.Enabled = enable;
@@ -355,7 +355,7 @@ namespace WinSal.Controls.d_112.v2_30 {
             this.txtAuxiliareMo.Enabled = enable;
             this.txtUrmarireBunuri.Enabled = enable;
             this.txtCalamitati.Enabled = enable;
-            this.iFn8vtcZC9N.Enabled = enable;
+            this.txtImpozit_18.Enabled = enable;
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace WinSal.Controls.d_112.v2_30 {
         }
 
         private void SetSectiuneaB2(Boolean enable) {
-            this.mcg8UB9eM33(this.cboScopB2_2, enable);
+            this.SetComboReadOnly(this.cboScopB2_2, enable);
             this.txtB2_2.ReadOnly = !enable;
             this.txtB2_3.ReadOnly = !enable;
             this.txtB2_4.ReadOnly = !enable;

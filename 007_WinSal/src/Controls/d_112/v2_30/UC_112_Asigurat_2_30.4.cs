@@ -17,34 +17,34 @@ namespace WinSal.Controls.d_112.v2_30
         private void ValidateData()
         {
             // Errors from an earlier run are cleared first, so ErrorCount reflects only this pass.
-            wsY8UqkEMhQ.RemoveErrors();
+            errors.RemoveErrors();
 
             //Validare date obligatorii
-            if (txtCASSCnp.Enabled && string.IsNullOrEmpty(this.txtCASSCnp.Text))
+            if (txtIdUnic.Enabled && string.IsNullOrEmpty(this.txtIdUnic.Text))
             {
-                wsY8UqkEMhQ.AddError(txtCASSCnp, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                errors.AddError(txtIdUnic, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.txtCNP.Enabled && string.IsNullOrEmpty(this.txtCNP.Text))
+            if (this.txtCnp.Enabled && string.IsNullOrEmpty(this.txtCnp.Text))
             {
-                wsY8UqkEMhQ.AddError(this.txtCNP, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                errors.AddError(this.txtCnp, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.txtNume.Enabled && string.IsNullOrEmpty(this.txtNume.Text))
+            if (this.txtPrenume.Enabled && string.IsNullOrEmpty(this.txtPrenume.Text))
             {
-                wsY8UqkEMhQ.AddError(this.txtNume, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                errors.AddError(this.txtPrenume, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.txtPrenume.Enabled  && string.IsNullOrEmpty(this.txtPrenume.Text))
+            if (this.txtInitiala.Enabled  && string.IsNullOrEmpty(this.txtInitiala.Text))
             {
-                wsY8UqkEMhQ.AddError(this.txtPrenume, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                errors.AddError(this.txtInitiala, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.txtDataAngajarii.Enabled && string.IsNullOrEmpty(this.txtDataAngajarii.Text))
+            if (this.txtMotivAsigurare.Enabled && string.IsNullOrEmpty(this.txtMotivAsigurare.Text))
             {
-                wsY8UqkEMhQ.AddError(this.txtDataAngajarii, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                errors.AddError(this.txtMotivAsigurare, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
 
             // The first tab whose checks fail is the one shown, so each later check only sets
             // errorPage while it is still null; this line keeps the mandatory-field tab ahead of
             // the rest.
-            TabPage errorPage = (wsY8UqkEMhQ.ErrorCount > 0) ? Oem8veV73QX : null;
+            TabPage errorPage = (errors.ErrorCount > 0) ? tabPageListaAsigurati : null;
 
             ////Validare date structurate
 
@@ -55,53 +55,53 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 if (cboTipCod.SelectedValue == 0)
                 {
-                    wsY8UqkEMhQ.AddError(this.cboTipCod, "Selectați \"Document de identitate\"!");
+                    errors.AddError(this.cboTipCod, "Selectați \"Document de identitate\"!");
                 }
                 if (this.cboDisabilitati.SelectedIndex < 0)
                 {
-                    wsY8UqkEMhQ.AddError(cboDisabilitati, "Selectați SUPLIMENT venit (baza lunara) !");
+                    errors.AddError(cboDisabilitati, "Selectați SUPLIMENT venit (baza lunara) !");
                 }
                 
                 if (this.cboHandicap.SelectedIndex < 0)
                 {
-                    wsY8UqkEMhQ.AddError(this.cboHandicap, "Selectați \"Funcția care determină desfășurarea activitartii (sesuală ori independentă)\"");
+                    errors.AddError(this.cboHandicap, "Selectați \"Funcția care determină desfășurarea activitartii (sesuală ori independentă)\"");
                 }
                 if (cmbSpecialSituation.SelectedValue.ToString() == "Alege")
                 {
-                    wsY8UqkEMhQ.AddError(this.cmbSpecialSituation, "Selectați \"Categorie asigurare completa\"");
+                    errors.AddError(this.cmbSpecialSituation, "Selectați \"Categorie asigurare completa\"");
                 }
                 
                 // The CNP is not required when document type 18 is selected.
                 if (txtSerieCI.Text =="" && cboTipCod.SelectedValue != 18)
                 {
-                    wsY8UqkEMhQ.AddError(this.txtSerieCI, "Completați \"CNP\"!");
+                    errors.AddError(this.txtSerieCI, "Completați \"CNP\"!");
                 }
 
                 // Text that does not parse counts as zero instead of failing validation.
-                if (!decimal.TryParse(iFn8vtcZC9N.Text, out plataNetaNeasigurat))
+                if (!decimal.TryParse(txtImpozit_18.Text, out plataNetaNeasigurat))
                 {
                     plataNetaNeasigurat = 0;
                 }
 
-                errorPage = (errorPage != null) ? errorPage : (wsY8UqkEMhQ.ErrorCount > 0) ? qCO8vWUdpEN : null;
+                errorPage = (errorPage != null) ? errorPage : (errors.ErrorCount > 0) ? tabPageInfoSalariat : null;
             }
             else
             {
                 //Validare OP
-                if (this.emu88zFXbS4.Rows.Count == 0)
+                if (this.dgvDetasare.Rows.Count == 0)
                 {
-                    this.emu88zFXbS4.Focus();
+                    this.dgvDetasare.Focus();
                     // An insured person with no payment order cannot be saved; focus moves to the
                     // grid first so the user lands on it after the message.
                     throw new WinSal.Classes.EduSalException("Asiguratul nu are nici un OP. Adăugați cel puțin un OP in grila");
                 }
 
-                if (this.pVn8v8NIYSQ.Rows.Count == 0)
+                if (this.dgvEmpSectD.Rows.Count == 0)
                 {
                     var nrZileCONBrameTec = Compute.ComputeUtil.SafeParseInt(this.txtB3_6.Text);
                     var nrZileCON = Compute.ComputeUtil.SafeParseInt(txtB3_8.Text);
 
-                    pVn8v8NIYSQ.Focus();
+                    dgvEmpSectD.Focus();
 
                     // Medical-leave days with no matching leave days on the other field only warn,
                     // because such leave must be entered in its own editor; it does not block
@@ -111,7 +111,7 @@ namespace WinSal.Controls.d_112.v2_30
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning, "Asiguratul nu are nici o concediu medical. Nr. zile CONBrameTec reprezinta motiv rupere activitate. Pentru a adăuga un CON acesta trebuie intocmit in modul editare CONBrameTec si apoi reintrodus in modul de editare 112",
                             "CONBrameTec");
                     }
-                    else if (!emu88zFXbS4.Rows.Where(x => x.Cells[14].Value.ToString() == OpAsiguratItem2_30.CODE_CONEDUSAL).Any())
+                    else if (!dgvDetasare.Rows.Where(x => x.Cells[14].Value.ToString() == OpAsiguratItem2_30.CODE_CONEDUSAL).Any())
                     {
                         //Validare CON
                         throw new WinSal.Classes.EduSalException("Asiguratul nu are nici un CON. Adăugați cel puțin un CON in grila");
@@ -119,7 +119,7 @@ namespace WinSal.Controls.d_112.v2_30
                 }
                 venitNetPentruCalculImpozitNeangajat = Asigurat.Impozit;
 
-                errorPage = (errorPage != null) ? errorPage : (wsY8UqkEMhQ.ErrorCount > 0) ? c4j8v5eXHvD : null;
+                errorPage = (errorPage != null) ? errorPage : (errors.ErrorCount > 0) ? c4j8v5eXHvD : null;
             }
 
             //Bifă de validitate; utilă daca OP-urile ori detaliile veniturilor net realizate lipsesc
@@ -129,26 +129,26 @@ namespace WinSal.Controls.d_112.v2_30
             venitNetPentruCalculImpozitNeangajat = 0M;
             // Only visible sub-forms are validated, and every one of them runs even after one
             // fails, because &= does not short-circuit, so each can report its own errors.
-            foreach (var macheta in omB8vOeDSwu.Controls.Where(x => x.Visible, false).ToList())
+            foreach (var macheta in panelE3Cont.Controls.Where(x => x.Visible, false).ToList())
             {
                 flagSuccess &= macheta.Validate();
             }
 
             errorPage = (errorPage != null) ? errorPage : (!flagSuccess) ? yTK8vdOpaE0 : null;
 
-            var flagSuccessDetasare = xmA8vI6kAJX.ValidateData();
+            var flagSuccessDetasare = ucAsiguratDetasare.ValidateData();
 
-            errorPage = (errorPage != null) ? errorPage : (!flagSuccessDetasare) ? Hme8vz8Xfta : null;
+            errorPage = (errorPage != null) ? errorPage : (!flagSuccessDetasare) ? tabPageDetasare : null;
 
             if (errorPage != null)
             {
-                GUJ8v41Vaj9.SelectedTab = errorPage;
+                tabControl.SelectedTab = errorPage;
             }
 
             // Errors from the error provider, the sub-forms and the secondment section are
             // combined into one exception, which SaveData shows to the user; nothing is saved
             // while any of them is set.
-            if ((wsY8UqkEMhQ.ErrorCount > 0) || !flagSuccess || !flagSuccessDetasare)
+            if ((errors.ErrorCount > 0) || !flagSuccess || !flagSuccessDetasare)
             {
                 throw new WinSal.Classes.EduSalException(ErrorCodes.EDSD_0005);
             }
@@ -205,7 +205,7 @@ namespace WinSal.Controls.d_112.v2_30
                 this.Tag = asig;
 
                 //Se stochează eventualele modificări dintre starea initială și cea ulterioara editarii, utilizator
-                LXD8U7d14qD = XmlManager.ToXML<AsiguratType>(asig.Asigurat, true, true);
+                vechi = XmlManager.ToXML<AsiguratType>(asig.Asigurat, true, true);
 
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Success,
                     "Datele au fost salvate!", "Atenție!");
@@ -232,7 +232,7 @@ namespace WinSal.Controls.d_112.v2_30
         public bool FormWasModified()
         {
             //Se salvează doar daca butonul este activ
-            if (M5R88e8hi31.Enabled)
+            if (btnSalveaza.Enabled)
             {
                  var eduItem = this.ReadFormData();
 
@@ -240,7 +240,7 @@ namespace WinSal.Controls.d_112.v2_30
                 var xml = XmlManager.ToXML<AsiguratType>(eduItem.Asigurat, true, true);
                 // Ordinal comparison of the serialized XML means any difference, including one in
                 // formatting, counts as a change.
-                if (string.Compare(LXD8U7d14qD, xml) != 0)
+                if (string.Compare(vechi, xml) != 0)
                 {
                     return true;
                 }
@@ -251,9 +251,9 @@ namespace WinSal.Controls.d_112.v2_30
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (dBO8U3MrgCo != null))
+            if (disposing && (components != null))
             {
-                dBO8U3MrgCo.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -71,11 +71,11 @@ namespace WinSal.Controls.d_112.v2_30
         private SalGroupBox gboxDateDeIdentificare;
         private UCObjectDropDownList ddlCasaAsigurari;
         private System.Windows.Forms.Label lblCNP;
-        private System.Windows.Forms.TextBox txtCNP;
+        private System.Windows.Forms.TextBox txtCnp;
         private System.Windows.Forms.Label lblNume;
-        private System.Windows.Forms.TextBox txtNume;
-        private System.Windows.Forms.Label lblPrenume;
         private System.Windows.Forms.TextBox txtPrenume;
+        private System.Windows.Forms.Label lblPrenume;
+        private System.Windows.Forms.TextBox txtInitiala;
         private System.Windows.Forms.Label lblIdentificare4;
         private System.Windows.Forms.TextBox txtIdentificare4;
         private System.Windows.Forms.Label lblIdentificare5;
@@ -323,7 +323,7 @@ namespace WinSal.Controls.d_112.v2_30
         {
             InitializeComponent();
             
-            btnSalveaza.Click += new EventHandler(this.btnSalveaza_Click);
+            btnSalveaza.Click += new EventHandler(this.btnModSalv_Click);
         }
 
         /// <summary>
@@ -449,8 +449,7 @@ namespace WinSal.Controls.d_112.v2_30
 
         #region UC_112_Asigurat_2_30
         /// <summary>
-        /// Not attached in the constructor, where only btnSalveaza_Click is wired; it is only live
-        /// if the designer hooks it up.
+        /// The save button's click (attached in the constructor).
         /// </summary>
         private void btnModSalv_Click(object send, System.EventArgs e)
         {

@@ -77,6 +77,13 @@ namespace WinSal.Forms.d_112.v2_08
             }
         }
 
+        /// <summary>
+        /// Called by the 2.08 insured list on its hosting form after each change; this form hosts no annex-1 control.
+        /// </summary>
+        public void RecalcAnexa1()
+        {
+        }
+
         private void butRenunta_Click(object b, EventArgs e)
         {
             DialogResult = System.Windows.Forms.DialogResult.Cancel;
