@@ -322,8 +322,8 @@ namespace WinSal.Controls.d_112.v2_21
         /// </summary>
         public UC_112_Anexa1_1_Angajator_2_21()
         {
+            InitializeLayout(); // before InitializeComponent: its Part2..5 set up fields only the Layout piece creates
             InitializeComponent();
-            InitializeLayout();
         }
 
         #region Events

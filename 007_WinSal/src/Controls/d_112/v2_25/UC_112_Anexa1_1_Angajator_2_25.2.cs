@@ -584,7 +584,7 @@ namespace WinSal.Controls.d_112.v2_25
             // A new object replaces any existing section B, so nothing from an earlier save
             // survives.
             declaratie.angajator.angajatorB = new AngajatorBType();
-            // Raw Text is copied here, while the C sections go through GetTextValue.
+            // Raw Text is copied here, while the C sections go through StringReturn (empty text becomes null).
             declaratie.angajator.angajatorB.B_sal = txt_angajatorB_sal.Text;
             declaratie.angajator.angajatorB.B_brutSalarii = txt_angajatorB_brutSalarii.Text;
             declaratie.angajator.angajatorB.B_cnp = txt_angajatorB_cnp.Text;

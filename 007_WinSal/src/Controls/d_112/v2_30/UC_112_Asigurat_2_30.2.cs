@@ -93,7 +93,7 @@ namespace WinSal.Controls.d_112.v2_30
                         // Adding a D row disables section E2 and clears the previous validation
                         // errors.
                         EnableE2(false);
-                        ucCF112_Omasiguratvalid.RemoveErrors();
+                        errors.RemoveErrors();
                     }
                 }
             }
@@ -145,7 +145,7 @@ namespace WinSal.Controls.d_112.v2_30
                     }
                     // The E2 state here is derived from the B1 grid's row count.
                     EnableE2(dgvDetasare.Rows.Count > 0);
-                    ucCF112_Omasiguratvalid.RemoveErrors();
+                    errors.RemoveErrors();
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace WinSal.Controls.d_112.v2_30
             chkTutelaIndefinita.Checked = this.asigurat.asigSO == "1";
             // Before the MIN_DATE_V6 period the E3_17 flag is read from asigExc. From that period
             // on the checkbox is disabled and left untouched, so it keeps whatever state it had.
-            if (ConfigurationManager.Instance.ConfigSAL.LunaAn < Declaratia112Manager_2_30.MIN_DATE_V6)
+            if (Globals.GetStatPersonal().LunaAn < Declaratia112Manager_2_30.MIN_DATE_V6)
             {
                 chkAsiguratPlatitor.Checked = this.asigurat.asigExc == "1";
             }
@@ -317,8 +317,8 @@ namespace WinSal.Controls.d_112.v2_30
                 chkAsiguratPlatitor.Enabled = false;
             }
 
-            // A null or empty asigScu falls back to STR_0, so the combo always receives a value.
-            cmbAutoritateTutelara.SelectedValue = (this.asigurat.asigScu != null && this.asigurat.asigScu != string.Empty) ? this.asigurat.asigScu : WinSalConstants.STR_0;
+            // A null or empty asigScu falls back to "0", so the combo always receives a value.
+            cmbAutoritateTutelara.SelectedValue = (this.asigurat.asigScu != null && this.asigurat.asigScu != string.Empty) ? this.asigurat.asigScu : "0";
 
             if (this.asigurat.coAsigurati != null)
             {
@@ -377,7 +377,7 @@ namespace WinSal.Controls.d_112.v2_30
             RenderFormE4();
             // E3 data is taken from the item's own Asigurat, not from the field assigned above.
             // The two refer to the same object.
-            ucCF112_AsigE3Data.SetFormData(asigurat.Asigurat);
+            SetSectiuneaE3();
             txtTimpE3.Text = this.asigurat.Timp_E3;
         }
 
@@ -391,7 +391,7 @@ namespace WinSal.Controls.d_112.v2_30
                     // FormatException.
                     cboTipCod.SelectedValue = int.Parse(this.asigurat.asiguratA.A_1);
                 }
-                txtIdAsigCor.Text = WinSalConstants.STR_0;
+                txtIdAsigCor.Text = "0";
                 txtSerieCI.Text = this.asigurat.asiguratA.A_11;
                 txtNrCI.Text = this.asigurat.asiguratA.A_12;
                 txtLocEliberare.Text = this.asigurat.asiguratA.A_14;
@@ -416,7 +416,7 @@ namespace WinSal.Controls.d_112.v2_30
                 txtCalamitati.Text = this.asigurat.asiguratA.A_9;
                 // The tax is taken from the item's Impozit, not from section A, and is formatted
                 // with the configured maximum number of decimals.
-                txtImpozit_18.Text = new DecimalManager(ConfigurationManager.Instance.ConfigSAL.MaxDecLen).DecimalToString10(asigurat.Impozit);
+                txtImpozit_18.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(asigurat.Impozit);
                 // A_sal1 and A_sal2 have no visible field. They are kept in members so they can be
                 // written back later.
                 _A_sal1 = this.asigurat.asiguratA.A_sal1;

@@ -293,7 +293,7 @@ namespace WinSal.Controls.d_112.v2_30 {
             // The new block's Y is stacked under the existing ones. For example, with the first
             // block at Y=100, a height of 200 and two E3 controls already counted, newY = 100 +
             // 200 * 2 = 500.
-            Int32 currentCount = this.panelE3Cont.Controls.Where(x => x is UC_112_AsiguratE3_2_30, false).Count();
+            Int32 currentCount = this.panelE3Cont.Controls.Cast<Control>().Where(x => x is UC_112_AsiguratE3_2_30).Count();
             Int32 newY = this.ucAsiguratE3.Location.Y + (this.ucAsiguratE3.Size.Height * currentCount);
 
             UC_112_AsiguratE3_2_30 asigurat = new UC_112_AsiguratE3_2_30();
@@ -317,8 +317,8 @@ namespace WinSal.Controls.d_112.v2_30 {
         private void SetTimpE3() {
             // Only added blocks (Default == false) are summed, so the first block's E3_6 is
             // excluded. Non-numeric text in E3_6 makes Convert.ToInt32 throw.
-            int numar = this.panelE3Cont.Controls.Where(x => x is UC_112_AsiguratE3_2_30 && (x as UC_112_AsiguratE3_2_30).Default == false, false)
-                .Sum(x => Convert.ToInt32((x as UC_112_AsiguratE3_2_30).E3_6.Text));
+            int numar = this.panelE3Cont.Controls.Cast<Control>().Where(x => x is UC_112_AsiguratE3_2_30 && (x as UC_112_AsiguratE3_2_30).Default == false)
+                .Sum(x => Convert.ToInt32((x as UC_112_AsiguratE3_2_30).ReadFormData().E3_6));
             this.txtTimpE3.Text = numar.ToString();
         }
 

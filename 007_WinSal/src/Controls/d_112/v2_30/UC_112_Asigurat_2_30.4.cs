@@ -111,7 +111,7 @@ namespace WinSal.Controls.d_112.v2_30
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning, "Asiguratul nu are nici o concediu medical. Nr. zile CONBrameTec reprezinta motiv rupere activitate. Pentru a adăuga un CON acesta trebuie intocmit in modul editare CONBrameTec si apoi reintrodus in modul de editare 112",
                             "CONBrameTec");
                     }
-                    else if (!dgvDetasare.Rows.Where(x => x.Cells[14].Value.ToString() == OpAsiguratItem2_30.CODE_CONEDUSAL).Any())
+                    else if (!dgvDetasare.Rows.Cast<DataGridViewRow>().Where(x => x.Cells[14].Value.ToString() == OpAsiguratItem2_30.CODE_CONEDUSAL).Any())
                     {
                         //Validare CON
                         throw new WinSal.Classes.EduSalException("Asiguratul nu are nici un CON. Adăugați cel puțin un CON in grila");
@@ -129,7 +129,7 @@ namespace WinSal.Controls.d_112.v2_30
             venitNetPentruCalculImpozitNeangajat = 0M;
             // Only visible sub-forms are validated, and every one of them runs even after one
             // fails, because &= does not short-circuit, so each can report its own errors.
-            foreach (var macheta in panelE3Cont.Controls.Where(x => x.Visible, false).ToList())
+            foreach (var macheta in panelE3Cont.Controls.OfType<UserControl>().Where(x => x.Visible).ToList())
             {
                 flagSuccess &= macheta.Validate();
             }
@@ -150,7 +150,7 @@ namespace WinSal.Controls.d_112.v2_30
             // while any of them is set.
             if ((errors.ErrorCount > 0) || !flagSuccess || !flagSuccessDetasare)
             {
-                throw new WinSal.Classes.EduSalException(ErrorCodes.EDSD_0005);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
             }
         }
 

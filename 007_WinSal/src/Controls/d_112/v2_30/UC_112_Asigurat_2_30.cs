@@ -321,7 +321,9 @@ namespace WinSal.Controls.d_112.v2_30
         /// </summary>
         public UC_112_Asigurat_2_30()
         {
+            CreateLayoutFields();
             InitializeComponent();
+            InitializeLayout();
             
             btnSalveaza.Click += new EventHandler(this.btnModSalv_Click);
         }
@@ -427,7 +429,7 @@ namespace WinSal.Controls.d_112.v2_30
                         // A failure while filling the form is reported and logged, and Load
                         // continues, so the snapshot below is still taken from whatever was
                         // filled.
-                        SetFormData(Asigurat);
+                        RenderForm(Asigurat);
                     }
                     catch (Exception ex)
                     {
@@ -527,7 +529,7 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 // Convert.ToInt32 throws on decimals or non-numeric text, so CTS must hold a whole
                 // number. Math.Round uses banker's rounding by default, so 2.5 becomes 2.
-                salaruSomaj = Math.Round(Convert.ToInt32(txtCTS.Text) * ConstanteSalarizare.GetInstance().ProcentSomaj);
+                salaruSomaj = Math.Round(Convert.ToInt32(txtCTS.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj);
             }
             txtSomaj.Text = salaruSomaj.ToString();
         }
@@ -540,7 +542,7 @@ namespace WinSal.Controls.d_112.v2_30
         private void txtALR_CASSAN_tot_KeyDown(object sender, KeyEventArgs e)
         {
             txtALR_CASSAN_detasat.Text = txtALR_CASSAN_tot.Text;
-            txtALR_CASS_detasat.Text = Math.Round(Convert.ToInt32(txtALR_CASSAN_detasat.Text) * ConstanteSalarizare.GetInstance().ProcentSanatate).ToString();
+            txtALR_CASS_detasat.Text = Math.Round(Convert.ToInt32(txtALR_CASSAN_detasat.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         /// <summary>
@@ -550,7 +552,7 @@ namespace WinSal.Controls.d_112.v2_30
         private void cbALR_CAS_sal_KeyDown(object sender, KeyEventArgs e)
         {
             txtALR_CASSAN_tot.Text = txtALR_CASSAN_detasat.Text;
-            txtALR_CASS_detasat.Text = Math.Round(Convert.ToInt32(txtALR_CASSAN_detasat.Text) * ConstanteSalarizare.GetInstance().ProcentSanatate).ToString();
+            txtALR_CASS_detasat.Text = Math.Round(Convert.ToInt32(txtALR_CASSAN_detasat.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         /// <summary>
