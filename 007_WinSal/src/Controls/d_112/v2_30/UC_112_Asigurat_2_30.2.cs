@@ -47,8 +47,8 @@ namespace WinSal.Controls.d_112.v2_30
                     // left to act on.
                     if (dgvDetasare.Rows.Count == 0)
                     {
-                        ucBtnEditSectB1.Enabled = false;
-                        ucBtnDelSectB1.Enabled = false;
+                        sbtnModificaDetasare.Enabled = false;
+                        sbtnDeleteDetasare.Enabled = false;
                     }
                     // Section E2 stays enabled only while at least one B1 row remains.
                     EnableE2(dgvDetasare.Rows.Count > 0);

@@ -183,7 +183,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "UC_112_Asigurat_2_3e05";
             this.Size = new System.Drawing.Size(1073, 818);
-            this.Load += new System.EventHandler(this.UC_cu_age_Load);
+            this.Load += new System.EventHandler(this.UC_112_Asigurat_2_30_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView4000003)).EndInit();
             this.tabControl1.ResumeLayout(false);
             this.tabPage43.ResumeLayout(false);

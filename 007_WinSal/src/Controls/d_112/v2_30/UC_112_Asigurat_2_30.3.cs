@@ -330,7 +330,7 @@ namespace WinSal.Controls.d_112.v2_30 {
         private void SetSectionAState(Boolean enable) {
             this.SetComboReadOnly(this.cboTipCod, enable);
 
-            this.h4E8UweVpkm.ReadOnly = !enable;
+            this.txtIdAsigCor.ReadOnly = !enable;
             this.txtSerieCI.ReadOnly = !enable;
             this.txtNrCI.ReadOnly = !enable;
             this.txtLocEliberare.ReadOnly = !enable;
@@ -345,7 +345,7 @@ namespace WinSal.Controls.d_112.v2_30 {
             this.txtCalamitati.ReadOnly = !enable;
             this.txtImpozit_18.ReadOnly = !enable;
 
-            this.h4E8UweVpkm.Enabled = enable;
+            this.txtIdAsigCor.Enabled = enable;
             this.txtSerieCI.Enabled = enable;
             this.txtNrCI.Enabled = enable;
             this.txtLocEliberare.Enabled = enable;

@@ -355,7 +355,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.btnInchide.Text = "Închide";
             this.btnInchide.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnInchide.UseMnemonic = true;
-            this.btnInchide.Click += new System.EventHandler(this.btnInchide_Click);
+            this.btnInchide.Click += new System.EventHandler(this.btnAnuleaza_Click);
             // 
             // dgvAsigurati
             // 
@@ -473,7 +473,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.cmbAutoritateTutelara.Name = "Y9f8vgN67MX";
             this.cmbAutoritateTutelara.Size = new System.Drawing.Size(219, 23);
             this.cmbAutoritateTutelara.TabIndex = 25;
-            this.cmbAutoritateTutelara.SelectedIndexChanged += new System.EventHandler(this.cmbAutoritateTutelara_SelectedIndexChanged);
+            this.cmbAutoritateTutelara.SelectedIndexChanged += new System.EventHandler(this.cboE3_18_SelectedValueChanged);
             // 
             // lblAutoritateTutelara
             // 

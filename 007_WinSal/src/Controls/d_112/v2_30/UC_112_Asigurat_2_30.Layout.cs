@@ -7,7 +7,7 @@ namespace WinSal.Controls.d_112.v2_30
 {
     public partial class UC_112_Asigurat_2_30
     {
-        private TextBox label68 = new TextBox();
+        private Label label68 = new Label();
         private Label label69 = new Label();
         private Label label70 = new Label();
         private Label label71 = new Label();
@@ -29,9 +29,9 @@ namespace WinSal.Controls.d_112.v2_30
         private Label label86 = new Label();
         private Label label85 = new Label();
         private Label label84 = new Label();
-        private TextBox label83 = new TextBox();
-        private TextBox label82 = new TextBox();
-        private TextBox label81 = new TextBox();
+        private Label label83 = new Label();
+        private Label label82 = new Label();
+        private Label label81 = new Label();
         private Label label80 = new Label();
         private Label label79 = new Label();
         private TextBox tb_Randul_2 = new TextBox();
@@ -164,7 +164,7 @@ namespace WinSal.Controls.d_112.v2_30
         private Label ctlDateGenerale3 = new Label();
         private Label ctlDateGenerale4 = new Label();
         private Label ctlDateGenerale5 = new Label();
-        private TextBox label3 = new TextBox();
+        private Label label3 = new Label();
         private UCDropDownList CBCAOrdonatori = new UCDropDownList();
         private TextBox txtVenitTotal = new TextBox();
         private UCDropDownListMultiLine cmbPensie = new UCDropDownListMultiLine();
@@ -329,7 +329,6 @@ namespace WinSal.Controls.d_112.v2_30
         private TextBox txtE2_2;
         private TextBox txtE2_3;
         private TextBox txtE2_4;
-        private TextBox h4E8UweVpkm;
         private Panel sL388wkPJ4A;
         private Panel x1f880GZrmV;
         private Panel Hyy8vUdDIdF;
@@ -543,8 +542,6 @@ namespace WinSal.Controls.d_112.v2_30
         private SalButton btn1;
         private SalButton btn2;
         private SalButton btn3;
-        private Panel ucBtnEditSectB1;
-        private Panel ucBtnDelSectB1;
         private Panel ucBtnEditEmpSectD;
         private Panel ucBtnDelEmpSectD;
         private DataGridView dgvAsiguratiSecE;
@@ -592,6 +589,7 @@ namespace WinSal.Controls.d_112.v2_30
         private string _E1_42;
         // Lost initial value: the load side only ever clears it (no section A), so it starts set.
         private bool _sectionA_Exists = true;
+        private SalButton ucBtnAddSectD;
         private FlowLayoutPanel pnlLayout;
 
         // Fields of the first piece that the layout parts set up but no piece creates: created before InitializeComponent.
@@ -1001,9 +999,6 @@ namespace WinSal.Controls.d_112.v2_30
             txtE2_4 = new TextBox();
             txtE2_4.Name = "txtE2_4";
             pnlLayout.Controls.Add(txtE2_4);
-            h4E8UweVpkm = new TextBox();
-            h4E8UweVpkm.Name = "h4E8UweVpkm";
-            pnlLayout.Controls.Add(h4E8UweVpkm);
             sL388wkPJ4A = new Panel();
             sL388wkPJ4A.Name = "sL388wkPJ4A";
             pnlLayout.Controls.Add(sL388wkPJ4A);
@@ -1028,12 +1023,6 @@ namespace WinSal.Controls.d_112.v2_30
             OTw882sDdEB = new TextBox();
             OTw882sDdEB.Name = "OTw882sDdEB";
             pnlLayout.Controls.Add(OTw882sDdEB);
-            ucBtnEditSectB1 = new Panel();
-            ucBtnEditSectB1.Name = "ucBtnEditSectB1";
-            pnlLayout.Controls.Add(ucBtnEditSectB1);
-            ucBtnDelSectB1 = new Panel();
-            ucBtnDelSectB1.Name = "ucBtnDelSectB1";
-            pnlLayout.Controls.Add(ucBtnDelSectB1);
             ucBtnEditEmpSectD = new Panel();
             ucBtnEditEmpSectD.Name = "ucBtnEditEmpSectD";
             pnlLayout.Controls.Add(ucBtnEditEmpSectD);
@@ -1723,6 +1712,23 @@ namespace WinSal.Controls.d_112.v2_30
             pnlLayout.Controls.Add(lbl_2_55);
             panelE3Cont.Controls.Add(ucAsiguratE3);
             pnlLayout.Controls.Add(ucAsiguratDetasare);
+            // handlers of the first piece whose controls no piece wires
+            txtId.KeyDown += new KeyEventHandler(this.txtId_KeyDown);
+            txtId.KeyPress += new KeyPressEventHandler(this.txtId_KeyPress);
+            txtLCM.KeyDown += new KeyEventHandler(this.txtLCM_KeyDown);
+            txtALR_CASSAN_tot.KeyDown += new KeyEventHandler(this.txtALR_CASSAN_tot_KeyDown);
+            sbtnAdaugaDetasare.Click += new EventHandler(this.sbtnAdaugaDetasare_Click);
+            sbtnModificaDetasare.Click += new EventHandler(this.sbtnModificaDetasare_Click);
+            btnDelPersons.Click += new EventHandler(this.btnDelPersons_Click);
+            sbtnDeleteDetasare.Click += new EventHandler(this.ucBtnAddD_Click);
+            // section D: the add button exists in no piece (its handler does); the grid shows the four cells the handlers write
+            ucBtnAddSectD = new SalButton();
+            ucBtnAddSectD.Name = "ucBtnAddSectD";
+            pnlLayout.Controls.Add(ucBtnAddSectD);
+            ucBtnAddSectD.Click += new EventHandler(this.ucBtnAddSectD_Click);
+            ucBtnEditEmpSectD.Click += new EventHandler(this.ucBtnEdit_Click);
+            ucBtnDelEmpSectD.Click += new EventHandler(this.ucBtnDelSectD_Click);
+            dgvEmpSectD.ColumnCount = 4;
             Controls.Add(pnlLayout);
         }
         private void BtnStergere_Click(object sender, EventArgs e)
@@ -1790,16 +1796,6 @@ namespace WinSal.Controls.d_112.v2_30
             // its rule is in no file of the program
         }
 
-        private void btnInchide_Click(object sender, EventArgs e)
-        {
-            // its rule is in no file of the program
-        }
-
-        private void cmbAutoritateTutelara_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // its rule is in no file of the program
-        }
-
         private void sButton1_Click(object sender, EventArgs e)
         {
             // its rule is in no file of the program
@@ -1810,10 +1806,6 @@ namespace WinSal.Controls.d_112.v2_30
             // its rule is in no file of the program
         }
 
-        private void UC_cu_age_Load(object sender, EventArgs e)
-        {
-            // its rule is in no file of the program
-        }
         private void EnableE2(bool enabled)
         {
             // its rule is in no file of the program
