@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using WinSalUtils;
 using WinSal.Classes.Core.d_112.v2_08;
 using WinSal.Classes.Core.d_112.v2_08.DataMapper;
-using Edu.Utils;
 using WinSal.Classes.UI;
 using WinSal.Classes;
 
@@ -172,7 +171,7 @@ namespace WinSal.Controls.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void ReadSectionC7(WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 b)
         {
-            b.angajator.angajatorC7 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC7Type
+            b.angajator.angajatorC7 = new WinSal.Classes.Core.d_112.AngajatorC7Type
             {
                 C7_baza = GetNumericText(UD9Uj2S1btJ),
                 C7_ct = GetNumericText(YesUja3a0Ju)
@@ -183,11 +182,11 @@ namespace WinSal.Controls.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void ReadSectionD(WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 b)
         {
-            b.angajator.angajatorD = new WinSal.Classes.Core.d_112.v2_08.AngajatorDType
+            b.angajator.angajatorD = new WinSal.Classes.Core.d_112.AngajatorDType
             {
                 D1 = GetNumericText(rRSUjKmMjh2),
                 D2 = GetNumericText(IxyUjPlCsHH),
-                D3 = string.IsNullOrEmpty(GetNumericText(JaWUjc2a7Ze)) ? 0 : double.Parse(GetNumericText(JaWUjc2a7Ze)),
+                D3 = System.Xml.XmlConvert.ToString(string.IsNullOrEmpty(GetNumericText(JaWUjc2a7Ze)) ? 0 : double.Parse(GetNumericText(JaWUjc2a7Ze))),
                 D4 = GetNumericText(sivUjX3phue)
             };
         }
@@ -205,7 +204,7 @@ namespace WinSal.Controls.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void ReadSectionE1(WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 b)
         {
-            b.angajator.angajatorE1 = new WinSal.Classes.Core.d_112.v2_08.AngajatorE1Type
+            b.angajator.angajatorE1 = new WinSal.Classes.Core.d_112.AngajatorE1Type
             {
                 E1_baza = GetNumericText(yLOUjMBNFvl),
                 E1_ct = GetNumericText(uV0Uj9DaWeI),
@@ -217,7 +216,7 @@ namespace WinSal.Controls.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void ReadSectionE2(WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 b)
         {
-            b.angajator.angajatorE2 = new WinSal.Classes.Core.d_112.v2_08.AngajatorE2Type
+            b.angajator.angajatorE2 = new WinSal.Classes.Core.d_112.AngajatorE2Type
             {
                 E2_11 = GetNumericText(bMtUurDhwv2),
                 E2_21 = GetNumericText(TAbUu866ka7),
@@ -253,7 +252,7 @@ namespace WinSal.Controls.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void ReadSectionE3(WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 b)
         {
-            b.angajator.angajatorE3 = new WinSal.Classes.Core.d_112.v2_08.AngajatorE3Type
+            b.angajator.angajatorE3 = new WinSal.Classes.Core.d_112.AngajatorE3Type
             {
                 E3_11 = GetNumericText(BGnUuobV6y5),
                 E3_12 = GetNumericText(MvXUubG9Edo),

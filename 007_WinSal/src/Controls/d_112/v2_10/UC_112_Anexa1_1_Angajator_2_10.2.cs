@@ -1,7 +1,6 @@
 #pragma warning disable
 using System;
 using System.Windows.Forms;
-using EduSAL.Forms.Common;
 
 #pragma warning disable 1591
 
@@ -15,7 +14,7 @@ namespace WinSal.Controls.d_112.v2_10 {
 		private void tsmiAdaugaAjutorDeces_Click(object sender, System.EventArgs e) {
 			// The dialog is disposed when the using block ends, so its result is copied into the
 			// grid inside the block.
-			using (global::WinSal.Forms.Taxe.FrmAjutorDeces frmAdresa = new global::WinSal.Forms.Taxe.FrmAjutorDeces(true, null)) {
+			using (global::WinSal.Forms.FrmAjutorDeces frmAdresa = new global::WinSal.Forms.FrmAjutorDeces(true, null)) {
 				frmAdresa.Adresa = new global::WinSal.Classes.DataMapper.Taxe.AjutorDecesRow();
 				// A row is appended only when the dialog returns OK. A cancelled add leaves the
 				// grid and the menu unchanged.
@@ -47,11 +46,11 @@ namespace WinSal.Controls.d_112.v2_10 {
 				DataGridViewRow row = this.dgvAjutorDeces.SelectedRows[0];
 				// In edit mode the dialog receives the beneficiary CNP from column 4, where the
 				// add path passes null.
-				using (global::WinSal.Forms.Taxe.FrmAjutorDeces frmAdresa = new global::WinSal.Forms.Taxe.FrmAjutorDeces(true, row.Cells[4].Value.ToString())) {
+				using (global::WinSal.Forms.FrmAjutorDeces frmAdresa = new global::WinSal.Forms.FrmAjutorDeces(true, row.Cells[4].Value.ToString())) {
 					frmAdresa.Adresa = new global::WinSal.Classes.DataMapper.Taxe.AjutorDecesRow {
 						// Only the edit path sets IdStatPlata, taking it from the current
 						// application context. The add path starts from an empty row.
-						IdStatPlata = global::AppState.AppContext.PVxQpcTlHqZ().IDStatPlata,
+						IdStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata,
 						NumePrenumePersoanaDecedata = row.Cells[1].Value.ToString(),
 						CNPPersoanaDecedata = row.Cells[0].Value.ToString(),
 						SerieNumarCertificat = row.Cells[2].Value.ToString(),
@@ -287,9 +286,9 @@ namespace WinSal.Controls.d_112.v2_10 {
 				// Any failure while opening the report is shown to the user as a request to save
 				// the declaration at least once. The original exception is kept as the inner
 				// exception and is also logged.
-				global::EduSAL.Forms.Common.EduSalMessageBox.Show(
-						EduSAL.Forms.Common.EduSalMessageBox.TipMesaj.Error,
-						global::Localization.StringResources.EDSD_0126_HEADER,
+				EduSalMessageBox.Show(
+						EduSalMessageBox.TipMesaj.Eroare,
+						WinSal.Resources.Mesaje.EDSD_0126_HEADER,
 						new System.Exception(@"Va rugam sa salvati cel putin o data declaratia.", ex));
 				WinSalUtils.Util.LogMessage(ex);
 			}
@@ -611,9 +610,9 @@ namespace WinSal.Controls.d_112.v2_10 {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void GetSectionC(global::WinSal.Classes.Core.d_112.v2_10.declaratieUnica_2_10 declaratie) {
 			GetSectionC1(declaratie);
-			GetSectionC2(declaratie);
-			GetSectionC3(declaratie);
-			GetSectionC4(declaratie);
+			SetViewAnexa1Angajator_Angajator(declaratie);
+			SetViewAnexa1Angajator_AngajatorSectiuneA(declaratie);
+			SetViewAnexa1Angajator_AngajatorSectiuneD(declaratie);
 		}
 
 		/// <summary>

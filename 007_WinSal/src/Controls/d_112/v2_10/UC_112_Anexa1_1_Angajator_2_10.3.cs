@@ -108,8 +108,8 @@ namespace WinSal.Controls.d_112.v2_10
             // Sections are written in this order, each replacing its part of angajator; the
             // methods for the C2, C3 and C4 types are not called from here, so those parts keep
             // their earlier values.
-            SetViewAnexa1Angajator_AngajatorSectiuneB(declaratieUnica.dUnica);
-            SetViewAnexa1Angajator_AngajatorSectiuneC(declaratieUnica.dUnica);
+            GetSectionB(declaratieUnica.dUnica);
+            GetSectionC(declaratieUnica.dUnica);
             SetViewAnexa1Angajator_AngajatorSectiuneE(declaratieUnica.dUnica);
             SetViewAnexa1Angajator_AngajatorSectiuneF(declaratieUnica.dUnica);
             SetViewAnexa1Angajator_AngajatorSectiuneG(declaratieUnica.dUnica);

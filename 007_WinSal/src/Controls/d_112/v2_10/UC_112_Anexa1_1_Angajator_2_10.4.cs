@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
-using EduSal.DataAccessLayer.Controls.d_112.v2_10.BusinessLogic.DLL;
-using EduSal.DataAccessLayer.Controls.d_112.v2_10.BusinessLogic.DLL.REQ;
 using WinSal.Controls.d_112.v2_10;
-using WinSal.Controls.WinControls;
 using WinSal.Core;
-using WinSal.GestiuneModule;
-using WinSal.GestiuneModule.GestiuniFrm;
-using WinSal.GestiuneModule.ImpSaveFrm;
 
 namespace WinSal.Controls.d_112.v2_10
 {

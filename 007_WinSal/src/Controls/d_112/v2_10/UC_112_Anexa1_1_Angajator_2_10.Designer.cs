@@ -1,6 +1,3 @@
-using SalariiLibrary;
-using WinSal.Controls.DAL.Controls.d112;
-using BrameTec.DataAccessLayer.Company;
 using System;
 using System.Windows.Forms;
 

@@ -8,14 +8,11 @@ namespace WinSal.Controls.d_112.v2_10
     using System.Linq;
     using System.Windows.Forms;
     using Compute;
-    using WinSal.Classes.BO;
     using WinSal.Classes.Core.d_112;
     using WinSal.Classes.Core.d_112.Events;
     using WinSal.Classes.Core.d_112.v2_10.DataMapper;
-    using WinSal.Classes.Core.d_112.v2_10.Enums.d_112;
     using WinSal.Forms.d_112.v2_10;
     using WinSalUtils;
-    using WinSalUtils.Extensions;
 
     /// <summary>
     /// Clasa custom care implementeaza anexa 1.1 a declaratiei 112.
@@ -326,6 +323,7 @@ namespace WinSal.Controls.d_112.v2_10
         {
             // This creates the grids, buttons and fields declared above. The click handlers below
             // depend on these controls existing.
+            InitializeLayout();
             InitializeComponent();
         }
 

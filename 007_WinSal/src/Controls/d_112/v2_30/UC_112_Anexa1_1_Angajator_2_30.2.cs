@@ -527,7 +527,7 @@ namespace WinSal.Controls.d_112.v2_30
             // The mapper object and the id are stored in fields before the grids are rebuilt.
             // Other members of this control can then use them.
             WinSal.Classes.Core.d_112.v2_30.declaratieUnica_2_30 declaratie = dUnicaEdusal.dUnica;
-            this.W6GAW0Zj5S1 = dUnicaEdusal;
+            this.formData = dUnicaEdusal;
             this.WWnAWwajqvW = statPlataId;
 
             #region anexa1_2

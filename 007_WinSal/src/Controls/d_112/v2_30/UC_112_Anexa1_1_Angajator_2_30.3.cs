@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Classes.Core.d_112.v2_30.DataMapper;
-using EDUCommon;
 using WinSal;
 using WinSal.Classes;
-using WinSal.Classes.Captions;
 
 using Compute;
 
@@ -18,29 +16,29 @@ namespace WinSal.Controls.d_112.v2_30
 DataMapper.Declaratie112Edusal_2_30 declaratieUnica)
         {
             #region Date speciale
-            declaratieUnica.dUnica.angajator.adrSoc = NRiAWIfB1jM(this.z7rAzUkT4Vt);
-            declaratieUnica.dUnica.angajator.telSoc = NRiAWIfB1jM(this.MWTAdzvoxMv);
-            declaratieUnica.dUnica.angajator.rgCom = NRiAWIfB1jM(this.rWTAz2vRVsY);
-            declaratieUnica.dUnica.angajator.faxSoc = NRiAWIfB1jM(this.whnAdwB5sEW);
-            declaratieUnica.dUnica.angajator.mailSoc = NRiAWIfB1jM(this.HfhAz8jUcaa);
+            declaratieUnica.dUnica.angajator.adrSoc = GetTextValue(this.txtC1AdrSoc);
+            declaratieUnica.dUnica.angajator.telSoc = GetTextValue(this.txtC1TelSoc);
+            declaratieUnica.dUnica.angajator.rgCom = GetTextValue(this.txtC1RgCom);
+            declaratieUnica.dUnica.angajator.faxSoc = GetTextValue(this.txtC1FaxSoc);
+            declaratieUnica.dUnica.angajator.mailSoc = GetTextValue(this.txtC1MailSoc);
 
             // Without a selected fund casaAng keeps whatever value it already had.
-            if (this.aQsAzYnPIFj.SelectedIndex > -1)
+            if (this.cbCasAngajat.SelectedIndex > -1)
                 declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)
-Enum.Parse(typeof(Str_casaAngListSType), this.aQsAzYnPIFj.SelectedValue.ToString());
+Enum.Parse(typeof(Str_casaAngListSType), this.cbCasAngajat.SelectedValue.ToString());
 
             // The checkbox becomes "1" when checked and "0" when not.
-            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(this.UlyAztyTjFp.Checked).ToString();
+            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(this.chkChecSal.Checked).ToString();
             declaratieUnica.dUnica.angajator.bifa_CAM = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
             #region Completez informatii tehnice
 
-            BxXAWx8eulZ(declaratieUnica.dUnica);
-            HbCAWFfLou8(declaratieUnica.dUnica);
-            aYCAWbMvFGv(declaratieUnica.dUnica);
-            NfhAWoMZcCG(declaratieUnica.dUnica);
-            VceAWZ0jqNc(declaratieUnica.dUnica);
-            TG0AWsWfTQh(declaratieUnica.dUnica);
+            GetAngajatorB(declaratieUnica.dUnica);
+            GetAngajatorC(declaratieUnica.dUnica);
+            GetAngajatorD(declaratieUnica.dUnica);
+            GetAngajatorE(declaratieUnica.dUnica);
+            GetAngajatorF(declaratieUnica.dUnica);
+            GetAngajatorG(declaratieUnica.dUnica);
             #endregion
 
             #region Ajustez inregistrari anexa2 cu suma asiguratilor cu incadrare speciala

@@ -109,9 +109,9 @@ namespace WinSal.Controls.d_112.v2_30
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && HXJAWd7OeL5 != null)
+			if (disposing && components != null)
 			{
-				HXJAWd7OeL5.Dispose();
+				components.Dispose();
 			}
 			// The base call runs whether or not the field is null, so the control's own resources
 			// are always released.

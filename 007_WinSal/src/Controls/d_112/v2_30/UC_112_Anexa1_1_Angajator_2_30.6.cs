@@ -6,19 +6,10 @@ using System.Runtime.CompilerServices;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
 using System.Drawing;
-using EduSal.Utils;
-using EduSal.BusinessLayer;
-using EduSal.Model.Declaratii;
-using WinSal.Libs.DataAccessLayer;
 using WinSal.Controls;
 using WinSal.Controls.d_112.v2_30;
-using EduSal.Service.iTextSharpValidator;
 
 
-using WinSal.Operatiuni.Declaratii;
-using WinSal.Reguli;
-using WinSal.Reguli.d_112.v2_30;
-using EduSal.Service.DataValidator;
 
 
 

@@ -1,6 +1,4 @@
 using System.Drawing;
-using WinSal.fDataConn_d112.Zero3ObjectTypeSpace;
-using WinSal.Functions;
 
 namespace WinSal.Controls.d_112.v2_30
 {

@@ -8,10 +8,8 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Classes.Core.Nomenclatures;
 using System.Linq;
-using WinSal.Classes.Common.Forms;
 using WinSal.Classes.DataMapper.Taxe;
-using WinSal.Forms.Taxe;
-using WinSal.Classes.Common;
+using WinSal.Forms;
 using WinSal.Forms.d_112.v2_30;
 
 namespace WinSal.Controls.d_112.v2_30
@@ -24,7 +22,7 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 // Assumes a row is selected; with no selection SelectedRows[0] throws before the
                 // dialog opens.
-                DataGridViewRow dgvrCurent = dgvSediiSecundare.SelectedRows[0];
+                DataGridViewRow dgvrCurent = IVPAdWGsgdv.SelectedRows[0];
                 // The dialog is pre-filled from columns 1 and 2 of the selected row; column 0
                 // holds only the display number.
                 sediiSecundare.SetFormData(new object[] { dgvrCurent.Cells[1].Value, dgvrCurent.Cells[2].Value });
@@ -35,7 +33,7 @@ namespace WinSal.Controls.d_112.v2_30
                     // Edit-in-place duplicate check: a secondary office counts as a duplicate only
                     // when both the CUI (column 1) and column 2 match another row; the row being
                     // edited is excluded, so saving it unchanged is not rejected.
-                    if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Where(row => row.Cells[1].Value != null && row.Cells[1].Value.Equals(sediiSecundareRows[0]) && row.Cells[2].Value != null && row.Cells[2].Value.Equals(sediiSecundareRows[1])).Any(row => row != dgvrCurent)) 
+                    if (IVPAdWGsgdv.Rows.Cast<DataGridViewRow>().Where(row => row.Cells[1].Value != null && row.Cells[1].Value.Equals(sediiSecundareRows[0]) && row.Cells[2].Value != null && row.Cells[2].Value.Equals(sediiSecundareRows[1])).Any(row => row != dgvrCurent)) 
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Dublura date", "CUI Sediu Secundar deja adaugat pentru acest angajator");
                         return;
@@ -53,18 +51,18 @@ namespace WinSal.Controls.d_112.v2_30
         }
         private void btnSediiAdaugareStergere_Click(object sender, EventArgs e)
         {
-            if (dgvSediiSecundare.CurrentRow != null)
+            if (IVPAdWGsgdv.CurrentRow != null)
             {
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Pontaj", "Stergeti inregistrarea selectata?") == DialogResult.Yes)
                 {
                     // Deleted rows do not renumber column 0, so the remaining numbers may have
                     // gaps.
-                    dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
-                    dgvSediiSecundare.Refresh();
+                    IVPAdWGsgdv.Rows.Remove(IVPAdWGsgdv.CurrentRow);
+                    IVPAdWGsgdv.Refresh();
 
                     // The edit and delete buttons stay disabled until something re-enables them
                     // elsewhere; edit would otherwise index an empty SelectedRows.
-                    if (dgvSediiSecundare.Rows.Count == 0)
+                    if (IVPAdWGsgdv.Rows.Count == 0)
                     {
                         btnSediiDataGridModificare.Enabled = false;
                         btnSediiDataGridStergere.Enabled = false;
@@ -74,14 +72,14 @@ namespace WinSal.Controls.d_112.v2_30
         }
         private void btnAjutorDecesAdauga_Click(object sender, EventArgs e) 
         {
-            using (FrmAjutorDeces frmAjutorDeces = new FrmAjutorDeces(true)) 
+            using (FrmAjutorDeces frmAjutorDeces = new FrmAjutorDeces(true, null)) 
             {
                 frmAjutorDeces.Adresa = new AjutorDecesRow();
 
                 if (frmAjutorDeces.ShowDialog() == DialogResult.OK) 
                 {
                     // Adaugam in grid datele persoanei
-                    dgvAjutorDeces.Rows.Add(new object[] { 
+                    mpXAzLbgIPB.Rows.Add(new object[] { 
                         frmAjutorDeces.Adresa.CNPPersoanaDecedata, 
                         frmAjutorDeces.Adresa.NumePrenumePersoanaDecedata, 
                         frmAjutorDeces.Adresa.SerieNumarCertificat,
@@ -97,15 +95,15 @@ namespace WinSal.Controls.d_112.v2_30
 
                     // Section C.3 depends on the death-benefit rows, so every add, edit or delete
                     // is followed by a recalculation.
-                    recalculeazaCampuriRandAngajatorC3();
+                    UpdateAnexa1_3Totals();
                 }
             }
         }
         private void btnAjutorDecesModifica_Click(object sender, EventArgs e) 
         {
-            if (dgvAjutorDeces.CurrentRow != null)
+            if (mpXAzLbgIPB.CurrentRow != null)
             {
-                DataGridViewRow dgvRow = dgvAjutorDeces.SelectedRows[0];
+                DataGridViewRow dgvRow = mpXAzLbgIPB.SelectedRows[0];
 
                 // Column 4 (beneficiary CNP) goes to the dialog constructor before the row object
                 // is filled; each cell is read with ToString, so a null cell throws here.
@@ -113,7 +111,7 @@ namespace WinSal.Controls.d_112.v2_30
                 {
                     // Populam formularul cu datele persoanei selectate
                     frmAjutorDeces.Adresa = new AjutorDecesRow();
-                    frmAjutorDeces.Adresa.IdStatPlata = MainCaptions.CrtFirma.IDStatPlata;
+                    frmAjutorDeces.Adresa.IdStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
                     frmAjutorDeces.Adresa.NumePrenumePersoanaDecedata = dgvRow.Cells[1].Value.ToString();
                     frmAjutorDeces.Adresa.CNPPersoanaDecedata = dgvRow.Cells[0].Value.ToString();
                     frmAjutorDeces.Adresa.SerieNumarCertificat = dgvRow.Cells[2].Value.ToString();
@@ -136,13 +134,13 @@ namespace WinSal.Controls.d_112.v2_30
                         // The row is addressed again through its index instead of through dgvRow;
                         // both point to the same row, since nothing is removed while the dialog is
                         // open.
-                        dgvAjutorDeces.Rows[dgvRow.Index].Cells[0].Value = frmAjutorDeces.Adresa.CNPPersoanaDecedata;
-                        dgvAjutorDeces.Rows[dgvRow.Index].Cells[1].Value = frmAjutorDeces.Adresa.NumePrenumePersoanaDecedata;
-                        dgvAjutorDeces.Rows[dgvRow.Index].Cells[2].Value = frmAjutorDeces.Adresa.SerieNumarCertificat;
-                        dgvAjutorDeces.Rows[dgvRow.Index].Cells[3].Value = frmAjutorDeces.Adresa.DataCertificat.ToString("dd/MM/yyyy");
-                        dgvAjutorDeces.Rows[dgvRow.Index].Cells[4].Value = frmAjutorDeces.Adresa.CNPBeneficiar;
-                        dgvAjutorDeces.Rows[dgvRow.Index].Cells[5].Value = frmAjutorDeces.Adresa.NumePrenumeBeneficiar;
-                        dgvAjutorDeces.Rows[dgvRow.Index].Cells[6].Value = frmAjutorDeces.Adresa.Cuantum.ToString();
+                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[0].Value = frmAjutorDeces.Adresa.CNPPersoanaDecedata;
+                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[1].Value = frmAjutorDeces.Adresa.NumePrenumePersoanaDecedata;
+                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[2].Value = frmAjutorDeces.Adresa.SerieNumarCertificat;
+                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[3].Value = frmAjutorDeces.Adresa.DataCertificat.ToString("dd/MM/yyyy");
+                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[4].Value = frmAjutorDeces.Adresa.CNPBeneficiar;
+                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[5].Value = frmAjutorDeces.Adresa.NumePrenumeBeneficiar;
+                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[6].Value = frmAjutorDeces.Adresa.Cuantum.ToString();
 
                         btnAjutorDecesModifica.Enabled = true;
                         btnAjutorDecesSterge.Enabled = true;
@@ -150,20 +148,20 @@ namespace WinSal.Controls.d_112.v2_30
 
                     // Totals are recalculated even when the dialog is cancelled; with no change
                     // this only repeats the same result.
-                    recalculeazaCampuriRandAngajatorC3();
+                    UpdateAnexa1_3Totals();
                 }
             }
         }
         private void btnAjutorDecesSterge_Click(object sender, EventArgs e)
         {
-            if (dgvAjutorDeces.CurrentRow != null)
+            if (mpXAzLbgIPB.CurrentRow != null)
             {
-                DataGridViewRow dgvRow = dgvAjutorDeces.SelectedRows[0];
+                DataGridViewRow dgvRow = mpXAzLbgIPB.SelectedRows[0];
                 // Uses the first selected row rather than CurrentRow, which the guard checks; the
                 // two can differ when selection and focus disagree.
-                dgvAjutorDeces.Rows.RemoveAt(dgvRow.Index);
+                mpXAzLbgIPB.Rows.RemoveAt(dgvRow.Index);
 
-                if (dgvAjutorDeces.Rows.Count > 0)
+                if (mpXAzLbgIPB.Rows.Count > 0)
                 {
                     btnAjutorDecesModifica.Enabled = true;
                     btnAjutorDecesSterge.Enabled = true;
@@ -175,7 +173,7 @@ namespace WinSal.Controls.d_112.v2_30
                 }
 
                 // Recalculated after removal so the deleted amount no longer counts in C.3.
-                recalculeazaCampuriRandAngajatorC3();
+                UpdateAnexa1_3Totals();
             }
         }
         private void txtTaxaTotRow_KeyDown(object sender, KeyEventArgs e)
@@ -299,7 +297,7 @@ namespace WinSal.Controls.d_112.v2_30
 
                 // The report gets the control's formData directly, so it shows the last loaded
                 // data and not unsaved edits in the text boxes.
-                raportAnexa11_2_30.SetParameters("", 0, Constants.Anexa1Taxe.RAPORT_113_SECUNDAR, this.formData);
+                raportAnexa11_2_30.SetParameters("", 0, "1.1", this.formData);
 
                 raportAnexa11_2_30.ShowDialog();
             }
@@ -307,7 +305,7 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 // The original exception is wrapped as the inner exception of a generic
                 // unexpected-error message, so the details stay available for logging.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LegendaEdu.Mesaje.LegendaEdu.EDSD_0126_HEADER, new Exception(Core.Data.Mesaje.ErrorManager.GetMessage(Core.Data.Mesaje.ErrorManager.ORM_UNEXPECTED_ERROR), ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.critic, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0126_BODY, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -368,22 +366,22 @@ namespace WinSal.Controls.d_112.v2_30
             SetC1_C2(angajator);
 
             // Pagina C.3
-            SetC1_C3(angajator);
+            SetAngajatorC3(angajator);
 
             // Pagina C.4
-            SetC1_C4(angajator);
+            SetAngajatorC4(angajator);
 
             // Pagina C.5
             SetC1_C5(angajator);
 
             // Pagina E.1
-            SetC1_E1(angajator);
+            SetAngajatorE1(angajator);
 
             // Pagina E.2
             SetC1_E2(angajator);
 
             // Pagina E.3
-            SetC1_E3(angajator);
+            SetAngajatorE3(angajator);
 
             // Pagina E.4
             SetC1_E4(angajator);
@@ -535,7 +533,7 @@ namespace WinSal.Controls.d_112.v2_30
 
                 // The special-function and recalculated-pension rows exist only for program
                 // versions above 149; on older versions those boxes keep their previous text.
-                if ((int)MainCaptions.VersiuneProgram > 149)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() > 149)
                 {
                     txtC2R2PnsFctSpNrPers1.Text = angajatorC2.angajatorC2.C2_111;
                     txtC2R2PnsFctSpNrPers2.Text = angajatorC2.angajatorC2.C2_112;
@@ -554,7 +552,7 @@ namespace WinSal.Controls.d_112.v2_30
 
                 // The "_a" fields apply from June 2022 onward; for earlier months they are left as
                 // they are and disabled below.
-                if (MainCaptions.CrtFirma.LunaAn >= new DateTime(2022, 06, 01))
+                if (WinSal.Classes.Globals.GetStatPlata().LunaAn >= new DateTime(2022, 06, 01))
                 {
                     txtC2R41_a.Text = angajatorC2.angajatorC2.C2_41a;
                     txtC2R42_a.Text = angajatorC2.angajatorC2.C2_42a;
@@ -565,7 +563,7 @@ namespace WinSal.Controls.d_112.v2_30
 
             // This runs on both paths, so for months before June 2022 the "_a" fields are always
             // disabled; nothing here enables them again for later months.
-            if (MainCaptions.CrtFirma.LunaAn < new DateTime(2022, 06, 01))
+            if (WinSal.Classes.Globals.GetStatPlata().LunaAn < new DateTime(2022, 06, 01))
             {
                 txtC2R41_a.Enabled = false;
                 txtC2R42_a.Enabled = false;

@@ -1,0 +1,1355 @@
+// Layout piece of UC_112_Anexa1_1_Angajator_2_10 (LAYOUT.md; e10). Declares the fields the designer parts set up and no piece
+// declares (types as InitializeComponent creates them), the logic pieces' names; InitializeLayout() creates those no piece creates,
+// in one FlowLayoutPanel (no captions: the labels are in no file). It runs BEFORE InitializeComponent (the parts use them).
+// Joins (evidence, see /work/notes/e10.md): set-side names of .2 (SetSection*) -> the read-side names of .3 (ReadFormData) by
+// the XSD field each writes/reads; dgvF2 (.2 F2) = sJvUzzEiGHl (.3 F2) = the .cs dgvSediiSecundare (F2 rows: ordinal, CIF, sum);
+// dgvAjutorDeces (.2 G) = HoVAS3qDxaT (.3 G) = FooterGrid, whose group buttons the designer wires to Add/Edit/DeleteDeathAidRow
+// (= .2's death-aid add/modify/delete handlers; .2 enables tsmiModifica/tsmiSterge = FooterPrintButton/FooterCloseButton);
+// errorProvider (.2 ShowError, .4 FormIsValid: the same Tag) = the designer's only ErrorProvider ErrorNotifier; .5's i7jU08h2MwO
+// (disposed in Dispose) = the designer's ComponentContainer.
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using WinSal.Classes.Core.d_112.v2_10.DataMapper;
+
+namespace WinSal.Controls.d_112.v2_10
+{
+    public partial class UC_112_Anexa1_1_Angajator_2_10
+    {
+        private TextBox txtHeader1;
+        private TextBox txtHeader2;
+        private TextBox txtHeader3;
+        private TextBox txtHeader4;
+        private TextBox txtGroupACount;
+        private TextBox txtGroupAField1;
+        private TextBox txtGroupAField2;
+        private TextBox txtGroupAField3;
+        private TextBox txtGroupBCount;
+        private TextBox txtGroupBField1;
+        private TextBox txtGroupBField2;
+        private TextBox txtTotal1;
+        private TextBox txtTotal2;
+        private TextBox txtTotal3;
+        private TextBox txtTotal4;
+        private TextBox txtTotal5;
+        private TextBox txtTotal6;
+        private TextBox txtTotal7;
+        private TextBox txtAmount1;
+        private CheckBox chkContributionsDue;
+        private TextBox txtAmount2;
+        private TextBox txtAmount3;
+        private TextBox txtAmount4;
+        private TextBox txtAmount5;
+        private TextBox txtAmount6;
+        private TextBox txtAmount7;
+        private TextBox txtContribution01;
+        private TextBox txtContribution02;
+        private TextBox txtContribution03;
+        private TextBox txtContribution04;
+        private TextBox txtContribution05;
+        private TextBox txtContribution06;
+        private TextBox txtContribution07;
+        private TextBox txtContribution08;
+        private TextBox txtContribution09;
+        private TextBox txtContribution10;
+        private TextBox txtCategoryTotal;
+        private TextBox txtAnnexField03;
+        private TextBox txtAnnexField04;
+        private TextBox txtAnnexField07;
+        private TextBox txtAnnexField08;
+        private TextBox txtAnnexField11;
+        private TextBox txtAnnexField12;
+        private TextBox txtAnnexField15;
+        private TextBox txtAnnexField16;
+        private TextBox txtAnnexField01;
+        private TextBox txtAnnexField02;
+        private TextBox txtAnnexField05;
+        private TextBox txtAnnexField06;
+        private TextBox txtAnnexField09;
+        private TextBox txtAnnexField10;
+        private TextBox txtAnnexField13;
+        private TextBox txtAnnexField14;
+        private TextBox txtAnnexField17;
+        private TextBox txtAnnexField18;
+        private UCTextBoxNumeric ContributionBox39;
+        private UCTextBoxNumeric ContributionBox40;
+        private UCTextBoxNumeric ContributionBox41;
+        private UCTextBoxNumeric ContributionBox42;
+        private System.Windows.Forms.Label ContributionLabel23;
+        private UCTextBoxNumeric ContributionBox43;
+        private UCTextBoxNumeric ContributionBox44;
+        private UCTextBoxNumeric ContributionBox45;
+        private UCTextBoxNumeric ContributionBox46;
+        private System.Windows.Forms.Label ContributionLabel24;
+        private UCTextBoxNumeric ContributionBox47;
+        private UCTextBoxNumeric ContributionBox48;
+        private UCTextBoxNumeric ContributionBox49;
+        private UCTextBoxNumeric ContributionBox50;
+        private System.Windows.Forms.Label ContributionLabel25;
+        private UCTextBoxNumeric ContributionBox51;
+        private UCTextBoxNumeric ContributionBox52;
+        private UCTextBoxNumeric ContributionBox53;
+        private UCTextBoxNumeric ContributionBox54;
+        private UCTextBoxNumeric ContributionBox55;
+        private UCTextBoxNumeric ContributionBox56;
+        private System.Windows.Forms.Label ContributionLabel26;
+        private System.Windows.Forms.Label ContributionLabel27;
+        private System.Windows.Forms.Label ContributionLabel28;
+        private System.Windows.Forms.Label ContributionLabel29;
+        private System.Windows.Forms.Label ContributionLabel30;
+        private System.Windows.Forms.Label ContributionLabel31;
+        private System.Windows.Forms.Label ContributionLabel32;
+        private System.Windows.Forms.Label ContributionLabel33;
+        private UCTextBoxNumeric ContributionBox57;
+        private UCTextBoxNumeric ContributionBox58;
+        private UCTextBoxNumeric ContributionBox59;
+        private System.Windows.Forms.Label ContributionLabel34;
+        private System.Windows.Forms.Label ContributionLabel35;
+        private System.Windows.Forms.Label ContributionLabel36;
+        private UCTextBoxNumeric ContributionBox60;
+        private UCTextBoxNumeric ContributionBox61;
+        private UCTextBoxNumeric ContributionBox62;
+        private UCTextBoxNumeric ContributionBox63;
+        private UCTextBoxNumeric ContributionBox64;
+        private UCTextBoxNumeric ContributionBox65;
+        private UCTextBoxNumeric ContributionBox66;
+        private UCTextBoxNumeric ContributionBox67;
+        private UCTextBoxNumeric ContributionBox68;
+        private UCTextBoxNumeric ContributionBox69;
+        private UCTextBoxNumeric ContributionBox70;
+        private UCTextBoxNumeric ContributionBox71;
+        private UCTextBoxNumeric ContributionBox72;
+        private System.Windows.Forms.Label ContributionLabel37;
+        private System.Windows.Forms.Label ContributionLabel38;
+        private System.Windows.Forms.Label ContributionLabel39;
+        private System.Windows.Forms.Label ContributionLabel40;
+        private System.Windows.Forms.Label ContributionLabel41;
+        private System.Windows.Forms.Label ContributionLabel42;
+        private System.Windows.Forms.Label ContributionLabel43;
+        private System.Windows.Forms.Label ContributionLabel44;
+        private System.Windows.Forms.Label ContributionLabel45;
+        private System.Windows.Forms.Label ContributionLabel46;
+        private System.Windows.Forms.Label ContributionLabel47;
+        private System.Windows.Forms.Label ContributionLabel48;
+        private UCTextBoxNumeric ContributionBox73;
+        private System.Windows.Forms.Label ContributionLabel49;
+        private UCTextBoxNumeric ContributionBox74;
+        private UCTextBoxNumeric ContributionBox75;
+        private System.Windows.Forms.Label ContributionLabel50;
+        private System.Windows.Forms.Label ContributionLabel51;
+        private System.Windows.Forms.Label ContributionLabel52;
+        private System.Windows.Forms.Label ContributionLabel53;
+        private System.Windows.Forms.Label ContributionLabel54;
+        private System.Windows.Forms.Label ContributionLabel55;
+        private SalGroupBox ContributionSummaryGroupBox;
+        private System.Windows.Forms.Label SummaryLabel01;
+        private UCTextBoxNumeric SummaryBox01;
+        private System.Windows.Forms.Label SummaryLabel02;
+        private UCTextBoxNumeric SummaryBox02;
+        private System.Windows.Forms.Label SummaryLabel03;
+        private UCTextBoxNumeric SummaryBox03;
+        private System.Windows.Forms.Label SummaryLabel04;
+        private UCTextBoxNumeric SummaryBox04;
+        private System.Windows.Forms.Label SummaryLabel05;
+        private UCTextBoxNumeric SummaryBox05;
+        private TextBox dqvUwwrHZsJ;
+        private TextBox E1SUw44kKgd;
+        private TextBox QmNUwuCG3bL;
+        private TextBox cWJUdt0wy6a;
+        private TextBox UbvUw0C9s8l;
+        private TextBox iRhUwII2Sqb;
+        private TextBox gSnUwjf1BrL;
+        private TextBox eyqUdvkEESZ;
+        private TextBox achUzDhNxXr;
+        private TextBox NPjUzx2rriW;
+        private TextBox vrwUzPbtfEH;
+        private TextBox iOTUz1ANhce;
+        private TextBox a0nUzMjgWhm;
+        private TextBox haSUzHlHJJO;
+        private TextBox munUz39bqEs;
+        private TextBox zhiUzLNWTxr;
+        private SalGroupBox ContributionsGroupBox;
+        private UCTextBoxNumeric ContributionBox01;
+        private UCTextBoxNumeric ContributionBox02;
+        private UCTextBoxNumeric ContributionBox03;
+        private UCTextBoxNumeric ContributionBox04;
+        private System.Windows.Forms.Label ContributionLabel01;
+        private SalGroupBox ContributionRowsGroupBox;
+        private SalButton ContributionAddButton;
+        private SalButton ContributionEditButton;
+        private SalButton ContributionDeleteButton;
+        private System.Windows.Forms.DataGridView ContributionGrid;
+        private UCTextBoxNumeric ContributionBox05;
+        private UCTextBoxNumeric ContributionBox06;
+        private UCTextBoxNumeric ContributionBox07;
+        private UCTextBoxNumeric ContributionBox08;
+        private System.Windows.Forms.Label ContributionLabel02;
+        private System.Windows.Forms.Label ContributionLabel03;
+        private UCTextBoxNumeric ContributionBox09;
+        private UCTextBoxNumeric ContributionBox10;
+        private System.Windows.Forms.Label ContributionLabel04;
+        private UCTextBoxNumeric ContributionBox11;
+        private UCTextBoxNumeric ContributionBox12;
+        private UCTextBoxNumeric ContributionBox13;
+        private UCTextBoxNumeric ContributionBox14;
+        private System.Windows.Forms.Label ContributionLabel05;
+        private UCTextBoxNumeric ContributionBox15;
+        private UCTextBoxNumeric ContributionBox16;
+        private UCTextBoxNumeric ContributionBox17;
+        private UCTextBoxNumeric ContributionBox18;
+        private System.Windows.Forms.Label ContributionLabel06;
+        private UCTextBoxNumeric ContributionBox19;
+        private UCTextBoxNumeric ContributionBox20;
+        private UCTextBoxNumeric ContributionBox21;
+        private UCTextBoxNumeric ContributionBox22;
+        private System.Windows.Forms.Label ContributionLabel07;
+        private UCTextBoxNumeric ContributionBox23;
+        private UCTextBoxNumeric ContributionBox24;
+        private UCTextBoxNumeric ContributionBox25;
+        private UCTextBoxNumeric ContributionBox26;
+        private System.Windows.Forms.Label ContributionLabel08;
+        private System.Windows.Forms.Label ContributionLabel09;
+        private System.Windows.Forms.Label ContributionLabel10;
+        private System.Windows.Forms.Label ContributionLabel11;
+        private System.Windows.Forms.Label ContributionLabel12;
+        private System.Windows.Forms.Label ContributionLabel13;
+        private UCTextBoxNumeric ContributionBox27;
+        private System.Windows.Forms.Label ContributionLabel14;
+        private UCTextBoxNumeric ContributionBox28;
+        private UCTextBoxNumeric ContributionBox29;
+        private UCTextBoxNumeric ContributionBox30;
+        private System.Windows.Forms.Label ContributionLabel15;
+        private System.Windows.Forms.Label ContributionLabel16;
+        private System.Windows.Forms.Label ContributionLabel17;
+        private UCTextBoxNumeric ContributionBox31;
+        private UCTextBoxNumeric ContributionBox32;
+        private UCTextBoxNumeric ContributionBox33;
+        private System.Windows.Forms.Label ContributionLabel18;
+        private System.Windows.Forms.Label ContributionLabel19;
+        private System.Windows.Forms.Label ContributionLabel20;
+        private UCTextBoxNumeric ContributionBox34;
+        private System.Windows.Forms.Label ContributionLabel21;
+        private UCTextBoxNumeric ContributionBox35;
+        private UCTextBoxNumeric ContributionBox36;
+        private UCTextBoxNumeric ContributionBox37;
+        private UCTextBoxNumeric ContributionBox38;
+        private System.Windows.Forms.Label ContributionLabel22;
+        private System.Windows.Forms.Label ObligationLabel21;
+        private UCTextBoxNumeric ObligationBox39;
+        private UCTextBoxNumeric ObligationBox40;
+        private UCTextBoxNumeric ObligationBox41;
+        private UCTextBoxNumeric ObligationBox42;
+        private System.Windows.Forms.Label ObligationLabel22;
+        private UCTextBoxNumeric ObligationBox43;
+        private UCTextBoxNumeric ObligationBox44;
+        private UCTextBoxNumeric ObligationBox45;
+        private UCTextBoxNumeric ObligationBox46;
+        private System.Windows.Forms.Label ObligationLabel23;
+        private System.Windows.Forms.Label ObligationLabel24;
+        private System.Windows.Forms.Label ObligationLabel25;
+        private System.Windows.Forms.Label ObligationLabel26;
+        private System.Windows.Forms.Label ObligationLabel27;
+        private System.Windows.Forms.Label ObligationLabel28;
+        private UCTextBoxNumeric ObligationBox47;
+        private UCTextBoxNumeric ObligationBox48;
+        private UCTextBoxNumeric ObligationBox49;
+        private System.Windows.Forms.Label ObligationLabel29;
+        private System.Windows.Forms.Label ObligationLabel30;
+        private System.Windows.Forms.Label ObligationLabel31;
+        private System.Windows.Forms.Label ObligationLabel32;
+        private System.Windows.Forms.Label ObligationLabel33;
+        private System.Windows.Forms.Label ObligationLabel34;
+        private System.Windows.Forms.Label ObligationLabel35;
+        private System.Windows.Forms.Label ObligationLabel36;
+        private SalGroupBox ObligationSummaryGroupBox;
+        private System.Windows.Forms.Label ObligationSummaryLabel01;
+        private UCTextBoxNumeric ObligationSummaryBox01;
+        private System.Windows.Forms.Label ObligationSummaryLabel02;
+        private UCTextBoxNumeric ObligationSummaryBox02;
+        private System.Windows.Forms.Label ObligationSummaryLabel03;
+        private UCTextBoxNumeric ObligationSummaryBox03;
+        private System.Windows.Forms.Label ObligationSummaryLabel04;
+        private UCTextBoxNumeric ObligationSummaryBox04;
+        private SalGroupBox FooterGroupBox;
+        private SalGroupBox FooterActionsGroupBox;
+        private System.Windows.Forms.DataGridView FooterGrid;
+        private SalButton FooterSaveButton;
+        private SalButton FooterPrintButton;
+        private SalButton FooterCloseButton;
+        private SalGroupBox HeaderGroupBox;
+        private SalGroupBox EmployerDetailsGroupBox;
+        private SalGroupBox EmployeeListGroupBox;
+        private SalGroupBox ObligationsGroupBox;
+        private System.Windows.Forms.Label TitleLabel;
+        private System.Windows.Forms.ErrorProvider ErrorNotifier;
+        private SalGroupBox EmployeeActionsGroupBox;
+        private System.Windows.Forms.DataGridView EmployeeGrid;
+        private System.ComponentModel.Container ComponentContainer;
+        private SalButton PrintButton;
+        private System.Windows.Forms.TextBox EmployerNameTextBox;
+        private System.Windows.Forms.Label EmployerNameLabel;
+        private System.Windows.Forms.TextBox DetailTextBox06;
+        private System.Windows.Forms.Label DetailLabel06;
+        private System.Windows.Forms.CheckBox DetailCheckBox;
+        private UCObjectDropDownList DetailDropDown05;
+        private System.Windows.Forms.Label DetailLabel05;
+        private System.Windows.Forms.TextBox DetailTextBox04;
+        private System.Windows.Forms.Label DetailLabel04;
+        private System.Windows.Forms.TextBox DetailTextBox03;
+        private System.Windows.Forms.Label DetailLabel03;
+        private System.Windows.Forms.TextBox DetailTextBox02;
+        private System.Windows.Forms.Label DetailLabel02;
+        private System.Windows.Forms.TextBox AddressTextBox;
+        private System.Windows.Forms.Label AddressLabel;
+        private SalButton AddEmployeeButton;
+        private SalButton CloseEmployeeButton;
+        private SalButton EditEmployeeButton;
+        private UCTextBoxNumeric EmployeeCountBox;
+        private System.Windows.Forms.Label EmployeeCountLabel;
+        private System.Windows.Forms.Label EmployeeGridLabel;
+        private System.Windows.Forms.Label EmployeeListLabel;
+        private System.Windows.Forms.Label ObligationLabel01;
+        private UCTextBoxNumeric ObligationBox01;
+        private UCTextBoxNumeric ObligationBox02;
+        private UCTextBoxNumeric ObligationBox03;
+        private UCTextBoxNumeric ObligationBox04;
+        private UCTextBoxNumeric ObligationBox05;
+        private UCTextBoxNumeric ObligationBox06;
+        private System.Windows.Forms.Label ObligationLabel02;
+        private UCTextBoxNumeric ObligationBox07;
+        private UCTextBoxNumeric ObligationBox08;
+        private UCTextBoxNumeric ObligationBox09;
+        private UCTextBoxNumeric ObligationBox10;
+        private System.Windows.Forms.Label ObligationLabel03;
+        private UCTextBoxNumeric ObligationBox11;
+        private UCTextBoxNumeric ObligationBox12;
+        private UCTextBoxNumeric ObligationBox13;
+        private UCTextBoxNumeric ObligationBox14;
+        private System.Windows.Forms.Label ObligationLabel04;
+        private UCTextBoxNumeric ObligationBox15;
+        private UCTextBoxNumeric ObligationBox16;
+        private UCTextBoxNumeric ObligationBox17;
+        private UCTextBoxNumeric ObligationBox18;
+        private System.Windows.Forms.Label ObligationLabel05;
+        private System.Windows.Forms.Label ObligationLabel06;
+        private System.Windows.Forms.Label ObligationLabel07;
+        private System.Windows.Forms.Label ObligationLabel08;
+        private System.Windows.Forms.Label ObligationLabel09;
+        private System.Windows.Forms.Label ObligationLabel10;
+        private UCTextBoxNumeric ObligationBox19;
+        private System.Windows.Forms.Label ObligationLabel11;
+        private UCTextBoxNumeric ObligationBox20;
+        private UCTextBoxNumeric ObligationBox21;
+        private UCTextBoxNumeric ObligationBox22;
+        private System.Windows.Forms.Label ObligationLabel12;
+        private System.Windows.Forms.Label ObligationLabel13;
+        private System.Windows.Forms.Label ObligationLabel14;
+        private UCTextBoxNumeric ObligationBox23;
+        private UCTextBoxNumeric ObligationBox24;
+        private UCTextBoxNumeric ObligationBox25;
+        private System.Windows.Forms.Label ObligationLabel15;
+        private System.Windows.Forms.Label ObligationLabel16;
+        private System.Windows.Forms.Label ObligationLabel17;
+        private UCTextBoxNumeric ObligationBox26;
+        private System.Windows.Forms.Label ObligationLabel18;
+        private UCTextBoxNumeric ObligationBox27;
+        private UCTextBoxNumeric ObligationBox28;
+        private UCTextBoxNumeric ObligationBox29;
+        private UCTextBoxNumeric ObligationBox30;
+        private System.Windows.Forms.Label ObligationLabel19;
+        private UCTextBoxNumeric ObligationBox31;
+        private UCTextBoxNumeric ObligationBox32;
+        private UCTextBoxNumeric ObligationBox33;
+        private UCTextBoxNumeric ObligationBox34;
+        private System.Windows.Forms.Label ObligationLabel20;
+        private UCTextBoxNumeric ObligationBox35;
+        private UCTextBoxNumeric ObligationBox36;
+        private UCTextBoxNumeric ObligationBox37;
+        private UCTextBoxNumeric ObligationBox38;
+        private TextBox txtE3_total;
+        private TextBox txtE3_suma;
+        private TextBox txtDefaultZero;
+        private TextBox txtB_cnp;
+        private TextBox txtB_pensie;
+        private TextBox txtB_sanatate;
+        private TextBox txtB_brutSalarii;
+        private TextBox txtB_sal;
+        private TextBox txtC1_11;
+        private TextBox txtC1_12;
+        private TextBox txtC1_13;
+        private TextBox txtC1_21;
+        private TextBox txtC1_22;
+        private TextBox txtC1_23;
+        private TextBox txtC1_31;
+        private TextBox txtC1_32;
+        private TextBox txtC1_33;
+        private TextBox txtC1_T1;
+        private TextBox txtC1_T2;
+        private TextBox txtC1_T3;
+        private TextBox txtC1_T;
+        private TextBox txtC1_5;
+        private TextBox txtC1_7;
+        private TextBox txtC2_Suplimentar1;
+        private TextBox txtC2_Suplimentar2;
+        private TextBox txtC2_Suplimentar3;
+        private TextBox txtC2_Suplimentar4;
+        private TextBox txtC2_Suplimentar5;
+        private DataGridView ObFUz4YyJ0K;
+        private UCObjectDropDownList LdPAShev0nO;
+        private CheckBox DBDAS2cnos5;
+        private TextBox HINU0C6onTu;
+        private TextBox PjuU0BVtCIS;
+        private UCTextBoxNumeric rk6ASYngUVS;
+        private UCTextBoxNumeric z3SASviA5o7;
+        private UCTextBoxNumeric ts7ASldoCqb;
+        private UCTextBoxNumeric wQlASAMZaED;
+        private UCTextBoxNumeric wHuASrt07Mh;
+        private UCTextBoxNumeric xGoUwvMgUY3;
+        private UCTextBoxNumeric we9Uw2NrBbW;
+        private UCTextBoxNumeric kkXUwPuyXCB;
+        private UCTextBoxNumeric MxOUw1VyCV5;
+        private UCTextBoxNumeric oOTUwyfCKnu;
+        private UCTextBoxNumeric aRFUw8GEnmO;
+        private UCTextBoxNumeric ls2UwalcJ0p;
+        private UCTextBoxNumeric wC5Uw3kZXNT;
+        private UCTextBoxNumeric DkUUwLGKdBN;
+        private UCTextBoxNumeric JL2UwNw3drG;
+        private UCTextBoxNumeric KZGUwAGKt6t;
+        private UCTextBoxNumeric qVaUwUJTejL;
+        private UCTextBoxNumeric qhAUwrdPGHu;
+        private UCTextBoxNumeric TCrUwclvNxy;
+        private UCTextBoxNumeric braUwqSQqsC;
+        private UCTextBoxNumeric pu2UwVDehjf;
+        private UCTextBoxNumeric JcNUwSANgRL;
+        private UCTextBoxNumeric YryU0ztn6CH;
+        private UCTextBoxNumeric DLDUwQZ9vmH;
+        private UCTextBoxNumeric rXjUw77h8Cb;
+        private UCTextBoxNumeric BlTUwRY9DJG;
+        private UCTextBoxNumeric RfcUwC45tJw;
+        private UCTextBoxNumeric T8CUwm4Dy1q;
+        private UCTextBoxNumeric Nv0UwFOGYZg;
+        private UCTextBoxNumeric DytUwxvBNbS;
+        private UCTextBoxNumeric UQ8UwzefZrN;
+        private UCTextBoxNumeric bPAUwdgSDuG;
+        private UCTextBoxNumeric LmkUwWqAEDd;
+        private UCTextBoxNumeric ynHUweTLfuP;
+        private UCTextBoxNumeric dCbUwsq14XZ;
+        private UCTextBoxNumeric pFdUwZQaj8I;
+        private UCTextBoxNumeric kSJUdQ6l0TV;
+        private UCTextBoxNumeric uY4UdYnoPfU;
+        private UCTextBoxNumeric GygUdAycRdK;
+        private UCTextBoxNumeric RtrUdUuaWhi;
+        private UCTextBoxNumeric sgXU06N0Dj6;
+        private UCTextBoxNumeric IvXASPpe7tt;
+        private UCTextBoxNumeric s0AUdPnmNdv;
+        private UCTextBoxNumeric kiyUdcCkXY9;
+        private UCTextBoxNumeric SgFUdMAKBYA;
+        private UCTextBoxNumeric Xc2UdDCt2Bf;
+        private UCTextBoxNumeric kn5UzrtnLkp;
+        private UCTextBoxNumeric sUwUz8Ws2fB;
+        private UCTextBoxNumeric WEOUddh6QQA;
+        private UCTextBoxNumeric vBXUde9LsC6;
+        private UCTextBoxNumeric ijNUdZhhJOg;
+        private UCTextBoxNumeric aj4UzQwfYjL;
+        private UCTextBoxNumeric A8LUzApxoS4;
+        private UCTextBoxNumeric DjFUdwUAGUO;
+        private UCTextBoxNumeric THLUd4SK0vB;
+        private UCTextBoxNumeric iD9UduNhoAg;
+        private UCTextBoxNumeric cTLUzYwwig7;
+        private UCTextBoxNumeric AnkUzUU4Iov;
+        private UCTextBoxNumeric AsIUd0VV2cG;
+        private UCTextBoxNumeric CTXUdIQm9FY;
+        private UCTextBoxNumeric bm0Udj7j8jS;
+        private UCTextBoxNumeric oD6UztMAObN;
+        private UCTextBoxNumeric VhbUzSlBSax;
+        private UCTextBoxNumeric SdUUd5sHIYY;
+        private UCTextBoxNumeric L4yUdkvcu9H;
+        private UCTextBoxNumeric TqnUdgvT4wS;
+        private UCTextBoxNumeric OgdUdoal6tP;
+        private UCTextBoxNumeric g8RUz2IwnFe;
+        private UCTextBoxNumeric RbCUzopvhyh;
+        private UCTextBoxNumeric iOCUzbDZSKg;
+        private UCTextBoxNumeric KP1UzpWif5T;
+        private UCTextBoxNumeric IxQUzF3liL8;
+        private UCTextBoxNumeric l2VUzKyGrn0;
+        private UCTextBoxNumeric K47Uzid88uM;
+        private UCTextBoxNumeric Wt5Uz7oINwx;
+        private UCTextBoxNumeric a4fUzXCOiPo;
+        private UCTextBoxNumeric s3xUzqwnD7R;
+        private UCTextBoxNumeric ExRUzRTurYH;
+        private UCTextBoxNumeric tpMUzkNERCn;
+        private bool nonNumberEntered;
+        private int vTpU0A181K1;
+        private FlowLayoutPanel pnlLayout;
+
+        private System.Windows.Forms.DataGridView HoVAS3qDxaT { get { return FooterGrid; } }
+        private Declaratie112Edusal_2_10 IP8U0U5BJdm { get { return objMapper; } set { objMapper = value; } }
+        private Declaratie112Edusal_2_10 StatementID { get { return objMapper; } }
+        private CheckBox chkDatCAM { get { return DBDAS2cnos5; } }
+        private UCObjectDropDownList cmbCodDenumireAsigurator { get { return LdPAShev0nO; } }
+        private System.Windows.Forms.DataGridView dgvAjutorDeces { get { return HoVAS3qDxaT; } }
+        private DataGridView dgvF2 { get { return sJvUzzEiGHl; } }
+        private System.ComponentModel.Container i7jU08h2MwO { get { return ComponentContainer; } }
+        private DataGridView sJvUzzEiGHl { get { return dgvSediiSecundare; } }
+        private SalButton tsmiModificaAjutorDeces { get { return FooterPrintButton; } }
+        private SalButton tsmiStergeAjutorDeces { get { return FooterCloseButton; } }
+        private UCTextBoxNumeric txtAdresa { get { return rk6ASYngUVS; } }
+        private UCTextBoxNumeric txtC2_10 { get { return Nv0UwFOGYZg; } }
+        private UCTextBoxNumeric txtC2_11 { get { return xGoUwvMgUY3; } }
+        private UCTextBoxNumeric txtC2_12 { get { return aRFUw8GEnmO; } }
+        private UCTextBoxNumeric txtC2_13 { get { return KZGUwAGKt6t; } }
+        private UCTextBoxNumeric txtC2_14 { get { return qVaUwUJTejL; } }
+        private UCTextBoxNumeric txtC2_140 { get { return DytUwxvBNbS; } }
+        private UCTextBoxNumeric txtC2_15 { get { return JcNUwSANgRL; } }
+        private UCTextBoxNumeric txtC2_16 { get { return YryU0ztn6CH; } }
+        private UCTextBoxNumeric txtC2_21 { get { return we9Uw2NrBbW; } }
+        private UCTextBoxNumeric txtC2_22 { get { return ls2UwalcJ0p; } }
+        private UCTextBoxNumeric txtC2_24 { get { return qhAUwrdPGHu; } }
+        private UCTextBoxNumeric txtC2_26 { get { return DLDUwQZ9vmH; } }
+        private UCTextBoxNumeric txtC2_31 { get { return kkXUwPuyXCB; } }
+        private UCTextBoxNumeric txtC2_32 { get { return wC5Uw3kZXNT; } }
+        private UCTextBoxNumeric txtC2_34 { get { return TCrUwclvNxy; } }
+        private UCTextBoxNumeric txtC2_36 { get { return rXjUw77h8Cb; } }
+        private UCTextBoxNumeric txtC2_41 { get { return MxOUw1VyCV5; } }
+        private UCTextBoxNumeric txtC2_42 { get { return DkUUwLGKdBN; } }
+        private UCTextBoxNumeric txtC2_44 { get { return braUwqSQqsC; } }
+        private UCTextBoxNumeric txtC2_46 { get { return BlTUwRY9DJG; } }
+        private UCTextBoxNumeric txtC2_51 { get { return oOTUwyfCKnu; } }
+        private UCTextBoxNumeric txtC2_52 { get { return JL2UwNw3drG; } }
+        private UCTextBoxNumeric txtC2_54 { get { return pu2UwVDehjf; } }
+        private UCTextBoxNumeric txtC2_56 { get { return RfcUwC45tJw; } }
+        private UCTextBoxNumeric txtC2_T6 { get { return T8CUwm4Dy1q; } }
+        private UCTextBoxNumeric txtC3_11 { get { return UQ8UwzefZrN; } }
+        private UCTextBoxNumeric txtC3_12 { get { return bPAUwdgSDuG; } }
+        private TextBox txtC3_13 { get { return dqvUwwrHZsJ; } }
+        private TextBox txtC3_14 { get { return UbvUw0C9s8l; } }
+        private UCTextBoxNumeric txtC3_21 { get { return LmkUwWqAEDd; } }
+        private UCTextBoxNumeric txtC3_22 { get { return ynHUweTLfuP; } }
+        private TextBox txtC3_23 { get { return E1SUw44kKgd; } }
+        private TextBox txtC3_24 { get { return iRhUwII2Sqb; } }
+        private UCTextBoxNumeric txtC3_31 { get { return dCbUwsq14XZ; } }
+        private UCTextBoxNumeric txtC3_32 { get { return pFdUwZQaj8I; } }
+        private TextBox txtC3_33 { get { return QmNUwuCG3bL; } }
+        private TextBox txtC3_34 { get { return gSnUwjf1BrL; } }
+        private UCTextBoxNumeric txtC3_41 { get { return kSJUdQ6l0TV; } }
+        private UCTextBoxNumeric txtC3_42 { get { return uY4UdYnoPfU; } }
+        private TextBox txtC3_43 { get { return cWJUdt0wy6a; } }
+        private TextBox txtC3_44 { get { return eyqUdvkEESZ; } }
+        private UCTextBoxNumeric txtC3_suma { get { return RtrUdUuaWhi; } }
+        private UCTextBoxNumeric txtC3_total { get { return GygUdAycRdK; } }
+        private UCTextBoxNumeric txtC4_baza { get { return sgXU06N0Dj6; } }
+        private UCTextBoxNumeric txtC4_ct { get { return IvXASPpe7tt; } }
+        private UCTextBoxNumeric txtD2 { get { return s0AUdPnmNdv; } }
+        private UCTextBoxNumeric txtD3 { get { return kiyUdcCkXY9; } }
+        private UCTextBoxNumeric txtE1_baza { get { return SgFUdMAKBYA; } }
+        private UCTextBoxNumeric txtE1_venit { get { return Xc2UdDCt2Bf; } }
+        private UCTextBoxNumeric txtE3_11 { get { return RbCUzopvhyh; } }
+        private UCTextBoxNumeric txtE3_12 { get { return iOCUzbDZSKg; } }
+        private TextBox txtE3_13 { get { return achUzDhNxXr; } }
+        private TextBox txtE3_14 { get { return a0nUzMjgWhm; } }
+        private UCTextBoxNumeric txtE3_21 { get { return KP1UzpWif5T; } }
+        private UCTextBoxNumeric txtE3_22 { get { return IxQUzF3liL8; } }
+        private TextBox txtE3_23 { get { return NPjUzx2rriW; } }
+        private TextBox txtE3_24 { get { return haSUzHlHJJO; } }
+        private UCTextBoxNumeric txtE3_31 { get { return l2VUzKyGrn0; } }
+        private UCTextBoxNumeric txtE3_32 { get { return K47Uzid88uM; } }
+        private TextBox txtE3_33 { get { return vrwUzPbtfEH; } }
+        private TextBox txtE3_34 { get { return munUz39bqEs; } }
+        private UCTextBoxNumeric txtE3_41 { get { return Wt5Uz7oINwx; } }
+        private UCTextBoxNumeric txtE3_42 { get { return a4fUzXCOiPo; } }
+        private TextBox txtE3_43 { get { return iOTUz1ANhce; } }
+        private TextBox txtE3_44 { get { return zhiUzLNWTxr; } }
+        private UCTextBoxNumeric txtEmail { get { return wHuASrt07Mh; } }
+        private UCTextBoxNumeric txtF1_suma { get { return tpMUzkNERCn; } }
+        private UCTextBoxNumeric txtFax { get { return wQlASAMZaED; } }
+        private UCTextBoxNumeric txtRegCom { get { return ts7ASldoCqb; } }
+        private UCTextBoxNumeric txtTelefon { get { return z3SASviA5o7; } }
+
+        private void InitializeLayout()
+        {
+            pnlLayout = new FlowLayoutPanel();
+            pnlLayout.Name = "pnlLayout";
+            pnlLayout.AutoScroll = true;
+            pnlLayout.Dock = DockStyle.Fill;
+            txtHeader1 = new TextBox();
+            txtHeader1.Name = "txtHeader1";
+            pnlLayout.Controls.Add(txtHeader1);
+            txtHeader2 = new TextBox();
+            txtHeader2.Name = "txtHeader2";
+            pnlLayout.Controls.Add(txtHeader2);
+            txtHeader3 = new TextBox();
+            txtHeader3.Name = "txtHeader3";
+            pnlLayout.Controls.Add(txtHeader3);
+            txtHeader4 = new TextBox();
+            txtHeader4.Name = "txtHeader4";
+            pnlLayout.Controls.Add(txtHeader4);
+            txtGroupACount = new TextBox();
+            txtGroupACount.Name = "txtGroupACount";
+            pnlLayout.Controls.Add(txtGroupACount);
+            txtGroupAField1 = new TextBox();
+            txtGroupAField1.Name = "txtGroupAField1";
+            pnlLayout.Controls.Add(txtGroupAField1);
+            txtGroupAField2 = new TextBox();
+            txtGroupAField2.Name = "txtGroupAField2";
+            pnlLayout.Controls.Add(txtGroupAField2);
+            txtGroupAField3 = new TextBox();
+            txtGroupAField3.Name = "txtGroupAField3";
+            pnlLayout.Controls.Add(txtGroupAField3);
+            txtGroupBCount = new TextBox();
+            txtGroupBCount.Name = "txtGroupBCount";
+            pnlLayout.Controls.Add(txtGroupBCount);
+            txtGroupBField1 = new TextBox();
+            txtGroupBField1.Name = "txtGroupBField1";
+            pnlLayout.Controls.Add(txtGroupBField1);
+            txtGroupBField2 = new TextBox();
+            txtGroupBField2.Name = "txtGroupBField2";
+            pnlLayout.Controls.Add(txtGroupBField2);
+            txtTotal1 = new TextBox();
+            txtTotal1.Name = "txtTotal1";
+            pnlLayout.Controls.Add(txtTotal1);
+            txtTotal2 = new TextBox();
+            txtTotal2.Name = "txtTotal2";
+            pnlLayout.Controls.Add(txtTotal2);
+            txtTotal3 = new TextBox();
+            txtTotal3.Name = "txtTotal3";
+            pnlLayout.Controls.Add(txtTotal3);
+            txtTotal4 = new TextBox();
+            txtTotal4.Name = "txtTotal4";
+            pnlLayout.Controls.Add(txtTotal4);
+            txtTotal5 = new TextBox();
+            txtTotal5.Name = "txtTotal5";
+            pnlLayout.Controls.Add(txtTotal5);
+            txtTotal6 = new TextBox();
+            txtTotal6.Name = "txtTotal6";
+            pnlLayout.Controls.Add(txtTotal6);
+            txtTotal7 = new TextBox();
+            txtTotal7.Name = "txtTotal7";
+            pnlLayout.Controls.Add(txtTotal7);
+            txtAmount1 = new TextBox();
+            txtAmount1.Name = "txtAmount1";
+            pnlLayout.Controls.Add(txtAmount1);
+            chkContributionsDue = new CheckBox();
+            chkContributionsDue.Name = "chkContributionsDue";
+            pnlLayout.Controls.Add(chkContributionsDue);
+            txtAmount2 = new TextBox();
+            txtAmount2.Name = "txtAmount2";
+            pnlLayout.Controls.Add(txtAmount2);
+            txtAmount3 = new TextBox();
+            txtAmount3.Name = "txtAmount3";
+            pnlLayout.Controls.Add(txtAmount3);
+            txtAmount4 = new TextBox();
+            txtAmount4.Name = "txtAmount4";
+            pnlLayout.Controls.Add(txtAmount4);
+            txtAmount5 = new TextBox();
+            txtAmount5.Name = "txtAmount5";
+            pnlLayout.Controls.Add(txtAmount5);
+            txtAmount6 = new TextBox();
+            txtAmount6.Name = "txtAmount6";
+            pnlLayout.Controls.Add(txtAmount6);
+            txtAmount7 = new TextBox();
+            txtAmount7.Name = "txtAmount7";
+            pnlLayout.Controls.Add(txtAmount7);
+            txtContribution01 = new TextBox();
+            txtContribution01.Name = "txtContribution01";
+            pnlLayout.Controls.Add(txtContribution01);
+            txtContribution02 = new TextBox();
+            txtContribution02.Name = "txtContribution02";
+            pnlLayout.Controls.Add(txtContribution02);
+            txtContribution03 = new TextBox();
+            txtContribution03.Name = "txtContribution03";
+            pnlLayout.Controls.Add(txtContribution03);
+            txtContribution04 = new TextBox();
+            txtContribution04.Name = "txtContribution04";
+            pnlLayout.Controls.Add(txtContribution04);
+            txtContribution05 = new TextBox();
+            txtContribution05.Name = "txtContribution05";
+            pnlLayout.Controls.Add(txtContribution05);
+            txtContribution06 = new TextBox();
+            txtContribution06.Name = "txtContribution06";
+            pnlLayout.Controls.Add(txtContribution06);
+            txtContribution07 = new TextBox();
+            txtContribution07.Name = "txtContribution07";
+            pnlLayout.Controls.Add(txtContribution07);
+            txtContribution08 = new TextBox();
+            txtContribution08.Name = "txtContribution08";
+            pnlLayout.Controls.Add(txtContribution08);
+            txtContribution09 = new TextBox();
+            txtContribution09.Name = "txtContribution09";
+            pnlLayout.Controls.Add(txtContribution09);
+            txtContribution10 = new TextBox();
+            txtContribution10.Name = "txtContribution10";
+            pnlLayout.Controls.Add(txtContribution10);
+            txtCategoryTotal = new TextBox();
+            txtCategoryTotal.Name = "txtCategoryTotal";
+            pnlLayout.Controls.Add(txtCategoryTotal);
+            txtAnnexField03 = new TextBox();
+            txtAnnexField03.Name = "txtAnnexField03";
+            pnlLayout.Controls.Add(txtAnnexField03);
+            txtAnnexField04 = new TextBox();
+            txtAnnexField04.Name = "txtAnnexField04";
+            pnlLayout.Controls.Add(txtAnnexField04);
+            txtAnnexField07 = new TextBox();
+            txtAnnexField07.Name = "txtAnnexField07";
+            pnlLayout.Controls.Add(txtAnnexField07);
+            txtAnnexField08 = new TextBox();
+            txtAnnexField08.Name = "txtAnnexField08";
+            pnlLayout.Controls.Add(txtAnnexField08);
+            txtAnnexField11 = new TextBox();
+            txtAnnexField11.Name = "txtAnnexField11";
+            pnlLayout.Controls.Add(txtAnnexField11);
+            txtAnnexField12 = new TextBox();
+            txtAnnexField12.Name = "txtAnnexField12";
+            pnlLayout.Controls.Add(txtAnnexField12);
+            txtAnnexField15 = new TextBox();
+            txtAnnexField15.Name = "txtAnnexField15";
+            pnlLayout.Controls.Add(txtAnnexField15);
+            txtAnnexField16 = new TextBox();
+            txtAnnexField16.Name = "txtAnnexField16";
+            pnlLayout.Controls.Add(txtAnnexField16);
+            txtAnnexField01 = new TextBox();
+            txtAnnexField01.Name = "txtAnnexField01";
+            pnlLayout.Controls.Add(txtAnnexField01);
+            txtAnnexField02 = new TextBox();
+            txtAnnexField02.Name = "txtAnnexField02";
+            pnlLayout.Controls.Add(txtAnnexField02);
+            txtAnnexField05 = new TextBox();
+            txtAnnexField05.Name = "txtAnnexField05";
+            pnlLayout.Controls.Add(txtAnnexField05);
+            txtAnnexField06 = new TextBox();
+            txtAnnexField06.Name = "txtAnnexField06";
+            pnlLayout.Controls.Add(txtAnnexField06);
+            txtAnnexField09 = new TextBox();
+            txtAnnexField09.Name = "txtAnnexField09";
+            pnlLayout.Controls.Add(txtAnnexField09);
+            txtAnnexField10 = new TextBox();
+            txtAnnexField10.Name = "txtAnnexField10";
+            pnlLayout.Controls.Add(txtAnnexField10);
+            txtAnnexField13 = new TextBox();
+            txtAnnexField13.Name = "txtAnnexField13";
+            pnlLayout.Controls.Add(txtAnnexField13);
+            txtAnnexField14 = new TextBox();
+            txtAnnexField14.Name = "txtAnnexField14";
+            pnlLayout.Controls.Add(txtAnnexField14);
+            txtAnnexField17 = new TextBox();
+            txtAnnexField17.Name = "txtAnnexField17";
+            pnlLayout.Controls.Add(txtAnnexField17);
+            txtAnnexField18 = new TextBox();
+            txtAnnexField18.Name = "txtAnnexField18";
+            pnlLayout.Controls.Add(txtAnnexField18);
+            dqvUwwrHZsJ = new TextBox();
+            dqvUwwrHZsJ.Name = "dqvUwwrHZsJ";
+            pnlLayout.Controls.Add(dqvUwwrHZsJ);
+            E1SUw44kKgd = new TextBox();
+            E1SUw44kKgd.Name = "E1SUw44kKgd";
+            pnlLayout.Controls.Add(E1SUw44kKgd);
+            QmNUwuCG3bL = new TextBox();
+            QmNUwuCG3bL.Name = "QmNUwuCG3bL";
+            pnlLayout.Controls.Add(QmNUwuCG3bL);
+            cWJUdt0wy6a = new TextBox();
+            cWJUdt0wy6a.Name = "cWJUdt0wy6a";
+            pnlLayout.Controls.Add(cWJUdt0wy6a);
+            UbvUw0C9s8l = new TextBox();
+            UbvUw0C9s8l.Name = "UbvUw0C9s8l";
+            pnlLayout.Controls.Add(UbvUw0C9s8l);
+            iRhUwII2Sqb = new TextBox();
+            iRhUwII2Sqb.Name = "iRhUwII2Sqb";
+            pnlLayout.Controls.Add(iRhUwII2Sqb);
+            gSnUwjf1BrL = new TextBox();
+            gSnUwjf1BrL.Name = "gSnUwjf1BrL";
+            pnlLayout.Controls.Add(gSnUwjf1BrL);
+            eyqUdvkEESZ = new TextBox();
+            eyqUdvkEESZ.Name = "eyqUdvkEESZ";
+            pnlLayout.Controls.Add(eyqUdvkEESZ);
+            achUzDhNxXr = new TextBox();
+            achUzDhNxXr.Name = "achUzDhNxXr";
+            pnlLayout.Controls.Add(achUzDhNxXr);
+            NPjUzx2rriW = new TextBox();
+            NPjUzx2rriW.Name = "NPjUzx2rriW";
+            pnlLayout.Controls.Add(NPjUzx2rriW);
+            vrwUzPbtfEH = new TextBox();
+            vrwUzPbtfEH.Name = "vrwUzPbtfEH";
+            pnlLayout.Controls.Add(vrwUzPbtfEH);
+            iOTUz1ANhce = new TextBox();
+            iOTUz1ANhce.Name = "iOTUz1ANhce";
+            pnlLayout.Controls.Add(iOTUz1ANhce);
+            a0nUzMjgWhm = new TextBox();
+            a0nUzMjgWhm.Name = "a0nUzMjgWhm";
+            pnlLayout.Controls.Add(a0nUzMjgWhm);
+            haSUzHlHJJO = new TextBox();
+            haSUzHlHJJO.Name = "haSUzHlHJJO";
+            pnlLayout.Controls.Add(haSUzHlHJJO);
+            munUz39bqEs = new TextBox();
+            munUz39bqEs.Name = "munUz39bqEs";
+            pnlLayout.Controls.Add(munUz39bqEs);
+            zhiUzLNWTxr = new TextBox();
+            zhiUzLNWTxr.Name = "zhiUzLNWTxr";
+            pnlLayout.Controls.Add(zhiUzLNWTxr);
+            txtE3_total = new TextBox();
+            txtE3_total.Name = "txtE3_total";
+            pnlLayout.Controls.Add(txtE3_total);
+            txtE3_suma = new TextBox();
+            txtE3_suma.Name = "txtE3_suma";
+            pnlLayout.Controls.Add(txtE3_suma);
+            txtDefaultZero = new TextBox();
+            txtDefaultZero.Name = "txtDefaultZero";
+            pnlLayout.Controls.Add(txtDefaultZero);
+            txtB_cnp = new TextBox();
+            txtB_cnp.Name = "txtB_cnp";
+            pnlLayout.Controls.Add(txtB_cnp);
+            txtB_pensie = new TextBox();
+            txtB_pensie.Name = "txtB_pensie";
+            pnlLayout.Controls.Add(txtB_pensie);
+            txtB_sanatate = new TextBox();
+            txtB_sanatate.Name = "txtB_sanatate";
+            pnlLayout.Controls.Add(txtB_sanatate);
+            txtB_brutSalarii = new TextBox();
+            txtB_brutSalarii.Name = "txtB_brutSalarii";
+            pnlLayout.Controls.Add(txtB_brutSalarii);
+            txtB_sal = new TextBox();
+            txtB_sal.Name = "txtB_sal";
+            pnlLayout.Controls.Add(txtB_sal);
+            txtC1_11 = new TextBox();
+            txtC1_11.Name = "txtC1_11";
+            pnlLayout.Controls.Add(txtC1_11);
+            txtC1_12 = new TextBox();
+            txtC1_12.Name = "txtC1_12";
+            pnlLayout.Controls.Add(txtC1_12);
+            txtC1_13 = new TextBox();
+            txtC1_13.Name = "txtC1_13";
+            pnlLayout.Controls.Add(txtC1_13);
+            txtC1_21 = new TextBox();
+            txtC1_21.Name = "txtC1_21";
+            pnlLayout.Controls.Add(txtC1_21);
+            txtC1_22 = new TextBox();
+            txtC1_22.Name = "txtC1_22";
+            pnlLayout.Controls.Add(txtC1_22);
+            txtC1_23 = new TextBox();
+            txtC1_23.Name = "txtC1_23";
+            pnlLayout.Controls.Add(txtC1_23);
+            txtC1_31 = new TextBox();
+            txtC1_31.Name = "txtC1_31";
+            pnlLayout.Controls.Add(txtC1_31);
+            txtC1_32 = new TextBox();
+            txtC1_32.Name = "txtC1_32";
+            pnlLayout.Controls.Add(txtC1_32);
+            txtC1_33 = new TextBox();
+            txtC1_33.Name = "txtC1_33";
+            pnlLayout.Controls.Add(txtC1_33);
+            txtC1_T1 = new TextBox();
+            txtC1_T1.Name = "txtC1_T1";
+            pnlLayout.Controls.Add(txtC1_T1);
+            txtC1_T2 = new TextBox();
+            txtC1_T2.Name = "txtC1_T2";
+            pnlLayout.Controls.Add(txtC1_T2);
+            txtC1_T3 = new TextBox();
+            txtC1_T3.Name = "txtC1_T3";
+            pnlLayout.Controls.Add(txtC1_T3);
+            txtC1_T = new TextBox();
+            txtC1_T.Name = "txtC1_T";
+            pnlLayout.Controls.Add(txtC1_T);
+            txtC1_5 = new TextBox();
+            txtC1_5.Name = "txtC1_5";
+            pnlLayout.Controls.Add(txtC1_5);
+            txtC1_7 = new TextBox();
+            txtC1_7.Name = "txtC1_7";
+            pnlLayout.Controls.Add(txtC1_7);
+            txtC2_Suplimentar1 = new TextBox();
+            txtC2_Suplimentar1.Name = "txtC2_Suplimentar1";
+            pnlLayout.Controls.Add(txtC2_Suplimentar1);
+            txtC2_Suplimentar2 = new TextBox();
+            txtC2_Suplimentar2.Name = "txtC2_Suplimentar2";
+            pnlLayout.Controls.Add(txtC2_Suplimentar2);
+            txtC2_Suplimentar3 = new TextBox();
+            txtC2_Suplimentar3.Name = "txtC2_Suplimentar3";
+            pnlLayout.Controls.Add(txtC2_Suplimentar3);
+            txtC2_Suplimentar4 = new TextBox();
+            txtC2_Suplimentar4.Name = "txtC2_Suplimentar4";
+            pnlLayout.Controls.Add(txtC2_Suplimentar4);
+            txtC2_Suplimentar5 = new TextBox();
+            txtC2_Suplimentar5.Name = "txtC2_Suplimentar5";
+            pnlLayout.Controls.Add(txtC2_Suplimentar5);
+            ObFUz4YyJ0K = new DataGridView();
+            ObFUz4YyJ0K.Name = "ObFUz4YyJ0K";
+            pnlLayout.Controls.Add(ObFUz4YyJ0K);
+            LdPAShev0nO = new UCObjectDropDownList();
+            LdPAShev0nO.Name = "LdPAShev0nO";
+            pnlLayout.Controls.Add(LdPAShev0nO);
+            DBDAS2cnos5 = new CheckBox();
+            DBDAS2cnos5.Name = "DBDAS2cnos5";
+            pnlLayout.Controls.Add(DBDAS2cnos5);
+            HINU0C6onTu = new TextBox();
+            HINU0C6onTu.Name = "HINU0C6onTu";
+            pnlLayout.Controls.Add(HINU0C6onTu);
+            PjuU0BVtCIS = new TextBox();
+            PjuU0BVtCIS.Name = "PjuU0BVtCIS";
+            pnlLayout.Controls.Add(PjuU0BVtCIS);
+            rk6ASYngUVS = new UCTextBoxNumeric();
+            rk6ASYngUVS.Name = "rk6ASYngUVS";
+            pnlLayout.Controls.Add(rk6ASYngUVS);
+            z3SASviA5o7 = new UCTextBoxNumeric();
+            z3SASviA5o7.Name = "z3SASviA5o7";
+            pnlLayout.Controls.Add(z3SASviA5o7);
+            ts7ASldoCqb = new UCTextBoxNumeric();
+            ts7ASldoCqb.Name = "ts7ASldoCqb";
+            pnlLayout.Controls.Add(ts7ASldoCqb);
+            wQlASAMZaED = new UCTextBoxNumeric();
+            wQlASAMZaED.Name = "wQlASAMZaED";
+            pnlLayout.Controls.Add(wQlASAMZaED);
+            wHuASrt07Mh = new UCTextBoxNumeric();
+            wHuASrt07Mh.Name = "wHuASrt07Mh";
+            pnlLayout.Controls.Add(wHuASrt07Mh);
+            xGoUwvMgUY3 = new UCTextBoxNumeric();
+            xGoUwvMgUY3.Name = "xGoUwvMgUY3";
+            pnlLayout.Controls.Add(xGoUwvMgUY3);
+            we9Uw2NrBbW = new UCTextBoxNumeric();
+            we9Uw2NrBbW.Name = "we9Uw2NrBbW";
+            pnlLayout.Controls.Add(we9Uw2NrBbW);
+            kkXUwPuyXCB = new UCTextBoxNumeric();
+            kkXUwPuyXCB.Name = "kkXUwPuyXCB";
+            pnlLayout.Controls.Add(kkXUwPuyXCB);
+            MxOUw1VyCV5 = new UCTextBoxNumeric();
+            MxOUw1VyCV5.Name = "MxOUw1VyCV5";
+            pnlLayout.Controls.Add(MxOUw1VyCV5);
+            oOTUwyfCKnu = new UCTextBoxNumeric();
+            oOTUwyfCKnu.Name = "oOTUwyfCKnu";
+            pnlLayout.Controls.Add(oOTUwyfCKnu);
+            aRFUw8GEnmO = new UCTextBoxNumeric();
+            aRFUw8GEnmO.Name = "aRFUw8GEnmO";
+            pnlLayout.Controls.Add(aRFUw8GEnmO);
+            ls2UwalcJ0p = new UCTextBoxNumeric();
+            ls2UwalcJ0p.Name = "ls2UwalcJ0p";
+            pnlLayout.Controls.Add(ls2UwalcJ0p);
+            wC5Uw3kZXNT = new UCTextBoxNumeric();
+            wC5Uw3kZXNT.Name = "wC5Uw3kZXNT";
+            pnlLayout.Controls.Add(wC5Uw3kZXNT);
+            DkUUwLGKdBN = new UCTextBoxNumeric();
+            DkUUwLGKdBN.Name = "DkUUwLGKdBN";
+            pnlLayout.Controls.Add(DkUUwLGKdBN);
+            JL2UwNw3drG = new UCTextBoxNumeric();
+            JL2UwNw3drG.Name = "JL2UwNw3drG";
+            pnlLayout.Controls.Add(JL2UwNw3drG);
+            KZGUwAGKt6t = new UCTextBoxNumeric();
+            KZGUwAGKt6t.Name = "KZGUwAGKt6t";
+            pnlLayout.Controls.Add(KZGUwAGKt6t);
+            qVaUwUJTejL = new UCTextBoxNumeric();
+            qVaUwUJTejL.Name = "qVaUwUJTejL";
+            pnlLayout.Controls.Add(qVaUwUJTejL);
+            qhAUwrdPGHu = new UCTextBoxNumeric();
+            qhAUwrdPGHu.Name = "qhAUwrdPGHu";
+            pnlLayout.Controls.Add(qhAUwrdPGHu);
+            TCrUwclvNxy = new UCTextBoxNumeric();
+            TCrUwclvNxy.Name = "TCrUwclvNxy";
+            pnlLayout.Controls.Add(TCrUwclvNxy);
+            braUwqSQqsC = new UCTextBoxNumeric();
+            braUwqSQqsC.Name = "braUwqSQqsC";
+            pnlLayout.Controls.Add(braUwqSQqsC);
+            pu2UwVDehjf = new UCTextBoxNumeric();
+            pu2UwVDehjf.Name = "pu2UwVDehjf";
+            pnlLayout.Controls.Add(pu2UwVDehjf);
+            JcNUwSANgRL = new UCTextBoxNumeric();
+            JcNUwSANgRL.Name = "JcNUwSANgRL";
+            pnlLayout.Controls.Add(JcNUwSANgRL);
+            YryU0ztn6CH = new UCTextBoxNumeric();
+            YryU0ztn6CH.Name = "YryU0ztn6CH";
+            pnlLayout.Controls.Add(YryU0ztn6CH);
+            DLDUwQZ9vmH = new UCTextBoxNumeric();
+            DLDUwQZ9vmH.Name = "DLDUwQZ9vmH";
+            pnlLayout.Controls.Add(DLDUwQZ9vmH);
+            rXjUw77h8Cb = new UCTextBoxNumeric();
+            rXjUw77h8Cb.Name = "rXjUw77h8Cb";
+            pnlLayout.Controls.Add(rXjUw77h8Cb);
+            BlTUwRY9DJG = new UCTextBoxNumeric();
+            BlTUwRY9DJG.Name = "BlTUwRY9DJG";
+            pnlLayout.Controls.Add(BlTUwRY9DJG);
+            RfcUwC45tJw = new UCTextBoxNumeric();
+            RfcUwC45tJw.Name = "RfcUwC45tJw";
+            pnlLayout.Controls.Add(RfcUwC45tJw);
+            T8CUwm4Dy1q = new UCTextBoxNumeric();
+            T8CUwm4Dy1q.Name = "T8CUwm4Dy1q";
+            pnlLayout.Controls.Add(T8CUwm4Dy1q);
+            Nv0UwFOGYZg = new UCTextBoxNumeric();
+            Nv0UwFOGYZg.Name = "Nv0UwFOGYZg";
+            pnlLayout.Controls.Add(Nv0UwFOGYZg);
+            DytUwxvBNbS = new UCTextBoxNumeric();
+            DytUwxvBNbS.Name = "DytUwxvBNbS";
+            pnlLayout.Controls.Add(DytUwxvBNbS);
+            UQ8UwzefZrN = new UCTextBoxNumeric();
+            UQ8UwzefZrN.Name = "UQ8UwzefZrN";
+            pnlLayout.Controls.Add(UQ8UwzefZrN);
+            bPAUwdgSDuG = new UCTextBoxNumeric();
+            bPAUwdgSDuG.Name = "bPAUwdgSDuG";
+            pnlLayout.Controls.Add(bPAUwdgSDuG);
+            LmkUwWqAEDd = new UCTextBoxNumeric();
+            LmkUwWqAEDd.Name = "LmkUwWqAEDd";
+            pnlLayout.Controls.Add(LmkUwWqAEDd);
+            ynHUweTLfuP = new UCTextBoxNumeric();
+            ynHUweTLfuP.Name = "ynHUweTLfuP";
+            pnlLayout.Controls.Add(ynHUweTLfuP);
+            dCbUwsq14XZ = new UCTextBoxNumeric();
+            dCbUwsq14XZ.Name = "dCbUwsq14XZ";
+            pnlLayout.Controls.Add(dCbUwsq14XZ);
+            pFdUwZQaj8I = new UCTextBoxNumeric();
+            pFdUwZQaj8I.Name = "pFdUwZQaj8I";
+            pnlLayout.Controls.Add(pFdUwZQaj8I);
+            kSJUdQ6l0TV = new UCTextBoxNumeric();
+            kSJUdQ6l0TV.Name = "kSJUdQ6l0TV";
+            pnlLayout.Controls.Add(kSJUdQ6l0TV);
+            uY4UdYnoPfU = new UCTextBoxNumeric();
+            uY4UdYnoPfU.Name = "uY4UdYnoPfU";
+            pnlLayout.Controls.Add(uY4UdYnoPfU);
+            GygUdAycRdK = new UCTextBoxNumeric();
+            GygUdAycRdK.Name = "GygUdAycRdK";
+            pnlLayout.Controls.Add(GygUdAycRdK);
+            RtrUdUuaWhi = new UCTextBoxNumeric();
+            RtrUdUuaWhi.Name = "RtrUdUuaWhi";
+            pnlLayout.Controls.Add(RtrUdUuaWhi);
+            sgXU06N0Dj6 = new UCTextBoxNumeric();
+            sgXU06N0Dj6.Name = "sgXU06N0Dj6";
+            pnlLayout.Controls.Add(sgXU06N0Dj6);
+            IvXASPpe7tt = new UCTextBoxNumeric();
+            IvXASPpe7tt.Name = "IvXASPpe7tt";
+            pnlLayout.Controls.Add(IvXASPpe7tt);
+            s0AUdPnmNdv = new UCTextBoxNumeric();
+            s0AUdPnmNdv.Name = "s0AUdPnmNdv";
+            pnlLayout.Controls.Add(s0AUdPnmNdv);
+            kiyUdcCkXY9 = new UCTextBoxNumeric();
+            kiyUdcCkXY9.Name = "kiyUdcCkXY9";
+            pnlLayout.Controls.Add(kiyUdcCkXY9);
+            SgFUdMAKBYA = new UCTextBoxNumeric();
+            SgFUdMAKBYA.Name = "SgFUdMAKBYA";
+            pnlLayout.Controls.Add(SgFUdMAKBYA);
+            Xc2UdDCt2Bf = new UCTextBoxNumeric();
+            Xc2UdDCt2Bf.Name = "Xc2UdDCt2Bf";
+            pnlLayout.Controls.Add(Xc2UdDCt2Bf);
+            kn5UzrtnLkp = new UCTextBoxNumeric();
+            kn5UzrtnLkp.Name = "kn5UzrtnLkp";
+            pnlLayout.Controls.Add(kn5UzrtnLkp);
+            sUwUz8Ws2fB = new UCTextBoxNumeric();
+            sUwUz8Ws2fB.Name = "sUwUz8Ws2fB";
+            pnlLayout.Controls.Add(sUwUz8Ws2fB);
+            WEOUddh6QQA = new UCTextBoxNumeric();
+            WEOUddh6QQA.Name = "WEOUddh6QQA";
+            pnlLayout.Controls.Add(WEOUddh6QQA);
+            vBXUde9LsC6 = new UCTextBoxNumeric();
+            vBXUde9LsC6.Name = "vBXUde9LsC6";
+            pnlLayout.Controls.Add(vBXUde9LsC6);
+            ijNUdZhhJOg = new UCTextBoxNumeric();
+            ijNUdZhhJOg.Name = "ijNUdZhhJOg";
+            pnlLayout.Controls.Add(ijNUdZhhJOg);
+            aj4UzQwfYjL = new UCTextBoxNumeric();
+            aj4UzQwfYjL.Name = "aj4UzQwfYjL";
+            pnlLayout.Controls.Add(aj4UzQwfYjL);
+            A8LUzApxoS4 = new UCTextBoxNumeric();
+            A8LUzApxoS4.Name = "A8LUzApxoS4";
+            pnlLayout.Controls.Add(A8LUzApxoS4);
+            DjFUdwUAGUO = new UCTextBoxNumeric();
+            DjFUdwUAGUO.Name = "DjFUdwUAGUO";
+            pnlLayout.Controls.Add(DjFUdwUAGUO);
+            THLUd4SK0vB = new UCTextBoxNumeric();
+            THLUd4SK0vB.Name = "THLUd4SK0vB";
+            pnlLayout.Controls.Add(THLUd4SK0vB);
+            iD9UduNhoAg = new UCTextBoxNumeric();
+            iD9UduNhoAg.Name = "iD9UduNhoAg";
+            pnlLayout.Controls.Add(iD9UduNhoAg);
+            cTLUzYwwig7 = new UCTextBoxNumeric();
+            cTLUzYwwig7.Name = "cTLUzYwwig7";
+            pnlLayout.Controls.Add(cTLUzYwwig7);
+            AnkUzUU4Iov = new UCTextBoxNumeric();
+            AnkUzUU4Iov.Name = "AnkUzUU4Iov";
+            pnlLayout.Controls.Add(AnkUzUU4Iov);
+            AsIUd0VV2cG = new UCTextBoxNumeric();
+            AsIUd0VV2cG.Name = "AsIUd0VV2cG";
+            pnlLayout.Controls.Add(AsIUd0VV2cG);
+            CTXUdIQm9FY = new UCTextBoxNumeric();
+            CTXUdIQm9FY.Name = "CTXUdIQm9FY";
+            pnlLayout.Controls.Add(CTXUdIQm9FY);
+            bm0Udj7j8jS = new UCTextBoxNumeric();
+            bm0Udj7j8jS.Name = "bm0Udj7j8jS";
+            pnlLayout.Controls.Add(bm0Udj7j8jS);
+            oD6UztMAObN = new UCTextBoxNumeric();
+            oD6UztMAObN.Name = "oD6UztMAObN";
+            pnlLayout.Controls.Add(oD6UztMAObN);
+            VhbUzSlBSax = new UCTextBoxNumeric();
+            VhbUzSlBSax.Name = "VhbUzSlBSax";
+            pnlLayout.Controls.Add(VhbUzSlBSax);
+            SdUUd5sHIYY = new UCTextBoxNumeric();
+            SdUUd5sHIYY.Name = "SdUUd5sHIYY";
+            pnlLayout.Controls.Add(SdUUd5sHIYY);
+            L4yUdkvcu9H = new UCTextBoxNumeric();
+            L4yUdkvcu9H.Name = "L4yUdkvcu9H";
+            pnlLayout.Controls.Add(L4yUdkvcu9H);
+            TqnUdgvT4wS = new UCTextBoxNumeric();
+            TqnUdgvT4wS.Name = "TqnUdgvT4wS";
+            pnlLayout.Controls.Add(TqnUdgvT4wS);
+            OgdUdoal6tP = new UCTextBoxNumeric();
+            OgdUdoal6tP.Name = "OgdUdoal6tP";
+            pnlLayout.Controls.Add(OgdUdoal6tP);
+            g8RUz2IwnFe = new UCTextBoxNumeric();
+            g8RUz2IwnFe.Name = "g8RUz2IwnFe";
+            pnlLayout.Controls.Add(g8RUz2IwnFe);
+            RbCUzopvhyh = new UCTextBoxNumeric();
+            RbCUzopvhyh.Name = "RbCUzopvhyh";
+            pnlLayout.Controls.Add(RbCUzopvhyh);
+            iOCUzbDZSKg = new UCTextBoxNumeric();
+            iOCUzbDZSKg.Name = "iOCUzbDZSKg";
+            pnlLayout.Controls.Add(iOCUzbDZSKg);
+            KP1UzpWif5T = new UCTextBoxNumeric();
+            KP1UzpWif5T.Name = "KP1UzpWif5T";
+            pnlLayout.Controls.Add(KP1UzpWif5T);
+            IxQUzF3liL8 = new UCTextBoxNumeric();
+            IxQUzF3liL8.Name = "IxQUzF3liL8";
+            pnlLayout.Controls.Add(IxQUzF3liL8);
+            l2VUzKyGrn0 = new UCTextBoxNumeric();
+            l2VUzKyGrn0.Name = "l2VUzKyGrn0";
+            pnlLayout.Controls.Add(l2VUzKyGrn0);
+            K47Uzid88uM = new UCTextBoxNumeric();
+            K47Uzid88uM.Name = "K47Uzid88uM";
+            pnlLayout.Controls.Add(K47Uzid88uM);
+            Wt5Uz7oINwx = new UCTextBoxNumeric();
+            Wt5Uz7oINwx.Name = "Wt5Uz7oINwx";
+            pnlLayout.Controls.Add(Wt5Uz7oINwx);
+            a4fUzXCOiPo = new UCTextBoxNumeric();
+            a4fUzXCOiPo.Name = "a4fUzXCOiPo";
+            pnlLayout.Controls.Add(a4fUzXCOiPo);
+            s3xUzqwnD7R = new UCTextBoxNumeric();
+            s3xUzqwnD7R.Name = "s3xUzqwnD7R";
+            pnlLayout.Controls.Add(s3xUzqwnD7R);
+            ExRUzRTurYH = new UCTextBoxNumeric();
+            ExRUzRTurYH.Name = "ExRUzRTurYH";
+            pnlLayout.Controls.Add(ExRUzRTurYH);
+            tpMUzkNERCn = new UCTextBoxNumeric();
+            tpMUzkNERCn.Name = "tpMUzkNERCn";
+            pnlLayout.Controls.Add(tpMUzkNERCn);
+            Controls.Add(pnlLayout);
+        }
+
+        private void OnAmountKeyDown(object sender, KeyEventArgs e)
+        {
+            Cuantum_KeyDown(sender, e);
+        }
+
+        private void OnAmountKeyPress(object sender, KeyPressEventArgs e)
+        {
+            Cuantum_KeyPress(sender, e);
+        }
+
+        private void btnPrintare_Click(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void Inchide_Form(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void btnModifica_Click(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnSumaCellLeave(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnTotalCellLeave(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnSumaCellEnter(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnTotalCellEnter(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void txtDTS13_TextChanged(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnTotalCellValidated(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnSumaCellChanged(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnTotalCellChanged(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void AddDeathAidRow(object sender, EventArgs e)
+        {
+            tsmiAdaugaAjutorDeces_Click(sender, e);
+        }
+
+        private void EditDeathAidRow(object sender, EventArgs e)
+        {
+            tsmiModificaAjutorDeces_Click(sender, e);
+        }
+
+        private void DeleteDeathAidRow(object sender, EventArgs e)
+        {
+            tsmiStergeAjutorDeces_Click(sender, e);
+        }
+
+        private void PrintReport(object sender, EventArgs e)
+        {
+            btnRaport_Click(sender, e);
+        }
+
+        private void OnAddEmployeeClick(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnCloseEmployeeClick(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnEditEmployeeClick(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3SumaCellLeave(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3TotalCellLeave(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3SumaCellEnter(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3TotalCellEnter(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3SumaCellValidated(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3TotalCellValidated(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3SumaCellChanged(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void OnE3TotalCellChanged(object sender, EventArgs e)
+        {
+            // its rule is in no file of the program
+        }
+
+        // .4's FormIsValid marks errors through SetFieldError(control, message), declared in no file; .2's ShowError(control,
+        // message) marks the same errorProvider (and its Tag) and is called by nothing else: the same member under two names.
+        private void SetFieldError(Control control, string message)
+        {
+            ShowError(control, message);
+        }
+
+        // Called by .2 after the death-aid grid changes (add/modify/delete); its rule is in no file of the program.
+        private void RefreshAjutorDeces()
+        {
+        }
+
+        // .2's GetSectionC1 reads the C.1 boxes through GetControlValue (in no file; ".. not read directly from Text"): its rule is
+        // in no file of the program; written as the read side's ReturnNullWhenEmpty (.3: empty -> null), the only such helper here.
+        private string GetControlValue(TextBox control)
+        {
+            return ReturnNullWhenEmpty(control);
+        }
+
+        // The closure classes the subsidy / secondary-office handlers of the first piece (.cs) create are in no file; their
+        // predicates are written after the same handlers of the 2.21 control (as h25 did for 2.25): a subsidy is a duplicate when
+        // cells 0..2 match the dialog's first three values as text, a secondary office when cells 1..2 match its two values; on
+        // edit the edited row itself is not a clash.
+        private sealed class Ey6dsJ2CsNvdDWNRA93
+        {
+            public object[] iWVQsXrs3Ac;
+
+            public bool Hi4Qs14ecR6(DataGridViewRow row)
+            {
+                return row.Cells[0].Value.ToString() == iWVQsXrs3Ac[0].ToString() &&
+                       row.Cells[1].Value.ToString() == iWVQsXrs3Ac[1].ToString() &&
+                       row.Cells[2].Value.ToString() == iWVQsXrs3Ac[2].ToString();
+            }
+        }
+
+        private sealed class MEWTdU2rx7uoG6apkiL
+        {
+            public DataGridViewRow R8JQscBU4XI;
+
+            public bool pORQs74w9lZ(DataGridViewRow selectedRow)
+            {
+                return selectedRow != R8JQscBU4XI;
+            }
+        }
+
+        private sealed class QPSfnY2PpPm2ebXY2Jv
+        {
+            public object[] KM6QsPR2bhT;
+
+            public bool KvHQs3yYyq2(DataGridViewRow selectedRow)
+            {
+                return selectedRow.Cells[0].Value.ToString() == KM6QsPR2bhT[0].ToString() &&
+                       selectedRow.Cells[1].Value.ToString() == KM6QsPR2bhT[1].ToString() &&
+                       selectedRow.Cells[2].Value.ToString() == KM6QsPR2bhT[2].ToString();
+            }
+        }
+
+        private sealed class tRk8KL2ZoD854WfkKP8
+        {
+            public object[] CJJQsy9cIjx;
+
+            public bool pBUQsN2yVyu(DataGridViewRow row)
+            {
+                return row.Cells[1].Value.ToString() == CJJQsy9cIjx[0].ToString() &&
+                       row.Cells[2].Value.ToString() == CJJQsy9cIjx[1].ToString();
+            }
+        }
+
+        private sealed class WWWQDU2cOICYeTrmCQO
+        {
+            public DataGridViewRow oiTQsR2dLuH;
+
+            public bool kAOQsfsEZsX(DataGridViewRow selectedRow)
+            {
+                return selectedRow != oiTQsR2dLuH;
+            }
+        }
+
+        private sealed class BkQA6j2gLvo3DHEhieF
+        {
+            public object[] PUTQsLxnYgP;
+
+            public bool bPvQsqPPuKX(DataGridViewRow selectedRow)
+            {
+                return selectedRow.Cells[1].Value.ToString() == PUTQsLxnYgP[0].ToString() &&
+                       selectedRow.Cells[2].Value.ToString() == PUTQsLxnYgP[1].ToString();
+            }
+        }
+    }
+}
