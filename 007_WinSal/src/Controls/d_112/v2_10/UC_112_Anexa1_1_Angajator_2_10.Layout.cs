@@ -5,7 +5,7 @@
 // the XSD field each writes/reads; dgvF2 (.2 F2) = sJvUzzEiGHl (.3 F2) = the .cs dgvSediiSecundare (F2 rows: ordinal, CIF, sum);
 // dgvAjutorDeces (.2 G) = HoVAS3qDxaT (.3 G) = FooterGrid, whose group buttons the designer wires to Add/Edit/DeleteDeathAidRow
 // (= .2's death-aid add/modify/delete handlers; .2 enables tsmiModifica/tsmiSterge = FooterPrintButton/FooterCloseButton);
-// errorProvider (.2 ShowError, .4 FormIsValid: the same Tag) = the designer's only ErrorProvider ErrorNotifier; .5's i7jU08h2MwO
+// errorProvider (.2 ShowError, .4 FormIsValid: the same Tag; declared by the .cs) is created here as its own ErrorProvider; .5's i7jU08h2MwO
 // (disposed in Dispose) = the designer's ComponentContainer.
 using System;
 using System.Linq;
@@ -399,11 +399,11 @@ namespace WinSal.Controls.d_112.v2_10
         private CheckBox DBDAS2cnos5;
         private TextBox HINU0C6onTu;
         private TextBox PjuU0BVtCIS;
-        private UCTextBoxNumeric rk6ASYngUVS;
-        private UCTextBoxNumeric z3SASviA5o7;
-        private UCTextBoxNumeric ts7ASldoCqb;
-        private UCTextBoxNumeric wQlASAMZaED;
-        private UCTextBoxNumeric wHuASrt07Mh;
+        private TextBox rk6ASYngUVS;
+        private TextBox z3SASviA5o7;
+        private TextBox ts7ASldoCqb;
+        private TextBox wQlASAMZaED;
+        private TextBox wHuASrt07Mh;
         private UCTextBoxNumeric xGoUwvMgUY3;
         private UCTextBoxNumeric we9Uw2NrBbW;
         private UCTextBoxNumeric kkXUwPuyXCB;
@@ -493,7 +493,7 @@ namespace WinSal.Controls.d_112.v2_10
         private DataGridView sJvUzzEiGHl { get { return dgvSediiSecundare; } }
         private SalButton tsmiModificaAjutorDeces { get { return FooterPrintButton; } }
         private SalButton tsmiStergeAjutorDeces { get { return FooterCloseButton; } }
-        private UCTextBoxNumeric txtAdresa { get { return rk6ASYngUVS; } }
+        private TextBox txtAdresa { get { return rk6ASYngUVS; } }
         private UCTextBoxNumeric txtC2_10 { get { return Nv0UwFOGYZg; } }
         private UCTextBoxNumeric txtC2_11 { get { return xGoUwvMgUY3; } }
         private UCTextBoxNumeric txtC2_12 { get { return aRFUw8GEnmO; } }
@@ -559,11 +559,11 @@ namespace WinSal.Controls.d_112.v2_10
         private UCTextBoxNumeric txtE3_42 { get { return a4fUzXCOiPo; } }
         private TextBox txtE3_43 { get { return iOTUz1ANhce; } }
         private TextBox txtE3_44 { get { return zhiUzLNWTxr; } }
-        private UCTextBoxNumeric txtEmail { get { return wHuASrt07Mh; } }
+        private TextBox txtEmail { get { return wHuASrt07Mh; } }
         private UCTextBoxNumeric txtF1_suma { get { return tpMUzkNERCn; } }
-        private UCTextBoxNumeric txtFax { get { return wQlASAMZaED; } }
-        private UCTextBoxNumeric txtRegCom { get { return ts7ASldoCqb; } }
-        private UCTextBoxNumeric txtTelefon { get { return z3SASviA5o7; } }
+        private TextBox txtFax { get { return wQlASAMZaED; } }
+        private TextBox txtRegCom { get { return ts7ASldoCqb; } }
+        private TextBox txtTelefon { get { return z3SASviA5o7; } }
 
         private void InitializeLayout()
         {
@@ -883,19 +883,19 @@ namespace WinSal.Controls.d_112.v2_10
             PjuU0BVtCIS = new TextBox();
             PjuU0BVtCIS.Name = "PjuU0BVtCIS";
             pnlLayout.Controls.Add(PjuU0BVtCIS);
-            rk6ASYngUVS = new UCTextBoxNumeric();
+            rk6ASYngUVS = new TextBox();
             rk6ASYngUVS.Name = "rk6ASYngUVS";
             pnlLayout.Controls.Add(rk6ASYngUVS);
-            z3SASviA5o7 = new UCTextBoxNumeric();
+            z3SASviA5o7 = new TextBox();
             z3SASviA5o7.Name = "z3SASviA5o7";
             pnlLayout.Controls.Add(z3SASviA5o7);
-            ts7ASldoCqb = new UCTextBoxNumeric();
+            ts7ASldoCqb = new TextBox();
             ts7ASldoCqb.Name = "ts7ASldoCqb";
             pnlLayout.Controls.Add(ts7ASldoCqb);
-            wQlASAMZaED = new UCTextBoxNumeric();
+            wQlASAMZaED = new TextBox();
             wQlASAMZaED.Name = "wQlASAMZaED";
             pnlLayout.Controls.Add(wQlASAMZaED);
-            wHuASrt07Mh = new UCTextBoxNumeric();
+            wHuASrt07Mh = new TextBox();
             wHuASrt07Mh.Name = "wHuASrt07Mh";
             pnlLayout.Controls.Add(wHuASrt07Mh);
             xGoUwvMgUY3 = new UCTextBoxNumeric();
@@ -1120,6 +1120,25 @@ namespace WinSal.Controls.d_112.v2_10
             tpMUzkNERCn = new UCTextBoxNumeric();
             tpMUzkNERCn.Name = "tpMUzkNERCn";
             pnlLayout.Controls.Add(tpMUzkNERCn);
+            dgvSubventii = new DataGridView();
+            dgvSubventii.Name = "dgvSubventii";
+            pnlLayout.Controls.Add(dgvSubventii);
+            btnModificaSubventie = new SalButton();
+            btnModificaSubventie.Name = "btnModificaSubventie";
+            pnlLayout.Controls.Add(btnModificaSubventie);
+            btnStergeSubventie = new SalButton();
+            btnStergeSubventie.Name = "btnStergeSubventie";
+            pnlLayout.Controls.Add(btnStergeSubventie);
+            btnModificaSediu = new SalButton();
+            btnModificaSediu.Name = "btnModificaSediu";
+            pnlLayout.Controls.Add(btnModificaSediu);
+            btnStergeSediu = new SalButton();
+            btnStergeSediu.Name = "btnStergeSediu";
+            pnlLayout.Controls.Add(btnStergeSediu);
+            dgvSediiSecundare = new DataGridView();
+            dgvSediiSecundare.Name = "dgvSediiSecundare";
+            pnlLayout.Controls.Add(dgvSediiSecundare);
+            errorProvider = new ErrorProvider();
             Controls.Add(pnlLayout);
         }
 
@@ -1148,44 +1167,48 @@ namespace WinSal.Controls.d_112.v2_10
             // its rule is in no file of the program
         }
 
+        // The designer wires its C.3 boxes (ContributionBox11..24, "Suma"/"Total" columns) and E.3 boxes (ObligationBox03.., OnE3*)
+        // to handlers in no file; .2's C3Suma1..4/C3Total1..4/E3Suma1..4/E3Total1..4_TextChanged (wired by nothing) recompute
+        // the same group total (the four of a kind have the same body), so each designer handler calls the .2 handler of its
+        // group and column (the index inside a kind does not matter).
         private void OnSumaCellLeave(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Suma1_TextChanged(sender, e);
         }
 
         private void OnTotalCellLeave(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Total1_TextChanged(sender, e);
         }
 
         private void OnSumaCellEnter(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Suma2_TextChanged(sender, e);
         }
 
         private void OnTotalCellEnter(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Total2_TextChanged(sender, e);
         }
 
         private void txtDTS13_TextChanged(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Suma3_TextChanged(sender, e);
         }
 
         private void OnTotalCellValidated(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Total3_TextChanged(sender, e);
         }
 
         private void OnSumaCellChanged(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Suma4_TextChanged(sender, e);
         }
 
         private void OnTotalCellChanged(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            C3Total4_TextChanged(sender, e);
         }
 
         private void AddDeathAidRow(object sender, EventArgs e)
@@ -1225,42 +1248,42 @@ namespace WinSal.Controls.d_112.v2_10
 
         private void OnE3SumaCellLeave(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Suma1_TextChanged(sender, e);
         }
 
         private void OnE3TotalCellLeave(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Total1_TextChanged(sender, e);
         }
 
         private void OnE3SumaCellEnter(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Suma2_TextChanged(sender, e);
         }
 
         private void OnE3TotalCellEnter(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Total2_TextChanged(sender, e);
         }
 
         private void OnE3SumaCellValidated(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Suma3_TextChanged(sender, e);
         }
 
         private void OnE3TotalCellValidated(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Total3_TextChanged(sender, e);
         }
 
         private void OnE3SumaCellChanged(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Suma4_TextChanged(sender, e);
         }
 
         private void OnE3TotalCellChanged(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            E3Total4_TextChanged(sender, e);
         }
 
         // .4's FormIsValid marks errors through SetFieldError(control, message), declared in no file; .2's ShowError(control,
