@@ -4389,5 +4389,23 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("SYSTEM_ERROR", resourceCulture);
             }
         }
+
+        internal static string EDSD_0020 {
+            get {
+                return ResourceManager.GetString("EDSD_0020", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0040 {
+            get {
+                return ResourceManager.GetString("EDSD_0040", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0070 {
+            get {
+                return ResourceManager.GetString("EDSD_0070", resourceCulture);
+            }
+        }
     }
 }

@@ -62,36 +62,36 @@ namespace WinSal.Controls.d_112.v1_06
             {
                 // The model values are strings and are shown exactly as stored, with no
                 // formatting.
-                txtC2_11.Text = angajator.angajatorC2.C2_11;
-                txtC2_12.Text = angajator.angajatorC2.C2_12;
-                txtC2_13.Text = angajator.angajatorC2.C2_13;
-                txtC2_14.Text = angajator.angajatorC2.C2_14;
-                txtC2_15.Text = angajator.angajatorC2.C2_15;
-                txtC2_16.Text = angajator.angajatorC2.C2_16;
-                txtC2_21.Text = angajator.angajatorC2.C2_21;
-                txtC2_22.Text = angajator.angajatorC2.C2_22;
-                txtC2_24.Text = angajator.angajatorC2.C2_24;
-                txtC2_26.Text = angajator.angajatorC2.C2_26;
-                txtC2_31.Text = angajator.angajatorC2.C2_31;
-                txtC2_32.Text = angajator.angajatorC2.C2_32;
-                txtC2_34.Text = angajator.angajatorC2.C2_34;
-                txtC2_36.Text = angajator.angajatorC2.C2_36;
-                txtC2_41.Text = angajator.angajatorC2.C2_41;
-                txtC2_42.Text = angajator.angajatorC2.C2_42;
-                txtC2_44.Text = angajator.angajatorC2.C2_44;
-                txtC2_46.Text = angajator.angajatorC2.C2_46;
-                txtC2_51.Text = angajator.angajatorC2.C2_51;
-                txtC2_52.Text = angajator.angajatorC2.C2_52;
-                txtC2_54.Text = angajator.angajatorC2.C2_54;
-                txtC2_56.Text = angajator.angajatorC2.C2_56;
-                txtC2_T6.Text = angajator.angajatorC2.C2_T6;
-                txtC2_7.Text = angajator.angajatorC2.C2_7;
-                txtC2_8.Text = angajator.angajatorC2.C2_8;
-                txtC2_9.Text = angajator.angajatorC2.C2_9;
-                txtC2_10.Text = angajator.angajatorC2.C2_10;
-                txtC2_110.Text = angajator.angajatorC2.C2_110;
-                txtC2_120.Text = angajator.angajatorC2.C2_120;
-                txtC2_130.Text = angajator.angajatorC2.C2_130;
+                txtC2_11.Text = angajator.angajatorC2.C2Field11;
+                txtC2_12.Text = angajator.angajatorC2.C2Field12;
+                txtC2_13.Text = angajator.angajatorC2.C2Field13;
+                txtC2_14.Text = angajator.angajatorC2.C2Field14;
+                txtC2_15.Text = angajator.angajatorC2.C2Field15;
+                txtC2_16.Text = angajator.angajatorC2.C2Field16;
+                txtC2_21.Text = angajator.angajatorC2.C2Field21;
+                txtC2_22.Text = angajator.angajatorC2.C2Field22;
+                txtC2_24.Text = angajator.angajatorC2.C2Field24;
+                txtC2_26.Text = angajator.angajatorC2.C2Field26;
+                txtC2_31.Text = angajator.angajatorC2.C2Field31;
+                txtC2_32.Text = angajator.angajatorC2.C2Field32;
+                txtC2_34.Text = angajator.angajatorC2.C2Field34;
+                txtC2_36.Text = angajator.angajatorC2.C2Field36;
+                txtC2_41.Text = angajator.angajatorC2.C2Field41;
+                txtC2_42.Text = angajator.angajatorC2.C2Field42;
+                txtC2_44.Text = angajator.angajatorC2.C2Field44;
+                txtC2_46.Text = angajator.angajatorC2.C2Field46;
+                txtC2_51.Text = angajator.angajatorC2.C2Field51;
+                txtC2_52.Text = angajator.angajatorC2.C2Field52;
+                txtC2_54.Text = angajator.angajatorC2.C2Field54;
+                txtC2_56.Text = angajator.angajatorC2.C2Field56;
+                txtC2_T6.Text = angajator.angajatorC2.C2FieldT6;
+                txtC2_7.Text = angajator.angajatorC2.C2Field7;
+                txtC2_8.Text = angajator.angajatorC2.C2Field8;
+                txtC2_9.Text = angajator.angajatorC2.C2Field9;
+                txtC2_10.Text = angajator.angajatorC2.C2Field10;
+                txtC2_110.Text = angajator.angajatorC2.C2Field110;
+                txtC2_120.Text = angajator.angajatorC2.C2Field120;
+                txtC2_130.Text = angajator.angajatorC2.C2Field130;
             }
         }
 
@@ -163,40 +163,40 @@ namespace WinSal.Controls.d_112.v1_06
         {
             dUnica.angajator.angajatorC2 = new AngajatorC2Type
             {
-                C2_11 = GetNullIfEmpty(txtC2_11), 
-                C2_21 = GetNullIfEmpty(txtC2_21), 
-                C2_31 = GetNullIfEmpty(txtC2_31), 
-                C2_41 = GetNullIfEmpty(txtC2_41), 
-                C2_51 = GetNullIfEmpty(txtC2_51),
+                C2Field11 = GetNullIfEmpty(txtC2_11), 
+                C2Field21 = GetNullIfEmpty(txtC2_21), 
+                C2Field31 = GetNullIfEmpty(txtC2_31), 
+                C2Field41 = GetNullIfEmpty(txtC2_41), 
+                C2Field51 = GetNullIfEmpty(txtC2_51),
 
-                C2_12 = GetNullIfEmpty(txtC2_12), 
-                C2_22 = GetNullIfEmpty(txtC2_22), 
-                C2_32 = GetNullIfEmpty(txtC2_32), 
-                C2_42 = GetNullIfEmpty(txtC2_42), 
-                C2_52 = GetNullIfEmpty(txtC2_52),
+                C2Field12 = GetNullIfEmpty(txtC2_12), 
+                C2Field22 = GetNullIfEmpty(txtC2_22), 
+                C2Field32 = GetNullIfEmpty(txtC2_32), 
+                C2Field42 = GetNullIfEmpty(txtC2_42), 
+                C2Field52 = GetNullIfEmpty(txtC2_52),
 
-                C2_13 = GetNullIfEmpty(txtC2_13),
-                C2_14 = GetNullIfEmpty(txtC2_14),
-                C2_24 = GetNullIfEmpty(txtC2_24),
-                C2_34 = GetNullIfEmpty(txtC2_34),
-                C2_44 = GetNullIfEmpty(txtC2_44),
-                C2_54 = GetNullIfEmpty(txtC2_54),
+                C2Field13 = GetNullIfEmpty(txtC2_13),
+                C2Field14 = GetNullIfEmpty(txtC2_14),
+                C2Field24 = GetNullIfEmpty(txtC2_24),
+                C2Field34 = GetNullIfEmpty(txtC2_34),
+                C2Field44 = GetNullIfEmpty(txtC2_44),
+                C2Field54 = GetNullIfEmpty(txtC2_54),
 
-                C2_15 = GetNullIfEmpty(txtC2_15), 
-                C2_16 = GetNullIfEmpty(txtC2_16), 
-                C2_26 = GetNullIfEmpty(txtC2_26), 
-                C2_36 = GetNullIfEmpty(txtC2_36), 
-                C2_46 = GetNullIfEmpty(txtC2_46), 
-                C2_56 = GetNullIfEmpty(txtC2_56),
+                C2Field15 = GetNullIfEmpty(txtC2_15), 
+                C2Field16 = GetNullIfEmpty(txtC2_16), 
+                C2Field26 = GetNullIfEmpty(txtC2_26), 
+                C2Field36 = GetNullIfEmpty(txtC2_36), 
+                C2Field46 = GetNullIfEmpty(txtC2_46), 
+                C2Field56 = GetNullIfEmpty(txtC2_56),
 
-                C2_T6 = GetNullIfEmpty(txtC2_T6), 
-                C2_7 = GetNullIfEmpty(txtC2_7), 
-                C2_8 = GetNullIfEmpty(txtC2_8), 
-                C2_9 = GetNullIfEmpty(txtC2_9), 
-                C2_10 = GetNullIfEmpty(txtC2_10), 
-                C2_110 = GetNullIfEmpty(txtC2_110), 
-                C2_120 = GetNullIfEmpty(txtC2_120), 
-                C2_130 = GetNullIfEmpty(txtC2_130)
+                C2FieldT6 = GetNullIfEmpty(txtC2_T6), 
+                C2Field7 = GetNullIfEmpty(txtC2_7), 
+                C2Field8 = GetNullIfEmpty(txtC2_8), 
+                C2Field9 = GetNullIfEmpty(txtC2_9), 
+                C2Field10 = GetNullIfEmpty(txtC2_10), 
+                C2Field110 = GetNullIfEmpty(txtC2_110), 
+                C2Field120 = GetNullIfEmpty(txtC2_120), 
+                C2Field130 = GetNullIfEmpty(txtC2_130)
             };
         }
 
@@ -205,29 +205,29 @@ namespace WinSal.Controls.d_112.v1_06
         {
             dUnica.angajator.angajatorC3 = new AngajatorC3Type
             {
-                C3_11 = GetNullIfEmpty(txtC3_11), 
-                C3_12 = GetNullIfEmpty(txtC3_12), 
-                C3_13 = GetNullIfEmpty(txtC3_13),
-                C3_14 = GetNullIfEmpty(txtC3_14),
+                C3Field11 = GetNullIfEmpty(txtC3_11), 
+                C3Field12 = GetNullIfEmpty(txtC3_12), 
+                C3Field13 = GetNullIfEmpty(txtC3_13),
+                C3Field14 = GetNullIfEmpty(txtC3_14),
 
-                C3_21 = GetNullIfEmpty(txtC3_21), 
-                C3_22 = GetNullIfEmpty(txtC3_22), 
-                C3_23 = GetNullIfEmpty(txtC3_23),
-                C3_24 = GetNullIfEmpty(txtC3_24),
+                C3Field21 = GetNullIfEmpty(txtC3_21), 
+                C3Field22 = GetNullIfEmpty(txtC3_22), 
+                C3Field23 = GetNullIfEmpty(txtC3_23),
+                C3Field24 = GetNullIfEmpty(txtC3_24),
 
-                C3_31 = GetNullIfEmpty(txtC3_31), 
-                C3_32 = GetNullIfEmpty(txtC3_32), 
-                C3_33 = GetNullIfEmpty(txtC3_33),
-                C3_34 = GetNullIfEmpty(txtC3_34),
+                C3Field31 = GetNullIfEmpty(txtC3_31), 
+                C3Field32 = GetNullIfEmpty(txtC3_32), 
+                C3Field33 = GetNullIfEmpty(txtC3_33),
+                C3Field34 = GetNullIfEmpty(txtC3_34),
 
-                C3_41 = GetNullIfEmpty(txtC3_41), 
-                C3_42 = GetNullIfEmpty(txtC3_42), 
-                C3_43 = GetNullIfEmpty(txtC3_43),
-                C3_44 = GetNullIfEmpty(txtC3_44),
+                C3Field41 = GetNullIfEmpty(txtC3_41), 
+                C3Field42 = GetNullIfEmpty(txtC3_42), 
+                C3Field43 = GetNullIfEmpty(txtC3_43),
+                C3Field44 = GetNullIfEmpty(txtC3_44),
 
                 C3_total = GetNullIfEmpty(txtC3_total), 
                 C3_suma = GetNullIfEmpty(txtC3_suma), 
-                C3_aj_nr = GetNullIfEmpty(txtC3_aj_nr), 
+                C3AdjustmentNumber = GetNullIfEmpty(txtC3_aj_nr), 
                 C3_aj_suma = GetNullIfEmpty(txtC3_aj_suma)
             };
         }

@@ -8,12 +8,10 @@ using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v1_06.DataMapper;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.Core.Nomenclatures.v2_6;
-using WinSal.Classes.Core.Utilitare;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.Utils;
-using WinSal.Controls.Common;
+using Util = WinSalUtils.Util;
 using WinSal.Forms.d_112.v1_06;
 using WinSalUtils;
 using WinSal.Classes.Core.Nomenclatures;
@@ -127,7 +125,7 @@ namespace WinSal.Controls.d_112.v1_06
             {
                 // Runs before ReadFormData. An EduSalException thrown here stops the save and
                 // shows its message.
-                Wyd8O7N81lh();
+                ValidateFormData();
                 AsiguratEduSALItem_1_6 data = ReadFormData();
 
                 this.Tag = data;

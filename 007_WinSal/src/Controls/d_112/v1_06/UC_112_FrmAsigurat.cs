@@ -6,17 +6,13 @@ using WinSalUtils;
 using WinSal.Classes;
 using WinSal.Forms;
 using WinSal.Forms.d_112.v1_06;
-using WinSal.Classes.C_112.v1_06;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Ceo.Nomenclatures;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.d_112.v1_06.XmlUtil;
 using Compute;
 using WinSal.Classes.Core.d_112.v1_06.DataMapper;
 using iTextSharp.text.pdf;
 using WinSal.Classes.Core.d_112.v1_06;
 using System.ServiceProcess;
-using EduSal.EduSalSignLibrary.PdfSign;
 
 namespace WinSal.Controls.d_112.v1_06
 {
@@ -192,7 +188,7 @@ namespace WinSal.Controls.d_112.v1_06
                 // this list decides what gets written.
                 A.A_2 = Convert.ToInt16(XFX8G2i4Z9f.SelectedIndex);
                 A.A_20 = O558EVPIh97.Text;
-                A.A_3 = (TipContractSType)Enum.Parse(typeof(TipContractSType), sdH8Grcshjd.SelectedValue.ToString());
+                A.A_3 = (WinSal.Classes.Core.d_112.TipContractSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.TipContractSType), sdH8Grcshjd.SelectedValue.ToString());
                 A.A_4 = Convert.ToInt16(iqb8GEYZiXg.SelectedValue);
                 A.A_5 = jXr8Epv3k7l.Text;
                 A.A_6 = g238EfhOo2L.Text;
@@ -203,7 +199,7 @@ namespace WinSal.Controls.d_112.v1_06
                 l.Add(A);
                 // The tax amount is only parsed from the text box in the A branch. In the B branch
                 // it keeps whatever the B1 dialog last returned.
-                uw58OkQa3t0 = new DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV()).DecimalParseExact(Eks8G79eX4P.Text);
+                uw58OkQa3t0 = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(Eks8G79eX4P.Text);
             }
             else
             {
@@ -300,7 +296,7 @@ namespace WinSal.Controls.d_112.v1_06
             {
                 typeT.coAsigurati[k] = new CoAsiguratiType()
                 {
-                    tip = (TipCoAsiguratSType)VOy8GacsZkW.Rows[k].Cells[0].Value,
+                    tip = (WinSal.Classes.Core.d_112.TipCoAsiguratSType)VOy8GacsZkW.Rows[k].Cells[0].Value,
                     cnp = (string)VOy8GacsZkW.Rows[k].Cells[2].Value,
                     nume = (string)VOy8GacsZkW.Rows[k].Cells[3].Value,
                     prenume = (string)VOy8GacsZkW.Rows[k].Cells[4].Value
@@ -326,39 +322,39 @@ namespace WinSal.Controls.d_112.v1_06
             // Empty-field checks apply only to enabled controls, so fields the form has disabled
             // are never required.
             if (aBP8Ehbk6Pn.Enabled && string.IsNullOrEmpty(aBP8Ehbk6Pn.Text))
-                lqO8OjrgiqK.AddError(aBP8Ehbk6Pn, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0004);
+                lqO8OjrgiqK.AddError(aBP8Ehbk6Pn, WinSal.Resources.Mesaje.EDSD_0004);
 
             if (zQH8EaQDlv6.Enabled && string.IsNullOrEmpty(zQH8EaQDlv6.Text))
-                lqO8OjrgiqK.AddError(zQH8EaQDlv6, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0004);
+                lqO8OjrgiqK.AddError(zQH8EaQDlv6, WinSal.Resources.Mesaje.EDSD_0004);
 
             if (wNA8EQdNVl6.Enabled && string.IsNullOrEmpty(wNA8EQdNVl6.Text))
-                lqO8OjrgiqK.AddError(wNA8EQdNVl6, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0004);
+                lqO8OjrgiqK.AddError(wNA8EQdNVl6, WinSal.Resources.Mesaje.EDSD_0004);
 
             if (sci8EtHSWox.Enabled && string.IsNullOrEmpty(sci8EtHSWox.Text))
-                lqO8OjrgiqK.AddError(sci8EtHSWox, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0004);
+                lqO8OjrgiqK.AddError(sci8EtHSWox, WinSal.Resources.Mesaje.EDSD_0004);
 
 
             if (h3l8OwuPMmq.Enabled && string.IsNullOrEmpty(h3l8OwuPMmq.Text))
-                lqO8OjrgiqK.AddError(h3l8OwuPMmq, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0004);
+                lqO8OjrgiqK.AddError(h3l8OwuPMmq, WinSal.Resources.Mesaje.EDSD_0004);
 
             if (eWN8Ghbug7h.Enabled)
             {
                 if (eWN8Ghbug7h.SelectedValue == 0)
-                    lqO8OjrgiqK.AddError(eWN8Ghbug7h, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0046);
+                    lqO8OjrgiqK.AddError(eWN8Ghbug7h, WinSal.Resources.Mesaje.EDSD_0046);
 
                 if (XFX8G2i4Z9f.SelectedIndex < 0)
-                    lqO8OjrgiqK.AddError(XFX8G2i4Z9f, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0054);
+                    lqO8OjrgiqK.AddError(XFX8G2i4Z9f, WinSal.Resources.Mesaje.EDSD_0054);
 
                 if (sdH8Grcshjd.SelectedIndex < 0)
-                    lqO8OjrgiqK.AddError(sdH8Grcshjd, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0070);
+                    lqO8OjrgiqK.AddError(sdH8Grcshjd, WinSal.Resources.Mesaje.EDSD_0070);
 
                 // This compares the selected value's text with a shared resource string and treats
                 // a match as no selection.
-                if (iqb8GEYZiXg.SelectedValue.ToString() == LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.Y94pvqWvgwE0)
-                    lqO8OjrgiqK.AddError(iqb8GEYZiXg, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0086);
+                if (iqb8GEYZiXg.SelectedValue.ToString() == Y94pvqWvgwE0)
+                    lqO8OjrgiqK.AddError(iqb8GEYZiXg, WinSal.Resources.MesajeValidare.EDSD_0086);
 
                 if (j0X8EmAgy7M.Text == "")
-                    lqO8OjrgiqK.AddError(j0X8EmAgy7M, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0094);
+                    lqO8OjrgiqK.AddError(j0X8EmAgy7M, WinSal.Resources.MesajeValidare.EDSD_0094);
             }
             else
             {
@@ -367,17 +363,17 @@ namespace WinSal.Controls.d_112.v1_06
                 if (na38GfcCWrn.Rows.Count == 0)
                 {
                     na38GfcCWrn.Focus();
-                    throw new EduSalException(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0102);
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0102);
                 }
                 if (EW08G15D3mu.Rows.Count == 0)
                 {
                     EW08G15D3mu.Focus();
-                    throw new EduSalException(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0110);
+                    throw new EduSalException(WinSal.Resources.MesajeValidare.EDSD_0110);
                 }
             }
 
             if (lqO8OjrgiqK.ErrorCount > 0)
-                throw new EduSalException(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0005);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
 
         /// <summary>
@@ -449,7 +445,7 @@ namespace WinSal.Controls.d_112.v1_06
         private void BazaSomaj_KeyUp(object sender, KeyEventArgs e)
         {
             if (Pya8ECxiHKH.Text.Length == 0)
-                Pya8ECxiHKH.Text = LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.Y94pvqWvgwE0;
+                Pya8ECxiHKH.Text = Y94pvqWvgwE0;
 
             decimal contributie = 0;
             if (aGQ8GOwFCAm.Checked)
@@ -507,7 +503,7 @@ namespace WinSal.Controls.d_112.v1_06
             {
 
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0012, new Exception((LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0020), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0012, new Exception((WinSal.Resources.Mesaje.EDSD_0020), ex));
             }
         }
 
@@ -536,7 +532,7 @@ namespace WinSal.Controls.d_112.v1_06
 
         private void btnDeleteB1_Click(object sender, EventArgs e)
         {
-            if (na38GfcCWrn.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0040, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0045)==DialogResult.Yes)
+            if (na38GfcCWrn.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0040, WinSal.Resources.Mesaje.EDSD_0045)==DialogResult.Yes)
             {
                 na38GfcCWrn.Rows.Remove(na38GfcCWrn.CurrentRow);
                 if (na38GfcCWrn.Rows.Count == 0)
@@ -575,7 +571,7 @@ namespace WinSal.Controls.d_112.v1_06
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0013, new Exception((LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0021), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0013, new Exception((WinSal.Resources.Mesaje.EDSD_0021), ex));
             }
         }
 
@@ -601,7 +597,7 @@ namespace WinSal.Controls.d_112.v1_06
 
         private void btnDeleteD_Click(object sender, EventArgs e)
         {
-            if (EW08G15D3mu.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0040, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0045)==DialogResult.Yes)
+            if (EW08G15D3mu.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0040, WinSal.Resources.Mesaje.EDSD_0045)==DialogResult.Yes)
             {
                 EW08G15D3mu.Rows.Remove(EW08G15D3mu.CurrentRow);
                 EW08G15D3mu.Refresh();

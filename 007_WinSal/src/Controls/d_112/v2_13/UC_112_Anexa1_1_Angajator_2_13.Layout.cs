@@ -63,55 +63,6 @@ namespace WinSal.Controls.d_112.v2_13
         private TextBox txtOtherAmount6;
         private TextBox txtOtherAmount7;
         private TextBox txtOtherAmount8;
-        private TextBox vgCAarTi7Vl;
-        private TextBox mE0AaEBK1v1;
-        private TextBox WEUAaHbvDyM;
-        private TextBox EGwAa3ESPgS;
-        private TextBox LvZAaLntVUL;
-        private TextBox dRrAaQMmlrN;
-        private TextBox gUqAaOsds1r;
-        private TextBox ENjAan8iPUe;
-        private TextBox HYwAac1KGge;
-        private TextBox p4NAaq86XPI;
-        private TextBox MsXAaYs0A1i;
-        private TextBox igAAatrCMvE;
-        private TextBox qGCAaJZsW4F;
-        private TextBox NcRAaK0HP8D;
-        private TextBox RWDAa7bY2Sl;
-        private TextBox RUaAaRuHTIA;
-        private TextBox p2eAavI05tS;
-        private TextBox R0IAa8M4bqe;
-        private TextBox Ma7AahSxjvK;
-        private TextBox phaAaiVKYqS;
-        private TextBox UlHAaX8BfN0;
-        private TextBox gmvAafIp7jk;
-        private TextBox lZOAaN66mcR;
-        private TextBox W8AAaDcQLYA;
-        private TextBox tU7AaMADmgG;
-        private TextBox lxjA28WIpHk;
-        private TextBox pbSA2A07TJJ;
-        private TextBox QgqA2UNg8TC;
-        private TextBox iMhA2SJKUm9;
-        private TextBox KtcAadp0Wp2;
-        private TextBox hMAAawo4hxI;
-        private TextBox VgkAa097dlH;
-        private TextBox xwxAa5urcDp;
-        private TextBox UWUAaeiPnBv;
-        private TextBox JkQAa4iET2p;
-        private TextBox vYfAaI7KVol;
-        private TextBox TPTAak0polA;
-        private TextBox C2BA2hbgEuA;
-        private TextBox LE1A22wu9c5;
-        private TextBox qRpA2aLJCX3;
-        private TextBox X2yA2rNoHdT;
-        private TextBox w89A2Yl5tRp;
-        private TextBox tpUA2tZJnl9;
-        private TextBox dGcArVjI297;
-        private TextBox Qt4AJHQ0pj3;
-        private TextBox jVRA2HjPWWF;
-        private TextBox Yi3A2KtHUyA;
-        private TextBox IZOA2TmULfO;
-        private TextBox atXA2gFlEYc;
         private TextBox zayAhJI1tuV;
         private TextBox favAhQGyhHI;
         private TextBox bUOAhAC4yww;
@@ -134,39 +85,11 @@ namespace WinSal.Controls.d_112.v2_13
         private TextBox Nf1A2scKc0k;
         private TextBox UvuA2uD390e;
         private TextBox Fa0AhE2rRxK;
-        private TextBox WAeAhuANJPY;
-        private TextBox u1EAhjGIKja;
-        private TextBox tR0AhgYe6tY;
-        private TextBox NOyAhTu47b3;
-        private TextBox g0ZAhb2qQSy;
-        private TextBox oXSAhDZNtjZ;
-        private TextBox yZvAhMLdoYR;
-        private TextBox U3oAh911icc;
-        private TextBox lBoAhFsO26h;
-        private TextBox ggQAhxwoRvr;
-        private TextBox YnMAhHjwhiX;
-        private TextBox ziXAhnHgDr7;
-        private TextBox mbyAhiPYiQQ;
-        private TextBox ldMAhPHiO9V;
-        private TextBox C7iAh3W9GBC;
-        private TextBox PdyAhc5AciX;
         private TextBox aJyAh7DFCdH;
         private TextBox aHJAhXpKOdo;
-        private TextBox swwAhWWIGSL;
-        private TextBox kmVAJpwQY44;
-        private TextBox BTJAJxWRnSa;
-        private DataGridView wvDAJ8x0gTV;
-        private DataGridView Vq5AJnYc55h;
         private TextBox SdrArfQPrbF;
         private TextBox sprAryycvko;
         private DataGridView H5rAh0VHaeP;
-        private TextBox oCAAJ2Nl41W;
-        private TextBox uuvAJrnpJ2w;
-        private TextBox wmGAJBBAobX;
-        private TextBox ApQAJYAfkAY;
-        private TextBox S1SAJJommff;
-        private UCObjectDropDownList RlqAJlqIrKT;
-        private CheckBox ugTAJEVHuNq;
         private TextBox tbB_sal;
         private TextBox tbB_brutSalarii;
         private TextBox tbB_cnp;
@@ -272,6 +195,84 @@ namespace WinSal.Controls.d_112.v2_13
         private int ed2ArYtrRGc;
         // The numeric-key filter: set by the KeyDown handler, read by the KeyPress handler.
         private bool CNP_isintger;
+        // ReadFormData (.3.cs) reads these names; SetFormData (.2.cs) fills the fields they return: each pair carries the same XSD field (named at the end).
+        private TextBox ApQAJYAfkAY => tbFaxSoc; // faxSoc
+        private TextBox BTJAJxWRnSa => tbF1Deplata; // F1_deplata
+        private TextBox C2BA2hbgEuA => textBox13; // C3_41
+        private TextBox C7iAh3W9GBC => tbE3_43; // E3_43
+        private TextBox EGwAa3ESPgS => CounttextC2_15; // C2_41
+        private TextBox ENjAan8iPUe => CounttextC2_12; // C2_32
+        private TextBox HYwAac1KGge => CounttextC2_16; // C2_42
+        private TextBox IZOA2TmULfO => tbE1Baza; // E1_baza
+        private TextBox JkQAa4iET2p => textBox10; // C3_32
+        private TextBox KtcAadp0Wp2 => textBox5; // C3_21
+        private TextBox LE1A22wu9c5 => textBox14; // C3_42
+        private TextBox LvZAaLntVUL => CounttextC2_19; // C2_51
+        private TextBox Ma7AahSxjvK => CounttextC2_10; // C2_26
+        private TextBox MsXAaYs0A1i => CounttextC2_3; // C2_13
+        private TextBox NOyAhTu47b3 => tbE3_14; // E3_14
+        private TextBox NcRAaK0HP8D => CounttextC2_13; // C2_34
+        private TextBox PdyAhc5AciX => tbE3_44; // E3_44
+        private TextBox QgqA2UNg8TC => textBox3; // C3_13
+        private TextBox Qt4AJHQ0pj3 => tbC4Ct; // C4_ct
+        private TextBox R0IAa8M4bqe => CounttextC2_6; // C2_16
+        private TextBox RUaAaRuHTIA => CounttextC2_21; // C2_54
+        private TextBox RWDAa7bY2Sl => CounttextC2_17; // C2_44
+        private UCObjectDropDownList RlqAJlqIrKT => lstDenumireCAS; // casaAng
+        private TextBox S1SAJJommff => tbMailSoc; // mailSoc
+        private TextBox TPTAak0polA => textBox12; // C3_34
+        private TextBox U3oAh911icc => tbE3_24; // E3_24
+        private TextBox UWUAaeiPnBv => textBox9; // C3_31
+        private TextBox UlHAaX8BfN0 => CounttextC2_18; // C2_46
+        private TextBox VgkAa097dlH => textBox7; // C3_23
+        private DataGridView Vq5AJnYc55h => datagrid_Beneficiari_2022; // G
+        private TextBox W8AAaDcQLYA => CounttextC2_24; // C2_10
+        private TextBox WAeAhuANJPY => tbE3_11; // E3_11
+        private TextBox WEUAaHbvDyM => CounttextC2_11; // C2_31
+        private TextBox X2yA2rNoHdT => textBox16; // C3_44
+        private TextBox Yi3A2KtHUyA => tbD3; // D3
+        private TextBox YnMAhHjwhiX => tbE3_33; // E3_33
+        private TextBox atXA2gFlEYc => tbE1Venit; // E1_venit
+        private TextBox dGcArVjI297 => tbC4Baza; // C4_baza
+        private TextBox dRrAaQMmlrN => CounttextC2_2; // C2_12
+        private TextBox g0ZAhb2qQSy => tbE3_21; // E3_21
+        private TextBox gUqAaOsds1r => CounttextC2_8; // C2_22
+        private TextBox ggQAhxwoRvr => tbE3_32; // E3_32
+        private TextBox gmvAafIp7jk => CounttextC2_22; // C2_56
+        private TextBox hMAAawo4hxI => textBox6; // C3_22
+        private TextBox iMhA2SJKUm9 => textBox4; // C3_14
+        private TextBox igAAatrCMvE => CounttextC2_4; // C2_14
+        private TextBox jVRA2HjPWWF => tbD2; // D2
+        private TextBox kmVAJpwQY44 => tbF1SumaDed; // F1_suma_ded
+        private TextBox lBoAhFsO26h => tbE3_31; // E3_31
+        private TextBox lZOAaN66mcR => CounttextC2_23; // C2_T6
+        private TextBox ldMAhPHiO9V => tbE3_42; // E3_42
+        private TextBox lxjA28WIpHk => textBox1_2; // C3_11
+        private TextBox mE0AaEBK1v1 => CounttextC2_7; // C2_21
+        private TextBox mbyAhiPYiQQ => tbE3_41; // E3_41
+        private TextBox oCAAJ2Nl41W => textBox1; // adrSoc
+        private TextBox oXSAhDZNtjZ => tbE3_22; // E3_22
+        private TextBox p2eAavI05tS => CounttextC2_5; // C2_15
+        private TextBox p4NAaq86XPI => CounttextC2_20; // C2_52
+        private TextBox pbSA2A07TJJ => textBox2; // C3_12
+        private TextBox phaAaiVKYqS => CounttextC2_14; // C2_36
+        private TextBox qGCAaJZsW4F => CounttextC2_9; // C2_24
+        private TextBox qRpA2aLJCX3 => textBox15; // C3_43
+        private TextBox swwAhWWIGSL => tbF1Suma; // F1_suma
+        private TextBox tR0AhgYe6tY => tbE3_13; // E3_13
+        private TextBox tU7AaMADmgG => CounttextC2_25; // C2_140
+        private TextBox tpUA2tZJnl9 => tbC3Suma; // C3_suma
+        private TextBox u1EAhjGIKja => tbE3_12; // E3_12
+        private CheckBox ugTAJEVHuNq => caseta_bifa; // datCAM
+        private TextBox uuvAJrnpJ2w => tbTelSoc; // telSoc
+        private TextBox vYfAaI7KVol => textBox11; // C3_33
+        private TextBox vgCAarTi7Vl => CounttextC2; // C2_11
+        private TextBox w89A2Yl5tRp => tbC3Total; // C3_total
+        private TextBox wmGAJBBAobX => tbNrInregCom; // rgCom
+        private DataGridView wvDAJ8x0gTV => datagrid_AngajatorF2; // F2
+        private TextBox xwxAa5urcDp => textBox8; // C3_24
+        private TextBox yZvAhMLdoYR => tbE3_23; // E3_23
+        private TextBox ziXAhnHgDr7 => tbE3_34; // E3_34
         private FlowLayoutPanel pnlLayout;
 
         private void InitializeLayout()
@@ -446,153 +447,6 @@ namespace WinSal.Controls.d_112.v2_13
             txtOtherAmount8 = new TextBox();
             txtOtherAmount8.Name = "txtOtherAmount8";
             pnlLayout.Controls.Add(txtOtherAmount8);
-            vgCAarTi7Vl = new TextBox();
-            vgCAarTi7Vl.Name = "vgCAarTi7Vl";
-            pnlLayout.Controls.Add(vgCAarTi7Vl);
-            mE0AaEBK1v1 = new TextBox();
-            mE0AaEBK1v1.Name = "mE0AaEBK1v1";
-            pnlLayout.Controls.Add(mE0AaEBK1v1);
-            WEUAaHbvDyM = new TextBox();
-            WEUAaHbvDyM.Name = "WEUAaHbvDyM";
-            pnlLayout.Controls.Add(WEUAaHbvDyM);
-            EGwAa3ESPgS = new TextBox();
-            EGwAa3ESPgS.Name = "EGwAa3ESPgS";
-            pnlLayout.Controls.Add(EGwAa3ESPgS);
-            LvZAaLntVUL = new TextBox();
-            LvZAaLntVUL.Name = "LvZAaLntVUL";
-            pnlLayout.Controls.Add(LvZAaLntVUL);
-            dRrAaQMmlrN = new TextBox();
-            dRrAaQMmlrN.Name = "dRrAaQMmlrN";
-            pnlLayout.Controls.Add(dRrAaQMmlrN);
-            gUqAaOsds1r = new TextBox();
-            gUqAaOsds1r.Name = "gUqAaOsds1r";
-            pnlLayout.Controls.Add(gUqAaOsds1r);
-            ENjAan8iPUe = new TextBox();
-            ENjAan8iPUe.Name = "ENjAan8iPUe";
-            pnlLayout.Controls.Add(ENjAan8iPUe);
-            HYwAac1KGge = new TextBox();
-            HYwAac1KGge.Name = "HYwAac1KGge";
-            pnlLayout.Controls.Add(HYwAac1KGge);
-            p4NAaq86XPI = new TextBox();
-            p4NAaq86XPI.Name = "p4NAaq86XPI";
-            pnlLayout.Controls.Add(p4NAaq86XPI);
-            MsXAaYs0A1i = new TextBox();
-            MsXAaYs0A1i.Name = "MsXAaYs0A1i";
-            pnlLayout.Controls.Add(MsXAaYs0A1i);
-            igAAatrCMvE = new TextBox();
-            igAAatrCMvE.Name = "igAAatrCMvE";
-            pnlLayout.Controls.Add(igAAatrCMvE);
-            qGCAaJZsW4F = new TextBox();
-            qGCAaJZsW4F.Name = "qGCAaJZsW4F";
-            pnlLayout.Controls.Add(qGCAaJZsW4F);
-            NcRAaK0HP8D = new TextBox();
-            NcRAaK0HP8D.Name = "NcRAaK0HP8D";
-            pnlLayout.Controls.Add(NcRAaK0HP8D);
-            RWDAa7bY2Sl = new TextBox();
-            RWDAa7bY2Sl.Name = "RWDAa7bY2Sl";
-            pnlLayout.Controls.Add(RWDAa7bY2Sl);
-            RUaAaRuHTIA = new TextBox();
-            RUaAaRuHTIA.Name = "RUaAaRuHTIA";
-            pnlLayout.Controls.Add(RUaAaRuHTIA);
-            p2eAavI05tS = new TextBox();
-            p2eAavI05tS.Name = "p2eAavI05tS";
-            pnlLayout.Controls.Add(p2eAavI05tS);
-            R0IAa8M4bqe = new TextBox();
-            R0IAa8M4bqe.Name = "R0IAa8M4bqe";
-            pnlLayout.Controls.Add(R0IAa8M4bqe);
-            Ma7AahSxjvK = new TextBox();
-            Ma7AahSxjvK.Name = "Ma7AahSxjvK";
-            pnlLayout.Controls.Add(Ma7AahSxjvK);
-            phaAaiVKYqS = new TextBox();
-            phaAaiVKYqS.Name = "phaAaiVKYqS";
-            pnlLayout.Controls.Add(phaAaiVKYqS);
-            UlHAaX8BfN0 = new TextBox();
-            UlHAaX8BfN0.Name = "UlHAaX8BfN0";
-            pnlLayout.Controls.Add(UlHAaX8BfN0);
-            gmvAafIp7jk = new TextBox();
-            gmvAafIp7jk.Name = "gmvAafIp7jk";
-            pnlLayout.Controls.Add(gmvAafIp7jk);
-            lZOAaN66mcR = new TextBox();
-            lZOAaN66mcR.Name = "lZOAaN66mcR";
-            pnlLayout.Controls.Add(lZOAaN66mcR);
-            W8AAaDcQLYA = new TextBox();
-            W8AAaDcQLYA.Name = "W8AAaDcQLYA";
-            pnlLayout.Controls.Add(W8AAaDcQLYA);
-            tU7AaMADmgG = new TextBox();
-            tU7AaMADmgG.Name = "tU7AaMADmgG";
-            pnlLayout.Controls.Add(tU7AaMADmgG);
-            lxjA28WIpHk = new TextBox();
-            lxjA28WIpHk.Name = "lxjA28WIpHk";
-            pnlLayout.Controls.Add(lxjA28WIpHk);
-            pbSA2A07TJJ = new TextBox();
-            pbSA2A07TJJ.Name = "pbSA2A07TJJ";
-            pnlLayout.Controls.Add(pbSA2A07TJJ);
-            QgqA2UNg8TC = new TextBox();
-            QgqA2UNg8TC.Name = "QgqA2UNg8TC";
-            pnlLayout.Controls.Add(QgqA2UNg8TC);
-            iMhA2SJKUm9 = new TextBox();
-            iMhA2SJKUm9.Name = "iMhA2SJKUm9";
-            pnlLayout.Controls.Add(iMhA2SJKUm9);
-            KtcAadp0Wp2 = new TextBox();
-            KtcAadp0Wp2.Name = "KtcAadp0Wp2";
-            pnlLayout.Controls.Add(KtcAadp0Wp2);
-            hMAAawo4hxI = new TextBox();
-            hMAAawo4hxI.Name = "hMAAawo4hxI";
-            pnlLayout.Controls.Add(hMAAawo4hxI);
-            VgkAa097dlH = new TextBox();
-            VgkAa097dlH.Name = "VgkAa097dlH";
-            pnlLayout.Controls.Add(VgkAa097dlH);
-            xwxAa5urcDp = new TextBox();
-            xwxAa5urcDp.Name = "xwxAa5urcDp";
-            pnlLayout.Controls.Add(xwxAa5urcDp);
-            UWUAaeiPnBv = new TextBox();
-            UWUAaeiPnBv.Name = "UWUAaeiPnBv";
-            pnlLayout.Controls.Add(UWUAaeiPnBv);
-            JkQAa4iET2p = new TextBox();
-            JkQAa4iET2p.Name = "JkQAa4iET2p";
-            pnlLayout.Controls.Add(JkQAa4iET2p);
-            vYfAaI7KVol = new TextBox();
-            vYfAaI7KVol.Name = "vYfAaI7KVol";
-            pnlLayout.Controls.Add(vYfAaI7KVol);
-            TPTAak0polA = new TextBox();
-            TPTAak0polA.Name = "TPTAak0polA";
-            pnlLayout.Controls.Add(TPTAak0polA);
-            C2BA2hbgEuA = new TextBox();
-            C2BA2hbgEuA.Name = "C2BA2hbgEuA";
-            pnlLayout.Controls.Add(C2BA2hbgEuA);
-            LE1A22wu9c5 = new TextBox();
-            LE1A22wu9c5.Name = "LE1A22wu9c5";
-            pnlLayout.Controls.Add(LE1A22wu9c5);
-            qRpA2aLJCX3 = new TextBox();
-            qRpA2aLJCX3.Name = "qRpA2aLJCX3";
-            pnlLayout.Controls.Add(qRpA2aLJCX3);
-            X2yA2rNoHdT = new TextBox();
-            X2yA2rNoHdT.Name = "X2yA2rNoHdT";
-            pnlLayout.Controls.Add(X2yA2rNoHdT);
-            w89A2Yl5tRp = new TextBox();
-            w89A2Yl5tRp.Name = "w89A2Yl5tRp";
-            pnlLayout.Controls.Add(w89A2Yl5tRp);
-            tpUA2tZJnl9 = new TextBox();
-            tpUA2tZJnl9.Name = "tpUA2tZJnl9";
-            pnlLayout.Controls.Add(tpUA2tZJnl9);
-            dGcArVjI297 = new TextBox();
-            dGcArVjI297.Name = "dGcArVjI297";
-            pnlLayout.Controls.Add(dGcArVjI297);
-            Qt4AJHQ0pj3 = new TextBox();
-            Qt4AJHQ0pj3.Name = "Qt4AJHQ0pj3";
-            pnlLayout.Controls.Add(Qt4AJHQ0pj3);
-            jVRA2HjPWWF = new TextBox();
-            jVRA2HjPWWF.Name = "jVRA2HjPWWF";
-            pnlLayout.Controls.Add(jVRA2HjPWWF);
-            Yi3A2KtHUyA = new TextBox();
-            Yi3A2KtHUyA.Name = "Yi3A2KtHUyA";
-            pnlLayout.Controls.Add(Yi3A2KtHUyA);
-            IZOA2TmULfO = new TextBox();
-            IZOA2TmULfO.Name = "IZOA2TmULfO";
-            pnlLayout.Controls.Add(IZOA2TmULfO);
-            atXA2gFlEYc = new TextBox();
-            atXA2gFlEYc.Name = "atXA2gFlEYc";
-            pnlLayout.Controls.Add(atXA2gFlEYc);
             zayAhJI1tuV = new TextBox();
             zayAhJI1tuV.Name = "zayAhJI1tuV";
             pnlLayout.Controls.Add(zayAhJI1tuV);
@@ -659,75 +513,12 @@ namespace WinSal.Controls.d_112.v2_13
             Fa0AhE2rRxK = new TextBox();
             Fa0AhE2rRxK.Name = "Fa0AhE2rRxK";
             pnlLayout.Controls.Add(Fa0AhE2rRxK);
-            WAeAhuANJPY = new TextBox();
-            WAeAhuANJPY.Name = "WAeAhuANJPY";
-            pnlLayout.Controls.Add(WAeAhuANJPY);
-            u1EAhjGIKja = new TextBox();
-            u1EAhjGIKja.Name = "u1EAhjGIKja";
-            pnlLayout.Controls.Add(u1EAhjGIKja);
-            tR0AhgYe6tY = new TextBox();
-            tR0AhgYe6tY.Name = "tR0AhgYe6tY";
-            pnlLayout.Controls.Add(tR0AhgYe6tY);
-            NOyAhTu47b3 = new TextBox();
-            NOyAhTu47b3.Name = "NOyAhTu47b3";
-            pnlLayout.Controls.Add(NOyAhTu47b3);
-            g0ZAhb2qQSy = new TextBox();
-            g0ZAhb2qQSy.Name = "g0ZAhb2qQSy";
-            pnlLayout.Controls.Add(g0ZAhb2qQSy);
-            oXSAhDZNtjZ = new TextBox();
-            oXSAhDZNtjZ.Name = "oXSAhDZNtjZ";
-            pnlLayout.Controls.Add(oXSAhDZNtjZ);
-            yZvAhMLdoYR = new TextBox();
-            yZvAhMLdoYR.Name = "yZvAhMLdoYR";
-            pnlLayout.Controls.Add(yZvAhMLdoYR);
-            U3oAh911icc = new TextBox();
-            U3oAh911icc.Name = "U3oAh911icc";
-            pnlLayout.Controls.Add(U3oAh911icc);
-            lBoAhFsO26h = new TextBox();
-            lBoAhFsO26h.Name = "lBoAhFsO26h";
-            pnlLayout.Controls.Add(lBoAhFsO26h);
-            ggQAhxwoRvr = new TextBox();
-            ggQAhxwoRvr.Name = "ggQAhxwoRvr";
-            pnlLayout.Controls.Add(ggQAhxwoRvr);
-            YnMAhHjwhiX = new TextBox();
-            YnMAhHjwhiX.Name = "YnMAhHjwhiX";
-            pnlLayout.Controls.Add(YnMAhHjwhiX);
-            ziXAhnHgDr7 = new TextBox();
-            ziXAhnHgDr7.Name = "ziXAhnHgDr7";
-            pnlLayout.Controls.Add(ziXAhnHgDr7);
-            mbyAhiPYiQQ = new TextBox();
-            mbyAhiPYiQQ.Name = "mbyAhiPYiQQ";
-            pnlLayout.Controls.Add(mbyAhiPYiQQ);
-            ldMAhPHiO9V = new TextBox();
-            ldMAhPHiO9V.Name = "ldMAhPHiO9V";
-            pnlLayout.Controls.Add(ldMAhPHiO9V);
-            C7iAh3W9GBC = new TextBox();
-            C7iAh3W9GBC.Name = "C7iAh3W9GBC";
-            pnlLayout.Controls.Add(C7iAh3W9GBC);
-            PdyAhc5AciX = new TextBox();
-            PdyAhc5AciX.Name = "PdyAhc5AciX";
-            pnlLayout.Controls.Add(PdyAhc5AciX);
             aJyAh7DFCdH = new TextBox();
             aJyAh7DFCdH.Name = "aJyAh7DFCdH";
             pnlLayout.Controls.Add(aJyAh7DFCdH);
             aHJAhXpKOdo = new TextBox();
             aHJAhXpKOdo.Name = "aHJAhXpKOdo";
             pnlLayout.Controls.Add(aHJAhXpKOdo);
-            swwAhWWIGSL = new TextBox();
-            swwAhWWIGSL.Name = "swwAhWWIGSL";
-            pnlLayout.Controls.Add(swwAhWWIGSL);
-            kmVAJpwQY44 = new TextBox();
-            kmVAJpwQY44.Name = "kmVAJpwQY44";
-            pnlLayout.Controls.Add(kmVAJpwQY44);
-            BTJAJxWRnSa = new TextBox();
-            BTJAJxWRnSa.Name = "BTJAJxWRnSa";
-            pnlLayout.Controls.Add(BTJAJxWRnSa);
-            wvDAJ8x0gTV = new DataGridView();
-            wvDAJ8x0gTV.Name = "wvDAJ8x0gTV";
-            pnlLayout.Controls.Add(wvDAJ8x0gTV);
-            Vq5AJnYc55h = new DataGridView();
-            Vq5AJnYc55h.Name = "Vq5AJnYc55h";
-            pnlLayout.Controls.Add(Vq5AJnYc55h);
             SdrArfQPrbF = new TextBox();
             SdrArfQPrbF.Name = "SdrArfQPrbF";
             pnlLayout.Controls.Add(SdrArfQPrbF);
@@ -737,27 +528,6 @@ namespace WinSal.Controls.d_112.v2_13
             H5rAh0VHaeP = new DataGridView();
             H5rAh0VHaeP.Name = "H5rAh0VHaeP";
             pnlLayout.Controls.Add(H5rAh0VHaeP);
-            oCAAJ2Nl41W = new TextBox();
-            oCAAJ2Nl41W.Name = "oCAAJ2Nl41W";
-            pnlLayout.Controls.Add(oCAAJ2Nl41W);
-            uuvAJrnpJ2w = new TextBox();
-            uuvAJrnpJ2w.Name = "uuvAJrnpJ2w";
-            pnlLayout.Controls.Add(uuvAJrnpJ2w);
-            wmGAJBBAobX = new TextBox();
-            wmGAJBBAobX.Name = "wmGAJBBAobX";
-            pnlLayout.Controls.Add(wmGAJBBAobX);
-            ApQAJYAfkAY = new TextBox();
-            ApQAJYAfkAY.Name = "ApQAJYAfkAY";
-            pnlLayout.Controls.Add(ApQAJYAfkAY);
-            S1SAJJommff = new TextBox();
-            S1SAJJommff.Name = "S1SAJJommff";
-            pnlLayout.Controls.Add(S1SAJJommff);
-            RlqAJlqIrKT = new UCObjectDropDownList();
-            RlqAJlqIrKT.Name = "RlqAJlqIrKT";
-            pnlLayout.Controls.Add(RlqAJlqIrKT);
-            ugTAJEVHuNq = new CheckBox();
-            ugTAJEVHuNq.Name = "ugTAJEVHuNq";
-            pnlLayout.Controls.Add(ugTAJEVHuNq);
             tbB_sal = new TextBox();
             tbB_sal.Name = "tbB_sal";
             pnlLayout.Controls.Add(tbB_sal);
@@ -1061,6 +831,43 @@ namespace WinSal.Controls.d_112.v2_13
             datagrid_AngajatorF2 = new DataGridView();
             datagrid_AngajatorF2.Name = "datagrid_AngajatorF2";
             pnlLayout.Controls.Add(datagrid_AngajatorF2);
+            // .cs fields no piece creates: the set-side boxes textBox1..6 (adrSoc, C3_12..C3_22), the error provider, the subsidy grid and the row buttons;
+            // the secondary-office grid is the F2 grid (rows of ordinal, CIF, sum = F2_id, F2_cif, F2_suma)
+            textBox1 = new TextBox();
+            textBox1.Name = "textBox1";
+            pnlLayout.Controls.Add(textBox1);
+            textBox2 = new TextBox();
+            textBox2.Name = "textBox2";
+            pnlLayout.Controls.Add(textBox2);
+            textBox3 = new TextBox();
+            textBox3.Name = "textBox3";
+            pnlLayout.Controls.Add(textBox3);
+            textBox4 = new TextBox();
+            textBox4.Name = "textBox4";
+            pnlLayout.Controls.Add(textBox4);
+            textBox5 = new TextBox();
+            textBox5.Name = "textBox5";
+            pnlLayout.Controls.Add(textBox5);
+            textBox6 = new TextBox();
+            textBox6.Name = "textBox6";
+            pnlLayout.Controls.Add(textBox6);
+            errorProvider = new ErrorProvider();
+            sediiSecundareGrid = datagrid_AngajatorF2;
+            subventiiGrid = new DataGridView();
+            subventiiGrid.Name = "subventiiGrid";
+            pnlLayout.Controls.Add(subventiiGrid);
+            editSubventieBT = new SalButton();
+            editSubventieBT.Name = "editSubventieBT";
+            pnlLayout.Controls.Add(editSubventieBT);
+            deleteSubventieBT = new SalButton();
+            deleteSubventieBT.Name = "deleteSubventieBT";
+            pnlLayout.Controls.Add(deleteSubventieBT);
+            editSediuBT = new SalButton();
+            editSediuBT.Name = "editSediuBT";
+            pnlLayout.Controls.Add(editSediuBT);
+            deleteSediuBT = new SalButton();
+            deleteSediuBT.Name = "deleteSediuBT";
+            pnlLayout.Controls.Add(deleteSediuBT);
             Controls.Add(pnlLayout);
         }
         private void InitializeComponent()

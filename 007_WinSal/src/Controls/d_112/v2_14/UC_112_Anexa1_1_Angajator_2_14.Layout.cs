@@ -71,7 +71,8 @@ namespace WinSal.Controls.d_112.v2_14
         private TextBox txtRegCom;
         private TextBox txtFax;
         private TextBox txtEmail;
-        private UCObjectDropDownList UF0AfRKchp8;
+        // ReadFormData reads casaAng from this name; SetFormData(AngajatorType) fills casaAng into cboCasaAngajator
+        private UCObjectDropDownList UF0AfRKchp8 => cboCasaAngajator;
         private CheckBox chkDatCAM;
         private TextBox txtC2_11;
         private TextBox txtC2_21;
@@ -185,7 +186,7 @@ namespace WinSal.Controls.d_112.v2_14
         private TextBox txtTNC_08;
         private TextBox txtTID_08;
         private TextBox txtTIN_08;
-        private TextBox label127;
+        private Label label127;
         private Label label117;
         private Label label118;
         private Label label116;
@@ -238,7 +239,7 @@ namespace WinSal.Controls.d_112.v2_14
         private Label label016;
         private TextBox txtCapitNPreR;
         private Label label015;
-        private TextBox labelField2;
+        private Label labelField2;
         private TextBox textField2;
         private Label labelField1;
         private TextBox textField1;
@@ -723,9 +724,6 @@ namespace WinSal.Controls.d_112.v2_14
             txtEmail = new TextBox();
             txtEmail.Name = "txtEmail";
             pnlLayout.Controls.Add(txtEmail);
-            UF0AfRKchp8 = new UCObjectDropDownList();
-            UF0AfRKchp8.Name = "UF0AfRKchp8";
-            pnlLayout.Controls.Add(UF0AfRKchp8);
             chkDatCAM = new CheckBox();
             chkDatCAM.Name = "chkDatCAM";
             pnlLayout.Controls.Add(chkDatCAM);
@@ -1065,7 +1063,7 @@ namespace WinSal.Controls.d_112.v2_14
             txtTIN_08 = new TextBox();
             txtTIN_08.Name = "txtTIN_08";
             pnlLayout.Controls.Add(txtTIN_08);
-            label127 = new TextBox();
+            label127 = new Label();
             label127.Name = "label127";
             pnlLayout.Controls.Add(label127);
             label117 = new Label();
@@ -1224,7 +1222,7 @@ namespace WinSal.Controls.d_112.v2_14
             label015 = new Label();
             label015.Name = "label015";
             pnlLayout.Controls.Add(label015);
-            labelField2 = new TextBox();
+            labelField2 = new Label();
             labelField2.Name = "labelField2";
             pnlLayout.Controls.Add(labelField2);
             textField2 = new TextBox();
@@ -1494,9 +1492,8 @@ namespace WinSal.Controls.d_112.v2_14
             sectionItem85 = new Label();
             sectionItem85.Name = "sectionItem85";
             pnlLayout.Controls.Add(sectionItem85);
-            dgvAjutorDeces = new DataGridView();
-            dgvAjutorDeces.Name = "dgvAjutorDeces";
-            pnlLayout.Controls.Add(dgvAjutorDeces);
+            // the G grid: SetAngajatorG writes cells 0..6 = cnp_d, den_d, nr_act_d, data_d, cnp_b, den_b, cuantum_d, which ReadFormData reads from xGTAfTZVDYd
+            dgvAjutorDeces = xGTAfTZVDYd;
             buEdit = new SalButton();
             buEdit.Name = "buEdit";
             pnlLayout.Controls.Add(buEdit);
@@ -1590,9 +1587,37 @@ namespace WinSal.Controls.d_112.v2_14
             txtC2_Rezerva5 = new TextBox();
             txtC2_Rezerva5.Name = "txtC2_Rezerva5";
             pnlLayout.Controls.Add(txtC2_Rezerva5);
-            dgvF2 = new DataGridView();
-            dgvF2.Name = "dgvF2";
-            pnlLayout.Controls.Add(dgvF2);
+            // the F2 grid: SetAngajatorF2 writes cells 0..2 = F2_id, F2_cif, F2_suma, which ReadFormData reads from l81AfOwGOT8; the .cs secondary-office rows (ordinal, CIF, sum) are the same rows
+            dgvF2 = l81AfOwGOT8;
+            dgvSediiSecundare = l81AfOwGOT8;
+            // .cs fields no piece creates: the labels InitializeComponentPart2/3 place, the subsidy grid and buttons, the error provider
+            label4 = new Label();
+            label5 = new Label();
+            label9 = new Label();
+            label10 = new Label();
+            label12 = new Label();
+            label13 = new Label();
+            label14 = new Label();
+            label15 = new Label();
+            label81 = new Label();
+            label92 = new Label();
+            label113 = new Label();
+            errorProvider = new ErrorProvider();
+            dgvSubventii = new DataGridView();
+            dgvSubventii.Name = "dgvSubventii";
+            pnlLayout.Controls.Add(dgvSubventii);
+            btnEditSubventie = new SalButton();
+            btnEditSubventie.Name = "btnEditSubventie";
+            pnlLayout.Controls.Add(btnEditSubventie);
+            btnDeleteSubventie = new SalButton();
+            btnDeleteSubventie.Name = "btnDeleteSubventie";
+            pnlLayout.Controls.Add(btnDeleteSubventie);
+            btnEditSediu = new SalButton();
+            btnEditSediu.Name = "btnEditSediu";
+            pnlLayout.Controls.Add(btnEditSediu);
+            btnDeleteSediu = new SalButton();
+            btnDeleteSediu.Name = "btnDeleteSediu";
+            pnlLayout.Controls.Add(btnDeleteSediu);
             txtTimbruS1_6_2 = new TextBox();
             txtTimbruS1_6_2.Name = "txtTimbruS1_6_2";
             pnlLayout.Controls.Add(txtTimbruS1_6_2);

@@ -304,8 +304,8 @@ namespace WinSal.Controls.d_112.v2_14
 
         public UC_112_Anexa1_1_Angajator_2_14()
         {
-            InitializeComponent();
             InitializeLayout();
+            InitializeComponent();
         }
 
         #region Subventii

@@ -96,9 +96,9 @@ namespace WinSal.Controls.d_205.v2_00
 
             for (int crt = 1; crt <= 18; crt++)
             {
-                // The name is built from the plain counter with no zero padding. A box is added
-                // only when exactly one control has that name.
-                string name = string.Format("chkb_Venit{0}", crt);
+                // The name is built from the counter padded to two digits, as the boxes are named
+                // (chkb_Venit01..chkb_Venit18). A box is added only when exactly one control has that name.
+                string name = string.Format("chkb_Venit{0:D2}", crt);
                 var x = groupBoxSectiunea3.Controls.Find(name, false);
                 if (x.Length == 1)
                 {
@@ -222,10 +222,10 @@ namespace WinSal.Controls.d_205.v2_00
         private Control GetTipVenitControl(tip_venitSType val)
         {
             string strNM = val.ToString();
-            // The number loses its leading zero here: Item05 becomes 5 and then "chkb_Venit5". A
+            // Item05 gives 5 and then "chkb_Venit05", the box's name. A
             // null is returned unless exactly one child has that name.
             int number = int.Parse(strNM.Substring(strNM.Length-2, 2));
-            string name = string.Format("chkb_Venit{0}", number);
+            string name = string.Format("chkb_Venit{0:D2}", number);
             var x = groupBoxSectiunea3.Controls.Find(name, false);
             if (x.Length == 1)
             {
