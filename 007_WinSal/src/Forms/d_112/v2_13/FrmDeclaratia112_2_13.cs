@@ -7,15 +7,16 @@ using WinSal.Classes;
 using WinSal.Controls;
 using WinSal.Controls.d_112.v2_13;
 using WinSal.Classes.Core.d_112;
+using WinSal.Classes.Core.d_112.Events;
 
 namespace WinSal.Forms.d_112.v2_13
 {
     /// <summary>
     /// The monthly declaration form of format 2.13 that UCUtilitareMS RegenerateD112 opens. Written from that caller in the
     /// plainest working form of its neighbour FrmDeclaratia112_1_18 (the 2.13 form is in no file of the program). The 2.13
-    /// screen controls that compile are hosted as the 2.14 form hosts its own (the pay-statement header, annex 1, annex 1.2);
-    /// the annex 1.1 control does not compile yet, so the declaration it is given is kept and each hosted control writes its
-    /// own part into it; Save stores its XML through Declaratia112Manager_2_13 as the neighbour does.
+    /// screen controls are hosted as the 2.14 form hosts its own (the pay-statement header, annex 1, annex 1.1, annex 1.2);
+    /// the declaration it is given is kept and each hosted control writes its own part into it; Save stores its XML through
+    /// Declaratia112Manager_2_13 as the neighbour does.
     /// </summary>
     public class FrmDeclaratia112_2_13 : FormEdusal
     {
@@ -29,8 +30,10 @@ namespace WinSal.Forms.d_112.v2_13
         private UC_112_UCStatPlata_2_13 uC_112_UCStatPlata1;
         private TabControl tbDeclaratiaUnica;
         private TabPage tabAnexa1;
+        private TabPage tbAnexa1_1;
         private TabPage tbAnexa1_2;
         private UC_112_Anexa1_2_13 uC_112_Anexa1_2_13;
+        private UC_112_Anexa1_1_Angajator_2_13 uC_112_Anexa1_1_Angajator_1;
         private UC_112_Anexa1_2_2_13 uC_112_Anexa1_2_2_13;
 
         private FrmDeclaratia112_2_13() : base()
@@ -40,6 +43,7 @@ namespace WinSal.Forms.d_112.v2_13
             butSalveaza.Click += butSalveaza_Click;
             butRenunta.Click += butRenunta_Click;
             uC_112_Anexa1_2_2_13.NumarSalariatiEvent += uC_112_Anexa1_2_2_13_NumarSalariatiEvent;
+            uC_112_Anexa1_1_Angajator_1.OnShowReport += OnShowReport112;
             Load += FrmDeclaratia112_2_13_Load;
 
             WinSalUtils.Util.SetScreenMaxSize(this);
@@ -64,6 +68,7 @@ namespace WinSal.Forms.d_112.v2_13
         {
             uC_112_UCStatPlata1.SetFormData(dUnicaEdusal);
             uC_112_Anexa1_2_13.SetFormData(dUnicaEdusal);
+            uC_112_Anexa1_1_Angajator_1.SetFormData(dUnicaEdusal, Id_StatPlata);
             uC_112_Anexa1_2_2_13.SetFormData(dUnicaEdusal);
         }
 
@@ -76,6 +81,7 @@ namespace WinSal.Forms.d_112.v2_13
             uC_112_UCStatPlata1.ReadFormData(dUnicaEdusal);
             uC_112_Anexa1_2_2_13.ReadFormData(dUnicaEdusal);
             uC_112_Anexa1_2_13.ReadFormData(dUnicaEdusal);
+            uC_112_Anexa1_1_Angajator_1.ReadFormData(dUnicaEdusal);
         }
 
         /// <summary>
@@ -94,6 +100,7 @@ namespace WinSal.Forms.d_112.v2_13
             {
                 bool isValid = uC_112_UCStatPlata1.FormIsValid();
                 isValid &= uC_112_Anexa1_2_13.FormIsValid();
+                isValid &= uC_112_Anexa1_1_Angajator_1.FormIsValid();
                 isValid &= uC_112_Anexa1_2_2_13.FormIsValid();
                 if (!isValid)
                 {
@@ -130,6 +137,17 @@ namespace WinSal.Forms.d_112.v2_13
         }
 
         /// <summary>
+        /// The annex print is built from the current form data, as on the 2.14 form.
+        /// </summary>
+        private void OnShowReport112(object source, Report112EventArgs e)
+        {
+            ReadFormData(_declaratieUnica);
+            e.HtmlReport.Xml = _declaratieUnica.dUnica.ToXml();
+            var frm = new d_112_Anexe.FrmAnexaPrint(e.HtmlReport);
+            frm.ShowDialog();
+        }
+
+        /// <summary>
         /// Called by the 2.13 insured list (UC_112_Anexa1_2_2_13) on its hosting form after each change, as on 1.18's form.
         /// </summary>
         public void RecalcAnexa1()
@@ -148,8 +166,10 @@ namespace WinSal.Forms.d_112.v2_13
             this.uC_112_UCStatPlata1 = new UC_112_UCStatPlata_2_13();
             this.tbDeclaratiaUnica = new TabControl();
             this.tabAnexa1 = new TabPage();
+            this.tbAnexa1_1 = new TabPage();
             this.tbAnexa1_2 = new TabPage();
             this.uC_112_Anexa1_2_13 = new UC_112_Anexa1_2_13();
+            this.uC_112_Anexa1_1_Angajator_1 = new UC_112_Anexa1_1_Angajator_2_13();
             this.uC_112_Anexa1_2_2_13 = new UC_112_Anexa1_2_2_13();
             this.butSalveaza = new SalButton();
             this.butRenunta = new SalButton();
@@ -168,15 +188,22 @@ namespace WinSal.Forms.d_112.v2_13
             this.uC_112_UCStatPlata1.Name = "uC_112_UCStatPlata1";
             this.uC_112_Anexa1_2_13.Dock = DockStyle.Fill;
             this.uC_112_Anexa1_2_13.Name = "uC_112_Anexa1_2_13";
+            this.uC_112_Anexa1_1_Angajator_1.AutoScroll = true;
+            this.uC_112_Anexa1_1_Angajator_1.Dock = DockStyle.Fill;
+            this.uC_112_Anexa1_1_Angajator_1.Name = "uC_112_Anexa1_1_Angajator_1";
             this.uC_112_Anexa1_2_2_13.Dock = DockStyle.Fill;
             this.uC_112_Anexa1_2_2_13.Name = "uC_112_Anexa1_2_2_13";
             this.tabAnexa1.Controls.Add(this.uC_112_Anexa1_2_13);
             this.tabAnexa1.Name = "tabAnexa1";
             this.tabAnexa1.Text = "Anexa 1";
+            this.tbAnexa1_1.Controls.Add(this.uC_112_Anexa1_1_Angajator_1);
+            this.tbAnexa1_1.Name = "tbAnexa1_1";
+            this.tbAnexa1_1.Text = "Anexa 1.1";
             this.tbAnexa1_2.Controls.Add(this.uC_112_Anexa1_2_2_13);
             this.tbAnexa1_2.Name = "tbAnexa1_2";
             this.tbAnexa1_2.Text = "Anexa 1.2";
             this.tbDeclaratiaUnica.Controls.Add(this.tabAnexa1);
+            this.tbDeclaratiaUnica.Controls.Add(this.tbAnexa1_1);
             this.tbDeclaratiaUnica.Controls.Add(this.tbAnexa1_2);
             this.tbDeclaratiaUnica.Dock = DockStyle.Fill;
             this.tbDeclaratiaUnica.Name = "tbDeclaratiaUnica";

@@ -7,6 +7,9 @@ namespace WinSal.Classes.Core.d_205.v2_20 {
         [System.Xml.Serialization.XmlEnumAttribute("0")]
         Item0,
         
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
         [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
         
