@@ -500,7 +500,7 @@ namespace WinSal.Controls.d_112.v1_06
             // When the return has no employer section, only the grids are prepared and the other
             // controls keep their current contents.
             if (dUnica.angajator != null)
-                ShowAngajatorC2(dUnica.angajator);
+                SetFormData(dUnica.angajator);
         }
 
         /// <summary>

@@ -14,8 +14,8 @@ namespace WinSal.Controls.d_112.v1_06
         private IContainer components = null;
 
         /// <summary>
-        /// The item FrmAsigurat hands over (null for a new insured person); ReadFormData keeps the item it builds here. How a
-        /// given item is shown in the boxes: its rule is in no file of the program.
+        /// The item FrmAsigurat hands over (null for a new insured person), shown by the Load piece; ReadFormData keeps the
+        /// item it builds here.
         /// </summary>
         public AsiguratEduSALItem_1_6 Asigurat;
 
@@ -446,6 +446,7 @@ namespace WinSal.Controls.d_112.v1_06
             Pya8ECxiHKH.KeyUp += BazaSomaj_KeyUp;
             O558EVPIh97.KeyUp += BazaA20_KeyUp;
             j0X8EmAgy7M.KeyUp += BazaSanatate_KeyUp;
+            Load += UC_112_FrmAsigurat_Load;
             Controls.Add(pnlLayout);
             Name = "UC_112_FrmAsigurat";
         }

@@ -75,7 +75,7 @@ namespace WinSal.Controls.d_112.v1_06
 
             nrRectificare = declaratieUnica.d_rec;
             // A d_rec of zero selects index 1 and any other value selects index 0, which raises
-            // SelectedIndexChanged and refills txtNrDeCorectie from the manager; line 76 then
+            // SelectedIndexChanged and refills txtNrDeCorectie from the manager; the next line then
             // overwrites that with the stored d_rec.
             cmbTipDeclaratieCorectie.SelectedIndex = declaratieUnica.d_rec == 0 ? 1 : 0;
             txtNrDeCorectie.Text = declaratieUnica.d_rec.ToString();
@@ -99,7 +99,7 @@ namespace WinSal.Controls.d_112.v1_06
             declaratieUnica.dUnica.luna_r = lunaDeRaportare;
 
             // Visibility of the number box decides the written d_rec; a hidden box always writes
-            // "0" whatever text it holds.
+            // 0 whatever text it holds.
             if (txtNrDeCorectie.Visible)
                 declaratieUnica.dUnica.d_rec = short.Parse(txtNrDeCorectie.Text);
             else

@@ -35,8 +35,11 @@ namespace WinSal.Controls.d_205.v2_20
             dgvList.EditMode = DataGridViewEditMode.EditOnEnter;
 
             dgvList.Columns.Clear();
-            Util.AddColumn(dgvList, "Denumirea", "den1", 250, true, true);
+            // The rows are written and read by position: 0 row number, 1 id, 2 name, 3 code, 4 payment
+            // kind, 5-8 the amounts, 9 income type.
+            Util.AddColumn(dgvList, "nr", "nr", 50, true, true);
             Util.AddColumn(dgvList, "id", "id", 50, true, true);
+            Util.AddColumn(dgvList, "Denumirea", "den1", 250, true, true);
             Util.AddColumn(dgvList, "Codul de identificare", "cifR", 250, true, true);
             Util.AddColumn(dgvList, "Tip plată", "tip_plata", 250, true, false);
             Util.AddColumn(dgvList, "Venit brut cumulat pe an(RON)", "castig1", 250, true, false);
