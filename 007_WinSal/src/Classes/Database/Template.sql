@@ -239,7 +239,7 @@ CREATE TABLE [ConturiPlatitor] (
 )
 GO
 CREATE TABLE [Declaratia100] (
-    [IdDeclaratie] INT NULL,
+    [IdDeclaratie] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [StatPlataId] INT NULL,
     [Xml] NVARCHAR(4000) NULL
 )
@@ -251,7 +251,7 @@ CREATE TABLE [Declaratia112] (
 )
 GO
 CREATE TABLE [Declaratia205] (
-    [IdDeclaratie] INT NULL,
+    [IdDeclaratie] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [An] INT NULL,
     [IdStatPersonal] INT NULL,
     [Version] INT NULL,
@@ -729,7 +729,7 @@ CREATE TABLE [EduSal_Persoane] (
 )
 GO
 CREATE TABLE [EduSal_Persoane_Cumul] (
-    [IdPontaj] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IdPontaj] INT NULL,
     [StatPlataId] INT NULL,
     [PersoanaId] INT NULL,
     [IncadrareId] INT NULL,
@@ -778,7 +778,7 @@ CREATE TABLE [EduSal_Persoane_Cumul] (
     [COAniAnterioriRamaseLa30Iun] INT NULL,
     [ZileConcediuDeOdihnaArt30] INT NULL,
     [OreConcediuDeOdihnaArt30] INT NULL,
-    [IDPersoanaCumul] INT NULL
+    [IDPersoanaCumul] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO
 CREATE TABLE [EduSAL_PlataCumul] (
@@ -860,7 +860,7 @@ CREATE TABLE [Edusal_SetariZileScoalaLunare] (
 )
 GO
 CREATE TABLE [EduSal_StatAvansDetaliiValidare] (
-    [IDStatAvansDetaliiValidare] INT NULL,
+    [IDStatAvansDetaliiValidare] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IDStatAvansVersiune] INT NULL,
     [IDPersoana] INT NULL,
     [CodAngajat] NVARCHAR(4000) NULL,
@@ -923,7 +923,7 @@ CREATE TABLE [EduSal_StateAvansCOPersoane] (
 )
 GO
 CREATE TABLE [EduSal_StatePersonal] (
-    [IdStatPersonal] INT NULL,
+    [IdStatPersonal] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ObjectGuid] UNIQUEIDENTIFIER NULL,
     [VersiuneCurenta] INT NULL,
     [CodScoala] NVARCHAR(4000) NULL,
@@ -933,7 +933,7 @@ CREATE TABLE [EduSal_StatePersonal] (
 )
 GO
 CREATE TABLE [EduSal_StatePersonalDetaliiValidare] (
-    [IDStatPersonalDetaliiValidare] INT NULL,
+    [IDStatPersonalDetaliiValidare] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IDStatPersonalVersiune] INT NULL,
     [IDPersoana] INT NULL,
     [Nume] NVARCHAR(4000) NULL,
@@ -943,7 +943,7 @@ CREATE TABLE [EduSal_StatePersonalDetaliiValidare] (
 )
 GO
 CREATE TABLE [EduSal_StatePersonalVersiune] (
-    [IDStatPersonalVersiune] INT NULL,
+    [IDStatPersonalVersiune] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IDStatPersonal] INT NULL,
     [Stare] INT NULL,
     [Versiune] INT NULL,
@@ -994,7 +994,7 @@ CREATE TABLE [EduSal_StatPlata_AlteDrepturi] (
 )
 GO
 CREATE TABLE [EduSal_StatPlata_Versiuni] (
-    [IDStatPlataVersiune] INT NULL,
+    [IDStatPlataVersiune] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IDStatPlata] INT NULL,
     [Versiune] INT NULL,
     [Stare] INT NULL,
@@ -1103,7 +1103,7 @@ CREATE TABLE [EduSal_StatPlataDetalii] (
 )
 GO
 CREATE TABLE [EduSAL_StatPlataDetaliiValidare] (
-    [IDStatPlataDetaliiValidare] INT NULL,
+    [IDStatPlataDetaliiValidare] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IDStatPlataVersiune] INT NULL,
     [IDPersoana] INT NULL,
     [Nume] NVARCHAR(4000) NULL,
@@ -1113,7 +1113,8 @@ CREATE TABLE [EduSAL_StatPlataDetaliiValidare] (
 )
 GO
 CREATE TABLE [EduSal_StatPlataIncadrari] (
-    [IDStatPlata] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IDStatPlataIncadrare] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IDStatPlata] INT NULL,
     [IDPersoana] INT NULL,
     [IncadrareGuid] UNIQUEIDENTIFIER NULL,
     [Clasa] NVARCHAR(4000) NULL,
@@ -1501,7 +1502,8 @@ CREATE TABLE [EduSal_StatPlataIncadrari] (
     [COCfAdev] INT NULL,
     [COAniAnterioriRamaseLa30Iun] INT NULL,
     [ZileConcediuDeOdihnaArt30] INT NULL,
-    [OreConcediuDeOdihnaArt30] INT NULL
+    [OreConcediuDeOdihnaArt30] INT NULL,
+    [ConditiiPericuloaseBazaLegala] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [EduSal_StatPlataValoriRealizate] (
@@ -1623,7 +1625,7 @@ CREATE TABLE [EduSal_StatPlataValoriRealizate] (
 )
 GO
 CREATE TABLE [EduSal_Taxe] (
-    [IdTaxa] INT NULL,
+    [IdTaxa] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NumarAsiguratiCASNormale] NUMERIC(18,2) NULL,
     [NumarAsiguratiCASSpeciale] NUMERIC(18,2) NULL,
     [NumarAsiguratiCASDeosebite] NUMERIC(18,2) NULL,
@@ -1939,7 +1941,7 @@ CREATE TABLE [Nom112Justificari] (
 )
 GO
 CREATE TABLE [Nom_CategorieScoala] (
-    [IdCategorieScoala] INT NULL,
+    [IdCategorieScoala] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [CategorieScoala] NVARCHAR(4000) NULL
 )
 GO
@@ -1949,7 +1951,7 @@ CREATE TABLE [Nom_TipContractMunca] (
 )
 GO
 CREATE TABLE [Nom_TipSalariatDeclaratie] (
-    [IdTipSalariatDeclaratie] INT NULL,
+    [IdTipSalariatDeclaratie] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [TipSalariat] NVARCHAR(4000) NULL,
     [TipSalariatId] INT NULL,
     [OrdineAfisare] INT NULL
@@ -1980,7 +1982,7 @@ CREATE TABLE [NomAdrese] (
 )
 GO
 CREATE TABLE [NomAlteEntitatiAsimilate] (
-    [IDNomAlteEntitatiAsimilate] INT NULL,
+    [IDNomAlteEntitatiAsimilate] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomAlteEntitatiAsimilateValue] NVARCHAR(4000) NULL
 )
 GO
@@ -2015,7 +2017,7 @@ CREATE TABLE [NomCAS] (
 )
 GO
 CREATE TABLE [NomCategorieAngajare] (
-    [IDNomCategorieAngajare] INT NULL,
+    [IDNomCategorieAngajare] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomCategorieAngajareCode] NVARCHAR(4000) NULL,
     [NomCategorieAngajareValue] NVARCHAR(4000) NULL
 )
@@ -2027,7 +2029,7 @@ CREATE TABLE [NomCategorieInvatamant] (
 )
 GO
 CREATE TABLE [NomCmTipBoli] (
-    [IDNomCmTipBoli] INT NULL,
+    [IDNomCmTipBoli] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomCmTipBoliType] INT NULL,
     [CODE] NVARCHAR(4000) NULL,
     [TipBoalaValue] NVARCHAR(4000) NULL,
@@ -2037,7 +2039,7 @@ CREATE TABLE [NomCmTipBoli] (
 )
 GO
 CREATE TABLE [NomCodBIC] (
-    [IDNomBIC] INT NULL,
+    [IDNomBIC] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [CodBIC] NVARCHAR(4000) NULL,
     [Banca] NVARCHAR(4000) NULL
 )
@@ -2050,17 +2052,17 @@ CREATE TABLE [NomCoefL84] (
 )
 GO
 CREATE TABLE [NomConditiiMunca] (
-    [IDConditiiMunca] INT NULL,
+    [IDConditiiMunca] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ConditiiMunca] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomConditiiSpeciale] (
-    [IDNomConditiiSpeciale] INT NULL,
+    [IDNomConditiiSpeciale] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomConditiiSpecialeValue] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomControlFinanciarPreventiv] (
-    [IDNomControlFinanciarPreventiv] INT NULL,
+    [IDNomControlFinanciarPreventiv] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomControlFinanciarPreventivValue] NUMERIC(18,2) NULL
 )
 GO
@@ -2072,7 +2074,7 @@ CREATE TABLE [NomConturiBeneficiar] (
 )
 GO
 CREATE TABLE [NomEsteFunctieDeBaza] (
-    [IDNomEsteFunctieDeBaza] INT NULL,
+    [IDNomEsteFunctieDeBaza] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomEsteFunctieDeBazaValue] NVARCHAR(4000) NULL
 )
 GO
@@ -2090,7 +2092,7 @@ CREATE TABLE [NomFormat] (
 )
 GO
 CREATE TABLE [NomFunctie] (
-    [IDNomFunctie] INT NULL,
+    [IDNomFunctie] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomFunctieCode] NVARCHAR(4000) NULL,
     [NomFunctieValue] NVARCHAR(4000) NULL,
     [IdFunctieReferinta] INT NULL,
@@ -2119,28 +2121,28 @@ CREATE TABLE [NomGradatie] (
 )
 GO
 CREATE TABLE [NomGradatieMerit] (
-    [IDNomGradatieMerit] INT NULL,
+    [IDNomGradatieMerit] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomGradatieMeritValue] NUMERIC(18,2) NULL
 )
 GO
 CREATE TABLE [NomGradDidactic] (
-    [IDNomGradDidactic] INT NULL,
+    [IDNomGradDidactic] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomGradDidacticCode] NVARCHAR(4000) NULL,
     [NomGradDidacticValue] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomIndemnizatieDirigentie] (
-    [IDNomIndemnizatieDirigentie] INT NULL,
+    [IDNomIndemnizatieDirigentie] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomIndemnizatieDirigentieValue] NUMERIC(18,2) NULL
 )
 GO
 CREATE TABLE [NomIndemnizatieInvatamantSpecial] (
-    [IDNomIndemnizatieInvatamantSpecial] INT NULL,
+    [IDNomIndemnizatieInvatamantSpecial] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomIndemnizatieInvatamantSpecialValue] NUMERIC(18,2) NULL
 )
 GO
 CREATE TABLE [NomIndemnizatieZoneIzolate] (
-    [IDNomIndemnizatieZoneIzolate] INT NULL,
+    [IDNomIndemnizatieZoneIzolate] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomIndemnizatieZoneIzolateValue] NUMERIC(18,2) NULL
 )
 GO
@@ -2170,12 +2172,12 @@ CREATE TABLE [NomLuna] (
 )
 GO
 CREATE TABLE [NomModPlata] (
-    [IDModPlata] INT NULL,
+    [IDModPlata] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ModPlata] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomMotivAlertaRS] (
-    [IdMotivAlertaRS] INT NULL,
+    [IdMotivAlertaRS] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [MotivAlertaRS] NVARCHAR(4000) NULL
 )
 GO
@@ -2185,22 +2187,22 @@ CREATE TABLE [NomMotivPlecare] (
 )
 GO
 CREATE TABLE [NomMotivScutire] (
-    [IDNomMotivScutire] INT NULL,
+    [IDNomMotivScutire] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomMotivScutireValue] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomMotivScutireOG4] (
-    [IdMotivScutire] INT NULL,
+    [IdMotivScutire] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [MotivScutire] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomMotivSuplimentar] (
-    [IdMotiv] INT NULL,
+    [IdMotiv] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [MotivSuplimentar] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomNormaDidacticaLunara] (
-    [IDNomNormaDidacticaLunara] INT NULL,
+    [IDNomNormaDidacticaLunara] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomNormaDidacticaLunaraValue] NUMERIC(18,2) NULL,
     [NormaPlafon] NUMERIC(18,2) NULL,
     [DeLa] DATETIME NULL,
@@ -2215,7 +2217,7 @@ CREATE TABLE [NomNormaDidacticaLunaraFunctie] (
 )
 GO
 CREATE TABLE [NomNormaZilnica] (
-    [IDNomNormaZilnica] INT NULL,
+    [IDNomNormaZilnica] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomNormaZilnicaCode] INT NULL,
     [NomNormaZilnicaValue] INT NULL
 )
@@ -2228,18 +2230,18 @@ CREATE TABLE [NomObligatiiPlata112] (
 )
 GO
 CREATE TABLE [NomOreNormaZilnica] (
-    [IDOraNormaZilnica] INT NULL,
+    [IDOraNormaZilnica] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [OraNormaZilnica] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomPensionar] (
-    [IDNomPensionar] INT NULL,
+    [IDNomPensionar] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomPensionarCode] NVARCHAR(4000) NULL,
     [NomPensionarValue] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomPredareSimultana] (
-    [IDNomPredareSimultana] INT NULL,
+    [IDNomPredareSimultana] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomPredareSimultanaValue] NUMERIC(18,2) NULL
 )
 GO
@@ -2332,7 +2334,7 @@ CREATE TABLE [NomSalariuGrilaOug57Values] (
 )
 GO
 CREATE TABLE [NomScutireImpozit] (
-    [IDNomScutireImpozit] INT NULL,
+    [IDNomScutireImpozit] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomScutireImpozitCode] NVARCHAR(4000) NULL,
     [NomScutireImpozitValue] NVARCHAR(4000) NULL
 )
@@ -2343,24 +2345,24 @@ CREATE TABLE [NomScutiri112] (
 )
 GO
 CREATE TABLE [NomSporConditiiPericuloase] (
-    [IDNomSporConditiiPericuloaseValue] INT NULL,
+    [IDNomSporConditiiPericuloaseValue] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomSporConditiiPericuloaseValue] NUMERIC(18,2) NULL
 )
 GO
 CREATE TABLE [NomSporStabilitate] (
-    [IDNomSporStabilitateValue] INT NULL,
+    [IDNomSporStabilitateValue] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomSporStabilitateValue] NUMERIC(18,2) NULL
 )
 GO
 CREATE TABLE [NomSporTitluDoctor] (
-    [IDNomSporTitluDoctor] INT NULL,
+    [IDNomSporTitluDoctor] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomSporTitluDoctorValue] NUMERIC(18,2) NULL,
     [DeLa] DATETIME NULL,
     [PanaLa] DATETIME NULL
 )
 GO
 CREATE TABLE [NomSporVechimeInMunca] (
-    [IDNomSporVechimeInMunca] INT NULL,
+    [IDNomSporVechimeInMunca] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomSporVechimeInMuncaValue] NUMERIC(18,2) NULL,
     [Nomenclatura] INT NULL,
     [Vechime] NUMERIC(18,2) NULL
@@ -2373,7 +2375,7 @@ CREATE TABLE [NomStatutPersoana] (
 )
 GO
 CREATE TABLE [NomStudii] (
-    [IDNomStudii] INT NULL,
+    [IDNomStudii] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomStudiiCode] NVARCHAR(4000) NULL,
     [NomStudiiValue] NVARCHAR(4000) NULL
 )
@@ -2412,7 +2414,7 @@ CREATE TABLE [NomTipAsigurat] (
 )
 GO
 CREATE TABLE [NomTipContract] (
-    [IDTipContract] INT NULL,
+    [IDTipContract] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [TipContract] NVARCHAR(4000) NULL,
     [Valoare] NVARCHAR(4000) NULL
 )
@@ -2429,7 +2431,7 @@ CREATE TABLE [NomTipPersInactiva] (
 )
 GO
 CREATE TABLE [NomTipSalariat] (
-    [IDTipSalariat] INT NULL,
+    [IDTipSalariat] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [TipSalariat] NVARCHAR(4000) NULL,
     [OrdineAfisare] INT NULL
 )
@@ -2448,7 +2450,7 @@ CREATE TABLE [NomTipTaxa] (
 )
 GO
 CREATE TABLE [NomVechimeInvatamant] (
-    [IDNomVechimeInvatamant] INT NULL,
+    [IDNomVechimeInvatamant] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomVechimeInvatamantCode] NVARCHAR(4000) NULL,
     [NomVechimeInvatamantValue] NVARCHAR(4000) NULL,
     [DeLa] INT NULL,
@@ -2457,7 +2459,7 @@ CREATE TABLE [NomVechimeInvatamant] (
 )
 GO
 CREATE TABLE [NomZileCO] (
-    [IdNomZileCO] INT NULL,
+    [IdNomZileCO] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [CategorieAngajareId] INT NULL,
     [VechimeLuni] INT NULL,
     [ZileCO] INT NULL,
@@ -2569,7 +2571,7 @@ CREATE TABLE [PerioadaAngajareCumul] (
 )
 GO
 CREATE TABLE [PerioadaCO] (
-    [IdPerioadaCO] INT NULL,
+    [IdPerioadaCO] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Cod] NVARCHAR(4000) NULL,
     [DataInceput] DATETIME NULL,
     [DataSfarsit] DATETIME NULL,
@@ -2577,7 +2579,7 @@ CREATE TABLE [PerioadaCO] (
 )
 GO
 CREATE TABLE [PersoaneCO] (
-    [IdPersoanaCO] INT NULL,
+    [IdPersoanaCO] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [PersoanaGuid] UNIQUEIDENTIFIER NULL,
     [PerioadaCOId] INT NULL,
     [ZileSuplimentare] INT NULL,
@@ -2717,7 +2719,7 @@ CREATE TABLE [PRExportFieldType] (
 )
 GO
 CREATE TABLE [RaportSemnatura] (
-    [IdRaportSemnatura] INT NULL,
+    [IdRaportSemnatura] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Raport] INT NULL,
     [TipSemnatar] INT NULL,
     [Semnatar] NVARCHAR(4000) NULL,
@@ -2806,12 +2808,27 @@ CREATE TABLE [SetareGenerala] (
 )
 GO
 CREATE TABLE [StatAvansDeleted] (
-    [IdStatAvanseDeleted] INT NULL,
+    [IdStatAvanseDeleted] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [IdStatPersonal] INT NULL,
     [IDStatAvans] INT NULL,
     [DetaliiStatAvans] NVARCHAR(4000) NULL,
     [IdStatAvansServer] BIGINT NULL,
     [Sended] BIT NULL
+)
+GO
+CREATE TABLE [StatPlataAlteDrepturi] (
+    [IdStatPlataAlteDrepturi] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [StatPlataId] INT NULL,
+    [PersoanaId] INT NULL,
+    [NomSursaFinantareId] INT NULL,
+    [Diferente] NUMERIC(18,2) NULL,
+    [DiminuariBrute] NUMERIC(18,2) NULL,
+    [HotarariJudecatoresti] NUMERIC(18,2) NULL,
+    [HotarariJudecatoresti2012] NUMERIC(18,2) NULL,
+    [PermiseDeCalatorie] NUMERIC(18,2) NULL,
+    [SumaCONeefectuat] NUMERIC(18,2) NULL,
+    [HJValabilDeLa] DATETIME NULL,
+    [HJValabilPanaLa] DATETIME NULL
 )
 GO
 CREATE TABLE [TBLNOMZILECOVACANTADIDACTIC] (
