@@ -2230,8 +2230,8 @@ CREATE TABLE [NomObligatiiPlata112] (
 )
 GO
 CREATE TABLE [NomOreNormaZilnica] (
-    [IDOraNormaZilnica] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [OraNormaZilnica] NVARCHAR(4000) NULL
+    [IDOreNormaZilnica] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [OreNormaZilnica] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomPensionar] (

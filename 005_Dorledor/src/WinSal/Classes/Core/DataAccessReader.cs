@@ -6,6 +6,7 @@ using WinSal.Classes.DataMapper.Global;
 using Dorledor.ORM;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Reflection;
 using Dorledor.ORM.Common;
 
@@ -99,6 +100,7 @@ namespace WinSal.Classes.Core
             Dictionary<int, KeyValuePair<int, DBColumn>> colIndex = new Dictionary<int, KeyValuePair<int, DBColumn>>();
 
             StringBuilder selectFields = new StringBuilder();
+            List<DBColumn> parentColumns = new List<DBColumn>();
             int index = 0;
             for (int i = 0; i < props.Length; i++)
             {
@@ -107,6 +109,7 @@ namespace WinSal.Classes.Core
                     if (!props[i].IsStatic)
                     {
                         DataMapper.Global.DBColumn col = (DataMapper.Global.DBColumn)props[i].GetValue(tableSchema);
+                        parentColumns.Add(col);
 
                         // Assign index: a row property is named after the column or after the schema field
                         for (int j = 0; j < propList.Count; j++)
@@ -130,7 +133,9 @@ namespace WinSal.Classes.Core
                 {
                     string tableAliasName = string.IsNullOrEmpty(joinTables[slot].Alias) ? "tbl" + (slot + 1) : joinTables[slot].Alias;
 
-                    joinTableFieldsAppender.Append(" " + joinTables[slot].JoinType + " " + joinTables[slot].JoinTableName + " " + tableAliasName + " on ");
+                    // Callers give the type as JoinContainer.INNER_JOIN/LEFT_JOIN or bare ("INNER", "left"); the SQL needs the JOIN keyword.
+                    string joinType = Regex.IsMatch(joinTables[slot].JoinType ?? "", @"^\s*(inner|left)\s*$", RegexOptions.IgnoreCase) ? joinTables[slot].JoinType.Trim() + " JOIN" : joinTables[slot].JoinType;
+                    joinTableFieldsAppender.Append(" " + joinType + " " + joinTables[slot].JoinTableName + " " + tableAliasName + " on ");
 
                     string andOperator = string.Empty;
                     // Considering condition
@@ -178,8 +183,12 @@ namespace WinSal.Classes.Core
 
             selectFields.Append(" from " + tableSchema.TableName + " " + PARENT_TABLE_ALIAS);
             selectFields.Append(joinTableFieldsAppender);
+            // A column the parent table shares with a joined one is ambiguous bare; the filters and order columns name the parent's (schema.X), so it gets the parent alias.
+            List<string> shared = joinTables == null ? new List<string>() : parentColumns.Select(c => c.ColumnName).Where(n => joinTables.Any(j => j.JoinColumns.Values.Concat(j.Columns.Select(c => c.ColumnName)).Contains(n, StringComparer.OrdinalIgnoreCase))).ToList();
+            if (filter != null && shared.Count > 0)
+                filter = filter.Select(s => s == null ? s : Regex.Replace(s, @"(?<![\w.@'\[])(\[?)(" + string.Join("|", shared.Select(Regex.Escape)) + @")\b(?![\w.(])", PARENT_TABLE_ALIAS + ".$1$2", RegexOptions.IgnoreCase)).ToList();
             appendFilter(filter, selectFields);
-            appendOrderByColumns(orderByColumns, selectFields);
+            appendOrderByColumns(orderByColumns, selectFields, parentColumns.Where(c => shared.Contains(c.ColumnName)).ToList());
 
             string topStr = top != null ? " top(" + top + ") " : "";
             return getData("select " + topStr + selectFields.ToString().TrimStart(','), tableSchema, propList, colIndex, sqlWrapper, parameters);
@@ -223,7 +232,7 @@ namespace WinSal.Classes.Core
                 && (text.Length == keyword.Length || !char.IsLetterOrDigit(text[keyword.Length]) && text[keyword.Length] != '_');
         }
 
-        private static void appendOrderByColumns(List<DBColumn> orderByColumns, StringBuilder selectFields)
+        private static void appendOrderByColumns(List<DBColumn> orderByColumns, StringBuilder selectFields, List<DBColumn> sharedParentColumns)
         {
             if (orderByColumns != null && orderByColumns.Count > 0)
             {
@@ -231,7 +240,7 @@ namespace WinSal.Classes.Core
                 string op = string.Empty;
                 foreach (DBColumn sk in orderByColumns)
                 {
-                    selectFields.Append(op + " " + sk.ColumnName + " " + sk.OrderByDirection);
+                    selectFields.Append(op + " " + (sharedParentColumns.Contains(sk) ? PARENT_TABLE_ALIAS + "." : "") + sk.ColumnName + " " + sk.OrderByDirection);
                     op = ", ";
                 }
             }

@@ -564,12 +564,12 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             List<string> lstSchemaJcs = new List<string>();
             if (month.HasValue)
             {
-                // The month and year filters both compare LunaAn directly to the number given.
-                lstSchemaJcs.Add(@"    AND " + m_schema.LunaAn.ColumnName + " = " + month.Value);
+                // The month and year filters compare the month and the year of LunaAn to the numbers given.
+                lstSchemaJcs.Add(@"    AND DATEPART(month, " + m_schema.LunaAn.ColumnName + ") = " + month.Value);
             }
             if (year.HasValue)
             {
-                lstSchemaJcs.Add(@"    AND " + m_schema.LunaAn.ColumnName + " = " + year.Value);
+                lstSchemaJcs.Add(@"    AND DATEPART(year, " + m_schema.LunaAn.ColumnName + ") = " + year.Value);
             }
             if (state.HasValue)
             {
@@ -611,11 +611,11 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             List<string> lstSchemaJcs = new List<string>();
             if (month.HasValue)
             {
-                lstSchemaJcs.Add(@"    AND " + m_schema.LunaAn.ColumnName + " = " + month.Value);
+                lstSchemaJcs.Add(@"    AND DATEPART(month, " + m_schema.LunaAn.ColumnName + ") = " + month.Value);
             }
             if (year.HasValue)
             {
-                lstSchemaJcs.Add(@"    AND " + m_schema.LunaAn.ColumnName + " = " + year.Value);
+                lstSchemaJcs.Add(@"    AND DATEPART(year, " + m_schema.LunaAn.ColumnName + ") = " + year.Value);
             }
             if (state.HasValue)
             {

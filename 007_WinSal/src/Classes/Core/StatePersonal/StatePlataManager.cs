@@ -294,14 +294,14 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePlataVersiuniSchema schemaVers = new StatePlataVersiuniSchema();
             // The version join also matches the statement's current version, so each statement
             // gets exactly the fields of its current version.
-            JoinContainer cont = new JoinContainer(schemaVers.TableName, schema.IDStatPlata.ColumnName, schemaVers.IDStatPlata.ColumnName, "INNER","Left");
+            JoinContainer cont = new JoinContainer(schemaVers.TableName, schema.IDStatPlata.ColumnName, schemaVers.IDStatPlata.ColumnName, "INNER");
             cont.AddJoinColumn(schema.VersiuneCurenta.ColumnName, schemaVers.Versiune.ColumnName);
             cont.AddSelectColumn(schemaVers.Stare);
             cont.AddSelectColumn(schemaVers.Utilizabil);
             cont.AddSelectColumn(schemaVers.Comentarii);
             List<JoinContainer> joins = new List<JoinContainer>() { cont };
 
-            cont = new JoinContainer(personal.TableName, schema.IDStatPersonal.ColumnName, personal.IdStatPersonal.ColumnName, "INNER", "Left");
+            cont = new JoinContainer(personal.TableName, schema.IDStatPersonal.ColumnName, personal.IdStatPersonal.ColumnName, "INNER");
             cont.AddSelectColumn(personal.LunaAn);
             cont.AddSelectColumn(personal.PersonalServerId);
             joins.Add(cont);

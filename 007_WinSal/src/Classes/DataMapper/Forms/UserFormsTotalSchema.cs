@@ -75,14 +75,13 @@ namespace WinSal.Classes.DataMapper.Forms
 				0 /*loadType*/
 				);
 			
-			// Although the names suggest ids, these two columns are read and written through the
-			// decimal convertor, so the row type must accept decimal values for them.
-			IdSursaFinantare = new DBColumn("IdSursaFinantare", new DecimalToSqlConvertor(
+			// Ids, held as Int32 by the row type.
+			IdSursaFinantare = new DBColumn("IdSursaFinantare", new IntToSqlConvertor(
 				false /*saveWithNullAsZero*/),
 				0 /*loadType*/
 				);
 			
-			IdNivelInvatamant = new DBColumn("IdNivelInvatamant", new DecimalToSqlConvertor(
+			IdNivelInvatamant = new DBColumn("IdNivelInvatamant", new IntToSqlConvertor(
 				false /*saveWithNullAsZero*/),
 				0 /*loadType*/
 				);					                         

@@ -13,11 +13,11 @@ namespace WinSal.Classes.DataMapper.Nomenclatures
 		/// <summary>
 		/// Non-nullable key of the daily working hours table; made identity in the constructor.
 		/// </summary>
-		public DBColumn IDOraNormaZilnica = new DBColumn("IDOraNormaZilnica", new IntToSqlConvertor(false), 0);
+		public DBColumn IDOraNormaZilnica = new DBColumn("IDOreNormaZilnica", new IntToSqlConvertor(false), 0);
 		/// <summary>
 		/// Stored as a string, so the hours value is not checked as a number by this column.
 		/// </summary>
-		public DBColumn OraNormaZilnica = new DBColumn("OraNormaZilnica", new StringToSqlConvertor(true), 0);
+		public DBColumn OraNormaZilnica = new DBColumn("OreNormaZilnica", new StringToSqlConvertor(true), 0);
 
 #endregion
 		public NomOreNormaZilnicaSchema()

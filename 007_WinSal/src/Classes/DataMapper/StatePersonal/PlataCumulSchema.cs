@@ -68,7 +68,8 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 
         /// <summary>
         /// IDPersoanaCumul is the only column given true for both trailing flags; every value
-        /// column takes a nullable-style DecimalToSqlConvertor(true).
+        /// column takes a nullable-style DecimalToSqlConvertor(true), the flag
+        /// UpdatePracticaPedagogicaCuvenitPlata a BoolToSqlConvertor(true).
         /// </summary>
         public PlataCumulSchema()
 		{
@@ -90,7 +91,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 
             UpdatePracticaPedagogicaCuvenitPlata = new DBColumn(
                 "UpdatePracticaPedagogicaCuvenitPlata",
-                new DecimalToSqlConvertor(true),
+                new BoolToSqlConvertor(true),
                 0,
                 false,
                 false);

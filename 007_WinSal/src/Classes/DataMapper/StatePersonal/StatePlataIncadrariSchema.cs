@@ -658,7 +658,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             ZileInvoiri = new DBColumn(Compute.StatPlataDetaliiRow.COL_ZILEINVOIRI, new IntToSqlConvertor(true), 0, false, true);
             ZileConcediuOdihnaEvSpec = new DBColumn(Compute.StatPlataDetaliiRow.COL_ZILECONCEDIUODIHNAEVSPEC, new DecimalToSqlConvertor(true), 0, false, true);
             OreConcediuOdihnaEvSpec = new DBColumn(Compute.StatPlataDetaliiRow.COL_ORECONCEDIUODIHNAEVSPEC, new DecimalToSqlConvertor(true), 0, false, true);
-            ZileConcediuDeStudii = new DBColumn(Compute.StatPlataDetaliiRow.COL_ZILECONCEDIUDESTUDII, new DecimalToSqlConvertor(true), 0, false, true);
+            ZileConcediuDeStudii = new DBColumn(Compute.StatPlataDetaliiRow.COL_ZILECONCEDIUDESTUDII, new IntToSqlConvertor(true), 0, false, true);
             OreConcediuDeStudii = new DBColumn(Compute.StatPlataDetaliiRow.COL_ORECONCEDIUDESTUDII, new DecimalToSqlConvertor(true), 0, false, true);
             IdMotivAlertaRS = new DBColumn(Compute.StatPlataDetaliiRow.COL_IDMOTIVALERTARS, new IntToSqlConvertor(true), 0);
             // NormaRedusa through UpdateMajorareSalariala201503 pass false to their convertors,
