@@ -75,7 +75,7 @@ namespace WinSal.Classes.Core.Avans
 
             // Version rows are joined on both the advance id and its current version number, so
             // each advance brings only its current Stare and Comentarii.
-            var jc1 = new JoinContainer(StateAvansVersiuneSchema.TableName, schema.IDStatAvans.ColumnName, StateAvansVersiuneSchema.IDStatAvans.ColumnName, "inner", "left");
+            var jc1 = new JoinContainer(StateAvansVersiuneSchema.TableName, schema.IDStatAvans.ColumnName, StateAvansVersiuneSchema.IDStatAvans.ColumnName, "inner");
             jc1.AddJoinColumn(schema.VersiuneCurenta.ColumnName, StateAvansVersiuneSchema.Versiune.ColumnName);
             jc1.AddSelectColumn(StateAvansVersiuneSchema.Stare);
             jc1.AddSelectColumn(StateAvansVersiuneSchema.Comentarii);
