@@ -83,7 +83,7 @@ namespace WinSal.Classes.Core.Avans
             jc.Add(jc1);
 
             StatePersonalSchema StatePersonalSchema = new StatePersonalSchema();
-            JoinContainer jcStatePersonal = new JoinContainer(StatePersonalSchema.TableName,schema.IdStatPersonal.ColumnName , StatePersonalSchema.IdStatPersonal.ColumnName, "inner", "inner");
+            JoinContainer jcStatePersonal = new JoinContainer(StatePersonalSchema.TableName,schema.IdStatPersonal.ColumnName , StatePersonalSchema.IdStatPersonal.ColumnName, "inner");
             jcStatePersonal.AddSelectColumn(StatePersonalSchema.ObjectGuid);
             jcStatePersonal.AddSelectColumn(StatePersonalSchema.LunaAn);
             jcStatePersonal.AddSelectColumn(StatePersonalSchema.PersonalServerId);
