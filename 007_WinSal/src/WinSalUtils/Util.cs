@@ -952,7 +952,7 @@ namespace WinSalUtils
         {
             try
             {
-                CopyFiles(ConnectionManager.Instance.SDFFolder, Constants.BACUP_DIRECTORY, "EDUCCMED*", sufix);
+                CopyFiles(ConnectionManager.Instance.SDFFolder, Constants.BACUP_DIRECTORY, "*.sdf", sufix);
             }
             catch (Exception ex)
             {

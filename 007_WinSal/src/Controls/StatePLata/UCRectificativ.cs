@@ -197,7 +197,7 @@ namespace WinSal.Controls.StatePLata
             int? index = null;
             if (Globals.GetStatPersonal() != null)
             {
-                List<Compute.StatePlataRow> CBData = new StatePlataManager().Search(Globals.GetStatPersonal().IdStatPersonal, null, null, (Compute.TipStatDePlata?)null, "ID_STAT_PLATA ASC");
+                List<Compute.StatePlataRow> CBData = new StatePlataManager().Search(Globals.GetStatPersonal().IdStatPersonal, null, null, (Compute.TipStatDePlata?)null, "ASC");
                 int itemIndex = 0;
                 foreach (Compute.StatePlataRow statPlata in CBData)
                 { 

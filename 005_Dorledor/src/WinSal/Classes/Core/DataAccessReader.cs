@@ -221,6 +221,10 @@ namespace WinSal.Classes.Core
                     {
                         selectFields.Append(" AND ");
                     }
+                    else
+                    {
+                        selectFields.Append(" ");
+                    }
                     selectFields.Append(s);
                 }
             }

@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
                 tipuriCMSchema.TableName,
                  _certMedSchema.IdTipCM.ColumnName,
                 tipuriCMSchema.IdTip.ColumnName,
-                "CMTip");
+                "INNER", "CMTip");
             jTip.AddSelectColumn(tipuriCMSchema.CodIndemnizatie);
             jTip.AddSelectColumn(tipuriCMSchema.TipCM);
 

@@ -253,11 +253,11 @@ namespace WinSal.Classes.Core.ConturiBancare
             #region fieldsCondition
             List<String> fieldsCondition = new List<String>();
 
-            if (persoanaId != null) {fieldsCondition.Add("table1." + this.contBancarSchema.IdPersoana.ColumnName + "=" + persoanaId.Value);}
+            if (persoanaId != null) {fieldsCondition.Add("tbl0." + this.contBancarSchema.IdPersoana.ColumnName + "=" + persoanaId.Value);}
             if (contPreferential != null) { fieldsCondition.Add(this.contBancarSchema.ContPreferential.ToSqlWhere(contPreferential)); }
             // Doubling single quotes keeps the account number inside its N'...' literal.
-            if (String.IsNullOrEmpty(cont) == false) { fieldsCondition.Add("table1." + this.contBancarSchema.Cont.ColumnName + "=N'" + cont.Replace("'", "''") + "'"); }
-            if (statPlataId != null) { fieldsCondition.Add("table1." + this.contBancarSchema.StatPlataId.ColumnName + "=" + statPlataId.Value); }
+            if (String.IsNullOrEmpty(cont) == false) { fieldsCondition.Add("tbl0." + this.contBancarSchema.Cont.ColumnName + "=N'" + cont.Replace("'", "''") + "'"); }
+            if (statPlataId != null) { fieldsCondition.Add("tbl0." + this.contBancarSchema.StatPlataId.ColumnName + "=" + statPlataId.Value); }
             // The staff-list filter uses the joined person table, so it only works with the join
             // from GetSearchJoin.
             if (statPersonalId != null) { fieldsCondition.Add("table2." + personSchema.IDStatPersonal.ColumnName + "=" + statPersonalId.Value); }

@@ -245,7 +245,7 @@ namespace WinSal.Classes.Core.OP
             List<String> sClause = new List<string>();
             if (statPersonalId.HasValue)
             {
-                sClause.Add(String.Format("{0} = {1}", _schema.IdStatPersonal.ColumnName, statPersonalId.Value));
+                sClause.Add(String.Format("tbl0.{0} = {1}", _schema.IdStatPersonal.ColumnName, statPersonalId.Value));
             }
             if (idNomSursaFinantare.HasValue)
             {

@@ -86,7 +86,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             ntaJoin.AddSelectColumn(ntaSchema.TipAsigurat);
             joinList.Add(ntaJoin);
 
-            JoinContainer persoaneJoin = new JoinContainer(pSchema.TableName, m_persIntretinereSchema.IdPersoana.ColumnName, pSchema.IDPersoana.ColumnName, "left", "inner");
+            JoinContainer persoaneJoin = new JoinContainer(pSchema.TableName, m_persIntretinereSchema.IdPersoana.ColumnName, pSchema.IDPersoana.ColumnName, "left", "pers");
             persoaneJoin.AddSelectColumn(pSchema.PersoanaGuid);
             joinList.Add(persoaneJoin);
 
@@ -291,16 +291,16 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
                 whereClauses.Add(String.Format("{0} = 0", m_persIntretinereSchema.FaraDeducere.ColumnName));
 
             if (persoanaId != null)
-                whereClauses.Add(m_persIntretinereSchema.TableName + "." + m_persIntretinereSchema.IdPersoana.ColumnName + " = " + persoanaId.Value);
+                whereClauses.Add("tbl0." + m_persIntretinereSchema.IdPersoana.ColumnName + " = " + persoanaId.Value);
 
             if (!String.IsNullOrEmpty(cnp))
-                whereClauses.Add(m_persIntretinereSchema.TableName + "." + m_persIntretinereSchema.CNP.ColumnName + " = '" + cnp.Replace("'", "''") + "'");
+                whereClauses.Add("tbl0." + m_persIntretinereSchema.CNP.ColumnName + " = '" + cnp.Replace("'", "''") + "'");
 
             if (statPersonalId != null)
-                whereClauses.Add(pSchema.TableName + "." + pSchema.IDStatPersonal.ColumnName + " = " + statPersonalId.Value);
+                whereClauses.Add("pers." + pSchema.IDStatPersonal.ColumnName + " = " + statPersonalId.Value);
 
             if (statPlataId != null)
-                whereClauses.Add(m_persIntretinereSchema.TableName + "." + m_persIntretinereSchema.StatPlataId.ColumnName + " = " + statPlataId.Value);
+                whereClauses.Add("tbl0." + m_persIntretinereSchema.StatPlataId.ColumnName + " = " + statPlataId.Value);
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = 
                 new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
