@@ -65,10 +65,10 @@ namespace WinSal.Controls.d_112.v2_30
             // A default caen shows as an empty box rather than the default member's name;
             // ReadFormData skips parsing when the box is empty, so an unset code stays unset on
             // the way back.
-            this.TextBoxCaenComplet.Text = (d112.angajator.caen != default(Str_caenListSType)) ? d112.angajator.caen.ToString().Replace("_", "") : string.Empty;
-            // Unlike caen, a default caenC is still shown by name, minus underscores, so an unset
+            this.TextBoxCaenComplet.Text = (d112.angajator.caen != default(Str_caenListSType)) ? d112.angajator.caen.ToString().Replace("Item", "") : string.Empty;
+            // Unlike caen, a default caenC is still shown by name, minus its "Item" prefix, so an unset
             // value does not come back empty.
-            this.TextBox11.Text = d112.angajator.caenC.ToString().Replace("_", "");
+            this.TextBox11.Text = d112.angajator.caenC.ToString().Replace("Item", "");
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ReadFormData(Declaratie112Edusal_2_30 declaratieUnica)
@@ -102,10 +102,10 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 try
                 {
-                    // Enum member names carry a leading underscore that SetFormData strips for
+                    // Enum member names carry the "Item" prefix that SetFormData strips for
                     // display; it is put back here before parsing. A text that matches no member
                     // is swallowed silently, leaving caen at its default.
-                    declaratieUnica.dUnica.angajator.caen = (Str_caenListSType)Enum.Parse(typeof(Str_caenListSType), "_" + this.TextBoxCaenComplet.Text);
+                    declaratieUnica.dUnica.angajator.caen = (Str_caenListSType)Enum.Parse(typeof(Str_caenListSType), "Item" + this.TextBoxCaenComplet.Text);
                 }
                 catch
                 {
@@ -115,9 +115,9 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 try
                 {
-                    // Same underscore round trip as caen, but a failed parse here tells the user
+                    // Same "Item" round trip as caen, but a failed parse here tells the user
                     // instead of passing silently; caenC then keeps its default.
-                    declaratieUnica.dUnica.angajator.caenC = (Str_caenListConstrType)Enum.Parse(typeof(Str_caenListConstrType), "_" + this.TextBox11.Text);
+                    declaratieUnica.dUnica.angajator.caenC = (Str_caenListConstrType)Enum.Parse(typeof(Str_caenListConstrType), "Item" + this.TextBox11.Text);
                 }
                 catch
                 {

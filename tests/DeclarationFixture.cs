@@ -1,0 +1,284 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Compute;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.SystemParameters;
+using WinSal.Controls;
+using WinSal.Controls.MainFrame.ManagementulSalarizarii;
+using WinSalUtils;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // The declaration tests (jobs 43-46) share one school data file: made by the program's first
+    // start (as StartupTests), given the employer data the school settings screen saves, and one
+    // working month, 11/2026 (the newest declaration formats), with its staff statement (closed:
+    // Declaratia205Manager makes a year's D205 only when its last month is closed) and its pay
+    // statement, inserted through the program's managers. The globals are set as
+    // FormState.LoadWorkingItems sets them.
+    [CollectionDefinition("Declarations")]
+    public class DeclarationCollection : ICollectionFixture<DeclarationFixture>
+    {
+    }
+
+    public class DeclarationFixture : IDisposable
+    {
+        public const string CodScoala = "DECL4711";
+        public const string CodFiscal = "4711008";
+        public const string DenumireScoala = "Scoala Gimnaziala Nr 1";
+        public const string NumeDeclarant = "Popescu";
+        public const string PrenumeDeclarant = "Ion";
+        public const string FunctieDeclarant = "Director";
+        public static readonly DateTime LunaAn = new DateTime(2026, 11, 1);
+
+        public int IdStatPersonal { get; private set; }
+        public int IdStatPlata { get; private set; }
+
+        public DeclarationFixture()
+        {
+            // A file left by an interrupted run would be opened instead of made.
+            DeleteFiles();
+            try
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.On<FrmConectare>(form =>
+                    {
+                        Field<TextBox>(form, "txtCodScoala").Text = CodScoala;
+                        Field<TextBox>(form, "txtUtilizator").Text = "director";
+                        Field<TextBox>(form, "txtParola").Text = "parola";
+                        ((Button)form.AcceptButton).PerformClick();
+                    });
+                    Assert.True(MultiSDFManager.RunAppStartUp(string.Empty, string.Empty, string.Empty), string.Join(" | ", dialogs.Messages));
+                }
+
+                // The school settings as their screen saves them, then reloaded as at start-up.
+                SetareGeneralaRow setari = new SetareGeneralaManager().Select();
+                setari.CodFiscal = CodFiscal;
+                setari.DenumireScoala = DenumireScoala;
+                setari.NumeReprezentantLegal = NumeDeclarant;
+                setari.PrenumeReprezentantLegal = PrenumeDeclarant;
+                setari.FunctieReprezentantLegal = FunctieDeclarant;
+                new SetareGeneralaManager().UpSert(setari);
+                Assert.True(MultiSDFManager.LoadSetariGenerale());
+
+                // The month's rows, as StatePersonalInitManager and StatePlataInitManager insert them.
+                MultiSDFManager.ResetConnection();
+                // The SQL CE stand-in opens the file whatever the password.
+                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                DataAccess dataAccess = new DataAccess(wrapper);
+                var statPersonal = new StatePersonalRow(LunaAn.Month, LunaAn.Year, CodScoala);
+                new StatePersonalManager().Insert(statPersonal, dataAccess);
+                dataAccess.Insert(new StatePersonalVersiuneSchema(), new StatePersonalVersiuneRow(statPersonal.IdStatPersonal, (int)WinSalUtils.Util.StatusStat.Inchis, 1));
+                var statPlata = new StatePlataRow(20, statPersonal.IdStatPersonal, statPersonal.VersiuneCurenta, TipStatDePlata.Normal);
+                new StatePlataManager().Insert(statPlata, dataAccess);
+                dataAccess.Insert(new StatePlataVersiuniSchema(), new StatePlataVersiuneRow(statPlata.IDStatPlata, (int)WinSalUtils.Util.StatusStat.Inchis, 1));
+                wrapper.CloseConnection();
+
+                SelectWorkingMonth();
+                IdStatPersonal = Globals.GetStatPersonal().IdStatPersonal;
+                IdStatPlata = Globals.GetStatPlata().IDStatPlata;
+                Assert.Equal(LunaAn, Globals.GetStatPersonal().LunaAn);
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// The working month's globals, as FormState.LoadWorkingItems sets them.
+        /// </summary>
+        public void SelectWorkingMonth()
+        {
+            Globals.SetStatPersonal(new StatePersonalManager().SelectWorkingItem());
+            Globals.SetStatPlata(new StatePlataManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal, null));
+            Globals.SetParametriCalcul(new ParametriCalculManager().Select(LunaAn.Month, LunaAn.Year));
+        }
+
+        /// <summary>
+        /// The utilities panel of "Management salarizare", as the main window builds it.
+        /// </summary>
+        public static UCUtilitareMS Utilitare()
+        {
+            return new UCUtilitareMS();
+        }
+
+        public static void Click(UCUtilitareMS utilitare, string button)
+        {
+            Field<SalButton>(utilitare, button).PerformClick();
+        }
+
+        public static void Click(string button)
+        {
+            using (UCUtilitareMS utilitare = Utilitare())
+            {
+                Click(utilitare, button);
+            }
+        }
+
+        /// <summary>
+        /// A handler that has no button in the running layout, called as its button would call it.
+        /// </summary>
+        public static void CallHandler(UCUtilitareMS utilitare, string handler)
+        {
+            typeof(UCUtilitareMS).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(utilitare, new object[] { utilitare, EventArgs.Empty });
+        }
+
+        public static void CallHandler(string handler)
+        {
+            using (UCUtilitareMS utilitare = Utilitare())
+            {
+                CallHandler(utilitare, handler);
+            }
+        }
+
+        public void Dispose()
+        {
+            Globals.SetStatPlata(null);
+            Globals.SetStatPersonal(null);
+            Globals.SetParametriCalcul(null);
+            MultiSDFManager.ResetConnection();
+            DeleteFiles();
+        }
+
+        private static void DeleteFiles()
+        {
+            string folder = ConnectionManager.Instance.SDFFolder;
+            File.Delete(Path.Combine(folder, CodScoala + ".stat.sdf"));
+            File.Delete(Path.Combine(folder, "edupay_" + CodScoala + ".sdf"));
+            File.Delete(Constants.DATABASE_TMP_FILENAME);
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null)
+                {
+                    return (T)field.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal windows a click opens, from inside their message loop: a window of a
+    /// registered type gets its answer once (run after the tick, so a dialog it opens has its own
+    /// loop); a message box is closed and its text recorded. Every window type seen is recorded,
+    /// and so is an error a window's event raised (Application.ThreadException).
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 200 };
+        private readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
+        private readonly HashSet<Form> answered = new HashSet<Form>();
+
+        public List<string> Messages { get; } = new List<string>();
+        public List<string> Errors { get; } = new List<string>();
+        public List<Type> Opened { get; } = new List<Type>();
+
+        public Dialogs()
+        {
+            // An error a window's event raises ends up here, not at the click.
+            Application.ThreadException += OnThreadException;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Visible || answered.Contains(form))
+                    {
+                        continue;
+                    }
+                    answered.Add(form);
+                    Opened.Add(form.GetType());
+                    if (form is EduSalMessageBox)
+                    {
+                        Messages.Add(form.Text + " " + Texts(form));
+                        form.Close();
+                    }
+                    else if (answers.TryGetValue(form.GetType(), out Action<Form> answer))
+                    {
+                        form.BeginInvoke(answer, form);
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// What the windows showed: the types opened and the messages, for a failing assertion.
+        /// </summary>
+        public string Report()
+        {
+            return string.Join(", ", Opened.Select(t => t.Name)) + " | " + string.Join(" | ", Messages.Concat(Errors));
+        }
+
+        public void On<T>(Action<T> answer) where T : Form
+        {
+            answers[typeof(T)] = form => answer((T)form);
+        }
+
+        /// <summary>
+        /// Clicks the window's save button, then closes the window as the user would.
+        /// </summary>
+        public void SaveAndClose<T>(string saveButton) where T : Form
+        {
+            On<T>(form =>
+            {
+                object button = DeclarationFixture.Field<object>(form, saveButton);
+                if (button is SalButton salButton)
+                {
+                    salButton.PerformClick();
+                }
+                else
+                {
+                    ((Button)button).PerformClick();
+                }
+                if (!form.IsDisposed && form.Visible)
+                {
+                    form.Close();
+                }
+            });
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= OnThreadException;
+            timer.Dispose();
+            // A closed modal window is hidden, not disposed; the handlers leave them to the collector.
+            foreach (Form form in answered.Where(form => !form.IsDisposed))
+            {
+                form.Dispose();
+            }
+        }
+
+        private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            Errors.Add(e.Exception.ToString());
+        }
+
+        private static string Texts(Control control)
+        {
+            string text = string.Empty;
+            foreach (Control child in control.Controls)
+            {
+                text += " " + child.Text + Texts(child);
+            }
+            return text;
+        }
+    }
+}

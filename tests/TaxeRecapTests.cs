@@ -1,0 +1,44 @@
+using WinSal.Classes.Core.Taxe;
+using WinSal.Forms.StatePlata;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // Job 46: the "Taxe" button (CalculeazaToateTaxelePrecedent_Click) opens the tax recap of the
+    // pay statement (FrmRecapitulatieTaxeTotal, funding source 0, in total); its save button stores
+    // the recap through TaxeManager as the pay statement's tax row, and the button's StatusChanged
+    // tells the host to refresh once the window is closed.
+    [Collection("Declarations")]
+    public class TaxeRecapTests
+    {
+        private readonly DeclarationFixture fixture;
+
+        public TaxeRecapTests(DeclarationFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        [Fact]
+        public void TheTaxeButtonStoresThePayStatementsTaxRecap()
+        {
+            fixture.SelectWorkingMonth();
+            using var utilitare = DeclarationFixture.Utilitare();
+            int statusChanged = 0;
+            utilitare.StatusChanged += (sender, e) => statusChanged++;
+            string shown;
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.SaveAndClose<FrmRecapitulatieTaxeTotal>("btnSalveaza");
+                DeclarationFixture.Click(utilitare, "buttonCreeazaBugetComplet");
+                shown = dialogs.Report();
+                Assert.True(dialogs.Opened.Contains(typeof(FrmRecapitulatieTaxeTotal)), shown);
+            }
+
+            var rows = new TaxeManager().Search(fixture.IdStatPlata, 0, null);
+            Assert.True(rows.Count == 1, rows.Count + " rows; windows: " + shown);
+            var row = rows[0];
+            Assert.Equal(fixture.IdStatPlata, row.StatPlataId);
+            Assert.Equal(1, statusChanged);
+        }
+    }
+}
