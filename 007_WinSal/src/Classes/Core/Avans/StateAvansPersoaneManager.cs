@@ -423,9 +423,7 @@ namespace WinSal.Classes.Core.Avans
         private void DeleteAvansDetaliu(int idStatAvansPersoane, IDataAccess dAcess)
         {
             var detaliiSchema = new StateAvansDetaliiSchema();
-            // Uses the DELETE alias FROM form accepted by SQL Server. The table name appears both
-            // as the target and as the source.
-            string query = String.Format("DELETE {0} FROM {0} WHERE {1} = {2}", detaliiSchema.TableName, detaliiSchema.IDStatAvansPersoane.ColumnName, idStatAvansPersoane);
+            string query = String.Format("DELETE FROM {0} WHERE {1} = {2}", detaliiSchema.TableName, detaliiSchema.IDStatAvansPersoane.ColumnName, idStatAvansPersoane);
             dAcess.ExecuteNonQuery(query);
         }
 

@@ -1,0 +1,329 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Compute;
+using WinSal.Classes;
+using WinSal.Classes.Core.Avans;
+using WinSal.Classes.Core.Stat;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.DataMapper.Avans;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Controls;
+using WinSal.Controls.Utilitare;
+using WinSal.Forms.Utilitare;
+using WinSalUtils;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // The advance statement tab (jobs 28-31) on the declarations' school file. The tab
+    // (UCStatAvans, as the main window builds it) stands in a window of its own and has its
+    // buttons clicked as a user does; its listener does what FormState.ucStatAvans_StatusChanged
+    // does for the tab (the main window's reload stops at the pay tab, hidden strings, README).
+    // Sending and the server's answers (job 32, StergeAvansServer) reach the network: not tested.
+    // Printing (job 31) cannot run here: RaportStatAvansAlege lists no funding source
+    // (Globals.GetSurseFinantare() is empty on this school file), and the report's data part fails
+    // before the viewer: StateAvansManager.GetRaportStatAvans's select lost its last columns (a
+    // trailing comma, a SQL Server function, tables named StatAvans/StatAvansVersiune), the detail
+    // read (StateAvansDetaliiManager through DataAccessReader2) writes no commas, "inner join JOIN"
+    // and tables the template lacks, and ReportEngine.ReportKeys has no "RaportStatAvans" layout.
+    // Each test leaves the school file as the fixture made it.
+    [Collection("Declarations")]
+    public sealed class AdvanceTests : IDisposable
+    {
+        private readonly DeclarationFixture fixture;
+        private readonly Answers answers = new Answers();
+        private readonly Form host = new Form();
+        private readonly UCStatAvans tab = new UCStatAvans();
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        private readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+
+        public AdvanceTests(DeclarationFixture fixture)
+        {
+            this.fixture = fixture;
+            // The culture Program.Main sets first; the advance's hash is written with it.
+            SelneRia.Cache.RunningCultureName = new CultureInfo("ro-RO");
+            tab.Dock = DockStyle.Fill;
+            host.Controls.Add(tab);
+            tab.StatusChanged += (sender, e) =>
+            {
+                Globals.SetStatAvans(null);
+                if (tab.SelectedItem != null)
+                {
+                    Globals.SetStatAvans(new StateAvansManager().Select((int)tab.SelectedItem));
+                }
+                tab.UpdateControls(e.RefreshAvansuriGrid);
+            };
+            try
+            {
+                host.Show();
+                LoadMonth();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        [Fact]
+        public void GeneratingAnAdvanceWritesItInProgress()
+        {
+            var data = new DateTime(2026, 11, 20);
+            answers.On<FrmStatAvansCreate>(form =>
+            {
+                DeclarationFixture.Field<UCCalendar>(form, "ucCalendar").Value = data;
+                DeclarationFixture.Field<SalButton>(form, "btnCreeazaStatPersonalComenzi").PerformClick();
+            });
+            try
+            {
+                Click("btnGenerare");
+
+                List<StateAvansRow> avansuri = new StateAvansManager().Search(fixture.IdStatPersonal);
+                Assert.True(avansuri.Count == 1, answers.Report());
+                StateAvansRow avans = avansuri[0];
+                Assert.Equal(data, avans.DataAvans);
+                Assert.Equal(DeclarationFixture.CodScoala, avans.CodScoala);
+                Assert.Equal(1, avans.VersiuneCurenta);
+                Assert.Equal((int)Util.StatusStat.InLucru, avans.Stare);
+                Assert.Single(new StateAvansVersiuneManager().Search(avans.IDStatAvans, null));
+                // The tab shows it as the working advance, open for people.
+                Assert.Equal(avans.IDStatAvans, Globals.GetStatAvans()?.IDStatAvans);
+                Assert.True(Button("btnAdauga").Enabled);
+                Assert.True(Button("btnInchide").Enabled);
+            }
+            finally
+            {
+                DeleteAdvances(fixture.IdStatPersonal);
+            }
+        }
+
+        // "Adaugă" inserts the person's row, then FrmAvansPersoane fills it; "Modifică" edits the
+        // selected one; "Şterge" (answered "Da") deletes it with its details.
+        [Fact]
+        public void PeopleAreAddedChangedAndRemoved()
+        {
+            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Ionescu", Prenume = "Maria", CNP = "2800101123456", CodAngajat = "7", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
+            new PersoaneDataMapper().Add(persoana, false);
+            StateAvansRow avans = Avans(fixture.IdStatPersonal, new DateTime(2026, 11, 20));
+            try
+            {
+                LoadMonth();
+                answers.On<FrmAvansPersoane>(form => Save(form, 0, 10, 500m, "avans"));
+                Click("btnAdauga");
+
+                List<StateAvansPersoaneRow> pePers = new StateAvansPersoaneManager().Search(avans.IDStatAvans);
+                Assert.True(pePers.Count == 1, answers.Report());
+                Assert.Equal(persoana.IDPersoana, pePers[0].IDPersoana);
+                Assert.Equal(10, pePers[0].NrZileTotal);
+                Assert.Equal(500m, pePers[0].SumaTotal);
+                Assert.Equal("avans", pePers[0].Comentariu);
+                Assert.Equal(1, Grid().Rows.Count);
+
+                Grid().Rows[0].Selected = true;
+                answers.On<FrmAvansPersoane>(form => Save(form, -1, 12, 750m, "modificat"));
+                Click("btnModifica");
+                StateAvansPersoaneRow modificat = new StateAvansPersoaneManager().Select(pePers[0].IDStatAvansPersoane);
+                Assert.True(modificat.SumaTotal == 750m && modificat.NrZileTotal == 12, answers.Report());
+
+                Grid().Rows[0].Selected = true;
+                Click("btnStergePersoana");
+                Assert.True(new StateAvansPersoaneManager().Search(avans.IDStatAvans).Count == 0, answers.Report());
+                Assert.Equal(0, Grid().Rows.Count);
+            }
+            finally
+            {
+                DeleteAdvances(fixture.IdStatPersonal);
+                new PersoaneDataMapper().Delete(persoana, false);
+            }
+        }
+
+        // An advance is closed only once the server approved it (job 32, network): the approval
+        // is stored here as StatAvansUIManager.GetState stores the server's answer. The month is
+        // an open one (12/2026): an advance of a closed month is not reopened.
+        [Fact]
+        public void AnApprovedAdvanceIsClosedReopenedAndDeleted()
+        {
+            try
+            {
+                new StatePersonalInitManager().Init(12, 2026);
+                StatePersonalRow decembrie = new StatePersonalManager().Search(12, 2026).Single();
+                Globals.SetStatPersonal(decembrie);
+                Globals.SetStatPlata(null);
+                StateAvansRow avans = Avans(decembrie.IdStatPersonal, new DateTime(2026, 12, 10));
+                new StateAvansManager().UpdateStatus(avans.IDStatAvans, Util.StatusStat.Aprobat, Util.TipTrimitere.File, 1, null);
+                LoadMonth();
+
+                var plata = new DateTime(2026, 12, 18);
+                answers.On<FrmStatAvansInchide>(form =>
+                {
+                    DeclarationFixture.Field<UCCalendar>(form, "dpDataStat").Value = plata;
+                    DeclarationFixture.Field<SalButton>(form, "butOkPrint").PerformClick();
+                });
+                Click("btnInchide");
+                StateAvansRow inchis = new StateAvansManager().Select(avans.IDStatAvans);
+                Assert.True(inchis.Stare == (int)Util.StatusStat.Inchis, answers.Report());
+                Assert.Equal(plata, inchis.DataPlata);
+                Assert.True(Button("btnDeschide").Enabled);
+
+                Click("btnDeschide");
+                StateAvansRow redeschis = new StateAvansManager().Select(avans.IDStatAvans);
+                Assert.True(redeschis.Stare == (int)Util.StatusStat.Aprobat, answers.Report());
+                Assert.Equal(Globals.GetStatAvans().DataAvans, Globals.GetDataAvans());
+
+                Click("btnSterge");
+                Assert.True(new StateAvansManager().Search(decembrie.IdStatPersonal).Count == 0, answers.Report());
+                Assert.Empty(new StateAvansVersiuneManager().Search(avans.IDStatAvans, null));
+                Assert.Null(Globals.GetStatAvans());
+            }
+            finally
+            {
+                foreach (StatePersonalRow row in new StatePersonalManager().Search(12, 2026))
+                {
+                    DeleteAdvances(row.IdStatPersonal);
+                    new StatDeleteManager().Delete(row.IdStatPersonal, 0, 0);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            answers.Dispose();
+            Globals.SetStatAvans(null);
+            Globals.SetDataAvans(null);
+            fixture.SelectWorkingMonth();
+            SelneRia.Cache.RunningCultureName = null;
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = uiCulture;
+        }
+
+        /// <summary>
+        /// The tab's month, as FormState.LoadWorkingItems and RefreshControls set it.
+        /// </summary>
+        private void LoadMonth()
+        {
+            tab.SelectAvansuriPeLuna();
+            Globals.SetStatAvans(tab.SelectedItem != null ? new StateAvansManager().Select((int)tab.SelectedItem) : null);
+            tab.UpdateControls(true);
+        }
+
+        private static StateAvansRow Avans(int idStatPersonal, DateTime data)
+        {
+            var avans = new StateAvansRow(data) { IdStatPersonal = idStatPersonal, CodScoala = DeclarationFixture.CodScoala };
+            new StateAvansManager().Init(avans);
+            return avans;
+        }
+
+        private static void DeleteAdvances(int idStatPersonal)
+        {
+            foreach (StateAvansRow avans in new StateAvansManager().Search(idStatPersonal))
+            {
+                StateAvansDeleteManager.Init(avans.IDStatAvans).Delete();
+            }
+        }
+
+        private static void Save(FrmAvansPersoane form, int persoana, int zile, decimal suma, string comentariu)
+        {
+            if (persoana >= 0)
+            {
+                DeclarationFixture.Field<ComboBox>(form, "cboPersoana").SelectedIndex = persoana;
+            }
+            DeclarationFixture.Field<NumericUpDown>(form, "numNrZile").Value = zile;
+            DeclarationFixture.Field<NumericUpDown>(form, "numSuma").Value = suma;
+            DeclarationFixture.Field<TextBox>(form, "txtComentariu").Text = comentariu;
+            DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+        }
+
+        private DataGridView Grid()
+        {
+            return DeclarationFixture.Field<DataGridView>(tab, "dgvStatAvans");
+        }
+
+        private SalButton Button(string name)
+        {
+            return DeclarationFixture.Field<SalButton>(tab, name);
+        }
+
+        private void Click(string button)
+        {
+            answers.Messages.Clear();
+            Button(button).PerformClick();
+        }
+    }
+
+    /// <summary>
+    /// Answers the windows a click opens as Dialogs does, except that a message box is answered
+    /// with its default button ("Da" on a question, "OK" else): the advance's delete asks before
+    /// it deletes, and a closed box answers "no".
+    /// </summary>
+    public sealed class Answers : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
+        private readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
+        private readonly HashSet<Form> answered = new HashSet<Form>();
+
+        public List<string> Messages { get; } = new List<string>();
+        public List<string> Errors { get; } = new List<string>();
+        public List<Type> Opened { get; } = new List<Type>();
+
+        public Answers()
+        {
+            Application.ThreadException += OnThreadException;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Visible || answered.Contains(form))
+                    {
+                        continue;
+                    }
+                    Action<Form> answer;
+                    if (form is EduSalMessageBox)
+                    {
+                        answered.Add(form);
+                        Opened.Add(form.GetType());
+                        Messages.Add(form.Text + ": " + DeclarationFixture.Field<Label>(form, "label1").Text + " " + DeclarationFixture.Field<RichTextBox>(form, "richTextBox1").Text);
+                        form.BeginInvoke((Action)(() => form.AcceptButton.PerformClick()));
+                    }
+                    else if (answers.TryGetValue(form.GetType(), out answer))
+                    {
+                        answered.Add(form);
+                        Opened.Add(form.GetType());
+                        answers.Remove(form.GetType());
+                        form.BeginInvoke(answer, form);
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void On<T>(Action<T> answer) where T : Form
+        {
+            answers[typeof(T)] = form => answer((T)form);
+        }
+
+        public string Report()
+        {
+            return string.Join(", ", Opened.Select(t => t.Name)) + " | " + string.Join(" | ", Messages.Concat(Errors));
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= OnThreadException;
+            timer.Dispose();
+            foreach (Form form in answered.Where(form => !form.IsDisposed))
+            {
+                form.Dispose();
+            }
+        }
+
+        private void OnThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            Errors.Add(e.Exception.ToString());
+        }
+    }
+}
