@@ -27,7 +27,7 @@ namespace WinSal.Tests
         }
 
         [Fact]
-        public void NothingOpensWithoutAPayStatementAndAnUnreadableD112IsDeleted()
+        public void NothingOpensWithoutAPayStatement()
         {
             using var utilitare = DeclarationFixture.Utilitare();
             int statusChanged = 0;
@@ -51,7 +51,13 @@ namespace WinSal.Tests
             {
                 fixture.SelectWorkingMonth();
             }
+        }
 
+        [Fact]
+        public void AnUnreadableD112IsDeletedBeforeItIsBuiltAgain()
+        {
+            using var utilitare = DeclarationFixture.Utilitare();
+            fixture.SelectWorkingMonth();
             var manager = new Declaratia112Manager_2_30();
             manager.DeleteByStatPlataId(fixture.IdStatPlata);
             const string unreadable = "<declaratieUnica";

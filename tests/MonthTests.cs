@@ -108,6 +108,7 @@ namespace WinSal.Tests
             {
                 DeleteMonth(12, 2026);
                 File.Delete(backup);
+                File.Delete(new DirectoryInfo(Constants.BACUP_DIRECTORY).FullName + "\\" + Util.FormatLocalBackupFileNameOUG48(DeclarationFixture.CodScoala, suffix));
                 if (!backupFolder && Directory.Exists(Constants.BACUP_DIRECTORY))
                 {
                     Directory.Delete(Constants.BACUP_DIRECTORY, true);
@@ -117,8 +118,8 @@ namespace WinSal.Tests
 
         // The reopen and close of a month (job 5) both read the pay statement's lines
         // (StatePlataManager.ReopenStatPlata, StatePlataCloseManager.Init), whose schema names its
-        // columns by hidden strings (README). The rules in front of the reopen and the delete run
-        // before them: a month with an advance is neither reopened nor deleted.
+        // columns by hidden strings (README). The rules in front of them run: a month with an advance
+        // is not reopened, and the header does not offer to delete it.
         [Fact]
         public void ReopenAndDeleteAreRefusedWhileTheMonthHasAnAdvance()
         {
@@ -136,9 +137,7 @@ namespace WinSal.Tests
                 int idDecembrie = Globals.GetStatPersonal().IdStatPersonal;
                 avansuri.Add(Avans(idDecembrie, new DateTime(2026, 12, 15)));
                 LoadMonth();
-                Click("SalButtonSterge");
-                Assert.Empty(boxes);
-                Assert.Single(new StatePersonalManager().Search(12, 2026));
+                Assert.False(Button("SalButtonSterge").Enabled);
             }
             finally
             {

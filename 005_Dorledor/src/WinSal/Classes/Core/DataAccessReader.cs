@@ -183,10 +183,11 @@ namespace WinSal.Classes.Core
 
             selectFields.Append(" from " + tableSchema.TableName + " " + PARENT_TABLE_ALIAS);
             selectFields.Append(joinTableFieldsAppender);
-            // A column the parent table shares with a joined one is ambiguous bare; the filters and order columns name the parent's (schema.X), so it gets the parent alias.
+            // A column the parent table shares with a joined one is ambiguous bare; a filter piece's leading column and
+            // an ORDER BY column name the parent's (schema.X, as the convertors write them), so they get the parent alias.
             List<string> shared = joinTables == null ? new List<string>() : parentColumns.Select(c => c.ColumnName).Where(n => joinTables.Any(j => j.JoinColumns.Values.Concat(j.Columns.Select(c => c.ColumnName)).Contains(n, StringComparer.OrdinalIgnoreCase))).ToList();
             if (filter != null && shared.Count > 0)
-                filter = filter.Select(s => s == null ? s : Regex.Replace(s, @"(?<![\w.@'\[])(\[?)(" + string.Join("|", shared.Select(Regex.Escape)) + @")\b(?![\w.(])", PARENT_TABLE_ALIAS + ".$1$2", RegexOptions.IgnoreCase)).ToList();
+                filter = filter.Select(s => s == null ? s : Regex.Replace(s, @"(^\s*(?:(?:AND|OR)\s+)?\(?\s*|\bORDER\s+BY\s+)(\[?)(" + string.Join("|", shared.Select(Regex.Escape)) + @")\b(?![\w.(])", "$1" + PARENT_TABLE_ALIAS + ".$2$3", RegexOptions.IgnoreCase)).ToList();
             appendFilter(filter, selectFields);
             appendOrderByColumns(orderByColumns, selectFields, parentColumns.Where(c => shared.Contains(c.ColumnName)).ToList());
 

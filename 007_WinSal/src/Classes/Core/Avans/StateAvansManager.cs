@@ -99,7 +99,7 @@ namespace WinSal.Classes.Core.Avans
             // Joining on the current version and filtering on the maximum version keeps only the
             // advance's latest version row. If the current version is not the latest, no row is
             // returned.
-            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM EduSal_StateAvansCO_Versiuni avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
+            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM " + WinSal.Classes.DataMapper.Avans.StateAvansVersiuneSchema.TABLE_NAME + " avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
 
             var join = GetStateAvansJoinContainer();
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 
@@ -120,7 +120,7 @@ namespace WinSal.Classes.Core.Avans
         public StateAvansRow SelectWorkingItemLast()
         {
             List<string> filter = new List<string>();
-            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM EduSal_StateAvansCO_Versiuni avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
+            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM " + WinSal.Classes.DataMapper.Avans.StateAvansVersiuneSchema.TABLE_NAME + " avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
             var join = GetStateAvansJoinContainer();
 
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 
@@ -141,7 +141,7 @@ namespace WinSal.Classes.Core.Avans
         {
             List<string> filter = new List<string>();
             filter.Add(string.Format("{0} = {1}", schema.IdStatPersonal.ColumnName, idStatPersonal));
-            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM EduSal_StateAvansCO_Versiuni avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
+            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM " + WinSal.Classes.DataMapper.Avans.StateAvansVersiuneSchema.TABLE_NAME + " avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
             var join = GetStateAvansJoinContainer();
 
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 
@@ -162,7 +162,7 @@ namespace WinSal.Classes.Core.Avans
         {
             List<string> filter = new List<string>();
             filter.Add(string.Format("{1} = {0}", avansId, schema.IDStatAvans.ColumnName));
-            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM EduSal_StateAvansCO_Versiuni avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
+            filter.Add("tbl1.Versiune = (SELECT MAX(avn.Versiune) FROM " + WinSal.Classes.DataMapper.Avans.StateAvansVersiuneSchema.TABLE_NAME + " avn WHERE avn.IDStatAvans = tbl0.IDStatAvans)");
             var join = GetStateAvansJoinContainer();
 
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 

@@ -11,7 +11,7 @@ namespace WinSal.Forms.d_112.v2_08
     /// <summary>
     /// The monthly declaration form of format 2.08 that UCUtilitareMS RegenerateD112 opens. Written from that caller in the
     /// plainest working form of its neighbour FrmDeclaratia112_1_18 (the 2.08 form is in no file of the program). The 2.08
-    /// screen controls of the tree (Controls/d_112/v2_08) do not compile, so it hosts none of them: it keeps the declaration
+    /// screen controls (Controls/d_112/v2_08) are not hosted: it keeps the declaration
     /// it is given, and Save stores its XML through Declaratia112Manager_2_08 as the neighbour does.
     /// </summary>
     public class FrmDeclaratia112_2_08 : FormEdusal

@@ -104,21 +104,11 @@ namespace WinSal.Forms.d_205.v2_00
             {
                 luni.Add(new DateTime(An, index + 1, 1));
             }
-            if (luni.Count == 0)
-            {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentionare, Text, "Selectați cel puțin o lună.");
-                return;
-            }
 
             List<string> cnpuri = new List<string>();
             foreach (int index in clbPersoane.CheckedIndices)
             {
                 cnpuri.Add(cnpuriFisier[index]);
-            }
-            if (cnpuri.Count == 0)
-            {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentionare, Text, "Nu a fost selectată nicio persoană.");
-                return;
             }
 
             LuniSelectate = luni;
@@ -170,7 +160,7 @@ namespace WinSal.Forms.d_205.v2_00
             this.cbToate.Location = new Point(192, 12);
             this.cbToate.Name = "cbToate";
             this.cbToate.Size = new Size(160, 20);
-            this.cbToate.Text = "Toate persoanele";
+            this.cbToate.Text = "Toate selectate";
             this.cbToate.Click += new EventHandler(this.cbToate_Click);
             // 
             // btnImporta
