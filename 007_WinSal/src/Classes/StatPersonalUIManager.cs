@@ -604,7 +604,7 @@ namespace WinSal.Classes
                 {
                     if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Mesaje.EDSD_0269_HEADER,
                         string.Format(Mesaje.EDSD_0269, Globals.GetStatPersonal().VersiuneCurenta + 1, Environment.NewLine))
-                        != DialogResult.OK)
+                        != DialogResult.Yes)
                     {
                         return;
                     }
@@ -615,7 +615,7 @@ namespace WinSal.Classes
                 string confirmStergere = string.Format(Mesaje.EDSD_0272, codAngajat, nume, prenume);
                                 
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Mesaje.EDSD_0272_HEADER, confirmStergere)
-                    != DialogResult.OK)
+                    != DialogResult.Yes)
                 {
                     return;
                 }

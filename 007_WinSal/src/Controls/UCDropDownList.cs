@@ -8,22 +8,6 @@ namespace WinSal.Controls
 	/// </summary>
 	public class UCDropDownList : UCDropDownListControl
 	{
-		/// <summary>
-		/// The screens' designers give these lists a transparent back colour, which a combo box cannot
-		/// show (setting it throws): the list keeps its own colour then.
-		/// </summary>
-		public override System.Drawing.Color BackColor
-		{
-			get { return base.BackColor; }
-			set
-			{
-				if (value.A == 255)
-				{
-					base.BackColor = value;
-				}
-			}
-		}
-
 		public int ItemsCount
 		{
 			get { return Items.Count; }

@@ -107,6 +107,16 @@ namespace WinSal.Forms
         {
             try
             {
+                // Each tab writes its boxes back into the manager first; IPersonControl names only
+                // SetFormData, and the tabs have ReadFormData(PersonEditManager) beside it.
+                foreach (IPersonControl personControl in personControls)
+                {
+                    System.Reflection.MethodInfo readFormData = personControl.GetType().GetMethod("ReadFormData", new[] { typeof(PersonEditManager) });
+                    if (readFormData != null)
+                    {
+                        readFormData.Invoke(personControl, new object[] { manager });
+                    }
+                }
                 Dictionary<string, string> erori = manager.ValidateFormdata();
                 if (erori != null && erori.Count > 0)
                 {

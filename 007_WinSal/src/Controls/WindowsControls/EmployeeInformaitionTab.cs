@@ -672,7 +672,7 @@ namespace WinSal.Controls.WindowsControls
             string[] parts = aValue.ToString("F", System.Globalization.CultureInfo.InvariantCulture).Split(new char[] { '.' });
             if (placesLength > 0)
             {
-                maskBuilder.Append(".".Substring(0, placesLength + 1));
+                maskBuilder.Append(".0000".Substring(0, placesLength + 1));
                 string decPortion = parts.Length == 1 ? string.Empty : parts[1];
                 if (decPortion.Length < placesLength)
                 {

@@ -18,6 +18,22 @@ namespace WinSal.Controls.WindowsControls
     /// </summary>
     public class UCDropDownListControl : ComboBox, IDropDown<int>
     {
+        /// <summary>
+        /// The screens' designers give these lists a transparent back colour, which a combo box cannot
+        /// show (setting it throws): the list keeps its own colour then.
+        /// </summary>
+        public override System.Drawing.Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                if (value.A == 255)
+                {
+                    base.BackColor = value;
+                }
+            }
+        }
+
         List<int> _sourceIdentifier = new List<int>();
         List<object> _sourceTags = new List<object>();
 

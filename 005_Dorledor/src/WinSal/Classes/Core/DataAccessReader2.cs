@@ -72,11 +72,11 @@ namespace WinSal.Classes.Core
 
         private static void WriteColumnsToQuery(List<DBColumn> columns, StringBuilder query)
         {
+            string separator = string.Empty;
             foreach (DBColumn dbColumn in columns)
             {
-                // Columns are separated only by a space, not a comma; a list of more than one
-                // column therefore depends on what ColumnName itself contains.
-                query.Append(dbColumn.TableAlias + "." + dbColumn.ColumnName + " ");
+                query.Append(separator + dbColumn.TableAlias + "." + dbColumn.ColumnName + " ");
+                separator = ", ";
             }
         }
         private static void WriteJoinsToQuery(DBJoinContainer[] joinContainer, StringBuilder query, Dictionary<string, object> queryParameters)
