@@ -1,0 +1,587 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Compute;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.CM;
+using WinSal.Classes.Core.ConturiBancare;
+using WinSal.Classes.Core.Communication;
+using WinSal.Classes.Core.DataExport;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.DataMapper.ConturiPlatitor;
+using WinSal.Classes.DataMapper.DataExport;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.DataMapper.Nomenclatures.Row;
+using WinSal.Classes.DataMapper.SystemParameters;
+using WinSal.Controls;
+using WinSal.Controls.MainFrame.ManagementulSalarizarii;
+using WinSal.Controls.MainFrame.SetariGenerale;
+using WinSal.Controls.Setari;
+using WinSal.Forms;
+using WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic;
+using WinSal.Forms.MainFrame._04.Setari.SetariBanca.UILogic;
+using WinSal.Forms.Setari.ExportData;
+using WinSalUtils;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // The settings jobs 49-54 on the declarations' school file: "Setări MS" (UCTabSetariMS:
+    // calculation parameters, medical-leave types, export templates), the bank settings window and
+    // "Setări generale" (UCTabSetariGenerale). Their buttons are clicked as the user does; the file
+    // dialogs and the message boxes they open (Mono's own windows) are answered from inside their
+    // message loop. The online updates reach the ministry's server and are not run. Not reached:
+    // the salary grids' updates (job 50): every grid's IncarcaNomenclatorOffline/Online body is
+    // empty in the checkout, the grids only list. Each test leaves the school file as the fixture
+    // made it and deletes the files it writes.
+    [Collection("Declarations")]
+    public sealed class SettingsTests : IDisposable
+    {
+        private readonly DeclarationFixture fixture;
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "tset_" + Guid.NewGuid().ToString("N"));
+        // Mono's file dialog writes the files it opened into the user's WinForms settings.
+        private readonly string mwfConfig = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config");
+        private readonly byte[] mwfConfigBefore;
+
+        public SettingsTests(DeclarationFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.SelectWorkingMonth();
+            Directory.CreateDirectory(folder);
+            mwfConfigBefore = File.Exists(mwfConfig) ? File.ReadAllBytes(mwfConfig) : null;
+        }
+
+        public void Dispose()
+        {
+            fixture.SelectWorkingMonth();
+            Directory.Delete(folder, true);
+            // Mono keeps the dialog's history in memory and writes it when the process ends
+            // (MWFConfig's finalizer, which ignores a failed write): it is pointed at the deleted
+            // folder, and the file is put back as it was.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig+MWFConfigInstance")
+                ?.GetField("full_file_name", BindingFlags.Static | BindingFlags.NonPublic)?.SetValue(null, Path.Combine(folder, "mwf_config"));
+            if (mwfConfigBefore != null)
+            {
+                File.WriteAllBytes(mwfConfig, mwfConfigBefore);
+            }
+            else
+            {
+                File.Delete(mwfConfig);
+            }
+        }
+
+        // Job 49: "Actualizare Offline" of the calculation parameters reads a nomenclature file as
+        // the ministry's server sends it (NomenclatoareServerSender.ToBinary), stores the months it
+        // carries (ParametriCalculManager.UpsertByLunaAn) with its version; the panel reads its
+        // fields again.
+        [Fact]
+        public void OfflineUpdateStoresTheParametersOfTheFile()
+        {
+            var versiuni = new VersiuniNomenclatoareManager();
+            VersiuniNomenclatoareRow versiuneInainte = versiuni.Search(1, null);
+            int versiune = (versiuneInainte == null ? 0 : versiuneInainte.Versiune) + 1;
+            ParametriCalculRow luna = new ParametriCalculManager().Select(11, 2026);
+
+            var trimis = new NomenclatoareServerSender { VersiuneParametriGenerali = versiune };
+            trimis.ParametriGenerali.Add(new ParametriCalculRow
+            {
+                Luna = 1,
+                An = 2027,
+                ProcentCAS = 0.25m,
+                ProcentSanatate = 0.1m,
+                ProcentImpozit = 0.1m,
+                ProcentContributieAsiguratorieMunca = 0.0225m,
+                SalariulMinimPeEconomie = 4325m,
+                SalariulMediuPeEconomie = 9000m,
+                NrMediuLunaOreLucratoare = 8m,
+            });
+            string file = Path.Combine(folder, "parametri.xml");
+            File.WriteAllBytes(file, trimis.ToBinary());
+
+            try
+            {
+                using (var tab = new UCTabSetariMS())
+                using (var dialogs = new Dialogs())
+                {
+                    AnswerFileDialog(dialogs, file);
+                    DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<UCParametriGenerali>(tab, "ucParametriGenerali"), "btActualizareOffline").PerformClick();
+
+                    Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains(Mesaj("EDSD_3153")), dialogs.Report());
+                    Assert.Empty(dialogs.Errors);
+                }
+
+                ParametriCalculRow citit = new ParametriCalculManager().Select(1, 2027);
+                Assert.True(citit.IdParametru > 0, "no parameters stored for 1/2027");
+                Assert.Equal(0.25m, citit.ProcentCAS);
+                Assert.Equal(0.0225m, citit.ProcentContributieAsiguratorieMunca);
+                Assert.Equal(4325m, citit.SalariulMinimPeEconomie);
+                Assert.Equal(versiune, versiuni.Search(1, null).Versiune);
+                // The working month is not in the file: its parameters stay as they were.
+                Assert.Equal(luna.ProcentCAS, Globals.GetParametriCalcul().ProcentCAS);
+                Assert.Equal(luna.ProcentCAS, new ParametriCalculManager().Select(11, 2026).ProcentCAS);
+            }
+            finally
+            {
+                // As the fixture writes: the SQL CE stand-in opens the file whatever the password.
+                MultiSDFManager.ResetConnection();
+                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                var dataAccess = new DataAccess(wrapper);
+                ParametriCalculRow adaugat = new ParametriCalculManager().Select(1, 2027);
+                if (adaugat.IdParametru > 0)
+                {
+                    dataAccess.Delete(new ParametriCalculSchema().TableName, "IdParametru", adaugat.IdParametru);
+                }
+                VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(1, null);
+                if (versiuneInainte != null)
+                {
+                    versiuni.UpSert(versiuneInainte);
+                }
+                else if (versiuneDupa != null)
+                {
+                    dataAccess.Delete("VersiuniNomenclatoare", "NomID", versiuneDupa.NomID);
+                }
+                wrapper.CloseConnection();
+            }
+        }
+
+        // Job 49's rule: a file whose version is not newer than the stored one, or that carries
+        // no month, is refused with a message and nothing is stored.
+        [Fact]
+        public void OfflineUpdateRefusesAnOldVersionOrAnEmptyFile()
+        {
+            var versiuni = new VersiuniNomenclatoareManager();
+            VersiuniNomenclatoareRow versiuneInainte = versiuni.Search(1, null);
+            int versiune = versiuneInainte == null ? 0 : versiuneInainte.Versiune;
+            string file = Path.Combine(folder, "parametri.xml");
+            try
+            {
+                // The stored version, as an earlier update left it.
+                versiuni.UpSert(new VersiuniNomenclatoareRow { TipNomenclator = 1, Versiune = versiune + 5 });
+                var cazuri = new[]
+                {
+                    (versiune + 5, true, Mesaj("EDSD_3121")),
+                    (versiune + 4, true, Mesaj("EDSD_3129")),
+                    (versiune + 6, false, Mesaj("EDSD_3144")),
+                };
+                foreach (var (versiuneFisier, cuLuna, mesaj) in cazuri)
+                {
+                    var trimis = new NomenclatoareServerSender { VersiuneParametriGenerali = versiuneFisier };
+                    if (cuLuna)
+                    {
+                        trimis.ParametriGenerali.Add(new ParametriCalculRow { Luna = 1, An = 2027, ProcentCAS = 0.25m });
+                    }
+                    File.WriteAllBytes(file, trimis.ToBinary());
+                    using (var tab = new UCTabSetariMS())
+                    using (var dialogs = new Dialogs())
+                    {
+                        AnswerFileDialog(dialogs, file);
+                        DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<UCParametriGenerali>(tab, "ucParametriGenerali"), "btActualizareOffline").PerformClick();
+                        Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains(mesaj), versiuneFisier + ": " + dialogs.Report());
+                    }
+                    Assert.Equal(0, new ParametriCalculManager().Select(1, 2027).IdParametru);
+                    Assert.Equal(versiune + 5, versiuni.Search(1, null).Versiune);
+                }
+            }
+            finally
+            {
+                MultiSDFManager.ResetConnection();
+                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                var dataAccess = new DataAccess(wrapper);
+                ParametriCalculRow adaugat = new ParametriCalculManager().Select(1, 2027);
+                if (adaugat.IdParametru > 0)
+                {
+                    dataAccess.Delete(new ParametriCalculSchema().TableName, "IdParametru", adaugat.IdParametru);
+                }
+                VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(1, null);
+                if (versiuneInainte != null)
+                {
+                    versiuni.UpSert(versiuneInainte);
+                }
+                else if (versiuneDupa != null)
+                {
+                    dataAccess.Delete("VersiuniNomenclatoare", "NomID", versiuneDupa.NomID);
+                }
+                wrapper.CloseConnection();
+            }
+        }
+
+        // Job 51: the offline update of the medical-leave types stores the file's types as the
+        // active ones (the types active before are kept, inactive) with the file's version, and
+        // the panel lists them. The "Actualizare Offline" button itself cannot open its file
+        // dialog here: the dialog's filter is a hidden string (StringTable.Get(22778)), which
+        // WinForms refuses as a filter; the test calls what the button calls with the chosen
+        // file, UCTipuriCM.IncarcaNomenclatorOffline.
+        [Fact]
+        public void OfflineUpdateStoresTheMedicalLeaveTypesOfTheFile()
+        {
+            var versiuni = new VersiuniNomenclatoareManager();
+            VersiuniNomenclatoareRow versiuneInainte = versiuni.Search(2, null);
+            int versiune = (versiuneInainte == null ? 0 : versiuneInainte.Versiune) + 1;
+            var manager = new TipuriCMManager();
+            List<TipuriCMRow> inainte = manager.SearchAll();
+            List<int> activeInainte = inainte.Where(t => t.IsActive).Select(t => t.IdTip).ToList();
+
+            var trimis = new NomenclatoareServerSender { VersiuneTipuriCM = versiune };
+            trimis.TipuriCM.Add(new TipuriCMRow
+            {
+                CodIndemnizatie = "T51",
+                Denumire = "Boala obisnuita tset",
+                CodMedicalLegislatie = "01",
+                ZilePlatiteDinFS = 5,
+                Procent = 75m,
+                ValabilDeLa = new DateTime(2026, 1, 1),
+                ValabilPanaLa = new DateTime(2100, 1, 1),
+            });
+            string file = Path.Combine(folder, "tipuricm.xml");
+            File.WriteAllBytes(file, trimis.ToBinary());
+
+            try
+            {
+                using (var tab = new UCTabSetariMS())
+                using (var dialogs = new Dialogs())
+                {
+                    UCTipuriCM tipuri = DeclarationFixture.Field<UCTipuriCM>(tab, "ucTipuriCM");
+                    using (var fs = new FileStream(file, FileMode.Open, FileAccess.Read))
+                    {
+                        tipuri.IncarcaNomenclatorOffline(fs);
+                    }
+                    Assert.True(dialogs.Messages.Count == 1, dialogs.Report());
+                    Assert.Empty(dialogs.Errors);
+                }
+
+                List<TipuriCMRow> dupa = manager.SearchAll();
+                TipuriCMRow nou = dupa.Single(t => !inainte.Any(v => v.IdTip == t.IdTip));
+                Assert.Equal("T51", nou.CodIndemnizatie);
+                Assert.Equal(75m, nou.Procent);
+                Assert.Equal(5, nou.ZilePlatiteDinFS);
+                Assert.True(nou.IsActive);
+                Assert.Equal(new DateTime(2026, 1, 1), nou.ValabilDeLa);
+                Assert.Equal(versiune, versiuni.Search(2, null).Versiune);
+            }
+            finally
+            {
+                MultiSDFManager.ResetConnection();
+                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                var dataAccess = new DataAccess(wrapper);
+                foreach (TipuriCMRow tip in manager.SearchAll())
+                {
+                    if (!inainte.Any(v => v.IdTip == tip.IdTip))
+                    {
+                        dataAccess.Delete("TipuriCM", "IdTip", tip.IdTip);
+                    }
+                    else if (activeInainte.Contains(tip.IdTip) && !tip.IsActive)
+                    {
+                        tip.IsActive = true;
+                        dataAccess.Update(new WinSal.Classes.DataMapper.CM.TipuriCMSchema(), tip);
+                    }
+                }
+                VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(2, null);
+                if (versiuneInainte != null)
+                {
+                    versiuni.UpSert(versiuneInainte);
+                }
+                else if (versiuneDupa != null)
+                {
+                    dataAccess.Delete("VersiuniNomenclatoare", "NomID", versiuneDupa.NomID);
+                }
+                wrapper.CloseConnection();
+            }
+        }
+
+        // Job 52: "Setări bancă" (FrmSetariBanca, as the payment orders' screen opens it with its
+        // model): a new bank is saved with the BIC chosen from the BIC list, then opened again by
+        // its id, where it lists its payer accounts (ConturiPlatitorManager), and renamed; the
+        // bank row is read back through NomBanciManager. Not reached: an
+        // IBAN (the collector account here, the payer accounts of FrmConturiPlatitor), since
+        // ValidationUtils.ValidareContIBANAndBanca compares its country prefix with the text
+        // Mesaje.EDSD_3240, which is not in the checkout, so every IBAN is refused.
+        [Fact]
+        public void BankSettingsSaveANewBankThenItsChange()
+        {
+            const string bic = "TSETRO22";
+            // The BIC list comes from the nomenclature the updates fill; the school file made from
+            // the template has none, so the test gives it one BIC.
+            MultiSDFManager.ResetConnection();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            List<string> conturiAfisate = null;
+            int idBic = (int)dataAccess.Insert(new WinSal.Classes.DataMapper.Nomenclatures.NomCodBICSchema(), new WinSal.Classes.DataMapper.Nomenclatures.NomCodBICRow { CodBIC = bic, Banca = "Banca tset" }).Value;
+            wrapper.CloseConnection();
+            try
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.On<FrmSetariBanca>(form =>
+                    {
+                        ComboBox coduri = DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC");
+                        coduri.SelectedIndex = coduri.Items.Cast<object>().ToList().FindIndex(item => item is BancaBIC b && b.BIC == bic);
+                        DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = "Banca tset";
+                        DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
+                        if (!form.IsDisposed && form.Visible)
+                        {
+                            form.Close();
+                        }
+                    });
+                    using (var frm = new FrmSetariBanca())
+                    {
+                        frm.Model = new SetariBancaModel(null, true);
+                        frm.ShowDialog();
+                    }
+                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                }
+                List<NomBanciRow> banci = new NomBanciManager().Search(bic, null);
+                Assert.True(banci.Count == 1, "no bank saved");
+                Assert.Equal("Banca tset", banci[0].NumeBanca);
+                // A payer account of the bank, as the treasury's account scripts write them (those
+                // scripts are hidden strings); the opened bank lists it.
+                var cont = new ConturiPlatitorRow { BancaId = banci[0].IdBanca, IdNomSursaFinantare = 1, Cont = "RO49TSET1B31007593840000" };
+                new ConturiPlatitorManager().Insert(cont);
+
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.On<FrmSetariBanca>(form =>
+                    {
+                        // A saved bank keeps its BIC: the list is closed to changes.
+                        Assert.False(DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC").Enabled);
+                        conturiAfisate = DeclarationFixture.Field<DataGridView>(form, "gridConturiPlatitor").Rows.Cast<DataGridViewRow>()
+                            .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToList();
+                        DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = "Banca tset modificata";
+                        DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
+                        if (!form.IsDisposed && form.Visible)
+                        {
+                            form.Close();
+                        }
+                    });
+                    using (var frm = new FrmSetariBanca())
+                    {
+                        frm.Model = new SetariBancaModel(banci[0].IdBanca, true);
+                        frm.ShowDialog();
+                    }
+                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                }
+                Assert.True(conturiAfisate.Count == 1 && conturiAfisate[0].Contains("RO49TSET1B31007593840000"), string.Join(" / ", conturiAfisate));
+                NomBanciRow citit = new NomBanciManager().Select(banci[0].IdBanca);
+                Assert.Equal("Banca tset modificata", citit.NumeBanca);
+                Assert.Equal(bic, citit.CodBanca);
+            }
+            finally
+            {
+                MultiSDFManager.ResetConnection();
+                wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                dataAccess = new DataAccess(wrapper);
+                foreach (NomBanciRow banca in new NomBanciManager().Search(bic, null))
+                {
+                    new ConturiPlatitorManager().DeleteByBanca(banca.IdBanca, dataAccess);
+                    dataAccess.Delete("NomBanci", "IdBanca", banca.IdBanca);
+                }
+                dataAccess.Delete("NomCodBIC", "IDNomBIC", idBic);
+                wrapper.CloseConnection();
+            }
+        }
+
+        // Job 53: a template is added ("Adaugă": FrmExportTemplateEdit), exported to a file
+        // ("Exportă"), deleted ("Şterge") and imported back from the file ("Importă"): the template
+        // and its fields come back from the file as they were saved.
+        [Fact]
+        public void ExportTemplateIsAddedExportedDeletedAndImportedBack()
+        {
+            const string nume = "Sablon tset";
+            string file = Path.Combine(folder, "sablon.xml");
+            var manager = new ExportTemplateManager();
+            using (var form = new Form())
+            using (var dialogs = new Dialogs())
+            {
+                try
+                {
+                    var sabloane = new UCDataExportTemplates();
+                    form.Controls.Add(sabloane);
+                    form.Show();
+                    Application.DoEvents();
+                    DataGridView grid = DeclarationFixture.Field<DataGridView>(sabloane, "gridSabloane");
+
+                    dialogs.On<FrmExportTemplateEdit>(edit =>
+                    {
+                        ExportTemplateRow nou = DeclarationFixture.Field<ExportTemplateRow>(edit, "_template");
+                        nou.TemplateName = nume;
+                        nou.ExportSeparator = ";";
+                        nou.SeparatorZecimale = ",";
+                        nou.TemplateFields.Add(new ExportTemplateFieldRow { TemplateFieldTypeId = 1, FieldName = "CNP", FieldTitle = "CNP", FieldOrder = 1, ColumnCaption = "Cod numeric personal", Length = 13 });
+                        DeclarationFixture.Field<Button>(edit, "btnSalveaza").PerformClick();
+                    });
+                    Click(sabloane, "btnAdauga");
+                    List<ExportTemplateRow> adaugate = manager.Search(nume);
+                    Assert.True(adaugate.Count == 1, dialogs.Report());
+                    ExportTemplateRow salvat = manager.Select(adaugate[0].IdTemplate);
+                    Assert.Equal("Cod numeric personal", salvat.TemplateFields.Single().ColumnCaption);
+
+                    Select(grid, salvat.IdTemplate);
+                    AnswerFileDialog(dialogs, file);
+                    Click(sabloane, "btnExporta");
+                    Assert.True(File.Exists(file), dialogs.Report());
+
+                    Select(grid, salvat.IdTemplate);
+                    Click(sabloane, "btnSterge");
+                    Assert.True(manager.Search(nume).Count == 0, dialogs.Report());
+                    Assert.Empty(new ExportTemplateFieldManager().Search(salvat.IdTemplate));
+
+                    AnswerFileDialog(dialogs, file);
+                    Click(sabloane, "btnImporta");
+                    List<ExportTemplateRow> importate = manager.Search(nume);
+                    Assert.True(importate.Count == 1, dialogs.Report());
+                    ExportTemplateRow importat = manager.Select(importate[0].IdTemplate);
+                    Assert.NotEqual(salvat.IdTemplate, importat.IdTemplate);
+                    Assert.Equal(";", importat.ExportSeparator);
+                    ExportTemplateFieldRow camp = importat.TemplateFields.Single();
+                    Assert.Equal("CNP", camp.FieldName);
+                    Assert.Equal("Cod numeric personal", camp.ColumnCaption);
+                    Assert.Equal(13, camp.Length);
+                    Assert.True(grid.Rows.Cast<DataGridViewRow>().Any(r => (int)r.Cells[0].Value == importat.IdTemplate), "the list does not show the imported template");
+                    Assert.Empty(dialogs.Errors);
+                }
+                finally
+                {
+                    foreach (ExportTemplateRow ramas in manager.Search(nume))
+                    {
+                        manager.Delete(ramas.IdTemplate);
+                    }
+                }
+            }
+        }
+
+        // Job 54: "Salvează" of the school settings stores the SIIIR code and the risk rate the
+        // main window checks at start-up (ValidareCodSIIIR, ValidareTarifDeRisc), in the settings
+        // row and in the settings the program holds.
+        [Fact]
+        public void SavingTheSchoolSettingsStoresTheSIIIRCodeAndRiskRate()
+        {
+            SetareGeneralaRow inainte = new SetareGeneralaManager().Select();
+            var boxes = new List<string>();
+            try
+            {
+                using (var tab = new UCTabSetariGenerale())
+                using (var dialogs = new Dialogs())
+                {
+                    AnswerMessageBox(dialogs, boxes);
+                    tab.Reload();
+                    DeclarationFixture.Field<TextBox>(tab, "txtCodSIIIR").Text = "1234567890";
+                    DeclarationFixture.Field<TextBox>(tab, "txtTarifDeRisc").Text = 0.25m.ToString(CultureInfo.CurrentCulture);
+                    DeclarationFixture.Field<SalButton>(tab, "btnSalveaza").PerformClick();
+                    Assert.True(boxes.Count == 0, string.Join(" | ", boxes) + " | " + dialogs.Report());
+                }
+
+                SetareGeneralaRow citit = new SetareGeneralaManager().Select();
+                Assert.Equal("1234567890", citit.CodSIIIR);
+                Assert.Equal(0.25m, citit.TarifDeRisc);
+                // The other fields are saved as they were shown.
+                Assert.Equal(DeclarationFixture.CodScoala, citit.CodScoala);
+                Assert.Equal(DeclarationFixture.CodFiscal, citit.CodFiscal);
+                Assert.Equal(DeclarationFixture.DenumireScoala, citit.DenumireScoala);
+                Assert.Equal("1234567890", Globals.GetSetariScoala().CodSIIIR);
+            }
+            finally
+            {
+                Restore(inainte);
+            }
+        }
+
+        // Job 54's rules: a risk rate outside 0.15-0.85 and a SIIIR code that is not 10 digits are
+        // refused with a message, and nothing is saved.
+        [Fact]
+        public void SchoolSettingsRefuseABadRiskRateOrSIIIRCode()
+        {
+            SetareGeneralaRow inainte = new SetareGeneralaManager().Select();
+            var boxes = new List<string>();
+            try
+            {
+                foreach (var (siiir, tarif) in new[] { ("1234567890", 0.9m), ("12345", 0.25m), ("12345abcde", 0.25m), ("1234567890", 0.1m) })
+                {
+                    boxes.Clear();
+                    using (var tab = new UCTabSetariGenerale())
+                    using (var dialogs = new Dialogs())
+                    {
+                        AnswerMessageBox(dialogs, boxes);
+                        tab.Reload();
+                        DeclarationFixture.Field<TextBox>(tab, "txtCodSIIIR").Text = siiir;
+                        DeclarationFixture.Field<TextBox>(tab, "txtTarifDeRisc").Text = tarif.ToString(CultureInfo.CurrentCulture);
+                        DeclarationFixture.Field<SalButton>(tab, "btnSalveaza").PerformClick();
+                        Assert.True(boxes.Count == 1, siiir + " " + tarif + ": " + string.Join(" | ", boxes) + " | " + dialogs.Report());
+                    }
+                    SetareGeneralaRow citit = new SetareGeneralaManager().Select();
+                    Assert.Equal(inainte.CodSIIIR, citit.CodSIIIR);
+                    Assert.Equal(inainte.TarifDeRisc, citit.TarifDeRisc);
+                }
+            }
+            finally
+            {
+                Restore(inainte);
+            }
+        }
+
+        private static void Restore(SetareGeneralaRow inainte)
+        {
+            new SetareGeneralaManager().UpSert(inainte);
+            Globals.SetSetariScoala(new SetareGeneralaManager().Select());
+        }
+
+        private static void Click(Control owner, string button)
+        {
+            DeclarationFixture.Field<SalButton>(owner, button).PerformClick();
+        }
+
+        private static void Select(DataGridView grid, int idTemplate)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells[0].Value == idTemplate);
+            grid.CurrentCell = row.Cells[1];
+        }
+
+        private static string Mesaj(string name)
+        {
+            return (string)typeof(FormState).Assembly.GetType("WinSal.Resources.Mesaje")
+                .GetProperty(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+        }
+
+        /// <summary>
+        /// The next open or save file dialog (Mono's own window, CommonDialog.DialogForm) is given
+        /// the path in its file name box and its Open/Save button is pressed.
+        /// </summary>
+        private static void AnswerFileDialog(Dialogs dialogs, string path)
+        {
+            Type dialogForm = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            Action<Form> answer = form =>
+            {
+                object dialog = dialogForm.GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DeclarationFixture.Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                DeclarationFixture.Field<Button>(dialog, "openSaveButton").PerformClick();
+            };
+            On(dialogs, dialogForm, answer);
+        }
+
+        /// <summary>
+        /// MessageBox.Show's windows (Mono's MessageBox.MessageBoxForm): the text is recorded and
+        /// the box closed.
+        /// </summary>
+        private static void AnswerMessageBox(Dialogs dialogs, List<string> boxes)
+        {
+            Type boxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+            Action<Form> answer = form =>
+            {
+                boxes.Add((string)boxForm.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                form.Close();
+            };
+            On(dialogs, boxForm, answer);
+        }
+
+        private static void On(Dialogs dialogs, Type formType, Action<Form> answer)
+        {
+            // Action<Form> is an Action<T> of the window's type (contravariance).
+            typeof(Dialogs).GetMethod("On").MakeGenericMethod(formType).Invoke(dialogs, new object[] { answer });
+        }
+    }
+}
