@@ -189,6 +189,75 @@ namespace WinSal.Tests
             }
         }
 
+        [Fact]
+        public void TheAdvanceRulesRefuseWhatTheyGuard()
+        {
+            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Ionescu", Prenume = "Maria", CNP = "2800101123456", CodAngajat = "7", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
+            new PersoaneDataMapper().Add(persoana, false);
+            try
+            {
+                answers.On<FrmStatAvansCreate>(form =>
+                {
+                    DeclarationFixture.Field<UCCalendar>(form, "ucCalendar").Value = new DateTime(2027, 1, 5);
+                    DeclarationFixture.Field<SalButton>(form, "btnCreeazaStatPersonalComenzi").PerformClick();
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                });
+                Click("btnGenerare");
+                Assert.True(answers.Messages.Count == 1 && answers.Messages[0].StartsWith(Mesaj("EDSD_3049_HEADER")), answers.Report());
+                Assert.Empty(new StateAvansManager().Search(fixture.IdStatPersonal));
+
+                StateAvansRow avans = Avans(fixture.IdStatPersonal, new DateTime(2026, 11, 20));
+                LoadMonth();
+                answers.On<FrmStatAvansInchide>(form =>
+                {
+                    DeclarationFixture.Field<UCCalendar>(form, "dpDataStat").Value = new DateTime(2026, 11, 25);
+                    DeclarationFixture.Field<SalButton>(form, "butOkPrint").PerformClick();
+                });
+                Click("btnInchide");
+                Assert.True(answers.Messages.Any(m => m.Contains(Mesaj("AvansDoesNotExist"))), answers.Report());
+                Assert.Equal((int)Util.StatusStat.InLucru, new StateAvansManager().Select(avans.IDStatAvans).Stare);
+
+                // Adding cancelled leaves no row; removing a person from an approved advance starts
+                // its next version, in progress.
+                answers.On<FrmAvansPersoane>(form => DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick());
+                Click("btnAdauga");
+                Assert.True(new StateAvansPersoaneManager().Search(avans.IDStatAvans).Count == 0, answers.Report());
+                new StateAvansPersoaneManager().Insert(new StateAvansPersoaneRow(avans.IDStatAvans) { IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, SumaTotal = 100m }, true);
+                new StateAvansManager().UpdateStatus(avans.IDStatAvans, Util.StatusStat.Aprobat, Util.TipTrimitere.File, 1, null);
+                LoadMonth();
+                Grid().Rows[0].Selected = true;
+                Click("btnStergePersoana");
+                StateAvansRow versiunea2 = new StateAvansManager().Select(avans.IDStatAvans);
+                Assert.True(versiunea2.VersiuneCurenta == 2 && versiunea2.Stare == (int)Util.StatusStat.InLucru, answers.Report());
+                Assert.Empty(new StateAvansPersoaneManager().Search(avans.IDStatAvans));
+
+                new StateAvansManager().UpdateStatus(avans.IDStatAvans, Util.StatusStat.Inchis, Util.TipTrimitere.File, null, null);
+                LoadMonth();
+                Click("btnDeschide");
+                Assert.True(answers.Messages.Any(m => m.Contains(Mesaj("StatInchisaNuSePoateDeschideAvans"))), answers.Report());
+                Assert.Equal((int)Util.StatusStat.Inchis, new StateAvansManager().Select(avans.IDStatAvans).Stare);
+
+                var pePersoana = new StateAvansPersoaneRow(avans.IDStatAvans) { IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomSursaFinantare = 1, SumaTotal = 300m };
+                new StateAvansPersoaneManager().Insert(pePersoana, true);
+                answers.On<FrmStatAvansCreate>(form =>
+                {
+                    DeclarationFixture.Field<UCCalendar>(form, "ucCalendar").Value = new DateTime(2026, 11, 27);
+                    DeclarationFixture.Field<SalButton>(form, "btnCreeazaStatPersonalComenzi").PerformClick();
+                });
+                Click("btnGenerare");
+                Assert.True(answers.Messages.Any(m => m.Contains(Mesaj("TheSauPayHasBeenInstanciatedCheckTheListFoExistingSurceFunding"))), answers.Report());
+                Assert.Single(new StateAvansManager().Search(fixture.IdStatPersonal));
+            }
+            finally
+            {
+                DeleteAdvances(fixture.IdStatPersonal);
+                new PersoaneDataMapper().Delete(persoana, false);
+            }
+        }
+
         public void Dispose()
         {
             host.Dispose();
@@ -209,6 +278,12 @@ namespace WinSal.Tests
             tab.SelectAvansuriPeLuna();
             Globals.SetStatAvans(tab.SelectedItem != null ? new StateAvansManager().Select((int)tab.SelectedItem) : null);
             tab.UpdateControls(true);
+        }
+
+        private static string Mesaj(string name)
+        {
+            return (string)typeof(FormState).Assembly.GetType("WinSal.Resources.Mesaje")
+                .GetProperty(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
         }
 
         private static StateAvansRow Avans(int idStatPersonal, DateTime data)
