@@ -22,6 +22,9 @@ namespace System.Data.SqlServerCe
 
         private static readonly Regex GoLine = new Regex(@"^\s*GO\s*$", Opt | RegexOptions.Multiline);
         private static readonly Regex SlashDate = new Regex(@"^(\d{4})/(\d{2})/(\d{2})((?: \d{2}:\d{2}(?::\d{2}(?:\.\d+)?)?)?)$");
+        private static readonly Regex CompactDate = new Regex(@"^((?:19|20)\d{2})(0[1-9]|1[0-2])(0[1-9]|[12]\d|3[01])$");
+        private static readonly Regex OrderedBefore = new Regex(@"(?:[<>]=?|\bbetween|\bbetween\s+\S+\s+and)\s*$", Opt);
+        private static readonly Regex BetweenAfter = new Regex(@"^\s*between\b", Opt);
         private static readonly Regex Top = new Regex(@"\bselect(\s+distinct)?\s+top\s*(?:\(\s*(\d+)\s*\)|(\d+))", Opt);
         private static readonly Regex Functions = new Regex(@"(?<![\w.@])(DATEPART|DATEADD|DATEDIFF|YEAR|MONTH|DAY)\s*\(", Opt);
         private static readonly Regex ConvertDate = new Regex(@"\bconvert\s*\(\s*datetime\s*,\s*\u0001(\d+)\u0002\s*,\s*(\d+)\s*\)", Opt);
@@ -411,6 +414,13 @@ namespace System.Data.SqlServerCe
                     if (date.Success)
                     {
                         part = "'" + date.Groups[1].Value + "-" + date.Groups[2].Value + "-" + date.Groups[3].Value + date.Groups[4].Value + "'";
+                    }
+                    // SQL CE reads a quoted 'yyyyMMdd' compared in order (<, >, BETWEEN) with a date as that date;
+                    // SQLite would take it as a number, which sorts before every stored date text.
+                    Match compact = CompactDate.Match(part.Substring(1, part.Length - 2));
+                    if (compact.Success && (OrderedBefore.IsMatch(code.Substring(0, m.Index)) || BetweenAfter.IsMatch(code.Substring(m.Index + m.Length))))
+                    {
+                        part = "'" + compact.Groups[1].Value + "-" + compact.Groups[2].Value + "-" + compact.Groups[3].Value + " 00:00:00'";
                     }
                 }
 

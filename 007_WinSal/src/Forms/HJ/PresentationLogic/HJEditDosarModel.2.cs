@@ -14,8 +14,8 @@ namespace WinSal.Forms.HJ.PresentationLogic
         void SaveLogic()
         {
 
-            _dosar.Numar = Numar.Text.Trim();
-            _dosar.NumarDosar = NumarDosar.Text.Trim();
+            _dosar.Numar = (Numar.Text ?? "").Trim();
+            _dosar.NumarDosar = (NumarDosar.Text ?? "").Trim();
             _dosar.NullableDataSentinta = DataSentinta.Value;
             _dosar.NullableDataComunicareSentinta = DataComunicareSentinta.Value;
             _dosar.NullableDataPunereInPlata = DataPunereInPlata.Value;

@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using EduSal.DataAccessLayer;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Controls;
+using WinSal.Controls.Utilitare;
+using WinSal.Forms.HJ;
+using WinSal.Forms.HJ.UILogic;
+using WinSalUtils;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // Job 33 (court-ruling beneficiaries and their case files), on the declarations' school file.
+    // The tab (SentinteJudecatorestiControl, as the main window builds it) lists the beneficiaries;
+    // "Modifică" opens the person's editor (FrmHJ_EditPerson), whose "Adaugă Dosar" opens the case
+    // file editor (FrmEditDosar); its save stores the HJ_Dosar row. The nomenclatures these screens
+    // read (employment category, payment type, claimant type, court options) come to a school by
+    // update, so each test puts one row of each there for its run and removes it.
+    // Not reached here: "Adaugă" -> "..." picks a staff person (WinSalMessBoxOptions,
+    // FrmSelectHJPerson): under Mono a modal form closed from code raises FormClosing later, as a
+    // user close, so EduSalPMForm.PreaClosing asks the model UIInvokeClose(false) and
+    // SelectHJPersonModel.OnBeforeClose clears the pick; the beneficiary here is stored as that
+    // editor's save stores it (HJ_PersoanaManager.UpSert). Sending/receiving (job 35) is network.
+    [Collection("Declarations")]
+    public sealed class CourtRulingTests : IDisposable
+    {
+        private readonly Dialogs dialogs = new Dialogs();
+        private readonly HJ_PersoanaRow persoana = new HJ_PersoanaRow { PersoanaGUID = Guid.NewGuid(), Marca = "7", Nume = "Ionescu", Prenume = "Maria", CNP = "2800101123456", DataAngajare = new DateTime(2010, 9, 1), Activ = true, IDCategorieAngajare = 1 };
+
+        private readonly bool versiuneExista = new HJ_VersionManager().Search().Count > 0;
+
+        public CourtRulingTests(DeclarationFixture fixture)
+        {
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            new DataAccess(wrapper).Insert(new NomCategorieAngajareSchema(), new NomCategorieAngajareRow { IDNomCategorieAngajare = 1, NomCategorieAngajareValue = "Didactic" }, true);
+            wrapper.CloseConnection();
+            new HJ_TipPlataManager().UpSert(new HJ_TipPlataRow { Key = "P", Denumire = "Plata" });
+            new HJ_TipReclamantManager().UpSert(new HJ_TipReclamantRow { Key = "R", Denumire = "Reclamant" });
+            new OptionsNomenclatureManager().UpSert(new OptionsNomenclatureRow { Key = "O", Denumire = "Optiune" });
+            new HJ_PersoanaManager().UpSert(persoana);
+        }
+
+        [Fact]
+        public void ACaseFileAddedToABeneficiaryIsStored()
+        {
+            int shown = AddCaseFile(f =>
+            {
+                DeclarationFixture.Field<TextBox>(f, "tbxNumar").Text = "123/2026";
+                DeclarationFixture.Field<TextBox>(f, "txtNumarDosar").Text = "4567/3/2026";
+                FillRequired(f);
+            });
+
+            List<HJ_DosarRow> dosare = new HJ_DosarManager().GetByIDHJPersoana(persoana.Id);
+            Assert.True(dosare.Count == 1, dialogs.Report());
+            Assert.Equal("123/2026", dosare[0].Numar);
+            Assert.Equal(new DateTime(2026, 10, 5), dosare[0].NullableDataSentinta);
+            Assert.Equal(new DateTime(2026, 10, 20), dosare[0].NullableDataComunicareSentinta);
+            Assert.Equal(new HJ_TipPlataManager().Search().Single().Id, dosare[0].IDTipPlata);
+            Assert.Equal(new HJ_TipReclamantManager().Search().Single().Id, dosare[0].IDReclamant);
+            // The person's editor lists the new file after its save.
+            Assert.Equal(1, shown);
+        }
+
+        // The case editor requires (OnValidate) only the payment and claimant types, the court
+        // options and the two dates; the case numbers are free text the user may leave empty.
+        [Fact]
+        public void ACaseFileWithOnlyTheRequiredFieldsIsStored()
+        {
+            AddCaseFile(FillRequired);
+
+            Assert.True(new HJ_DosarManager().GetByIDHJPersoana(persoana.Id).Count == 1, dialogs.Report());
+        }
+
+        public void Dispose()
+        {
+            dialogs.Dispose();
+            foreach (HJ_DosarRow dosar in new HJ_DosarManager().GetByIDHJPersoana(persoana.Id))
+            {
+                new HJ_DosarManager().Delete(dosar);
+            }
+            new HJ_PersoanaManager().Delete(persoana);
+            // The first write makes the list's version row (HJ_VersionManager.GetVersion).
+            if (!versiuneExista)
+            {
+                foreach (HJ_VersionRow row in new HJ_VersionManager().Search()) new HJ_VersionManager().Delete(row);
+            }
+            foreach (var row in new HJ_TipPlataManager().Search()) new HJ_TipPlataManager().Delete(row);
+            foreach (var row in new HJ_TipReclamantManager().Search()) new HJ_TipReclamantManager().Delete(row);
+            foreach (var row in new OptionsNomenclatureManager().Search()) new OptionsNomenclatureManager().Delete(row);
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            new DataAccess(wrapper).Delete(new NomCategorieAngajareSchema().TableName, "IDNomCategorieAngajare", 1);
+            wrapper.CloseConnection();
+        }
+
+        /// <summary>
+        /// Tab -> the beneficiary's row -> "Modifică" -> "Adaugă Dosar" -> fill -> save; returns
+        /// the number of files the person's editor lists after the save.
+        /// </summary>
+        private int AddCaseFile(Action<FrmEditDosar> fill)
+        {
+            int listed = -1;
+            string numeAfisat = null;
+            dialogs.On<FrmEditDosar>(form =>
+            {
+                try
+                {
+                    fill(form);
+                    DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<Control>(form, "ucSaveAndCancelButtons1"), "btnSave").PerformClick();
+                }
+                finally
+                {
+                    // A save that failed leaves the editor open; the user closes it and leaves the
+                    // unsaved data (the question box is closed by Dialogs as a "no", so the
+                    // close is let through here).
+                    if (!form.IsDisposed && form.Visible)
+                    {
+                        form.FormClosing += (sender, e) => e.Cancel = false;
+                        form.Close();
+                    }
+                }
+            });
+            dialogs.On<FrmHJ_EditPerson>(form =>
+            {
+                numeAfisat = DeclarationFixture.Field<TextBox>(form, "txtNume").Text;
+                DeclarationFixture.Field<SalButton>(form, "btnAddNewDosar").PerformClick();
+                listed = DeclarationFixture.Field<DataGridView>(form, "dataGridView1").Rows.Count;
+                form.Close();
+            });
+            using (var host = new Form())
+            {
+                var tab = new SentinteJudecatorestiControl();
+                host.Controls.Add(tab);
+                host.Show();
+                tab.UpdateControls(true);
+                DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "dgvPersoane");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(persoana.Id, grid.Rows[0].Cells[HJ_PersoanaSchema.Instance.IdentityColumn.ColumnName].Value);
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                DeclarationFixture.Field<SalButton>(tab, "btnModifica").PerformClick();
+            }
+            Assert.True(numeAfisat == persoana.Nume, dialogs.Report());
+            return listed;
+        }
+
+        private static void FillRequired(FrmEditDosar form)
+        {
+            foreach (string combo in new[] { "cbxTipPlata", "cbxTipReclamant", "cbxAparatInInstanta", "cbxRecurs" })
+            {
+                // The last item: the nomenclature row (the payment and claimant lists start with
+                // their "Selectati" placeholder).
+                ComboBox comboBox = DeclarationFixture.Field<ComboBox>(form, combo);
+                comboBox.SelectedIndex = comboBox.Items.Count - 1;
+            }
+            DeclarationFixture.Field<UCCalendar>(form, "calDataSentinta").Value = new DateTime(2026, 10, 5);
+            DeclarationFixture.Field<UCCalendar>(form, "calDataReceptiiSentinta").Value = new DateTime(2026, 10, 20);
+        }
+    }
+}
