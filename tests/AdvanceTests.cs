@@ -35,7 +35,7 @@ namespace WinSal.Tests
     public sealed class AdvanceTests : IDisposable
     {
         private readonly DeclarationFixture fixture;
-        private readonly Answers answers = new Answers();
+        private readonly DefaultAnswers answers = new DefaultAnswers();
         private readonly Form host = new Form();
         private readonly UCStatAvans tab = new UCStatAvans();
         private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
@@ -327,78 +327,6 @@ namespace WinSal.Tests
         {
             answers.Messages.Clear();
             Button(button).PerformClick();
-        }
-    }
-
-    /// <summary>
-    /// Answers the windows a click opens as Dialogs does, except that a message box is answered
-    /// with its default button ("Da" on a question, "OK" else): the advance's delete asks before
-    /// it deletes, and a closed box answers "no".
-    /// </summary>
-    public sealed class Answers : IDisposable
-    {
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 150 };
-        private readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
-        private readonly HashSet<Form> answered = new HashSet<Form>();
-
-        public List<string> Messages { get; } = new List<string>();
-        public List<string> Errors { get; } = new List<string>();
-        public List<Type> Opened { get; } = new List<Type>();
-
-        public Answers()
-        {
-            Application.ThreadException += OnThreadException;
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!form.Visible || answered.Contains(form))
-                    {
-                        continue;
-                    }
-                    Action<Form> answer;
-                    if (form is EduSalMessageBox)
-                    {
-                        answered.Add(form);
-                        Opened.Add(form.GetType());
-                        Messages.Add(form.Text + ": " + DeclarationFixture.Field<Label>(form, "label1").Text + " " + DeclarationFixture.Field<RichTextBox>(form, "richTextBox1").Text);
-                        form.BeginInvoke((Action)(() => form.AcceptButton.PerformClick()));
-                    }
-                    else if (answers.TryGetValue(form.GetType(), out answer))
-                    {
-                        answered.Add(form);
-                        Opened.Add(form.GetType());
-                        answers.Remove(form.GetType());
-                        form.BeginInvoke(answer, form);
-                    }
-                }
-            };
-            timer.Start();
-        }
-
-        public void On<T>(Action<T> answer) where T : Form
-        {
-            answers[typeof(T)] = form => answer((T)form);
-        }
-
-        public string Report()
-        {
-            return string.Join(", ", Opened.Select(t => t.Name)) + " | " + string.Join(" | ", Messages.Concat(Errors));
-        }
-
-        public void Dispose()
-        {
-            Application.ThreadException -= OnThreadException;
-            timer.Dispose();
-            foreach (Form form in answered.Where(form => !form.IsDisposed))
-            {
-                form.Dispose();
-            }
-        }
-
-        private void OnThreadException(object sender, ThreadExceptionEventArgs e)
-        {
-            Errors.Add(e.Exception.ToString());
         }
     }
 }

@@ -50,30 +50,21 @@ namespace WinSal.Tests
         {
             int shown = AddCaseFile(f =>
             {
+                // The case-file number is left as a new file has it: free text the editor does not require.
                 DeclarationFixture.Field<TextBox>(f, "tbxNumar").Text = "123/2026";
-                DeclarationFixture.Field<TextBox>(f, "txtNumarDosar").Text = "4567/3/2026";
                 FillRequired(f);
             });
 
             List<HJ_DosarRow> dosare = new HJ_DosarManager().GetByIDHJPersoana(persoana.Id);
             Assert.True(dosare.Count == 1, dialogs.Report());
             Assert.Equal("123/2026", dosare[0].Numar);
+            Assert.Equal("", dosare[0].NumarDosar);
             Assert.Equal(new DateTime(2026, 10, 5), dosare[0].NullableDataSentinta);
             Assert.Equal(new DateTime(2026, 10, 20), dosare[0].NullableDataComunicareSentinta);
             Assert.Equal(new HJ_TipPlataManager().Search().Single().Id, dosare[0].IDTipPlata);
             Assert.Equal(new HJ_TipReclamantManager().Search().Single().Id, dosare[0].IDReclamant);
             // The person's editor lists the new file after its save.
             Assert.Equal(1, shown);
-        }
-
-        // The case editor requires (OnValidate) only the payment and claimant types, the court
-        // options and the two dates; the case numbers are free text the user may leave empty.
-        [Fact]
-        public void ACaseFileWithOnlyTheRequiredFieldsIsStored()
-        {
-            AddCaseFile(FillRequired);
-
-            Assert.True(new HJ_DosarManager().GetByIDHJPersoana(persoana.Id).Count == 1, dialogs.Report());
         }
 
         public void Dispose()

@@ -281,4 +281,89 @@ namespace WinSal.Tests
             return text;
         }
     }
+
+    /// <summary>
+    /// Answers the windows a click opens: a message box with its default button ("Da" on a
+    /// question: the delete asks before it deletes) or the answer queued for it, its title and
+    /// text recorded; a window of a registered type gets its answer once.
+    /// </summary>
+    public sealed class DefaultAnswers : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 150 };
+        private readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
+        private readonly HashSet<Form> answered = new HashSet<Form>();
+
+        public List<string> Messages { get; } = new List<string>();
+        public List<string> Errors { get; } = new List<string>();
+        public List<Type> Opened { get; } = new List<Type>();
+
+        /// <summary>
+        /// The answers to the next questions, "Da" (true) or "Nu" (false); "Da" when none is left.
+        /// </summary>
+        public Queue<bool> Answers { get; } = new Queue<bool>();
+
+        public DefaultAnswers()
+        {
+            Application.ThreadException += OnThreadException;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Visible || answered.Contains(form))
+                    {
+                        continue;
+                    }
+                    Action<Form> answer;
+                    if (form is EduSalMessageBox)
+                    {
+                        answered.Add(form);
+                        Opened.Add(form.GetType());
+                        Messages.Add(form.Text + ": " + DeclarationFixture.Field<Label>(form, "label1").Text + " " + DeclarationFixture.Field<RichTextBox>(form, "richTextBox1").Text);
+                        IButtonControl button = Answers.Count == 0 || Answers.Dequeue() ? form.AcceptButton : form.CancelButton;
+                        form.BeginInvoke((Action)(() => button.PerformClick()));
+                    }
+                    else if (form is WinSalUtils.WinSalMessBox)
+                    {
+                        answered.Add(form);
+                        Opened.Add(form.GetType());
+                        Messages.Add(form.Text + ": " + DeclarationFixture.Field<Label>(form, "LabelWindowText").Text);
+                        form.BeginInvoke((Action)(() => (form.AcceptButton ?? DeclarationFixture.Field<IButtonControl>(form, "BtnOk")).PerformClick()));
+                    }
+                    else if (answers.TryGetValue(form.GetType(), out answer))
+                    {
+                        answered.Add(form);
+                        Opened.Add(form.GetType());
+                        answers.Remove(form.GetType());
+                        form.BeginInvoke(answer, form);
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void On<T>(Action<T> answer) where T : Form
+        {
+            answers[typeof(T)] = form => answer((T)form);
+        }
+
+        public string Report()
+        {
+            return string.Join(", ", Opened.Select(t => t.Name)) + " | " + string.Join(" | ", Messages.Concat(Errors));
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= OnThreadException;
+            timer.Dispose();
+            foreach (Form form in answered.Where(form => !form.IsDisposed))
+            {
+                form.Dispose();
+            }
+        }
+
+        private void OnThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            Errors.Add(e.Exception.ToString());
+        }
+    }
 }
