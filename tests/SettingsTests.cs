@@ -129,25 +129,7 @@ namespace WinSal.Tests
             }
             finally
             {
-                // As the fixture writes: the SQL CE stand-in opens the file whatever the password.
-                MultiSDFManager.ResetConnection();
-                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-                var dataAccess = new DataAccess(wrapper);
-                ParametriCalculRow adaugat = new ParametriCalculManager().Select(1, 2027);
-                if (adaugat.IdParametru > 0)
-                {
-                    dataAccess.Delete(new ParametriCalculSchema().TableName, "IdParametru", adaugat.IdParametru);
-                }
-                VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(1, null);
-                if (versiuneInainte != null)
-                {
-                    versiuni.UpSert(versiuneInainte);
-                }
-                else if (versiuneDupa != null)
-                {
-                    dataAccess.Delete("VersiuniNomenclatoare", "NomID", versiuneDupa.NomID);
-                }
-                wrapper.CloseConnection();
+                RestoreParameters(versiuneInainte);
             }
         }
 
@@ -191,25 +173,35 @@ namespace WinSal.Tests
             }
             finally
             {
-                MultiSDFManager.ResetConnection();
-                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-                var dataAccess = new DataAccess(wrapper);
-                ParametriCalculRow adaugat = new ParametriCalculManager().Select(1, 2027);
-                if (adaugat.IdParametru > 0)
-                {
-                    dataAccess.Delete(new ParametriCalculSchema().TableName, "IdParametru", adaugat.IdParametru);
-                }
-                VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(1, null);
-                if (versiuneInainte != null)
-                {
-                    versiuni.UpSert(versiuneInainte);
-                }
-                else if (versiuneDupa != null)
-                {
-                    dataAccess.Delete("VersiuniNomenclatoare", "NomID", versiuneDupa.NomID);
-                }
-                wrapper.CloseConnection();
+                RestoreParameters(versiuneInainte);
             }
+        }
+
+        /// <summary>
+        /// Removes the 1/2027 parameters an update stored and puts the parameters' version row back.
+        /// </summary>
+        private static void RestoreParameters(VersiuniNomenclatoareRow versiuneInainte)
+        {
+            // As the fixture writes: the SQL CE stand-in opens the file whatever the password.
+            var versiuni = new VersiuniNomenclatoareManager();
+            MultiSDFManager.ResetConnection();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            ParametriCalculRow adaugat = new ParametriCalculManager().Select(1, 2027);
+            if (adaugat.IdParametru > 0)
+            {
+                dataAccess.Delete(new ParametriCalculSchema().TableName, "IdParametru", adaugat.IdParametru);
+            }
+            VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(1, null);
+            if (versiuneInainte != null)
+            {
+                versiuni.UpSert(versiuneInainte);
+            }
+            else if (versiuneDupa != null)
+            {
+                dataAccess.Delete("VersiuniNomenclatoare", "NomID", versiuneDupa.NomID);
+            }
+            wrapper.CloseConnection();
         }
 
         // Job 51: the offline update of the medical-leave types stores the file's types as the
