@@ -11,7 +11,7 @@ namespace WinSal.Forms.d_112.v2_10
     /// <summary>
     /// The monthly declaration form of format 2.10 that UCUtilitareMS RegenerateD112 opens. Written from that caller in the
     /// plainest working form of its neighbour FrmDeclaratia112_1_18 (the 2.10 form is in no file of the program). The 2.10
-    /// screen controls (Controls/d_112/v2_10) are not hosted (its insured list, UC_112_Anexa1_2_2_10, calls the licence check, whose stand-in refuses): it keeps the declaration
+    /// screen controls (Controls/d_112/v2_10) are not hosted (its insured list, UC_112_Anexa1_2_2_10, calls a licence check that is in no file and is left out): it keeps the declaration
     /// it is given, and Save stores its XML through Declaratia112Manager_2_10 as the neighbour does.
     /// </summary>
     public class FrmDeclaratia112_2_10 : FormEdusal
