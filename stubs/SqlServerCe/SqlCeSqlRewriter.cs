@@ -3,7 +3,7 @@
 // TOP n / top(n) -> LIMIT n, ISNULL -> IFNULL, GETDATE(), @@IDENTITY, NEWID(),
 // CONVERT(datetime, 'dd.MM.yyyy', 104), DATEPART/YEAR/MONTH/DAY, DATEADD/DATEDIFF, N'..',
 // IDENTITY(1,1) -> INTEGER PRIMARY KEY AUTOINCREMENT, text columns COLLATE NOCASE (SQL CE compares
-// text without regard to case), 'yyyy/MM/dd HH:mm:ss' date literals -> ISO. Statements SQLite
+// text without regard to case), a bare column named Index quoted, 'yyyy/MM/dd HH:mm:ss' date literals -> ISO. Statements SQLite
 // has no counterpart for (SET IDENTITY_INSERT, ALTER COLUMN, ADD/DROP CONSTRAINT) are dropped.
 using System.Collections.Generic;
 using System.Globalization;
@@ -33,6 +33,9 @@ namespace System.Data.SqlServerCe
         private static readonly Regex TextType = new Regex(@"(?<=[\w\u0004]\s+)\b(?:n?varchar|n?char|n?text|uniqueidentifier)\b(?:\s*\(\s*(?:\d+|max)\s*\))?(?!\s*COLLATE)", Opt);
         private static readonly Regex DropStatement = new Regex(@"^\s*(SET\s+IDENTITY_INSERT\b|ALTER\s+TABLE\s+\S+\s+(ALTER\s+COLUMN\b|ADD\s+CONSTRAINT\b|DROP\s+CONSTRAINT\b|ADD\s+(PRIMARY|FOREIGN)\s+KEY\b|ADD\s+UNIQUE\b))", Opt);
         private static readonly Regex AlterAdd = new Regex(@"^\s*(ALTER\s+TABLE\s+\S+\s+ADD)\s+(?!COLUMN\b)(.*)$", Opt | RegexOptions.Singleline);
+        // SQL CE reads a bare Index as a column name; to SQLite it is a keyword outside index statements.
+        private static readonly Regex IndexStatement = new Regex(@"^\s*(?:CREATE\s+(?:UNIQUE\s+)?(?:(?:NON)?CLUSTERED\s+)?|DROP\s+)INDEX\b", Opt);
+        private static readonly Regex IndexColumn = new Regex(@"(?<![\w@#$\u0004])Index\b", Opt);
 
         private static readonly HashSet<string> TypeNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
@@ -93,6 +96,11 @@ namespace System.Data.SqlServerCe
             if (string.IsNullOrWhiteSpace(statement) || DropStatement.IsMatch(statement))
             {
                 yield break;
+            }
+
+            if (!IndexStatement.IsMatch(statement))
+            {
+                statement = IndexColumn.Replace(statement, "\"Index\"");
             }
 
             bool isCreate = Regex.IsMatch(statement, @"^\s*CREATE\s+TABLE\b", Opt);
