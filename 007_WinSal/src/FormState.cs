@@ -127,14 +127,14 @@ namespace WinSal
             WinSal.Communication.WebServiceClient.GeneralSettingsLoaded += SetariNotifier_Changed;
             WinSal.Communication.WebServiceClient.StartNomenclatureUpdater();
             UpdateByVersion();
-            ucStatPersonal.DataBind();
-            ucStatPlata.DataBind();
-            ucStatAvans.DataBind();
+            LoadTab(ucStatPersonal.DataBind);
+            LoadTab(ucStatPlata.DataBind);
+            LoadTab(ucStatAvans.DataBind);
             if (!Globals.FaraSentinteJudecatoresti)
             {
-                sentinteJudecatorestiControl.DataBind();
+                LoadTab(sentinteJudecatorestiControl.DataBind);
             }
-            ucActualizare.DataBind();
+            LoadTab(ucActualizare.DataBind);
             // All grids are reloaded once, after every control has been bound, so each control
             // sees the same global state.
             RefreshControls(true, true, true, true);
@@ -206,8 +206,8 @@ namespace WinSal
             LoadWorkingItems(true);
             LoadSchoolData();
 
-            ucTabSetariGenerale.Reload();
-            ucTabSetariMS.Reload();
+            LoadTab(ucTabSetariGenerale.Reload);
+            LoadTab(ucTabSetariMS.Reload);
         }
 
         private void HJStatusChanged(object sender, EventArgs e)
@@ -225,8 +225,8 @@ namespace WinSal
             LoadWorkingItems(false);
             if (e.ReloadSetariGenerale)
             {
-                ucTabSetariGenerale.Reload();
-                ucTabSetariMS.Reload();
+                LoadTab(ucTabSetariGenerale.Reload);
+                LoadTab(ucTabSetariMS.Reload);
             }
 
             ucStatPersonal.ResetFilters();
@@ -442,7 +442,7 @@ namespace WinSal
         {
             Globals.SetStatPersonal(sPersonal);
             Globals.SetStatPlata(new StatePlataManager().SelectWorkingItem(sPersonal.IdStatPersonal, null));
-            ucStatPlata.DataBind();
+            LoadTab(ucStatPlata.DataBind);
             Globals.SetStatAvans(new StateAvansManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal));
             if (Globals.GetStatAvans() != null)
             {
@@ -499,18 +499,34 @@ namespace WinSal
         /// </summary>
         private void RefreshControls(bool reloadDataset, bool refreshPersonalGrid, bool refreshAvansGrid, bool refreshCPGrid)
         {
-            ucStatPersonal.UpdateControls(reloadDataset);
-            ucStatAvans.UpdateControls(refreshAvansGrid);
-            ucStatPlata.UpdateControls(refreshPersonalGrid);
-            ucPlanificareCO.UpdateControls(refreshPersonalGrid);
+            LoadTab(() => ucStatPersonal.UpdateControls(reloadDataset));
+            LoadTab(() => ucStatAvans.UpdateControls(refreshAvansGrid));
+            LoadTab(() => ucStatPlata.UpdateControls(refreshPersonalGrid));
+            LoadTab(() => ucPlanificareCO.UpdateControls(refreshPersonalGrid));
             if (sentinteJudecatorestiControl != null)
             {
                 if (!Globals.FaraSentinteJudecatoresti)
-                    sentinteJudecatorestiControl.UpdateControls(refreshCPGrid);
+                    LoadTab(() => sentinteJudecatorestiControl.UpdateControls(refreshCPGrid));
             }
             ucMonthSelection.UpdateButtons();
-            ucUtilitareMS.UpdateControls();
-            ucUtilitareGP.UpdateControls();
+            LoadTab(ucUtilitareMS.UpdateControls);
+            LoadTab(ucUtilitareGP.UpdateControls);
+        }
+
+        /// <summary>
+        /// Loads one tab: an error of its own is shown in the program's box, and the other tabs
+        /// still load.
+        /// </summary>
+        private static void LoadTab(Action load)
+        {
+            try
+            {
+                load();
+            }
+            catch (Exception _ex)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Edusal_Error, EdusalMessage.getMessage(1028), _ex);
+            }
         }
 
         /// <summary>

@@ -184,18 +184,23 @@ namespace WinSal.Classes.Core.Stat
                 case TipStatPlataDetaliuEnum.StatInCurs:
                     PersoaneSchema table = new PersoaneSchema();
                     string query = string.Format(@"UPDATE {0}
-                       SET {1} = @{1}
-                         , {2} = @{2}
-                         , {3} = @{3}
-                         , {4} = @{4}
-                     WHERE {5} = @{5}
+                       SET {1} = {6}
+                         , {2} = {7}
+                         , {3} = {8}
+                         , {4} = {9}
+                     WHERE {5} = {10}
                     "
                         , table.TableName
                         , table.NormaDeBazaTotal.ColumnName
                         , table.NormaCumulTotal.ColumnName
                         , table.NormaPlataCuOraTotal.ColumnName
                         , table.NormaPlataCuOraMinoritatiTotal.ColumnName
-                        , table.IDPersoana.ColumnName);                        
+                        , table.IDPersoana.ColumnName
+                        , StatePlataDetaliiSchema.sNormaDeBaza
+                        , StatePlataDetaliiSchema.sNormaCumul
+                        , StatePlataDetaliiSchema.sNormaPlataCuOra
+                        , StatePlataDetaliiSchema.sNormaPlataCuOraMinoritati
+                        , StatePlataDetaliiSchema.sIdPersoana);
                     
                     dAccess.ExecuteNonQuery(query, sqlParameters);
                     break;
@@ -229,26 +234,32 @@ namespace WinSal.Classes.Core.Stat
         }
 
         /// <summary>
-        /// The dictionary must hold all six keys used in the query, keyed by column name without
-        /// the @ prefix.
+        /// The dictionary must hold all six keys used in the query, keyed by the schema's parameter
+        /// names (StatePlataDetaliiSchema.s*).
         /// </summary>
         public static void UpdateTotalsPlata(Dictionary<string, object> sqlParameters, IDataAccess dAccess)
         {
             StatePlataDetaliiSchema table = new StatePlataDetaliiSchema();
             string query = string.Format(@"UPDATE {0}
-                       SET {1} = @{1}
-                         , {2} = @{2}
-                         , {3} = @{3}
-                         , {4} = @{4}
-                     WHERE {5} = @{5}
-                        AND {6} = @{6}"
+                       SET {1} = {7}
+                         , {2} = {8}
+                         , {3} = {9}
+                         , {4} = {10}
+                     WHERE {5} = {11}
+                        AND {6} = {12}"
                 , table.TableName
                 , table.NormaDeBazaTotal.ColumnName
                 , table.NormaCumulTotal.ColumnName
                 , table.NormaPlataCuOraTotal.ColumnName
                 , table.NormaPlataCuOraMinoritatiTotal.ColumnName
                 , table.IDPersoana.ColumnName
-                , table.IDStatPlata.ColumnName);
+                , table.IDStatPlata.ColumnName
+                , StatePlataDetaliiSchema.sNormaDeBaza
+                , StatePlataDetaliiSchema.sNormaCumul
+                , StatePlataDetaliiSchema.sNormaPlataCuOra
+                , StatePlataDetaliiSchema.sNormaPlataCuOraMinoritati
+                , StatePlataDetaliiSchema.sIdPersoana
+                , StatePlataDetaliiSchema.sIdStatPlata);
 
             dAccess.ExecuteNonQuery(query, sqlParameters);
         }

@@ -12,15 +12,21 @@ namespace WinSal.Classes.DataMapper.StatePersonal
     public class StatePlataDetaliiSchema : StatePlataDetaliiPersSchema 
     { 
         /// <summary>
-        /// SQL parameter names ("@" + column name, the DataAccess convention) of the norm totals and
-        /// keys, for TotalNormeManager's UPDATEs, which write them as @{column}.
+        /// SQL parameter names ("@" + column name) of the norm totals and keys, for
+        /// TotalNormeManager's UPDATEs. A bracket-quoted column name (a hidden key) is named
+        /// without its brackets, which no parameter name may hold.
         /// </summary>
-        public static readonly string sNormaDeBaza = "@" + new StatePlataDetaliiSchema().NormaDeBazaTotal.ColumnName;
-        public static readonly string sNormaCumul = "@" + new StatePlataDetaliiSchema().NormaCumulTotal.ColumnName;
-        public static readonly string sNormaPlataCuOra = "@" + new StatePlataDetaliiSchema().NormaPlataCuOraTotal.ColumnName;
-        public static readonly string sNormaPlataCuOraMinoritati = "@" + new StatePlataDetaliiSchema().NormaPlataCuOraMinoritatiTotal.ColumnName;
-        public static readonly string sIdPersoana = "@" + new StatePlataDetaliiSchema().IDPersoana.ColumnName;
-        public static readonly string sIdStatPlata = "@" + new StatePlataDetaliiSchema().IDStatPlata.ColumnName;
+        public static readonly string sNormaDeBaza = ParameterName(new StatePlataDetaliiSchema().NormaDeBazaTotal);
+        public static readonly string sNormaCumul = ParameterName(new StatePlataDetaliiSchema().NormaCumulTotal);
+        public static readonly string sNormaPlataCuOra = ParameterName(new StatePlataDetaliiSchema().NormaPlataCuOraTotal);
+        public static readonly string sNormaPlataCuOraMinoritati = ParameterName(new StatePlataDetaliiSchema().NormaPlataCuOraMinoritatiTotal);
+        public static readonly string sIdPersoana = ParameterName(new StatePlataDetaliiSchema().IDPersoana);
+        public static readonly string sIdStatPlata = ParameterName(new StatePlataDetaliiSchema().IDStatPlata);
+
+        private static string ParameterName(DBColumn column)
+        {
+            return "@" + column.ColumnName.Trim('[', ']');
+        }
 
         #region Columns 
         /// <summary>
