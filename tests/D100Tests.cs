@@ -5,10 +5,10 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 45: btnD100Precedent_Click opens the month's D100 declaration (UI versions after 2.13.3,
-    // so 11/2026 opens it), built by Declaratia100Manager from the pay statement and the school
-    // settings; its save button stores the XML in a Declaratia100 row of the pay statement.
-    // The handler has no button in the running layout, so it is called as its button would call it.
+    // Job 45: the "D100 precedent" button of Utilitare MS (btnD100Precedent_Click) opens the month's
+    // D100 declaration (UI versions after 2.13.3, so 11/2026 opens it), built by Declaratia100Manager
+    // from the pay statement and the school settings; its save button stores the XML in a
+    // Declaratia100 row of the pay statement.
     [Collection("Declarations")]
     public class D100Tests
     {
@@ -27,7 +27,7 @@ namespace WinSal.Tests
             using (var dialogs = new Dialogs())
             {
                 dialogs.SaveAndClose<FrmDeclaratia100>("B_salveaza");
-                DeclarationFixture.CallHandler("btnD100Precedent_Click");
+                UtilitareMSTests.Click("D100 precedent");
                 shown = dialogs.Report();
                 Assert.True(dialogs.Opened.Contains(typeof(FrmDeclaratia100)), shown);
             }

@@ -5,15 +5,14 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 44: btnD205Precedent_Click opens the yearly D205 declaration in the 2.20 format (UI
-    // version 121 and later) for the year before the working month's, or the month's own year when
-    // the year before has no staff statement (here 2026), once Declaratia205Manager finds the
-    // year's last staff statement closed. The year's declaration stored for the staff statement is
-    // opened in FrmDeclaratia205 and its save button stores it back in the same Declaratia205 row.
-    // (Without a stored declaration the months are asked in Frm205SelectieLuni and the declaration
-    // is built from the pay lines, whose schema's column names are hidden strings in this checkout
-    // (README), so that part cannot run here.)
-    // The handler has no button in the running layout, so it is called as its button would call it.
+    // Job 44: the "D205 precedent" button of Utilitare MS (btnD205Precedent_Click) opens the yearly
+    // D205 declaration in the 2.20 format (UI version 121 and later) for the year before the working
+    // month's, or the month's own year when the year before has no staff statement (here 2026), once
+    // Declaratia205Manager finds the year's last staff statement closed. The year's declaration stored
+    // for the staff statement is opened in FrmDeclaratia205 and its save button stores it back in the
+    // same Declaratia205 row. (Without a stored declaration the months are asked in Frm205SelectieLuni
+    // and the declaration is built from the pay lines, whose schema's column names are hidden strings
+    // in this checkout (README), so that part cannot run here.)
     [Collection("Declarations")]
     public class D205Tests
     {
@@ -43,7 +42,7 @@ namespace WinSal.Tests
             using (var dialogs = new Dialogs())
             {
                 dialogs.SaveAndClose<FrmDeclaratia205>("btnSave");
-                DeclarationFixture.CallHandler("btnD205Precedent_Click");
+                UtilitareMSTests.Click("D205 precedent");
                 shown = dialogs.Report();
                 Assert.True(dialogs.Opened.Contains(typeof(FrmDeclaratia205)), shown);
             }

@@ -4,10 +4,10 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 46: the "Taxe" button (CalculeazaToateTaxelePrecedent_Click) opens the tax recap of the
-    // pay statement (FrmRecapitulatieTaxeTotal, funding source 0, in total); its save button stores
-    // the recap through TaxeManager as the pay statement's tax row, and the button's StatusChanged
-    // tells the host to refresh once the window is closed.
+    // Job 46: the "Calculeaza toate taxele precedent" button (CalculeazaToateTaxelePrecedent_Click)
+    // opens the tax recap of the pay statement (FrmRecapitulatieTaxeTotal, funding source 0, in
+    // total); its save button stores the recap through TaxeManager as the pay statement's tax row, and
+    // the button's StatusChanged tells the host to refresh once the window is closed.
     [Collection("Declarations")]
     public class TaxeRecapTests
     {
@@ -29,7 +29,7 @@ namespace WinSal.Tests
             using (var dialogs = new Dialogs())
             {
                 dialogs.SaveAndClose<FrmRecapitulatieTaxeTotal>("btnSalveaza");
-                DeclarationFixture.Click(utilitare, "buttonCreeazaBugetComplet");
+                UtilitareMSTests.Button(utilitare, "Calculeaza toate taxele precedent").PerformClick();
                 shown = dialogs.Report();
                 Assert.True(dialogs.Opened.Contains(typeof(FrmRecapitulatieTaxeTotal)), shown);
             }

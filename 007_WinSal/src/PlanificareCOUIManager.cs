@@ -141,6 +141,9 @@ namespace WinSal
 		}
 		public void InitializeGridView()
 		{
+			// Unbound first: the setups clear the columns, and a bound grid would rebind (and run
+			// DataBindingComplete) without its "Removable" column.
+			this.dgvPlanificareCO.DataSource = null;
 			if (this.rbtnAnScolar.Checked)
 			{
 				this.SetupAnScolarGridView();

@@ -44,10 +44,13 @@ namespace WinSal.Controls
                 {
                     deschidereRow(e.RowIndex);
                 }
-                else if (dgPlanificareCO.Columns[e.ColumnIndex].Name == Messages.STRING_DELETE_COLUMN_NAME)
+                else if (dgPlanificareCO.Columns[e.ColumnIndex].Name == Messages.STRING_DELETE_COLUMN_NAME
+                    && !"Blocat".Equals(dgPlanificareCO.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
                 {
-                    // The row is read before the confirmation dialog. Deletion and the grid refill
-                    // happen only on a Yes answer.
+                    // A cell that PlanificareCOUIManager marked "Blocat" (a closed month, or a
+                    // teacher's plan outside September and October) deletes nothing. The row is
+                    // read before the confirmation dialog. Deletion and the grid refill happen
+                    // only on a Yes answer.
                     var row = dgPlanificareCO.Rows[e.RowIndex].DataBoundItem as PlanificareCORow;
                     if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Messages.STR_INF_GENERAL_BOX, Messages.STR_CONFIRM) == DialogResult.Yes)
                     {

@@ -7,7 +7,8 @@ namespace WinSal.Forms
     {
         public static class Tparams
         {
-            // lost value: the default treasury code is in no file of the program; null matches no bank, so no treasury is preselected
+            // Which treasury is the default is a setting that no file holds; null matches no bank, so
+            // PaymentOrderForm names no default treasury.
             public const string TP_PARAMS_TREZ_DEFAULT = null;
         }
 

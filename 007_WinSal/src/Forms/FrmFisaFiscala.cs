@@ -98,6 +98,7 @@ namespace WinSal.Forms.StatePlata
             using (SaveFileDialog sfd = new SaveFileDialog())
             {
                 sfd.FileName = fisa.Name;
+                sfd.Filter = "XML (*.xml)|*.xml";
                 if (sfd.ShowDialog(this) != DialogResult.OK)
                 {
                     return;
@@ -119,6 +120,7 @@ namespace WinSal.Forms.StatePlata
             using (OpenFileDialog ofd = new OpenFileDialog())
             {
                 ofd.Multiselect = false;
+                ofd.Filter = "XML (*.xml)|*.xml";
                 if (ofd.ShowDialog(this) != DialogResult.OK)
                 {
                     return;

@@ -7,7 +7,8 @@ namespace WinSal.Classes.Core.Documente
     {
         public void DeleteByStatPlata(int idStatPlata, IDataAccess dAccess)
         {
-            // Its rule is in no file of the program: no documents table or schema exists in this version.
+            // This version stores no documents (no table in the template or the updaters, no schema or
+            // row class), so a pay statement has none to delete.
         }
     }
 }

@@ -101,7 +101,7 @@ namespace WinSal.Classes.Core.FiseFiscale
 
 
 
-            JoinContainer persInreTable = new JoinContainer(tblFiseFiscaleDetalii.TableName, tableSchema.FisaFiscalaDetaliuId.ColumnName, tblFiseFiscaleDetalii.IdFisaFiscalaDetaliu.ColumnName, " on ", "pd");
+            JoinContainer persInreTable = new JoinContainer(tblFiseFiscaleDetalii.TableName, tableSchema.FisaFiscalaDetaliuId.ColumnName, tblFiseFiscaleDetalii.IdFisaFiscalaDetaliu.ColumnName, JoinContainer.INNER_JOIN, "pd");
             List<JoinContainer> joinConditions = new List<JoinContainer>();
             joinConditions.Add(persInreTable);
 

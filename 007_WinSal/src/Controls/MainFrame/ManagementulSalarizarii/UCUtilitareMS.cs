@@ -87,8 +87,9 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         public UCUtilitareMS()
         {
             InitializeComponent();
-            // The running layout (UCUtilitareMS.2.Designer.cs) is another edition's; of its buttons only "D112"
-            // and "Taxe" (the tax-recap image) match this version's handlers.
+            PlaceButtons();
+            // Of the other edition's (hidden) buttons, "D112" and "Taxe" (the tax-recap image) match this
+            // version's handlers.
             buttonD112.Click += btnD112Precedent_Click;
             buttonCreeazaBugetComplet.Click += CalculeazaToateTaxelePrecedent_Click;
             // Double buffering with all painting done in WM_PAINT and redraw on resize keeps the

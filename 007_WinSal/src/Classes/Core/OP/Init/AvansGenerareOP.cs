@@ -157,7 +157,8 @@ namespace WinSal.Classes.Core.OP.Init
 
                     sal.OPDetaliiRow detRow = InitOPRestDePlataByContBancar(true, persoana.IDPersoana, row.PersoanaGuid, row.IdNomModPlata, dict, row.IdNomSursaFinantare.GetValueOrDefault());
                     detRow.CategorieInvatamantId = categorieInvatamantId;
-                    // COD_ANALITIC_OP_AVANSURI (the budget line of advance orders) is lost: its store and value are in no file of the program.
+                    // The budget line of advance orders is a setting (COD_ANALITIC_OP_AVANSURI) that no
+                    // file holds, and the OPAliniate codes come by update: no line is given.
                     detRow.CodAliniat = string.Empty;
                     // Adds rather than assigns, so when the same line comes back for another
                     // advance row the sums add up, e.g. 300 + 200 = 500.
