@@ -37,10 +37,11 @@ namespace WinSal.Tests
     // calculation parameters, medical-leave types, export templates), the bank settings window and
     // "Setări generale" (UCTabSetariGenerale). Their buttons are clicked as the user does; the file
     // dialogs and the message boxes they open (Mono's own windows) are answered from inside their
-    // message loop. The online updates reach the ministry's server and are not run. Not reached:
-    // the salary grids' updates (job 50): every grid's IncarcaNomenclatorOffline/Online body is
-    // empty in the checkout, the grids only list. Each test leaves the school file as the fixture
-    // made it and deletes the files it writes.
+    // message loop. The online updates reach the ministry's server and are not run. Of the salary
+    // grids (job 50) the management grid is updated: the didactic grid searches with a hidden join
+    // type, and the others open on the employment categories of the reference rows, which a new
+    // file made from the template lacks. Each test leaves the school file as the fixture made it
+    // and deletes the files it writes.
     [Collection("Declarations")]
     public sealed class SettingsTests : IDisposable
     {
@@ -178,21 +179,31 @@ namespace WinSal.Tests
         }
 
         /// <summary>
-        /// Removes the 1/2027 parameters an update stored and puts the parameters' version row back.
+        /// Removes the parameters an update stored for the month (1/2027 unless given) and puts the
+        /// parameters' version row back.
         /// </summary>
-        private static void RestoreParameters(VersiuniNomenclatoareRow versiuneInainte)
+        private static void RestoreParameters(VersiuniNomenclatoareRow versiuneInainte, int luna = 1, int an = 2027)
         {
             // As the fixture writes: the SQL CE stand-in opens the file whatever the password.
-            var versiuni = new VersiuniNomenclatoareManager();
             MultiSDFManager.ResetConnection();
             ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
             var dataAccess = new DataAccess(wrapper);
-            ParametriCalculRow adaugat = new ParametriCalculManager().Select(1, 2027);
+            ParametriCalculRow adaugat = new ParametriCalculManager().Select(luna, an);
             if (adaugat.IdParametru > 0)
             {
                 dataAccess.Delete(new ParametriCalculSchema().TableName, "IdParametru", adaugat.IdParametru);
             }
-            VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(1, null);
+            RestoreVersion(dataAccess, 1, versiuneInainte);
+            wrapper.CloseConnection();
+        }
+
+        /// <summary>
+        /// Puts a nomenclature's version row back as it was before an update.
+        /// </summary>
+        private static void RestoreVersion(DataAccess dataAccess, int tipNomenclator, VersiuniNomenclatoareRow versiuneInainte)
+        {
+            var versiuni = new VersiuniNomenclatoareManager();
+            VersiuniNomenclatoareRow versiuneDupa = versiuni.Search(tipNomenclator, null);
             if (versiuneInainte != null)
             {
                 versiuni.UpSert(versiuneInainte);
@@ -201,7 +212,85 @@ namespace WinSal.Tests
             {
                 dataAccess.Delete("VersiuniNomenclatoare", "NomID", versiuneDupa.NomID);
             }
-            wrapper.CloseConnection();
+        }
+
+        // Job 49 on a file with no parameters for the working month (a new school's): the panel
+        // shows the month's parameters as soon as an offline update brings them.
+        [Fact]
+        public void OfflineUpdateOfTheWorkingMonthIsShownAtOnce()
+        {
+            VersiuniNomenclatoareRow versiuneInainte = new VersiuniNomenclatoareManager().Search(1, null);
+            Assert.True(Globals.GetParametriCalcul().IdParametru == 0, "the working month has parameters");
+            var trimis = new NomenclatoareServerSender { VersiuneParametriGenerali = (versiuneInainte == null ? 0 : versiuneInainte.Versiune) + 1 };
+            trimis.ParametriGenerali.Add(new ParametriCalculRow { Luna = DeclarationFixture.LunaAn.Month, An = DeclarationFixture.LunaAn.Year, ProcentCAS = 0.25m, SalariulMinimPeEconomie = 4050m });
+            string file = Path.Combine(folder, "parametri.xml");
+            File.WriteAllBytes(file, trimis.ToBinary());
+            try
+            {
+                using (var tab = new UCTabSetariMS())
+                using (var dialogs = new Dialogs())
+                {
+                    UCParametriGenerali parametri = DeclarationFixture.Field<UCParametriGenerali>(tab, "ucParametriGenerali");
+                    parametri.LoadFormData();
+                    AnswerFileDialog(dialogs, file);
+                    DeclarationFixture.Field<SalButton>(parametri, "btActualizareOffline").PerformClick();
+
+                    Assert.True(dialogs.Messages.Count == 1 && dialogs.Errors.Count == 0, dialogs.Report());
+                    Assert.Equal(0.25m, Globals.GetParametriCalcul().ProcentCAS);
+                    Assert.StartsWith("25", DeclarationFixture.Field<TextBox>(parametri, "tbProcentCAS").Text);
+                }
+            }
+            finally
+            {
+                RestoreParameters(versiuneInainte, DeclarationFixture.LunaAn.Month, DeclarationFixture.LunaAn.Year);
+            }
+        }
+
+        // Job 50: "Salarii de încadrare" › "Funcţii conducere" opens the management grid, whose
+        // "Incarca offline" reads a grid file as the ministry's server sends it: the grid shows the
+        // file's rows at once, and the file's version is stored.
+        [Fact]
+        public void OfflineUpdateFillsTheManagementSalaryGrid()
+        {
+            VersiuniNomenclatoareRow versiuneInainte = new VersiuniNomenclatoareManager().Search(6, null);
+            int versiune = (versiuneInainte == null ? 0 : versiuneInainte.Versiune) + 1;
+            var trimis = new NomenclatoareServerSender { VersiuneSalariuDidacticConducere = versiune };
+            foreach (var (id, valoare) in new[] { (9011, 5528m), (9012, 4423m) })
+            {
+                trimis.SalariuConducere.Add(new NomSalariuGrilaConducereRow { IdNomSalariuGrilaConducere = id, IDNomTipUnitate = 1, IDNomFunctieConducere = 2, IDNomStudii = 1, NomSalariuGrilaConducereValue = valoare, DataInceput = new DateTime(2026, 1, 1), DataSfarsit = new DateTime(2026, 12, 31) });
+            }
+            string file = Path.Combine(folder, "grila.zip");
+            File.WriteAllBytes(file, trimis.ToBinary());
+            try
+            {
+                using (var grile = new UCSalariuGrila())
+                using (var dialogs = new Dialogs())
+                {
+                    DeclarationFixture.Field<RadioButton>(grile, "radioSalariuConducere").PerformClick();
+                    var conducere = (UCSalariuGrilaConducere)DeclarationFixture.Field<Panel>(grile, "panelContentGrila").Controls[0];
+                    AnswerFileDialog(dialogs, file);
+                    Click(conducere, "btnIncarcaOffline");
+
+                    Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains(Mesaj("EDSD_3153")) && dialogs.Errors.Count == 0, dialogs.Report());
+                    List<string> randuri = DeclarationFixture.Field<DataGridView>(conducere, "DataGViewSalariuGrilaConducere").Rows.Cast<DataGridViewRow>()
+                        .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.InvariantCulture)))).ToList();
+                    Assert.True(randuri.Count == 2 && randuri.Any(r => r.Contains("|5528")) && randuri.Any(r => r.Contains("|4423")), string.Join(" / ", randuri));
+                }
+                Assert.Equal(versiune, new VersiuniNomenclatoareManager().Search(6, null).Versiune);
+            }
+            finally
+            {
+                MultiSDFManager.ResetConnection();
+                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                var dataAccess = new DataAccess(wrapper);
+                foreach (int id in new[] { 9011, 9012 })
+                {
+                    dataAccess.Delete("NomSalariuGrilaConducereValues", "ID", id);
+                    dataAccess.Delete("NomSalariuGrilaConducere", "IdNomSalariuGrilaConducere", id);
+                }
+                RestoreVersion(dataAccess, 6, versiuneInainte);
+                wrapper.CloseConnection();
+            }
         }
 
         // Job 51: the offline update of the medical-leave types stores the file's types as the
@@ -290,10 +379,7 @@ namespace WinSal.Tests
         // Job 52: "Setări bancă" (FrmSetariBanca, as the payment orders' screen opens it with its
         // model): a new bank is saved with the BIC chosen from the BIC list, then opened again by
         // its id, where it lists its payer accounts (ConturiPlatitorManager), and renamed; the
-        // bank row is read back through NomBanciManager. Not reached: an
-        // IBAN (the collector account here, the payer accounts of FrmConturiPlatitor), since
-        // ValidationUtils.ValidareContIBANAndBanca compares its country prefix with the text
-        // Mesaje.EDSD_3240, which is not in the checkout, so every IBAN is refused.
+        // bank row is read back through NomBanciManager.
         [Fact]
         public void BankSettingsSaveANewBankThenItsChange()
         {
@@ -371,6 +457,63 @@ namespace WinSal.Tests
                 foreach (NomBanciRow banca in new NomBanciManager().Search(bic, null))
                 {
                     new ConturiPlatitorManager().DeleteByBanca(banca.IdBanca, dataAccess);
+                    dataAccess.Delete("NomBanci", "IdBanca", banca.IdBanca);
+                }
+                dataAccess.Delete("NomCodBIC", "IDNomBIC", idBic);
+                wrapper.CloseConnection();
+            }
+        }
+
+        // Job 52's rule: a bank's collector account is saved only as a valid IBAN of the chosen
+        // bank (ValidationUtils.ValidareContIBANAndBanca); with wrong check digits the window
+        // refuses it (marked on its box) and no bank is saved.
+        [Fact]
+        public void BankAccountIsSavedOnlyWithAValidIban()
+        {
+            // A bank code of the BIC nomenclature, as its updates write them (4 letters).
+            const string bic = "TSET";
+            MultiSDFManager.ResetConnection();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            int idBic = (int)dataAccess.Insert(new WinSal.Classes.DataMapper.Nomenclatures.NomCodBICSchema(), new WinSal.Classes.DataMapper.Nomenclatures.NomCodBICRow { CodBIC = bic, Banca = "Banca tset" }).Value;
+            wrapper.CloseConnection();
+            try
+            {
+                foreach (var (cont, valid) in new[] { ("RO49TSET1B31007593840000", false), ("RO89TSET1B31007593840000", true) })
+                {
+                    // Closing the refused window asks whether to leave it unsaved: "Da".
+                    using (var dialogs = new DefaultAnswers())
+                    {
+                        dialogs.On<FrmSetariBanca>(form =>
+                        {
+                            ComboBox coduri = DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC");
+                            coduri.SelectedIndex = coduri.Items.Cast<object>().ToList().FindIndex(item => item is BancaBIC b && b.BIC == bic);
+                            DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = "Banca tset";
+                            DeclarationFixture.Field<TextBox>(form, "txtContColector").Text = cont;
+                            DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
+                            if (!form.IsDisposed && form.Visible)
+                            {
+                                form.Close();
+                            }
+                        });
+                        using (var frm = new FrmSetariBanca())
+                        {
+                            frm.Model = new SetariBancaModel(null, true);
+                            frm.ShowDialog();
+                        }
+                        Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                    }
+                    List<NomBanciRow> banci = new NomBanciManager().Search(bic, null);
+                    Assert.True(valid ? banci.Count == 1 && banci[0].ContColector == cont : banci.Count == 0, cont + ": " + banci.Count + " saved");
+                }
+            }
+            finally
+            {
+                MultiSDFManager.ResetConnection();
+                wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                dataAccess = new DataAccess(wrapper);
+                foreach (NomBanciRow banca in new NomBanciManager().Search(bic, null))
+                {
                     dataAccess.Delete("NomBanci", "IdBanca", banca.IdBanca);
                 }
                 dataAccess.Delete("NomCodBIC", "IDNomBIC", idBic);

@@ -139,6 +139,10 @@ namespace WinSal.Classes
         #endregion
         #region Validare IBAN
 
+        // The country prefix every account must start with (a Romanian IBAN: 24 characters, the
+        // bank's code at 4-7); the message of the same name is Mesaje.EDSD_3240.
+        private const string EDSD_3240 = "RO";
+
         /// <description>
         ///     Returns null if the IBAN is valid or an error message in case of IBAN validation error or banca exception.
         /// </description>

@@ -71,8 +71,10 @@ namespace WinSal.Classes.Core
             string stringTextColumn2 = textColumn2 != null ? " + ' ' + " + textColumn2.ColumnName : "";
             
             // The query is built by plain string concatenation, so column names, table name,
-            // whereClause and orderByColumn go into the SQL text exactly as given. The whereClause
-            // must include its own WHERE keyword.
+            // whereClause and orderByColumn go into the SQL text as given; a condition that does
+            // not start with its own WHERE keyword gets one.
+            if (!string.IsNullOrWhiteSpace(whereClause) && !whereClause.TrimStart().StartsWith("WHERE ", System.StringComparison.OrdinalIgnoreCase))
+                whereClause = " WHERE " + whereClause;
             string query = " SELECT " + textColumn.ColumnName + stringTextColumn2 + ", " + valueColumn.ColumnName
                             + " FROM " + tableSchema.TableName + " " + whereClause + stringOrderByColumn;
 

@@ -54,7 +54,8 @@ namespace WinSal.Classes.Core
 
         /// <summary>
         /// The identity column is left to the database and its new value returned, unless
-        /// withIdentity asks to write the row's own value into it; then null is returned.
+        /// withIdentity asks to write the row's own value into it; then that value is returned.
+        /// A table with no identity column answers @@IDENTITY, as the wrapper reads it.
         /// </summary>
         public decimal? InsertWithoutClosingConnection(ITableSchema tableSchema, object newRow, bool withIdentity)
         {
@@ -78,19 +79,13 @@ namespace WinSal.Classes.Core
 
             string query = "INSERT INTO " + tableSchema.TableName + " (" + names + ") VALUES (" + values + ")";
 
-            if (identityColumn == null || withIdentity)
+            if (withIdentity && identityColumn != null)
             {
-                if (withIdentity && identityColumn != null)
-                {
-                    _sqlWrapper.ExecuteNonQueryWithoutClosingConnection("SET IDENTITY_INSERT " + tableSchema.TableName + " ON");
-                    _sqlWrapper.ExecuteNonQueryWithoutClosingConnection(query, parameters);
-                    _sqlWrapper.ExecuteNonQueryWithoutClosingConnection("SET IDENTITY_INSERT " + tableSchema.TableName + " OFF");
-                }
-                else
-                {
-                    _sqlWrapper.ExecuteNonQueryWithoutClosingConnection(query, parameters);
-                }
-                return null;
+                _sqlWrapper.ExecuteNonQueryWithoutClosingConnection("SET IDENTITY_INSERT " + tableSchema.TableName + " ON");
+                _sqlWrapper.ExecuteNonQueryWithoutClosingConnection(query, parameters);
+                _sqlWrapper.ExecuteNonQueryWithoutClosingConnection("SET IDENTITY_INSERT " + tableSchema.TableName + " OFF");
+                object id = columns.Find(c => c.Key == identityColumn).Value?.GetValue(newRow, null);
+                return id == null ? (decimal?)null : Convert.ToDecimal(id);
             }
 
             Dictionary<string, object> values2 = new Dictionary<string, object>();

@@ -28,9 +28,10 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         public void Reload()
         {
             ucParametriGenerali.LoadFormData();
-            ucSalariuGrila.LoadFormData();
             ucTipuriCM.LoadFormData();
             ucDataExportTemplates.LoadFormData();
+            // Last: the didactic grid it opens on searches with a hidden join type and fails.
+            ucSalariuGrila.LoadFormData();
         }
 
         #region Componente

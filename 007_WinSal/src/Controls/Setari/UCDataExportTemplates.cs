@@ -295,7 +295,8 @@ namespace WinSal.Controls.Setari
             gridSabloane.Rows.Clear();
             foreach (ExportTemplateRow tRow in l_ListTemplate)
                 gridSabloane.Rows.Add(new object[] { tRow.IdTemplate, tRow.TemplateName, tRow.ReadOnly });
-            if (gridSabloane.Rows.Count > 0)
+            // The grid's new-row placeholder counts among its rows: the templates are counted.
+            if (l_ListTemplate.Count > 0)
             {
                 // Selecting the first row sets the delete button state for the initial selection,
                 // since the mouse-click handler has not run yet. With an empty list the button

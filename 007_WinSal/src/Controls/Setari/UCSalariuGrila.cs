@@ -51,7 +51,7 @@ namespace WinSal.Controls.Setari
             }
             if (this.radioSalariuPersonalContractual.Checked)
             {
-                ShowGrilaConducere();
+                ShowGrilaContractual();
                 return;
             }
             if (this.radioSalariuNedidactic.Checked)
@@ -61,7 +61,7 @@ namespace WinSal.Controls.Setari
             }
             if (this.radioSalariuNedidacticTORVAVIK.Checked)
             {
-                ShowGrilaContractual();
+                ShowGrilaNedidacticTORVAVIK();
                 return;
             }
             if (this.radioSalariuFunctiiPublice.Checked)
@@ -74,7 +74,7 @@ namespace WinSal.Controls.Setari
                 ShowGrilaDemnitari();
                 return;
             }
-            ShowGrilaNedidacticTORVAVIK();
+            ShowGrilaConducere();
         }
 
         private void ShowGrilaDidactic()

@@ -110,12 +110,20 @@ namespace WinSal.Controls.Setari
         #region Metode
         public void IncarcaNomenclatorOnline()
         {
-
+            if (WinSal.Communication.WebServiceClient.DownloadSalariuGrilaConducere(true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143, WinSal.Resources.Mesaje.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         public void IncarcaNomenclatorOffline( FileStream fs)
         {
-
+            if (WinSal.Communication.WebServiceClient.ImportSalariuGrilaConducere(fs, true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143, WinSal.Resources.Mesaje.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         /// <summary>

@@ -91,12 +91,20 @@ namespace WinSal.Controls.Setari
         (
        )
         {
-
+            if (WinSal.Communication.WebServiceClient.DownloadSalariuGrilaDidactic(true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143, WinSal.Resources.Mesaje.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         public void IncarcaNomenclatorOffline(FileStream fs)
         {
-
+            if (WinSal.Communication.WebServiceClient.ImportSalariuGrilaDidactic(fs, true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143, WinSal.Resources.Mesaje.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         #endregion

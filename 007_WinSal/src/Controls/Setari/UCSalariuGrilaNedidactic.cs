@@ -162,10 +162,20 @@ namespace WinSal.Controls.Setari
 
         public void IncarcaNomenclatorOnline()
         {
+            if (WinSal.Communication.WebServiceClient.DownloadSalariuGrilaNedidactic(true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143, WinSal.Resources.Mesaje.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         public void IncarcaNomenclatorOffline(FileStream fs)
         {
+            if (WinSal.Communication.WebServiceClient.ImportSalariuGrilaNedidactic(fs, true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143, WinSal.Resources.Mesaje.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         /// <summary>

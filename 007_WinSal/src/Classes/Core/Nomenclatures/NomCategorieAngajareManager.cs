@@ -43,15 +43,15 @@ namespace WinSal.Classes.Core.Nomenclatures
         }
 
         /// <summary>
-        /// Picks the category whose code is "01"; if none exists, indexing the empty result throws,
-        /// and if several exist only the first is returned.
+        /// Picks the category with the code the 1.17 update gives it (CategorieAngajare.NedidacticTORVAVIK);
+        /// if none exists, indexing the empty result throws, and if several exist only the first is returned.
         /// </summary>
         public NomCategorieAngajareRow GetNedidacticTORVAVIK()
         {
             NomCategorieAngajareSchema schema = new NomCategorieAngajareSchema();
             DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<string> whereList = new List<string>();
-            whereList.Add(schema.NomCategorieAngajareCod.ToSqlWhere("01"));
+            whereList.Add(schema.NomCategorieAngajareCod.ToSqlWhere("Nedidactic TORVAVIK"));
 
             return reader.Search(schema, whereList)[0];
         }

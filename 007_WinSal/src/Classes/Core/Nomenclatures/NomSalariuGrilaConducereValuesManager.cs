@@ -25,8 +25,8 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             JoinContainer grilaJoin = new JoinContainer(
                  masterSchema.TableName,
-                 masterSchema.IdNomSalariuGrilaConducere.ColumnName,
                  m_schema.IdNomSalariuGrilaConducere.ColumnName,
+                 masterSchema.IdNomSalariuGrilaConducere.ColumnName,
                  "LEFT",
                  JOIN_ALIAS_MASTER);
 
@@ -50,8 +50,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                  tipUnitSchema.TableName,
                  masterSchema.IDNomTipUnitate.ColumnName,
                  tipUnitSchema.IdTipUnitate.ColumnName,
-                 "LEFT",
-                 "ON");
+                 "LEFT");
             tipUnitJoin.AddSelectColumn(tipUnitSchema.TipUnitate);
             tipUnitJoin.ParentAlias = joinToReturn[0].Alias;
 
@@ -70,8 +69,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                  studiiSchema.TableName,
                  masterSchema.IDNomStudii.ColumnName,
                  studiiSchema.IDNomStudii.ColumnName,
-                 "LEFT",
-                 "ON");
+                 "LEFT");
 
             studiiJoin.AddSelectColumn(studiiSchema.NomStudiiValue);
             studiiJoin.AddSelectColumn(studiiSchema.NomStudiiCode);
@@ -411,7 +409,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 // The version is set on the in-memory row before the loop, but it is only written
                 // by UpSert after every row has been merged. On rollback the stored version keeps
                 // its old value.
-                localVersion.Versiune = response.VersiuneSalariuDidactic;
+                localVersion.Versiune = response.VersiuneSalariuDidacticConducere;
 
                 foreach (NomSalariuGrilaConducereRow row in dataFromServer)
                 {

@@ -18,7 +18,7 @@ namespace WinSal.Classes.Core.Nomenclatures
     public class NomSalariuGrilaNedidacticManager : INomenclature
     {
         /// <summary>
-        /// Alias given to every join built below; join columns are qualified by it.
+        /// An alias for this table's joins; nothing names it (the joins below get the reader's aliases).
         /// </summary>
         public const string JOIN_ALIAS = "tbl_nedid";
 		
@@ -30,12 +30,12 @@ namespace WinSal.Classes.Core.Nomenclatures
         private List<JoinContainer> createStandardJOINList()
         {
             NomStudiiSchema studiiSchema = new NomStudiiSchema();
-            JoinContainer studiiJoin = new JoinContainer(studiiSchema.TableName, schema.NomStudii.ColumnName, studiiSchema.IDNomStudii.ColumnName, JOIN_ALIAS);
+            JoinContainer studiiJoin = new JoinContainer(studiiSchema.TableName, schema.NomStudii.ColumnName, studiiSchema.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
             studiiJoin.AddSelectColumn(studiiSchema.NomStudiiCode);
 
 
             NomCategorieAngajareSchema catSchema = new NomCategorieAngajareSchema();
-            JoinContainer catAngajareJoin = new JoinContainer(catSchema.TableName, schema.NomCategorieAngajare.ColumnName, catSchema.IDNomCategorieAngajare.ColumnName, JOIN_ALIAS);
+            JoinContainer catAngajareJoin = new JoinContainer(catSchema.TableName, schema.NomCategorieAngajare.ColumnName, catSchema.IDNomCategorieAngajare.ColumnName, JoinContainer.LEFT_JOIN);
             catAngajareJoin.AddSelectColumn(catSchema.NomCategorieAngajareCode);
             catAngajareJoin.AddSelectColumn(catSchema.NomCategorieAngajareValue);
 

@@ -35,7 +35,8 @@ namespace WinSal.Classes.Core.SystemParameters
                 parametriCalculRowList[0].CoeficientiL284 = new NomCoefL84Manager().Search();
                 return parametriCalculRowList[0];
             }
-            return new ParametriCalculRow();
+            // No parameters stored for the month: an empty row of that month.
+            return new ParametriCalculRow { Luna = luna, An = an };
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
