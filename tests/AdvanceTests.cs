@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Compute;
+using Compute.Sender;
 using WinSal.Classes;
 using WinSal.Classes.Core.Avans;
 using WinSal.Classes.Core.Stat;
@@ -23,7 +26,8 @@ namespace WinSal.Tests
     // (UCStatAvans, as the main window builds it) stands in a window of its own and has its
     // buttons clicked as a user does; its listener does what FormState.ucStatAvans_StatusChanged
     // does for the tab (the main window's reload stops at the pay tab, hidden strings, README).
-    // Sending and the server's answers (job 32, StergeAvansServer) reach the network: not tested.
+    // Sending by file and the validation server's answer (job 32): through its stand-in; online
+    // sending, "Verificare stare" and StergeAvansServer reach the network: not tested.
     // Printing (job 31) cannot run here: RaportStatAvansAlege lists no funding source
     // (Globals.GetSurseFinantare() is empty on this school file), and the report's data part fails
     // before the viewer: StateAvansManager.GetRaportStatAvans's select lost its last columns (a
@@ -141,12 +145,14 @@ namespace WinSal.Tests
             }
         }
 
-        // An advance is closed only once the server approved it (job 32, network): the approval
-        // is stored here as StatAvansUIManager.GetState stores the server's answer. The month is
-        // an open one (12/2026): an advance of a closed month is not reopened.
+        // An advance is closed only once the server approved it: "Fişier pentru server" saves the
+        // request, the validation server's stand-in answers it (ValidationTests.Server). The month
+        // is an open one (12/2026): an advance of a closed month is not reopened.
         [Fact]
-        public void AnApprovedAdvanceIsClosedReopenedAndDeleted()
+        public void AnAdvanceApprovedByTheServerIsClosedReopenedAndDeleted()
         {
+            string folder = Path.Combine(Path.GetTempPath(), "avans-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
             try
             {
                 new StatePersonalInitManager().Init(12, 2026);
@@ -154,8 +160,23 @@ namespace WinSal.Tests
                 Globals.SetStatPersonal(decembrie);
                 Globals.SetStatPlata(null);
                 StateAvansRow avans = Avans(decembrie.IdStatPersonal, new DateTime(2026, 12, 10));
-                new StateAvansManager().UpdateStatus(avans.IDStatAvans, Util.StatusStat.Aprobat, Util.TipTrimitere.File, 1, null);
                 LoadMonth();
+
+                string cerere = Path.Combine(folder, "avans.edsd");
+                ValidationTests.AnswerFileDialog(answers, cerere);
+                Click("btnTrimitereOffline");
+                Assert.True(File.Exists(cerere), answers.Report());
+                Assert.Equal((int)Util.StatusStat.Trimis, Globals.GetStatAvans().Stare);
+                string raspuns = ValidationTests.Server(cerere, Path.Combine(folder, "avans.sgv"));
+                // "Fişier de la server" stops at its file filter, a hidden string (IDS_3778): what
+                // it does once the file is chosen.
+                ResponseStatAvansSender response = ResponseStatAvansSender.FromBinary(File.ReadAllBytes(raspuns));
+                Assert.Equal(Globals.GetStatAvans().Guid, response.StatAvans.Guid);
+                StateAvansVersiuneRow versiune = new StateAvansVersiuneManager().Search(avans.IDStatAvans, response.StatAvans.VersiuneCurenta).Single();
+                typeof(StatAvansUIManager).GetMethod("GetState", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { response, Util.TipTrimitere.File, versiune });
+                LoadMonth();
+                Assert.Equal((int)Util.StatusStat.Aprobat, Globals.GetStatAvans().Stare);
 
                 var plata = new DateTime(2026, 12, 18);
                 answers.On<FrmStatAvansInchide>(form =>
@@ -186,6 +207,7 @@ namespace WinSal.Tests
                     DeleteAdvances(row.IdStatPersonal);
                     new StatDeleteManager().Delete(row.IdStatPersonal, 0, 0);
                 }
+                Directory.Delete(folder, true);
             }
         }
 
@@ -280,7 +302,7 @@ namespace WinSal.Tests
             tab.UpdateControls(true);
         }
 
-        private static string Mesaj(string name)
+        internal static string Mesaj(string name)
         {
             return (string)typeof(FormState).Assembly.GetType("WinSal.Resources.Mesaje")
                 .GetProperty(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Text;
@@ -113,6 +114,52 @@ namespace Compute.Sender
             {
                 Personal.PersonalServerId = value;
             }
+        }
+
+        /// <summary>
+        /// The check sums of a staff statement: one entry per funding source and education category, with the norms
+        /// (base + hourly pay + cumulated), the rights due and the hourly-pay rights of the persons and of their other
+        /// posts. The program computes them from its data file, the validation server from the request's rows.
+        /// </summary>
+        public static List<CheckSums> GetSumeDeVerificat(List<PersoaneRow> persoane, List<StatPlataDetaliiRow> incadrari)
+        {
+            return persoane
+                .Select(p => new
+                {
+                    IdNomSursaFinantare = p.IdNomSursaFinantare.GetValueOrDefault(),
+                    IdNomCategorieInvatamant = p.IdNomCategorieInvatamant.GetValueOrDefault(),
+                    NormaDeBaza = p.NormaDeBaza,
+                    NormaPlataCuOra = p.NormaPlataCuOra,
+                    NormaCumul = p.NormaCumul,
+                    DrepturiCuvenite = p.DrepturiCuvenite.GetValueOrDefault(),
+                    TotalDrepturiPlataCuOra = p.TotalDrepturiPlataCuOra.GetValueOrDefault()
+                })
+                .Concat(incadrari
+                    // Posts whose person is not on the statement are not sent, so they are not summed.
+                    .Where(i => persoane.Any(p => p.IDPersoana == i.IDPersoana))
+                    .Select(i => new
+                    {
+                        IdNomSursaFinantare = i.IdNomSursaFinantare.GetValueOrDefault(),
+                        IdNomCategorieInvatamant = i.IdNomCategorieInvatamant.GetValueOrDefault(),
+                        NormaDeBaza = i.NormaDeBaza,
+                        NormaPlataCuOra = i.NormaPlataCuOra,
+                        NormaCumul = i.NormaCumul,
+                        DrepturiCuvenite = i.DrepturiCuvenite.GetValueOrDefault(),
+                        TotalDrepturiPlataCuOra = i.TotalDrepturiPlataCuOra.GetValueOrDefault()
+                    }))
+                .GroupBy(b => new { b.IdNomSursaFinantare, b.IdNomCategorieInvatamant })
+                .Select(b =>
+                {
+                    // One control-total record per group; the key gives the funding source and education level.
+                    CheckSums checkSums = new CheckSums();
+                    checkSums.IdSursaFinantare = b.Key.IdNomSursaFinantare;
+                    checkSums.IdNivelInvatamant = b.Key.IdNomCategorieInvatamant;
+                    checkSums.TotalNorme = b.Sum(x => x.NormaDeBaza) + b.Sum(x => x.NormaPlataCuOra) + b.Sum(x => x.NormaCumul);
+                    checkSums.TotalDrepturiCuvenite = b.Sum(x => x.DrepturiCuvenite);
+                    checkSums.TotalDrepturiPCO = b.Sum(x => x.TotalDrepturiPlataCuOra);
+                    return checkSums;
+                })
+                .ToList();
         }
 
         /// <summary>

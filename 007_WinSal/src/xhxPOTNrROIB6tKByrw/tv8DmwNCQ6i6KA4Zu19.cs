@@ -411,43 +411,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema.LoadType.Partial, null);
             List<Compute.StatPlataDetaliiRow> incadrari = new StatePlataIncadrariManager().SearchWithNoJoin(null, null, idStatPersonal,
                 Compute.TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
-            return persoane
-                .Select(p => new
-                {
-                    IdNomSursaFinantare = p.IdNomSursaFinantare.GetValueOrDefault(),
-                    IdNomCategorieInvatamant = p.IdNomCategorieInvatamant.GetValueOrDefault(),
-                    NormaDeBaza = p.NormaDeBaza,
-                    NormaPlataCuOra = p.NormaPlataCuOra,
-                    NormaCumul = p.NormaCumul,
-                    DrepturiCuvenite = p.DrepturiCuvenite.GetValueOrDefault(),
-                    TotalDrepturiPlataCuOra = p.TotalDrepturiPlataCuOra.GetValueOrDefault()
-                })
-                .Concat(incadrari
-                    // Posts whose person is not on the statement are not sent, so they are not summed.
-                    .Where(i => persoane.Any(p => p.IDPersoana == i.IDPersoana))
-                    .Select(i => new
-                    {
-                        IdNomSursaFinantare = i.IdNomSursaFinantare.GetValueOrDefault(),
-                        IdNomCategorieInvatamant = i.IdNomCategorieInvatamant.GetValueOrDefault(),
-                        NormaDeBaza = i.NormaDeBaza,
-                        NormaPlataCuOra = i.NormaPlataCuOra,
-                        NormaCumul = i.NormaCumul,
-                        DrepturiCuvenite = i.DrepturiCuvenite.GetValueOrDefault(),
-                        TotalDrepturiPlataCuOra = i.TotalDrepturiPlataCuOra.GetValueOrDefault()
-                    }))
-                .GroupBy(b => new { b.IdNomSursaFinantare, b.IdNomCategorieInvatamant })
-                .Select(b =>
-                {
-                    // One control-total record per group; the key gives the funding source and education level.
-                    Compute.Sender.ResponseStatPersonalSender.CheckSums checkSums = new Compute.Sender.ResponseStatPersonalSender.CheckSums();
-                    checkSums.IdSursaFinantare = b.Key.IdNomSursaFinantare;
-                    checkSums.IdNivelInvatamant = b.Key.IdNomCategorieInvatamant;
-                    checkSums.TotalNorme = b.Sum(x => x.NormaDeBaza) + b.Sum(x => x.NormaPlataCuOra) + b.Sum(x => x.NormaCumul);
-                    checkSums.TotalDrepturiCuvenite = b.Sum(x => x.DrepturiCuvenite);
-                    checkSums.TotalDrepturiPCO = b.Sum(x => x.TotalDrepturiPlataCuOra);
-                    return checkSums;
-                })
-                .ToList();
+            return Compute.Sender.ResponseStatPersonalSender.GetSumeDeVerificat(persoane, incadrari);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

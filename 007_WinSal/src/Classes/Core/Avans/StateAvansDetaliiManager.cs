@@ -164,7 +164,8 @@ namespace WinSal.Classes.Core.Avans
             List<string> where = new List<string>() { string.Format("{0}={1}", mStaV.Versiune.ColumnName, mSta.VersiuneCurenta.ColumnName) };
             if (idStatAvans.HasValue)
             {
-                where.Add(string.Format("{0}={1}", mPers.IDStatAvans.ColumnName, idStatAvans));
+                // The sheet, its versions and the person lines all have IDStatAvans: the person line's is meant.
+                where.Add(string.Format("{0}.{1}={2}", mPers.TableName, mPers.IDStatAvans.ColumnName, idStatAvans));
                 where.Add(mPersAvans.Nume.ToSqlWhere(nume));
                 where.Add(mPersAvans.CNP.ToSqlWhere(cnp));
             }

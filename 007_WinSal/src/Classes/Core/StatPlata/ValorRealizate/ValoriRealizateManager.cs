@@ -1311,10 +1311,18 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // must check for null.
             if (list.Count == 0)
                 return null;
-            List<ResponseStatPlataSender.CheckSums> _rows = new List<ResponseStatPlataSender.CheckSums>();
             // Only the newest pay statement of the current staff statement is summed, taken from
             // list[0] of a list ordered by descending id.
-            foreach (var row1 in this.SearchWithIncadrareaPrincipala(list[0].IDStatPlata, null))
+            return GetSumeToValidate(this.SearchWithIncadrareaPrincipala(list[0].IDStatPlata, null));
+        }
+
+        /// <summary>
+        /// The sums of the given pay lines (the program's, or those of a request, on the validation server).
+        /// </summary>
+        public static List<ResponseStatPlataSender.CheckSums> GetSumeToValidate(IEnumerable<StatPlataDetaliiSursaFinantareRow> valoriRealizate)
+        {
+            List<ResponseStatPlataSender.CheckSums> _rows = new List<ResponseStatPlataSender.CheckSums>();
+            foreach (var row1 in valoriRealizate)
             {
                 // Rows are grouped by (funding source, education category), summing net pay and
                 // gross pay. Example: rows (S1,C1,100,150), (S1,C1,40,60) and (S2,C1,10,12) give
