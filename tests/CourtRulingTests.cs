@@ -36,9 +36,6 @@ namespace WinSal.Tests
 
         public CourtRulingTests(DeclarationFixture fixture)
         {
-            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-            new DataAccess(wrapper).Insert(new NomCategorieAngajareSchema(), new NomCategorieAngajareRow { IDNomCategorieAngajare = 1, NomCategorieAngajareValue = "Didactic" }, true);
-            wrapper.CloseConnection();
             new HJ_TipPlataManager().UpSert(new HJ_TipPlataRow { Key = "P", Denumire = "Plata" });
             new HJ_TipReclamantManager().UpSert(new HJ_TipReclamantRow { Key = "R", Denumire = "Reclamant" });
             new OptionsNomenclatureManager().UpSert(new OptionsNomenclatureRow { Key = "O", Denumire = "Optiune" });
@@ -83,9 +80,6 @@ namespace WinSal.Tests
             foreach (var row in new HJ_TipPlataManager().Search()) new HJ_TipPlataManager().Delete(row);
             foreach (var row in new HJ_TipReclamantManager().Search()) new HJ_TipReclamantManager().Delete(row);
             foreach (var row in new OptionsNomenclatureManager().Search()) new OptionsNomenclatureManager().Delete(row);
-            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-            new DataAccess(wrapper).Delete(new NomCategorieAngajareSchema().TableName, "IDNomCategorieAngajare", 1);
-            wrapper.CloseConnection();
         }
 
         /// <summary>

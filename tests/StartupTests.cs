@@ -4,9 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Compute;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 using WinSalUtils;
 using Xunit;
@@ -15,8 +17,8 @@ namespace WinSal.Tests
 {
     // The program's first start on a machine with no school data file: MultiSDFManager.RunAppStartUp
     // makes the template database, asks for the new school in FrmConectare (filled in here as a user
-    // would), brings the database up to date and renames it to the school's file, whose main tables
-    // exist and whose schema version is recorded.
+    // would), gives it the rows the updaters insert, brings it up to date and renames it to the
+    // school's file, whose main tables exist and whose schema version is recorded.
     public class StartupTests
     {
         private const string CodScoala = "TEST4711";
@@ -57,13 +59,25 @@ namespace WinSal.Tests
                 Assert.True(File.Exists(schoolFile));
                 Assert.Equal(CodScoala, MultiSDFManager.CurrentSDF);
 
+                // A sample of the updaters' rows, read through the program's managers: the 12/2018
+                // parameters (2.10), a category (2.18), the winter holiday whose month-first dates
+                // are read as SQL CE reads them (2.17), the teaching seniority bands (2.08).
+                ParametriCalculRow decembrie2018 = new ParametriCalculManager().Select(12, 2018);
+                Assert.Equal(0.25m, decembrie2018.ProcentCAS);
+                Assert.Equal(1900m, decembrie2018.SalariulMinimPeEconomie);
+                Assert.Contains(new NomCategorieAngajareManager().GetAll(), c => c.NomCategorieAngajareValue == "Personal Contractual");
+                Assert.Equal(new[] { 24, 25, 26, 27, 28, 31 }, new NomCalendarZileVacantaManager().Search(2018, 12).Select(z => z.DataZiVacanta.Day).OrderBy(d => d));
+                Assert.Equal(6, NomVechimeInvatamantManager.SearchAll().Count);
+
                 MultiSDFManager.ResetConnection();
                 // The SQL CE stand-in opens the file whatever the password.
                 ISqlWrapper wrapper = new SqlCEWrapper(schoolFile, string.Empty, true, true);
-                foreach (string table in new[] { "EduSal_Persoane", "EduSal_StatePersonal", "EduSal_StatePlata", "EduSal_StatPlataIncadrari", "Edusal_ParametriCalcul" })
+                foreach (string table in new[] { "EduSal_Persoane", "EduSal_StatePersonal", "EduSal_StatePlata", "EduSal_StatPlataIncadrari" })
                 {
                     Assert.Equal(0, Convert.ToInt32(wrapper.ExecuteScalar("SELECT COUNT(*) FROM " + table)));
                 }
+                // The 2.44.01 step empties the teaching grid, then fails: it is rolled back.
+                Assert.NotEqual(0, Convert.ToInt32(wrapper.ExecuteScalar("SELECT COUNT(*) FROM NomSalariuGrilaNormaCompleta")));
                 Assert.Equal(CodScoala, Convert.ToString(wrapper.ExecuteScalar("SELECT CodScoala FROM SetareGenerala")));
                 Assert.Equal("2", new AppConfigManager().Select(Constants.APPCONFIG_VERSION_MAJ, wrapper).AppConfigValue);
                 Assert.Equal("48", new AppConfigManager().Select(Constants.APPCONFIG_VERSION_MIN, wrapper).AppConfigValue);

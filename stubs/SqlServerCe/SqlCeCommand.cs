@@ -90,7 +90,7 @@ namespace System.Data.SqlServerCe
 
         public override int ExecuteNonQuery()
         {
-            string sql = SqlCeSqlRewriter.Rewrite(CommandText);
+            string sql = SqlCeSqlRewriter.Rewrite(CommandText, DateColumns);
             if (string.IsNullOrWhiteSpace(sql))
             {
                 // Everything in the text was SQL CE-only (SET IDENTITY_INSERT, ALTER COLUMN ...).
@@ -130,7 +130,7 @@ namespace System.Data.SqlServerCe
 
         public new SqlCeDataReader ExecuteReader(CommandBehavior behavior)
         {
-            string sql = SqlCeSqlRewriter.Rewrite(CommandText);
+            string sql = SqlCeSqlRewriter.Rewrite(CommandText, DateColumns);
             SqliteCommand cmd = CreateSqliteCommand(sql);
             try
             {
@@ -146,6 +146,33 @@ namespace System.Data.SqlServerCe
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
             return ExecuteReader(behavior);
+        }
+
+        /// <summary>The columns of a table declared DATETIME (none when the file has no such table).</summary>
+        private ICollection<string> DateColumns(string table)
+        {
+            List<string> columns = new List<string>();
+            if (Connection == null || Connection.State != ConnectionState.Open)
+            {
+                return columns;
+            }
+
+            using (SqliteCommand cmd = CreateSqliteCommand("PRAGMA table_info(\"" + table.Replace("\"", "\"\"") + "\")"))
+            {
+                cmd.Parameters.Clear();
+                using (SqliteDataReader reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        if (Convert.ToString(reader["type"]).IndexOf("DATE", StringComparison.OrdinalIgnoreCase) >= 0)
+                        {
+                            columns.Add(Convert.ToString(reader["name"]));
+                        }
+                    }
+                }
+            }
+
+            return columns;
         }
 
         private SqliteCommand CreateSqliteCommand(string sql)

@@ -3,7 +3,8 @@
 // TOP n / top(n) -> LIMIT n, ISNULL -> IFNULL, GETDATE(), @@IDENTITY, NEWID(),
 // CONVERT(datetime, 'dd.MM.yyyy', 104), DATEPART/YEAR/MONTH/DAY, DATEADD/DATEDIFF, N'..',
 // IDENTITY(1,1) -> INTEGER PRIMARY KEY AUTOINCREMENT, text columns COLLATE NOCASE (SQL CE compares
-// text without regard to case), a bare column named Index quoted, 'yyyy/MM/dd HH:mm:ss' date literals -> ISO. Statements SQLite
+// text without regard to case), a bare column named Index quoted, 'yyyy/MM/dd HH:mm:ss' date literals -> ISO,
+// 'MM.dd.yyyy' / 'MM/dd/yyyy' literals stored into or compared with a DATETIME column -> ISO. Statements SQLite
 // has no counterpart for (SET IDENTITY_INSERT, ALTER COLUMN, ADD/DROP CONSTRAINT) are dropped.
 using System.Collections.Generic;
 using System.Globalization;
@@ -45,7 +46,14 @@ namespace System.Data.SqlServerCe
 
         private const string NewGuidSql = "lower(hex(randomblob(4)) || '-' || hex(randomblob(2)) || '-4' || substr(hex(randomblob(2)), 2) || '-' || substr('89ab', 1 + (abs(random()) % 4), 1) || substr(hex(randomblob(2)), 2) || '-' || hex(randomblob(6)))";
 
-        public static string Rewrite(string sql)
+        // A quoted month-first date (SQL CE reads text given to a DATETIME column as month, day, year).
+        private static readonly Regex UsDate = new Regex(@"^'(\d{1,2})[./](\d{1,2})[./](\d{4})((?: \d{1,2}:\d{2}(?::\d{2})?)?)'$");
+        private static readonly Regex StatementTable = new Regex(@"\b(?:INTO|UPDATE|FROM|JOIN)\s+([\w.]+|\u0003\d+\u0004)", Opt);
+        private static readonly Regex InsertValues = new Regex(@"^\s*INSERT\s+INTO\s+\S+?\s*\(([^()]*)\)\s*VALUES\s*\((.*)\)\s*$", Opt | RegexOptions.Singleline);
+        private static readonly Regex ComparedLiteral = new Regex(@"(?<![\w\u0004])([A-Za-z_]\w*|\u0003\d+\u0004)\s*(?:=|<>|!=|<=|>=|<|>|\bBETWEEN\b)\s*\u0001(\d+)\u0002(?:\s+AND\s+\u0001(\d+)\u0002)?", Opt);
+
+        /// <param name="dateColumns">The DATETIME columns of a table (none for a table the file lacks).</param>
+        public static string Rewrite(string sql, Func<string, ICollection<string>> dateColumns)
         {
             if (string.IsNullOrWhiteSpace(sql))
             {
@@ -78,6 +86,8 @@ namespace System.Data.SqlServerCe
             {
                 foreach (string statement in SplitTopLevel(batch, ';'))
                 {
+                    ReadUsDates(statement, parts, dateColumns);
+
                     foreach (string rewritten in RewriteStatement(statement, parts))
                     {
                         if (!string.IsNullOrWhiteSpace(rewritten))
@@ -89,6 +99,80 @@ namespace System.Data.SqlServerCe
             }
 
             return Restore(result.ToString(), parts);
+        }
+
+        /// <summary>
+        /// Writes as ISO the month-first date literals a statement inserts into, sets to or compares
+        /// with a DATETIME column of its tables, as SQL CE reads them; SQLite would keep the text.
+        /// </summary>
+        private static void ReadUsDates(string statement, List<string> parts, Func<string, ICollection<string>> dateColumns)
+        {
+            bool any = false;
+            foreach (Match literal in Regex.Matches(statement, "\u0001(\\d+)\u0002"))
+            {
+                any = any || UsDate.IsMatch(parts[int.Parse(literal.Groups[1].Value, CultureInfo.InvariantCulture)]);
+            }
+            if (!any)
+            {
+                return;
+            }
+
+            HashSet<string> columns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (Match table in StatementTable.Matches(statement))
+            {
+                columns.UnionWith(dateColumns(Name(table.Groups[1].Value, parts)));
+            }
+            if (columns.Count == 0)
+            {
+                return;
+            }
+
+            Match insert = InsertValues.Match(statement);
+            if (insert.Success)
+            {
+                List<string> names = SplitTopLevel(insert.Groups[1].Value, ',');
+                List<string> values = SplitTopLevel(insert.Groups[2].Value, ',');
+                for (int i = 0; i < names.Count && i < values.Count; i++)
+                {
+                    Match literal = Regex.Match(values[i], @"^\s*\u0001(\d+)\u0002\s*$");
+                    if (literal.Success && columns.Contains(Name(names[i], parts)))
+                    {
+                        ToIsoDate(parts, literal.Groups[1].Value);
+                    }
+                }
+            }
+
+            foreach (Match compared in ComparedLiteral.Matches(statement))
+            {
+                if (columns.Contains(Name(compared.Groups[1].Value, parts)))
+                {
+                    ToIsoDate(parts, compared.Groups[2].Value);
+                    if (compared.Groups[3].Success)
+                    {
+                        ToIsoDate(parts, compared.Groups[3].Value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>A table or column name as written ([Name], Name, or schema.Name for a table) without brackets.</summary>
+        private static string Name(string code, List<string> parts)
+        {
+            string name = Regex.Replace(code.Trim(), "\u0003(\\d+)\u0004", m => parts[int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)]);
+            name = name.Substring(name.LastIndexOf('.') + 1);
+            return name.Trim('[', ']');
+        }
+
+        private static void ToIsoDate(List<string> parts, string index)
+        {
+            int i = int.Parse(index, CultureInfo.InvariantCulture);
+            Match date = UsDate.Match(parts[i]);
+            DateTime value;
+            if (date.Success && DateTime.TryParseExact(date.Groups[1].Value + "/" + date.Groups[2].Value + "/" + date.Groups[3].Value + date.Groups[4].Value,
+                new[] { "M/d/yyyy", "M/d/yyyy H:mm", "M/d/yyyy H:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out value))
+            {
+                parts[i] = "'" + value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+            }
         }
 
         private static IEnumerable<string> RewriteStatement(string statement, List<string> parts)

@@ -2532,6 +2532,8 @@ CREATE TABLE [NomVechimeInvatamant] (
     [IDNomVechimeInvatamant] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomVechimeInvatamantCode] NVARCHAR(4000) NULL,
     [NomVechimeInvatamantValue] NVARCHAR(4000) NULL,
+    [MinValue] INT NULL,
+    [MaxValue] INT NULL,
     [DeLa] INT NULL,
     [PanaLa] INT NULL,
     [TipLegislatie] INT NULL
@@ -2884,6 +2886,12 @@ CREATE TABLE [SetareGenerala] (
     [REGES_URL] NVARCHAR(4000) NULL,
     [REGES_Username] NVARCHAR(4000) NULL,
     [REGES_Password] NVARCHAR(4000) NULL
+)
+GO
+CREATE TABLE [SetariNormaLucratoareLunara] (
+    [IdNorma] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Data] DATETIME NULL,
+    [ZileLucratoare] INT NULL
 )
 GO
 CREATE TABLE [StatAvansDeleted] (

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.SystemParameters;
@@ -48,18 +49,11 @@ namespace WinSal.Classes.Updaters
         {
             try
             {
-                Version dbVersion = GetDBVersion();
-                List<KeyValuePair<Version, object>> steps = GetSteps()
-                    .Where(s => s.Key > dbVersion)
-                    .OrderBy(s => s.Key)
-                    .ThenBy(s => s.Value is SqlCEQuery ? 0 : 1)
-                    .ToList();
-
+                List<KeyValuePair<Version, object>> steps = GetSteps(GetDBVersion());
                 progressBar.Maximum = Math.Max(steps.Count, 1);
                 foreach (KeyValuePair<Version, object> step in steps)
                 {
-                    lblStare.Text = dbFileName + " : " + step.Key;
-                    Application.DoEvents();
+                    ShowStep(step.Key);
 
                     sqlWrapper.BeginTransaction();
                     try
@@ -97,6 +91,101 @@ namespace WinSal.Classes.Updaters
             {
                 sqlWrapper.TryCloseConnection();
             }
+        }
+
+        /// <summary>
+        /// Gives a new data file, made from the template at the newest schema, the rows the steps
+        /// insert, as a file they brought forward holds them: every step runs in version order,
+        /// each in its own transaction, without its batches that change the schema, which the
+        /// template already holds. The steps span several versions of the program: a batch that
+        /// names a table or column the file does not hold, or that SQL CE does not run, is passed
+        /// over, and a C# step that fails is rolled back; both are logged. The version the
+        /// template recorded stays.
+        /// </summary>
+        public void RunDataSteps()
+        {
+            List<KeyValuePair<Version, object>> steps = GetSteps(new Version(0, 0, 0));
+            progressBar.Maximum = Math.Max(steps.Count, 1);
+            try
+            {
+                foreach (KeyValuePair<Version, object> step in steps)
+                {
+                    ShowStep(step.Key);
+                    sqlWrapper.BeginTransaction();
+                    try
+                    {
+                        SqlCEQuery query = step.Value as SqlCEQuery;
+                        if (query != null)
+                        {
+                            RunDataBatches(step.Key, query);
+                        }
+                        else
+                        {
+                            ((DataUpdater)step.Value).RunDataUpdater(new DataAccess(sqlWrapper));
+                        }
+                        sqlWrapper.CommitTransaction();
+                    }
+                    catch (Exception ex)
+                    {
+                        sqlWrapper.RollBackTransaction();
+                        Util.LogMessage(ex, step.Value.GetType().Name);
+                    }
+                    progressBar.Value = Math.Min(progressBar.Value + 1, progressBar.Maximum);
+                }
+            }
+            finally
+            {
+                sqlWrapper.TryCloseConnection();
+            }
+        }
+
+        /// <summary>
+        /// A batch that makes, changes or drops a table, view or index (comments before it aside).
+        /// </summary>
+        private static readonly Regex SchemaBatch = new Regex(@"^\s*(?:--[^\n]*\n\s*)*(?:CREATE|ALTER|DROP)\b", RegexOptions.IgnoreCase);
+
+        private void RunDataBatches(Version version, SqlCEQuery query)
+        {
+            int passedOver = 0;
+            Exception first = null;
+            foreach (string batch in SqlCEQuery.Batches(query.Query))
+            {
+                if (SchemaBatch.IsMatch(batch))
+                {
+                    continue;
+                }
+                try
+                {
+                    sqlWrapper.ExecuteNonQueryWithoutClosingConnection(batch);
+                }
+                catch (Exception ex)
+                {
+                    passedOver++;
+                    first = first ?? ex;
+                }
+            }
+            if (first != null)
+            {
+                Util.LogMessage(first, query.GetType().Name + " " + version + ": " + passedOver + " batch(es) passed over on a new file");
+            }
+        }
+
+        private void ShowStep(Version version)
+        {
+            lblStare.Text = dbFileName + " : " + version;
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The steps newer than the version, in the order they run.
+        /// </summary>
+        private static List<KeyValuePair<Version, object>> GetSteps(Version dbVersion)
+        {
+            return GetSteps()
+                .Where(s => s.Key > dbVersion)
+                .OrderBy(s => s.Key)
+                .ThenBy(s => s.Value is SqlCEQuery ? 0 : 1)
+                .ToList();
         }
 
         /// <summary>

@@ -325,6 +325,10 @@ namespace WinSal.Classes.Core.MultiSDF
                         // in.
                         CurrentSDF = Globals.GetSetariScoala().CodScoala;
 
+                        // The template holds the newest schema; the rows the updaters insert come
+                        // from their data steps.
+                        RunDataSteps();
+
                         // Facem update daca e necesar
                         if (UpdateDatabase() == false)
                         {
@@ -713,6 +717,20 @@ namespace WinSal.Classes.Core.MultiSDF
         }
 
         #endregion
+
+        /// <summary>
+        /// Gives the new school's file (the current DATABASE_FILENAME) the rows the updaters insert.
+        /// </summary>
+        private static void RunDataSteps()
+        {
+            using (FormUpdater fupdater = new FormUpdater(DatabaseHelper.GetWrapper(), Constants.DATABASE_FILENAME))
+            {
+                fupdater.Show();
+                Application.DoEvents();
+                fupdater.RunDataSteps();
+                fupdater.Close();
+            }
+        }
 
         /// <summary>
         /// Checks if the school's SDF exists.

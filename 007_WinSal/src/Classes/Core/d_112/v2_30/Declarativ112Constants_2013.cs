@@ -6,13 +6,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
     public static class Declarativ112Constants_2013
     {
         /// <summary>
-        /// The text written into the empty numeric fields: the same hidden text the 2.08 manager
-        /// writes into those fields (E3_10, E3_16, ...).
+        /// The text written into the empty numeric fields: the annexes read these fields back as
+        /// whole numbers (Convert.ToInt32), so an empty amount is "0".
         /// </summary>
-        public static string XMLConstantNull
-        {
-            get { return sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688); }
-        }
+        public const string XMLConstantNull = "0";
 
         /// <summary>
         /// Prefix that turns a budget or obligation code into the name of its schema enum member
