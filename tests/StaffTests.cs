@@ -10,6 +10,10 @@ using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls;
 using WinSal.Forms;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSalUtils;
 using Xunit;
 
 namespace WinSal.Tests
@@ -20,15 +24,10 @@ namespace WinSal.Tests
     // (DataBind, then UpdateControls) and clicks its buttons; the windows they open are answered
     // by a timer. The month is deleted afterwards as "Şterge luna" does, which leaves the school
     // file as the fixture made it.
-    // Not reached here: saving a person from the editor. Its employment check reads the
-    // nomenclatures (statute, category, function...), which the template leaves empty and only
-    // the online nomenclature update fills (job 56, network); so the editor's "Salvează" answers
-    // with the statute lookup's error and the tests stop at the editor's opening. Deleting a
-    // person (job 13): the tab's rules and questions run (the rules test); the deletion itself,
-    // StatPersonalManager.StergereStagiu, is not reached: its first read of the person's advance
-    // lines fails (StateAvansDetaliiManager's searches: tables of another version, the "Index"
-    // column; reported) and its next one, the person's pay lines, reads StatePlataDetaliiSchema,
-    // whose column names are hidden strings.
+    // The person editor's save and the delete end in the pay lines (StatePlataDetaliiSchema, issue
+    // 21), and the employment tab's lists stop on the non-didactic grid's join (issue 28): the tests
+    // of those jobs are skipped until both land. The nomenclature rows the editor reads are in a
+    // new school's file only with issue 22; NomenclatureStandIn inserts the few the tests need.
     [Collection("Declarations")]
     public sealed class StaffTests : IDisposable
     {
@@ -98,27 +97,31 @@ namespace WinSal.Tests
         }
 
         [Fact]
-        public void AddingOpensTheEditorOnANewPersonOfTheMonth()
+        public void AddingOpensTheEditorOnANewPersonOfTheMonthAndRenuntaLeavesNothing()
         {
             List<string> tabs = new List<string>();
             bool? saveEnabled = null;
+            PersoaneRow added = null;
             dialogs.On<FrmPersoaneEditStatPersonal>(form =>
             {
                 tabs.AddRange(DeclarationFixture.Field<TabControl>(form, "tabControl").TabPages.Cast<TabPage>().Select(p => p.Text));
                 saveEnabled = DeclarationFixture.Field<Button>(form, "btnSalveaza").Enabled;
-                form.Close();
+                // The person the editor works on is already a row of the month, hired on its first day.
+                added = new PersoaneManager().Search(month.IdStatPersonal).Single();
+                DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
             });
 
             DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
 
             Assert.True(saveEnabled == true, dialogs.Report());
-            Assert.Equal(new[] { "Date personale", "Adresă", "Contracte", "Încadrare", "Drepturi lunare" }, tabs);
-            // The person the editor works on is already a row of the month, hired on its first day.
-            PersoaneRow added = new PersoaneManager().Search(month.IdStatPersonal).Single();
+            Assert.Equal(new[] { "Persoană", "Date personale", "Adresă", "Contracte", "Încadrare", "Drepturi lunare" }, tabs);
             Assert.Equal(month.LunaAn, added.DataAngajare);
             Assert.False(added.PostVacant.GetValueOrDefault());
+            Assert.NotEqual(Guid.Empty, added.PersoanaGuid);
+            // Renunţă: the person that was never saved leaves the file.
+            Assert.Empty(new PersoaneManager().Search(month.IdStatPersonal));
             tab.UpdateControls(true);
-            Assert.Equal(new[] { added.IDPersoana }, Ids(Grid()));
+            Assert.Empty(Ids(Grid()));
         }
 
         [Fact]
@@ -144,8 +147,23 @@ namespace WinSal.Tests
             Assert.Equal(2, new PersoaneManager().Search(month.IdStatPersonal).Count);
         }
 
-        // The rules the staff tab applies before it deletes (job 13; no designer button is wired to
-        // its handler, which is called as a button would) or edits a person.
+        [Fact(Skip = "StergereStagiu reads the pay lines (StatePlataDetaliiSchema, issue 21) and the user forms, whose row maps columns (Categoria, Procent...) that Edusal_UserFormsTotal lacks")]
+        public void DeletingRemovesAPersonAddedThisMonthThroughItsButton()
+        {
+            int nou = Person("Popa", "Andrei", "1790202400022", 1);
+            tab.UpdateControls(true);
+            Grid().CurrentCell = Grid().Rows.Cast<DataGridViewRow>().Single(r => Id(r) == nou).Cells[0];
+            SalButton sterge = DeclarationFixture.Field<SalButton>(tab, "m_ButtonSterge");
+            Assert.True(sterge.Enabled);
+
+            sterge.PerformClick();
+
+            Assert.True(dialogs.Messages.Count == 2 && dialogs.Messages[1].Contains("EDSD_0271"), dialogs.Report());
+            Assert.Empty(new PersoaneManager().Search(month.IdStatPersonal));
+            Assert.Empty(Ids(Grid()));
+        }
+
+        // The rules the staff tab applies before it deletes (job 13, its Şterge button) or edits a person.
         [Fact]
         public void DeleteAndEditFollowTheMonthsRules()
         {
@@ -154,7 +172,7 @@ namespace WinSal.Tests
             int nou = Person("Popa", "Andrei", "1790202400022", 2);
             tab.UpdateControls(true);
             Grid().CurrentCell = Grid().Rows.Cast<DataGridViewRow>().Single(r => Id(r) == hired).Cells[0];
-            Delete();
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonSterge").PerformClick();
             Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains("EDSD_0274"), dialogs.Report());
 
             // A month already sent asks first about the new version, then about the person;
@@ -165,13 +183,14 @@ namespace WinSal.Tests
             Grid().CurrentCell = Grid().Rows.Cast<DataGridViewRow>().Single(r => Id(r) == nou).Cells[0];
             dialogs.Answers.Enqueue(true);
             dialogs.Answers.Enqueue(false);
-            Delete();
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonSterge").PerformClick();
             Assert.True(dialogs.Messages.Count == 2 && dialogs.Messages[0].Contains("EDSD_0269") && dialogs.Messages[1].Contains("EDSD_0272"), dialogs.Report());
             Assert.Equal(2, new PersoaneManager().Search(month.IdStatPersonal).Count);
 
-            // A closed month: "Modifică" becomes "Detalii", nothing is added, the editor cannot save.
+            // A closed month: "Modifică" becomes "Detalii", nothing is added or deleted, the editor cannot save.
             month.Stare = (int)WinSalUtils.Util.StatusStat.Inchis;
             tab.UpdateControls(true);
+            Assert.False(DeclarationFixture.Field<SalButton>(tab, "m_ButtonSterge").Enabled);
             Assert.Equal("&Detalii", DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").Text);
             Assert.False(DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").Enabled);
             bool? saveEnabled = null;
@@ -184,6 +203,115 @@ namespace WinSal.Tests
             Assert.True(saveEnabled == false, dialogs.Report());
         }
 
+        [Fact(Skip = "the save ends in the pay lines (StatePlataDetaliiSchema, issue 21); the employment tab's lists stop on the non-didactic grid's join (issue 28)")]
+        public void APersonIsAddedAndEditedThroughTheEditor()
+        {
+            NomenclatureStandIn();
+            dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+            {
+                Control persoana = Tab(form, 0);
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp0").Text = "101";
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp1").Text = "Popa";
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Andrei";
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
+                DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
+                Control incadrare = Tab(form, 4);
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 7;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 3;
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "4000";
+                DeclarationFixture.Field<ComboBox>(Tab(form, 5), "decIndemnizatieDirigentie").SelectedItem = 10;
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
+
+            PersoaneRow saved = new PersoaneManager().Search(month.IdStatPersonal).SingleOrDefault();
+            Assert.True(saved != null && saved.CodAngajat == "101" && saved.Nume == "Popa" && saved.Prenume == "Andrei", dialogs.Report());
+            Assert.Equal(2, saved.IdNomTipContractMunca);
+            Assert.Equal(7, saved.IDNomFunctie);
+            Assert.Equal(1m, saved.NormaDeBaza);
+            Assert.Equal(3, saved.IdNomCategorieInvatamant);
+            Assert.Equal(10m, saved.IndemnizatieDirigentiePr);
+            // The grid lists it; the search finds it by name and by CNP.
+            DeclarationFixture.Field<SalSearchTextBox>(tab, "m_TextBoxFiltru").Text = "Pop";
+            Assert.Equal(new[] { saved.IDPersoana }, Ids(Grid()));
+            DeclarationFixture.Field<SalSearchTextBox>(tab, "m_TextBoxFiltru").Text = string.Empty;
+            DeclarationFixture.Field<SalSearchTextBox>(tab, "m_TextBoxFiltruCNP").Text = "179020240";
+            Assert.Equal(new[] { saved.IDPersoana }, Ids(Grid()));
+
+            // Modifică: a changed value is saved on the same person.
+            Grid().CurrentCell = Grid().Rows[0].Cells[0];
+            dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+            {
+                DeclarationFixture.Field<TextBox>(Tab(form, 0), "txtCamp2").Text = "Andrei Ion";
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+            });
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
+            PersoaneRow edited = new PersoaneManager().Select(saved.IDPersoana);
+            Assert.True(edited.Prenume == "Andrei Ion", dialogs.Report());
+            Assert.Equal(7, edited.IDNomFunctie);
+        }
+
+        // The person editor's own checks before a save.
+        [Fact(Skip = "the employment tab's lists stop on the non-didactic grid's join (issue 28), so no tab is read back")]
+        public void TheEditorRefusesABadCnp()
+        {
+            NomenclatureStandIn();
+            dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+            {
+                DeclarationFixture.Field<TextBox>(Tab(form, 0), "txtCamp3").Text = "1790202400021";
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
+
+            Assert.True(dialogs.Messages.Any(m => m.Contains("Cnp-ul nu este valid")), dialogs.Report());
+            Assert.Empty(new PersoaneManager().Search(month.IdStatPersonal));
+        }
+
+        // Stand-in for issue 22 (a new school's file holds the rows the updaters insert): the
+        // nomenclature rows the person editor's lists and checks read in these tests, inserted as the
+        // updaters insert them, and removed by Dispose (the tables are empty in the fixture's file).
+        // Drop it when a new file holds them.
+        private readonly List<string> standInTables = new List<string>();
+
+        private void NomenclatureStandIn()
+        {
+            Insert(new NomStatutPersoanaSchema().TableName, "IdStatuPersoana, Nume", 1, "Titular");
+            Insert(new NomMotivAlertaRSSchema().TableName, "MotivAlertaRS", " ");
+            Insert(new NomTipContractMuncaSchema().TableName, "Id, Valoare", 2, "Nedeterminata");
+            Insert(new NomSporTitluDoctorSchema().TableName, "NomSporTitluDoctorValue, DeLa", 0m, new DateTime(2017, 7, 1));
+            Insert(new NomCategorieAngajareSchema().TableName, "IDNomCategorieAngajare, NomCategorieAngajareCode, NomCategorieAngajareValue", 1, "D", "Didactic");
+            Insert(new NomFunctieSchema().TableName, "IDNomFunctie, NomFunctieCode, NomFunctieValue, DataInceput", 7, "PROF", "Profesor", new DateTime(2017, 1, 1));
+            Insert(new NomCategorieInvatamantSchema().TableName, "IdNomCategorieInvatamant, CategorieInvatamant, Ordine", 3, "Gimnazial", 3);
+            // The lists the program keeps from its start.
+            Assert.True(MultiSDFManager.LoadSetariGenerale());
+        }
+
+        private void Insert(string table, string columns, params object[] values)
+        {
+            Dictionary<string, object> parameters = values.Select((value, i) => new { value, i }).ToDictionary(p => "@p" + p.i, p => p.value);
+            Execute("INSERT INTO " + table + "(" + columns + ") VALUES(" + string.Join(", ", parameters.Keys) + ")", parameters);
+            standInTables.Add(table);
+        }
+
+        private static void Execute(string sql, Dictionary<string, object> parameters)
+        {
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            try
+            {
+                new DataAccess(wrapper).ExecuteNonQuery(sql, parameters);
+            }
+            finally
+            {
+                wrapper.CloseConnection();
+            }
+        }
+
         public void Dispose()
         {
             tab.Dispose();
@@ -193,7 +321,23 @@ namespace WinSal.Tests
             {
                 new StatDeleteManager().Delete(row.IdStatPersonal, 0, 0);
             }
+            foreach (string table in standInTables.Distinct())
+            {
+                Execute("DELETE FROM " + table, new Dictionary<string, object>());
+            }
+            if (standInTables.Count > 0)
+            {
+                MultiSDFManager.LoadSetariGenerale();
+            }
             fixture.SelectWorkingMonth();
+        }
+
+        /// <summary>
+        /// The panel of the editor's tab at the index.
+        /// </summary>
+        private static Control Tab(Form form, int index)
+        {
+            return (Control)DeclarationFixture.Field<List<WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl>>(form, "personControls")[index];
         }
 
         private DataGridView Grid()
@@ -213,12 +357,6 @@ namespace WinSal.Tests
             persoana.OrdineAfisareStat = ordine;
             new PersoaneDataMapper().Add(persoana, false);
             return persoana.IDPersoana;
-        }
-
-        private void Delete()
-        {
-            typeof(UCStatPersonal).GetMethod("OnClickStergePersoana", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(tab, new object[] { tab, EventArgs.Empty });
         }
 
         private void ClickHeader(DataGridView grid, string column)

@@ -442,7 +442,7 @@ namespace Compute
             // Every new record gets its own Guid. XmlSerializer also runs this constructor before
             // it fills properties from a file, so a loaded record holds a fresh Guid until the
             // saved value, if the file has one, replaces it.
-            bQWoPFyYjm = Guid.NewGuid();
+            _persoanaGuid = Guid.NewGuid();
             jyFoKy5HuR = true;
             V5nonumjnq = true;
             fmQoR3aFZd = true;
@@ -478,7 +478,6 @@ namespace Compute
         }
         // Set by the constructor only; every rendering names them but none declares them (lost from the tree).
         private decimal I3QomUZ500, uJBoQTy3mi, XhLTyYSGMX, LYmTIRb1mt, CRYTRfG8r8, R09TqPStCK, Nk64bHE7kM, nqOcyGnavA;
-        private Guid bQWoPFyYjm;
         private bool jyFoKy5HuR, V5nonumjnq, fmQoR3aFZd, lY9TKjUTa6, eryTwNWd8M, d9iT5j5Rjt, w8JSgTVYNy, wFoSaWig0Q, sMLSEWvRhw, wt9Svvymm2, zp8SMYRJtf, iuPSLfuHY2, BfH0rnGkue;
         private int VjtTQl1QaY;
         private string LkSS3K1UIw;

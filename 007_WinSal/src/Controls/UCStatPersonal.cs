@@ -38,6 +38,7 @@ namespace WinSal.Controls
         private SalButton m_ButtonImporta;
         private SalButton m_ButtonModifica;
         private SalButton m_ButtonAdaugare;
+        private SalButton m_ButtonSterge;
         private OpenFileDialog m_OpenFileDialog;
         private SaveFileDialog m_SaveFileDialog;
         private HelpProvider m_HelpProvider;
@@ -150,6 +151,8 @@ namespace WinSal.Controls
                 // Modify is enabled only when the grid has rows, so there is always a current row
                 // to edit.
                 m_ButtonModifica.Enabled = (m_DataGridViewPersoane.Rows.Count > 0);
+                // Delete also needs an open statement.
+                m_ButtonSterge.Enabled = m_ButtonModifica.Enabled && Globals.GetStatPersonal().Stare != (int)Util.StatusStat.Inchis;
 
                 foreach (DataGridViewRow row in m_DataGridViewPersoane.Rows)
                 {
@@ -421,6 +424,7 @@ namespace WinSal.Controls
             m_ButtonIstoricVersiuni.Enabled = false;
             m_ButtonTiparire.Enabled = false;
             m_ButtonModifica.Enabled = (m_DataGridViewPersoane.Rows.Count > 0);
+            m_ButtonSterge.Enabled = false;
             m_ButtonGenerareStatPlata.Enabled = false;
             m_ButtonIncarcaRaspuns.Enabled = true;
             m_ButtonVerificareStare.Enabled = true;
@@ -433,6 +437,7 @@ namespace WinSal.Controls
                 m_VersiuneaCurentaValue.Text = Globals.GetStatPersonal().VersiuneCurenta.ToString();
                 m_ButtonAdaugare.Enabled = true;
                 m_ButtonImporta.Enabled = true;
+                m_ButtonSterge.Enabled = m_ButtonModifica.Enabled;
                 
                 Util.StatusStat status = (Util.StatusStat)Globals.GetStatPersonal().Stare;
                 m_LabelStatPersonal.Text = string.Format("Stare: {0}", Util.StatStatusToString(status));
@@ -462,6 +467,7 @@ namespace WinSal.Controls
                         m_ButtonVerificareStare.Enabled = false;
                         m_ButtonAdaugare.Enabled = false;
                         m_ButtonImporta.Enabled = false;
+                        m_ButtonSterge.Enabled = false;
                         m_ButtonModifica.Text = "&Detalii";
                         m_ButtonModifica.ImagineClicked = Properties.Resources.v1view_clicked;
                         m_ButtonModifica.ImagineDisable = Properties.Resources.v1view_disable;
@@ -543,6 +549,7 @@ namespace WinSal.Controls
             this.m_ButtonImporta = new SalButton();
             this.m_ButtonModifica = new SalButton();
             this.m_ButtonAdaugare = new SalButton();
+            this.m_ButtonSterge = new SalButton();
             ((System.ComponentModel.ISupportInitialize)(this.m_DataGridViewPersoane)).BeginInit();
             this.m_SalGroupBoxStatusStatPersonal.SuspendLayout();
             this.m_GroupBoxCautare.SuspendLayout();
@@ -795,6 +802,7 @@ namespace WinSal.Controls
             this.m_SalGroupBoxAngajatiOptiuni.Controls.Add(this.m_ButtonImporta);
             this.m_SalGroupBoxAngajatiOptiuni.Controls.Add(this.m_ButtonModifica);
             this.m_SalGroupBoxAngajatiOptiuni.Controls.Add(this.m_ButtonAdaugare);
+            this.m_SalGroupBoxAngajatiOptiuni.Controls.Add(this.m_ButtonSterge);
             this.m_SalGroupBoxAngajatiOptiuni.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.m_SalGroupBoxAngajatiOptiuni.IsStatAvansComenzi = false;
             this.m_SalGroupBoxAngajatiOptiuni.IsStatPersonalComenzi = true;
@@ -976,6 +984,24 @@ namespace WinSal.Controls
             this.m_ButtonAdaugare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.m_ButtonAdaugare.UseMnemonic = true;
             this.m_ButtonAdaugare.Click += new System.EventHandler(this.OnClickAddPersoana);
+            // 
+            // m_ButtonSterge
+            // 
+            this.m_ButtonSterge.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.m_ButtonSterge.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.m_ButtonSterge.ImagineClicked = WinSal.Properties.Resources.Sterge;
+            this.m_ButtonSterge.ImagineDisable = WinSal.Properties.Resources.Sterge;
+            this.m_ButtonSterge.ImagineEnter = WinSal.Properties.Resources.Sterge;
+            this.m_ButtonSterge.ImagineNormal = WinSal.Properties.Resources.Sterge;
+            this.m_ButtonSterge.Location = new System.Drawing.Point(9, 341);
+            this.m_ButtonSterge.MinimumSize = new System.Drawing.Size(117, 28);
+            this.m_ButtonSterge.Name = "SalButtonSterge";
+            this.m_ButtonSterge.Size = new System.Drawing.Size(161, 28);
+            this.m_ButtonSterge.TabIndex = 17;
+            this.m_ButtonSterge.Text = "&Şterge";
+            this.m_ButtonSterge.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.m_ButtonSterge.UseMnemonic = true;
+            this.m_ButtonSterge.Click += new System.EventHandler(this.OnClickStergePersoana);
             // 
             // UCStatPersonal
             // 

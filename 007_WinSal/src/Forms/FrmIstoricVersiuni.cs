@@ -126,7 +126,8 @@ namespace WinSal.Forms
             // 
             this.panelButoane.Controls.Add(this.btnInchide);
             this.panelButoane.Dock = DockStyle.Bottom;
-            this.panelButoane.Height = 44;
+            // The window's width, so the buttons anchored right keep their place inside it.
+            this.panelButoane.Size = new Size(784, 44);
             // 
             // btnInchide
             // 

@@ -96,11 +96,65 @@ namespace WinSal.Forms
             {
                 return;
             }
+            // Each tab is shown once, so its panel's Load fills its lists before the person is set.
+            foreach (TabPage page in tabControl.TabPages)
+            {
+                tabControl.SelectedTab = page;
+            }
+            tabControl.SelectedIndex = 0;
+            // Each tab loads on its own: one that fails (its error shown) keeps no other from loading.
             foreach (IPersonControl personControl in personControls)
             {
-                personControl.SetFormData(manager);
+                try
+                {
+                    SeteazaStare(personControl);
+                }
+                catch (Exception ex)
+                {
+                    ArataEroare(ex);
+                }
+            }
+            foreach (IPersonControl personControl in personControls)
+            {
+                try
+                {
+                    personControl.SetFormData(manager);
+                }
+                catch (Exception ex)
+                {
+                    ArataEroare(ex);
+                }
             }
             btnSalveaza.Enabled = !EsteDoarCitire;
+        }
+
+        private void ArataEroare(Exception ex)
+        {
+            if (ex is System.Reflection.TargetInvocationException && ex.InnerException != null)
+            {
+                ex = ex.InnerException;
+            }
+            WinSalUtils.Util.LogMessage(ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Text, ex);
+        }
+
+        /// <summary>
+        /// The panel's SetControlState (the state's locks and the lists it loads), which stands beside
+        /// IPersonControl, with or without the flag of a secondary employment.
+        /// </summary>
+        private void SeteazaStare(IPersonControl personControl)
+        {
+            System.Reflection.MethodInfo setControlState = personControl.GetType().GetMethod("SetControlState", new[] { typeof(FrmPersoanaState) });
+            if (setControlState != null)
+            {
+                setControlState.Invoke(personControl, new object[] { state });
+                return;
+            }
+            setControlState = personControl.GetType().GetMethod("SetControlState", new[] { typeof(FrmPersoanaState), typeof(bool) });
+            if (setControlState != null)
+            {
+                setControlState.Invoke(personControl, new object[] { state, false });
+            }
         }
 
         private void btnSalveaza_Click(object sender, EventArgs e)
@@ -178,7 +232,8 @@ namespace WinSal.Forms
             this.panelButoane.Controls.Add(this.btnSalveaza);
             this.panelButoane.Controls.Add(this.btnAnuleaza);
             this.panelButoane.Dock = DockStyle.Bottom;
-            this.panelButoane.Height = 44;
+            // The window's width, so the buttons anchored right keep their place inside it.
+            this.panelButoane.Size = new Size(984, 44);
             this.panelButoane.Name = "panelButoane";
             // 
             // btnSalveaza

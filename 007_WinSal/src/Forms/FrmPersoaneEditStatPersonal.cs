@@ -8,7 +8,7 @@ using WinSal.Controls.Persoana.Contracte;
 namespace WinSal.Forms
 {
     /// <summary>
-    /// Adds or edits a person of the staff statement: personal data, address, contracts,
+    /// Adds or edits a person of the staff statement: the person, personal data, address, contracts,
     /// employment and monthly rights.
     /// </summary>
     public class FrmPersoaneEditStatPersonal : FrmPersoaneEditBase
@@ -17,6 +17,7 @@ namespace WinSal.Forms
             : base(manager, state, dtStartProcessing)
         {
             Text = "Stat de personal - persoană";
+            AddTab("Persoană", new UCPersoanaDatePersoana());
             AddTab("Date personale", new UCDatePersonale());
             AddTab("Adresă", new UCAdresa());
             AddTab("Contracte", new UCContracte());

@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             StatePersonalRow StatePersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
 
-            List<StateAvansDetaliiRow> lstAvansDet = StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter() { PersoanaGuid = persoana.PersoanaGuid }, true);
+            List<StateAvansDetaliiRow> lstAvansDet = new StateAvansDetaliiManager().Search(null, null, null, null, null, null, persoana.PersoanaGuid);
             foreach (var AvansDet in lstAvansDet)
             {
                 if (AvansDet.Activ == true)

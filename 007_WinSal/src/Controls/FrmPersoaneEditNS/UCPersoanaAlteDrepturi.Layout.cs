@@ -69,6 +69,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.flowLayout.Controls.Add(this.T7wUSJM8tH2);
             this.flowLayout.Controls.Add(this.SK8USlAPPu0);
             this.flowLayout.Controls.Add(this.dgvAlteDrepturi);
+            LayoutCaptions.Add(this.flowLayout, this);
             this.Controls.Add(this.flowLayout);
             this.flowLayout.BringToFront();
         }

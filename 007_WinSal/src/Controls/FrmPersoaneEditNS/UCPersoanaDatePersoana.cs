@@ -20,7 +20,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.label20 = new System.Windows.Forms.Label();
 			this.ComLocCNP = new System.Windows.Forms.TextBox();
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-			this.uctpAngajat = new WinSal.Controls.Date.UCTabControlDatePersoane();
+			this.uctpAngajat = new WinSal.Controls.FrmPersoaneEditNS.UCTabControlDatePersoane();
 			this.gbDatePersoana = new WinSal.Controls.SalGroupBox();
 			this.ComLocEmail = new WinSal.Controls.UCDropDownListMultiLine();
 			this.label15 = new System.Windows.Forms.Label();
@@ -1018,7 +1018,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		
 		private ToolTip toolTip1;
 		
-		private WinSal.Controls.Date.UCTabControlDatePersoane uctpAngajat;
+		private UCTabControlDatePersoane uctpAngajat;
 		
 		private SalGroupBox gbDatePersoana;
 		

@@ -33,8 +33,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // exception.
             try
             {
-                cmbSporDoctorat.Items.AddRange(new object[] { 0, 3, 6, 9, 12, MaximumSporNevazPercentage, 18 });
-                cmbSporDoctorat.SelectedIndex = 0;
+                decSporGradNeuropsihicPrimit.Items.AddRange(new object[] { 0, 3, 6, 9, 12, MaximumSporNevazPercentage, 18 });
+                decSporGradNeuropsihicPrimit.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -42,8 +42,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region Spor vechime
             try
             {
-                cmbSporVechime.Items.AddRange(new object[] { 0, 5, 10, MaximumSporNevazPercentage, 20, 25 });
-                cmbSporVechime.SelectedIndex = 0;
+                decSporVechimeInMunca.Items.AddRange(new object[] { 0, 5, 10, MaximumSporNevazPercentage, 20, 25 });
+                decSporVechimeInMunca.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -51,8 +51,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region Spor Grad
             try
             {
-                cmbSporGrad.Items.AddRange(new object[] { 0, 25 });
-                cmbSporGrad.SelectedIndex = 0;
+                decGradatieMerit.Items.AddRange(new object[] { 0, 25 });
+                decGradatieMerit.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -60,8 +60,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region Sporuri Ore depasire
             try
             {
-                cmbSporOreDepasire.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
-                cmbSporOreDepasire.SelectedIndex = 0;
+                decIndemnizatieInvatamentSpecial.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
+                decIndemnizatieInvatamentSpecial.SelectedIndex = 0;
             }
             catch { }
 
@@ -70,8 +70,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region Sporuri Examinator
             try
             {
-                cmbSporExaminator.Items.AddRange(new object[] { 0, 10 });
-                cmbSporExaminator.SelectedIndex = 0;
+                decControlFinanciarPreventiv.Items.AddRange(new object[] { 0, 10 });
+                decControlFinanciarPreventiv.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -79,10 +79,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region SporEchipa
             try
             {
-                if (cmbSporEchipa != null)
+                if (cbSporArticol16Start2022Pr != null)
                 {
-                    cmbSporEchipa.Items.AddRange(new object[] { 0, 10, 20, 30, 40, 50 });
-                    cmbSporEchipa.SelectedIndex = 0;
+                    cbSporArticol16Start2022Pr.Items.AddRange(new object[] { 0, 10, 20, 30, 40, 50 });
+                    cbSporArticol16Start2022Pr.SelectedIndex = 0;
                 }
             }
             catch { }
@@ -91,8 +91,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region Spor Conducere
             try
             {
-                cmbSporConducere.Items.AddRange(new object[] { 0, 10, MaximumSporNevazPercentage, 20, 25 });
-                cmbSporConducere.SelectedIndex = 0;
+                decSporPracticaPedagogica.Items.AddRange(new object[] { 0, 10, MaximumSporNevazPercentage, 20, 25 });
+                decSporPracticaPedagogica.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -100,8 +100,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region Sporuri Normare
             try
             {
-                cmbSporNormare.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
-                cmbSporNormare.SelectedIndex = 0;
+                decSporComplexitate.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
+                decSporComplexitate.SelectedIndex = 0;
             }
             catch
             { }
@@ -110,8 +110,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region Sporuri sef norma
             try
             {
-                cmbSporSefNorma.Items.AddRange(new object[] { 0, 10 });
-                cmbSporSefNorma.SelectedIndex = 0;
+                decSporSuprasolicitareNeuropsihica.Items.AddRange(new object[] { 0, 10 });
+                decSporSuprasolicitareNeuropsihica.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -119,8 +119,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             #region sporuri calculator sef
             try
             {
-                cmbSporCalculatorSef.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
-                cmbSporCalculatorSef.SelectedIndex = 0;
+                decSporNevazatori.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
+                decSporNevazatori.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -131,8 +131,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             try
             {
                 List<object> lstSporium = new NomSporTitluDoctorManager().SearchByLunaAn(Globals.GetStatPersonal().LunaAn);
-                cmbSporDoctorTitlu.Items.AddRange(lstSporium.ToArray());
-                cmbSporDoctorTitlu.SelectedIndex = 0;
+                decSporTitluDoctor.Items.AddRange(lstSporium.ToArray());
+                decSporTitluDoctor.SelectedIndex = 0;
             }
             catch { }
             #endregion
@@ -140,8 +140,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             try
             {
-                cmbSporConfidentialitate.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
-                cmbSporConfidentialitate.SelectedIndex = 0;
+                decSporStabilitate.Items.AddRange(new object[] { 0, MaximumSporNevazPercentage });
+                decSporStabilitate.SelectedIndex = 0;
 
             }
             catch { }            
@@ -152,8 +152,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             try
             {
-                cmbSporInvSpecial.Items.AddRange(new object[] { 0, 3, 5, 8, 10, MaximumSporNevazPercentage, 18, 20 });
-                cmbSporInvSpecial.SelectedIndex = 0;
+                decIndemnizatieZoneIzolate.Items.AddRange(new object[] { 0, 3, 5, 8, 10, MaximumSporNevazPercentage, 18, 20 });
+                decIndemnizatieZoneIzolate.SelectedIndex = 0;
             }
             catch { }
 
@@ -163,8 +163,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             try
             {
-                cmbSporCass.Items.AddRange(new object[] { 0, 10, 20, 30, 40, 50 });
-                cmbSporCass.SelectedIndex = 0;
+                decSporHG325Pr.Items.AddRange(new object[] { 0, 10, 20, 30, 40, 50 });
+                decSporHG325Pr.SelectedIndex = 0;
             }
             catch { }
 
@@ -174,27 +174,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // The lists from here on have no try block, so any exception here propagates to the
             // caller.
-            cmbSporRiscChimic.Items.AddRange(new object[] { 0, 10 });
-            cmbSporRiscChimic.SelectedIndex = 0;
+            decIndemnizatieDirigentie.Items.AddRange(new object[] { 0, 10 });
+            decIndemnizatieDirigentie.SelectedIndex = 0;
 
             #endregion Spor Risc Chimic
 
             
             #region Spor Dificil
 
-            cmbSporDificil.Items.AddRange(new object[] { 0, 7, 10, MaximumSporNevazPercentage, 20 });
-            cmbSporDificil.SelectedIndex = 0;
+            decSporPredareSimultana.Items.AddRange(new object[] { 0, 7, 10, MaximumSporNevazPercentage, 20 });
+            decSporPredareSimultana.SelectedIndex = 0;
 
             #endregion Spor Dificil
 
             #region IncadrareNegociata
 
-            // cmbIncadrareNegociata, cmbProiect, cmbSporEchipa, chkOptiune3 and the extra panels
+            // decSporStresPersMedicalPr, cmbProiect, cbSporArticol16Start2022Pr, chkOptiune3 and the extra panels
             // are null-checked because this control must work when they are null.
-            if (cmbIncadrareNegociata != null)
+            if (decSporStresPersMedicalPr != null)
             {
-                cmbIncadrareNegociata.Items.AddRange(new object[] { 0, 12, 13, 14, MaximumSporNevazPercentage });
-                cmbIncadrareNegociata.SelectedIndex = 0;
+                decSporStresPersMedicalPr.Items.AddRange(new object[] { 0, 12, 13, 14, MaximumSporNevazPercentage });
+                decSporStresPersMedicalPr.SelectedIndex = 0;
             }
 
             #endregion
@@ -237,38 +237,38 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             txtSporDoctorValoare1.TextChanged += new EventHandler(OnValoareSporDoctorChanged);
             txtSporDoctorValoare2.TextChanged += new EventHandler(OnValoareSporDoctorChanged);
             txtSporDoctorValoare3.TextChanged += new EventHandler(OnValoareSporDoctorChanged);
-            cmbSporConfidentialitate.SelectedIndexChanged += new EventHandler(OnProcentSporDoctorChanged);
+            decSporStabilitate.SelectedIndexChanged += new EventHandler(OnProcentSporDoctorChanged);
             txtSporDoctorProcent.TextChanged += new EventHandler(OnProcentSporDoctorChanged);
-            // cmbSporDoctorat is wired to OnValoareChanged here and again below, so each change of
+            // decSporGradNeuropsihicPrimit is wired to OnValoareChanged here and again below, so each change of
             // it runs the handler twice.
-            cmbSporDoctorat.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporGradNeuropsihicPrimit.SelectedIndexChanged += new EventHandler(OnValoareChanged);
             txtSporInvSpecialValoare1.TextChanged += new EventHandler(OnValoareSporInvSpecialChanged);
             txtSporInvSpecialValoare2.TextChanged += new EventHandler(OnValoareSporInvSpecialChanged);
             txtValoareManuala.TextChanged += new EventHandler(OnValoareManualaChanged);
             txtValoare1.TextChanged += new EventHandler(OnValoareChanged);
             txtValoare2.TextChanged += new EventHandler(OnValoareChanged);
-            cmbSporInvSpecial.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decIndemnizatieZoneIzolate.SelectedIndexChanged += new EventHandler(OnValoareChanged);
             txtValoare3.TextChanged += new EventHandler(OnValoareChanged);
             txtValoare4.TextChanged += new EventHandler(OnValoareChanged);
             txtValoare5.TextChanged += new EventHandler(OnValoareChanged);
             txtValoare6.TextChanged += new EventHandler(OnValoareChanged);
-            cmbSporVechime.SelectedIndexChanged += new EventHandler(OnSporVechimeChanged);
-            cmbSporVechime.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporGrad.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporOreDepasire.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporCalculatorSef.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporExaminator.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporNormare.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporSefNorma.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporConducere.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            if (cmbSporEchipa != null)
+            decSporVechimeInMunca.SelectedIndexChanged += new EventHandler(OnSporVechimeChanged);
+            decSporVechimeInMunca.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decGradatieMerit.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decIndemnizatieInvatamentSpecial.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporNevazatori.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decControlFinanciarPreventiv.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporComplexitate.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporSuprasolicitareNeuropsihica.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporPracticaPedagogica.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            if (cbSporArticol16Start2022Pr != null)
             {
-                cmbSporEchipa.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+                cbSporArticol16Start2022Pr.SelectedIndexChanged += new EventHandler(OnValoareChanged);
             }
-            cmbSporRiscChimic.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            // cmbSporConducere reacts to both typed text and selection changes, so an edited value
+            decIndemnizatieDirigentie.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            // decSporPracticaPedagogica reacts to both typed text and selection changes, so an edited value
             // recalculates even without choosing a list item.
-            cmbSporConducere.TextChanged += new EventHandler(OnValoareChanged);
+            decSporPracticaPedagogica.TextChanged += new EventHandler(OnValoareChanged);
             txtSporPracticaPedagogica1.TextChanged += new EventHandler(OnSporPracticaPedagogicaChanged);
             txtSporPracticaPedagogica2.TextChanged += new EventHandler(OnSporPracticaPedagogicaChanged);
             txtProcent1.TextChanged += new EventHandler(OnValoareChanged);
@@ -279,13 +279,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             txtProcent2.TextChanged += new EventHandler(OnValoareChanged);
             txtProcent3.TextChanged += new EventHandler(OnValoareChanged);
             txtProcent4.TextChanged += new EventHandler(OnValoareChanged);
-            cmbSporDoctorTitlu.SelectedIndexChanged += new EventHandler(OnValoareChanged);
-            cmbSporDoctorat.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporTitluDoctor.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporGradNeuropsihicPrimit.SelectedIndexChanged += new EventHandler(OnValoareChanged);
             txtProcentZecimal.TextChanged += new EventHandler(OnValoareChanged);
             txtValoare9.TextChanged += new EventHandler(OnValoareChanged);
             txtValoareSporC1.TextChanged += new EventHandler(OnValoareSporCChanged);
             txtValoareSporC2.TextChanged += new EventHandler(OnValoareSporCChanged);
-            cmbSporDificil.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporPredareSimultana.SelectedIndexChanged += new EventHandler(OnValoareChanged);
             txtProcentSporA.TextChanged += new EventHandler(OnValoareChanged);
             chkOptiune1.CheckedChanged += new EventHandler(OnValoareChanged);
             chkOptiune2.CheckedChanged += new EventHandler(OnValoareChanged);
@@ -316,7 +316,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             txtSporDoctorValoare1.TextChanged += new EventHandler(ClearTextBoxError);
             txtSporDoctorValoare2.TextChanged += new EventHandler(ClearTextBoxError);
             txtSporDoctorValoare3.TextChanged += new EventHandler(ClearTextBoxError);
-            cmbSporConducere.TextChanged += new EventHandler(ClearTextBoxError);
+            decSporPracticaPedagogica.TextChanged += new EventHandler(ClearTextBoxError);
             txtSporPracticaPedagogica1.TextChanged += new EventHandler(ClearTextBoxError);
             txtSporPracticaPedagogica2.TextChanged += new EventHandler(ClearTextBoxError);
             txtProcentSporA.TextChanged += new EventHandler(ClearTextBoxError); ;
@@ -332,24 +332,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             txtProcent4.TextChanged += new EventHandler(ClearTextBoxError);
             txtValoare5.TextChanged += new EventHandler(ClearTextBoxError);
             txtValoare6.TextChanged += new EventHandler(ClearTextBoxError);
-            cmbSporConfidentialitate.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporDoctorat.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporStabilitate.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporGradNeuropsihicPrimit.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
             txtProcentZecimal.TextChanged += new EventHandler(ClearComboBoxError);
-            cmbSporRiscChimic.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporInvSpecial.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporCass.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporDoctorTitlu.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporVechime.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporGrad.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporOreDepasire.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporCalculatorSef.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporExaminator.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            if (cmbSporEchipa != null)
+            decIndemnizatieDirigentie.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decIndemnizatieZoneIzolate.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporHG325Pr.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporTitluDoctor.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporVechimeInMunca.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decGradatieMerit.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decIndemnizatieInvatamentSpecial.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporNevazatori.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decControlFinanciarPreventiv.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            if (cbSporArticol16Start2022Pr != null)
             {
-                cmbSporEchipa.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+                cbSporArticol16Start2022Pr.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
             }
-            cmbSporDificil.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
-            cmbSporConducere.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporPredareSimultana.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
+            decSporPracticaPedagogica.SelectedIndexChanged += new EventHandler(ClearComboBoxError);
             // Percentage boxes accept at most two characters, so whole percentages from 0 to 99.
             txtSporDoctorProcent.MaxTextLength = 2;
             txtProcentSporA.MaxTextLength = 2;
@@ -409,13 +409,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // The starting positions are saved so the moved controls can later be put back.
             _locatieInitiala1 = ctlPozitie1.Location;
             _locatieInitiala2 = ctlPozitie2.Location;
-            cmbSporCass.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+            decSporHG325Pr.SelectedIndexChanged += new EventHandler(OnValoareChanged);
             // This combo stays disabled. Its value still feeds the doctor recalculation through
             // OnProcentSporDoctorChanged.
-            cmbSporConfidentialitate.Enabled = false;
-            if (cmbIncadrareNegociata != null)
+            decSporStabilitate.Enabled = false;
+            if (decSporStresPersMedicalPr != null)
             {
-                cmbIncadrareNegociata.SelectedIndexChanged += new EventHandler(OnValoareChanged);
+                decSporStresPersMedicalPr.SelectedIndexChanged += new EventHandler(OnValoareChanged);
                 ctlIncadrareNegociata.Enabled = false;
             }
             if (pnlExtra1 != null)
@@ -443,7 +443,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 // University-only fields are shown only for ConducereUniversitate and
                 // CollegiuPedagogic units. The same rule applies to the three controls and
-                // cmbSporEchipa below.
+                // cbSporArticol16Start2022Pr below.
                 ctlUniversitate1.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
             }
             if (ctlUniversitate2 != null)
@@ -454,9 +454,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 ctlUniversitate3.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
             }
-            if (cmbSporEchipa != null)
+            if (cbSporArticol16Start2022Pr != null)
             {
-                cmbSporEchipa.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
+                cbSporArticol16Start2022Pr.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
             }
         }
 
@@ -471,7 +471,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             // Integer division, so a percentage that is not a multiple of 5 is rounded down before
             // adding 1.
-            IdGradatie = ((int)cmbSporVechime.SelectedItem / 5) + 1;
+            IdGradatie = ((int)decSporVechimeInMunca.SelectedItem / 5) + 1;
             if (qe35hvxlFM != null)
             {
                 qe35hvxlFM(this, e);
@@ -503,7 +503,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 _okToUpdateSporA = true;
             }
-            else if ((b as Control).Name == cmbSporDoctorTitlu.Name)
+            else if ((b as Control).Name == decSporTitluDoctor.Name)
             {
                 OkToUpdateSporDoctor = true;
             }

@@ -56,25 +56,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private System.Windows.Forms.Label CmbData_Preaviz;
         private System.Windows.Forms.ComboBox cmbExtra1;
         private System.Windows.Forms.ComboBox cmbGradatie;
-        private System.Windows.Forms.ComboBox cmbIncadrareNegociata;
         private System.Windows.Forms.ComboBox CmbL;
         private WinSal.Controls.UCDropDownList cmbProiect;
-        private System.Windows.Forms.ComboBox cmbSporCalculatorSef;
-        private System.Windows.Forms.ComboBox cmbSporCass;
-        private System.Windows.Forms.ComboBox cmbSporConducere;
-        private System.Windows.Forms.ComboBox cmbSporConfidentialitate;
-        private System.Windows.Forms.ComboBox cmbSporDificil;
-        private System.Windows.Forms.ComboBox cmbSporDoctorat;
-        private System.Windows.Forms.ComboBox cmbSporDoctorTitlu;
-        private System.Windows.Forms.ComboBox cmbSporEchipa;
-        private System.Windows.Forms.ComboBox cmbSporExaminator;
-        private System.Windows.Forms.ComboBox cmbSporGrad;
-        private System.Windows.Forms.ComboBox cmbSporInvSpecial;
-        private System.Windows.Forms.ComboBox cmbSporNormare;
-        private System.Windows.Forms.ComboBox cmbSporOreDepasire;
-        private System.Windows.Forms.ComboBox cmbSporRiscChimic;
-        private System.Windows.Forms.ComboBox cmbSporSefNorma;
-        private System.Windows.Forms.ComboBox cmbSporVechime;
         private System.Windows.Forms.ComboBox cmbSubventie;
         private System.Windows.Forms.ComboBox CmbTichet;
         private WinSal.Controls.UCDropDownList cmbTipActivitate;
@@ -421,44 +404,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cmbExtra1.Name = "cmbExtra1";
             this.cmbGradatie = new System.Windows.Forms.ComboBox();
             this.cmbGradatie.Name = "cmbGradatie";
-            this.cmbIncadrareNegociata = new System.Windows.Forms.ComboBox();
-            this.cmbIncadrareNegociata.Name = "cmbIncadrareNegociata";
             this.CmbL = new System.Windows.Forms.ComboBox();
             this.CmbL.Name = "CmbL";
             this.cmbProiect = new WinSal.Controls.UCDropDownList();
             this.cmbProiect.Name = "cmbProiect";
-            this.cmbSporCalculatorSef = new System.Windows.Forms.ComboBox();
-            this.cmbSporCalculatorSef.Name = "cmbSporCalculatorSef";
-            this.cmbSporCass = new System.Windows.Forms.ComboBox();
-            this.cmbSporCass.Name = "cmbSporCass";
-            this.cmbSporConducere = new System.Windows.Forms.ComboBox();
-            this.cmbSporConducere.Name = "cmbSporConducere";
-            this.cmbSporConfidentialitate = new System.Windows.Forms.ComboBox();
-            this.cmbSporConfidentialitate.Name = "cmbSporConfidentialitate";
-            this.cmbSporDificil = new System.Windows.Forms.ComboBox();
-            this.cmbSporDificil.Name = "cmbSporDificil";
-            this.cmbSporDoctorat = new System.Windows.Forms.ComboBox();
-            this.cmbSporDoctorat.Name = "cmbSporDoctorat";
-            this.cmbSporDoctorTitlu = new System.Windows.Forms.ComboBox();
-            this.cmbSporDoctorTitlu.Name = "cmbSporDoctorTitlu";
-            this.cmbSporEchipa = new System.Windows.Forms.ComboBox();
-            this.cmbSporEchipa.Name = "cmbSporEchipa";
-            this.cmbSporExaminator = new System.Windows.Forms.ComboBox();
-            this.cmbSporExaminator.Name = "cmbSporExaminator";
-            this.cmbSporGrad = new System.Windows.Forms.ComboBox();
-            this.cmbSporGrad.Name = "cmbSporGrad";
-            this.cmbSporInvSpecial = new System.Windows.Forms.ComboBox();
-            this.cmbSporInvSpecial.Name = "cmbSporInvSpecial";
-            this.cmbSporNormare = new System.Windows.Forms.ComboBox();
-            this.cmbSporNormare.Name = "cmbSporNormare";
-            this.cmbSporOreDepasire = new System.Windows.Forms.ComboBox();
-            this.cmbSporOreDepasire.Name = "cmbSporOreDepasire";
-            this.cmbSporRiscChimic = new System.Windows.Forms.ComboBox();
-            this.cmbSporRiscChimic.Name = "cmbSporRiscChimic";
-            this.cmbSporSefNorma = new System.Windows.Forms.ComboBox();
-            this.cmbSporSefNorma.Name = "cmbSporSefNorma";
-            this.cmbSporVechime = new System.Windows.Forms.ComboBox();
-            this.cmbSporVechime.Name = "cmbSporVechime";
             this.cmbSubventie = new System.Windows.Forms.ComboBox();
             this.cmbSubventie.Name = "cmbSubventie";
             this.CmbTichet = new System.Windows.Forms.ComboBox();
@@ -1495,25 +1444,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.pnlLayout.Controls.Add(this.chkSporE);
             this.pnlLayout.Controls.Add(this.cmbExtra1);
             this.pnlLayout.Controls.Add(this.cmbGradatie);
-            this.pnlLayout.Controls.Add(this.cmbIncadrareNegociata);
             this.pnlLayout.Controls.Add(this.CmbL);
             this.pnlLayout.Controls.Add(this.cmbProiect);
-            this.pnlLayout.Controls.Add(this.cmbSporCalculatorSef);
-            this.pnlLayout.Controls.Add(this.cmbSporCass);
-            this.pnlLayout.Controls.Add(this.cmbSporConducere);
-            this.pnlLayout.Controls.Add(this.cmbSporConfidentialitate);
-            this.pnlLayout.Controls.Add(this.cmbSporDificil);
-            this.pnlLayout.Controls.Add(this.cmbSporDoctorat);
-            this.pnlLayout.Controls.Add(this.cmbSporDoctorTitlu);
-            this.pnlLayout.Controls.Add(this.cmbSporEchipa);
-            this.pnlLayout.Controls.Add(this.cmbSporExaminator);
-            this.pnlLayout.Controls.Add(this.cmbSporGrad);
-            this.pnlLayout.Controls.Add(this.cmbSporInvSpecial);
-            this.pnlLayout.Controls.Add(this.cmbSporNormare);
-            this.pnlLayout.Controls.Add(this.cmbSporOreDepasire);
-            this.pnlLayout.Controls.Add(this.cmbSporRiscChimic);
-            this.pnlLayout.Controls.Add(this.cmbSporSefNorma);
-            this.pnlLayout.Controls.Add(this.cmbSporVechime);
             this.pnlLayout.Controls.Add(this.cmbTipActivitate);
             this.pnlLayout.Controls.Add(this.comboBoxGenericORND1);
             this.pnlLayout.Controls.Add(this.ctlAscuns1);
@@ -1821,7 +1753,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.pnlLayout.Controls.Add(this.wHawrFxMdN);
             this.pnlLayout.Controls.Add(this.Xdow97qeVy);
             this.pnlLayout.Controls.Add(this.zco0XlNSqj);
+            LayoutCaptions.Add(this.pnlLayout, this);
             this.Controls.Add(this.pnlLayout);
+            // Over the designer's boxes (as the other tabs' panels): the boxes the code reads are here.
+            this.pnlLayout.BringToFront();
         }
 
         /// <summary>
@@ -1889,9 +1824,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // its rule is in no file of the program
         }
 
+        /// <summary>
+        /// The grade picker shows the grades list just read (as the 1.14 settings bind it), which its
+        /// handlers and SetFormData read back as NomGradatieRow.
+        /// </summary>
         private void ApplyGradatii()
         {
-            // its rule is in no file of the program
+            this.SUN0zhZKpa.DataSource = this.bgq518sSQM;
         }
 
         private void SumePreturiNegocieri()

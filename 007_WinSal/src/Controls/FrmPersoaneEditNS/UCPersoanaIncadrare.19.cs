@@ -44,9 +44,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.InitializeLayout();
             base.AutoScaleMode = AutoScaleMode.None;
             base.SetStyle(ControlStyles.ContainerControl | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
-            if (this.chkGrilaDidactica != null)
+            if (this.chkVechimeNeintrerupta != null)
             {
-                this.chkGrilaDidactica.Tag = true;
+                this.chkVechimeNeintrerupta.Tag = true;
             }
             if (this.numNorma6 != null)
             {
@@ -165,10 +165,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.dtpData.DisableLeaveEvent = true;
             this.dtpData.ValueChanged += new EventHandler(this.OnValoareModificata);
             this.chkOptiuneContract.CheckedChanged += new EventHandler(this.OnValoareModificata);
-            this.chkGrilaDidactica.CheckedChanged += new EventHandler(this.OnValoareModificata);
+            this.chkVechimeNeintrerupta.CheckedChanged += new EventHandler(this.OnValoareModificata);
             // Two handlers share one event. OnValoareModificata is attached first, so the edit is
             // marked and reported before the didactic grid salary is recalculated.
-            this.chkGrilaDidactica.CheckedChanged += new EventHandler(this.OnGrilaDidacticaSchimbata);
+            this.chkVechimeNeintrerupta.CheckedChanged += new EventHandler(this.OnGrilaDidacticaSchimbata);
             this.chkOptiuneVeche.CheckedChanged += new EventHandler(this.OnValoareModificata);
             this.chkRecalculNedidactic.CheckedChanged += new EventHandler(this.OnRecalculNedidacticSchimbat);
             this.chkRecalculGrila.CheckedChanged += new EventHandler(this.OnValoareModificata);

@@ -30,15 +30,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             NomSalariuGrilaNedidacticManager sgnm = new NomSalariuGrilaNedidacticManager();
             this.kjpk8vnv7n = sgnm.SearchAsDataSource(null, null, null, null, null, null, null);
 
+            // One row a function: its first grade step (1, ReadFormData's default step).
             // Rows for employment categories 2 to 8 are collected. Their order does not matter
             // because the list is sorted by name (NomFunctie) below.
-            List<Compute.NomSalariuGrilaNedidacticRow> list = sgnm.SearchWithJoin(null, null, null, "Nedefinit", 2, null, null);
-            list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 3, null, null));
-            list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 4, null, null));
-            list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 8, null, null));
-            list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 5, null, null));
-            list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 6, null, null));
-            list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 7, null, null));
+            List<Compute.NomSalariuGrilaNedidacticRow> list = sgnm.SearchWithJoin(null, null, null, "1", 2, null, null);
+            list.AddRange(sgnm.SearchWithJoin(null, null, null, "1", 3, null, null));
+            list.AddRange(sgnm.SearchWithJoin(null, null, null, "1", 4, null, null));
+            list.AddRange(sgnm.SearchWithJoin(null, null, null, "1", 8, null, null));
+            list.AddRange(sgnm.SearchWithJoin(null, null, null, "1", 5, null, null));
+            list.AddRange(sgnm.SearchWithJoin(null, null, null, "1", 6, null, null));
+            list.AddRange(sgnm.SearchWithJoin(null, null, null, "1", 7, null, null));
             // Sorting before grouping keeps each category's list in name (NomFunctie) order.
             foreach (NomSalariuGrilaNedidacticRow r in list.OrderBy(s => s.NomFunctie).ToList())
             {
@@ -319,7 +320,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 		public void CalculSalariuGrilaDidactic(int idGradatie)
 		{
-            if (WinSal.Classes.Globals.CalculInCurs)
+            // While SetControlState and SetFormData load the person, its grid values come from the
+            // row (SetFormData sets them after the lists).
+            if (WinSal.Classes.Globals.CalculInCurs || initializingForm)
             {
                 return;
             }
@@ -400,7 +403,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 		private void CalculSalariuGrilaNedidactic(int b)
 		{
-            if (WinSal.Classes.Globals.CalculInCurs)
+            // While SetControlState and SetFormData load the person, its grid values come from the
+            // row (SetFormData sets them after the lists).
+            if (WinSal.Classes.Globals.CalculInCurs || initializingForm)
             {
                 return;
             }

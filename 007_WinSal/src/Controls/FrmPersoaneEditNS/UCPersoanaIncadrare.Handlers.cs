@@ -81,6 +81,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         private void AplicaTipGrila(int tipGrila)
         {
+            // The non-didactic functions of the category (Initializeaza's lists), which ReadFormData
+            // and SetFormData look the chosen function up in.
+            int functie = this.cmbNomSalariuGrilaNedidactic.SelectedValue;
+            this.cmbNomSalariuGrilaNedidactic.ItemsClear();
+            List<NomSalariuGrilaNedidacticRow> functii;
+            if (this.FunctiiNedidactice.TryGetValue(tipGrila, out functii))
+            {
+                foreach (NomSalariuGrilaNedidacticRow row in functii)
+                {
+                    this.cmbNomSalariuGrilaNedidactic.AddItem(row.NomFunctie, row.IDNomSalariuGrilaNedidactic, row);
+                }
+                this.cmbNomSalariuGrilaNedidactic.SelectedValue = functie;
+            }
             this.CalculSalariuGrila();
         }
 

@@ -62,7 +62,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private CheckBox chkContractPrincipal;
         private CheckBox chkCoordonatorPracticaPedagogica;
         private CheckBox chkEsteDocumentarist;
-        private CheckBox chkGrilaDidactica;
         private CheckBox chkNormaRedusa;
         private CheckBox chkOIPOSDRU;
         private CheckBox chkOptiune2;
@@ -293,7 +292,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.chkContractPrincipal = new CheckBox();
             this.chkCoordonatorPracticaPedagogica = new CheckBox();
             this.chkEsteDocumentarist = new CheckBox();
-            this.chkGrilaDidactica = new CheckBox();
             this.chkNormaRedusa = new CheckBox();
             this.chkOIPOSDRU = new CheckBox();
             this.chkOptiune2 = new CheckBox();
@@ -458,7 +456,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.chkContractPrincipal.Name = "chkContractPrincipal";
             this.chkCoordonatorPracticaPedagogica.Name = "chkCoordonatorPracticaPedagogica";
             this.chkEsteDocumentarist.Name = "chkEsteDocumentarist";
-            this.chkGrilaDidactica.Name = "chkGrilaDidactica";
             this.chkNormaRedusa.Name = "chkNormaRedusa";
             this.chkOIPOSDRU.Name = "chkOIPOSDRU";
             this.chkOptiune2.Name = "chkOptiune2";
@@ -615,7 +612,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.flowLayoutIncadrare.Controls.Add(this.chkContractPrincipal);
             this.flowLayoutIncadrare.Controls.Add(this.chkCoordonatorPracticaPedagogica);
             this.flowLayoutIncadrare.Controls.Add(this.chkEsteDocumentarist);
-            this.flowLayoutIncadrare.Controls.Add(this.chkGrilaDidactica);
             this.flowLayoutIncadrare.Controls.Add(this.chkNormaRedusa);
             this.flowLayoutIncadrare.Controls.Add(this.chkOIPOSDRU);
             this.flowLayoutIncadrare.Controls.Add(this.chkOptiune2);
@@ -726,7 +722,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.panelDelegare.Controls.Add(this.txtCategoriiVenitInalteINcadrari);
             this.panelDelegare.Controls.Add(this.txtCategoriiVenitNonPensie);
             this.flowLayoutIncadrare.Controls.Add(this.panelDelegare);
+            LayoutCaptions.Add(this.flowLayoutIncadrare, this);
             this.Controls.Add(this.flowLayoutIncadrare);
+            // Over the designer's boxes (as the other tabs' panels): the boxes the code reads are here.
+            this.flowLayoutIncadrare.BringToFront();
             this.panelDelegare.ResumeLayout(false);
             this.panelDelegare.PerformLayout();
             this.flowLayoutIncadrare.ResumeLayout(false);

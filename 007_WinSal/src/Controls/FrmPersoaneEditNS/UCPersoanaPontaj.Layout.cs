@@ -261,6 +261,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.flowLayout.Controls.Add(this.pnlSumaSpeciala);
             this.flowLayout.Controls.Add(this.btnToogle);
             this.flowLayout.Controls.Add(this.TooglePanel);
+            LayoutCaptions.Add(this.flowLayout, this);
             this.Controls.Add(this.flowLayout);
             this.flowLayout.BringToFront();
         }

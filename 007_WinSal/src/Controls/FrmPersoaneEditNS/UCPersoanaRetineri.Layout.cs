@@ -155,6 +155,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.vfBU8GbgRq8.Controls.Add(this.NYeU8VIE4pb);
             this.vfBU8GbgRq8.Controls.Add(this.NHDU8LJmiN3);
             this.flowLayout.Controls.Add(this.vfBU8GbgRq8);
+            LayoutCaptions.Add(this.flowLayout, this);
             this.Controls.Add(this.flowLayout);
             this.flowLayout.BringToFront();
         }

@@ -85,7 +85,8 @@ namespace WinSal.Classes.Core
             {
                 foreach (DBJoinContainer container in joinContainer)
                 {
-                    query.Append(container.JoinType + " JOIN " + container.TableName + " AS "
+                    // JoinType holds the whole join ("inner join", "left join").
+                    query.Append(" " + container.JoinType + " " + container.TableName + " AS "
                                  + container.TableAlias + " ON ");
 
                     string noAndString = string.Empty;
@@ -146,9 +147,10 @@ namespace WinSal.Classes.Core
                         string parameterName = "@w" + queryParameters.Count;
                         queryParameters[parameterName] = value;
                         // WHERE_COLUMN_NAME overrides the property name; the operator comes from
-                        // the attribute and is placed between column and parameter.
+                        // the attribute (none given: equality) and is placed between column and parameter.
                         string whereColumnName = !string.IsNullOrEmpty(config.WHERE_COLUMN_NAME) ? config.WHERE_COLUMN_NAME : pi.Name;
-                        query.Append (" AND " + alias + whereColumnName + config.WHERE_OPERATOR + " " + parameterName);
+                        string whereOperator = string.IsNullOrEmpty(config.WHERE_OPERATOR) ? "=" : config.WHERE_OPERATOR;
+                        query.Append (" AND " + alias + whereColumnName + whereOperator + " " + parameterName);
                     }
                 }
             }

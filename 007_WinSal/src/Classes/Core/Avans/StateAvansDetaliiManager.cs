@@ -175,7 +175,8 @@ namespace WinSal.Classes.Core.Avans
             }
             if (persoanaGuid.HasValue)
             {
-                where.Add(string.Format("{0}=N'{1}'", mPersAvans.PersoanaGuid.ColumnName, persoanaGuid.Value));
+                // The person line's guid: the persons table has a column of the same name.
+                where.Add(string.Format("{0}.{1}=N'{2}'", mPers.TableName, mPers.PersoanaGuid.ColumnName, persoanaGuid.Value));
             }
 
             // Matches on year and month only, so any day in lunaCO selects the whole month, e.g.

@@ -404,7 +404,8 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         public void VechimeInMuncaParseFromCurrentStatToActiv(PersoaneRow persoana, DateTime lunaAn, IDataAccess dataAccess)
         {
-            // Its rule is in no file of the program.
+            // StatPersonalManager's own (the period at this school, saved, and the seniority it gives).
+            new StatPersonalManager().VRctyLVnAvX(persoana, lunaAn, dataAccess);
         }
 
         public void UpdatePersoaneNumarPersoaneIntretinere(int idPersoana, int numarPersoane, IDataAccess dataAccess)

@@ -407,8 +407,6 @@ namespace WinSal.Classes.Core.StatePersonal
                 { "@idpersoana", persoana.IDPersoana }
             };
 
-            // Placeholder {6} takes the ObservatiiScoala column name from the detail schema.
-            // Placeholder {7} takes TipIncadrare, so @IdMotivAlertaRS is written to TipIncadrare.
             // Every incadrari row of the person is changed.
             sqlCmd = string.Format("update {0} set [{1}] = @IdNomFunctieConducere, [{2}] = @IdNomCategorieInvatamant , [{3}] = @Clasa, [{4}] = @EsteCM, [{5}] = @IDNomStatutPersoane, [{6}] = @ObservatiiScoala, [{7}] = @IdMotivAlertaRS, [{8}] = @NormaRedusa, [{9}] = @ConditiiPericuloaseBazaLegala,  [{10}] = @IdNomLocDeMunca where {11} = @idPersoana "
                                                                     , new TableSchemes.StatePersonal.StatePlataIncadrariSchema().TableName,
@@ -417,8 +415,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                                                     new TableSchemes.StatePersonal.StatePlataIncadrariSchema().Clasa.ColumnName,
                                                                     new TableSchemes.StatePersonal.StatePlataIncadrariSchema().EsteCM.ColumnName,
                                                                     new TableSchemes.StatePersonal.StatePlataIncadrariSchema().IDNomStatutPersoane.ColumnName,
-                                                                    new TableSchemes.StatePersonal.StatePlataDetaliiSchema().ObservatiiScoala.ColumnName,
-                                                                    new TableSchemes.StatePersonal.StatePlataIncadrariSchema().TipIncadrare.ColumnName,
+                                                                    new TableSchemes.StatePersonal.StatePlataIncadrariSchema().ObservatiiScoala.ColumnName,
                                                                     new TableSchemes.StatePersonal.StatePlataIncadrariSchema().IdMotivAlertaRS.ColumnName,
                                                                     new TableSchemes.StatePersonal.StatePlataIncadrariSchema().NormaRedusa.ColumnName,
                                                                     new TableSchemes.StatePersonal.StatePlataIncadrariSchema().ConditiiPericuloaseBazaLegala.ColumnName,

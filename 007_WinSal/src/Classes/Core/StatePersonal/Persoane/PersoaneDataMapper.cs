@@ -68,9 +68,19 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             new PersoaneManager().Update(persoana, dataAccess);
         }
 
+        /// <summary>
+        /// Stores the date the person's record is valid from (ValabilDeLa, which the editor's save sets
+        /// from the hire date or the day after the leaving date of the person's other record).
+        /// </summary>
         public void SetValabilPersoana(PersoaneRow persoana, IDataAccess dataAccess)
         {
-            // its rule is in no file of the program
+            PersoaneSchema schema = new PersoaneSchema();
+            Dictionary<string, object> parameters = new Dictionary<string, object>
+            {
+                { "@valabilDeLa", (object)persoana.ValabilDeLa ?? DBNull.Value },
+                { "@idPersoana", persoana.IDPersoana }
+            };
+            dataAccess.ExecuteNonQuery("UPDATE " + schema.TableName + " SET " + schema.ValabilDeLa.ColumnName + " = @valabilDeLa WHERE " + schema.IDPersoana.ColumnName + " = @idPersoana", parameters);
         }
 
         public void AddNota(PersoaneRow persoana, DateTime lunaAn, IDataAccess dataAccess)

@@ -584,14 +584,16 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
         }
 
         /// <summary>
-        /// A new record is marked as committed and null is returned. An existing record returns its
-        /// person id.
+        /// A record still new (its editor closed without a save) is marked as committed and leaves the
+        /// file, as a corrective entry that is not kept does, and null is returned. A saved or existing
+        /// record returns its person id.
         /// </summary>
         public int? CommitInsertedItem()
         {
             if (this.IsNewRecord)
             {
                 new DataMapper.StatePersonal.PersoaneDataMapper().UpdateStatPlataIncadrareCommited(this._incadrare.IDPersoana, true);
+                new DataMapper.StatePersonal.PersoaneDataMapper().Delete(this.Persoana, false);
                 return null;
             }
             return this._incadrare.IDPersoana;
