@@ -4,14 +4,17 @@ using System.Linq;
 using System.Windows.Forms;
 using Compute;
 using Compute.Row;
+using Compute.Pontaj;
 using Compute.Row.CO;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.AnScolar;
+using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.AnScolar;
+using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls;
 using WinSal.Forms.Utilitare;
 using WinSalUtils;
@@ -21,18 +24,17 @@ namespace WinSal.Tests
 {
     // Job 36 (plan annual leave), on the declarations' school file, in an open month with no pay
     // statement yet (12/2026, initialised as "Iniţializare" does). The tab (UCPlanificareCO, as the
-    // main window builds it) lists the plans of the school-year leave period; a double click on a
-    // row's cell opens FrmPlanificareCODidactic, whose save writes the plan
-    // (PlanificareCOManager.SaveOrUpdate); the row's delete cell deletes it after a "Da", unless the
-    // grid marked it "Blocat" (a teacher's plan outside September and October); the plan type radios
-    // refill the grid with the other period's plans. The leave periods and the school-year day limits
-    // come to a school by update, so the test puts them there for its run. Not reached here:
-    // "Sincronizare" (PlanificareCOManager.Sync reads the staff's contracts and each person's
-    // timesheets through StatePlataDetaliiSchema, hidden strings, README), so the plan rows are stored
-    // as Sync stores them. Job 37: the leave-plan report (Utilitare MS, RaportPlanificareCOAlege
-    // "Tipărire") stops before its data: RaportPlanificareCO.OnSetRDLC finds no layout
-    // 'RaportPlanificareCOAS' in the report engine's list (and the signatures' read fails on the
-    // column named Index).
+    // main window builds it) lists the plans of the chosen leave period; "Sincronizare"
+    // (PlanificareCOManager.Sync, behind FrmAsyncRunner) stores a plan for each base-function
+    // employee of the period's kind, with the leave days owed from the contract less the absences
+    // of the period's timesheets; a double click on a row opens FrmPlanificareCODidactic, whose save
+    // writes the plan; the row's delete cell deletes it after a "Da", unless the grid marked it
+    // "Blocat" (a teacher's plan outside September and October); the plan type radios refill the
+    // grid with the other period's plans. The leave periods and the leave-day nomenclatures come to
+    // a school by update, so the test puts them there for its run. Job 37: the leave-plan report
+    // (Utilitare MS, RaportPlanificareCOAlege "Tipărire") stops before its data:
+    // RaportPlanificareCO.OnSetRDLC finds no layout 'RaportPlanificareCOAS' in the report engine's
+    // list (and the signatures' read fails on the column named Index).
     [Collection("Declarations")]
     public sealed class LeavePlanningTests : IDisposable
     {
@@ -41,6 +43,9 @@ namespace WinSal.Tests
         private readonly PerioadaCORow perioadaCalendaristica = new PerioadaCORow { Cod = "2026", DataInceput = new DateTime(2026, 1, 1), DataSfarsit = new DateTime(2026, 12, 31), AnScolar = false };
         private readonly PlanificareCORow plan = new PlanificareCORow();
         private int idZile;
+        private readonly List<int> idsZileCO = new List<int>();
+        private StatPlataDetaliiRow linieNoiembrie;
+        private PontajRow pontajNoiembrie;
 
         public LeavePlanningTests(DeclarationFixture fixture)
         {
@@ -81,67 +86,67 @@ namespace WinSal.Tests
         }
 
         [Fact]
-        public void APlanEditedFromTheTabIsSaved()
+        public void SincronizareMakesTheStaffsPlansThatAreEditedAndDeletedFromTheGrid()
         {
             December();
-
-            using var dialogs = new Dialogs();
-            dialogs.On<FrmPlanificareCODidactic>(form =>
+            // The staff: a teacher (category 1, school-year plan) and a caretaker (category 2,
+            // calendar-year plan), with their category's leave days (a nomenclature that comes by
+            // update). The teacher was absent 40 days in November: her pay line and timesheet of
+            // November's pay statement are inserted through the program's managers, as the pay
+            // statement's generator (not in this checkout) writes them.
+            PersoaneRow profesor = Person("Avram", 1);
+            Person("Barbu", 2);
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            foreach (var (categorie, zile) in new[] { (1, 25), (2, 21) })
             {
-                try
-                {
-                    // December is the period's fourth month (the boxes run from September).
-                    DeclarationFixture.Field<TextBox>(form, "txtLuna04").Text = "7";
-                    DeclarationFixture.Field<SalButton>(form, "buttonSalveaza").PerformClick();
-                }
-                finally
-                {
-                    if (!form.IsDisposed && form.Visible)
-                    {
-                        form.Close();
-                    }
-                }
-            });
-            using (var host = new Form())
-            {
-                DataGridView grid = Grid(host, out UCPlanificareCO tab);
-                RadioButton anScolar = DeclarationFixture.Field<RadioButton>(tab, "rbPlanificareDidactica");
-                Assert.True(anScolar.Checked);
-                Assert.Equal("2026-2027 - (An Scolar)", anScolar.Text);
-                Assert.Equal(1, grid.Rows.Count);
-                // A teacher's plan (category 1) may be deleted only in September or October.
-                Assert.Equal("Blocat", grid.Rows[0].Cells["Removable"].Value);
-
-                grid.CurrentCell = grid.Rows[0].Cells["Nume"];
-                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+                idsZileCO.Add((int)dataAccess.Insert(new NomZileCOSchema(), new NomZileCORow { CategorieAngajareId = categorie, ZileCO = zile, ValabilDeLa = new DateTime(2020, 1, 1) }).Value);
             }
+            linieNoiembrie = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = profesor.IDPersoana, PersoanaGuid = profesor.PersoanaGuid };
+            new StatPlataDetaliiManager().Insert(linieNoiembrie, dataAccess);
+            pontajNoiembrie = new PontajRow { StatPlataId = fixture.IdStatPlata, PersoanaId = profesor.IDPersoana, EsteIncadrareaPrincipala = true, ZileAbsente = 40 };
+            new PontajManager().Insert(pontajNoiembrie, dataAccess);
+            wrapper.CloseConnection();
 
-            PlanificareCORow saved = PlanificareCOManager.Search(new DateTime(2026, 12, 1), true).Single();
-            Assert.True(saved.Dec == 7, dialogs.Report());
-            Assert.Equal(10, saved.GetTotalPlanificate());
-            Assert.Equal(25, saved.TotalCO);
-        }
-
-        [Fact]
-        public void APlanIsDeletedFromItsCellUnlessBlocked()
-        {
-            December();
-            // A non-teaching employee's plan in the same period: deletable in an open month.
-            Plan(perioada, "Popa", 2);
             using (var answers = new DefaultAnswers())
             using (var host = new Form())
             {
                 DataGridView grid = Grid(host, out UCPlanificareCO tab);
-                Assert.Equal(new[] { "Ionescu", "Popa" }, Names(grid));
-                Assert.Equal(new object[] { "Blocat", "Delete" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Removable"].Value));
+                SalButton sincronizare = DeclarationFixture.Field<SalButton>(tab, "btnSincronizare");
+                sincronizare.PerformClick();
+                Assert.True(Names(grid).SequenceEqual(new[] { "Avram", "Ionescu" }), answers.Report());
+                // 25 days for the whole period, less the 40 absent days' share.
+                Assert.Equal(21, ((PlanificareCORow)grid.Rows[0].DataBoundItem).COCfContract);
 
+                // A teacher's plan is "Blocat" in December: its cell deletes nothing.
                 ClickCell(grid, 0, "Removable");
-                Assert.Empty(answers.Opened);
-                ClickCell(grid, 1, "Removable");
-                Assert.True(answers.Messages.Count == 1, answers.Report());
-                Assert.Equal(new[] { "Ionescu" }, Names(grid));
+                Assert.Equal(2, grid.Rows.Count);
+
+                answers.On<FrmPlanificareCODidactic>(form =>
+                {
+                    // December is the period's fourth month (the boxes run from September).
+                    DeclarationFixture.Field<TextBox>(form, "txtLuna04").Text = "7";
+                    DeclarationFixture.Field<SalButton>(form, "buttonSalveaza").PerformClick();
+                    if (!form.IsDisposed && form.Visible)
+                    {
+                        form.Close();
+                    }
+                });
+                grid.CurrentCell = grid.Rows[0].Cells["Nume"];
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+
+                DeclarationFixture.Field<RadioButton>(tab, "rbPlanificareCalendaristica").Checked = true;
+                sincronizare.PerformClick();
+                Assert.Equal(new[] { "Barbu" }, Names(grid));
+                Assert.Equal(21, ((PlanificareCORow)grid.Rows[0].DataBoundItem).COCfContract);
+                ClickCell(grid, 0, "Removable");
+                Assert.Empty(Names(grid));
+                Assert.True(answers.Errors.Count == 0, answers.Report());
             }
-            Assert.Equal(new[] { "Ionescu" }, PlanificareCOManager.Search(new DateTime(2026, 12, 1), true).Select(p => p.Nume));
+
+            PlanificareCORow editat = PlanificareCOManager.Search(new DateTime(2026, 12, 1), true).First();
+            Assert.Equal(("Avram", 7, 21), (editat.Nume, editat.Dec, editat.TotalCO));
+            Assert.Empty(PlanificareCOManager.Search(new DateTime(2026, 12, 1), false));
         }
 
         [Fact]
@@ -174,6 +179,22 @@ namespace WinSal.Tests
             new StatePersonalInitManager().Init(12, 2026);
             Globals.SetStatPersonal(new StatePersonalManager().Search(12, 2026).Single());
             Globals.SetStatPlata(null);
+        }
+
+        /// <summary>
+        /// A base-function employee of the month, as the person editor's data mapper inserts one.
+        /// </summary>
+        private static PersoaneRow Person(string nume, int categorie)
+        {
+            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(Globals.GetStatPersonal().IdStatPersonal, new DateTime(2020, 9, 1));
+            persoana.Nume = nume;
+            persoana.Prenume = "Ana";
+            persoana.CNP = categorie + "800101123456";
+            persoana.PersoanaGuid = Guid.NewGuid();
+            persoana.IDNomCategorieAngajare = categorie;
+            persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
+            new PersoaneDataMapper().Add(persoana, false);
+            return persoana;
         }
 
         private static void Plan(PerioadaCORow perioadaCO, string nume, int categorie)
@@ -218,15 +239,24 @@ namespace WinSal.Tests
         {
             ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
             var dataAccess = new DataAccess(wrapper);
-            if (plan.Id > 0)
+            // The editor's save also writes the month's re-planning record of the plan.
+            foreach (PlanificareCORow p in PlanificareCOManager.Search(new DateTime(2026, 12, 1), null))
             {
-                // The editor's save also writes the month's re-planning record of the plan.
-                dataAccess.Delete(ReplanificareCOSchema.Instance.TableName, ReplanificareCOSchema.Instance.PlanificareId.ColumnName, plan.Id);
+                dataAccess.Delete(ReplanificareCOSchema.Instance.TableName, ReplanificareCOSchema.Instance.PlanificareId.ColumnName, p.Id);
             }
             foreach (PerioadaCORow p in new[] { perioada, perioadaCalendaristica }.Where(p => p.IdPerioadaCO > 0))
             {
                 dataAccess.Delete(PlanifCOSchema.Instance.TableName, PlanifCOSchema.Instance.PerioadaId.ColumnName, p.IdPerioadaCO);
                 dataAccess.Delete(new PerioadaCOSchema().TableName, "IdPerioadaCO", p.IdPerioadaCO);
+            }
+            foreach (int id in idsZileCO)
+            {
+                dataAccess.Delete(new NomZileCOSchema().TableName, "IdNomZileCO", id);
+            }
+            if (linieNoiembrie != null)
+            {
+                new StatPlataDetaliiManager().Delete(linieNoiembrie.IDStatPlataDetalii, dataAccess);
+                new PontajManager().Delete(pontajNoiembrie.IdPontaj, dataAccess);
             }
             if (idZile > 0)
             {

@@ -11,7 +11,8 @@ namespace WinSal.Forms
 {
     /// <summary>
     /// The payment files for the banks, for the payroll or for an advance: the payment date and
-    /// the banks to export for. Each checked bank is exported through DataExportManager.
+    /// the banks to export for. Each checked bank's file is written, through DataExportManager, to
+    /// the folder chosen after "Generează".
     /// </summary>
     public class FrmFisiereBanci : FrmEdusal
     {
@@ -24,6 +25,7 @@ namespace WinSal.Forms
         private CheckedListBox clbBanci;
         private Button btnGenereaza;
         private Button btnInchide;
+        private FolderBrowserDialog SelFolderDlg;
 
         /// <summary>
         /// The payment date the bank files and the card list are made with.
@@ -71,14 +73,20 @@ namespace WinSal.Forms
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentionare, Text, "Selectați cel puțin o bancă.");
                 return;
             }
+            if (SelFolderDlg.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
             try
             {
                 DataPlatii = dtpDataPlatii.Value;
                 DataExportManager exportManager = new DataExportManager();
+                object stat = pentruAvans ? (object)avans : WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
                 foreach (int index in clbBanci.CheckedIndices)
                 {
-                    exportManager.Export(banci[index].IdBanca);
+                    exportManager.Export(banci[index].IdBanca, SelFolderDlg.SelectedPath, pentruAvans, stat);
                 }
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Text, "Fișierele au fost generate în " + SelFolderDlg.SelectedPath);
                 DialogResult = DialogResult.OK;
                 Close();
             }
@@ -102,6 +110,7 @@ namespace WinSal.Forms
             this.clbBanci = new CheckedListBox();
             this.btnGenereaza = new Button();
             this.btnInchide = new Button();
+            this.SelFolderDlg = new FolderBrowserDialog();
             this.SuspendLayout();
             // 
             // lblStat

@@ -175,13 +175,13 @@ namespace WinSal.Classes.Core.Pontaj
             // row is returned.
             List<string> criterias = new List<string>();
 
-            // The "a." prefix is the table alias the reader is expected to use for the schema
-            // table.
+            // The prefix is the alias the reader gives the schema table.
+            string a = " " + DataAccessReader<Compute.Pontaj.PontajRow>.PARENT_TABLE_ALIAS + ".";
             if (persoanaId.HasValue)
-                criterias.Add(" a." + schema.PersoanaId.ColumnName + " = " + persoanaId.Value);
+                criterias.Add(a + schema.PersoanaId.ColumnName + " = " + persoanaId.Value);
 
             if (statPlataId.HasValue)
-                criterias.Add(" a." + schema.StatPlataId.ColumnName + " = " + statPlataId.Value);
+                criterias.Add(a + schema.StatPlataId.ColumnName + " = " + statPlataId.Value);
 
             DataAccessReader<Compute.Pontaj.PontajRow> serviceReader = new DataAccessReader<Compute.Pontaj.PontajRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return serviceReader.Search(schema, null, criterias, null, 0);
