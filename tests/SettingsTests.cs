@@ -274,7 +274,7 @@ namespace WinSal.Tests
                     Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains(Mesaj("EDSD_3153")) && dialogs.Errors.Count == 0, dialogs.Report());
                     List<string> randuri = DeclarationFixture.Field<DataGridView>(conducere, "DataGViewSalariuGrilaConducere").Rows.Cast<DataGridViewRow>()
                         .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.InvariantCulture)))).ToList();
-                    Assert.True(randuri.Count == 2 && randuri.Any(r => r.Contains("|5528")) && randuri.Any(r => r.Contains("|4423")), string.Join(" / ", randuri));
+                    Assert.True(randuri.Any(r => r.Contains("|5528|01/01/2026")) && randuri.Any(r => r.Contains("|4423|01/01/2026")), string.Join(" / ", randuri));
                 }
                 Assert.Equal(versiune, new VersiuniNomenclatoareManager().Search(6, null).Versiune);
             }
@@ -285,8 +285,8 @@ namespace WinSal.Tests
                 var dataAccess = new DataAccess(wrapper);
                 foreach (int id in new[] { 9011, 9012 })
                 {
-                    dataAccess.Delete("NomSalariuGrilaConducereValues", "ID", id);
-                    dataAccess.Delete("NomSalariuGrilaConducere", "IdNomSalariuGrilaConducere", id);
+                    dataAccess.Delete("NomSalariuGrilaDidacticConducereValues", "IDNomSalariuGrilaConducere", id);
+                    dataAccess.Delete("NomSalariuGrilaDidacticConducere", "IdNomSalariuGrilaConducere", id);
                 }
                 RestoreVersion(dataAccess, 6, versiuneInainte);
                 wrapper.CloseConnection();

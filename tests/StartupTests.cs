@@ -61,13 +61,31 @@ namespace WinSal.Tests
 
                 // A sample of the updaters' rows, read through the program's managers: the 12/2018
                 // parameters (2.10), a category (2.18), the winter holiday whose month-first dates
-                // are read as SQL CE reads them (2.17), the teaching seniority bands (2.08).
+                // are read as SQL CE reads them (2.17).
                 ParametriCalculRow decembrie2018 = new ParametriCalculManager().Select(12, 2018);
                 Assert.Equal(0.25m, decembrie2018.ProcentCAS);
                 Assert.Equal(1900m, decembrie2018.SalariulMinimPeEconomie);
                 Assert.Contains(new NomCategorieAngajareManager().GetAll(), c => c.NomCategorieAngajareValue == "Personal Contractual");
                 Assert.Equal(new[] { 24, 25, 26, 27, 28, 31 }, new NomCalendarZileVacantaManager().Search(2018, 12).Select(z => z.DataZiVacanta.Day).OrderBy(d => d));
-                Assert.Equal(6, NomVechimeInvatamantManager.SearchAll().Count);
+
+                // The rows TemplateData.sql gives before the steps, as the lists the staff print
+                // offers hold them, and the steps' rows inserted without an id after them: funding
+                // source 1 as 2.06 renames it, the TORVAVIK category (1.17) as 4, the 2.08 seniority
+                // bands after the code's 14 (the Legea 153 list adds the code's 7 and 8), the
+                // payment-order categories in their codes' order.
+                Assert.EndsWith("Buget de stat (MEN)", Globals.GetSurseFinantare().Single(s => s.Value == 1).Text);
+                Assert.Equal("Nedidactic TORVAVIK", Globals.GetCategoriiAngajare().Single(c => c.Value == 4).Text);
+                Assert.Equal(Enumerable.Range(15, 6).Concat(new[] { 7, 8 }), new NomVechimeInvatamantManager().SearchAllL153().Select(v => v.IDNomVechimeInvatamant));
+                Assert.Equal(Enum.GetNames(typeof(OPCategoriePlataManager.CodCategorieEnum)).Take(19),
+                    OPCategoriePlataManager.GetCategoriiPlata().OrderBy(c => c.Value.IDOpCategoriePlata).Select(c => c.Key.ToString()));
+
+                // Rows the updaters write under their names, read through the schema classes: the
+                // management grid as its screen searches it (by value, with its unit types and
+                // posts), the tax exemption types (2.10.03), an other-rights kind (2.13.03).
+                Assert.Contains(new NomSalariuGrilaConducereValuesManager().SearchWithJoinOrderBy(null, null, null, 5528m, null, null, null),
+                    r => r.FunctieConducere == "Director adjunct" && r.TipUnitate == "Centre Scolare pentru Educatie Incluziva");
+                Assert.Equal(6, new NomTipScutireImpozitManager().GetAll().Count);
+                Assert.Equal(10, new TipAlteDrepturiManager().SearchAll().Single(t => t.Key == "VOUCHER").IdTipAlteDrepturi);
 
                 MultiSDFManager.ResetConnection();
                 // The SQL CE stand-in opens the file whatever the password.

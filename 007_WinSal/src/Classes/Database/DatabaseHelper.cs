@@ -155,6 +155,13 @@ namespace WinSal.Classes.Database {
         /// </summary>
         public const string TEMPLATE_SCRIPT_RESOURCE = "WinSal.Classes.Database.Template.sql";
 
+        /// <summary>
+        /// Name of the embedded script (TemplateData.sql beside this file) that gives the template the
+        /// reference rows the program names and no updater inserts; it runs after Template.sql and
+        /// before the updaters' data steps (MultiSDFManager.CreateNewSDF).
+        /// </summary>
+        public const string TEMPLATE_DATA_SCRIPT_RESOURCE = "WinSal.Classes.Database.TemplateData.sql";
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void CreateTempDatabase()
         {
@@ -170,7 +177,8 @@ namespace WinSal.Classes.Database {
             // The template gets its own connection, so the shared one keeps pointing at the
             // current school's file.
             WinSalUtils.SqlCEWrapper wrapper = new WinSalUtils.SqlCEWrapper(WinSal.Classes.Constants.DATABASE_TMP_FILENAME, WinSal.Core.Cryptography.GetApplicationPassword(), true, true);
-            string script = WinSal.Classes.Updaters.SqlCEQuery.GetQueryFromResource(TEMPLATE_SCRIPT_RESOURCE);
+            string script = WinSal.Classes.Updaters.SqlCEQuery.GetQueryFromResource(TEMPLATE_SCRIPT_RESOURCE)
+                + "\nGO\n" + WinSal.Classes.Updaters.SqlCEQuery.GetQueryFromResource(TEMPLATE_DATA_SCRIPT_RESOURCE);
             foreach (string batch in WinSal.Classes.Updaters.SqlCEQuery.Batches(script))
             {
                 wrapper.ExecuteNonQuery(batch);

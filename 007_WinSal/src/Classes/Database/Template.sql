@@ -2019,7 +2019,7 @@ CREATE TABLE [Nom112Justificari] (
     [Cod] NVARCHAR(4000) NULL
 )
 GO
-CREATE TABLE [Nom_CategorieScoala] (
+CREATE TABLE [NomCategorieScoala] (
     [IdCategorieScoala] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [CategorieScoala] NVARCHAR(4000) NULL
 )
@@ -2036,7 +2036,7 @@ CREATE TABLE [Nom_TipSalariatDeclaratie] (
     [OrdineAfisare] INT NULL
 )
 GO
-CREATE TABLE [Nom_TipUnitate] (
+CREATE TABLE [NomTipUnitate] (
     [IdTipUnitate] INT NULL,
     [TipUnitate] NVARCHAR(4000) NULL,
     [Grad] NVARCHAR(4000) NULL,
@@ -2324,7 +2324,7 @@ CREATE TABLE [NomPredareSimultana] (
     [NomPredareSimultanaValue] NUMERIC(18,2) NULL
 )
 GO
-CREATE TABLE [NomSalariuGrilaConducere] (
+CREATE TABLE [NomSalariuGrilaDidacticConducere] (
     [IdNomSalariuGrilaConducere] INT NULL,
     [IDNomTipUnitate] INT NULL,
     [IDNomFunctieConducere] INT NULL,
@@ -2332,17 +2332,17 @@ CREATE TABLE [NomSalariuGrilaConducere] (
     [NomSalariuGrilaConducereValue] NUMERIC(18,2) NULL
 )
 GO
-CREATE TABLE [NomSalariuGrilaConducereValues] (
+CREATE TABLE [NomSalariuGrilaDidacticConducereValues] (
     [IDNomSalariuGrilaConducereValue] INT NULL,
-    [ID] INT NULL,
-    [Value] NUMERIC(18,2) NULL,
+    [IDNomSalariuGrilaConducere] INT NULL,
+    [NomSalariuGrilaConducereValue] NUMERIC(18,2) NULL,
     [DataInceput] DATETIME NULL,
     [DataSfarsit] DATETIME NULL,
     [Inactiv] BIT NULL,
     [VersiuneGrila2022] INT NULL
 )
 GO
-CREATE TABLE [NomSalariuGrilaDidacticValues] (
+CREATE TABLE [NomSalariuGrilaNormaCompletaValues] (
     [IDNomSalariuGrilaNormaCompletaValue] INT NULL,
     [IDNomSalariuGrilaNormaCompleta] INT NULL,
     [NomSalariuGrilaNormaCompletaValue] NUMERIC(18,2) NULL,
@@ -2444,7 +2444,7 @@ CREATE TABLE [NomSporVechimeInMunca] (
     [IDNomSporVechimeInMunca] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NomSporVechimeInMuncaValue] NUMERIC(18,2) NULL,
     [Nomenclatura] INT NULL,
-    [Vechime] NUMERIC(18,2) NULL
+    [Coeficient] NUMERIC(18,4) NULL
 )
 GO
 CREATE TABLE [NomStatutPersoana] (
@@ -2479,9 +2479,9 @@ CREATE TABLE [NomTipAdeverinteCO] (
 )
 GO
 CREATE TABLE [NomTipAlteDrepturi] (
-    [IDNomTipAlteDrepturi] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [NomTipAlteDrepturiKey] NVARCHAR(4000) NULL,
-    [NomTipAlteDrepturiValue] NVARCHAR(4000) NULL,
+    [IdTipAlteDrepturi] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Key] NVARCHAR(4000) NULL,
+    [Nume] NVARCHAR(4000) NULL,
     [ArePerioada] BIT NULL,
     [DeLa] DATETIME NULL,
     [PanaLa] DATETIME NULL
@@ -2515,9 +2515,9 @@ CREATE TABLE [NomTipSalariat] (
     [OrdineAfisare] INT NULL
 )
 GO
-CREATE TABLE [NomTipScutireImpozitSalariat] (
+CREATE TABLE [NomTipScutireImpozit] (
     [IdTipScutireImpozit] INT NULL,
-    [Valoare] NVARCHAR(4000) NULL
+    [TipScutireImpozit] NVARCHAR(4000) NULL
 )
 GO
 CREATE TABLE [NomTipTaxa] (
@@ -2548,7 +2548,7 @@ CREATE TABLE [NomZileCO] (
     [ValabilPanaLa] DATETIME NULL
 )
 GO
-CREATE TABLE [OP_CategoriePlata] (
+CREATE TABLE [EduSal_OPCategoriePlata] (
     [IDOPCategoriePlata] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [OPCategoriePlata] NVARCHAR(4000) NULL,
     [OPCategoriePlataComment] NVARCHAR(4000) NULL,
@@ -2574,7 +2574,7 @@ CREATE TABLE [OP_OPCentralizator] (
     [OPServerId] BIGINT NULL
 )
 GO
-CREATE TABLE [OPAliniate] (
+CREATE TABLE [EduSal_OPAliniate] (
     [IdAliniat] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Code] NVARCHAR(4000) NULL,
     [Nume] NVARCHAR(4000) NULL,

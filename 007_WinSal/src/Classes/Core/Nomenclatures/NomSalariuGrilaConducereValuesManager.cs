@@ -112,8 +112,9 @@ namespace WinSal.Classes.Core.Nomenclatures
             if (salariuGrilaValue.HasValue)
             {
                 // The decimal filter is truncated to an int before comparing. For example, 1234.75
-                // becomes 1234, so grid values with a fractional part never match.
-                wheres.Add(" " + m_schema.NomSalariuGrilaConducereValue.ColumnName + " = " + ((int)salariuGrilaValue.Value));
+                // becomes 1234, so grid values with a fractional part never match. The joined grid
+                // table has a column of the same name, so the values table's alias is named.
+                wheres.Add(" " + DataAccessReader<NomSalariuGrilaConducereRow>.PARENT_TABLE_ALIAS + "." + m_schema.NomSalariuGrilaConducereValue.ColumnName + " = " + ((int)salariuGrilaValue.Value));
             }
             if (lunaAn.HasValue)
             {
@@ -184,7 +185,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
             if (salariuGrilaValue.HasValue)
             {
-                wheres.Add(" " + m_schema.NomSalariuGrilaConducereValue.ColumnName + " = " + ((int)salariuGrilaValue.Value));
+                wheres.Add(" " + DataAccessReader<NomSalariuGrilaConducereRow>.PARENT_TABLE_ALIAS + "." + m_schema.NomSalariuGrilaConducereValue.ColumnName + " = " + ((int)salariuGrilaValue.Value));
             }
             if (lunaAn.HasValue)
             {

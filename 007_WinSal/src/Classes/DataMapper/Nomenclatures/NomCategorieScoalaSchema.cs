@@ -12,7 +12,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures {
 		public enum LoadType {Partial, All}
 		public DBColumn IdCategorieScoala ;
 		public DBColumn CategorieScoala ;
-        public string  TableName {get {return "Nom_CategorieScoala";}}
+        public string  TableName {get {return "NomCategorieScoala";}}
 
 		public object NewRow() {
 			return new NomCategorieScoalaRow();

@@ -4,8 +4,8 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 namespace WinSal.Classes.DataMapper.Nomenclatures
 {										
 	/// <summary>
-	/// Schema for NomSalariuGrilaConducere. It maps the management salary value keyed by unit type,
-	/// management job and studies.
+	/// Schema for NomSalariuGrilaDidacticConducere (the updaters' name). It maps the management
+	/// salary value keyed by unit type, management job and studies.
 	/// </summary>
 	public class NomSalariuGrilaConducereSchema: ITableSchema
 	{
@@ -37,7 +37,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures
 		public DBColumn  NomSalariuGrilaConducereValue; 						
 		
 		public string TableName
-		{get{return "NomSalariuGrilaConducere";}}
+		{get{return "NomSalariuGrilaDidacticConducere";}}
 		
 		public object NewRow()
 		{

@@ -21,7 +21,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures {
 		public DBColumn Inactiv ;
 		public DBColumn VersiuneGrila2022;
 
-		public string TableName { get {return "NomSalariuGrilaConducereValues";}}
+		public string TableName { get {return "NomSalariuGrilaDidacticConducereValues";}}
 
 		public object NewRow() {
 			return new NomSalariuGrilaConducereRow();
@@ -34,11 +34,9 @@ namespace WinSal.Classes.DataMapper.Nomenclatures {
 		public  NomSalariuGrilaConducereValuesSchema() {
 			IDNomSalariuGrilaConducereValue = new  DBColumn("IDNomSalariuGrilaConducereValue", new  IntToSqlConvertor(false), 0, false, true);
 
-			// The field name differs from the column: IdNomSalariuGrilaConducere is stored in the
-			// column "ID", while the row's own key is IDNomSalariuGrilaConducereValue.
-			IdNomSalariuGrilaConducere = new  DBColumn("ID", new  IntToSqlConvertor(false), 0);
+			IdNomSalariuGrilaConducere = new  DBColumn("IDNomSalariuGrilaConducere", new  IntToSqlConvertor(false), 0);
 
-			NomSalariuGrilaConducereValue = new  DBColumn("Value", new  DecimalToSqlConvertor(false), 0);
+			NomSalariuGrilaConducereValue = new  DBColumn("NomSalariuGrilaConducereValue", new  DecimalToSqlConvertor(false), 0);
 
 			DataInceput = new  DBColumn("DataInceput", new  DateToSqlConvertor(true), 0);
 

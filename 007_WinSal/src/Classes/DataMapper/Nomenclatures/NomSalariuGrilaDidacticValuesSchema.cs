@@ -7,7 +7,7 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 namespace WinSal.Classes.DataMapper.Nomenclatures
 {
 	/// <summary>
-	/// Maps the NomSalariuGrilaDidacticValues table onto NomSalariuGrilaDidacticRow, whose type
+	/// Maps the NomSalariuGrilaNormaCompletaValues table onto NomSalariuGrilaDidacticRow, whose type
 	/// lives in the Compute namespace rather than beside this schema.
 	/// </summary>
 	public class NomSalariuGrilaDidacticValuesSchema: ITableSchema
@@ -20,8 +20,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures
 
 
 		/// <summary>
-		/// Column names here keep the NormaCompleta wording while the table name says Didactic, so
-		/// changing either side alone breaks the mapping.
+		/// Column and table names keep the NormaCompleta wording of the updaters.
 		/// </summary>
 		public DBColumn IDNomSalariuGrilaNormaCompletaValue;
 
@@ -35,7 +34,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures
 
 		public DBColumn Inactiv;
 
-		public string  TableName { get { return "NomSalariuGrilaDidacticValues";}}
+		public string  TableName { get { return "NomSalariuGrilaNormaCompletaValues";}}
 
 		public object NewRow()
 		{

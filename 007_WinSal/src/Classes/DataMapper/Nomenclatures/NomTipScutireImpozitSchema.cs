@@ -5,14 +5,14 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures {
 	/// <summary>
-	/// Schema for tax exemption types, stored in NomTipScutireImpozitSalariat.
+	/// Schema for tax exemption types, stored in NomTipScutireImpozit (SqlCEQuery_2_10_03).
 	/// </summary>
 	public class NomTipScutireImpozitSchema : ITableSchema { 
 
 		public enum LoadType {Partial, All}
 		public DBColumn IdTipScutireImpozit ;
 		public DBColumn TipScutireImpozit ;
-        public string  TableName {get {return "NomTipScutireImpozitSalariat";}}
+        public string  TableName {get {return "NomTipScutireImpozit";}}
 
 		public object NewRow() {
 			return new NomTipScutireImpozitRow();
@@ -25,9 +25,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures {
 		public  NomTipScutireImpozitSchema() {
 			IdTipScutireImpozit = new  DBColumn("IdTipScutireImpozit", new  IntToSqlConvertor(false), 0);
 
-			// TipScutireImpozit maps to the column "Valoare", so the field name and the column
-			// name differ.
-			TipScutireImpozit = new  DBColumn("Valoare", new  StringToSqlConvertor(true), 0);
+			TipScutireImpozit = new  DBColumn("TipScutireImpozit", new  StringToSqlConvertor(true), 0);
 
         }
 	}

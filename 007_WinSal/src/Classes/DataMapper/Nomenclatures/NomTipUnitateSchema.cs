@@ -15,7 +15,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures {
 		public DBColumn Grad ;
 		public DBColumn DeLa ;
 		public DBColumn PanaLa ;
-        public string  TableName {get {return "Nom_TipUnitate";}}
+        public string  TableName {get {return "NomTipUnitate";}}
 
 		public object NewRow() {
 			return new NomTipUnitateRow();

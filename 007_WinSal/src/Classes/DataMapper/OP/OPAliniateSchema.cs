@@ -1,7 +1,7 @@
 using System;
 
 namespace WinSal.Classes.DataMapper.OP {
-  ///<summary>Provides a strong-typed row-like structure schema representing the "OPAliniate" table data.</summary>
+  ///<summary>Provides a strong-typed row-like structure schema representing the "EduSal_OPAliniate" table data.</summary>
   public class OPAliniateSchema: WinSal.Classes.DataMapper.Global.ITableSchema {
 
     /// <summary>
@@ -21,7 +21,7 @@ namespace WinSal.Classes.DataMapper.OP {
     /// because the mapper uses these strings as given.
     /// </summary>
     public string TableName {
-      get { return "OPAliniate"; }
+      get { return "EduSal_OPAliniate"; }
     }
 
     /// <summary>

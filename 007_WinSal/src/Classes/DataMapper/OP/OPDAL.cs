@@ -52,7 +52,7 @@ namespace WinSal.Classes.DataMapper.OP
 
 
     /// <summary>
-    /// Describes the OP_CategoriePlata table for the data mapper: the column list, the table name
+    /// Describes the EduSal_OPCategoriePlata table for the data mapper: the column list, the table name
     /// and which row class NewRow builds.
     /// </summary>
     public class OPCategoriePlataSchema : ITableSchema
@@ -70,7 +70,7 @@ namespace WinSal.Classes.DataMapper.OP
         public DBColumn OPCategoriePlataComment;
         public DBColumn Code;
 
-        public string TableName { get { return "OP_CategoriePlata"; } }
+        public string TableName { get { return "EduSal_OPCategoriePlata"; } }
 
         /// <summary>
         /// Each call returns a new empty row that the mapper fills. It must be an

@@ -66,11 +66,10 @@ namespace WinSal.Classes.DataMapper.Nomenclatures.Schema
         {
             // Key and identity are set through the constructor flags rather than by assigning
             // Identity afterwards.
-            IdTipAlteDrepturi = new DBColumn("IDNomTipAlteDrepturi", new IntToSqlConvertor(false), 0, true, true);
-            // Key and Nume map to columns named with Key and Value suffixes, so the field names
-            // differ from the SQL names.
-            Key = new DBColumn("NomTipAlteDrepturiKey", new StringToSqlConvertor(false), 0);
-            Nume = new DBColumn("NomTipAlteDrepturiValue", new StringToSqlConvertor(false), 0);
+            IdTipAlteDrepturi = new DBColumn("IdTipAlteDrepturi", new IntToSqlConvertor(false), 0, true, true);
+            // The columns are named as the updaters write them ([Key], [Nume]).
+            Key = new DBColumn("Key", new StringToSqlConvertor(false), 0);
+            Nume = new DBColumn("Nume", new StringToSqlConvertor(false), 0);
             ArePerioada = new DBColumn("ArePerioada", new BoolToSqlConvertor(false), 0);
             // DeLa is created non-nullable while PanaLa below is nullable, so a row may have a
             // start date with no end date.
