@@ -1,7 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Compute;
 using WinSal.Classes.Core.d_112.v2_30;
-using WinSal.Classes.Core.d_112.v2_30.DataMapper;
 using WinSal.Classes.DataMapper.d_112;
+using WinSal.Controls;
+using WinSal.Controls.d_112.v2_30;
 using WinSal.Forms.d_112.v2_30;
 using Xunit;
 
@@ -10,10 +16,11 @@ namespace WinSal.Tests
     // Job 43: the "D112" button of the salary-management utilities (btnD112Precedent_Click ->
     // RegenerateD112) opens the pay statement's declaration in the format of the working month
     // (11/2026: 2.30, the default branch) through Declaratia112Manager_2_30.SelectWorkingItem, in
-    // FrmDeclaratia112_2_30. The declaration is one saved earlier for the pay statement: a new one
-    // is built from the pay lines (StatPlataDetaliiManager), whose schema's column names are hidden
-    // strings in this checkout (README). Saving is not reached: the employer annex's FormIsValid
-    // checks boxes that no piece of the checkout fills (README), so the window refuses to save.
+    // FrmDeclaratia112_2_30. The declaration is one saved earlier for the pay statement, with the
+    // employer and declarant data the manager takes from the school settings: a new one is built
+    // from the pay lines (StatPlataDetaliiManager), whose schema's column names are hidden strings
+    // in this checkout (README). The user fills the boxes the window marks when XML refuses, then
+    // XML writes the file and OK stores the declaration back in its Declaratia112 row.
     [Collection("Declarations")]
     public class D112Tests
     {
@@ -25,7 +32,7 @@ namespace WinSal.Tests
         }
 
         [Fact]
-        public void TheD112ButtonOpensThePayStatementsStoredDeclaration()
+        public void TheD112WindowSavesAndExportsTheDeclarationTheUserCompletes()
         {
             fixture.SelectWorkingMonth();
             var manager = new Declaratia112Manager_2_30();
@@ -38,32 +45,91 @@ namespace WinSal.Tests
                     luna_r = "11",
                     an_r = "2026",
                     d_rec = "0",
+                    nume_declar = DeclarationFixture.NumeDeclarant,
+                    prenume_declar = DeclarationFixture.PrenumeDeclarant,
+                    functie_declar = DeclarationFixture.FunctieDeclarant,
                     angajator = new AngajatorType { cif = DeclarationFixture.CodFiscal, den = DeclarationFixture.DenumireScoala },
                 }),
             };
             manager.Insert(saved);
+            string file = Path.Combine(Path.GetTempPath(), "d112_" + Guid.NewGuid().ToString("N") + ".xml");
 
             string shown;
-            AngajatorType employer = null;
-            using (var dialogs = new Dialogs())
+            int messagesAfterRefusal = -1;
+            List<string> marked = new List<string>();
+            List<string> uncaptioned = new List<string>();
+            try
             {
-                dialogs.On<FrmDeclaratia112_2_30>(form =>
+                using (var dialogs = new Dialogs())
                 {
-                    employer = DeclarationFixture.Field<Declaratie112Edusal_2_30>(form, "declarationRow").dUnica.angajator;
-                    form.Close();
-                });
-                DeclarationFixture.Click("buttonD112");
-                shown = dialogs.Report();
-                Assert.True(dialogs.Opened.Contains(typeof(FrmDeclaratia112_2_30)), shown);
-                Assert.Empty(dialogs.Messages);
+                    AnswerFileDialog(dialogs, file);
+                    dialogs.On<FrmDeclaratia112_2_30>(form =>
+                    {
+                        try
+                        {
+                            var annex = DeclarationFixture.Field<UC_112_Anexa1_1_Angajator_2_30>(form, "UC_112_Anexa1_1_Angajator");
+                            var marks = DeclarationFixture.Field<ErrorProvider>(annex, "errorProvider");
+                            DeclarationFixture.Field<SalButton>(form, "btnXML").PerformClick();
+                            messagesAfterRefusal = dialogs.Messages.Count;
+                            // What the window asks: the boxes it marked, each after its caption; the user
+                            // fills each.
+                            var panel = DeclarationFixture.Field<FlowLayoutPanel>(annex, "pnlLayout");
+                            foreach (Control box in DeclarationRulesTests.MarkedCaptionedBoxes(panel, new[] { marks }, uncaptioned))
+                            {
+                                marked.Add(box.Name);
+                                box.Text = "0";
+                            }
+                            DeclarationFixture.Field<SalButton>(form, "btnXML").PerformClick();
+                            DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick();
+                        }
+                        finally
+                        {
+                            form.Close();
+                        }
+                    });
+                    DeclarationFixture.Click("buttonD112");
+                    shown = dialogs.Report();
+                    Assert.True(dialogs.Opened.Contains(typeof(FrmDeclaratia112_2_30)) && dialogs.Errors.Count == 0, shown);
+                    // XML refused with one message; then the export and the save each confirmed.
+                    Assert.True(messagesAfterRefusal == 1 && dialogs.Messages.Count == 3, shown);
+                }
+
+                // The empty boxes the employer annex's rules require, each marked beside its rule's
+                // message.
+                Assert.True(marked.Count == 11 && uncaptioned.Count == 0 && marked.Contains("ucTextBox15") && marked.Contains("ucTextBox21"), string.Join(", ", marked));
+                var exported = (declaratieUnica_2_30)XmlManager.FromXML<declaratieUnica_2_30>(File.ReadAllText(file));
+                Assert.Equal(DeclarationFixture.CodFiscal, exported.angajator.cif);
+                Assert.Equal(DeclarationFixture.NumeDeclarant, exported.nume_declar);
+            }
+            finally
+            {
+                File.Delete(file);
             }
 
-            // The window holds the stored declaration, and the first attempt opened it: the row was
-            // not deleted and built again, as a failed opening does.
-            Assert.Equal(DeclarationFixture.CodFiscal, employer.cif);
-            Assert.Equal(DeclarationFixture.DenumireScoala, employer.den);
+            // Stored in place: the same row, holding the declaration the window read back.
             var rows = manager.Search(fixture.IdStatPlata);
-            Assert.True(rows.Count == 1 && rows[0].IdDeclaratie == saved.IdDeclaratie && rows[0].Xml == saved.Xml, rows.Count + " rows; windows: " + shown);
+            Assert.True(rows.Count == 1 && rows[0].IdDeclaratie == saved.IdDeclaratie && rows[0].Xml != saved.Xml, rows.Count + " rows; windows: " + shown);
+            var read = manager.SelectWorkingItem(fixture.IdStatPlata, out int id);
+            Assert.Equal(saved.IdDeclaratie, id);
+            Assert.Equal(DeclarationFixture.DenumireScoala, read.dUnica.angajator.den);
+            Assert.Equal(DeclarationFixture.FunctieDeclarant, read.dUnica.functie_declar);
+            Assert.Equal("11", read.dUnica.luna_r);
+        }
+
+        /// <summary>
+        /// The save file dialog (Mono's own window, CommonDialog.DialogForm) is given the path and
+        /// its Save button is pressed.
+        /// </summary>
+        private static void AnswerFileDialog(Dialogs dialogs, string path)
+        {
+            Type dialogForm = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            Action<Form> answer = form =>
+            {
+                object dialog = dialogForm.GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DeclarationFixture.Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                DeclarationFixture.Field<Button>(dialog, "openSaveButton").PerformClick();
+            };
+            typeof(Dialogs).GetMethod("On").MakeGenericMethod(dialogForm).Invoke(dialogs, new object[] { answer });
         }
     }
 }

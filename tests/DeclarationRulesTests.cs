@@ -1,7 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Classes.DataMapper.d_112;
+using WinSal.Controls.d_112.v2_30;
 using WinSal.Controls.MainFrame.ManagementulSalarizarii;
 using Xunit;
 
@@ -15,7 +22,13 @@ namespace WinSal.Tests
     //   attempt fails and the stored declaration is deleted (Declaratia112Manager_2_30
     //   .DeleteByStatPlataId) before the declaration is built again (the new one is built from the
     //   pay lines, whose schema's column names are hidden strings in this checkout (README), so
-    //   only the deletion is checked).
+    //   only the deletion is checked);
+    // - the employer annex's rules (2.30): required boxes, whole numbers not below zero, the sign
+    //   rules the "applicable" box switches, a part not above its base, a group's details required
+    //   once its count is positive; its digit filters (the running one the designer's boxes share,
+    //   and the decimal one that also lets the separator and the minus sign through);
+    // - every format's employer annex (1.06 to 2.30) refuses until the boxes its rules check are
+    //   filled, and shows those boxes first in its panel, each after its rule's message.
     [Collection("Declarations")]
     public class DeclarationRulesTests
     {
@@ -68,6 +81,156 @@ namespace WinSal.Tests
                 DeclarationFixture.Click(utilitare, "buttonD112");
                 Assert.True(manager.Search(fixture.IdStatPlata).All(row => row.Xml != unreadable), dialogs.Report());
             }
+        }
+
+        [Fact]
+        public void TheEmployerAnnexRefusesWhatItsRulesForbid()
+        {
+            using (var annex = new UC_112_Anexa1_1_Angajator_2_30())
+            {
+                var marks = DeclarationFixture.Field<ErrorProvider>(annex, "errorProvider");
+                var applicable = DeclarationFixture.Field<CheckBox>(annex, "chkApplicable");
+                Func<string, TextBox> box = name => DeclarationFixture.Field<TextBox>(annex, name);
+                var required = new[] { "ucTextBox15", "ucTextBoxMandatory2", "ucTextBox20", "ucTextBoxMandatory4", "ucTextBox2", "ucTextBox3", "ucTextBox4", "ucTextBox5", "ucTextBox6", "ucTextBox16", "ucTextBox21" };
+                foreach (string name in required)
+                {
+                    box(name).Text = "0";
+                }
+                Assert.True(annex.FormIsValid());
+
+                var refused = new List<string>();
+                Action<string, string, bool, string> check = (name, text, ticked, marked) =>
+                {
+                    string before = box(name).Text;
+                    box(name).Text = text;
+                    applicable.Checked = ticked;
+                    if (annex.FormIsValid() || marks.GetError(box(marked)).Length == 0)
+                    {
+                        refused.Add(name + "=" + text + (ticked ? " ticked" : ""));
+                    }
+                    box(name).Text = before;
+                };
+                check("ucTextBox15", "", false, "ucTextBox15");
+                check("ucTextBox2", "-1", false, "ucTextBox2");
+                check("ucTextBox21", " ", false, "ucTextBox21");
+                check("ucTextBoxAmount1", "5", false, "ucTextBoxAmount1");
+                check("ucTextBoxAmount1", "-5", true, "ucTextBoxAmount1");
+                check("ucTextBoxZeroWhenUnchecked", "-5", false, "ucTextBoxZeroWhenUnchecked");
+                check("ucTextBox10", "2", false, "ucTextBoxGroup1Detail1");
+                box("ucTextBoxBase1").Text = "100";
+                check("ucTextBoxPart1", "150", true, "ucTextBoxPart1");
+                Assert.True(refused.Count == 0, "not refused: " + string.Join(", ", refused));
+
+                // Allowed: a positive amount once the box is ticked, a part within its base, a
+                // negative amount while it is not ticked.
+                applicable.Checked = true;
+                box("ucTextBoxAmount1").Text = "5";
+                box("ucTextBoxPart1").Text = "50";
+                Assert.True(annex.FormIsValid());
+                applicable.Checked = false;
+                box("ucTextBoxBase1").Text = "";
+                box("ucTextBoxPart1").Text = "";
+                box("ucTextBoxAmount1").Text = "-5";
+                Assert.True(annex.FormIsValid());
+            }
+        }
+
+        [Fact]
+        public void TheEmployerAnnexDigitFiltersLetThroughOnlyTheirKeys()
+        {
+            using (var annex = new UC_112_Anexa1_1_Angajator_2_30())
+            {
+                Func<string, Keys, char, bool> typed = (filter, key, character) =>
+                {
+                    MethodInfo down = typeof(UC_112_Anexa1_1_Angajator_2_30).GetMethod(filter == "decimal" ? "ValidateDecimalNumber" : "NumericTextBox_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                    MethodInfo press = typeof(UC_112_Anexa1_1_Angajator_2_30).GetMethod(filter == "decimal" ? "DecimalNegativeValidate" : "NumericTextBox_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+                    var pressed = new KeyPressEventArgs(character);
+                    down.Invoke(annex, new object[] { annex, new KeyEventArgs(key) });
+                    press.Invoke(annex, new object[] { annex, pressed });
+                    return !pressed.Handled;
+                };
+                Assert.True(typed("digits", Keys.D5, '5') && typed("digits", Keys.NumPad7, '7') && typed("digits", Keys.Back, '\b'));
+                Assert.False(typed("digits", Keys.A, 'a') || typed("digits", Keys.OemMinus, '-') || typed("digits", Keys.Oemcomma, ','));
+                Assert.True(typed("decimal", Keys.D5, '5') && typed("decimal", Keys.OemMinus, '-') && typed("decimal", Keys.Oemcomma, ','));
+                Assert.False(typed("decimal", Keys.A, 'a'));
+            }
+        }
+
+        [Fact]
+        public void EveryFormatsEmployerAnnexAsksForTheBoxesItsRulesCheck()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            // The 1.18 annex takes the program's culture (Program.Main sets it).
+            SelneRia.Cache.RunningCultureName = culture;
+            var faults = new List<string>();
+            try
+            {
+                foreach (string format in new[] { "v1_06.UC_112_Anexa1_1_Angajator", "v1_18.UC_112_Anexa1_1_Angajator_1_18", "v2_13.UC_112_Anexa1_1_Angajator_2_13",
+                    "v2_14.UC_112_Anexa1_1_Angajator_2_14", "v2_21.UC_112_Anexa1_1_Angajator_2_21", "v2_25.UC_112_Anexa1_1_Angajator_2_25", "v2_30.UC_112_Anexa1_1_Angajator_2_30" })
+                {
+                    Type type = typeof(UC_112_Anexa1_1_Angajator_2_30).Assembly.GetType("WinSal.Controls.d_112." + format);
+                    using (var annex = (UserControl)Activator.CreateInstance(type))
+                    using (var host = new Form())
+                    {
+                        host.Controls.Add(annex);
+                        host.CreateControl();
+                        MethodInfo isValid = type.GetMethod("FormIsValid");
+                        var providers = type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(ErrorProvider))
+                            .Select(f => (ErrorProvider)f.GetValue(annex)).Where(p => p != null).ToList();
+                        var panel = DeclarationFixture.Field<FlowLayoutPanel>(annex, "pnlLayout");
+                        bool empty = (bool)isValid.Invoke(annex, null);
+                        var uncaptioned = new List<string>();
+                        List<Control> marked = MarkedCaptionedBoxes(panel, providers, uncaptioned);
+                        foreach (Control box in marked)
+                        {
+                            box.Text = "0";
+                        }
+                        if (empty || marked.Count == 0 || uncaptioned.Count > 0 || !(bool)isValid.Invoke(annex, null))
+                        {
+                            faults.Add(format + ": " + marked.Count + " marked, uncaptioned " + string.Join(",", uncaptioned));
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                SelneRia.Cache.RunningCultureName = null;
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.True(faults.Count == 0, string.Join(" | ", faults));
+        }
+
+        /// <summary>
+        /// The boxes at the head of an employer annex's panel, each after its caption (the boxes a
+        /// rule switches after their check box), that carry an error mark; those whose caption
+        /// lacks the mark's message are named in uncaptioned.
+        /// </summary>
+        internal static List<Control> MarkedCaptionedBoxes(FlowLayoutPanel panel, IEnumerable<ErrorProvider> providers, List<string> uncaptioned)
+        {
+            var marked = new List<Control>();
+            for (int i = 0; i + 1 < panel.Controls.Count; i++)
+            {
+                // Mono puts each error mark's window beside its box.
+                if (panel.Controls[i] is CheckBox || panel.Controls[i] is RadioButton || panel.Controls[i].GetType().Name == "ErrorWindow")
+                {
+                    continue;
+                }
+                if (!(panel.Controls[i] is Label caption))
+                {
+                    break;
+                }
+                Control box = panel.Controls[++i];
+                string message = providers.Select(p => p.GetError(box)).FirstOrDefault(m => m.Length > 0);
+                if (message != null)
+                {
+                    marked.Add(box);
+                    if (!caption.Text.Contains(message))
+                    {
+                        uncaptioned.Add(box.Name);
+                    }
+                }
+            }
+            return marked;
         }
     }
 }

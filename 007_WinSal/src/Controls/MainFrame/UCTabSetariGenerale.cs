@@ -4,13 +4,16 @@ using System.Windows.Forms;
 using EDUSAL.Controls;
 using WinSal.Classes;
 using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.SystemParameters;
 
 namespace WinSal.Controls.MainFrame.SetariGenerale
 {
     /// <summary>
-    /// Tab "Setări generale": the school's settings (SetareGenerala row). Saving a new school code
+    /// Tab "Setări generale": the school's settings (SetareGenerala row), with those the declarations
+    /// (D112, D205, D100) read: address, contacts, CAEN code, health insurance house, legal representative. Saving a new school code
     /// renames the data file (MultiSDFManager.ChangeSDF) and raises SDFChanged with an SDFEventArgs,
     /// so the header lists the data files again.
     /// </summary>
@@ -74,6 +77,24 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
                 txtTarifDeRisc.Text = setari.TarifDeRisc.HasValue ? setari.TarifDeRisc.Value.ToString(CultureInfo.CurrentCulture) : string.Empty;
                 txtUtilizator.Text = setari.Utilizator;
                 txtWebServiceURL.Text = setari.WebServiceURL;
+                txtAdresaSediuSocial.Text = setari.AdresaSediuSocial;
+                txtAdresaDomiciliuFiscal.Text = setari.AdresaDomiciliuFiscal;
+                txtTelefon.Text = setari.Telefon;
+                txtFax.Text = setari.Fax;
+                txtEmail.Text = setari.Email;
+                txtCodCAEN.Text = setari.CodCAEN;
+                txtNumeReprezentantLegal.Text = setari.NumeReprezentantLegal;
+                txtPrenumeReprezentantLegal.Text = setari.PrenumeReprezentantLegal;
+                txtFunctieReprezentantLegal.Text = setari.FunctieReprezentantLegal;
+                cboCAS.Items.Clear();
+                foreach (NomCASRow cas in new NomCASManager().Search(null, null))
+                {
+                    cboCAS.Items.Add(cas);
+                    if (cas.IDNomCAS == setari.IDNomCAS)
+                    {
+                        cboCAS.SelectedItem = cas;
+                    }
+                }
             }
             _incarcare = false;
             _modificat = false;
@@ -133,6 +154,16 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
                 setari.TarifDeRisc = areTarif ? (decimal?)tarifDeRisc : null;
                 setari.Utilizator = txtUtilizator.Text.Trim();
                 setari.WebServiceURL = txtWebServiceURL.Text.Trim();
+                setari.AdresaSediuSocial = txtAdresaSediuSocial.Text.Trim();
+                setari.AdresaDomiciliuFiscal = txtAdresaDomiciliuFiscal.Text.Trim();
+                setari.Telefon = txtTelefon.Text.Trim();
+                setari.Fax = txtFax.Text.Trim();
+                setari.Email = txtEmail.Text.Trim();
+                setari.CodCAEN = txtCodCAEN.Text.Trim();
+                setari.NumeReprezentantLegal = txtNumeReprezentantLegal.Text.Trim();
+                setari.PrenumeReprezentantLegal = txtPrenumeReprezentantLegal.Text.Trim();
+                setari.FunctieReprezentantLegal = txtFunctieReprezentantLegal.Text.Trim();
+                setari.IDNomCAS = (cboCAS.SelectedItem as NomCASRow)?.IDNomCAS;
                 manager.UpSert(setari);
                 Globals.SetSetariScoala(setari);
                 _modificat = false;
@@ -162,6 +193,16 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
         private TextBox txtTarifDeRisc;
         private TextBox txtUtilizator;
         private TextBox txtWebServiceURL;
+        private TextBox txtAdresaSediuSocial;
+        private TextBox txtAdresaDomiciliuFiscal;
+        private TextBox txtTelefon;
+        private TextBox txtFax;
+        private TextBox txtEmail;
+        private TextBox txtCodCAEN;
+        private ComboBox cboCAS;
+        private TextBox txtNumeReprezentantLegal;
+        private TextBox txtPrenumeReprezentantLegal;
+        private TextBox txtFunctieReprezentantLegal;
         private SalButton btnSalveaza;
 
         private TextBox NewField(string eticheta, int maxLength)
@@ -192,6 +233,22 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
             txtTarifDeRisc = NewField("Tarif de risc (%)", 10);
             txtUtilizator = NewField("Utilizator", 0);
             txtWebServiceURL = NewField("Adresa serviciului web", 0);
+            txtAdresaSediuSocial = NewField("Adresa sediului social", 0);
+            txtAdresaDomiciliuFiscal = NewField("Adresa domiciliului fiscal", 0);
+            txtTelefon = NewField("Telefon", 0);
+            txtFax = NewField("Fax", 0);
+            txtEmail = NewField("E-mail", 0);
+            txtCodCAEN = NewField("Cod CAEN", 0);
+            cboCAS = new ComboBox();
+            cboCAS.DropDownStyle = ComboBoxStyle.DropDownList;
+            cboCAS.Width = 350;
+            cboCAS.DisplayMember = "Denumire";
+            cboCAS.SelectedIndexChanged += new EventHandler(Camp_TextChanged);
+            tabel.Controls.Add(new Label { Text = "Casa de asigurări de sănătate", AutoSize = true, Anchor = AnchorStyles.Left });
+            tabel.Controls.Add(cboCAS);
+            txtNumeReprezentantLegal = NewField("Nume reprezentant legal", 0);
+            txtPrenumeReprezentantLegal = NewField("Prenume reprezentant legal", 0);
+            txtFunctieReprezentantLegal = NewField("Funcţie reprezentant legal", 0);
 
             btnSalveaza = new SalButton();
             btnSalveaza.Text = "Salvează";

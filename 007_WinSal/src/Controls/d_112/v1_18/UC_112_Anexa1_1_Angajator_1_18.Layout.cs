@@ -222,6 +222,24 @@ namespace WinSal.Controls.d_112.v1_18
         // The return's pay-statement id, set by SetFormData (.3); no piece declared it.
         private int dUKUPzTHSZA;
 
+        /// <summary>The boxes FormIsValid (.4.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// after the message of its rule, first in the panel.</summary>
+        private void CaptionValidatedBoxes()
+        {
+            int index = 0;
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldCannotBeBlank, textBoxGrupareDoi, textFondSalarialBrutDB_anexa2, textBoxCNPAngajatorPrincipal, textBoxNrasigsanatateAngajatorPrincipal, textBoxNrajutsomajAngajatorPrincipal, textBoxNrAsiguratiAngajatorPrincipal, textBoxNumarAngajatiProprii_anexa2, textBoxCNPAngajatProprii_anexa2, textBoxNrasigurareSanatateAngajatProprii_anexa2, textBoxNrAngajatajutSomajAngajatProprii_anexa2, textBoxNrcedet_anexa2, dtpCertif_DataEmiterii_anexa2, dtpCertif_DataExpirarii_anexa2);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero, txtBox_anexa2N_grupa1, txtBox_anexa2N_grupa3, txtBox_anexa2N_totalangajcuntate, txtBox_anexa2N_totalangajsomaj, txtBox_anexa2N_totalangajincmed, txtBox_anexa2N_angajasigsanatate, txtBox_anexa2N_fondsalarinegru, txtBox_anexa2N_fondsalaribrut);
+            ValidatedBoxes.Caption(pnlLayout, ref index, null, radBtn2);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero, txtBox_anexa2_N_Grupa_A, txtBox_anexa2D_TotalS1_Total1_Columna7, txtBox_anexa2N_TotalS1_col1, txtBox_anexa2N_TotalS1_Total1_Columna6, txtBox_anexa2N_TotalS1_col2, txtBox_anexa2N_TotalS1_col3, txtBox_anexa2N_TotalS1_col4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst + " / " + WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero, txtBox_anexa2N_Independent_A1, txtBox_anexa2N_Total1, txtBox_anexa2N_Total2, textBox_anexa2N_Total3, txtBox_anexa2N_CCI, txtBox_anexa2N_ScoalaA1, txtBox_anexa2N_CA1, textBox_anexa2N_AGA1, textBox_anexa2N_TA1, textBox_anexa2N_FA1);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero, txtBox_anexa2_A_Grupa_A);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees + " / " + WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst + " / " + WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero, textBoxNastabdestab_anexa1, textBoxAngajDestabAuCarast_anexa6, textBoxAngajarmasaut_anexa9, textBoxAngajjantraditsp_anexa1);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst + " / " + WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero, textbox_anexa2_A3Total_grupa1);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeZeroForInitialDeclaration + " / " + WinSal.Resources.Mesaje.FieldValueCannotBeNegativeForRectifyingDeclaration, textbox_anexa2_A3Total_grupa2);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst + " / " + WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero, textBoxNastablb_anexa1, textbox_anexa2_A3Total_grupa3, txtBox_anexa2_N3Total_grupa4, textBoxAngajCuCarastab_anexa6, textbox_anexa2_A3Total_tot, txtBox_anexa2_N3Total_SCI, textBoxAngajCuCarastab_anexa9, textbox_anexa2_A3Total_Asigurarea1, textbox_anexa2_N3Total_scoalaant1, textBoxAngajCuCarastab_anexa1, textbox_anexa2_N3Total_CA1, textbox_anexa2_N3Total_AGA1);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero, txtBox_anexa2_N3Total_A1AccidMV);
+        }
+
         private void InitializeLayout()
         {
             this.pnlLayout = new System.Windows.Forms.FlowLayoutPanel();
@@ -890,6 +908,7 @@ namespace WinSal.Controls.d_112.v1_18
             this.pnlLayout.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlLayout.Name = "pnlLayout";
             this.Controls.Add(this.pnlLayout);
+            CaptionValidatedBoxes();
             this.pnlLayout.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -574,19 +574,29 @@ namespace WinSal.Controls.d_112.v1_18
             // its rule is in no file of the program
         }
 
+        // An amount box left empty shows 0, as this control's other KeyUp handler does (nmrRdAsigAsigOreR19_3_KeyUp).
         private void uCTextBoxNumeric32_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
 
         private void uCTextBoxNumeric34_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
 
         private void uCTextBoxNumeric35_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
     }
 }

@@ -275,6 +275,23 @@ namespace WinSal.Controls.d_112.v2_13
         private TextBox ziXAhnHgDr7 => tbE3_34; // E3_34
         private FlowLayoutPanel pnlLayout;
 
+        /// <summary>The boxes FormIsValid (.4.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// after the message of its rule, first in the panel.</summary>
+        private void CaptionValidatedBoxes()
+        {
+            int index = 0;
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_mandatory_field", txtEmployerName, txtEmployerAddress, txtEmployerFax, txtEmployerEMail, M31_numar_page, M11_luna, M32_data_emiterii, M22_dataeveniment, R2, R42, R12);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_NegativeValue", txtMandatoryAmount1, txtMandatoryAmount2, txtMandatoryAmount3, txtMandatoryAmount4, txtMandatoryAmount5, txtMandatoryAmount6, txtMandatoryAmount7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, null, not_litigation);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_C1wrong", txtCheckedAmount1, txtCheckedAmount2, txtCheckedAmount3, txtCheckedAmount4, txtCheckedAmount5, txtCheckedAmount6, txtCheckedAmount7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_ValueR1" + " / " + "ECMess_C1wrong", txtSectionAmount1, txtSectionAmount2, txtSectionAmount3, txtSectionAmount4, txtSectionAmount5, txtSectionAmount6, txtSectionAmount7, txtSectionAmount8, txtSectionAmount9, txtSectionAmount10);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_C1wrong", txtGeneralAmount);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_TotalGreaterValue" + " / " + "ECMess_ValueR1" + " / " + "ECMess_C1wrong", txtPartial1, txtPartial2, txtPartial3, txtPartial4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_ValueR1" + " / " + "ECMess_C1wrong", txtDeviationAmount);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_ErrorRules123R1" + " / " + "ECMess_R1Rule7_wrong", txtBalanceAmount);
+            ValidatedBoxes.Caption(pnlLayout, ref index, "ECMess_ValueR1" + " / " + "ECMess_C1wrong", txtTotal1, txtOtherAmount1, txtOtherAmount2, txtTotal2, txtOtherAmount3, txtOtherAmount4, txtTotal3, txtOtherAmount5, txtOtherAmount6, txtTotal4, txtOtherAmount7, txtOtherAmount8);
+        }
+
         private void InitializeLayout()
         {
             pnlLayout = new FlowLayoutPanel();
@@ -851,7 +868,9 @@ namespace WinSal.Controls.d_112.v2_13
             textBox6 = new TextBox();
             textBox6.Name = "textBox6";
             pnlLayout.Controls.Add(textBox6);
-            errorProvider = new ErrorProvider();
+            // ManageError (.2.cs) sets errorProvider's Tag, which FormIsValid (.4.cs) clears and reads as lblErrorLabel's:
+            // one provider under two names.
+            errorProvider = lblErrorLabel;
             sediiSecundareGrid = datagrid_AngajatorF2;
             subventiiGrid = new DataGridView();
             subventiiGrid.Name = "subventiiGrid";
@@ -869,6 +888,7 @@ namespace WinSal.Controls.d_112.v2_13
             deleteSediuBT.Name = "deleteSediuBT";
             pnlLayout.Controls.Add(deleteSediuBT);
             Controls.Add(pnlLayout);
+            CaptionValidatedBoxes();
         }
         private void InitializeComponent()
         {

@@ -697,29 +697,41 @@ namespace WinSal.Controls.d_112.v2_13
             // its rule is in no file of the program
         }
 
+        // The designer's digit filter is this control's digit filter (txt_KeyDown/KeyPress): the same member under
+        // two names.
         private void txtNumeric_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            txt_KeyDown(sender, e);
         }
 
         private void txtNumeric_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            txt_KeyPress(sender, e);
         }
 
+        // An amount box left empty shows 0, as this control's other KeyUp handler does (txtdn_KeyUp).
         private void txtSumeRectificative_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
 
         private void txtZileGravide_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
 
         private void txtZilePlataAsigurat_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
 
         private void btnAnuleaza_Click(object sender, EventArgs e)

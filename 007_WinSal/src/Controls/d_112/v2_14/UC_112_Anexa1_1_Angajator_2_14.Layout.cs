@@ -528,6 +528,23 @@ namespace WinSal.Controls.d_112.v2_14
         private int v2SACGG01tx;
         private FlowLayoutPanel pnlLayout;
 
+        /// <summary>The boxes FormIsValid (.3.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// after the message of its rule, first in the panel.</summary>
+        private void CaptionValidatedBoxes()
+        {
+            int index = 0;
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259716), txtLuna, txtAn, txtLocalitate, txtSectorBucuresti, txtSediSecundareAg, txtNumeSediuSecundar, txtLocalitateSediuSecundar, txtSectorSediuSecundar, txtPuncteLucru, txtNumePunctLucru, txtLocalitatePunctLucru);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259754), txtPersoaneConEvident, txtTotalAngSalEvident, txtTotalAngajatiAngEvident, txtTotalSalariatiAngEvident, txtNetSalariatiAngEvident, txtImpozitSalariatiAngEvident, txtContributiiSalariatiAngEvident);
+            ValidatedBoxes.Caption(pnlLayout, ref index, null, cbShowCont);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259784), txtPersoaneConCnt, txtTotalAngSalCont, txtTotalAngAngCont, txtTotalSalAngCont, txtNetSalAngCont, txtImpozitSalAngCont, txtContributiiSalAngCont);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259844) + " / " + Security.DecryptString(259784), txtVenitImpozabil, txtImpozit, txtCassAplicata, txtCassCes, txtCassPensiiSpeciale, txtImpozitVenAg, txtVenitNetDedus, txtCassAngajator, txtCassCasSalariat, txtCassCam);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259784), txtSumaVerificata);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259998) + " / " + Security.DecryptString(259844) + " / " + Security.DecryptString(259784), txtCassSomaj, txtcassSSEduc, txtcassSanMedic, txtCassSPsSes);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259844) + " / " + Security.DecryptString(259784), txtCassMedic);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(260198) + " / " + Security.DecryptString(260446), txtCassCsMu);
+            ValidatedBoxes.Caption(pnlLayout, ref index, Security.DecryptString(259844) + " / " + Security.DecryptString(259784), txtCassI5, txtCassPs, txtCassSomajSes, txttCassPsSes, txtcassSSAngajator, txtcassSSAngajat1, txtcassSanCam, txtcassSCsMu, txtcassSi5, txtCassSPs, txtCassFond, txtCassFondSes);
+        }
+
         private void InitializeLayout()
         {
             pnlLayout = new FlowLayoutPanel();
@@ -2099,15 +2116,22 @@ namespace WinSal.Controls.d_112.v2_14
             perioadaAchitata.Name = "perioadaAchitata";
             pnlLayout.Controls.Add(perioadaAchitata);
             Controls.Add(pnlLayout);
+            CaptionValidatedBoxes();
         }
+        /// <summary>FormIsValid (.3.cs) marks each failed rule through it; as the sibling formats' SetFieldError: the
+        /// message on the control, the focus there, and the provider's Tag set, which FormIsValid reads.</summary>
         private void SetErrorValidation(Control control, string message)
         {
-            // its rule is in no file of the program
+            errorProviderValidation.SetError(control, message);
+            control.Focus();
+            errorProviderValidation.Tag = message;
         }
 
+        /// <summary>Called by .2 after the death-aid grid changes; ComputeAngajatorGTotals (called by nothing else) counts
+        /// and sums that grid (dgvAjutorDeces is xGTAfTZVDYd): the same member under two names.</summary>
         private void OnAjutorDecesChanged()
         {
-            // its rule is in no file of the program
+            ComputeAngajatorGTotals();
         }
 
         private void textDetailRow4Col4_TextChanged(object sender, EventArgs e)

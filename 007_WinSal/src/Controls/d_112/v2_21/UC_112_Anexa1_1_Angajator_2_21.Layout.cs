@@ -726,6 +726,23 @@ namespace WinSal.Controls.d_112.v2_21
         private const string NU_RECORD = "";
         private FlowLayoutPanel pnlLayout;
 
+        /// <summary>The boxes FormIsValid (.Validation.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// after the message of its rule, first in the panel.</summary>
+        private void CaptionValidatedBoxes()
+        {
+            int index = 0;
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259716), txtRequired1, txtRequired2, txtRequired3, txtRequired4, txtSectionACount, txtSectionA2, txtSectionA3, txtSectionA4, txtSectionBCount, txtSectionB2, txtSectionB3);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259754), txtNonNegative1, txtNonNegative2, txtNonNegative3, txtNonNegative4, txtNonNegative5, txtNonNegative6, txtNonNegative7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, null, chkAllowAmounts);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259784), txtCheckedAmount1, txtCheckedAmount2, txtCheckedAmount3, txtCheckedAmount4, txtCheckedAmount5, txtCheckedAmount6, txtCheckedAmount7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259844) + " / " + EncodedStrings.Get(259784), txtAmount1, txtAmount2, txtAmount3, txtAmount4, txtAmount5, txtAmount6, txtAmount7, txtAmount8, txtAmount9, txtAmount10);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259784), txtOptionalAmount);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259998) + " / " + EncodedStrings.Get(259844) + " / " + EncodedStrings.Get(259784), txtDue1, txtDue2, txtDue3, txtDue4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259844) + " / " + EncodedStrings.Get(259784), txtAmount11);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(260198) + " / " + EncodedStrings.Get(260446), txtSignedAmount);
+            ValidatedBoxes.Caption(pnlLayout, ref index, EncodedStrings.Get(259844) + " / " + EncodedStrings.Get(259784), txtBase1, txtAmount12, txtAmount13, txtBase2, txtAmount14, txtAmount15, txtBase3, txtAmount16, txtAmount17, txtBase4, txtAmount18, txtAmount19);
+        }
+
         private void InitializeLayout()
         {
             // declared by the .cs piece, set up by InitializeComponentPart2..5, created by no piece
@@ -2048,6 +2065,7 @@ namespace WinSal.Controls.d_112.v2_21
             grpBoxElCaliteteSAMTM.Name = "grpBoxElCaliteteSAMTM";
             pnlLayout.Controls.Add(grpBoxElCaliteteSAMTM);
             Controls.Add(pnlLayout);
+            CaptionValidatedBoxes();
         }
         private void AnexaAtestare_Insereaza(object sender, EventArgs e)
         {
@@ -2071,12 +2089,14 @@ namespace WinSal.Controls.d_112.v2_21
 
         private void TxtPreventKeysOnPasteAction_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyDown(sender, e);
         }
 
+        // The designer parts' digit filters are this control's digit filter (.2 NumarOnly_KeyDown/KeyPress): the same
+        // member under several names.
         private void TxtNumeric_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyPress(sender, e);
         }
 
         private void txt_Ang_ST_TextChanged(object sender, EventArgs e)
@@ -2136,22 +2156,22 @@ namespace WinSal.Controls.d_112.v2_21
 
         private void DetailValueTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyDown(sender, e);
         }
 
         private void DetailValueTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyPress(sender, e);
         }
 
         private void pager_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyDown(sender, e);
         }
 
         private void pager_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyPress(sender, e);
         }
 
         private void Control_value_changed(object sender, EventArgs e)
@@ -2196,12 +2216,12 @@ namespace WinSal.Controls.d_112.v2_21
 
         private void TextboxValidationKeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyDown(sender, e);
         }
 
         private void TextboxValidationKeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            NumarOnly_KeyPress(sender, e);
         }
 
         private void BtnAngajatorPrimarAdaugareClick(object sender, EventArgs e)

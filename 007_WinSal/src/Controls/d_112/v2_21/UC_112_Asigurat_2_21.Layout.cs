@@ -700,19 +700,29 @@ namespace WinSal.Controls.d_112.v2_21
             // its rule is in no file of the program
         }
 
+        // An amount box left empty shows 0, as this control's other KeyUp handlers do (txtBazaSomaj_KeyUp).
         private void uiKeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
 
         private void uiKeyUpRand8(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
 
         private void uiKeyUpRand7(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            if (((Control)sender).Text.Length == 0)
+            {
+                ((Control)sender).Text = "0";
+            }
         }
     }
 }

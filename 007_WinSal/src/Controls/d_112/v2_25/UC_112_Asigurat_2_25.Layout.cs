@@ -1310,14 +1310,16 @@ namespace WinSal.Controls.d_112.v2_25
             // its rule is in no file of the program
         }
 
+        // The designer's digit filter of the amount box is this control's digit filter (txtDoX_KeyDown/KeyPress): the
+        // same member under two names.
         private void txtSuma_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            txtDoX_KeyDown(sender, e);
         }
 
         private void txtSuma_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            txtDoX_KeyPress(sender, e);
         }
 
         private void txtDate10_KeyUp(object sender, KeyEventArgs e)

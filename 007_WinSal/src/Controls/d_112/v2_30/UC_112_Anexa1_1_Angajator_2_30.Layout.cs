@@ -1056,6 +1056,26 @@ namespace WinSal.Controls.d_112.v2_30
         {
             InitializeLayout();
             InitializeComponent();
+            CaptionValidatedBoxes();
+        }
+
+        /// <summary>The boxes FormIsValid (.4.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// after the message of its rule; chkApplicable decides the sign rules of the boxes after it.</summary>
+        private void CaptionValidatedBoxes()
+        {
+            int index = 0;
+            string sign = TextResources.Get(259844) + " / " + TextResources.Get(259784);
+            ValidatedBoxes.Caption(pnlLayout, ref index, TextResources.Get(259716), ucTextBox15, ucTextBoxMandatory2, ucTextBox20, ucTextBoxMandatory4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, TextResources.Get(259716), ucTextBox10, ucTextBoxGroup1Detail1, ucTextBoxGroup1Detail2, ucTextBoxGroup1Detail3);
+            ValidatedBoxes.Caption(pnlLayout, ref index, TextResources.Get(259716), ucTextBox27, ucTextBoxGroup2Detail1, ucTextBox7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, TextResources.Get(259754), ucTextBox2, ucTextBox3, ucTextBox4, ucTextBox5, ucTextBox6, ucTextBox16, ucTextBox21);
+            ValidatedBoxes.Caption(pnlLayout, ref index, null, chkApplicable);
+            ValidatedBoxes.Caption(pnlLayout, ref index, TextResources.Get(259784), ucTextBox24, ucTextBox25, ucTextBox26, ucTextBox28, ucTextBox29, ucTextBox30, ucTextBox31, ucTextBoxNonNegative);
+            ValidatedBoxes.Caption(pnlLayout, ref index, sign, ucTextBoxAmount1, ucTextBoxAmount2, ucTextBoxAmount3, ucTextBoxAmount4, ucTextBoxAmount5, ucTextBoxAmount6,
+                ucTextBoxAmount7, ucTextBoxAmount8, ucTextBoxAmount9, ucTextBox22, ucTextBoxAmount10, ucTextBoxAmount11, ucTextBoxAmount12, ucTextBoxAmount13, ucTextBoxAmount14,
+                ucTextBoxAmount15, ucTextBoxAmount16, ucTextBoxAmount17, ucTextBoxAmount18, ucTextBoxBase1, ucTextBoxBase2, ucTextBoxBase3, ucTextBoxBase4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, TextResources.Get(259998) + " / " + sign, ucTextBoxPart1, ucTextBoxPart2, ucTextBoxPart3, ucTextBoxPart4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, TextResources.Get(260198) + " / " + TextResources.Get(260446), ucTextBoxZeroWhenUnchecked);
         }
 
         /// <summary>Raised to show the annex report (FrmDeclaratia112_2_30 subscribes); no piece raises it.</summary>
@@ -1837,6 +1857,12 @@ namespace WinSal.Controls.d_112.v2_30
             btnAjutorDecesSterge = new SalButton();
             btnAjutorDecesSterge.Name = "btnAjutorDecesSterge";
             pnlLayout.Controls.Add(btnAjutorDecesSterge);
+            // The running piece's handlers of these buttons (.cs), which nothing wired: by their names (the secondary
+            // offices' edit and delete, the death aid's edit and delete).
+            btnSediiDataGridModificare.Click += btnSediiAdaugareModificare_Click;
+            btnSediiDataGridStergere.Click += btnSediiAdaugareStergere_Click;
+            btnAjutorDecesModifica.Click += btnAjutorDecesModifica_Click;
+            btnAjutorDecesSterge.Click += btnAjutorDecesSterge_Click;
             txtC3RndTotal1 = new TextBox();
             txtC3RndTotal1.Name = "txtC3RndTotal1";
             pnlLayout.Controls.Add(txtC3RndTotal1);
@@ -3259,14 +3285,17 @@ namespace WinSal.Controls.d_112.v2_30
             pnlLayout.Controls.Add(PVlAzlvxXmj);
             Controls.Add(pnlLayout);
         }
+        // The designer parts' digit filters (NumericTextBox, InputTextBox, NumericBox and the obfuscated KeyDown/KeyPress
+        // pair of .Anexa1112) are the digit filter of the running piece (.cs txtTaxaTotRow_KeyDown/KeyPress, wired by
+        // nothing): the same member under several names.
         private void NumericTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyDown(sender, e);
         }
 
         private void NumericTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyPress(sender, e);
         }
 
         private void TopAddButton_Click(object sender, EventArgs e)
@@ -3286,12 +3315,12 @@ namespace WinSal.Controls.d_112.v2_30
 
         private void InputTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyDown(sender, e);
         }
 
         private void InputTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyPress(sender, e);
         }
 
         private void BottomAddButton_Click(object sender, EventArgs e)
@@ -3336,12 +3365,12 @@ namespace WinSal.Controls.d_112.v2_30
 
         private void NumericBox_KeyDown(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyDown(sender, (KeyEventArgs)e);
         }
 
         private void NumericBox_KeyPress(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyPress(sender, (KeyPressEventArgs)e);
         }
 
         private void txtGridRow4Col3_TextChanged(object sender, EventArgs e)
@@ -3384,14 +3413,21 @@ namespace WinSal.Controls.d_112.v2_30
             // its rule is in no file of the program
         }
 
+        /// <summary>The digit filter of txtTaxaTotRow_KeyDown that also lets through, as the names say, the decimal
+        /// separator and the minus sign.</summary>
         private void ValidateDecimalNumber(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyDown(sender, e);
+            if (ModifierKeys != Keys.Shift && (e.KeyCode == Keys.Decimal || e.KeyCode == Keys.Oemcomma || e.KeyCode == Keys.OemPeriod
+                || e.KeyCode == Keys.Subtract || e.KeyCode == Keys.OemMinus))
+            {
+                isNotNumeric = false;
+            }
         }
 
         private void DecimalNegativeValidate(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyPress(sender, e);
         }
 
         private void facAprobat4_TextChanged(object sender, EventArgs e)
@@ -3431,12 +3467,12 @@ namespace WinSal.Controls.d_112.v2_30
 
         private void L5GAWQ0MftX(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyDown(sender, (KeyEventArgs)e);
         }
 
         private void MVtAWrlTu5u(object sender, EventArgs e)
         {
-            // its rule is in no file of the program
+            txtTaxaTotRow_KeyPress(sender, (KeyPressEventArgs)e);
         }
     }
 }

@@ -1756,29 +1756,41 @@ namespace WinSal.Controls.d_112.v2_30
             // its rule is in no file of the program
         }
 
+        // The designer's digit filter of txtAltele, txtChltDetasare and txtZplata is this control's digit filter
+        // (txtId_KeyDown/KeyPress): the same member under two names.
         private void txtAltele_KeyDown(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            txtId_KeyDown(sender, e);
         }
 
         private void txtAltele_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // its rule is in no file of the program
+            txtId_KeyPress(sender, e);
         }
 
+        // An amount box left empty shows 0, as the KeyUp handlers of the other formats' insured screens do
+        // (2.13 txtdn_KeyUp, 2.21 txtBazaSomaj_KeyUp, 1.18 nmrRdAsigAsigOreR19_3_KeyUp).
         private void txtAltele_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            ZeroWhenEmpty(sender);
         }
 
         private void txtChltDetasare_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            ZeroWhenEmpty(sender);
         }
 
         private void txtZplata_KeyUp(object sender, KeyEventArgs e)
         {
-            // its rule is in no file of the program
+            ZeroWhenEmpty(sender);
+        }
+
+        private static void ZeroWhenEmpty(object box)
+        {
+            if (((Control)box).Text.Length == 0)
+            {
+                ((Control)box).Text = "0";
+            }
         }
 
         private void btnSIDAPAdauga_Click(object sender, EventArgs e)

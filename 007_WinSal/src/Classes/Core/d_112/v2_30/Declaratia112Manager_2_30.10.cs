@@ -244,7 +244,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
 		private static void ResetTotaluri()
 		{
-			// its rule is in no file of the program
+			// Nothing to clear: this version keeps its totals in locals and ref arguments (CompleteazaAngajator,
+			// the E3 lines); the only static field, ValoareStatica, is set before each use.
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
