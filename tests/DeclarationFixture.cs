@@ -23,7 +23,7 @@ namespace WinSal.Tests
     // start (as StartupTests), given the employer data the school settings screen saves, and one
     // working month, 11/2026 (the newest declaration formats), with its staff statement (closed:
     // Declaratia205Manager makes a year's D205 only when its last month is closed) and its pay
-    // statement, inserted through the program's managers. The globals are set as
+    // statement, made through the program's managers. The globals are set as
     // FormState.LoadWorkingItems sets them.
     [CollectionDefinition("Declarations")]
     public class DeclarationCollection : ICollectionFixture<DeclarationFixture>
@@ -71,18 +71,15 @@ namespace WinSal.Tests
                 new SetareGeneralaManager().UpSert(setari);
                 Assert.True(MultiSDFManager.LoadSetariGenerale());
 
-                // The month's rows, as StatePersonalInitManager and StatePlataInitManager insert them.
-                MultiSDFManager.ResetConnection();
-                // The SQL CE stand-in opens the file whatever the password.
-                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-                DataAccess dataAccess = new DataAccess(wrapper);
-                var statPersonal = new StatePersonalRow(LunaAn.Month, LunaAn.Year, CodScoala);
-                new StatePersonalManager().Insert(statPersonal, dataAccess);
-                dataAccess.Insert(new StatePersonalVersiuneSchema(), new StatePersonalVersiuneRow(statPersonal.IdStatPersonal, (int)WinSalUtils.Util.StatusStat.Inchis, 1));
-                var statPlata = new StatePlataRow(20, statPersonal.IdStatPersonal, statPersonal.VersiuneCurenta, TipStatDePlata.Normal);
-                new StatePlataManager().Insert(statPlata, dataAccess);
-                dataAccess.Insert(new StatePlataVersiuniSchema(), new StatePlataVersiuneRow(statPlata.IDStatPlata, (int)WinSalUtils.Util.StatusStat.Inchis, 1));
-                wrapper.CloseConnection();
+                // The month through the program's managers: initialised, approved (as the server's
+                // answer does), its pay statement generated, approved and the month closed.
+                new StatePersonalInitManager().Init(LunaAn.Month, LunaAn.Year);
+                int idStatPersonal = new StatePersonalManager().Search(LunaAn.Month, LunaAn.Year)[0].IdStatPersonal;
+                new StatePersonalManager().UpdateStatus(idStatPersonal, WinSalUtils.Util.StatusStat.Aprobat);
+                Globals.SetStatPersonal(new StatePersonalManager().Select(idStatPersonal));
+                StatePlataRow statPlata = new StatePlataInitManager().Init(idStatPersonal, 20, TipStatDePlata.Normal);
+                new StatePlataManager().UpdateStatus(statPlata.IDStatPlata, WinSalUtils.Util.StatusStat.Aprobat, WinSalUtils.Util.TipTrimitere.File);
+                new StatePersonalManager().UpdateStatus(idStatPersonal, WinSalUtils.Util.StatusStat.Inchis);
 
                 SelectWorkingMonth();
                 IdStatPersonal = Globals.GetStatPersonal().IdStatPersonal;

@@ -20,12 +20,10 @@ namespace WinSal.Tests
     // The header jobs of the working month (jobs 4-6), on the declarations' school file (its month
     // 11/2026 is closed, with its staff and pay statements). The header (UCMonthSelection, as the
     // main window builds it) has its buttons clicked as a user does; its confirmation boxes are
-    // answered "Da" by the Dialogs timer. The main window's reload after a header change
-    // (FormState.ucMonthSelection_SelectionChanged -> LoadWorkingItems, LoadSchoolData) cannot run
-    // here: LoadSchoolData stops at the pay tab, whose StatePlataDetaliiSchema names its columns by
-    // hidden strings (README); the header's listener here sets the month's statements as
-    // LoadSchoolData does and lets the header set its buttons. Each test leaves the school file as
-    // the fixture made it.
+    // answered "Da" by the Dialogs timer. The main window is not built here (its OnLoad reads the
+    // entry assembly's version, which the test runner's domain has none of); the header's listener
+    // sets the month's statements as FormState.LoadSchoolData does and lets the header set its
+    // buttons. Each test leaves the school file as the fixture made it.
     [Collection("Declarations")]
     public sealed class MonthTests : IDisposable
     {
@@ -116,10 +114,34 @@ namespace WinSal.Tests
             }
         }
 
-        // The reopen and close of a month (job 5) both read the pay statement's lines
-        // (StatePlataManager.ReopenStatPlata, StatePlataCloseManager.Init), whose schema names its
-        // columns by hidden strings (README). The rules in front of them run: a month with an advance
-        // is not reopened, and the header does not offer to delete it.
+        // Deschidere reopens the closed month (staff and pay statements back to approved), then
+        // Închidere closes it again (StatePlataCloseManager closes the pay statement).
+        [Fact]
+        public void ReopeningThenClosingTheMonthMovesBothStatements()
+        {
+            Assert.Equal("Deschidere", Button("SalButtonInitializare").Text);
+            try
+            {
+                Click("SalButtonInitializare");
+                Assert.True(boxes.Count == 2 && boxes[1] == Message("ReopenDone"), Report());
+                Assert.Equal(new[] { (int)Util.StatusStat.Aprobat, (int)Util.StatusStat.Aprobat }, Stari());
+                Assert.True(Button("SalButtonInchidere").Enabled, Report());
+
+                Click("SalButtonInchidere");
+                Assert.True(boxes.Count == 2 && boxes[1] == Message("CloseDone"), Report());
+                Assert.Equal(new[] { (int)Util.StatusStat.Inchis, (int)Util.StatusStat.Inchis }, Stari());
+            }
+            finally
+            {
+                if (new StatePersonalManager().Select(fixture.IdStatPersonal).Stare != (int)Util.StatusStat.Inchis)
+                {
+                    new StatePersonalManager().UpdateStatus(fixture.IdStatPersonal, Util.StatusStat.Inchis);
+                }
+            }
+        }
+
+        // The rules in front of the reopen: a month with an advance is not reopened, and the
+        // header does not offer to delete it.
         [Fact]
         public void ReopenAndDeleteAreRefusedWhileTheMonthHasAnAdvance()
         {
@@ -170,6 +192,11 @@ namespace WinSal.Tests
             Globals.SetStatPlata(statPersonal != null ? new StatePlataManager().SelectWorkingItem(statPersonal.IdStatPersonal, null) : null);
             Globals.SetStatAvans(statPersonal != null ? new StateAvansManager().SelectWorkingItem(statPersonal.IdStatPersonal) : null);
             header.UpdateButtons();
+        }
+
+        private int[] Stari()
+        {
+            return new[] { new StatePersonalManager().Select(fixture.IdStatPersonal).Stare, new StatePlataManager().Select(fixture.IdStatPlata).Stare };
         }
 
         private static StateAvansRow Avans(int idStatPersonal, DateTime data)

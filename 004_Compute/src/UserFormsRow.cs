@@ -18,6 +18,7 @@ namespace Compute
         /// <summary>
         /// The deduction category the pay engine compares; Edusal_UserForms has no such column and nothing sets it.
         /// </summary>
+        [ColumnConfig(NONDB_ITEM = true)]
         public int Categoria { get; set; }
 
         #region DataSetKey names

@@ -189,7 +189,8 @@ namespace WinSal
         {
             #region initializare grid
             PersoaneSchema schemaPersoane = new PersoaneSchema();
-            StatePlataDetaliiSchema schemaDetalii = new StatePlataDetaliiSchema();
+            // the columns of the UI schema, which the grid's rows are read through (SearchUI)
+            StatePlataDetaliiUISchema schemaDetalii = new StatePlataDetaliiUISchema();
 
             dgvStatePlata.AllowUserToAddRows = false;
             dgvStatePlata.AllowUserToDeleteRows = false;
@@ -280,7 +281,8 @@ namespace WinSal
         public void FillGridFromDatabase(int _indexColumn, bool ascending)
         {
             PersoaneSchema schemaPersoane = new PersoaneSchema();
-            StatePlataDetaliiSchema schemaDetalii = new StatePlataDetaliiSchema();
+            // the columns of the UI schema, which the grid's rows are read through (SearchUI)
+            StatePlataDetaliiUISchema schemaDetalii = new StatePlataDetaliiUISchema();
 
             #region Resetare Sort Glyph pe coloana selectata
             // Invalidates the previously sorted column so its old glyph is repainted before

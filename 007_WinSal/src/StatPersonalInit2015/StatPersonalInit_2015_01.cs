@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.StatePersonal.Init
 
         public void BeforeComputeItem(StatPlataDetaliiRow itemToCompute, IComputeItem cSalary)
         {
-            // Its rule is in no file of the program: the row is recomputed as it stands.
+            // As the month rules of February 2013 and of January do: nothing changes before the row is computed.
         }
     }
 }

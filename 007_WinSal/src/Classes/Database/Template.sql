@@ -1696,7 +1696,8 @@ CREATE TABLE [EduSal_StatPlataValoriRealizate] (
     [IndemnizatieConcediuOdihnaArt30] NUMERIC(18,2) NULL,
     [DifCalculIndemnFdSal] NUMERIC(18,2) NULL,
     [DifCalculIndemnFNUASS] NUMERIC(18,2) NULL,
-    [DifCalculIndemnFAAMBP] NUMERIC(18,2) NULL
+    [DifCalculIndemnFAAMBP] NUMERIC(18,2) NULL,
+    [Tip] INT NULL
 )
 GO
 CREATE TABLE [EduSal_Taxe] (
@@ -1841,19 +1842,6 @@ CREATE TABLE [FiseFiscaliDetaliiPersInt] (
     [Luna10] BIT NULL,
     [Luna11] BIT NULL,
     [Luna12] BIT NULL
-)
-GO
-CREATE TABLE [fStatPlataDetalii] (
-    [IDStatPlataDetalii] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [IDPersoana] INT NULL,
-    [IDStatPlata] INT NULL,
-    [NormaDeBazaTotal] NUMERIC(18,4) NULL,
-    [NormaCumulTotal] NUMERIC(18,4) NULL,
-    [NormaPlataCuOraTotal] NUMERIC(18,4) NULL,
-    [DataAngajare] DATETIME NULL,
-    [DataPlecare] DATETIME NULL,
-    [ObservatiiDetaliiInspector] NVARCHAR(4000) NULL,
-    [IDNomVechimeInvatamantOUG20] INT NULL
 )
 GO
 CREATE TABLE [HJ_ChangeLog] (
@@ -3027,4 +3015,10 @@ GO
 INSERT INTO [tmp_tbl_AppConfig] ([AppConfigKey], [AppConfigValue]) VALUES ('APPCONFIG_VERSION_BUILD', '3')
 GO
 INSERT INTO [SetareGenerala] ([Utilizator], [Pass], [CodScoala]) VALUES ('', '', '')
+GO
+CREATE VIEW [fStatPlataDetalii] AS
+SELECT d.*, d.[6692198] AS [NormaDeBazaTotal], d.[6692234] AS [NormaCumulTotal], d.[6692268] AS [NormaPlataCuOraTotal],
+    d.[20284] AS [DataAngajare], d.[6695770] AS [ObservatiiDetaliiInspector], i.[IDNomVechimeInvatamantOUG20]
+FROM [EduSal_StatPlataDetalii] d
+LEFT JOIN [EduSal_StatPlataIncadrari] i ON i.[IDStatPlata] = d.[IDStatPlata] AND i.[IDPersoana] = d.[IDPersoana] AND i.[TipIncadrare] = 2
 GO

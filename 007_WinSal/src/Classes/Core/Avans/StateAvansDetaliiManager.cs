@@ -70,7 +70,7 @@ namespace WinSal.Classes.Core.Avans
         {
             // The generated key is written back into the row, so the caller can use it after the
             // insert; the insert runs inside the caller's connection and transaction.
-            spRow.IDStatAvansDetalii = (int)DataAccessReader2.Insert<StateAvansDetaliiRow>("StateAvansDetalii", spRow, dAcess.SqlWrapper);
+            spRow.IDStatAvansDetalii = (int)DataAccessReader2.Insert<StateAvansDetaliiRow>(sDet.TableName, spRow, dAcess.SqlWrapper);
         }
 
          public void Update(StateAvansDetaliiRow row)
@@ -204,10 +204,10 @@ namespace WinSal.Classes.Core.Avans
             DBJoinContainer[] children = null;
             if (loadExtraFields)
             {
-                DBJoinContainer avansPersCont = new DBJoinContainer("StateAvansPersoane", 1, false);
+                DBJoinContainer avansPersCont = new DBJoinContainer(StateAvansPersoaneSchema.TABLE_NAME, 1, false);
                 avansPersCont.AddJoinColumn("IDStatAvansPersoane", "IDStatAvansPersoane");
                 avansPersCont.AddSelectColumn(DBColumn.FromProperty(typeof(StateAvansDetaliiRow), typeof(StateAvansDetaliiRow).GetProperty("PersoanaGuid"), "PersoanaGuid"));
-                avansPersCont.AddSelectColumn(DBColumn.FromProperty(typeof(StateAvansDetaliiRow), typeof(StateAvansDetaliiRow).GetProperty("Suma"), "Suma"));
+                // The person line has no Suma column (only SumaTotal, all months): each detail keeps its own month's Suma.
 
                 // Sheet and person filters are applied as join conditions on the person-line
                 // table, not as a WHERE on the detail table.
@@ -221,12 +221,13 @@ namespace WinSal.Classes.Core.Avans
 
 
 
-                DBJoinContainer staVerCont = new DBJoinContainer("StateAvansVersiune", 2, false);
+                // the sheet, then its current version, which holds the state (as LoadDataForListApp joins them)
+                DBJoinContainer staVerCont = new DBJoinContainer(StateAvansSchema.TABLE_NAME, 2, false);
                 staVerCont.AddJoinColumn("IDStatAvans", 1, "IDStatAvans");
 
-                DBJoinContainer persCont = new DBJoinContainer("Personal_Personal", 3, false);
+                DBJoinContainer persCont = new DBJoinContainer(StateAvansVersiuneSchema.TABLE_NAME, 3, false);
                 persCont.AddJoinColumn("IDStatAvans", 2, "IDStatAvans");
-                persCont.AddJoinColumn("IDPersoana", 2, "IDPersoana");
+                persCont.AddJoinColumn("Versiune", 2, "VersiuneCurenta");
                 persCont.AddSelectColumn(DBColumn.FromProperty(typeof(StateAvansDetaliiRow), typeof(StateAvansDetaliiRow).GetProperty("Stare"), "Stare"));
 
                 if (detFilter != null)
@@ -239,7 +240,7 @@ namespace WinSal.Classes.Core.Avans
 
             }
 
-            return DataAccessReader2.Search<StateAvansDetaliiRow>("StateAvansDetalii", null, children, null,
+            return DataAccessReader2.Search<StateAvansDetaliiRow>(StateAvansDetaliiSchema.TABLE_NAME, null, children, null,
               detFilter, null, null, true, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
 

@@ -41,7 +41,7 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     var allNomSalariusGrilaNedidactic = dataReaderNomSalariusGrila.Search(nomSalariusGrilaNedidacticSchema);
 
     var whereConditions = new List<string>();
-    whereConditions.Add(string.Format("{0} = {1} AND {2}", statePlataValoriRealizateSchema.IDStatPlata.ColumnName, idStatPlata, statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName));
+    whereConditions.Add(string.Format("{0} = {1} AND {2}", statePlataValoriRealizateSchema.IDStatPlata.ColumnName, idStatPlata, DataAccessReader<object>.PARENT_TABLE_ALIAS + "." + statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName));
 
     whereConditions.Add(string.Format("{0} = {1} AND {2} <> {3}"
                             , statePlataIncadrariSchema.IDStatPlata.ColumnName, idStatPlata
@@ -73,7 +73,7 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     var elapsedTimeSpan = elapsed.ToString();
 
     whereConditions = new List<string>();
-    whereConditions.Add(string.Format("{0} = {1} AND {2}", statePlataValoriRealizateSchema.IDStatPlata.ColumnName, idStatPlata, statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName));
+    whereConditions.Add(string.Format("{0} = {1} AND {2}", statePlataValoriRealizateSchema.IDStatPlata.ColumnName, idStatPlata, DataAccessReader<object>.PARENT_TABLE_ALIAS + "." + statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName));
 
     whereConditions.Add(string.Format("{0} = {1} AND {2} <> {3}"
                             , statePlataIncadrariSchema.IDStatPlata.ColumnName, idStatPlata
@@ -268,24 +268,65 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     return stateSursaFinantareList.OrderBy(row => row.OrdineCategorieInvatamant).ToList();
 }
 
+/// <summary>
+/// The realised values' post (the filters name its table, EduSal_StatPlataIncadrari, by name) and person.
+/// </summary>
 [MethodImpl(MethodImplOptions.NoInlining)]
 private List<JoinContainer> GetCheltuieliJoins(StatePlataValoriRealizateSchema statePlataValoriRealizateSchema)
 {
-    // its rule is in no file of the program
-    return new List<JoinContainer>();
+    StatePlataIncadrariSchema incadrari = new StatePlataIncadrariSchema();
+    JoinContainer incadrare = new JoinContainer(incadrari.TableName, statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName,
+        incadrari.IDStatPlataIncadrare.ColumnName, JoinContainer.INNER_JOIN, incadrari.TableName);
+    incadrare.AddSelectColumn(incadrari.IDStatPlata);
+    incadrare.AddSelectColumn(incadrari.IDNomCategorieAngajare);
+    incadrare.AddSelectColumn(incadrari.IDNomFunctie);
+    incadrare.AddSelectColumn(incadrari.TipIncadrare);
+    incadrare.AddSelectColumn(incadrari.NormaDeBaza);
+    incadrare.AddSelectColumn(incadrari.NormaCumul);
+
+    PersoaneSchema persoane = new PersoaneSchema();
+    JoinContainer persoana = new JoinContainer(persoane.TableName, statePlataValoriRealizateSchema.IDPersoana.ColumnName,
+        persoane.IDPersoana.ColumnName, JoinContainer.INNER_JOIN);
+    persoana.AddSelectColumn(persoane.Nume);
+    persoana.AddSelectColumn(persoane.Prenume);
+    persoana.AddSelectColumn(persoane.CNP);
+    persoana.AddSelectColumn(persoane.CodAngajat);
+    return new List<JoinContainer> { incadrare, persoana };
 }
 
+/// <summary>
+/// The same rows with the studies of the post's non-teaching grid (as StatePlataIncadrariManager's
+/// containers reach them).
+/// </summary>
 [MethodImpl(MethodImplOptions.NoInlining)]
 private List<JoinContainer> GetNomStudiiJoins(StatePlataValoriRealizateSchema statePlataValoriRealizateSchema)
 {
-    // its rule is in no file of the program
-    return new List<JoinContainer>();
+    List<JoinContainer> joins = GetCheltuieliJoins(statePlataValoriRealizateSchema);
+    StatePlataIncadrariSchema incadrari = new StatePlataIncadrariSchema();
+    NomSalariuGrilaNedidacticSchema grila = new NomSalariuGrilaNedidacticSchema();
+    JoinContainer nedid = new JoinContainer(grila.TableName, incadrari.IDNomFunctie.ColumnName, grila.IDNomSalariuGrilaNedidactic.ColumnName, JoinContainer.LEFT_JOIN, "nedid");
+    nedid.ParentAlias = incadrari.TableName;
+    NomStudiiSchema studii = new NomStudiiSchema();
+    JoinContainer studiu = new JoinContainer(studii.TableName, grila.NomStudii.ColumnName, studii.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
+    studiu.ParentAlias = "nedid";
+    studiu.AddSelectColumn(studii.NomStudiiCode);
+    joins.Add(nedid);
+    joins.Add(studiu);
+    return joins;
 }
 
+/// <summary>
+/// The names of each row's funding source and education category (as ValoriRealizateManagerCompute
+/// names them).
+/// </summary>
 [MethodImpl(MethodImplOptions.NoInlining)]
 private void FillSursaFinantareDetails(int idStatPlata, List<StatPlataDetaliiSursaFinantareRow> stateSursaFinantareList)
 {
-    // its rule is in no file of the program
+    foreach (StatPlataDetaliiSursaFinantareRow row in stateSursaFinantareList)
+    {
+        row.SursaFinantare = WinSal.Classes.Core.Nomenclatures.NomSursaFinantareManager.ExtractSursaFinantareName(row.IdNomSursaFinantare, Globals.GetSurseFinantare());
+        row.CategorieInvatamant = WinSal.Classes.Core.Nomenclatures.NomCategorieInvatamantManager.ExtractCategorieInvatamantName(row.CategorieInvatamantId, Globals.GetCategoriiInvatamant());
+    }
 }
     }
 }

@@ -774,7 +774,8 @@ namespace WinSal.Classes.Core.StatePersonal
             // in the returned array. Every join after slot 0 refers to the alias "incadrari"
             // defined there, or to "nedid" defined in slot 3.
             JoinContainer[] joins = new JoinContainer[9];
-            joins[0] = new JoinContainer(incadrSchema.TableName, parentColumnName, incadrSchema.IDPersoana.ColumnName, "persoane", "incadrari");
+            // The join types were written as text ("persoane", "categAngjare"); a lookup that finds no row leaves the line in: LEFT.
+            joins[0] = new JoinContainer(incadrSchema.TableName, parentColumnName, incadrSchema.IDPersoana.ColumnName, "LEFT", "incadrari");
             joins[0].AddSelectColumn(incadrSchema.AuditCompensatii);
             joins[0].AddSelectColumn(incadrSchema.AuditCuvenit);
             joins[0].AddSelectColumn(incadrSchema.AuditPr);
@@ -934,7 +935,7 @@ namespace WinSal.Classes.Core.StatePersonal
             //sursa finantare
             NomSursaFinantareSchema surseFinSchema = new NomSursaFinantareSchema();
             joins[1] = new JoinContainer(surseFinSchema.TableName,
-                incadrSchema.IdNomSursaFinantare.ColumnName, surseFinSchema.IdNomSursaFinantare.ColumnName, "persoane");
+                incadrSchema.IdNomSursaFinantare.ColumnName, surseFinSchema.IdNomSursaFinantare.ColumnName, "LEFT");
             joins[1].AddSelectColumn(surseFinSchema.SursaFinantare);
             // ParentAlias ties this lookup to the assignment join in slot 0, not to the caller's
             // parent table.
@@ -943,20 +944,20 @@ namespace WinSal.Classes.Core.StatePersonal
             //functie
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
             joins[2] = new JoinContainer(nomFunctieSchema.TableName, incadrSchema.IDNomFunctie.ColumnName,
-                nomFunctieSchema.IDNomFunctie.ColumnName, "persoane");
+                nomFunctieSchema.IDNomFunctie.ColumnName, "LEFT");
             joins[2].AddSelectColumn(nomFunctieSchema.NomFunctieValue);
             joins[2].ParentAlias = "incadrari";
 
             NomSalariuGrilaNedidacticSchema neDidGrilaSchema = new NomSalariuGrilaNedidacticSchema();
             joins[3] = new JoinContainer(neDidGrilaSchema.TableName,
-                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, "persoane", "nedid");
+                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, "LEFT", "nedid");
             joins[3].AddSelectColumn(neDidGrilaSchema.NomFunctie);
             joins[3].AddSelectColumn(neDidGrilaSchema.NomStudii);
             joins[3].ParentAlias = "incadrari";
 
             NomStudiiSchema studiiSchema = new NomStudiiSchema();
             joins[5] = new JoinContainer(studiiSchema.TableName, neDidGrilaSchema.NomStudii.ColumnName,
-                studiiSchema.IDNomStudii.ColumnName, "persoane");
+                studiiSchema.IDNomStudii.ColumnName, "LEFT");
             // The studies join chains through the grid join's NomStudii column under the "nedid"
             // alias. Slot 3 must therefore exist in the same query for this join to resolve.
             joins[5].ParentAlias = "nedid";
@@ -965,26 +966,26 @@ namespace WinSal.Classes.Core.StatePersonal
             //functie conducere
             NomFunctieConducereSchema functConducereSchema = new NomFunctieConducereSchema();
             joins[4] = new JoinContainer(functConducereSchema.TableName, incadrSchema.IdNomFunctieConducere.ColumnName,
-                functConducereSchema.IdNomFunctieConducere.ColumnName, "persoane");
+                functConducereSchema.IdNomFunctieConducere.ColumnName, "LEFT");
             joins[4].AddSelectColumn(functConducereSchema.FunctieConducere);
             joins[4].ParentAlias = "incadrari";
 
             //categoria angajare
             NomCategorieAngajareSchema categAngajSchema = new NomCategorieAngajareSchema();
             joins[6] = new JoinContainer(categAngajSchema.TableName,
-                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, "categAngjare");
+                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, "LEFT");
             joins[6].AddSelectColumn(categAngajSchema.NomCategorieAngajareValue);
             joins[6].ParentAlias = "incadrari";
 
             //grad didactic
             NomGradDidacticSchema nomGradDidacticSchema = new NomGradDidacticSchema();
-            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, "persoane");
+            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, "LEFT");
             joins[7].AddSelectColumn(nomGradDidacticSchema.NomGradDidacticValue);
             joins[7].ParentAlias = "incadrari";
 
             //vechime in invatamant
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
-            joins[8] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
+            joins[8] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "LEFT");
             joins[8].AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             joins[8].ParentAlias = "incadrari";
 

@@ -323,7 +323,8 @@ namespace WinSal.Classes.Core.StatePersonal
 
             StatePlataRow statPlata = new StatePlataManager().SelectWorkingItem(statPersonal.IdStatPersonal, TipStatDePlata.Normal);
           	CertificateMedicaleStatPlataManager cmManager = new CertificateMedicaleStatPlataManager();
-            List<StatPlataDetaliiRow> plataDetalii = new StatPlataDetaliiManager().Search(statPlata.IDStatPlata, null, null, null, null, true);
+            // only the persons of the statement's lines are needed (their month certificates)
+            List<StatPlataDetaliiRow> plataDetalii = new StatPlataDetaliiManager().SearchWithNoJoin(statPlata.IDStatPlata);
 
             // The period runs from the first day of the statement month to its last day, for
             // example 1 to 29 February in a leap year.

@@ -46,7 +46,9 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             OUG48SumePlata2017, OUG48Inflatia2017, OUG48SumePlata20182021, OUG48Inflatia20182021,
             HotarariJudecatoresti2017Inflatia, HotarariJudecatorestiInflatia, SumaLegea85Inflatia,
             SporArt16L153_2022, SporArt16L153_2022_L153, IndemnizatieConcursPVRealizat, RecuperareSumeOUG48, IndemnizatieConcediuOdihnaArt30,
-            DifCalculIndemnFdSal, DifCalculIndemnFNUASS, DifCalculIndemnFAAMBP;
+            DifCalculIndemnFdSal, DifCalculIndemnFNUASS, DifCalculIndemnFAAMBP,
+            // the row's kind (employment, total, funding source) that LoadExisting sorts the saved rows by
+            Tip;
         public string TableName { get { return TABLE_NAME; } }
 
 
@@ -155,6 +157,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             this.IndemnInvSpecialComp = new DBColumn("IndemnInvSpecialComp", new DecimalToSqlConvertor(true), 0);
             // Category id is mapped as int even though it sits among the amount columns.
             this.CategorieInvatamantId = new DBColumn("CategorieInvatamantId", new IntToSqlConvertor(true), 0);
+            this.Tip = new DBColumn("Tip", new IntToSqlConvertor(true), 0);
             this.DiferenteRealizat = new DBColumn("DiferenteRealizat", new DecimalToSqlConvertor(true), 0);
             this.DiminuariBruteRealizat = new DBColumn("DiminuariBruteRealizat", new DecimalToSqlConvertor(true), 0);
             this.HotarariJudecatorestiRealizat = new DBColumn("HotarariJudecatorestiRealizat", new DecimalToSqlConvertor(true), 0);

@@ -163,6 +163,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             _alteDrepturi = new List<AlteDrepturiRow>();
             _userForms = new List<UserFormsRow>();
             _listaAvans = new List<StateAvansDetaliiRow>();
+            // the other employments LoadIncadrariAndPontaje adds
+            _incadrari = new List<StatPlataDetaliiRow>();
             _tipStatPlata = 1;
         }
 

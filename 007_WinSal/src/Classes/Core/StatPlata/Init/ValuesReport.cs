@@ -26,11 +26,43 @@ namespace WinSal.Classes.Core.StatPlata
         public IComputeItem ComputeItem { get; set; }
         public List<PersoaneIntretinereRow> PersoaneInIntretinere { get; set; }
 
-        // lost: what fills the persons, the previous month's details and the two init data sets is in no file; empty / null
-        public List<PersoaneRow> Persoane { get; set; } = new List<PersoaneRow>();
-        public List<StatPlataDetaliiRow> PreviousMonthDetails { get; set; } = new List<StatPlataDetaliiRow>();
-        public object DetailInitData { get; set; }
-        public object ConcediuOdihnaData { get; set; }
+        private List<PersoaneRow> persoane;
+        private List<StatPlataDetaliiRow> previousMonthDetails;
+
+        /// <summary>
+        /// The active persons of the staff statement, as the sync manager reads them.
+        /// </summary>
+        public List<PersoaneRow> Persoane
+        {
+            get { return persoane ?? (persoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().SearchPersoaneActive(StatPersonal.IdStatPersonal)); }
+            set { persoane = value; }
+        }
+
+        /// <summary>
+        /// The staff statement's other employments, which a person's line takes over (the sync manager's new
+        /// persons get the same rows).
+        /// </summary>
+        public List<StatPlataDetaliiRow> PreviousMonthDetails
+        {
+            get { return previousMonthDetails ?? (previousMonthDetails = new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchWithNoJoin(null, null, StatPersonal.IdStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal)); }
+            set { previousMonthDetails = value; }
+        }
+
+        /// <summary>
+        /// What a line is computed with: the month's compute item.
+        /// </summary>
+        public IComputeItem DetailInitData
+        {
+            get { return ComputeItem; }
+        }
+
+        /// <summary>
+        /// The leave planning of the month.
+        /// </summary>
+        public object ConcediuOdihnaData
+        {
+            get { return PlanificareCO; }
+        }
 
         /// <summary>
         /// The month of the staff statement the pay statement is built for.
@@ -63,9 +95,11 @@ namespace WinSal.Classes.Core.StatPlata
 
     public static class LunaStrategyFactory
     {
+        /// <summary>
+        /// Which months need work of their own before their pay statement, and what, is in no file: no month has one.
+        /// </summary>
         public static IStrategy GetStrategy(DateTime lunaAn)
         {
-            // its rule is in no file of the program: no month has a strategy
             return null;
         }
     }

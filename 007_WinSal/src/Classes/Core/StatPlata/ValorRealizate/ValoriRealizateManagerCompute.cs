@@ -251,13 +251,14 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             get
             {
+                // the codes that are lost (null) name no column and are left out
                 return new[]{CSal,
                 CCASS,
                 CCAS,
                 COmvCASSPacient,
                 COmvCASSAngajator,
                 CImp,
-                CAmDePlata,CDeasigurari,CArmonizareVenitMinim, CCASSSomaj};
+                CAmDePlata,CDeasigurari,CArmonizareVenitMinim, CCASSSomaj}.Where(c => c != null).ToArray();
             }
 
         }

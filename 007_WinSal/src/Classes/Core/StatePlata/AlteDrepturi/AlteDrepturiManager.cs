@@ -120,13 +120,13 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
             {
                 paramName = "@PStatPlataId";
                 aParams[paramName] = statPlataId;
-                lstCriteria.Add(string.Format("[ {0} ] = {1}", AlteDrepturiSchema.Instance.StatPlataId.ColumnName, paramName));
+                lstCriteria.Add(string.Format("[{0}] = {1}", AlteDrepturiSchema.Instance.StatPlataId.ColumnName, paramName));
             }
             if (persoanaId.HasValue)
             {
                 paramName = "@PagPersoanaId";
                 aParams[paramName] = persoanaId;
-                lstCriteria.Add(string.Format("[ {0} ] = {1}", AlteDrepturiSchema.Instance.PersoanaId.ColumnName, paramName));
+                lstCriteria.Add(string.Format("[{0}] = {1}", AlteDrepturiSchema.Instance.PersoanaId.ColumnName, paramName));
             }
             DataAccessReader<AlteDrepturiRow> dar = new DataAccessReader<AlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<AlteDrepturiRow> rows = dar.Search(AlteDrepturiSchema.Instance, lstCriteria, 0, aParams);
@@ -150,7 +150,7 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
             paramName = "@PStatPlataId";
             aParams[paramName] = statPlataAlteDrepturiId;
             List<string> lstCriteria = new List<string>();
-            lstCriteria.Add(string.Format("[ {0} ] = {1}", AlteDrepturiSchema.Instance.StatPlataId, paramName));
+            lstCriteria.Add(string.Format("[{0}] = {1}", AlteDrepturiSchema.Instance.StatPlataId, paramName));
             DataAccessReader<AlteDrepturiRow> dar = new DataAccessReader<AlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<AlteDrepturiRow> rows = dar.Search(AlteDrepturiSchema.Instance, lstCriteria, 0, aParams);
             // Any count other than exactly one, including no rows, throws the localized error

@@ -51,14 +51,20 @@ namespace WinSal.Classes.DataMapper.Triggers.OperationTriggers
 	/// </summary>
 	public class OperationTriggerFilter
 	{
+		// each criterion names its column of OPERATION_TRIGGER_TABLE (OperationTriggerSchema)
+		[ColumnConfig(WHERE_COLUMN_NAME = "ID_TRIGGER")]
 		public int? IdTrigger { get; set; }
 
+		[ColumnConfig(WHERE_COLUMN_NAME = "CONTEXT_GUID")]
 		public Guid? ContextGuid { get; set; }
 
+		[ColumnConfig(WHERE_COLUMN_NAME = "PARENT_ITEM_GUID")]
 		public Guid? ParentItemGuid { get; set; }
 
+		[ColumnConfig(WHERE_COLUMN_NAME = "TARGET_ITEM_GUID")]
 		public Guid? TargetItemGuid { get; set; }
 
+		[ColumnConfig(WHERE_COLUMN_NAME = "STAT_PLATA_ID")]
 		public int? StatPlataId { get; set; }
 	}
 }

@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Compute;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.Stat;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.Core.UI;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
+using WinSal.Classes.DataMapper.SystemParameters;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using WinSal.Controls;
+using WinSal.Controls.FrmPersoaneEditNS;
+using WinSalUtils;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // The pay statement (jobs 22 and 23) on the declarations' school file: the month after the
+    // fixture's, 12/2026, initialised as the header does, with two contractual employees on its
+    // staff statement, inserted as the person editor's InitNew inserts a person (its save reads the
+    // nomenclatures only the online update fills, StaffTests), and approved as the server's answer
+    // does. The month's calculation parameters and the school's unit type come with the reference
+    // data (not in this checkout): they are saved through their managers, with the rates of
+    // ComputeSalaryTests. The "Stat plată" tab stands in a window of its own; its windows are
+    // answered by a timer. Each test leaves the school file as the fixture made it.
+    [Collection("Declarations")]
+    public sealed class PayStatementTests : IDisposable
+    {
+        private static readonly DateTime Luna = new DateTime(2026, 12, 1);
+        private readonly DeclarationFixture fixture;
+        private readonly DefaultAnswers answers = new DefaultAnswers();
+        private readonly Form host = new Form();
+        private readonly UCStatPlata tab = new UCStatPlata();
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        private readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+        private readonly int? tipUnitate;
+        private readonly StatePersonalRow month;
+
+        public PayStatementTests(DeclarationFixture fixture)
+        {
+            this.fixture = fixture;
+            SelneRia.Cache.RunningCultureName = new CultureInfo("ro-RO");
+            tipUnitate = Globals.GetSetariScoala().TipUnitate;
+            try
+            {
+                new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { Parametri(2017), Parametri(2018), Parametri(2019), Parametri(2026) }, 1);
+                SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
+                new StatePersonalInitManager().Init(Luna.Month, Luna.Year);
+                month = new StatePersonalManager().Search(Luna.Month, Luna.Year)[0];
+                new PersoaneDataMapper().Add(Persoana("Popescu", "1800101123456", 6650m), false);
+                new PersoaneDataMapper().Add(Persoana("Ionescu", "1800101123457", 4650m), false);
+                new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.Aprobat);
+                Globals.SetStatPersonal(new StatePersonalManager().Select(month.IdStatPersonal));
+                Globals.SetStatPlata(null);
+                Globals.SetParametriCalcul(new ParametriCalculManager().Select(Luna.Month, Luna.Year));
+                host.Controls.Add(tab);
+                host.Show();
+                tab.DataBind();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        [Fact]
+        public void GeneratingGivesEachPersonOfTheApprovedStaffStatementAComputedLine()
+        {
+            int zile = 0;
+            answers.On<FrmStatPlataCreate>(form =>
+            {
+                zile = form.ZileLucratoare;
+                DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick();
+            });
+
+            tab.GenerareStatPlata();
+
+            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
+            Assert.True(plata != null, answers.Report());
+            Assert.Equal(zile, plata.NrZileLucratoare);
+            Assert.Equal(2, DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata").Rows.Count);
+            // The gross, contributions (25 % pension, 10 % health), tax and net of ComputeSalaryTests.
+            AssertTotal(plata, "Popescu", 7000m, 1750m, 700m, 455m, 4095m, 4095m);
+            AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
+            // The statement's norm totals of each line (TotalNormeManager's UPDATE).
+            Assert.All(new StatPlataDetaliiManager().SearchWithNoJoin(plata.IDStatPlata), line => Assert.Equal(1m, line.NormaDeBazaTotal));
+        }
+
+        // Modifică on a line opens the pay-line editor; a garnishment typed on its "Rețineri" tab
+        // recomputes the line. The editor's Salvează reads every tab back first, and the "Încadrare"
+        // and "Drepturi lunare" tabs cannot be read back here (their lost layouts, README), so the
+        // line is saved as Salvează saves it after the read-back: through the editor's manager.
+        [Fact]
+        public void ModifyingALineRecomputesAndSavesIt()
+        {
+            StatePlataRow plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
+            // The main window's reload after the tab's change (FormState.ReloadStatPlata).
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+            tab.UpdateControls(true);
+            DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Ionescu").Cells[1];
+            bool saved = false;
+            answers.On<FrmPersoaneEditStatPlata>(form =>
+            {
+                UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
+                DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
+                saved = DeclarationFixture.Field<PersonEditManager>(form, "manager").Save(out bool cancel);
+                form.DialogResult = DialogResult.OK;
+                form.Close();
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
+
+            Assert.True(saved, answers.Report());
+            StatPlataDetaliiRow line = new StatPlataDetaliiManager().SearchWithNoJoin(plata.IDStatPlata).Single(d => d.IDPersoana == IdPersoana("Ionescu"));
+            Assert.Equal(300m, line.Popriri);
+            // The garnishment is withheld from the net, which stays as it was.
+            AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2667m);
+        }
+
+        // The realised values of a person with two posts paid from two funding sources: one row for
+        // each post, one for each source (its posts' sums) and the total of all, with the
+        // contributions computed on the total, on the main post's source with the whole base, and
+        // spread over the sources so that the sources' health, unemployment and tax add up to the
+        // total's.
+        [Fact]
+        public void TwoPostsFromTwoFundingSourcesGiveARowForEachSourceAndTheirTotal()
+        {
+            Globals.SetStatPlata(new StatePlataRow(23, month.IdStatPersonal, 1, TipStatDePlata.Normal) { Stare = (int)Util.StatusStat.InLucru });
+            IComputeItem compute = ComputeHelper.GetComputeItem(Luna, Globals.GetParametriCalcul());
+            StatPlataDetaliiRow principala = Post(6650m, 1, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
+            StatPlataDetaliiRow alta = Post(4650m, 2, TipStatPlataDetaliuEnum.AltaIncadrarePlata);
+            StatPlataValoriRealizateData data = new StatPlataValoriRealizateData { Detalii = principala };
+            data.Incadrari.Add(principala);
+            data.Incadrari.Add(alta);
+
+            ValoriRealizateContainer valori = ValoriRealizateManagerCompute.GetComputeIItem(Luna, 23, new ValoriRealizateContainer(compute), compute).Compute(data, true);
+
+            Assert.Equal(2, valori.Incadrari.Count);
+            Assert.Equal(new int?[] { 1, 2 }, valori.Total.SurseDeFinantare.Select(sf => sf.Incadrare.IdNomSursaFinantare));
+            decimal brut = valori.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.VenitBrut.Value);
+            Assert.Equal(7000m + 5000m, brut);
+            Assert.Equal(brut, valori.Total.Total.Incadrare.VenitBrut);
+            StatPlataDetaliiRow total = valori.Total.Total.Contributii[0].Value;
+            Assert.Equal(brut * 0.25m, total.Pensie);
+            Assert.Equal(total.Sanatate, valori.Total.SurseDeFinantare.Sum(sf => sf.Contributii[0].Value.Sanatate));
+            Assert.Equal(total.Impozit, valori.Total.SurseDeFinantare.Sum(sf => sf.Contributii[0].Value.Impozit));
+            Assert.Equal(total.VenitBrut - total.Pensie - total.Sanatate - total.Impozit, total.SalariuNet);
+        }
+
+        public void Dispose()
+        {
+            foreach (StatePersonalRow row in new StatePersonalManager().Search(Luna.Month, Luna.Year))
+            {
+                StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
+                new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
+            }
+            SetTipUnitate(tipUnitate);
+            host.Dispose();
+            answers.Dispose();
+            fixture.SelectWorkingMonth();
+            SelneRia.Cache.RunningCultureName = null;
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = uiCulture;
+        }
+
+        private static ParametriCalculRow Parametri(int an)
+        {
+            return new ParametriCalculRow
+            {
+                An = an,
+                Luna = 12,
+                ProcentCAS = 0.25m,
+                ProcentSanatate = 0.10m,
+                ProcentImpozit = 0.10m,
+                ProcentSomaj = 0m,
+                SalariulMinimPeEconomie = an == 2019 ? 2100m : 4050m,
+                SalariulMediuPeEconomie = 8855m,
+            };
+        }
+
+        private static void SetTipUnitate(int? value)
+        {
+            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
+            setari.TipUnitate = value;
+            new SetareGeneralaManager().UpSert(setari);
+            Assert.True(MultiSDFManager.LoadSetariGenerale());
+        }
+
+        // A contractual employee (category 5) on a full norm with a tariff salary, as in
+        // ComputeSalaryTests, employed since the start of the year.
+        private PersoaneRow Persoana(string nume, string cnp, decimal salariu)
+        {
+            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, new DateTime(2026, 1, 1));
+            persoana.Nume = nume;
+            persoana.Prenume = "Ion";
+            persoana.CNP = cnp;
+            persoana.CodAngajat = cnp.Substring(9);
+            persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
+            persoana.IdNomTipSalariat = 1;
+            persoana.IdNomTipContract = 1;
+            persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
+            persoana.IDNomPensionar = EstePensionar.Nu;
+            persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;
+            persoana.IdNomCategorieInvatamant = 1;
+            persoana.CoeficientNormare = 1m;
+            persoana.NormaDeBaza = 1m;
+            persoana.SalariuGrilaNormaCompleta = salariu;
+            persoana.SalariuTarifarNormat = salariu;
+            persoana.NumarPersoaneInIntretinere = 0;
+            return persoana;
+        }
+
+        // A contractual post on a full norm that works the whole month (December 2026: 23 days).
+        private static StatPlataDetaliiRow Post(decimal salariu, int sursa, TipStatPlataDetaliuEnum tip)
+        {
+            return new StatPlataDetaliiRow
+            {
+                TipIncadrare = (int)tip,
+                IdNomSursaFinantare = sursa,
+                IdNomCategorieInvatamant = 1,
+                IDNomCategorieAngajare = CategorieAngajare.PersonalContractual,
+                IdNomTipSalariat = 1,
+                IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da,
+                IDNomPensionar = EstePensionar.Nu,
+                IDNomScutireImpozit = EsteScutitImpozit.Nu,
+                CoeficientNormare = 1m,
+                NormaDeBaza = 1m,
+                SalariuGrilaNormaCompleta = salariu,
+                SalariuTarifarNormat = salariu,
+                NumarPersoaneInIntretinere = 0,
+                CalculeazaDeducere = true,
+                Pontaj = new Compute.Pontaj.PontajRow
+                {
+                    LunaAn = Luna,
+                    EsteIncadrareaPrincipala = tip == TipStatPlataDetaliuEnum.IncadrareaPrincipala,
+                    ZileLucratoareInLuna = 23,
+                    ZileLucrate = 23,
+                    OreLucratoareInLuna = 184,
+                    OreLucrate = 184,
+                },
+            };
+        }
+
+        private int IdPersoana(string nume)
+        {
+            return new PersoaneManager().SearchPersoaneActive(month.IdStatPersonal).Single(p => p.Nume == nume).IDPersoana;
+        }
+
+        // The line's total: its realised gross and the total's contribution row.
+        private void AssertTotal(StatePlataRow plata, string nume, decimal brut, decimal pensie, decimal sanatate, decimal impozit, decimal net, decimal rest)
+        {
+            int idPersoana = IdPersoana(nume);
+            StatPlataDetaliiSursaFinantareRow valori = new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, idPersoana)
+                .Single(v => v.IdNomSursaFinantare.GetValueOrDefault() == 0 && v.IdNomCategorieInvatamant.GetValueOrDefault() == 0);
+            StatPlataDetaliiRow contributii = new StatPlataContributiiManager().Search(idPersoana, plata.IDStatPlata)
+                .Single(c => c.IDStatPlataValoriRealizate == valori.IDStatPlataValoriRealizate);
+            Assert.Equal(new[] { brut, pensie, sanatate, impozit, net, rest },
+                new[] { valori.VenitBrut, contributii.Pensie, contributii.Sanatate, contributii.Impozit, contributii.SalariuNet, contributii.RestDePlata }.Select(v => v.GetValueOrDefault()));
+        }
+    }
+}
