@@ -64,6 +64,63 @@ namespace WinSal.Tests
             Assert.Equal(1, shown);
         }
 
+        // "Modifică Dosar" on a stored file whose title is 1 000: the editor's arrears line for the
+        // working month (11/2026) shows the title due since the ruling's communication (10/2026).
+        [Fact]
+        public void ACaseFileShowsItsArrears()
+        {
+            AddCaseFile(FillRequired);
+            HJ_DosarRow dosar = new HJ_DosarManager().GetByIDHJPersoana(persoana.Id).Single();
+            var perioada = new HJ_Dosar_PerioadaSumaRow { IDDosar = dosar.Id, DosarGUID = dosar.UniqueIdentifier.ToString(), LunaAn = new DateTime(2026, 1, 1), TitluExecutoriu = 1000m };
+            new HJ_Dosar_PerioadaSumaManager().UpSert(perioada);
+            string restante = null;
+            try
+            {
+                dialogs.On<FrmEditDosar>(form =>
+                {
+                    restante = DeclarationFixture.Field<Label>(form, "lblDePlatitLaLunaInCurs").Text;
+                    form.FormClosing += (sender, e) => e.Cancel = false;
+                    form.Close();
+                });
+                OpenPerson(form =>
+                {
+                    DataGridView dosare = DeclarationFixture.Field<DataGridView>(form, "dataGridView1");
+                    dosare.CurrentCell = dosare.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    DeclarationFixture.Field<SalButton>(form, "btnEditDosar").PerformClick();
+                });
+            }
+            finally
+            {
+                new HJ_Dosar_PerioadaSumaManager().Delete(perioada);
+            }
+            Assert.True(restante != null && restante.Contains("Restanţa: 1"), restante + " " + dialogs.Report());
+        }
+
+        // What a file owes in a month (the arrears line of the file editor and the person's list):
+        // the title falls due when payment starts, the file's own date or, with none, the ruling's
+        // communication; payments made before the month are taken off; a file with neither date
+        // owes nothing yet.
+        [Fact]
+        public void AFileOwesItsTitleFromWhenPaymentStarts()
+        {
+            var tipuri = new Dictionary<int, HJ_TipPlataRow>();
+            var noiembrie = new DateTime(2026, 11, 1);
+            Func<DateTime?, DateTime?, HJ_DePlatitLaLunaInCursItem> datorat = (comunicare, punereInPlata) => SelneRia.HJReportsManager.GetInformatiiDePlatitLaLuna(noiembrie, new HJ_DosarRow
+            {
+                NullableDataComunicareSentinta = comunicare,
+                NullableDataPunereInPlata = punereInPlata,
+                PerioadeSiSume = new List<HJ_Dosar_PerioadaSumaRow> { new HJ_Dosar_PerioadaSumaRow { LunaAn = new DateTime(2025, 1, 1), TitluExecutoriu = 1000m } },
+                PlatiEfectuate = new List<HJ_Dosar_PlatiEfectuateRow> { new HJ_Dosar_PlatiEfectuateRow { Luna = new DateTime(2026, 7, 1), SumaTitlu = 300m } }
+            }, tipuri);
+
+            HJ_DePlatitLaLunaInCursItem dinComunicare = datorat(new DateTime(2026, 5, 20), null);
+            Assert.Equal(new int?[] { 700, 0, 700 }, new[] { dinComunicare.Restanta, dinComunicare.Lunar, dinComunicare.Total });
+            // A payment start of its own wins: the title falls due in November itself.
+            HJ_DePlatitLaLunaInCursItem dinPunere = datorat(new DateTime(2026, 5, 20), noiembrie);
+            Assert.Equal(new int?[] { 0, 700, 700 }, new[] { dinPunere.Restanta, dinPunere.Lunar, dinPunere.Total });
+            Assert.Equal(0, datorat(null, null).Total);
+        }
+
         public void Dispose()
         {
             dialogs.Dispose();
@@ -109,11 +166,24 @@ namespace WinSal.Tests
                     }
                 }
             });
-            dialogs.On<FrmHJ_EditPerson>(form =>
+            OpenPerson(form =>
             {
                 numeAfisat = DeclarationFixture.Field<TextBox>(form, "txtNume").Text;
                 DeclarationFixture.Field<SalButton>(form, "btnAddNewDosar").PerformClick();
                 listed = DeclarationFixture.Field<DataGridView>(form, "dataGridView1").Rows.Count;
+            });
+            Assert.True(numeAfisat == persoana.Nume, dialogs.Report());
+            return listed;
+        }
+
+        /// <summary>
+        /// Tab -> the beneficiary's row -> "Modifică": the person's editor, answered by act, then closed.
+        /// </summary>
+        private void OpenPerson(Action<FrmHJ_EditPerson> act)
+        {
+            dialogs.On<FrmHJ_EditPerson>(form =>
+            {
+                act(form);
                 form.Close();
             });
             using (var host = new Form())
@@ -128,8 +198,6 @@ namespace WinSal.Tests
                 grid.CurrentCell = grid.Rows[0].Cells[1];
                 DeclarationFixture.Field<SalButton>(tab, "btnModifica").PerformClick();
             }
-            Assert.True(numeAfisat == persoana.Nume, dialogs.Report());
-            return listed;
         }
 
         private static void FillRequired(FrmEditDosar form)

@@ -19,7 +19,8 @@ namespace Compute
 		}
 
 		/// <summary>
-		/// The payment-type code the exam (CIM) report filters on; no file of the program holds it or sets it (lost: stays 0).
+		/// The payment-type code the exam (CIM) report keeps (3235, its caller's filter): set when the row holds
+		/// that payment (a non-zero amount), else 0.
 		/// </summary>
 		public int CodTipPlata { get; set; }
 
@@ -36,6 +37,7 @@ namespace Compute
 			IdNomCategorieAngajare = row.IDNomCategorieAngajare.GetValueOrDefault();
 			NomCategorieAngajareValue = row.NomCategorieAngajareValue;
 			IndemnizatieExamenCIM = row.IndemnizatieExamenCIMRealizat.GetValueOrDefault();
+			CodTipPlata = IndemnizatieExamenCIM != 0 ? 3235 : 0;
 			Pensie = row.PensieIndemnizatieExamenCIM.GetValueOrDefault();
 			Somaj = row.SomajIndemnizatieExamenCIM.GetValueOrDefault();
 			Sanatate = row.SanatateIndemnizatieExamenCIM.GetValueOrDefault();

@@ -101,7 +101,8 @@ namespace Compute
         }
 
         /// <summary>
-        /// The payment-type code the exam report filters on; no file of the program holds it or sets it (lost: stays 0).
+        /// The payment-type code the exam report keeps (3234, its caller's filter): set when the row holds
+        /// that payment (a non-zero amount), else 0.
         /// </summary>
         public int CodTipPlata { get; set; }
 
@@ -118,6 +119,7 @@ namespace Compute
             IdNomCategorieAngajare = row.IDNomCategorieAngajare.GetValueOrDefault();
             NomCategorieAngajareValue = row.NomCategorieAngajareValue;
             IndemnizatieExamen = row.IndemnizatieExamen.GetValueOrDefault();
+            CodTipPlata = IndemnizatieExamen != 0 ? 3234 : 0;
             Impozit = row.ImpozitIndemnizatieExamen.GetValueOrDefault();
             RestPlata = row.RestDePlataIndemnizatieExamen.GetValueOrDefault();
         }

@@ -167,7 +167,8 @@ public class IndemnizatieHranaRowRaport
 	}
 
 	/// <summary>
-	/// The payment-type code the meal report filters on; no file of the program holds it or sets it (lost: stays 0).
+	/// The payment-type code the meal report keeps (3236, its caller's filter): set when the row holds
+	/// that payment (a non-zero amount), else 0.
 	/// </summary>
 	public int CodTipPlata { get; set; }
 
@@ -184,5 +185,6 @@ public class IndemnizatieHranaRowRaport
 		IdNomCategorieAngajare = row.IDNomCategorieAngajare.GetValueOrDefault();
 		NomCategorieAngajareValue = row.NomCategorieAngajareValue;
 		IndemnizatieHrana = row.IndemnizatieHranaRealizat.GetValueOrDefault();
+		CodTipPlata = IndemnizatieHrana != 0 ? 3236 : 0;
 	}
 }

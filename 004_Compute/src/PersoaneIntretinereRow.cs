@@ -23,10 +23,12 @@ namespace Compute
         private bool? _FaraDeducere;
         private bool? _DeducereSuplimentara;
 
-        // lost: no column of the program holds these flags; nothing sets them (Loaded/RegularizataPeVenit leave no dependant out; Declarat lists none)
+        // No column of the program holds these flags and nothing sets them: a dependant on the list is
+        // neither loaded elsewhere nor regularized, and is declared (the D112 formats that do not read
+        // Declarat declare every such dependant as co-insured).
         public bool? Loaded { get; set; }
         public bool RegularizataPeVenit { get; set; }
-        public bool Declarat { get; set; }
+        public bool Declarat { get; set; } = true;
 
         public int IdPersoanaIntretinere
         {

@@ -1,20 +1,23 @@
 // Names of the columns (and captions) that StatPersonalManagerRaport_2_39_00 takes from PersoaneRowRaport_2_46_02. They exist nowhere
 // else in the tree and no other version gives their values, so each member's value is its own name;
-// except where a member names a column of the same table under a literal name elsewhere (case,
-// underscores and the affixes of the member's spelling aside): Nume_Field, Prenume_Field.
+// except where a member names a string column that the row builder (ToDataRow and its base versions)
+// writes under a literal name (case, plural and the affixes of the member's spelling aside): Nume,
+// Prenume, SurseFinantare, NomCategorieAngajareValue and CategorieAngajare (the category's value is
+// written as CategorieAngajare), CategorieInvatamant, CNP, IdNomSursaFinantare (IdSursaFinantare),
+// and OrdineAfisareStat, which the manager numbers.
 
 namespace Compute
 {
     public partial class PersoaneRowRaport_2_46_02
     {
-        public const string SurseFinantare_Field = "SurseFinantare_Field";
-        public const string NomCategorieAngajareValue_Field = "NomCategorieAngajareValue_Field";
+        public const string SurseFinantare_Field = "SursaFinantare";
+        public const string NomCategorieAngajareValue_Field = "CategorieAngajare";
         public const string Nume_Field = "Nume";
         public const string Prenume_Field = "Prenume";
-        public const string OrdineAfisareStat_Field = "OrdineAfisareStat_Field";
+        public const string OrdineAfisareStat_Field = "OrdineAfisareStat";
         public const string PersonalId_Field = "PersonalId_Field";
-        public const string CategorieAngajare_Field = "CategorieAngajare_Field";
-        public const string CategorieInvatamant_Field = "CategorieInvatamant_Field";
+        public const string CategorieAngajare_Field = "CategorieAngajare";
+        public const string CategorieInvatamant_Field = "CategorieInvatamant";
         public const string NumePrenume_Field = "NumePrenume_Field";
         public const string Functie_Field = "Functie_Field";
         public const string NivelStudii_Field = "NivelStudii_Field";
@@ -77,7 +80,7 @@ namespace Compute
         public const string ClasaValue_Field = "ClasaValue_Field";
         public const string IDNomCategorieAngajare_Field = "IDNomCategorieAngajare_Field";
         public const string IdPersoana_Field = "IdPersoana_Field";
-        public const string CNP_Field = "CNP_Field";
+        public const string CNP_Field = "CNP";
         public const string NrContract_Field = "NrContract_Field";
         public const string DataContract_Field = "DataContract_Field";
         public const string Sporuri_Field = "Sporuri_Field";
@@ -87,6 +90,6 @@ namespace Compute
         public const string SporArt16L153_2022_Field = "SporArt16L153_2022_Field";
         public const string SporArt16L153_2022Pr_Field = "SporArt16L153_2022Pr_Field";
         public const string CoordonatorPracticaPedagogica_Field = "CoordonatorPracticaPedagogica_Field";
-        public const string IdNomSursaFinantare_Field = "IdNomSursaFinantare_Field";
+        public const string IdNomSursaFinantare_Field = "IdSursaFinantare";
     }
 }

@@ -265,6 +265,37 @@ namespace Compute
             ReportKeys.Add(typeof(AdeverintaFunctiiDeactivateSalariatRow).ToString(), LazyResources.AdeverintaFunctiiDeactivateSalariatRow);
             ReportKeys.Add(typeof(AlimentareCardPeTipRowRaport).ToString(), LazyResources.AlimentareCardPeTipRowRaport);
             ReportKeys.Add(typeof(IndemnizatieSefiCabRowRaport).ToString(), LazyResources.IndemnizatieSefiCabRowRaport);
+
+            // The report names the report screens ask for, each with its template named as
+            // LazyResources names the row types' (its own name). Keys that are hidden strings are not here.
+            foreach (string raport in new[]
+            {
+                "112_v2_10_Anexa_1_1", "112_v2_13_Anexa_1_1", "4_5", "ADEVERINTA_CM.rdlc", "AdeverintaVenitKey",
+                "Anexa_1.1_v_EduSal", "Anexa_v1_1", "BorderouRetineri", "BorderouSindicat", "CENTRALIZATORMEN",
+                "CONTRIBUTII", "CTGXOMTG88CSBYLLUEUF", "CentralizatorCategorieInvatamant",
+                "FIS.Nima.Raport.RaportCO.rdlc", "FIS.Nima.Raport.StatPersonalNiveluri.rdlc", "FluturasiPO",
+                "FluturasiPOCO", "FluturasiPODoarOrePO", "Fond_plata_cu_ore", "IndemnizatieExamen",
+                "RAPORTBORDEROUFISCALA", "RAP_FSC_REG_TUR", "RPT_ANEXE_2_13.ANEXE_4_5.rdlc", "R_112_2022_ANEXA11",
+                "RaportAnexa_4_5", "RaportHotJudAnual", "RaportIndemnCondLaData", "RaportIndemnizatieHrana",
+                "RaportIndemnizatieInspectii", "RaportStatAvans", "RaportStatFunctiiLaData", "RaportSumaLegea85",
+                "RaportVouchereVacanta", "RatportStatPlata14", Key.RecapitulatieTaxe, "StatDeAvansPeNiveluri",
+                "StatFunctii", "StatPersonalActiv_Generic", "StatPersonalActiv_Generic_Supendat", "StatPersonalMEN",
+                "StatPersonal_Generic", "UserUIInvatAutoUCM-Versiuni-NET-Sal-ND9A", "Vechime", "VerificareSume205",
+                "d112a45", "eClasic-Evaluarea-personalului-ND28", PersoaneInIntretinere.KEY_PRINT,
+                STAT_PLATA_RESPONSE_2007, WinSal.Classes.Constants.raportPermCalatorie,
+                WinSal.Classes.Constants.raport_hot_jud, WinSal.ReportKey.CentCash, WinSal.ReportKey.CentStatPlata,
+                WinSal.ReportKeys.RaportEvidentaCO, WinSal.ReportKeys.RaportPlanificareCO,
+                WinSal.ReportKeys.RaportPlanificareCOAS, WinSal.ReportStrings.CheieRaportDobanda, WinSal.Res.BorderouCM_15,
+                WinSal.Forms.Reports.TipRaportEnum.NecesarPlatiCorectie.ToString(),
+                WinSal.Forms.Reports.TipRaportEnum.NecesarPlatiHGOUG48.ToString(),
+                WinSal.Forms.Reports.TipRaportEnum.PlatiTranseHGOUG48.ToString(),
+                WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJFisaSentinta,
+                WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJInLuna, WinSal.fileNames.PontajOrar,
+                WinSal.fileNames.PontajZilnic,
+            })
+            {
+                ReportKeys.Add(raport, raport);
+            }
         }
 
         /// <summary>

@@ -133,15 +133,16 @@ namespace Compute
 namespace Compute
 {
     /// <summary>
-    /// The four sort keys StatPersonalManagerRaport_2_02 orders its table by (DataTable.Select). The
-    /// keys are lost: each holds its own name, which names no column, so that layout's Select throws
-    /// when it runs (only the version names of StatPersonalReportBuilder that pick 2_02 reach it).
+    /// The four sort keys StatPersonalManagerRaport_2_02 orders its table by (DataTable.Select): the
+    /// order its neighbour StatPersonalManagerRaport_2_39_00 gives the same staff rows (funding source,
+    /// employment category descending, surname, first name), on the columns PersoaneRowRaport_2_02
+    /// writes.
     /// </summary>
     public static class ComputeHelperRaport
     {
-        public const string Sort1 = "Sort1";
-        public const string Sort2 = "Sort2";
-        public const string Sort3 = "Sort3";
-        public const string Sort4 = "Sort4";
+        public const string Sort1 = EduSal.Constants.SursaFinantare + " ASC";
+        public const string Sort2 = EduSal.Constants.NomCategorieAngajareValue + " DESC";
+        public const string Sort3 = EduSal.Constants.Nume + " ASC";
+        public const string Sort4 = EduSal.Constants.Prenume + " ASC";
     }
 }

@@ -480,6 +480,11 @@ namespace Compute
 
             ComputeUtil.AddDataColumn(ref dt, StatPlataDetaliiRow_Ref.OrdineAfisareStat, String.Empty, typeof(Decimal), false);
             ComputeUtil.AddDataColumn(ref dt, PersoaneRow_Ref.NomCategorieAngajareValue, PersoaneRow_Ref.NomCategorieAngajareValueCaption, typeof(String), true);
+            // The other columns its row builder (PersoaneRowRaport_1_14) writes.
+            foreach (string coloana in new[] { "txtVechimeMunca", "VechimeMunca", "CuvenitVechimeMunca", "NomCategorieAngajare" })
+            {
+                ComputeUtil.AddDataColumn(ref dt, coloana, coloana, typeof(String), true);
+            }
             #endregion
 
             return dt;
@@ -503,6 +508,11 @@ namespace Compute
 
             ComputeUtil.AddDataColumn(ref dt, StatPlataDetaliiRow_Ref.OrdineAfisareStat, String.Empty, typeof(Decimal), false);
             ComputeUtil.AddDataColumn(ref dt, PersoaneRow_Ref.NomCategorieAngajareValue, PersoaneRow_Ref.NomCategorieAngajareValueCaption, typeof(String), true);
+            // The other columns its row builder (PersoaneRowRaport_1_14) writes.
+            foreach (string coloana in new[] { "txtVechimeInvatamant", "VechimeMunca", "CuvenitVechimeMunca", "NomCategorieAngajare" })
+            {
+                ComputeUtil.AddDataColumn(ref dt, coloana, coloana, typeof(String), true);
+            }
             #endregion
 
             return dt;

@@ -264,8 +264,9 @@ namespace Compute
                 }
             }
 
-            string sortExpression = string.Format(CultureInfo.InvariantCulture, "OrdineAfisareStat");
-            var result = ReportEngine.ProcessDataTable(dt, sortExpression);
+            // The post rows have no OrdineAfisareStat column (a sort on it throws): they keep the
+            // order in which they were read.
+            var result = ReportEngine.ProcessDataTable(dt, string.Empty);
 
             return result;
         }
@@ -286,8 +287,9 @@ namespace Compute
                 }
             }
 
-            string sortExpression = string.Format(CultureInfo.InvariantCulture, "OrdineAfisareStat");
-            var result = ReportEngine.ProcessDataTable(dt, sortExpression);
+            // The post rows have no OrdineAfisareStat column (a sort on it throws): they keep the
+            // order in which they were read.
+            var result = ReportEngine.ProcessDataTable(dt, string.Empty);
 
             return result;
         }

@@ -267,6 +267,40 @@ namespace Compute
 			return dataTableSorted;
 		}
 
+		private static readonly string[] ColoaneRand =
+		{
+			"+11_ Salariu tarifar/ indemnizatie lunara", "Alerta", "AuditCompensatiiOUG20", "AuditCuvenit", "AuditPr",
+			"CFPCompensatiiOUG20", "CFPCuvenit", "CFPPr", "CNP", "CategorieAngajare", "CategorieInvatamant",
+			"CodCNPPersoana", "CoeficientNormare", "Conducere", "ConducerePr", "ContractIndividual", "Diferenta1Pe4",
+			"DrepturiCuvenite", "EsteFunctieBaza", "EsteMajorare", "Functia", "FunctieConducere", "Grad",
+			"GradatieMerit", "GradatieMeritPr", "GradulDidactic", "IDNomCategorieAngajare", "IDNomCategorieInvatamant",
+			"IDPersoana", "IdSursaFinantare", "IndInvSpCompensatiiOUG20", "IndNeuropsihicCuvenit", "IndNeuropsihicPr",
+			"IndemZoneIzolateCompensatiiOUG20", "IndemnizatieDirigentie", "IndemnizatieDirigentiePr",
+			"IndemnizatieHranaCuvenit", "IndemnizatieInvatamentSpecial", "IndemnizatieInvatamentSpecialPr",
+			"IndemnizatieZoneIzolateCuvenit", "IndemnizatieZoneIzolatePr", "MajorareHGPr", "MajorareSalariala",
+			"MajorareSalarialaPr", "NormaCumul", "NormaDeBaza", "NormaDegrevare", "NormaDidactica",
+			"NormaIncarcataPostVacant", "NormaPlataCuOra", "NormaPlataCuOraMinoritati", "NormaPracticaPedag",
+			"NormaRedusa", "NormaVacantaPostVacant", "NrOrePlataCuOraCumul", "NumarClaseNormaPracticaPedagogica",
+			"NumarOreNorma", "NumarOrePlataCuOra", "NumarOrePlataCuOraLD", "NumarOrePlataCuOraLN",
+			"NumarOrePlataCuOraLimba", "NumarOrePlataCuOraMinoritati", "Nume", "OrdineAfisareStat",
+			"OrdineCategorieInvatamant", "OreActivitati", "OreSPlM", "PlafonatLaSalariulMinim", "PostRezervat",
+			"PostVacant", "Prenume", "SalarBaza", "SalarTarifar",
+			"Salariu sumaBaza cf.Legii Salarizarii nr.153/2017 cu modificarile ulterioare", "SalariuBaza20",
+			"SalariuGrilaOUG57", "SalariuTarifarNormatOUG57", "SporComplexitateCuvenitPr", "SporComplexitatePr",
+			"SporConditiiPericuloaseCuvenit", "SporConditiiPericuloasePr", "SporDepozitDeCarteCuvenit",
+			"SporDepozitDeCartePr", "SporLegea490Pe2004Cuvenit", "SporLegea490Pe2004Pr", "SporModelCuvenit",
+			"SporModelPr", "SporNevazatoriCuvenit", "SporNevazatoriPr", "SporNoaptePrevizionat",
+			"SporPracticaPedagogicaCuvenit", "SporPracticaPedagogicaPr", "SporPredareSimultanaCuvenit",
+			"SporPredareSimultanaPr", "SporStabilitate", "SporStabilitateCuvenit", "SporSuprasNeuroCuvenit",
+			"SporSuprasNeuroPr", "SporSuprasolicitare", "SporVechimeInMunca", "SporVechimeInMuncaCuvenit", "StareNorma",
+			"Studii", "SursaFinantare", "TimpPrezentareCuvenit", "TimpPrezentarePr", "TitluDoctor", "TitluDoctorPr",
+			"VechimeInInvatamant", "VechimeInInvatamantLuni", "VechimeInInvatamantZile", "VechimeInMunca",
+			"VechimeInMuncaLuni", "VechimeInMuncaZile", Columns.SporPenitenciarPr, Columns.SporPenitenciarCuvenit,
+			Columns.SporStresPersMedicalPr, Columns.SporStresPersMedicalCuvenit, Columns.SporArt16L153_2022Pr,
+			Columns.SporArt16L153_2022Cuvenit, Columns.PrevActualImpozit, Columns.CasConformNotaDeSustinere,
+			PersoaneCumulTable.SalariuGrilaNormaCompletaL2022, PersoaneCumulTable.SalariuTarifarNormatL2022
+		};
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static DataTable GetRaportPersonalDetaliiSchema()
 		{
@@ -351,6 +385,17 @@ namespace Compute
 			ComputeUtil.AddDataColumn(ref table, PersoaneRowRaport_2_46_02.SporArt16L153_2022Pr_Field, PersoaneRowRaport_2_46_02.SporArt16L153_2022Pr_Field, typeof(decimal), true);
 			ComputeUtil.AddDataColumn(ref table, PersoaneRowRaport_2_46_02.CoordonatorPracticaPedagogica_Field, PersoaneRowRaport_2_46_02.CoordonatorPracticaPedagogica_Field, typeof(bool), true);
 			ComputeUtil.AddDataColumn(ref table, PersoaneRowRaport_2_46_02.IdNomSursaFinantare_Field, PersoaneRowRaport_2_46_02.IdNomSursaFinantare_Field, typeof(string), true);
+			// The other columns the row builders write (PersoaneRowRaport_2_46_02.ToDataRow and its base
+			// versions, and for the other posts PersoaneCumulRowRaport_2_46_02's, whose base version
+			// names its columns in PersoaneCumulRowRaport_2_19); their values are of several types.
+			foreach (string coloana in ColoaneRand.Concat(typeof(PersoaneCumulRowRaport_2_19).GetFields()
+				.Where(f => f.IsLiteral).Select(f => (string)f.GetValue(null))))
+			{
+				if (!table.Columns.Contains(coloana))
+				{
+					ComputeUtil.AddDataColumn(ref table, coloana, coloana, typeof(object), true);
+				}
+			}
 
 			return table;
 		}

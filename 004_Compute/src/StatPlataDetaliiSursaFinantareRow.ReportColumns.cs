@@ -1,7 +1,7 @@
 // Names of the report columns (and captions) that StatPlataManagerRaport_1_15_8 (Cols) and StatPlataManagerRaport_2_05 (TABLE)
 // take from StatPlataDetaliiSursaFinantareRow. They exist nowhere else in the tree and no other version gives their values, so,
 // as in StatPlataDetaliiSursaFinantareRow.Columns.cs, each member's value is its own name; except RESIZE_COL (the extended
-// property key ComputeUtil.AddDataColumn writes) and the two sort expressions (lost: empty, no ordering).
+// property key ComputeUtil.AddDataColumn writes) and the two sort expressions (see there).
 
 namespace Compute
 {
@@ -304,10 +304,11 @@ namespace Compute
             public const string SALARIU_BAZA_COL = "SALARIU_BAZA_COL";
             public const string SALARIU_FUNCTIE_CAP = "SALARIU_FUNCTIE_CAP";
             public const string SALARIU_FUNCTIE_COL = "SALARIU_FUNCTIE_COL";
-            // lost: the sort expression is in no file of the program; empty, so no ordering
-            public const string SORT_CENTRALIZATOR = "";
-            // lost: the sort expression is in no file of the program; empty, so no ordering
-            public const string SORT_RAPORT = "";
+            // The summaries sort by funding source and the detail reports by name, as
+            // StatPlataManagerRaport_1_15_8 sorts the same reports; the court-ruling table, which also
+            // takes SORT_RAPORT, holds only PRENUME_COL of the name columns.
+            public const string SORT_CENTRALIZATOR = SURSA_FINANTARE_COL;
+            public const string SORT_RAPORT = PRENUME_COL;
             public const string SUFIX1_COL = "SUFIX1_COL";
             public const string SUFIX2_COL = "SUFIX2_COL";
             public const string SUM_CONC_COL = "SUM_CONC_COL";

@@ -44,10 +44,9 @@ namespace Compute
             }
             // sorting
 
-            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
-            string sortc = string.Empty;
-            // The empty filter selects every row; the sort string is empty, so they keep their
-            // order. Select returns rows that still belong to dataTable, which is why
+            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // The empty filter selects every row, and the sort string orders them by the Nume
+            // column ascending. Select returns rows that still belong to dataTable, which is why
             // NrCrt can be set on them below.
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
@@ -101,8 +100,7 @@ namespace Compute
             }
             // sorting
 
-            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
-            string sortc = string.Empty;
+            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
@@ -140,8 +138,7 @@ namespace Compute
             }
             // sorting
 
-            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
-            string sortc = string.Empty;
+            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare, nameof(StatPlataDetaliiSursaFinantareRow)));
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
@@ -173,8 +170,7 @@ namespace Compute
             }
             // sorting
 
-            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
-            string sortc = string.Empty;
+            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare, nameof(StatPlataDetaliiSursaFinantareRow)));
             // Ascending sort by funding-source text. Rows with equal values keep whatever order
             // Select gives them.
             DataRow[] rows = dataTable.Select("", sortc);
@@ -216,8 +212,7 @@ namespace Compute
             }
             // sorting
 
-            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
-            string sortc = string.Empty;
+            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
             // The sort column name comes from the same StatPlataDetaliiSursaFinantareRow Cols, so
             // this layout must keep a column named Nume.
             DataRow[] rows = dataTable.Select("", sortc);
@@ -259,8 +254,7 @@ namespace Compute
             }
             // sorting
 
-            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
-            string sortc = string.Empty;
+            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
@@ -300,8 +294,7 @@ namespace Compute
             }
             // sorting
 
-            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
-            string sortc = string.Empty;
+            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
             DataTable dataSorted = ReportEngine.ProcessDataTable(dataTable, sortc);
             return dataSorted;
         }
@@ -591,5 +584,20 @@ namespace Compute
             return false;
         }
 
+    }
+
+    /// <summary>
+    /// Column names of the report tables built from a row type, for their sort expressions.
+    /// </summary>
+    internal static class DataRowHelper
+    {
+        /// <summary>
+        /// The table built from the row type rowType holds column under its own name (the report
+        /// builders add their columns by the row type's column names).
+        /// </summary>
+        public static string Column(string column, string rowType)
+        {
+            return column;
+        }
     }
 }

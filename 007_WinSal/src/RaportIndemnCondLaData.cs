@@ -50,7 +50,7 @@ namespace WinSal
             var statPersonal = WinSal.Classes.Globals.GetStatPersonal();
             // Rows[0] of this table is read in OnReportLoadParameters, so at least one row is
             // required.
-            SourceMaster = statePersonalManager.GetRaportStatPersonal(statPersonal, 0);
+            SourceMaster = statePersonalManager.GetRaportHeader(statPersonal, 0);
             var detaliiManager = new PersonalReports.StatPersonalReportBuilder();
             // The statement id comes from the session, not from IdStat. The filter lists must have
             // been filled by SetParameters, otherwise they are null here.

@@ -409,7 +409,7 @@ namespace WinSal
         {
             StatePersonalManager manager = new StatePersonalManager();
             StatePersonalRow statmanager = WinSal.Classes.Globals.GetStatPersonal();
-            return manager.GetRaportStatPersonal(statmanager, idSursaFinantare);
+            return manager.GetRaportHeader(statmanager, idSursaFinantare);
         }
 
         /// <summary>

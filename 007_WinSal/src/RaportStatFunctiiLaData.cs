@@ -106,7 +106,7 @@ namespace WinSal
 
             // SourceMaster must hold at least one row with a numeric Status column;
             // OnReportLoadParameters reads Rows[0]["Status"] and throws otherwise.
-            SourceMaster = mng.GetRaportStatPersonal(statePersonalRow,0);
+            SourceMaster = mng.GetRaportHeader(statePersonalRow,0);
 
 
             PersonalReports.StatPersonalReportBuilder rpt = new PersonalReports.StatPersonalReportBuilder();

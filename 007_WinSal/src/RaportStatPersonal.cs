@@ -192,7 +192,7 @@ namespace WinSal
 		{
 			StatePersonalManager gestiuneStatPersonal = new StatePersonalManager();
 			StatePersonalRow statPersonalRow = WinSal.Classes.Globals.GetStatPersonal();
-			DataTable dt = gestiuneStatPersonal.GetRaportStatPersonal(statPersonalRow, idSursaFinantare);
+			DataTable dt = gestiuneStatPersonal.GetRaportHeader(statPersonalRow, idSursaFinantare);
 			// Requires at least one header row. An empty table throws here when the checkbox is
 			// set.
 			if (checkBoxChecked)

@@ -129,7 +129,7 @@ namespace WinSal {
         protected override DataTable IncarcaMaster(int idSursaFinantare) {
             StatePersonalManager manager = new StatePersonalManager();
             StatePersonalRow statPersonal = WinSal.Classes.Globals.GetStatPersonal();
-            DataTable dataSource = manager.GetRaportStatPersonal(statPersonal, idSursaFinantare);
+            DataTable dataSource = manager.GetRaportHeader(statPersonal, idSursaFinantare);
             // Assumes the header query returns at least one row; an empty table would throw when
             // the flag is set.
             if (checkBoxChecked) {

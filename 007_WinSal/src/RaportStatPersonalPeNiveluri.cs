@@ -162,7 +162,7 @@ namespace WinSal
             StatePersonalManager spManager = new StatePersonalManager();
             StatePersonalRow row = Globals.GetStatPersonal();
 
-            return spManager.GetRaportStatPersonal(row, idSursaFinantare);
+            return spManager.GetRaportHeader(row, idSursaFinantare);
         }
 
         /// <summary>

@@ -118,7 +118,7 @@ namespace WinSal
 		{
 			StatePersonalManager gestiuneStatPersonal = new StatePersonalManager();
 			StatePersonalRow statPersonalRow = WinSal.Classes.Globals.GetStatPersonal();
-			return gestiuneStatPersonal.GetRaportStatPersonal(statPersonalRow, idSursaFinantare);
+			return gestiuneStatPersonal.GetRaportHeader(statPersonalRow, idSursaFinantare);
 		}
 
 		/// <summary>

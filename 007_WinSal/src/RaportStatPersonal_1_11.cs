@@ -31,7 +31,7 @@ namespace WinSal
             StatePersonalManager statPersonalManager = new StatePersonalManager();
 
             StatePersonalRow currentStatePersonal = Globals.GetStatPersonal();
-            DataTable statMaster = statPersonalManager.GetRaportStatPersonal(currentStatePersonal, id_nom_surse_finantare);
+            DataTable statMaster = statPersonalManager.GetRaportHeader(currentStatePersonal, id_nom_surse_finantare);
             return statMaster;
 
            

@@ -72,7 +72,7 @@ namespace WinSal
 
             StatePersonalManager mgr = new StatePersonalManager();
             StatePersonalRow statPersonal = WinSal.Classes.Globals.GetStatPersonal();
-            DataTable dt = mgr.GetRaportStatPersonal(statPersonal, 0);
+            DataTable dt = mgr.GetRaportHeader(statPersonal, 0);
 
             // Only the first row is read, so an empty statement table throws here, and there is no
             // catch in this method.

@@ -36,6 +36,8 @@ namespace WinSal
 
         protected ReportViewer ReportViewerRaport;
 
+        private Exception eroareRaport;
+
         protected RaportTemplate()
         {
             setRDLC = true;
@@ -136,10 +138,11 @@ namespace WinSal
             {
                 Classes.Utils.EduSalTimer.Start();
                 ReportViewer viewer = (e.Argument as object[])[0] as ReportViewer;
-                this.OnLoadDataSources();
                 viewer.LocalReport.EnableExternalImages = true;
                 try
                 {
+                    // The data is read inside the try, so an error of it is shown and the report closes.
+                    this.OnLoadDataSources();
                     // OnSetRDLC is asked for a layout only when none is set. A subclass may set
                     // RDLCString earlier and skip it.
                     if (String.IsNullOrEmpty(this.RDLCString))
@@ -158,14 +161,8 @@ namespace WinSal
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Message.ToLower().Contains("visible=false"))
-                    {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare", "Fisierul se deschide deja in alta fereastra. Va rugam incercati din nou cu alt raport mai intai.");
-                    }
-                    else
-                    {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare", ex.InnerException ?? ex);
-                    }
+                    // Shown on the window's thread when the work ends (a window made on the worker stops Mono).
+                    eroareRaport = ex;
                 }
                 viewer.LocalReport.DisplayName = this.Text;
             }
@@ -192,6 +189,14 @@ namespace WinSal
             {
                 loading.ForceClose();
                 Application.DoEvents();
+                if (eroareRaport != null && eroareRaport.Message.ToLower().Contains("visible=false"))
+                {
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare", "Fisierul se deschide deja in alta fereastra. Va rugam incercati din nou cu alt raport mai intai.");
+                }
+                else if (eroareRaport != null)
+                {
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare", eroareRaport.InnerException ?? eroareRaport);
+                }
                 this.Close();
             }
         }

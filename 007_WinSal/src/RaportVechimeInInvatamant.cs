@@ -49,7 +49,7 @@ namespace WinSal
             StatePersonalManager manager = new StatePersonalManager();
             // OnReportLoadParameters reads IDStare from row 0 of this table, so it must hold at
             // least one row.
-            SourceMaster = manager.GetRaportVechime(WinSal.Classes.Globals.GetStatPersonal());
+            SourceMaster = manager.GetRaportHeader(WinSal.Classes.Globals.GetStatPersonal(), 0);
 
             PersonalReports.StatPersonalReportBuilder documenteManager = new PersonalReports.StatPersonalReportBuilder();
             SourceDetalii = 

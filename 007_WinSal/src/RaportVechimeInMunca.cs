@@ -51,7 +51,7 @@ namespace WinSal
             StatePersonalManager manager = new StatePersonalManager();
             // The master table must return at least one row, because OnReportLoadParameters reads
             // StatusPontaj from row 0.
-            SourceMaster = manager.GetRaportVechime(WinSal.Classes.Globals.GetStatPersonal());
+            SourceMaster = manager.GetRaportHeader(WinSal.Classes.Globals.GetStatPersonal(), 0);
 
             PersonalReports.StatPersonalReportBuilder manager1 = new PersonalReports.StatPersonalReportBuilder();
             // Detail rows are filtered by the state id and the ticked employment categories.

@@ -391,7 +391,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			StatePlataIncadrariSchema statePlataIncadrariSchema = new StatePlataIncadrariSchema();
 			// Joins persons to payment details for the given staffing period, restricted to detail
 			// type 3.
-			string availableDatasFromRaport = string.Format("\r\n\r\n                                            SELECT SUM(DISTINCT {0}) AS COUNTSURSE, SUM(DISTINCT {1}) AS COUNTTIPUNI, {2}\r\n                                            FROM {3} INNER JOIN {8} ON {8}.{4} = {3}.{5}\r\n                                            WHERE {3}.{6} = {7} AND {8}.{10} = {11}\r\n                                        ", new object[]
+			string availableDatasFromRaport = string.Format("\r\n\r\n                                            SELECT SUM(DISTINCT {8}.{0}) AS COUNTSURSE, SUM(DISTINCT {3}.{1}) AS COUNTTIPUNI, {2}\r\n                                            FROM {3} INNER JOIN {8} ON {8}.{4} = {3}.{5}\r\n                                            WHERE {3}.{6} = {7} AND {8}.{10} = {11}\r\n                                        ", new object[]
 			{
 				statePlataIncadrariSchema.IdNomSursaFinantare.ColumnName,
 				persoaneSchema.IdNomSursaFinantare.ColumnName,
@@ -409,7 +409,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			// The filter is appended after the WHERE clause, so it narrows the same person rows.
 			if (e.Count > 0)
 			{
-				availableDatasFromRaport += string.Format("AND ({0} IN ({1}))", persoaneSchema.IdNomSursaFinantare.ColumnName, text);
+				availableDatasFromRaport += string.Format("AND ({2}.{0} IN ({1}))", persoaneSchema.IdNomSursaFinantare.ColumnName, text, persoaneSchema.TableName);
 			}
 			DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			DataTable dataTable = dataAccess.ExecuteQuery(availableDatasFromRaport);

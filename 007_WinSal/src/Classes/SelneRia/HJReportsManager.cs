@@ -238,7 +238,7 @@ namespace SelneRia
         /// GetValoareTitluDistribuitEsalonat spreads it when the title is closed, so the
         /// instalments are the file's schedule rows. Quarter k of the schedule falls due in the
         /// month DataPunereInPlata + 3k months (the dates the file editor shows); a file with no
-        /// date of putting into payment has nothing due yet.
+        /// date of putting into payment (nor of communication) has nothing due yet.
         /// Restanta: instalments due before the month less the title paid (SumaTitlu) in months
         /// before it. Lunar: the instalments of the month, less any amount paid ahead. Total:
         /// Restanta + Lunar. DeRecuperat: all title payments beyond the title, as InchidePlati
@@ -260,9 +260,11 @@ namespace SelneRia
 
             int scadentInainte = 0;
             int scadentInLuna = 0;
-            if (dosar.NullableDataPunereInPlata.HasValue)
+            // Payment starts at the file's date, else at the ruling's communication (as the file editor reads it).
+            DateTime? dataPunere = dosar.NullableDataPunereInPlata ?? dosar.NullableDataComunicareSentinta;
+            if (dataPunere.HasValue)
             {
-                DateTime dataPunereInPlata = dosar.NullableDataPunereInPlata.Value;
+                DateTime dataPunereInPlata = dataPunere.Value;
                 foreach (KeyValuePair<int, Dictionary<int, int>> an in GetValoareTitluDistribuitEsalonat(valoareTitlu, esalonat))
                 {
                     foreach (KeyValuePair<int, int> trimestru in an.Value)

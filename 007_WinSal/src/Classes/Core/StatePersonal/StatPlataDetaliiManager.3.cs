@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<string> statementPredicates = new List<string>();
             if (idStatPlata.HasValue)
             {
-                statementPredicates.Add($"{_statePlataDetaliiSchema.IDStatPlata.ColumnName}={idStatPlata}");
+                statementPredicates.Add($"{DataAccessReader<StatPlataDetaliiRow>.PARENT_TABLE_ALIAS}.{_statePlataDetaliiSchema.IDStatPlata.ColumnName}={idStatPlata}");
                 statementPredicates.Add(persoane.Nume.ToSqlWhere(nume));
                 statementPredicates.Add(persoane.CNP.ToSqlWhere(cnp));
             }
@@ -106,7 +106,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // This LEFT join makes the incadrari columns available. The filter on TipIncadrare
             // then drops every detail row that has no matching incadrari row, so in effect the
             // join behaves as an INNER join.
-            TableSchemes.Global.JoinContainer joinContainer = new TableSchemes.Global.JoinContainer(stateInca.TableName, _statePlataDetaliiSchema.IDPersoana.ColumnName, stateInca.IDPersoana.ColumnName, "LEFT", "");
+            TableSchemes.Global.JoinContainer joinContainer = new TableSchemes.Global.JoinContainer(stateInca.TableName, _statePlataDetaliiSchema.IDPersoana.ColumnName, stateInca.IDPersoana.ColumnName, "LEFT", "incadrari");
             joinContainer.AddSelectColumn(stateInca.NumarOrePlataCuOra);
             joinContainer.AddSelectColumn(stateInca.NumarOrePlataCuOraMinoritati);
             joinContainer.AddSelectColumn(stateInca.TipIncadrare);
@@ -116,10 +116,11 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // These filters are added whether or not idStatPlata or persoanaGuid were given. With
             // neither given, the query returns every hourly-paid row in every statement.
-            statementPredicates.Add($"{stateInca.TableName}.{stateInca.TipIncadrare.ColumnName}=1");
+            // The joined table is named by its alias (the reader gives every table one).
+            statementPredicates.Add($"incadrari.{stateInca.TipIncadrare.ColumnName}=1");
             // The second filter keeps only persons whose two hourly counts add up to more than
             // zero. If either column is NULL, the sum is NULL and the row is dropped.
-            statementPredicates.Add($"{stateInca.NumarOrePlataCuOra.ColumnName} + {stateInca.NumarOrePlataCuOraMinoritati.ColumnName} > 0");
+            statementPredicates.Add($"incadrari.{stateInca.NumarOrePlataCuOra.ColumnName} + incadrari.{stateInca.NumarOrePlataCuOraMinoritati.ColumnName} > 0");
 
 
             TableSchemes.StatePersonal.StatePlataDetaliiUISchema _statPlataDetaliiSchema = new TableSchemes.StatePersonal.StatePlataDetaliiUISchema();

@@ -62,12 +62,28 @@ namespace WinSal.Classes.Core.StatePersonal
         }
 
         /// <summary>
-        /// The leave (CO) register of one pay statement for the chosen employment categories.
+        /// The leave (CO) register of one pay statement for the chosen employment categories: like the
+        /// reports above, the statement's main detail rows of those categories, each with the person,
+        /// its category and the leave days and leave allowance the row holds. No layout names the
+        /// register's columns, so each column is named by the member it holds.
         /// </summary>
         public DataTable SearchEvidentaCORaport(int idStat, List<int> categoriiAngajare)
         {
-            // its rule is in no file of the program (no query, builder or layout names the register's columns): an empty table.
-            return new DataTable();
+            DataTable table = new DataTable();
+            table.Columns.Add("IDPersoana", typeof(int));
+            table.Columns.Add("Nume", typeof(string));
+            table.Columns.Add("Prenume", typeof(string));
+            table.Columns.Add("NomCategorieAngajareValue", typeof(string));
+            table.Columns.Add("ZileConcediuOdihnaRealizat", typeof(decimal));
+            table.Columns.Add("ZileConcediuOdihnaEvSpecRealizat", typeof(decimal));
+            table.Columns.Add("IndemnizatieConcediuOdihna", typeof(decimal));
+            foreach (var x in this.SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala)
+                .Where(x => categoriiAngajare.Contains(x.IDNomCategorieAngajare.GetValueOrDefault())))
+            {
+                table.Rows.Add(x.IDPersoana, x.Nume, x.Prenume, x.NomCategorieAngajareValue, x.ZileConcediuOdihnaRealizat.GetValueOrDefault(),
+                    x.ZileConcediuOdihnaEvSpecRealizat.GetValueOrDefault(), x.IndemnizatieConcediuOdihna.GetValueOrDefault());
+            }
+            return table;
         }
     }
 }

@@ -128,6 +128,31 @@ order by ii.numeneot", row.IdStatPersonal, row.CodScoala, row.Stare, row.LunaAn.
            return dAcces.ExecuteQuery(query);
         }
 
+        /// <summary>
+        /// The staff reports' header: the statement's month, school and current version's state
+        /// under the names each report reads. The three header reads above are another product's
+        /// SQL (tables IMPStatePers, Personal, IMPChild, ANSVechimeInValuta), which this file does
+        /// not hold; the reports read this one.
+        /// </summary>
+        public DataTable GetRaportHeader(Compute.StatePersonalRow row, int sursaFinantare)
+        {
+            StatePersonalVersiuneSchema versiune = new StatePersonalVersiuneSchema();
+            string query = string.Format(@"SELECT sp.{0} AS StatId, sp.{1}, sp.{2}, v.{3}, v.{4}, v.{4} AS Status, v.{4} AS StatusPontaj, v.{4} AS IDStare,
+@sursa AS SursaFinantareId, 0 AS IsBursieri, 0 AS FliateDecon
+FROM {5} sp INNER JOIN {6} v ON v.{7} = sp.{8} AND v.{9} = sp.{10} WHERE sp.{8} = @id",
+                m_schema.ObjectGuid.ColumnName, m_schema.LunaAn.ColumnName, m_schema.CodScoala.ColumnName, versiune.DataCreare.ColumnName,
+                versiune.Stare.ColumnName, m_schema.TableName, versiune.TableName, versiune.IDStatPersonal.ColumnName,
+                m_schema.IdStatPersonal.ColumnName, versiune.Versiune.ColumnName, m_schema.VersiuneCurenta.ColumnName);
+            ISqlWrapper wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
+            DataTable table = new DataTable();
+            using (IDataReader reader = wrapper.SelectQuery(query, new Dictionary<string, object> { { "@sursa", sursaFinantare }, { "@id", row.IdStatPersonal } }))
+            {
+                table.Load(reader);
+            }
+            wrapper.TryCloseConnection();
+            return table;
+        }
+
         public DataTable GetRaportAdeverintaCM(int idStat, string contPlatitor)
         {
             StatePersonalSchema sp = new StatePersonalSchema();

@@ -51,11 +51,12 @@ namespace WinSal.Forms.HJ.PresentationLogic
     internal static class StatisticCalc
     {
         /// <summary>
-        /// Its rule is in no file of the program (lost): no arrears, so nothing is shown.
+        /// What the title still owes after the payments made (the caller shows it, when positive, as
+        /// due in the month after the last payment).
         /// </summary>
         public static decimal CalculeazaValoareRestanta(decimal valoareTitlu, decimal valoarePlatita, System.DateTime primaPerioada, System.DateTime ultimaPlata)
         {
-            return 0;
+            return valoareTitlu - valoarePlatita;
         }
     }
 }

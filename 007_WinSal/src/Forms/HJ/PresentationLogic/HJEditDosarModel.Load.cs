@@ -125,37 +125,39 @@ namespace WinSal.Forms.HJ.PresentationLogic
         }
 
         /// <summary>
-        /// Its rule (the payment start date derived from the communication date) is in no file of the
-        /// program (lost): the stored date is kept.
+        /// The date payment starts: the one stored on the file, else the ruling's communication date
+        /// (the payments and the schedule need one; LockDosar derives it from that date).
         /// </summary>
         private DateTime? GetDataPunereInPlata(DateTime? dataComunicareSentinta)
         {
-            return _dosar.NullableDataPunereInPlata;
+            return _dosar.NullableDataPunereInPlata ?? dataComunicareSentinta;
         }
 
         /// <summary>
-        /// Its rule is in no file of the program (lost): the schedule grid's rows carry no colour.
+        /// No file names the colours, and the grid models have no row colouring: the schedule grid's
+        /// rows keep the grid's own colours.
         /// </summary>
         private void SetColorFilters(EsalonarePlatiRowType rowTypes)
         {
         }
 
         /// <summary>
-        /// Its rule is in no file of the program (lost), like SetColorFilters.
+        /// No colouring to clear (see SetColorFilters).
         /// </summary>
         private void ClearColorFilter(EsalonarePlatiRowType rowTypes)
         {
         }
 
         /// <summary>
-        /// Its rule is in no file of the program (lost).
+        /// Its rule is in no file of the program, and nothing reaches it (EH_Recalculare is bound to nothing).
         /// </summary>
         private void Recalculeaza(bool recalculare)
         {
         }
 
         /// <summary>
-        /// Its rule is in no file of the program (lost): no warning.
+        /// Its rule is in no file of the program, and nothing reaches it (EsteAleatoriuMaiMareDe80LaSuta
+        /// is called by nothing): no warning.
         /// </summary>
         private string VerificaAleatoriuMaiMareDe80LaSuta()
         {
@@ -163,7 +165,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
         }
 
         /// <summary>
-        /// Its rule is in no file of the program (lost): no warning.
+        /// As VerificaAleatoriuMaiMareDe80LaSuta: no warning.
         /// </summary>
         private string VerificaAleatoriuMaiMareDe80LaSutaEuro()
         {

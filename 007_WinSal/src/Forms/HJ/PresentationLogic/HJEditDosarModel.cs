@@ -338,7 +338,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             DataComunicareSentinta.Value = _dosar.NullableDataComunicareSentinta;
             DataPunereInPlata.Value = _dosar.NullableDataPunereInPlata;
             // This overwrites the value set on the line above with the one derived from the
-            // communication date (that rule is lost: GetDataPunereInPlata keeps the stored date).
+            // communication date (GetDataPunereInPlata: the stored date, else the communication date).
             DataPunereInPlata.Value = GetDataPunereInPlata(_dosar.NullableDataComunicareSentinta);
             var tipPlata = TipPlata.DataSource.FirstOrDefault(t => t.Id == _dosar.IDTipPlata);
             if (tipPlata == null)

@@ -280,7 +280,7 @@ namespace Compute.Operatii.BD.StatePersonal {
 
             // Expr is the total seniority in whole months, years*12 + months. For example, 5 years
             // and 3 months give 63. The days are returned separately and are not counted in Expr.
-            string Columns = string.Format("Persoane.{0}, Persoane.{1}, Persoane.{2}, Persoane.{3}, Persoane.{4}, Persoane.{5}, NGr.{6}, Persoane.{7}, Persoane.{8}, Persoane.{9}, (Persoane.{7}*12 + Persoane.{8}) as {10}, NomCategorieAngajare.{11}, NSVM.{12}",
+            string Columns = string.Format("Persoane.{0}, Persoane.{1}, Persoane.{2}, Persoane.{3}, Persoane.{4}, Persoane.{5}, NGr.{6}, Persoane.{7}, Persoane.{8}, Persoane.{9}, (Persoane.{7}*12 + Persoane.{8}) as {10}, NomCategorieAngajare.{11}, NSVM.{12}, CASE WHEN Persoane.{4} = 3 THEN NGr.{6} ELSE Persoane.{5} END AS Spor",
                 Persoane.IDPersoana.ColumnName,
                 Persoane.Nume.ColumnName,
                 Persoane.Prenume.ColumnName,
@@ -295,7 +295,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                 NomCategorieAngajare.NomCategorieAngajareValue.ColumnName,
                 NomSporVechimeInMunca.NumarAni.ColumnName);
 
-            string Tables = string.Format("{0} LEFT OUTER JOIN {1} ON {1}.{2} = Persoane.{3} LEFT OUTER JOIN {4} NSVM ON NSVM.{5} = Persoane.{6} " + " LEFT OUTER JOIN {7} NGr ON Persoane.{9} = NGr.{8} ",
+            string Tables = string.Format("{0} Persoane LEFT OUTER JOIN {1} ON {1}.{2} = Persoane.{3} LEFT OUTER JOIN {4} NSVM ON NSVM.{5} = Persoane.{6} " + " LEFT OUTER JOIN {7} NGr ON Persoane.{9} = NGr.{8} ",
                 Persoane.TableName,
                 NomCategorieAngajare.TableName,
                 NomCategorieAngajare.IDNomCategorieAngajare.ColumnName,
@@ -343,8 +343,9 @@ namespace Compute.Operatii.BD.StatePersonal {
                 p.OrdineAfisareStat = int.Parse(dr[Persoane.OrdineAfisareStat.ColumnName].ToString());
                 p.IDNomCategorieAngajare = int.Parse(dr[Persoane.IDNomCategorieAngajare.ColumnName].ToString());
                 p.NomCategorieAngajareValue = dr[NomCategorieAngajare.NomCategorieAngajareValue.ColumnName].ToString();
-                // The current increment is read from the result column named "Spor". Cuvenit is
-                // always left empty by this method.
+                // The current increment is read from the result column named "Spor": the step's name
+                // for category 3 (compared with the steps), the bonus for the others (compared with
+                // the bonus nomenclature). Cuvenit is always left empty by this method.
                 p.Curent = dr["Spor"].ToString();
                 p.Cuvenit = string.Empty;
                 // A database null turns into an empty string through ToString and is read as 0
@@ -365,7 +366,8 @@ namespace Compute.Operatii.BD.StatePersonal {
             NomVechimeInvatamantSchema NomVechimeInvatamant = new NomVechimeInvatamantSchema();
             // The Expr column here holds the teaching seniority in months, years*12 + months. For
             // example, 2 years and 7 months give 31.
-            string Columns = string.Format("Persoane.{0}, Persoane.{1}, Persoane.{2}, Persoane.{3},Persoane.{4}, Persoane.{5}, Persoane.{6}, Persoane.{7}, (Persoane.{5}*12+Persoane.{6}) as {8}, NomCategorieAngajare.{9}, NomVechimeInvatamant.{10}, NomVechimeInvatamant.{11}, NomVechimeInvatamant.{12}, Persoane.{13}",
+            // Spor is the person's current step, compared with the step nomenclature's values.
+            string Columns = string.Format("Persoane.{0}, Persoane.{1}, Persoane.{2}, Persoane.{3},Persoane.{4}, Persoane.{5}, Persoane.{6}, Persoane.{7}, (Persoane.{5}*12+Persoane.{6}) as {8}, NomCategorieAngajare.{9}, NomVechimeInvatamant.{10}, NomVechimeInvatamant.{11}, NomVechimeInvatamant.{12}, NomVechimeInvatamant.{10} AS {13}",
                 Persoane.IDPersoana.ColumnName,
                 Persoane.Nume.ColumnName,
                 Persoane.Prenume.ColumnName,
@@ -384,7 +386,7 @@ namespace Compute.Operatii.BD.StatePersonal {
             // This ternary must follow the same version bounds, 71 and 84, as the lookup in
             // GetPersoaneStatPersonal. It picks which person column is joined to
             // NomVechimeInvatamant.
-            string Tables = string.Format(" {0} LEFT OUTER JOIN {1} ON {1}.{2} = Persoane.{3} LEFT OUTER JOIN {4} ON {4}.{5} = Persoane.{6} ",
+            string Tables = string.Format(" {0} Persoane LEFT OUTER JOIN {1} ON {1}.{2} = Persoane.{3} LEFT OUTER JOIN {4} ON {4}.{5} = Persoane.{6} ",
                 Persoane.TableName,
                 NomCategorieAngajare.TableName,
                 NomCategorieAngajare.IDNomCategorieAngajare.ColumnName,
@@ -475,7 +477,7 @@ namespace Compute.Operatii.BD.StatePersonal {
             // dependants that have no copied row or no insured type, but the filter on
             // PersoaneIntretinereCopiat below then keeps only rows that do have a matching copied
             // row.
-            string Tables = string.Format("{0} INNER JOIN {1} ON {1}.{2} = {0}.{3} LEFT OUTER JOIN {4} ON {4}.{5} = {0}.{6} LEFT OUTER JOIN {7} ON {7}.{8} = {0}.{9} ",
+            string Tables = string.Format("{0} INNER JOIN {1} Persoane ON Persoane.{2} = {0}.{3} LEFT OUTER JOIN {4} ON {4}.{5} = {0}.{6} LEFT OUTER JOIN {7} ON {7}.{8} = {0}.{9} ",
                 PersoaneIntretinere.TableName,
                 Persoane.TableName,
                 Persoane.IDPersoana.ColumnName,
