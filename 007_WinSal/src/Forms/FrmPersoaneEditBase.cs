@@ -89,6 +89,33 @@ namespace WinSal.Forms
             }
         }
 
+        /// <summary>
+        /// A tab that changed what the person is computed from (e.g. a medical certificate saved)
+        /// asks through its RecalculareValoriEventHandler: the manager recomputes the person and,
+        /// when the tab asks it, saves it.
+        /// </summary>
+        private void tab_RecalculareValori(object sender, EventArgs e)
+        {
+            RecalculareValoriEventArgs args = e as RecalculareValoriEventArgs ?? new RecalculareValoriEventArgs();
+            try
+            {
+                if (args.Recalculeaza)
+                {
+                    manager.Compute(args);
+                }
+                bool cancel;
+                if (args.SaveAfterRecalculare)
+                {
+                    manager.Save(out cancel);
+                }
+            }
+            catch (Exception ex)
+            {
+                WinSalUtils.Util.LogMessage(ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Text, ex);
+            }
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
@@ -123,6 +150,13 @@ namespace WinSal.Forms
                 catch (Exception ex)
                 {
                     ArataEroare(ex);
+                }
+
+                // Asked only once the tabs are filled, so filling them asks nothing.
+                System.Reflection.EventInfo recalculare = personControl.GetType().GetEvent("RecalculareValoriEventHandler");
+                if (recalculare != null && recalculare.EventHandlerType == typeof(EventHandler))
+                {
+                    recalculare.AddEventHandler(personControl, new EventHandler(tab_RecalculareValori));
                 }
             }
             btnSalveaza.Enabled = !EsteDoarCitire;

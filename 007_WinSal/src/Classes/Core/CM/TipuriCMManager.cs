@@ -95,12 +95,12 @@ namespace WinSal.Classes.Core.CM
 
             if (lunaAn != null)
             {
-                // Dates are compared in yyyyMMdd form, for example 20240315, so ordering by number
-                // matches ordering by date.
+                // The types valid on that day: started by it (no start, 19000101, is always) and not
+                // ended before it (no end, 21000101, is never). Dates are 'yyyyMMdd' literals, e.g. '20240315'.
                 string lunaAnString = lunaAn.Value.ToString("yyyyMMdd");
 
-                wh.Add(" AND " + table.ValabilDeLa.ColumnName + "<=" + lunaAnString + " AND " + table.ValabilDeLa.ColumnName + " <> 19000101");
-                wh.Add(" AND " + table.ValabilPanaLa.ColumnName + "<=" + lunaAnString + " AND " + table.ValabilPanaLa.ColumnName + " <> 21000101");
+                wh.Add(" AND ISNULL(" + table.ValabilDeLa.ColumnName + ", '19000101') <= '" + lunaAnString + "'");
+                wh.Add(" AND ISNULL(" + table.ValabilPanaLa.ColumnName + ", '21000101') >= '" + lunaAnString + "'");
             }
 
             wh.Add(" ORDER BY CodIndemnizatie,Denumire ");
@@ -140,8 +140,9 @@ namespace WinSal.Classes.Core.CM
             {
                 string myCompanyDateString = myCompanyDate.Value.ToString("yyyyMMdd");
 
-                whereZone += " AND " + table.ValabilDeLa.ColumnName + "<=" + myCompanyDateString + " AND " + table.ValabilDeLa.ColumnName + " <> 19000101";
-                whereZone += " AND " + table.ValabilPanaLa.ColumnName + "<=" + myCompanyDateString + " AND " + table.ValabilPanaLa.ColumnName + " <> 21000101";
+                // Valid in the month, as Search(codIndemnizatie, skipId, isActive, lunaAn) reads it.
+                whereZone += " AND ISNULL(" + table.ValabilDeLa.ColumnName + ", '19000101') <= '" + myCompanyDateString + "'";
+                whereZone += " AND ISNULL(" + table.ValabilPanaLa.ColumnName + ", '21000101') >= '" + myCompanyDateString + "'";
             }
            
             return dr.Search(table, table.CodMedicalLegislatie, table.Denumire, table.CodMedicalLegislatie, table.CodMedicalLegislatie.ColumnName, whereZone);

@@ -297,15 +297,15 @@ namespace WinSal.Classes.Core.CertificateMedicale
 
             List<string> sqlWhere = new List<string>();
 
-            if (persoanaId != null)
+            // Each condition starts with " AND ", so the reader is expected to join them onto a
+            // base condition. An id of -1 (CheckLoadCertificatAnterior) filters nothing.
+            if (persoanaId != null && persoanaId.Value >= 0)
             {
-                // Each condition starts with " AND ", so the reader is expected to join them onto
-                // a base condition.
                 sqlWhere.Add(" AND " + _certMedSchema.PersoanaId.ColumnName
                     + "=" + persoanaId.Value);
             }
 
-            if (statPlataId != null)
+            if (statPlataId != null && statPlataId.Value >= 0)
             {
                 sqlWhere.Add(" AND " + _certMedSchema.StatPlataId.ColumnName
                     + "=" + statPlataId.Value);
@@ -313,32 +313,32 @@ namespace WinSal.Classes.Core.CertificateMedicale
 
             if (persoanaGuid != null)
             {
-                sqlWhere.Add(" AND " + _certMedSchema.PersoanaGuid.ColumnName
+                // The person join has a PersoanaGuid too: the certificate's is named by its alias.
+                sqlWhere.Add(" AND " + DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>.PARENT_TABLE_ALIAS + "." + _certMedSchema.PersoanaGuid.ColumnName
                     + "='" + persoanaGuid.Value + "'");
             }
 
-            // The date filters are equality matches, not ranges. Search(period) therefore returns
-            // only certificates that start exactly on StartDate and end exactly on EndDate. Dates
-            // are formatted with the invariant culture so the SQL text does not depend on the
-            // user's locale.
+            // The certificates within the period: starting on or after dataDeLa, ending on or
+            // before dataPanaLa (the tab's month, the look-back of a continuation). Dates are
+            // written as the schema's date convertor writes them, whatever the user's locale.
             if (dataDeLa != null)
             {
                 sqlWhere.Add(" AND " + _certMedSchema.PerioadaDeLa.ColumnName
-                    + " = '" + dataDeLa.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                    + " >= '" + dataDeLa.Value.ToString("yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)
                     +"'");
             }
 
             if (dataPanaLa != null)
             {
                 sqlWhere.Add(" AND " + _certMedSchema.PerioadaPanaLa.ColumnName
-                    + " = '" + dataPanaLa.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                    + " <= '" + dataPanaLa.Value.ToString("yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)
                     + "'");
             }
 
             if (exceptId != null)
             {
                 sqlWhere.Add(" AND " + _certMedSchema.IdCertificat.ColumnName
-                    + "<>" + exceptId.Value + ";");
+                    + "<>" + exceptId.Value);
             }
 
             List<WinSal.Classes.DataMapper.Global.DBColumn> orderBy =

@@ -109,12 +109,12 @@ namespace WinSal.Classes.DataMapper.CertificateMedicale
         }
 
         /// <summary>
-        /// Returns a blank CertificateMedicaleRow for the mapper to fill. It must create the same
-        /// type that RowType reports, or rows built here will not match the declared row type.
+        /// Returns a blank certificate row for the mapper to fill: the Compute row its readers and
+        /// writers (CertificateMedicaleManager) use. It must create the same type that RowType reports.
         /// </summary>
         public object NewRow()
         {
-            return new CertificateMedicaleRow();
+            return new Compute.Row.StatPlata.CertificateMedicaleRow();
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace WinSal.Classes.DataMapper.CertificateMedicale
         {
             get
             {
-                return typeof(CertificateMedicaleRow);
+                return typeof(Compute.Row.StatPlata.CertificateMedicaleRow);
             }
         }
 

@@ -23,7 +23,8 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
         /// </summary>
         private enum IdNomTipAngajare
         {
-            // Lost: no file gives the id of the pensioner contract kind; the ids are IDENTITY from 1, so 0 is none.
+            // This version's contract kinds are working-hour kinds (NomTipContractManager.TipContractToOre: id 1 is
+            // 8 hours, id n is n-1 hours); none is a pensioner's, so 0, an id no row has, matches none.
             Pensionar = 0
         }
 
@@ -46,6 +47,8 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             : base(masterEditManager.StatPersonalId, masterEditManager.LunaAn, masterEditManager.CInfo)
         {
             this.masterEditManager = masterEditManager;
+            // Init keeps the certificate's two load-time hashes here.
+            InitialHashContainer = new PersonEditHashContainer();
         }
 
         #endregion

@@ -36,16 +36,17 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
       DecOrdonanta346_ZileFAAMBP.AddLogic(m => m.Enabled, ConditiaBEnabled, CboCodIndemnizatie);
       DecOrdonanta158_ZileFNUASS.AddLogic(m => m.Enabled, ConditiaAEnabled, CboCodIndemnizatie);
       DecOrdonanta346_FondSalarii.AddLogic(m => m.Enabled, ConditiaBEnabled, CboCodIndemnizatie);
-      // The model's working-day count is recomputed from any of the four ordinance day/fund
-      // editors.
-      this.AddModelLogic(m => m.NumarZileLucratoare, () => NumarZileLucratoare, DecOrdonanta158_ZileFNUASS, DecOrdonanta158_FondSalarii, DecOrdonanta346_ZileFAAMBP, DecOrdonanta346_FondSalarii);
+      // The model's working-day count (the ordinance group's caption) is recomputed from any of
+      // the four ordinance day/fund editors.
+      this.AddModelLogic(m => m.NumarZileLucratoare, GetLabelNumarZileLucratoare, DecOrdonanta158_ZileFNUASS, DecOrdonanta158_FondSalarii, DecOrdonanta346_ZileFAAMBP, DecOrdonanta346_FondSalarii);
 
       TxtCNPCopil.AddLogic(m => m.Enabled, CNPCopilEnabled, CboCodIndemnizatie);
       TxtCNPCopil.AddLogic(m => m.Text, CNPCopilText, CboCodIndemnizatie);
       BtnRecalculCM.Click += (_, __) => OperatiiRecalcul();
       BtnRecalculZileCM.Click += (_, __) => OperatiuneRecalculZile();
       BtnRecalculDifCM.Click += (_, __) => OperatiiRecalcul(true);
-      this.AddModelLogic(m => m.ZonaCertificatInitialEnabled, () => ZonaCertificatInitialEnabled, RGTipCertificat);
+      // The initial-certificate zone is editable for a continuation.
+      this.AddModelLogic(m => m.ZonaCertificatInitialEnabled, EsteCMContinuare, RGTipCertificat);
       // The initial and previous series/number fields are refilled whenever the certificate type
       // or reference period changes. Their enabled state, set below, depends on the same two
       // editors.

@@ -317,11 +317,12 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
     using Compute;
     using Compute.Row.StatPlata;
     using WinSal.Classes.Core.PresentationModel.Models;
+    using WinSal.Classes.DataMapper.Nomenclatures.Row;
 
     /// <summary>
-    /// Members the other pieces call and no piece declares, written from their callers.
-    /// Where the value or the rule is in no file of this version, the member holds a neutral value or does
-    /// nothing, as its one-line comment says.
+    /// Members the other pieces call and no piece declares, written from their callers and the files beside
+    /// them. Where no file of this version determines a value or a rule, the member holds a neutral value or
+    /// does nothing, as its one-line comment says.
     /// </summary>
     public partial class PersoaneDetaliiCMModel
     {
@@ -330,20 +331,26 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private static class CodIndemnizatie
         {
-            // Lost: no file holds these codes (TipuriCM rows come from the data, not from Template.sql or an updater). "\0" equals no code and no code contains it, so no rule for them fires. null is not used because an unset code is null, and "" because every code contains it.
+            // The expert's approval number is always required for it: FrmDetaliiConcediuMedical asks it for "10".
+            public const string Salariu75 = "10";
+            // The ordinary-illness code ("CM boala comuna", the 55/65/75 % bands from 1 August 2025): the code
+            // CertificateMedicaleEditManager names for illness certificates and TipuriCMManager dates by the same cutoff.
+            public const string INDEMNIZATIE_PES_18_ICCMI = "01";
+            // No file gives these codes (the TipuriCM rows come from the online or file update; the model's own
+            // copies of the rules compare hidden strings). "\0" equals no code and no code contains it, so no rule
+            // for them fires. null is not used because an unset code is null, and "" because every code contains it.
             public const string Ingrijiere = "\0";
             public const string Sarcina = "\0";
-            public const string Salariu75 = "\0";
+            public const string INDEMNIZATIE_PES_18_BOLILE_URG = "\0";
+            public const string INDEMNIZATIE_HG_MT_9 = "\0";
+            public const string INDEMNIZATIE_PES_18_61 = "\0";
+            // Read only by enableCertPrezentat and enableAvizPsihiatric, which nothing calls; no file gives them.
             public const string IncapacitateTemMuncaCAM075 = "\0";
             public const string CrizaCAM070 = "\0";
             public const string IntoxicatieAlcoolica = "\0";
             public const string AccidentatLaLocDeMunca = "\0";
             public const string BoalaProfesionala = "\0";
             public const string STAS = "\0";
-            public const string INDEMNIZATIE_PES_18_BOLILE_URG = "\0";
-            public const string INDEMNIZATIE_PES_18_ICCMI = "\0";
-            public const string INDEMNIZATIE_HG_MT_9 = "\0";
-            public const string INDEMNIZATIE_PES_18_61 = "\0";
         }
 
         /// <summary>
@@ -351,28 +358,30 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private static class CodIndemnizatieContagioasa
         {
-            // Lost: no file holds this code; "\0" equals no code (as above).
+            // No file gives this code (NomCmTipBoli rows come from the update); "\0" equals no code (as above).
             public const string Pneumopaty = "\0";
         }
 
         /// <summary>
-        /// Certificate kinds (TipuriCMRow.TipCM).
+        /// Certificate kinds (TipuriCMRow.TipCM), the two funds of IstoricCMManager.TipIstoricCM.
         /// </summary>
         private static class TipCM
         {
-            // Lost: no file names the TipCM values; 0 is no TipuriCM kind (this version's code reads 1 and 2).
-            public const int TN = 0;
-            public const int TL = 0;
+            // FNUASS: its days are the ordinance 158 fields (CalcZileLucratoare, CertificateMedicaleEditManager's limits).
+            public const int TN = 1;
+            // FAAMBP: the ordinance 346 fields.
+            public const int TL = 2;
         }
 
         /// <summary>
-        /// Disease kinds (NomCmTipBoliRow.NomCmTipBoliType).
+        /// Disease kinds (NomCmTipBoliRow.NomCmTipBoliType), as NomCmTipBoliManager.TibBoalaEnum numbers them.
         /// </summary>
         private static class NomCmTipBoliType
         {
-            // Lost: no file names the NomCmTipBoliType values (Template.sql has the column only); 0 is no kind, so nothing is left out.
+            // TibBoalaEnum knows only kinds 1 (infecto-contagious) and 2 (medico-surgical urgencies); no file numbers
+            // the kind never offered, so 0, a kind no row of the two has, leaves nothing out.
             public const int CIMCA = 0;
-            public const int CCM = 0;
+            public const int CCM = (int)NomCmTipBoliManager.TibBoalaEnum.UrgenteMedicoChirurgicale;
         }
 
         /// <summary>
@@ -380,8 +389,9 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private static class ConstPontajDispozitie
         {
-            // Lost: no file gives the month order 158 takes effect; the largest date leaves its rule off.
-            public static readonly System.DateTime DATA_ACTIVARII_DISPOZITIEI_158 = System.DateTime.MaxValue;
+            // The month the banded percentages (order 158) start: August 2025, the cutoff the same rule applies to
+            // the certificate's start and TipuriCMManager to the percentage it keeps.
+            public static readonly System.DateTime DATA_ACTIVARII_DISPOZITIEI_158 = new System.DateTime(2025, 8, 1);
         }
 
         /// <summary>
@@ -389,38 +399,42 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private enum NomTipContract
         {
-            // Lost: no file gives the id of the collaborator contract kind; the ids are IDENTITY from 1, so 0 is none.
+            // This version's contract kinds are working-hour kinds (NomTipContractManager.TipContractToOre: id 1 is
+            // 8 hours, id n is n-1 hours); none is a collaborator contract, so 0, an id no row has, matches none.
             Colaborator = 0
         }
 
-        // Lost: the pattern for a valid certificate number is in no file; the empty pattern rejects nothing.
-        private const string NumarValid = "";
+        // A certificate number is made of digits, not all zeros (the series takes the letters, OnEditorPropertyChanging;
+        // CertificateMedicaleEditManager takes "0" for no number).
+        private const string NumarValid = "^[0-9]*[1-9][0-9]*$";
 
-        // Lost: nothing of this version sets the base salary shown by txtSumaZilePentru.
+        // Read only by txtSumaZilePentru, which nothing calls; nothing of this version sets it.
         private decimal baseSalary;
 
-        // Lost: nothing of this version marks a certificate as a copy, so every certificate is saved as itself.
+        // Nothing of this version marks a certificate as a copy, so every certificate is saved as itself.
         private bool isCopyCM;
 
-        // Lost: nothing of this version fills the certificates of the selected date (the select-certificate panel has no counterpart).
+        // Read only by the select-certificate handlers, which nothing wires (the panel has no counterpart in this version).
         private List<CertificateMedicaleRow> allCertMediceForSelectedDate = new List<CertificateMedicaleRow>();
 
         /// <summary>
-        /// Nomenclature/data version the newer rules are gated on (callers compare it with 199, 219, 220).
+        /// The version of the medical-leave types nomenclature (TipuriCM) the file holds, which the online or
+        /// file update records (WebServiceClient.SaveNomenclatorVersion); the rules of the newer types are gated
+        /// on it (callers compare it with 199, 219, 220). A file that never got the types has none: 0.
         /// </summary>
         private static int VersiuneDate()
         {
-            // Lost: this version keeps no such number; 0 leaves the gated rules off.
-            return 0;
+            VersiuniNomenclatoareRow versiune = new VersiuniNomenclatoareManager().Search((int)WinSal.wsSalarii.Nomenclatoare.TipuriCM, null);
+            return versiune == null ? 0 : versiune.Versiune;
         }
 
         /// <summary>
-        /// Whether a holiday row belongs to the salary calendar.
+        /// Whether a holiday row belongs to the salary calendar: NomCalendarZileLibere holds only the public
+        /// holidays that the working days are counted from (the school holidays are NomCalendarZileVacanta).
         /// </summary>
         private static bool EsteCalendarSalarial(NomCalendarZileLibereRow ziLibera)
         {
-            // Lost: NomCalendarZileLibereRow has no such flag in this version; no row is taken as one.
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -428,60 +442,80 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private bool aditionalVerifieForSave()
         {
-            // Lost: the rule is in no file; true asks nothing.
+            // No certificate of this version carries a signature (CertificateMedicaleRow has no such field), so none asks.
             return true;
         }
 
         private void HasConfirmedPresedintee(bool confirmed)
         {
-            // The rule for the answer is in no file (the caller says saving continues regardless).
+            // Reached only when aditionalVerifieForSave asks, which it never does in this version (the caller saves regardless).
         }
 
         private void IncarcaSelectCertificat(List<CertificateMedicaleRow> certificate)
         {
-            // The rule is in no file (the select-certificate panel has no counterpart in this version).
+            // Called only by the select-certificate handlers, which nothing wires (no counterpart in this version).
         }
 
         private void ExecutaSelectCertificat(List<CertificateMedicaleRow> certificate)
         {
-            // The rule is in no file (the select-certificate panel has no counterpart in this version).
+            // Called only by the select-certificate handlers, which nothing wires (no counterpart in this version).
         }
 
+        /// <summary>
+        /// The fields that follow a chosen code: for a continuation, the earlier certificates it may continue,
+        /// whose look-back depends on the code (CheckLoadCertificatAnterior, which ends in InitializeEditing).
+        /// The days, the percentage and the amounts follow in Recalculate.
+        /// </summary>
         private void PopulateFields(TipuriCMRow tipCM)
         {
-            // The rule is in no file (changedComponent calls it after the percentage for a chosen code).
+            if (EsteCMContinuare())
+            {
+                CheckLoadCertificatAnterior();
+            }
+            else
+            {
+                InitializeEditing();
+            }
         }
 
+        /// <summary>
+        /// The initial-certificate zone is editable for a continuation only (as FrmDetaliiConcediuMedical's group).
+        /// </summary>
         private void InitializeEditing()
         {
-            // The rule is in no file (changedComponent/CheckLoadCertificatAnterior call it with no code chosen).
+            ZonaCertificatInitialEnabled = EsteCMContinuare();
         }
 
         private void WUL8FKNRbGE()
         {
-            // The rule is in no file (ProcentIndemnizatieDiferite calls it before looking up the first certificate of the series).
+            // No file shows a step between the differences and the series' first certificate; nothing is done.
         }
 
         private void XRb8Ff9pGcB()
         {
-            // The rule is in no file (OnDateModificate calls it).
+            // Called only by OnDateModificate, which nothing calls.
         }
 
+        /// <summary>
+        /// The ordinance 158 days (salary fund, FNUASS) are entered for a FNUASS code only (as FrmDetaliiConcediuMedical's
+        /// fields); with no code, none is.
+        /// </summary>
         private bool Grt8FVVolLb()
         {
-            // Lost: the rule is in no file; true locks no editor.
-            return true;
+            return CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.TipCM == TipCM.TN;
         }
 
+        /// <summary>
+        /// The ordinance 346 days (salary fund, FAAMBP) are entered for any other code.
+        /// </summary>
         private bool BUI8FNCxeyY()
         {
-            // Lost: the rule is in no file; true locks no editor.
-            return true;
+            return CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.TipCM != TipCM.TN;
         }
 
         private string pAI8F3ZEfQs()
         {
-            // Lost: the rule is in no file.
+            // Called only by ObtineTextCalculat, which nothing calls.
             return string.Empty;
         }
 
