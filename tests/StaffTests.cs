@@ -10,10 +10,6 @@ using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls;
 using WinSal.Forms;
-using WinSal.Classes.Core;
-using WinSal.Classes.Core.MultiSDF;
-using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSalUtils;
 using Xunit;
 
 namespace WinSal.Tests
@@ -23,11 +19,7 @@ namespace WinSal.Tests
     // makes it (in work, so the tab lets persons be added), shows the tab as the main window does
     // (DataBind, then UpdateControls) and clicks its buttons; the windows they open are answered
     // by a timer. The month is deleted afterwards as "Şterge luna" does, which leaves the school
-    // file as the fixture made it.
-    // The person editor's save and the delete end in the pay lines (StatePlataDetaliiSchema, issue
-    // 21), and the employment tab's lists stop on the non-didactic grid's join (issue 28): the tests
-    // of those jobs are skipped until both land. The nomenclature rows the editor reads are in a
-    // new school's file only with issue 22; NomenclatureStandIn inserts the few the tests need.
+    // file as the fixture made it. The editor's lists read the nomenclature rows of the file.
     [Collection("Declarations")]
     public sealed class StaffTests : IDisposable
     {
@@ -147,7 +139,7 @@ namespace WinSal.Tests
             Assert.Equal(2, new PersoaneManager().Search(month.IdStatPersonal).Count);
         }
 
-        [Fact(Skip = "StergereStagiu reads the pay lines (StatePlataDetaliiSchema, issue 21) and the user forms, whose row maps columns (Categoria, Procent...) that Edusal_UserFormsTotal lacks")]
+        [Fact]
         public void DeletingRemovesAPersonAddedThisMonthThroughItsButton()
         {
             int nou = Person("Popa", "Andrei", "1790202400022", 1);
@@ -176,8 +168,7 @@ namespace WinSal.Tests
             Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains("EDSD_0274"), dialogs.Report());
 
             // A month already sent asks first about the new version, then about the person;
-            // "Nu" to the second leaves the person. ("Da" to both is not run: the delete itself
-            // cannot finish here, README.)
+            // "Nu" to the second leaves the person.
             dialogs.Messages.Clear();
             month.Stare = (int)WinSalUtils.Util.StatusStat.Trimis;
             Grid().CurrentCell = Grid().Rows.Cast<DataGridViewRow>().Single(r => Id(r) == nou).Cells[0];
@@ -203,10 +194,9 @@ namespace WinSal.Tests
             Assert.True(saveEnabled == false, dialogs.Report());
         }
 
-        [Fact(Skip = "the save ends in the pay lines (StatePlataDetaliiSchema, issue 21); the employment tab's lists stop on the non-didactic grid's join (issue 28)")]
+        [Fact]
         public void APersonIsAddedAndEditedThroughTheEditor()
         {
-            NomenclatureStandIn();
             dialogs.On<FrmPersoaneEditStatPersonal>(form =>
             {
                 Control persoana = Tab(form, 0);
@@ -217,13 +207,13 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
                 Control incadrare = Tab(form, 4);
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
-                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 7;
-                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 3;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 14;
                 DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
                 DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
                 DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "4000";
                 DeclarationFixture.Field<ComboBox>(Tab(form, 5), "decIndemnizatieDirigentie").SelectedItem = 10;
-                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                Save(form);
             });
 
             DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
@@ -231,9 +221,9 @@ namespace WinSal.Tests
             PersoaneRow saved = new PersoaneManager().Search(month.IdStatPersonal).SingleOrDefault();
             Assert.True(saved != null && saved.CodAngajat == "101" && saved.Nume == "Popa" && saved.Prenume == "Andrei", dialogs.Report());
             Assert.Equal(2, saved.IdNomTipContractMunca);
-            Assert.Equal(7, saved.IDNomFunctie);
+            Assert.Equal(1, saved.IDNomFunctie);
             Assert.Equal(1m, saved.NormaDeBaza);
-            Assert.Equal(3, saved.IdNomCategorieInvatamant);
+            Assert.Equal(14, saved.IdNomCategorieInvatamant);
             Assert.Equal(10m, saved.IndemnizatieDirigentiePr);
             // The grid lists it; the search finds it by name and by CNP.
             DeclarationFixture.Field<SalSearchTextBox>(tab, "m_TextBoxFiltru").Text = "Pop";
@@ -247,69 +237,28 @@ namespace WinSal.Tests
             dialogs.On<FrmPersoaneEditStatPersonal>(form =>
             {
                 DeclarationFixture.Field<TextBox>(Tab(form, 0), "txtCamp2").Text = "Andrei Ion";
-                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                Save(form);
             });
             DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
             PersoaneRow edited = new PersoaneManager().Select(saved.IDPersoana);
             Assert.True(edited.Prenume == "Andrei Ion", dialogs.Report());
-            Assert.Equal(7, edited.IDNomFunctie);
+            Assert.Equal(1, edited.IDNomFunctie);
         }
 
         // The person editor's own checks before a save.
-        [Fact(Skip = "the employment tab's lists stop on the non-didactic grid's join (issue 28), so no tab is read back")]
+        [Fact]
         public void TheEditorRefusesABadCnp()
         {
-            NomenclatureStandIn();
             dialogs.On<FrmPersoaneEditStatPersonal>(form =>
             {
                 DeclarationFixture.Field<TextBox>(Tab(form, 0), "txtCamp3").Text = "1790202400021";
-                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
-                DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+                Save(form);
             });
 
             DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
 
             Assert.True(dialogs.Messages.Any(m => m.Contains("Cnp-ul nu este valid")), dialogs.Report());
             Assert.Empty(new PersoaneManager().Search(month.IdStatPersonal));
-        }
-
-        // Stand-in for issue 22 (a new school's file holds the rows the updaters insert): the
-        // nomenclature rows the person editor's lists and checks read in these tests, inserted as the
-        // updaters insert them, and removed by Dispose (the tables are empty in the fixture's file).
-        // Drop it when a new file holds them.
-        private readonly List<string> standInTables = new List<string>();
-
-        private void NomenclatureStandIn()
-        {
-            Insert(new NomStatutPersoanaSchema().TableName, "IdStatuPersoana, Nume", 1, "Titular");
-            Insert(new NomMotivAlertaRSSchema().TableName, "MotivAlertaRS", " ");
-            Insert(new NomTipContractMuncaSchema().TableName, "Id, Valoare", 2, "Nedeterminata");
-            Insert(new NomSporTitluDoctorSchema().TableName, "NomSporTitluDoctorValue, DeLa", 0m, new DateTime(2017, 7, 1));
-            Insert(new NomCategorieAngajareSchema().TableName, "IDNomCategorieAngajare, NomCategorieAngajareCode, NomCategorieAngajareValue", 1, "D", "Didactic");
-            Insert(new NomFunctieSchema().TableName, "IDNomFunctie, NomFunctieCode, NomFunctieValue, DataInceput", 7, "PROF", "Profesor", new DateTime(2017, 1, 1));
-            Insert(new NomCategorieInvatamantSchema().TableName, "IdNomCategorieInvatamant, CategorieInvatamant, Ordine", 3, "Gimnazial", 3);
-            // The lists the program keeps from its start.
-            Assert.True(MultiSDFManager.LoadSetariGenerale());
-        }
-
-        private void Insert(string table, string columns, params object[] values)
-        {
-            Dictionary<string, object> parameters = values.Select((value, i) => new { value, i }).ToDictionary(p => "@p" + p.i, p => p.value);
-            Execute("INSERT INTO " + table + "(" + columns + ") VALUES(" + string.Join(", ", parameters.Keys) + ")", parameters);
-            standInTables.Add(table);
-        }
-
-        private static void Execute(string sql, Dictionary<string, object> parameters)
-        {
-            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-            try
-            {
-                new DataAccess(wrapper).ExecuteNonQuery(sql, parameters);
-            }
-            finally
-            {
-                wrapper.CloseConnection();
-            }
         }
 
         public void Dispose()
@@ -321,14 +270,6 @@ namespace WinSal.Tests
             {
                 new StatDeleteManager().Delete(row.IdStatPersonal, 0, 0);
             }
-            foreach (string table in standInTables.Distinct())
-            {
-                Execute("DELETE FROM " + table, new Dictionary<string, object>());
-            }
-            if (standInTables.Count > 0)
-            {
-                MultiSDFManager.LoadSetariGenerale();
-            }
             fixture.SelectWorkingMonth();
         }
 
@@ -338,6 +279,18 @@ namespace WinSal.Tests
         private static Control Tab(Form form, int index)
         {
             return (Control)DeclarationFixture.Field<List<WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl>>(form, "personControls")[index];
+        }
+
+        /// <summary>
+        /// Clicks the editor's Salvează; an editor that stays open (a refused save) is closed with Renunţă.
+        /// </summary>
+        private static void Save(Form form)
+        {
+            DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+            if (form.Visible)
+            {
+                DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+            }
         }
 
         private DataGridView Grid()

@@ -221,8 +221,7 @@ namespace WinSal.Forms
             }
             catch (Exception ex)
             {
-                WinSalUtils.Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Text, ex);
+                ArataEroare(ex);
             }
         }
 

@@ -344,3 +344,29 @@ INSERT INTO NomTipUnitate(IdTipUnitate, TipUnitate) VALUES (334, N'Licee, centre
 GO
 INSERT INTO NomTipUnitate(IdTipUnitate, TipUnitate) VALUES (335, N'Licee, centre scolare, scoli profesionale, învatamânt special - cu cel putin 24 de clase fara internat/cantina')
 GO
+
+SET IDENTITY_INSERT NomSporTitluDoctor ON
+GO
+-- NomSporTitluDoctor: 1 is the "no doctorate" value 0 that a new person's percentage (0) selects;
+-- SqlCEQuery_2_08 updates id 2 to 15.
+INSERT INTO NomSporTitluDoctor(IDNomSporTitluDoctor, NomSporTitluDoctorValue) VALUES (1, 0)
+GO
+INSERT INTO NomSporTitluDoctor(IDNomSporTitluDoctor, NomSporTitluDoctorValue) VALUES (2, 15)
+GO
+SET IDENTITY_INSERT NomSporTitluDoctor OFF
+GO
+
+-- Nom_TipContractMunca: the person editor asks an end date for contract type 1 (fixed term) from
+-- 09/2021 and none for 2 (open-ended).
+INSERT INTO Nom_TipContractMunca(Id, Valoare) VALUES (1, N'Determinată')
+GO
+INSERT INTO Nom_TipContractMunca(Id, Valoare) VALUES (2, N'Nedeterminată')
+GO
+
+SET IDENTITY_INSERT NomFunctie ON
+GO
+-- NomFunctie: DataUpdater_2_44_01 takes function 1's grids as the teacher's.
+INSERT INTO NomFunctie(IDNomFunctie, NomFunctieValue) VALUES (1, N'Profesor')
+GO
+SET IDENTITY_INSERT NomFunctie OFF
+GO
