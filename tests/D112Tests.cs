@@ -1,14 +1,26 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Compute;
+using WinSal.Classes;
+using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_30;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.Pontaj;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
+using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.d_112;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Controls;
 using WinSal.Controls.d_112.v2_30;
 using WinSal.Forms.d_112.v2_30;
+using WinSalUtils;
 using Xunit;
 
 namespace WinSal.Tests
@@ -17,10 +29,10 @@ namespace WinSal.Tests
     // RegenerateD112) opens the pay statement's declaration in the format of the working month
     // (11/2026: 2.30, the default branch) through Declaratia112Manager_2_30.SelectWorkingItem, in
     // FrmDeclaratia112_2_30. The declaration is one saved earlier for the pay statement, with the
-    // employer and declarant data the manager takes from the school settings: a new one is built
-    // from the pay lines (StatPlataDetaliiManager), whose schema's column names are hidden strings
-    // in this checkout (README). The user fills the boxes the window marks when XML refuses, then
-    // XML writes the file and OK stores the declaration back in its Declaratia112 row.
+    // employer and declarant data the manager takes from the school settings (a new one is built
+    // from the pay lines, below, but its window stops on the hidden-string values the manager
+    // writes, README). The user fills the boxes the window marks when XML refuses, then XML writes
+    // the file and OK stores the declaration back in its Declaratia112 row.
     [Collection("Declarations")]
     public class D112Tests
     {
@@ -114,6 +126,69 @@ namespace WinSal.Tests
             Assert.Equal(DeclarationFixture.DenumireScoala, read.dUnica.angajator.den);
             Assert.Equal(DeclarationFixture.FunctieDeclarant, read.dUnica.functie_declar);
             Assert.Equal("11", read.dUnica.luna_r);
+        }
+
+        // Without a stored declaration the button's manager builds one from the pay statement's
+        // lines (Declaratia112Manager_2_30.SelectWorkingItem -> FillDeclaratieUnica): the employer
+        // from the school settings (the risk rate as Setări generale stores it), an insured person
+        // for each line, with its section A (no medical leave), annex 1's obligations from the
+        // nomenclature. (The window then stops on the declaration's hidden-string values, README.)
+        [Fact]
+        public void ANewD112IsBuiltFromThePayLines()
+        {
+            fixture.SelectWorkingMonth();
+            var manager = new Declaratia112Manager_2_30();
+            manager.DeleteByStatPlataId(fixture.IdStatPlata);
+            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
+            decimal? tarif = setari.TarifDeRisc;
+            setari.TarifDeRisc = 0.5m;
+            new SetareGeneralaManager().UpSert(setari);
+            MultiSDFManager.LoadSetariGenerale();
+            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Barbu", Prenume = "Ana", CNP = "2800101123456", CodAngajat = "B112", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
+            new PersoaneDataMapper().Add(persoana, false);
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            try
+            {
+                // The person's line as the pay statement's generator and computation store it (a
+                // value in each of its amounts), its main contract, the contract's funding-source
+                // values and its timesheet.
+                var linie = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 };
+                foreach (PropertyInfo suma in typeof(StatPlataDetaliiRow).GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType == typeof(decimal?) || p.PropertyType == typeof(int?))))
+                {
+                    if (suma.GetValue(linie) == null)
+                    {
+                        suma.SetValue(linie, suma.PropertyType == typeof(decimal?) ? (object)0m : 0);
+                    }
+                }
+                linie.VenitBrut = 3000m;
+                new StatPlataDetaliiManager().Insert(linie, dataAccess);
+                var incadrare = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, TipIncadrare = 2, IncadrareGuid = Guid.NewGuid() };
+                new StatePlataIncadrariManager().Insert(incadrare, dataAccess);
+                new ValoriRealizateManager().Insert(new StatPlataDetaliiSursaFinantareRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataIncadrare = incadrare.IDStatPlataIncadrare, IdNomSursaFinantare = 1, VenitBrut = 3000m }, dataAccess);
+                new PontajManager().Insert(new Compute.Pontaj.PontajRow(fixture.IdStatPlata, persoana.IDPersoana, incadrare.IDStatPlataIncadrare, 21, 1m, 1) { ZileLucrate = 21, EsteIncadrareaPrincipala = true, LunaAn = DeclarationFixture.LunaAn, PersoanaGuid = persoana.PersoanaGuid }, dataAccess);
+
+                declaratieUnica_2_30 built = manager.SelectWorkingItem(fixture.IdStatPlata, out int id).dUnica;
+                Assert.Equal(0, id);
+                Assert.Equal(DeclarationFixture.CodFiscal, built.angajator.cif);
+                Assert.Equal(DeclarationFixture.NumeDeclarant, built.nume_declar);
+                AsiguratType asigurat = built.asigurat.Single();
+                Assert.True(asigurat.cnpAsig == persoana.CNP && asigurat.numeAsig == persoana.Nume && asigurat.asiguratA != null && asigurat.asiguratB1 == null);
+                // One obligation for each nomenclature row (480, 690 and 810 in a new school's file).
+                Assert.Equal(new NomObligatiiPlata112Manager().SelectAll().Select(o => o.Valoare), built.angajator.angajatorA.Select(a => a.A_codOblig.ToString().Substring(4)));
+            }
+            finally
+            {
+                new PontajManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
+                new ValoriRealizateManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
+                new StatePlataIncadrariManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
+                new StatPlataDetaliiManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
+                dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
+                wrapper.CloseConnection();
+                setari.TarifDeRisc = tarif;
+                new SetareGeneralaManager().UpSert(setari);
+                MultiSDFManager.LoadSetariGenerale();
+            }
         }
 
         /// <summary>

@@ -20,9 +20,11 @@ namespace WinSal.Tests
     //   change);
     // - D112's retry: when the pay statement's stored declaration cannot be read, the first
     //   attempt fails and the stored declaration is deleted (Declaratia112Manager_2_30
-    //   .DeleteByStatPlataId) before the declaration is built again (the new one is built from the
-    //   pay lines, whose schema's column names are hidden strings in this checkout (README), so
-    //   only the deletion is checked);
+    //   .DeleteByStatPlataId) before the declaration is built again (the new one's window stops on
+    //   its hidden-string values (README), so only the deletion is checked);
+    // - the D100 and D205 windows refuse a declaration whose declarant's function is empty, and
+    //   mark the box;
+    // - the 2.30 employer annex's C.3/E.3 totals follow their rows, typed or filled from the XML;
     // - the employer annex's rules (2.30): required boxes, whole numbers not below zero, the sign
     //   rules the "applicable" box switches, a part not above its base, a group's details required
     //   once its count is positive; its digit filters (the running one the designer's boxes share,
@@ -84,6 +86,67 @@ namespace WinSal.Tests
         }
 
         [Fact]
+        public void TheD100AndD205WindowsRefuseAnEmptyDeclarantFunction()
+        {
+            fixture.SelectWorkingMonth();
+            // D100: the user empties the box in the window.
+            var d100 = new WinSal.Classes.Core.d_100.Declaratia100Manager();
+            string before100 = string.Join("|", d100.Search(fixture.IdStatPlata).Select(r => r.Xml));
+            string marked100 = null;
+            // D205: the year's stored declaration lacks the function (the school settings had none).
+            var d205 = new WinSal.Classes.Core.d_205.v2_20.Declaratia205Manager();
+            foreach (var old in d205.Search(2026, fixture.IdStatPersonal))
+            {
+                d205.Delete(old.IdDeclaratie);
+            }
+            var declaratie = new WinSal.Classes.Core.d_205.v2_20.Declaratie205Type { an = "2026" };
+            WinSal.Classes.Core.d_205.v2_20.Declaratia205Manager.FillDateGenerale(declaratie);
+            declaratie.functie_declar = null;
+            var saved = new WinSal.Classes.DataMapper.d_205.Declaratia205Row { An = 2026, IdStatPersonal = fixture.IdStatPersonal, Version = 1, Stare = 1, Xml = declaratie.ToXml() };
+            d205.Insert(saved);
+            string marked205 = null;
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.On<WinSal.Forms.d_100.FrmDeclaratia100>(form =>
+                {
+                    try
+                    {
+                        var date = DeclarationFixture.Field<UserControl>(form, "ucDateAngajator");
+                        var box = DeclarationFixture.Field<TextBox>(date, "txtFunctieDeclar");
+                        box.Text = "";
+                        DeclarationFixture.Field<WinSal.Controls.SalButton>(form, "B_salveaza").PerformClick();
+                        marked100 = DeclarationFixture.Field<Dictionary<string, ErrorProvider>>(date, "_errProvList")[box.Name].GetError(box);
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                });
+                dialogs.On<WinSal.Forms.d_205.v2_20.FrmDeclaratia205>(form =>
+                {
+                    try
+                    {
+                        var date = DeclarationFixture.Field<UserControl>(form, "ucDatSal");
+                        var box = DeclarationFixture.Field<TextBox>(date, "textBoxFunctiePersoana");
+                        DeclarationFixture.Field<WinSal.Controls.SalButton>(form, "btnSave").PerformClick();
+                        marked205 = DeclarationFixture.Field<Dictionary<string, ErrorProvider>>(date, "_errProvList")[box.Name].GetError(box);
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                });
+                UtilitareMSTests.Click("D100 precedent");
+                UtilitareMSTests.Click("D205 precedent");
+                string shown = dialogs.Report();
+                Assert.True(dialogs.Messages.Count(m => m.Contains("EDSD_0005")) == 2 && !string.IsNullOrEmpty(marked100) && !string.IsNullOrEmpty(marked205), shown);
+            }
+            Assert.Equal(before100, string.Join("|", d100.Search(fixture.IdStatPlata).Select(r => r.Xml)));
+            Assert.Equal(saved.Xml, d205.Search(2026, fixture.IdStatPersonal).Single().Xml);
+            d205.Delete(saved.IdDeclaratie);
+        }
+
+        [Fact]
         public void TheEmployerAnnexRefusesWhatItsRulesForbid()
         {
             using (var annex = new UC_112_Anexa1_1_Angajator_2_30())
@@ -132,6 +195,35 @@ namespace WinSal.Tests
                 box("ucTextBoxPart1").Text = "";
                 box("ucTextBoxAmount1").Text = "-5";
                 Assert.True(annex.FormIsValid());
+            }
+        }
+
+        [Fact]
+        public void TheEmployerAnnexTotalsFollowTheirRows()
+        {
+            using (var annex = new UC_112_Anexa1_1_Angajator_2_30())
+            {
+                // E.3 as stored: its rows; the totals follow them when the window fills the rows.
+                var e3 = new AngajatorE3Type();
+                foreach (PropertyInfo field in typeof(AngajatorE3Type).GetProperties().Where(p => p.PropertyType == typeof(string)))
+                {
+                    field.SetValue(e3, "0");
+                }
+                e3.E3_13 = "5";
+                e3.E3_23 = "7";
+                e3.E3_14 = "2";
+                e3.E3_44 = "3";
+                var stored = new declaratieUnica_2_30 { angajator = new AngajatorType { angajatorE3 = e3 } };
+                annex.SetFormData(new WinSal.Classes.Core.d_112.v2_30.DataMapper.Declaratie112Edusal_2_30(stored), fixture.IdStatPlata);
+                // C.3 as the user types its rows.
+                DeclarationFixture.Field<TextBox>(annex, "OWdA0u14xoT").Text = "4";
+                DeclarationFixture.Field<TextBox>(annex, "WVBAwSj3g4P").Text = "6";
+                DeclarationFixture.Field<TextBox>(annex, "Q1KA0jM2APs").Text = "9";
+
+                var read = new WinSal.Classes.Core.d_112.v2_30.DataMapper.Declaratie112Edusal_2_30(new declaratieUnica_2_30 { angajator = new AngajatorType(), asigurat = new AsiguratType[0] });
+                annex.ReadFormData(read);
+                AngajatorType angajator = read.dUnica.angajator;
+                Assert.Equal(new[] { "12", "5", "10", "9" }, new[] { angajator.angajatorE3.E3_total, angajator.angajatorE3.E3_suma, angajator.angajatorC3.C3_total, angajator.angajatorC3.C3_suma });
             }
         }
 

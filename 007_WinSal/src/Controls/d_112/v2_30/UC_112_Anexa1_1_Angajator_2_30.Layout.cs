@@ -574,10 +574,6 @@ namespace WinSal.Controls.d_112.v2_30
         private SalButton btnSediiDataGridStergere;
         private SalButton btnAjutorDecesModifica;
         private SalButton btnAjutorDecesSterge;
-        private TextBox txtC3RndTotal1;
-        private TextBox txtC3TotalGeneral1;
-        private TextBox txtE3R1CAM11;
-        private TextBox txtE3R1CAM1;
         private ErrorProvider ErrorProvider1;
         private TextBox txtC1EuroRon;
         private TextBox txtCnp;
@@ -1863,18 +1859,6 @@ namespace WinSal.Controls.d_112.v2_30
             btnSediiDataGridStergere.Click += btnSediiAdaugareStergere_Click;
             btnAjutorDecesModifica.Click += btnAjutorDecesModifica_Click;
             btnAjutorDecesSterge.Click += btnAjutorDecesSterge_Click;
-            txtC3RndTotal1 = new TextBox();
-            txtC3RndTotal1.Name = "txtC3RndTotal1";
-            pnlLayout.Controls.Add(txtC3RndTotal1);
-            txtC3TotalGeneral1 = new TextBox();
-            txtC3TotalGeneral1.Name = "txtC3TotalGeneral1";
-            pnlLayout.Controls.Add(txtC3TotalGeneral1);
-            txtE3R1CAM11 = new TextBox();
-            txtE3R1CAM11.Name = "txtE3R1CAM11";
-            pnlLayout.Controls.Add(txtE3R1CAM11);
-            txtE3R1CAM1 = new TextBox();
-            txtE3R1CAM1.Name = "txtE3R1CAM1";
-            pnlLayout.Controls.Add(txtE3R1CAM1);
             ErrorProvider1 = new ErrorProvider();
             txtC1EuroRon = new TextBox();
             txtC1EuroRon.Name = "txtC1EuroRon";
@@ -3284,6 +3268,25 @@ namespace WinSal.Controls.d_112.v2_30
             PVlAzlvxXmj.Name = "PVlAzlvxXmj";
             pnlLayout.Controls.Add(PVlAzlvxXmj);
             Controls.Add(pnlLayout);
+            // The C.3/E.3 totals handlers (.cs), which nothing wired: each recomputes its total from all the boxes
+            // its sum reads (C3_Total/C3_Suma, E3_Total/E3_Suma, .5.cs), so each of those boxes carries one, row by
+            // row; SetAngajatorE3 fills the rows only, and the totals follow.
+            jNwA04sWhs4.TextChanged += txtC3RndTva11_TextChanged;
+            OWdA0u14xoT.TextChanged += txtC3RndTva12_TextChanged;
+            nCiA0bAUArM.TextChanged += txtC3RndTva13_TextChanged;
+            WVBAwSj3g4P.TextChanged += txtC3RndTva14_TextChanged;
+            UfPA0IkfXOk.TextChanged += txtC3RndTotal1_TextChanged;
+            Q1KA0jM2APs.TextChanged += txtC3Rnd2_TextChanged;
+            Wf1A0D9Z6iI.TextChanged += txtC3Rnd3_TextChanged;
+            a5gA0zRXYyi.TextChanged += txtC3Rnd4_TextChanged;
+            AOaAdx5DBuI.TextChanged += txtE3R1Tva1_TextChanged;
+            l4LAdPrOu4F.TextChanged += txtE3R1Tva2_TextChanged;
+            EmiAd1rNZTS.TextChanged += txtE3R1Tva3_TextChanged;
+            cOBAdypUNor.TextChanged += txtE3R1Tva4_TextChanged;
+            Sf8AdH0dvAY.TextChanged += txtE3R1NetCAM1_TextChanged;
+            MPDAd3vLYWZ.TextChanged += txtE3R1CAM12_TextChanged;
+            YqxAdLteK4P.TextChanged += txtE3R1CAM13_TextChanged;
+            yqHAdNHdKC7.TextChanged += txtE3R1CAM14_TextChanged;
         }
         // The designer parts' digit filters (NumericTextBox, InputTextBox, NumericBox and the obfuscated KeyDown/KeyPress
         // pair of .Anexa1112) are the digit filter of the running piece (.cs txtTaxaTotRow_KeyDown/KeyPress, wired by

@@ -207,86 +207,80 @@ namespace WinSal.Controls.d_112.v2_30
             }
         }
         /// <summary>
-        /// The four C.3 TVA rows feed txtC3RndTotal1, whose own TextChanged then updates the
-        /// general total, so one edit cascades into both totals.
+        /// Each of the four C.3 rows' third box recomputes C3_total (the box the XML reads, as the
+        /// manager sums C3_13 to C3_43); the fourth boxes recompute C3_suma below.
         /// </summary>
         private void txtC3RndTva11_TextChanged(object sender, EventArgs e)
         {
-            txtC3RndTotal1.Text = C3_Total();
+            tbjA0wJxuIy.Text = C3_Total();
         }
         private void txtC3RndTva12_TextChanged(object sender, EventArgs e)
         {
-            txtC3RndTotal1.Text = C3_Total();
+            tbjA0wJxuIy.Text = C3_Total();
         }
         private void txtC3RndTva13_TextChanged(object sender, EventArgs e)
         {
-            txtC3RndTotal1.Text = C3_Total();
+            tbjA0wJxuIy.Text = C3_Total();
         }
         private void txtC3RndTva14_TextChanged(object sender, EventArgs e)
         {
-            txtC3RndTotal1.Text = C3_Total();
+            tbjA0wJxuIy.Text = C3_Total();
         }
 
         /// <summary>
-        /// Setting the row 1 total in code also raises this event, which keeps the general total in
-        /// step without a separate call.
+        /// Each C.3 row's fourth box recomputes C3_suma (C3_14 to C3_44).
         /// </summary>
         private void txtC3RndTotal1_TextChanged(object sender, EventArgs e)
         {
-            txtC3TotalGeneral1.Text = C3_Suma();
+            sPuA00sXyJO.Text = C3_Suma();
         }
         private void txtC3Rnd2_TextChanged(object sender, EventArgs e)
         {
-            txtC3TotalGeneral1.Text = C3_Suma();
+            sPuA00sXyJO.Text = C3_Suma();
         }
         private void txtC3Rnd3_TextChanged(object sender, EventArgs e)
         {
-            txtC3TotalGeneral1.Text = C3_Suma();
+            sPuA00sXyJO.Text = C3_Suma();
         }
         private void txtC3Rnd4_TextChanged(object sender, EventArgs e)
         {
-            txtC3TotalGeneral1.Text = C3_Suma();
+            sPuA00sXyJO.Text = C3_Suma();
         }
 
         /// <summary>
-        /// Same two-level cascade for E.3: the TVA fields update CAM11, which feeds E3_Suma through
-        /// its own handler.
+        /// The same for E.3: the rows' third boxes recompute E3_total, the fourth E3_suma.
         /// </summary>
         private void txtE3R1Tva1_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM11.Text = E3_Total();
+            F0gAdVNfHEQ.Text = E3_Total();
         }
         private void txtE3R1Tva2_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM11.Text = E3_Total();
+            F0gAdVNfHEQ.Text = E3_Total();
         }
         private void txtE3R1Tva3_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM11.Text = E3_Total();
+            F0gAdVNfHEQ.Text = E3_Total();
         }
         private void txtE3R1Tva4_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM11.Text = E3_Total();
+            F0gAdVNfHEQ.Text = E3_Total();
         }
-        /// <summary>
-        /// Only NetCAM1, CAM12, CAM13 and CAM14 feed CAM1; CAM11 is not listed among them in this
-        /// code.
-        /// </summary>
         private void txtE3R1NetCAM1_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM1.Text = E3_Suma();
+            m9fAdCeohIg.Text = E3_Suma();
         }
         private void txtE3R1CAM12_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM1.Text = E3_Suma();
+            m9fAdCeohIg.Text = E3_Suma();
         }
         private void txtE3R1CAM13_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM1.Text = E3_Suma();
+            m9fAdCeohIg.Text = E3_Suma();
         }
         private void txtE3R1CAM14_TextChanged(object sender, EventArgs e)
         {
-            txtE3R1CAM1.Text = E3_Suma();
+            m9fAdCeohIg.Text = E3_Suma();
         }
         private void btnTipRaport_Click(object sender, EventArgs e)
         {

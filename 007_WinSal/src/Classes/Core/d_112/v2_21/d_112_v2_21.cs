@@ -234,6 +234,14 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
         [XmlEnum("430")]
         Item430,
+
+        // The codes the 2.15 update adds to NomObligatiiPlata112 (SqlCEQuery_2_15), each of whose
+        // rows the annexes parse into this list.
+        [XmlEnum("690")]
+        Item690,
+
+        [XmlEnum("810")]
+        Item810,
     }
 
     [Serializable]
