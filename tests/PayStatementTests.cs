@@ -13,6 +13,7 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.UI;
+using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
 using WinSal.Classes.DataMapper.SystemParameters;
@@ -49,6 +50,8 @@ namespace WinSal.Tests
         {
             this.fixture = fixture;
             SelneRia.Cache.RunningCultureName = new CultureInfo("ro-RO");
+            // the thread's culture, as Program.Main sets it (the sync compares hashes written in it)
+            Thread.CurrentThread.CurrentCulture = SelneRia.Cache.RunningCulture;
             tipUnitate = Globals.GetSetariScoala().TipUnitate;
             try
             {
@@ -56,8 +59,8 @@ namespace WinSal.Tests
                 SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
                 new StatePersonalInitManager().Init(Luna.Month, Luna.Year);
                 month = new StatePersonalManager().Search(Luna.Month, Luna.Year)[0];
-                new PersoaneDataMapper().Add(Persoana("Popescu", "1800101123456", 6650m), false);
-                new PersoaneDataMapper().Add(Persoana("Ionescu", "1800101123457", 4650m), false);
+                new PersoaneDataMapper().Add(Persoana("Popescu", "1800101123450", 6650m), false);
+                new PersoaneDataMapper().Add(Persoana("Ionescu", "1800101123469", 4650m), false);
                 new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.Aprobat);
                 Globals.SetStatPersonal(new StatePersonalManager().Select(month.IdStatPersonal));
                 Globals.SetStatPlata(null);
@@ -96,10 +99,30 @@ namespace WinSal.Tests
             Assert.All(new StatPlataDetaliiManager().SearchWithNoJoin(plata.IDStatPlata), line => Assert.Equal(1m, line.NormaDeBazaTotal));
         }
 
+        // Generare stat plată on a month that has a pay statement, "actualizaţi statul de plată
+        // existent": a person added to the staff statement after the pay statement gets a line, and
+        // a person whose salary changed there gets the line recomputed.
+        [Fact]
+        public void UpdatingThePayStatementAddsNewPersonsAndRecomputesChangedOnes()
+        {
+            StatePlataRow plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+            new PersoaneDataMapper().Add(Persoana("Georgescu", "1800101123477", 4650m), false);
+            PersoaneRow ionescu = new PersoaneManager().SearchPersoaneActive(month.IdStatPersonal).Single(p => p.Nume == "Ionescu");
+            ionescu.SalariuGrilaNormaCompleta = ionescu.SalariuTarifarNormat = 5650m;
+            new PersoaneManager().Update(ionescu, new DataAccess(new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true)));
+            answers.On<WinSalMessBoxOptions>(form => form.AcceptButton.PerformClick());
+
+            tab.GenerareStatPlata();
+
+            Assert.True(3 == DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata").Rows.Count, answers.Report());
+            AssertTotal(plata, "Georgescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
+            AssertTotal(plata, "Ionescu", 6000m, 1500m, 600m, 388m, 3512m, 3512m);
+            AssertTotal(plata, "Popescu", 7000m, 1750m, 700m, 455m, 4095m, 4095m);
+        }
+
         // Modifică on a line opens the pay-line editor; a garnishment typed on its "Rețineri" tab
-        // recomputes the line. The editor's Salvează reads every tab back first, and the "Încadrare"
-        // and "Drepturi lunare" tabs cannot be read back here (their lost layouts, README), so the
-        // line is saved as Salvează saves it after the read-back: through the editor's manager.
+        // recomputes the line, and Salvează reads every tab back and saves it.
         [Fact]
         public void ModifyingALineRecomputesAndSavesIt()
         {
@@ -109,19 +132,20 @@ namespace WinSal.Tests
             tab.UpdateControls(true);
             DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Ionescu").Cells[1];
-            bool saved = false;
             answers.On<FrmPersoaneEditStatPlata>(form =>
             {
                 UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
                 DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
-                saved = DeclarationFixture.Field<PersonEditManager>(form, "manager").Save(out bool cancel);
-                form.DialogResult = DialogResult.OK;
-                form.Close();
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                if (form.Visible)
+                {
+                    form.Close();
+                }
             });
 
             DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
 
-            Assert.True(saved, answers.Report());
+            Assert.True(answers.Opened.Contains(typeof(FrmPersoaneEditStatPlata)) && answers.Messages.Count == 0, answers.Report());
             StatPlataDetaliiRow line = new StatPlataDetaliiManager().SearchWithNoJoin(plata.IDStatPlata).Single(d => d.IDPersoana == IdPersoana("Ionescu"));
             Assert.Equal(300m, line.Popriri);
             // The garnishment is withheld from the net, which stays as it was.
@@ -198,7 +222,8 @@ namespace WinSal.Tests
         }
 
         // A contractual employee (category 5) on a full norm with a tariff salary, as in
-        // ComputeSalaryTests, employed since the start of the year.
+        // ComputeSalaryTests, employed since the start of the year on an indefinite contract, with a
+        // valid CNP (the editor's save checks both).
         private PersoaneRow Persoana(string nume, string cnp, decimal salariu)
         {
             PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, new DateTime(2026, 1, 1));
@@ -209,6 +234,7 @@ namespace WinSal.Tests
             persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
             persoana.IdNomTipSalariat = 1;
             persoana.IdNomTipContract = 1;
+            persoana.IdNomTipContractMunca = 2;
             persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
             persoana.IDNomPensionar = EstePensionar.Nu;
             persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;

@@ -380,11 +380,12 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 // The name and CNP filters are added only when idStatPlata is given. Without it,
                 // nume and cnp have no effect on this search.
-                filterList.Add(string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata));
+                // the line's own statement column (the joined tables have one too)
+                filterList.Add(string.Format("{0}.{1} = {2}", DataAccessReader<object>.PARENT_TABLE_ALIAS, _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata));
 
                 // The contributions table is also restricted to the same stat plata, so joined
                 // contributions cannot come from another one.
-                filterList.Add(string.Format("({0}.{1} = {2})", spContSchema.TableName, svrSchema.IDStatPlata.ColumnName, idStatPlata));
+                filterList.Add(string.Format("({0}.{1} = {2})", StatePlataContributiiSchema.JOIN_ALIAS_CONTRIB, svrSchema.IDStatPlata.ColumnName, idStatPlata));
                 filterList.Add(persoaneSchema.Nume.ToSqlWhere(nume));
                 filterList.Add(persoaneSchema.CNP.ToSqlWhere(cnp));
             }

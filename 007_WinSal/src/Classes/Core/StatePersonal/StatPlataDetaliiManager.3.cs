@@ -212,16 +212,17 @@ namespace WinSal.Classes.Core.StatePersonal
             // This builds a NOT EXISTS subquery. It excludes a statement when an incadrari row of
             // type ReducereProcent exists and the valori realizate statement id is null. The
             // numaiProductive flag does not change the text. TypeTipIncadrare.ReducereProcent is lost (its value is in no file
-            // of the program): 0, a TipIncadrare no row holds.
+            // of the program): 0, a TipIncadrare no row holds. The line and its values stand under their aliases.
             string notNullOfIncrad_Javre = string.Format(@"
                     not exists (
                          SELECT     {0}.{1}
                          FROM       {0} 
-                         WHERE      {0}.{2} = {3}
-                                    AND {0}.{4} = {5} 
-                                    AND {0}.{6} IS null
+                         WHERE      {0}.{1} = {7}.{2}
+                                    AND {0}.{3} = {4} 
+                                    AND {5}.{6} IS null
                                )", new object[]{  stateInca.TableName, stateInca.IDStatPlata.ColumnName,
-                                        _statePlataDetaliiSchema.IDStatPlata.ColumnName, stateInca.TipIncadrare.ColumnName,  0, valRealizateSchema.TableName, valRealizateSchema.IDStatPlata.ColumnName});
+                                        _statePlataDetaliiSchema.IDStatPlata.ColumnName, stateInca.TipIncadrare.ColumnName,  0, TableSchemes.StatePersonal.StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ, valRealizateSchema.IDStatPlata.ColumnName,
+                                        WinSal.Classes.Core.DataAccessReader<object>.PARENT_TABLE_ALIAS});
             return notNullOfIncrad_Javre;
         }
         #endregion

@@ -342,6 +342,8 @@ namespace WinSal.Classes.Core.StatePersonal
             tmpDR1.IDStatPlataDetalii = dtlRow.IDStatPlataDetalii;
             tmpDR1.IDStatPlata = dtlRow.IDStatPlata;
             tmpDR1.IsStatPlataDetaliu = true;
+            // the line's main employment on the statement (the person's row gives the staff statement's kind)
+            tmpDR1.TipIncadrare = (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala;
             tmpDR1.CopyForUpdate(dtlRow);
 
 			//MUST recopy because copying from StatPlataDetalii is from the Last SalarInfo
@@ -510,6 +512,8 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             this.StatePlataR = new StatePlataManager().Select(idStatPlata);
             this.SPDetaliiS = new StatPlataDetaliiManager().Search(this.StatePlataR.IDStatPlata, null, null, null, null, false);
+            // the lines' timesheets, which a changed person's line keeps (AddChange copies them)
+            StatePlataIncadrariManager.FillPontaj(this.SPDetaliiS, this.StatePlataR.IDStatPlata, null);
             this.CntrPrSnSlS = new StatPlataContributiiManager().Search(null, this.StatePlataR.IDStatPlata);
             this.SPVRealizate = new ValoriRealizateManager().SearchWithNoJoinAsSFRow(StatePlataR.IDStatPlata, null);
             this.StatePersonalR = new StatePersonalManager().Select(this.StatePlataR.IDStatPersonal);

@@ -808,8 +808,8 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 		public static JoinContainer[] GetValoriRealizateContainer(StatePlataValoriRealizateSchema vrealiz,
             StatePlataContributiiSchema contribSchema, string parentColumnName, string joinColumnName, bool alsoJoinByStatPlata = false, string statPlataID = "")
         {
-            // This overload uses JOIN_ALIAS_VREALIZ as the parent alias.
-            return GetValoriRealizateContainer(vrealiz, contribSchema, parentColumnName, joinColumnName, StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ, alsoJoinByStatPlata, statPlataID);
+            // This overload joins the values to the search's main table.
+            return GetValoriRealizateContainer(vrealiz, contribSchema, parentColumnName, joinColumnName, JoinContainer.DEFAULT_PARENT_ALIAS, alsoJoinByStatPlata, statPlataID);
         }
 
         /// <summary>
