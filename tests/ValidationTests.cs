@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -11,10 +12,19 @@ using EduSal.DataAccessLayer;
 using WinSal.Classes;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Controls;
+using WinSal.Controls.MainFrame.ManagementulSalarizarii;
+using WinSal.Controls.MainFrame.SetariGenerale;
+using WinSal.Forms;
+using WinSal.Forms.MainFrame._04.Setari.SetariBanca.UILogic;
+using WinSal.Forms.StatePlata;
 using WinSalUtils;
 using Xunit;
 
@@ -24,9 +34,9 @@ namespace WinSal.Tests
     // server" writes the request, the stand-in of the validation server (stubs/ValidationServer,
     // run as the README says) answers it, and "Fişier de la server" reads the answer back; the file
     // dialogs get the paths. Each test works on a month of its own, 12/2026, in work, with persons
-    // whom the sending's checks accept, and deletes it afterwards. Not reached here: the pay
-    // statement's request (job 27), which reads the pay lines (StatePlataDetaliiSchema's column
-    // names are hidden strings, README).
+    // whom the sending's checks accept, and deletes it afterwards. The school's unit type, category,
+    // health insurance house and bank, which the sending needs, are chosen on the "Setări generale"
+    // tab, the bank made with its "Bancă nouă".
     [Collection("Declarations")]
     public sealed class ValidationTests : IDisposable
     {
@@ -35,7 +45,6 @@ namespace WinSal.Tests
         private readonly Form window = new Form();
         private readonly string folder = Path.Combine(Path.GetTempPath(), "validare-" + Guid.NewGuid().ToString("N"));
         private readonly SetareGeneralaRow setari = new SetareGeneralaManager().Select();
-        private readonly int? tipUnitate;
         private readonly StatePersonalRow month;
         private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         private readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
@@ -48,17 +57,13 @@ namespace WinSal.Tests
                 // The culture Program.Main sets first; the message boxes set it on their thread.
                 SelneRia.Cache.RunningCultureName = new CultureInfo("ro-RO");
                 Directory.CreateDirectory(folder);
-                // A school sends only once its type is chosen in its settings.
-                tipUnitate = setari.TipUnitate;
-                setari.TipUnitate = 1;
-                new SetareGeneralaManager().UpSert(setari);
-                Globals.SetSetariScoala(setari);
+                window.Show();
+                SetariScoala();
                 new StatePersonalInitManager().Init(12, 2026);
                 month = new StatePersonalManager().Search(12, 2026).Single();
                 Globals.SetStatPersonal(month);
                 Globals.SetStatPlata(null);
                 Globals.SetParametriCalcul(new ParametriCalculManager().Select(12, 2026));
-                window.Show();
             }
             catch
             {
@@ -109,6 +114,48 @@ namespace WinSal.Tests
             Assert.False(DeclarationFixture.Field<SalButton>(tab, "m_ButtonGenerareStatPlata").Enabled);
         }
 
+        // The pay statement of the approved staff statement: generated, its taxes computed
+        // (Utilitare MS), sent to a file, answered and read back: approved.
+        [Fact]
+        public void ThePayStatementIsApprovedByTheServersAnswer()
+        {
+            Persoana("Ionescu", "2800101400011", 4200m);
+            new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { new ParametriCalculRow { An = 2026, Luna = 12, ProcentCAS = 0.25m, ProcentSanatate = 0.10m, ProcentImpozit = 0.10m, SalariulMinimPeEconomie = 4050m, SalariulMediuPeEconomie = 8855m } }, 1);
+            Globals.SetParametriCalcul(new ParametriCalculManager().Select(12, 2026));
+            new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.Aprobat);
+            Globals.SetStatPersonal(new StatePersonalManager().Select(month.IdStatPersonal));
+            var tab = new UCStatPlata();
+            window.Controls.Add(tab);
+            tab.DataBind();
+            // FormState.ucStatPlata_StatusChanged: the statement reloaded, the tab refreshed.
+            tab.StatusChanged += (sender, e) =>
+            {
+                Globals.SetStatPlata(new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null));
+                tab.UpdateControls(true);
+            };
+            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
+            tab.GenerareStatPlata();
+            Globals.SetStatPlata(new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null));
+            Assert.True(Globals.GetStatPlata() != null, answers.Report());
+            using (UCUtilitareMS utilitare = DeclarationFixture.Utilitare())
+            {
+                answers.On<FrmRecapitulatieTaxeTotal>(form =>
+                {
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                    form.Close();
+                });
+                UtilitareMSTests.Button(utilitare, "Calculeaza toate taxele precedent").PerformClick();
+            }
+
+            string raspuns = Server(Send(tab, "SalButtonDescarcare"), Path.Combine(folder, "plata.sgv"));
+            Assert.Equal((int)Util.StatusStat.Trimis, Globals.GetStatPlata().Stare);
+            AnswerFileDialog(answers, raspuns);
+            Click(tab, "SalButtonIncarcaRaspuns");
+
+            Assert.True(Globals.GetStatPlata().Stare == (int)Util.StatusStat.Aprobat, answers.Report());
+            Assert.Equal("Stare: " + Util.StatStatusToString(Util.StatusStat.Aprobat), DeclarationFixture.Field<Label>(tab, "LabelStatPlata").Text);
+        }
+
         // The court-ruling data: exported to a file (the version is then sent), answered, read
         // back: the version is approved.
         [Fact]
@@ -154,16 +201,53 @@ namespace WinSal.Tests
             answers.Dispose();
             foreach (StatePersonalRow row in new StatePersonalManager().Search(12, 2026))
             {
-                new StatDeleteManager().Delete(row.IdStatPersonal, 0, 0);
+                StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
+                new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
             }
-            setari.TipUnitate = tipUnitate;
             new SetareGeneralaManager().UpSert(setari);
             Globals.SetSetariScoala(new SetareGeneralaManager().Select());
+            MultiSDFManager.ResetConnection();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            foreach (NomBanciRow banca in new NomBanciManager().Search(Bic, null))
+            {
+                new DataAccess(wrapper).Delete("NomBanci", "IdBanca", banca.IdBanca);
+            }
+            wrapper.CloseConnection();
             fixture.SelectWorkingMonth();
             SelneRia.Cache.RunningCultureName = null;
             Thread.CurrentThread.CurrentCulture = culture;
             Thread.CurrentThread.CurrentUICulture = uiCulture;
             Directory.Delete(folder, true);
+        }
+
+        private const string Bic = "ALBP";
+
+        /// <summary>
+        /// The school's settings chosen on their tab (the first unit type, category and house of
+        /// their lists), with a new bank of a BIC the updaters list, then saved.
+        /// </summary>
+        private void SetariScoala()
+        {
+            var tab = new UCTabSetariGenerale();
+            window.Controls.Add(tab);
+            tab.Reload();
+            answers.On<FrmSetariBanca>(form =>
+            {
+                ComboBox coduri = DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC");
+                coduri.SelectedIndex = coduri.Items.Cast<object>().ToList().FindIndex(item => item is BancaBIC b && b.BIC == Bic);
+                DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = "Banca scolii";
+                DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
+                form.Close();
+            });
+            DeclarationFixture.Field<SalButton>(tab, "btnBancaNoua").PerformClick();
+            Assert.True(DeclarationFixture.Field<ComboBox>(tab, "cboBanca").SelectedItem != null, answers.Report());
+            foreach (string lista in new[] { "cboTipUnitate", "cboCategorieScoala", "cboCAS" })
+            {
+                DeclarationFixture.Field<ComboBox>(tab, lista).SelectedIndex = 0;
+            }
+            DeclarationFixture.Field<SalButton>(tab, "btnSalveaza").PerformClick();
+            window.Controls.Remove(tab);
+            Assert.True(Globals.GetSetariScoala().TipUnitate > 0 && Globals.GetSetariScoala().IdNomBanca > 0, answers.Report());
         }
 
         /// <summary>
@@ -201,6 +285,17 @@ namespace WinSal.Tests
             persoana.IdNomModPlata = 1;
             persoana.NormaDeBaza = 1m;
             persoana.DrepturiCuvenite = drepturi;
+            // A contractual employee on a full norm, whose pay line is computed (PayStatementTests).
+            persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
+            persoana.IdNomTipSalariat = 1;
+            persoana.IdNomTipContract = 1;
+            persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
+            persoana.IDNomPensionar = EstePensionar.Nu;
+            persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;
+            persoana.CoeficientNormare = 1m;
+            persoana.SalariuGrilaNormaCompleta = drepturi;
+            persoana.SalariuTarifarNormat = drepturi;
+            persoana.NumarPersoaneInIntretinere = 0;
             new PersoaneDataMapper().Add(persoana, false);
         }
 

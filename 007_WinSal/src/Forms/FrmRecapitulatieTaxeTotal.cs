@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Compute;
+using Compute.Row.StatPlata;
 using WinSal.Classes;
+using WinSal.Classes.Core.CertificateMedicale;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.Taxe;
 using WinSal.Controls.Utilitare.Taxe;
 
@@ -10,7 +15,9 @@ namespace WinSal.Forms.StatePlata
 {
     /// <summary>
     /// The tax recap of the current payroll, in total (funding source 0): the amounts due and
-    /// paid, edited in UCRecapitulatieTaxeTotal and saved through TaxeManager.
+    /// paid, edited in UCRecapitulatieTaxeTotal and saved through TaxeManager, with the taxes of each
+    /// funding source and education category of the realised values, as TaxeManager computes them
+    /// (the sending compares them with the realised values).
     /// </summary>
     public class FrmRecapitulatieTaxeTotal : FrmEdusal
     {
@@ -18,6 +25,7 @@ namespace WinSal.Forms.StatePlata
         private Panel panelButoane;
         private Button btnSalveaza;
         private Button btnInchide;
+        private List<TaxeRow> taxeSurse = new List<TaxeRow>();
 
         /// <summary>
         /// Shows the recap for the current payroll; laTrimitere when it is opened while the payroll
@@ -48,10 +56,29 @@ namespace WinSal.Forms.StatePlata
                 int idStatPlata = Globals.GetStatPlata().IDStatPlata;
                 ucRecapitulatie.StatPlataId = idStatPlata;
                 var taxe = new TaxeManager().Search(idStatPlata, 0, null).FirstOrDefault();
-                if (taxe != null)
+                // The realised values with their contributions, as the sending reads them.
+                List<StatPlataDetaliiSursaFinantareRow> valori = new ValoriRealizateManager().SearchWithNoJoinAsSFRow(idStatPlata, null).FindAll(v => v.IDStatPlataIncadrare == 0);
+                List<StatPlataDetaliiRow> contributii = new StatPlataContributiiManager().Search(null, idStatPlata);
+                foreach (StatPlataDetaliiSursaFinantareRow valoare in valori)
                 {
-                    ucRecapitulatie.SetFormData(taxe);
+                    StatPlataDetaliiRow contributie = contributii.FirstOrDefault(c => c.IDStatPlataValoriRealizate == valoare.IDStatPlataValoriRealizate);
+                    if (contributie != null)
+                    {
+                        StatPlataDetaliiRow.CopyContributii(valoare, contributie);
+                    }
                 }
+                List<CertificateMedicaleRow> certificate = new CertificateMedicaleManager().Search2(null, idStatPlata);
+                foreach (int sursa in valori.Where(v => v.IdNomSursaFinantare > 0).Select(v => v.IdNomSursaFinantare.Value).Distinct())
+                {
+                    taxeSurse.AddRange(new TaxeManager().CalculeazaTaxe(new TaxeRow(sursa, 0, idStatPlata), valori, certificate)
+                        .Where(t => valori.Any(v => v.IdNomSursaFinantare == sursa && v.CategorieInvatamantId == t.CategorieInvatamantId)));
+                }
+                // With none saved, the total as computed.
+                if (taxe == null)
+                {
+                    taxe = new TaxeManager().CalculeazaTaxe(Globals.GetStatPersonal().IdStatPersonal, valori, certificate, Globals.GetStatPlata())[0];
+                }
+                ucRecapitulatie.SetFormData(taxe);
                 ucRecapitulatie.LoadDataSourceGrid();
             }
             catch (Exception ex)
@@ -69,7 +96,9 @@ namespace WinSal.Forms.StatePlata
                 {
                     return;
                 }
-                new TaxeManager().Upsert(ucRecapitulatie.ReadFormData());
+                List<TaxeRow> taxe = new List<TaxeRow> { ucRecapitulatie.ReadFormData() };
+                taxe.AddRange(taxeSurse);
+                new TaxeManager().Upsert(Globals.GetStatPlata().IDStatPlata, taxe, null);
                 DialogResult = DialogResult.OK;
                 Close();
             }
@@ -99,8 +128,10 @@ namespace WinSal.Forms.StatePlata
             this.ucRecapitulatie.Dock = DockStyle.Fill;
             this.ucRecapitulatie.Name = "ucRecapitulatie";
             // 
-            // panelButoane
+            // panelButoane (its width before the right-anchored buttons join it, so they keep
+            // their place when it docks)
             // 
+            this.panelButoane.Size = new Size(984, 44);
             this.panelButoane.Controls.Add(this.btnSalveaza);
             this.panelButoane.Controls.Add(this.btnInchide);
             this.panelButoane.Dock = DockStyle.Bottom;

@@ -1,19 +1,25 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using EDUSAL.Controls;
 using WinSal.Classes;
 using WinSal.Classes.Core.MultiSDF;
 using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.SystemParameters;
+using WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic;
+using WinSal.Forms.MainFrame._04.Setari.SetariBanca.UILogic;
 
 namespace WinSal.Controls.MainFrame.SetariGenerale
 {
     /// <summary>
     /// Tab "Setări generale": the school's settings (SetareGenerala row), with those the declarations
-    /// (D112, D205, D100) read: address, contacts, CAEN code, health insurance house, legal representative. Saving a new school code
+    /// (D112, D205, D100) read: address, contacts, CAEN code, health insurance house, legal representative,
+    /// and those the statements' sending and the pay lines need: the unit type and category, the bank
+    /// and account (a new bank is made in the bank settings, whose form is this tab's). Saving a new school code
     /// renames the data file (MultiSDFManager.ChangeSDF) and raises SDFChanged with an SDFEventArgs,
     /// so the header lists the data files again.
     /// </summary>
@@ -86,6 +92,7 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
                 txtNumeReprezentantLegal.Text = setari.NumeReprezentantLegal;
                 txtPrenumeReprezentantLegal.Text = setari.PrenumeReprezentantLegal;
                 txtFunctieReprezentantLegal.Text = setari.FunctieReprezentantLegal;
+                txtContBancar.Text = setari.ContBancar;
                 cboCAS.Items.Clear();
                 foreach (NomCASRow cas in new NomCASManager().Search(null, null))
                 {
@@ -95,9 +102,47 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
                         cboCAS.SelectedItem = cas;
                     }
                 }
+                Fill(cboTipUnitate, new NomTipUnitateManager().Search(), setari.TipUnitate);
+                Fill(cboCategorieScoala, new NomCategorieScoalaManager().Search(), setari.IdCategorieScoala);
+                Fill(cboBanca, new NomBanciManager().Search(), setari.IdNomBanca);
             }
             _incarcare = false;
             _modificat = false;
+        }
+
+        /// <summary>
+        /// A list of a nomenclature's items, the settings' value chosen.
+        /// </summary>
+        private static void Fill(ComboBox lista, object items, int? valoare)
+        {
+            lista.Items.Clear();
+            foreach (ListItemRow<int> item in (List<ListItemRow<int>>)items)
+            {
+                lista.Items.Add(item);
+                if (item.Value == valoare)
+                {
+                    lista.SelectedItem = item;
+                }
+            }
+        }
+
+        private static int? Valoare(ComboBox lista)
+        {
+            return (lista.SelectedItem as ListItemRow<int>)?.Value;
+        }
+
+        /// <summary>
+        /// A new bank, saved by the bank settings, is listed and chosen.
+        /// </summary>
+        private void btnBancaNoua_Click(object sender, EventArgs e)
+        {
+            SetariBancaModel banca = new SetariBancaModel(null, true);
+            using (FrmSetariBanca frm = new FrmSetariBanca())
+            {
+                frm.Model = banca;
+                frm.ShowDialog(this);
+            }
+            Fill(cboBanca, new NomBanciManager().Search(), banca.BankId ?? Valoare(cboBanca));
         }
 
         /// <summary>
@@ -164,6 +209,10 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
                 setari.PrenumeReprezentantLegal = txtPrenumeReprezentantLegal.Text.Trim();
                 setari.FunctieReprezentantLegal = txtFunctieReprezentantLegal.Text.Trim();
                 setari.IDNomCAS = (cboCAS.SelectedItem as NomCASRow)?.IDNomCAS;
+                setari.TipUnitate = Valoare(cboTipUnitate);
+                setari.IdCategorieScoala = Valoare(cboCategorieScoala);
+                setari.IdNomBanca = Valoare(cboBanca);
+                setari.ContBancar = txtContBancar.Text.Trim();
                 manager.UpSert(setari);
                 Globals.SetSetariScoala(setari);
                 _modificat = false;
@@ -200,6 +249,11 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
         private TextBox txtEmail;
         private TextBox txtCodCAEN;
         private ComboBox cboCAS;
+        private ComboBox cboTipUnitate;
+        private ComboBox cboCategorieScoala;
+        private ComboBox cboBanca;
+        private SalButton btnBancaNoua;
+        private TextBox txtContBancar;
         private TextBox txtNumeReprezentantLegal;
         private TextBox txtPrenumeReprezentantLegal;
         private TextBox txtFunctieReprezentantLegal;
@@ -218,6 +272,18 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
             tabel.Controls.Add(label);
             tabel.Controls.Add(text);
             return text;
+        }
+
+        private ComboBox NewList(string eticheta, string displayMember)
+        {
+            ComboBox lista = new ComboBox();
+            lista.DropDownStyle = ComboBoxStyle.DropDownList;
+            lista.Width = 350;
+            lista.DisplayMember = displayMember;
+            lista.SelectedIndexChanged += new EventHandler(Camp_TextChanged);
+            tabel.Controls.Add(new Label { Text = eticheta, AutoSize = true, Anchor = AnchorStyles.Left });
+            tabel.Controls.Add(lista);
+            return lista;
         }
 
         private void InitializeComponent()
@@ -239,13 +305,18 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
             txtFax = NewField("Fax", 0);
             txtEmail = NewField("E-mail", 0);
             txtCodCAEN = NewField("Cod CAEN", 0);
-            cboCAS = new ComboBox();
-            cboCAS.DropDownStyle = ComboBoxStyle.DropDownList;
-            cboCAS.Width = 350;
-            cboCAS.DisplayMember = "Denumire";
-            cboCAS.SelectedIndexChanged += new EventHandler(Camp_TextChanged);
-            tabel.Controls.Add(new Label { Text = "Casa de asigurări de sănătate", AutoSize = true, Anchor = AnchorStyles.Left });
-            tabel.Controls.Add(cboCAS);
+            // The houses' codes are what the file names (the D112's casaAng list).
+            cboCAS = NewList("Casa de asigurări de sănătate", "CodCasa");
+            cboTipUnitate = NewList("Tip unitate", "Text");
+            cboCategorieScoala = NewList("Categorie unitate", "Text");
+            cboBanca = NewList("Banca", "Text");
+            btnBancaNoua = new SalButton();
+            btnBancaNoua.Text = "Bancă nouă";
+            btnBancaNoua.AutoSize = true;
+            btnBancaNoua.Click += new EventHandler(btnBancaNoua_Click);
+            tabel.Controls.Add(new Label());
+            tabel.Controls.Add(btnBancaNoua);
+            txtContBancar = NewField("Cont IBAN", 0);
             txtNumeReprezentantLegal = NewField("Nume reprezentant legal", 0);
             txtPrenumeReprezentantLegal = NewField("Prenume reprezentant legal", 0);
             txtFunctieReprezentantLegal = NewField("Funcţie reprezentant legal", 0);
