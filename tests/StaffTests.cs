@@ -4,12 +4,19 @@ using System.Linq;
 using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.ConturiBancare;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls;
 using WinSal.Forms;
+using WinSal.Forms.FormPersoane;
+using WinSal.Forms.FrmPersoaneEditNS;
 using Xunit;
 
 namespace WinSal.Tests
@@ -245,6 +252,88 @@ namespace WinSal.Tests
             Assert.Equal(1, edited.IDNomFunctie);
         }
 
+        // Job 12: under the personal-data tab, the person's bank account (Conturi bancare › Adaugă) and
+        // dependant (Persoane în întreținere › Adaugă) are entered in their dialogs; a malformed IBAN is
+        // refused by the program's check; the person's Salvează keeps them with the dependants' count.
+        // A new school's file has no bank and no insured type (no file names the types), so the test
+        // gives it one of each, as the bank settings screen would the bank.
+        [Fact]
+        public void ABankAccountAndADependantAreAddedThroughTheEditor()
+        {
+            NomBanciRow banca = new NomBanciRow { NumeBanca = "Banca tset", CodBanca = "TSET" };
+            new NomBanciManager().Insert(banca);
+            int tipAsigurat = 0;
+            Date(date => tipAsigurat = (int)date.Insert(new NomTipAsiguratSchema(), new NomTipAsiguratRow { TipAsigurat = "Copil" }).Value);
+            try
+            {
+                string refuzat = null;
+                bool? ramasDeschis = null;
+                dialogs.On<FrmPersoaneConturiBancare>(form =>
+                {
+                    DeclarationFixture.Field<ComboBox>(form, "CmbBancaCont").SelectedValue = banca.IdBanca;
+                    DeclarationFixture.Field<CheckBox>(form, "ChkContPreferential").Checked = true;
+                    TextBox cont = DeclarationFixture.Field<TextBox>(form, "TxtContBancar");
+                    cont.Text = "RO49TSET1B31007593840000";
+                    DeclarationFixture.Field<SalButton>(form, "btnSalveaza").PerformClick();
+                    refuzat = DeclarationFixture.Field<SalErrorProvider>(form, "errorProvider").GetError(cont);
+                    ramasDeschis = form.Visible && new ConturiBancareManager().Search(null, null, "RO49TSET1B31007593840000", null).Count == 0;
+                    cont.Text = "RO89TSET1B31007593840000";
+                    DeclarationFixture.Field<SalButton>(form, "btnSalveaza").PerformClick();
+                });
+                dialogs.On<FrmPersoaneIntretinere>(form =>
+                {
+                    DeclarationFixture.Field<TextBox>(form, "txtNume").Text = "Popa";
+                    DeclarationFixture.Field<TextBox>(form, "txtPrenume").Text = "Ana";
+                    DeclarationFixture.Field<TextBox>(form, "txtCNP").Text = "6100101400010";
+                    DeclarationFixture.Field<UCDropDownList>(form, "ddlTipAsigurat").SelectedValue = tipAsigurat;
+                    DeclarationFixture.Field<WinSal.Controls.Utilitare.UCCalendar>(form, "dtValabilDela").Value = month.LunaAn;
+                    DeclarationFixture.Field<SalButton>(form, "SalButtonOk").PerformClick();
+                });
+                dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+                {
+                    Control persoana = Tab(form, 0);
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp0").Text = "102";
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp1").Text = "Popa";
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Andrei";
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
+                    DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
+                    Control incadrare = Tab(form, 4);
+                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
+                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
+                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 14;
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "4000";
+                    Control date = DeclarationFixture.Field<Control>(persoana, "uctpAngajat");
+                    DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<Control>(date, "_ucSituatiiConturiBancare"), "SalButtonAdaugare").PerformClick();
+                    DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<Control>(date, "_ucSituatiiPersoaneDeIntretinere"), "SalButtonAdaugare").PerformClick();
+                    Save(form);
+                });
+
+                DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
+
+                PersoaneRow saved = new PersoaneManager().Search(month.IdStatPersonal).SingleOrDefault();
+                Assert.True(saved != null && saved.CodAngajat == "102", dialogs.Report());
+                Assert.True(ramasDeschis == true && !string.IsNullOrEmpty(refuzat), dialogs.Report());
+                ConturiBancareRow contSalvat = new ConturiBancareManager().Search(null, saved.IDPersoana, null, 0).Single();
+                Assert.Equal("RO89TSET1B31007593840000", contSalvat.Cont);
+                Assert.Equal(banca.IdBanca, contSalvat.IdNomBanca);
+                Assert.True(contSalvat.ContPreferential);
+                PersoaneIntretinereRow intretinut = new PersoaneIntretinereManager().Search(null, saved.IDPersoana, null, 0).Single();
+                Assert.Equal("6100101400010", intretinut.CNP);
+                Assert.Equal(tipAsigurat, intretinut.IdNomTipAsigurat);
+                Assert.Equal(1, saved.NumarPersoaneInIntretinere);
+            }
+            finally
+            {
+                Date(date =>
+                {
+                    date.Delete("NomBanci", "IdBanca", banca.IdBanca);
+                    date.Delete("NomTipAsigurat", "IdNomTipAsigurat", tipAsigurat);
+                });
+            }
+        }
+
         // The person editor's own checks before a save.
         [Fact]
         public void TheEditorRefusesABadCnp()
@@ -290,6 +379,19 @@ namespace WinSal.Tests
             if (form.Visible)
             {
                 DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+            }
+        }
+
+        private static void Date(Action<DataAccess> lucru)
+        {
+            WinSalUtils.SqlCEWrapper wrapper = new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            try
+            {
+                lucru(new DataAccess(wrapper));
+            }
+            finally
+            {
+                wrapper.CloseConnection();
             }
         }
 

@@ -87,6 +87,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 || frmPersoaneState == FrmPersoanaState.PostVacantInLucru
                 || frmPersoaneState == FrmPersoanaState.PostRezervatInLucru;
             gbDatePersoana.Enabled = editare;
+            uctpAngajat.SetControlState(frmPersoaneState);
         }
 
         public void SetFormData(PersonEditManager editDate)
@@ -107,6 +108,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             SeteazaVechime(cmbRand2Camp1, row.VechimeInvatamantNeintrAni);
             SeteazaVechime(cmbRand2Camp2, row.VechimeInvatamantNeintrLuni);
             SeteazaVechime(cmbRand2Camp3, row.VechimeInvatamantNeintrZile);
+            uctpAngajat.SetFormData(editDate);
         }
 
         public void ReadFormData(PersonEditManager editDate)

@@ -5,6 +5,8 @@ using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
+using WinSal.Classes.Core.PersoaneIntretinere;
+using WinSal.Forms.FormPersoane;
 using WinSal.Forms.FrmPersoaneEditNS;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSalUtils;

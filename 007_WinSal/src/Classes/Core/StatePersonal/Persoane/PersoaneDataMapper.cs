@@ -93,6 +93,9 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             ISqlWrapper wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             try
             {
+                // The person's bank accounts and dependants go with it, as the month's delete removes them.
+                new WinSal.Classes.Core.ConturiBancare.ConturiBancareManager().DeleteByPersoana(persoana.IDPersoana, new DataAccess(wrapper));
+                new WinSal.Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager().DeleteByPersoana(persoana.IDPersoana, new DataAccess(wrapper));
                 new PersoaneManager().DeleteByPersoana(persoana.IDPersoana, new DataAccess(wrapper));
             }
             finally
