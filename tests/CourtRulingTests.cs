@@ -96,6 +96,52 @@ namespace WinSal.Tests
             Assert.True(restante != null && restante.Contains("Restanţa: 1"), restante + " " + dialogs.Report());
         }
 
+        // "Tipăreşte" in the case file editor: the file's sheet (FisaSentinta) shows the ruling and
+        // the title's period in the viewer. (Utilitare MS > "Fisa sentinta" opens it on file 0:
+        // its chooser gives no file, README.)
+        [Fact]
+        public void ACaseFilePrintsItsSheet()
+        {
+            AddCaseFile(f =>
+            {
+                DeclarationFixture.Field<TextBox>(f, "tbxNumar").Text = "123/2026";
+                FillRequired(f);
+            });
+            HJ_DosarRow dosar = new HJ_DosarManager().GetByIDHJPersoana(persoana.Id).Single();
+            var perioada = new HJ_Dosar_PerioadaSumaRow { IDDosar = dosar.Id, DosarGUID = dosar.UniqueIdentifier.ToString(), LunaAn = new DateTime(2026, 1, 1), TitluExecutoriu = 1000m };
+            new HJ_Dosar_PerioadaSumaManager().UpSert(perioada);
+            System.Data.DataTable master = null, detalii = null;
+            try
+            {
+                dialogs.On<FisaSentinta>(form =>
+                {
+                    var surse = DeclarationFixture.Field<Microsoft.Reporting.WinForms.ReportViewer>(form, "ReportViewerRaport").LocalReport.DataSources;
+                    master = (System.Data.DataTable)surse["dsMaster"].Value;
+                    detalii = (System.Data.DataTable)surse["dsDtl"].Value;
+                    form.Close();
+                });
+                dialogs.On<FrmEditDosar>(form =>
+                {
+                    DeclarationFixture.Field<SalButton>(form, "btnTipareste").PerformClick();
+                    form.FormClosing += (sender, e) => e.Cancel = false;
+                    form.Close();
+                });
+                OpenPerson(form =>
+                {
+                    DataGridView dosare = DeclarationFixture.Field<DataGridView>(form, "dataGridView1");
+                    dosare.CurrentCell = dosare.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    DeclarationFixture.Field<SalButton>(form, "btnEditDosar").PerformClick();
+                });
+            }
+            finally
+            {
+                new HJ_Dosar_PerioadaSumaManager().Delete(perioada);
+            }
+            Assert.True(master != null, dialogs.Report());
+            Assert.Contains("123/2026", (string)master.Rows[0]["Entry"]);
+            Assert.Equal(1, detalii.Rows.Count);
+        }
+
         // What a file owes in a month (the arrears line of the file editor and the person's list):
         // the title falls due when payment starts, the file's own date or, with none, the ruling's
         // communication; payments made before the month are taken off; a file with neither date

@@ -9,9 +9,14 @@ using Microsoft.Reporting.WinForms;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.Avans;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Controls;
 using WinSal.Controls.MainFrame.GestiuneaPersonalului;
 using WinSal.Forms.StatePlata;
@@ -20,15 +25,17 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The report families (job 15, the staff statement; job 18-19, the Utilitare GP reports; job 38,
-    // the payslips) on the declarations' school file, from their buttons: the chooser opens, its
+    // The report families (job 15, the staff statement; job 18-19, the Utilitare GP reports; job 25,
+    // the payroll print; job 31, the advance print; job 34, the court rulings; job 38, the payslips;
+    // job 40, the deductions list) on the declarations' school file, from their buttons: the chooser opens, its
     // "Genereaza" builds the report in the background and the viewer (the ReportViewer stand-in)
     // receives the report's data sources. The funding sources and employment categories the choosers
     // list are the file's own; the seniority bonus steps come to a school by update, so each test
     // puts them there for its run, with two persons of the month, and removes them.
     // The report's worker reports back through the window's context, as under Application.Run.
-    // Not reached here: the pay statement's lines (StatePlataDetaliiSchema cannot be initialised,
-    // README), so the payroll print and the payslips list nobody and cannot generate.
+    // Not reached here (README): the payroll print's Genereaza stops at its detail table, whose
+    // columns, sort and column flag are hidden strings; the payslips list only persons with a
+    // staff-statement post paid by the hour, which no piece writes.
     [Collection("Declarations")]
     public sealed class ReportTests : IDisposable
     {
@@ -108,6 +115,117 @@ namespace WinSal.Tests
             Assert.True(listate == 0 && dialogs.Messages.Count == 0 && dialogs.Errors.Count == 0, dialogs.Report());
         }
 
+        // Stat plată > Tipărire on a generated pay statement: the chooser lists the persons of its
+        // lines (its Genereaza stops at the detail table's hidden column names, README).
+        [Fact]
+        public void ThePayrollPrintChooserListsThePayStatementsPersons()
+        {
+            DateTime luna = new DateTime(2026, 12, 1);
+            int? tipUnitate = Globals.GetSetariScoala().TipUnitate;
+            string[] listate = null;
+            try
+            {
+                PaidMonth(luna);
+                dialogs.On<RaportStatPlataAlege>(form =>
+                {
+                    listate = DeclarationFixture.Field<CheckedListBox>(form, "CheckedListBoxPersoane").Items.Cast<string>().ToArray();
+                    form.Close();
+                });
+                using (Form window = new Form())
+                using (UCStatPlata tab = new UCStatPlata())
+                {
+                    window.Controls.Add(tab);
+                    window.Show();
+                    tab.DataBind();
+                    tab.UpdateControls(true);
+                    DeclarationFixture.Field<SalButton>(tab, "SalButtonTiparire").PerformClick();
+                }
+            }
+            finally
+            {
+                foreach (StatePersonalRow row in new StatePersonalManager().Search(luna.Month, luna.Year))
+                {
+                    StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
+                    new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
+                }
+                SetTipUnitate(tipUnitate);
+                fixture.SelectWorkingMonth();
+            }
+            Assert.True(listate != null, dialogs.Report());
+            Assert.Equal(new[] { "Ionescu Ion", "Popescu Ion" }, listate.OrderBy(n => n));
+        }
+
+        // Stat avans > Tipărire > Genereaza: the report's header is the advance's, and its details
+        // list each person with the days and amount of the advance's month (the per-month details,
+        // which the program reads and no piece of it writes, are put there as a table row).
+        [Fact]
+        public void TheAdvancePrintListsTheAdvancesPersons()
+        {
+            var avans = new StateAvansRow(new DateTime(2026, 11, 20)) { IdStatPersonal = fixture.IdStatPersonal, CodScoala = DeclarationFixture.CodScoala };
+            new StateAvansManager().Init(avans);
+            DataTable master = null, detalii = null;
+            try
+            {
+                foreach (PersoaneRow p in new PersoaneManager().SearchPersoaneActive(fixture.IdStatPersonal))
+                {
+                    var persoanaAvans = new StateAvansPersoaneRow(avans.IDStatAvans);
+                    new StateAvansPersoaneManager().Insert(persoanaAvans, true);
+                    ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                    new DataAccess(wrapper).ExecuteNonQuery("INSERT INTO EduSal_StateAvansCODetalii (IDStatAvansPersoane, [Index], Activ, LunaCO, NrZile, Suma, IndemnizatieCO, IdNomSursaFinantare, IdNomCategorieInvatamant) VALUES ("
+                        + persoanaAvans.IDStatAvansPersoane + ", 1, 1, '2026-11-01', 10, 500, 500, 1, 1)");
+                    wrapper.CloseConnection();
+                    persoanaAvans.IDPersoana = p.IDPersoana;
+                    persoanaAvans.PersoanaGuid = p.PersoanaGuid;
+                    new StateAvansPersoaneManager().Update(persoanaAvans);
+                }
+                Globals.SetStatAvans(new StateAvansManager().Select(avans.IDStatAvans));
+                Generate<RaportStatAvansAlege, RaportStatAvans>(raport =>
+                {
+                    master = Source(raport, "Master");
+                    detalii = Source(raport, "Detalii");
+                });
+                using (Form window = new Form())
+                using (UCStatAvans tab = new UCStatAvans())
+                {
+                    window.Controls.Add(tab);
+                    window.Show();
+                    tab.UpdateControls(true);
+                    DeclarationFixture.Field<SalButton>(tab, "btnTiparire").PerformClick();
+                }
+            }
+            finally
+            {
+                Globals.SetStatAvans(null);
+                StateAvansDeleteManager.Init(avans.IDStatAvans).Delete();
+            }
+            Assert.True(detalii != null, dialogs.Report());
+            Assert.Equal(DeclarationFixture.CodScoala, master.Rows[0]["CodScoala"]);
+            Assert.Equal(new[] { "Ionescu", "Popa" }, detalii.Rows.Cast<DataRow>().Select(r => (string)r["Nume"]).OrderBy(n => n));
+            Assert.All(detalii.Rows.Cast<DataRow>(), r => Assert.Equal(500m, Convert.ToDecimal(r["Suma1"])));
+        }
+
+        // Utilitare MS > court rulings of the month: the report reaches the viewer on the pay
+        // statement's header, whose state it reads under the header's name (Stare).
+        [Fact]
+        public void TheCourtRulingReportStandsOnThePayStatementsHeader()
+        {
+            DataTable master = null;
+            Generate<RaportHotJudAlege, RaportHotJud>(raport => master = Source(raport, "dataSet_master"));
+            DeclarationFixture.CallHandler("btnHotJud_Click");
+            Assert.True(master != null && master.Rows.Count > 0, dialogs.Report());
+        }
+
+        // Utilitare MS > deductions list: the report reaches the viewer on the pay statement's
+        // header (the detail table's copy reads the column flag under the name it is stored by).
+        [Fact]
+        public void TheDeductionsListReachesTheViewer()
+        {
+            DataTable master = null;
+            Generate<BorderouRetineriAlege, BorderouRetineri>(raport => master = Source(raport, "Master"));
+            DeclarationFixture.CallHandler("btnBorderouRetineri_Click");
+            Assert.True(master != null && master.Rows.Count > 0, dialogs.Report());
+        }
+
         // The allowance reports keep the rows whose payment-type code is theirs: a row holds the
         // code of its allowance when it pays one.
         [Fact]
@@ -153,6 +271,55 @@ namespace WinSal.Tests
                 read(form);
                 form.Close();
             });
+        }
+
+        /// <summary>
+        /// A generated pay statement: two contractual employees on the month's approved staff
+        /// statement, each with a workplace and a function as the person editor saves them (the
+        /// pay statement's report read looks both up), the month's calculation parameters and the
+        /// school's unit type (README), then "Generare stat plată" through the program's manager.
+        /// </summary>
+        private static void PaidMonth(DateTime luna)
+        {
+            new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { new ParametriCalculRow { An = luna.Year, Luna = luna.Month, ProcentCAS = 0.25m, ProcentSanatate = 0.10m, ProcentImpozit = 0.10m, SalariulMinimPeEconomie = 4050m, SalariulMediuPeEconomie = 8855m } }, 1);
+            SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
+            new StatePersonalInitManager().Init(luna.Month, luna.Year);
+            StatePersonalRow month = new StatePersonalManager().Search(luna.Month, luna.Year)[0];
+            foreach (var angajat in new[] { new { Nume = "Popescu", Cnp = "1800101123456", Salariu = 6650m }, new { Nume = "Ionescu", Cnp = "1800101123457", Salariu = 4650m } })
+            {
+                PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, new DateTime(luna.Year, 1, 1));
+                persoana.Nume = angajat.Nume;
+                persoana.Prenume = "Ion";
+                persoana.CNP = angajat.Cnp;
+                persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
+                persoana.IdNomTipSalariat = 1;
+                persoana.IdNomTipContract = 1;
+                persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
+                persoana.IDNomPensionar = EstePensionar.Nu;
+                persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;
+                persoana.IdNomCategorieInvatamant = 1;
+                persoana.CoeficientNormare = 1m;
+                persoana.NormaDeBaza = 1m;
+                persoana.SalariuGrilaNormaCompleta = angajat.Salariu;
+                persoana.SalariuTarifarNormat = angajat.Salariu;
+                persoana.NumarPersoaneInIntretinere = 0;
+                persoana.IdNomLocDeMunca = 1;
+                persoana.IDNomFunctie = 1;
+                new PersoaneDataMapper().Add(persoana, false);
+            }
+            new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.Aprobat);
+            Globals.SetStatPersonal(new StatePersonalManager().Select(month.IdStatPersonal));
+            Globals.SetParametriCalcul(new ParametriCalculManager().Select(luna.Month, luna.Year));
+            StatePlataRow plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+        }
+
+        private static void SetTipUnitate(int? value)
+        {
+            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
+            setari.TipUnitate = value;
+            new SetareGeneralaManager().UpSert(setari);
+            Assert.True(MultiSDFManager.LoadSetariGenerale());
         }
 
         private static DataTable Source(Form raport, string nume)

@@ -92,10 +92,10 @@ namespace Compute
             var result = new DataTable();
             foreach (DataColumn column in dt.Columns)
             {
-                // The cast needs every column to carry a "Visible" extended property;
+                // The cast needs every column to carry the flag AddDataColumn stores (CSVProp);
                 // CreateRaportTable passes one for each column, so any column added elsewhere
                 // without it throws here.
-                ComputeUtil.AddDataColumn(ref result, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["Visible"]);
+                ComputeUtil.AddDataColumn(ref result, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
 
             int index = 1;
@@ -232,8 +232,47 @@ namespace Compute
             ComputeUtil.AddDataColumn(ref dt, "Column92EG1GL", "VENIT_CONVENTIONAL", typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref dt, "Column92EL1GL", "VENIT_CONVENTIONAL", typeof(decimal), true);
             #endregion
+            // The columns the row builder writes (StateAvansPersoaneRowRaport_2_02.ToDataRow) that the
+            // layout above does not name; their values are of several types.
+            foreach (string coloana in ColoaneRand)
+            {
+                if (!dt.Columns.Contains(coloana))
+                {
+                    ComputeUtil.AddDataColumn(ref dt, coloana, coloana, typeof(object), true);
+                }
+            }
             return dt;
         }
+
+        private static readonly string[] ColoaneRand =
+        {
+            "AreFunctieDeBaza", "AuditCompensatii", "AuditCuvenit", "AuditPr", "CNP", "CategorieInvatamant",
+            "CoeficientNormare", "Comentariu", "ControlFinanciarPreventivCompensatii",
+            "ControlFinanciarPreventivCuvenit", "ControlFinanciarPreventivPr", "FunctieConducere",
+            "GradatieMeritCuvenit", "GradatieMeritPr", "IDNomCategorieAngajare", "IDPersoana",
+            "IDStatAvansPersoane", "IdNomCategorieInvatamant", "IdNomSursaFinantare",
+            "IndemnZoneIzolateCuvenitOUG103", "Indemnizatie1", "Indemnizatie2", "Indemnizatie3",
+            "IndemnizatieConducereCuvenit", "IndemnizatieConducerePr", "IndemnizatieDelegareCuvenit",
+            "IndemnizatieDelegarePr", "IndemnizatieDirigentieCuvenit", "IndemnizatieDirigentiePr",
+            "IndemnizatieInvatamentSpecialCompensatii", "IndemnizatieInvatamentSpecialCuvenit",
+            "IndemnizatieInvatamentSpecialPr", "IndemnizatieZoneIzolateCompensatii",
+            "IndemnizatieZoneIzolateCuvenit", "IndemnizatieZoneIzolatePr", "LunaCO1", "LunaCO2", "LunaCO3",
+            "MajorareSalariala", "MajorareSalarialaOUG103", "NomCategorieAngajare", "NomEchivalenta",
+            "NomFunctie", "NomGradDidactic", "NomStudii", "NomVechimeInvatamant", "Norma30", "Norma30CUmul",
+            "NormaDeBaza", "NormaDidacticaLunara", "NormaOre", "NrZile1", "NrZile2", "NrZile3",
+            "NumarOrePlataCuOra", "Nume", "OrdineAfisareStat", "PlafonatLaSalariulMinim", "Prenume",
+            "SalBazaOUG83", "SalariuGrilaNormaCompleta", "SalariuTarifarNormat", "Selected",
+            "SporCondPericCuvenitOUG103", "SporConditiiPericuloaseCuvenit", "SporConditiiPericuloasePr",
+            "SporDepozitDeCarteCuvenit", "SporDepozitDeCartePr", "SporLeg490Pe2004CuvenitOUG103",
+            "SporLegea490Pe2004Cuvenit", "SporLegea490Pe2004Pr", "SporModelCuvenit", "SporModelPr",
+            "SporNeuropsihicCuvenit", "SporNeuropsihicPr", "SporNevazatoriCuvenit",
+            "SporNevazatoriCuvenitOUG103", "SporNevazatoriPr", "SporNoaptePrevizionat",
+            "SporPractPedagCuvenitOUG103", "SporPracticaPedagogicaCuvenit", "SporPracticaPedagogicaPr",
+            "SporPredSimultCuvenitOUG103", "SporPredareSimultanaCuvenit", "SporPredareSimultanaPr",
+            "SporStabilitateCuvenit", "SporStabilitatePr", "SporTitluDoctorCompensatii", "SporTitluDoctorPr",
+            "SporVechimeInMuncaCuvenit", "SporVechimeInMuncaPr", "StimulenteOIPOSDRUCuvenit", "Suma1",
+            "Suma2", "Suma3", "SursaFinantare", "TotalVenitBrut", "VenitNet"
+        };
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static private bool IsValid(StateAvansPersoaneRow d, List<int> surseFinantare, List<int> niveluriInvatamant, List<int> categoriiAngajare, List<StateAvansPersoaneRow> persons)

@@ -58,7 +58,7 @@ namespace Compute
             DataTable dtTable = new DataTable();
             foreach (DataColumn column in dtSursa.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["IsReportQueryColumn"]);
+                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // Nr is written on the source row before its ItemArray is copied, so the copy holds
             // the number. The numbering follows the sorted order, not the order of the input list.
@@ -104,7 +104,7 @@ namespace Compute
             DataTable dtTable = new DataTable();
             foreach (DataColumn column in dtSursa.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["IsReportQueryColumn"]);
+                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // Numbering starts at 1 and follows the sorted order.
             int i = 1;
@@ -140,7 +140,7 @@ namespace Compute
             DataTable dtTable = new DataTable();
             foreach (DataColumn column in dtSursa.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["IsReportQueryColumn"]);
+                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             foreach (DataRow row in rows)
             {
@@ -169,7 +169,7 @@ namespace Compute
             DataTable dtTable = new DataTable();
             foreach (DataColumn column in dtSursa.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["IsReportQueryColumn"]);
+                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             foreach (DataRow row in rows)
             {
@@ -224,7 +224,7 @@ namespace Compute
             DataTable dtTable = new DataTable();
             foreach (DataColumn column in dtItems.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["IsReportQueryColumn"]);
+                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
 
             int i = 1;
@@ -261,7 +261,7 @@ namespace Compute
             DataTable dtTable = new DataTable();
             foreach (DataColumn column in dtItems.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["IsReportQueryColumn"]);
+                ComputeUtil.AddDataColumn(ref dtTable, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
 
             int i = 1;
@@ -372,7 +372,7 @@ namespace Compute
             DataTable dtTableCustom = new DataTable();
             foreach (DataColumn column in dtItemsCustom.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dtTableCustom, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["IsReportQueryColumn"]);
+                ComputeUtil.AddDataColumn(ref dtTableCustom, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // The Nr column is required in NewCarduriReportTable, because every kept row is
             // numbered here after sorting.

@@ -179,8 +179,12 @@ namespace WinSal
             DataTable dtMaster = statePlataManager.GetRaportStatPlata(this.IdStat, 0);
 
             // The staff count comes from the current institution's staff statement, not from
-            // IdStat. Its table must have a writable Npers column.
+            // IdStat. The pay statement's header has no Npers column; the report adds it.
             decimal npers = statePlataManager.GetNumarSalariati(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
+            if (!dtMaster.Columns.Contains("Npers"))
+            {
+                dtMaster.Columns.Add("Npers", typeof(decimal));
+            }
             dtMaster.Rows[0]["Npers"] = npers;
 
             return dtMaster;

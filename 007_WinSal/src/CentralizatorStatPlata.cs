@@ -205,6 +205,11 @@ namespace WinSal
             // Row 0 must exist, so an empty result throws here. The employee count comes from the
             // current session's IdStatPersonal, not from IdStat, so it follows the logged-in unit
             // even if a different statement is opened.
+            // The pay statement's header has no such column; the report adds the one it writes.
+            if (!dt.Columns.Contains("NumarSalariati"))
+            {
+                dt.Columns.Add("NumarSalariati", typeof(int));
+            }
             dt.Rows[0]["NumarSalariati"] = new Classes.Core.StatePersonal.StatePlataManager().GetNumarSalariati(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
 
 			return dt;

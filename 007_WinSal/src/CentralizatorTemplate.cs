@@ -83,9 +83,10 @@ namespace WinSal
 
             string barcodeValue = string.Empty;
 
-            // Needs at least one master row whose Status is an integer text. An empty master table
-            // or a non-numeric status throws here.
-            int status = int.Parse(SourceMaster.Rows[0]["Status"].ToString());
+            // Needs at least one master row whose state (Stare, as the pay statement's header
+            // GetRaportStatPlata names it) is an integer text. An empty master table or a
+            // non-numeric status throws here.
+            int status = int.Parse(SourceMaster.Rows[0]["Stare"].ToString());
 
             int nrZile = Globals.NrZileLucratoare;
             string statusText = Compute.StatusText.GetTextFromStatus(status);
@@ -96,7 +97,7 @@ namespace WinSal
             }
 
             // Stores the parsed integer back into the row so the report sees a numeric status.
-            SourceMaster.Rows[0]["Status"] = status;
+            SourceMaster.Rows[0]["Stare"] = status;
 
             // Uses a fixed file name in the temp folder, so each run overwrites the previous
             // barcode image.

@@ -50,8 +50,9 @@ namespace WinSal
 		public override void OnLoadDataSources()
 		{
 			StatePersonalManager manager = new StatePersonalManager();
-			// The master row supplies the status read later in OnReportLoadParameters.
-			SourceMaster = manager.GetRaportPersoaneIntretinereCopiat(Globals.GetStatPersonal()); // le ia dupa luna raportarii
+			// The master row supplies the status read later in OnReportLoadParameters: the statement's
+			// header (GetRaportPersoaneIntretinereCopiat is another product's SQL, README).
+			SourceMaster = manager.GetRaportHeader(Globals.GetStatPersonal(), 0); // le ia dupa luna raportarii
 			int idStatPlataPrefix = 0;
 
 			// The current pay statement's id is used only when it is the monthly (Normal) one.

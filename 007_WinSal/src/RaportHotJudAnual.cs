@@ -52,6 +52,11 @@ namespace WinSal
             // The payment year is replaced by January 1 of the chosen year, so 2023 becomes
             // 2023-01-01. The header then shows the selected year rather than the statement's own
             // year.
+            // The pay statement's header has no such column; the report adds the one it writes.
+            if (!SourceMaster.Columns.Contains("AnPlata"))
+            {
+                SourceMaster.Columns.Add("AnPlata", typeof(DateTime));
+            }
             SourceMaster.Rows[0]["AnPlata"] = new DateTime(an, 1, 1);
             var statPlataDetaliiManager = new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager();
             SourceDetalii = statPlataDetaliiManager.GetRaportHotJudAnualDetalii(WinSal.Classes.Globals.GetUIVersion(), IdStat, an);
@@ -62,8 +67,8 @@ namespace WinSal
             var denumireUnitate = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
             var codScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
             var codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
-            // The Status column must hold integer text, otherwise int.Parse throws.
-            var status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Status"].ToString()));
+            // The state (Stare, as GetRaportStatPlata names it) must hold integer text, otherwise int.Parse throws.
+            var status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Stare"].ToString()));
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
             // The font size text is sent under the NumarColoaneDetaliature parameter name.
             ReportViewerRaport.LocalReport.SetParameters(new[]

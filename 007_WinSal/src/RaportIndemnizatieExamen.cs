@@ -60,9 +60,9 @@ namespace WinSal
             string header = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
             string footer = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
             string footer1 = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
-            // Reads Status from the first master row, so an empty SourceMaster throws here, and a
+            // Reads the state (Stare) from the first master row, so an empty SourceMaster throws here, and a
             // non-numeric value makes int.Parse throw.
-            string status = StatusText.GetTextFromStatus((int.Parse(this.SourceMaster.Rows[0]["Status"].ToString())));
+            string status = StatusText.GetTextFromStatus((int.Parse(this.SourceMaster.Rows[0]["Stare"].ToString())));
 
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
             // Every name here must match a parameter in the RDLC layout, otherwise SetParameters

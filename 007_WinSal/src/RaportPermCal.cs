@@ -119,9 +119,9 @@ namespace WinSal
             string numeScoala = !String.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? (Globals.GetSetariScoala().DenumireScoala) : String.Empty;
             string codScoala = Globals.GetSetariScoala().CodScoala;
             string cif = Globals.GetSetariScoala().CodFiscal;
-            // Needs at least one master row with a numeric Status; an empty result or a
-            // non-numeric Status throws here.
-            string tip = Compute.StatusText.GetTextFromStatus(Int32.Parse(this.SourceMaster.Rows[0]["Status"].ToString()));
+            // Needs at least one master row with a numeric state (Stare, as the pay statement's
+            // header names it); an empty result or a non-numeric state throws here.
+            string tip = Compute.StatusText.GetTextFromStatus(Int32.Parse(this.SourceMaster.Rows[0]["Stare"].ToString()));
 
             this.ReportViewerRaport.LocalReport.EnableExternalImages = true;
 

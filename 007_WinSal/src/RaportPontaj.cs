@@ -110,6 +110,11 @@ namespace WinSal
         {
             StatePlataManager mgrStat = new StatePlataManager();
             SourceMaster = mgrStat.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
+            // The pay statement's header has no such column; the report adds the one it writes.
+            if (!SourceMaster.Columns.Contains("TipPontaj"))
+            {
+                SourceMaster.Columns.Add("TipPontaj", typeof(int));
+            }
             switch (_tip)
             {
                 case TipPontaj.Lunar:
@@ -137,9 +142,9 @@ namespace WinSal
             string denumireScoala = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
             string siruta = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
             string codfiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
-            // Status must be stored as an integer string in the first master row, or int.Parse
-            // throws.
-            string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Status"].ToString()));
+            // The state (Stare) must be stored as an integer string in the first master row, or
+            // int.Parse throws.
+            string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Stare"].ToString()));
 
             this.ReportViewerRaport.LocalReport.EnableExternalImages = true;
 

@@ -107,16 +107,16 @@ namespace WinSal
             StateAvansPersoaneManager manager = new StateAvansPersoaneManager();
             DataTable raportStatAvansDetalii = manager.GetRaportStatAvansDetalii(base.Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, IdStat, surseFinantare, categoriiAngajare, persoane);
             // An empty list counts every funding source on this advance statement, whatever the
-            // user selected.
-            int num = manager.GetCountSursaFinantareByAvans(IdStat, new System.Collections.Generic.List<int>());
-            countSurseFinantare = manager.GetCountSursaFinantareByAvans(IdStat, surseFinantare);
+            // user selected (StateAvansManager's count: GetCountSursaFinantareByAvans's SQL does not run).
+            int num = new StateAvansManager().GetRaportCountSurseFinantare(IdStat, new System.Collections.Generic.List<int>());
+            countSurseFinantare = new StateAvansManager().GetRaportCountSurseFinantare(IdStat, surseFinantare);
             // If there is one source overall but no detail rows, the count for the selected
             // sources from the line above stays as it is.
             if (num == 1)
             {
                 if (raportStatAvansDetalii.Rows.Count > 0)
                 {
-                    countSurseFinantare = (raportStatAvansDetalii.Rows[0]["TipSursaFinantareID"].ToString() == Compute.ComputeUtil.SurseFinantareId.MECTS.ToString()) ? 1 : 0;
+                    countSurseFinantare = (raportStatAvansDetalii.Rows[0]["IdNomSursaFinantare"].ToString() == Compute.ComputeUtil.SurseFinantareId.MECTS.ToString()) ? 1 : 0;
                 }
             }
             else
@@ -129,7 +129,7 @@ namespace WinSal
         protected override DataTable IncarcaMaster(int idSursaFinantare)
         {
             StateAvansManager manager = new StateAvansManager();
-            return manager.GetRaportStatAvans(IdStat, WinSal.Classes.Globals.GetStatPersonal().CodScoala, idSursaFinantare);
+            return manager.GetRaportHeader(IdStat, WinSal.Classes.Globals.GetStatPersonal().CodScoala, idSursaFinantare);
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace WinSal
 		{
 			StateAvansManager manager = new StateAvansManager();
 
-            return manager.GetRaportStatAvans(this.IdStat, WinSal.Classes.Globals.GetStatPersonal().CodScoala, idSursaFinantare);
+            return manager.GetRaportHeader(this.IdStat, WinSal.Classes.Globals.GetStatPersonal().CodScoala, idSursaFinantare);
 		}
 		#endregion
 
@@ -143,9 +143,10 @@ namespace WinSal
             DataTable tblDetalii = manager.GetRaportStatAvansNiveluriDetalii(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, this.IdStat, surseFinantare, 
                 niveluriInvatamant, categoriiAngajare, persoane);
 
-            // An empty list counts all funding sources of the advance, not just the selected ones.
-            int countSurseFinantareTotal = manager.GetCountSursaFinantareByAvans(IdStat, new List<int>());
-            countSurseFinantare = manager.GetCountSursaFinantareByAvans(IdStat, this.surseFinantare);
+            // An empty list counts all funding sources of the advance, not just the selected ones
+            // (StateAvansManager's count: GetCountSursaFinantareByAvans's SQL does not run).
+            int countSurseFinantareTotal = new StateAvansManager().GetRaportCountSurseFinantare(IdStat, new List<int>());
+            countSurseFinantare = new StateAvansManager().GetRaportCountSurseFinantare(IdStat, this.surseFinantare);
 
             if (countSurseFinantareTotal == 1)
             {

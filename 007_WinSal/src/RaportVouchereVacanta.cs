@@ -70,9 +70,9 @@ namespace WinSal
             string nrInventar = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
             string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
-            // Assumes the master table has at least one row and that its Status value parses as an
-            // integer; otherwise this throws.
-            string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Status"].ToString()));
+            // Assumes the master table has at least one row and that its state (Stare) parses as
+            // an integer; otherwise this throws.
+            string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Stare"].ToString()));
             
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
 

@@ -4,7 +4,8 @@
 // CONVERT(datetime, 'dd.MM.yyyy', 104), DATEPART/YEAR/MONTH/DAY, DATEADD/DATEDIFF, N'..',
 // IDENTITY(1,1) -> INTEGER PRIMARY KEY AUTOINCREMENT, text columns COLLATE NOCASE (SQL CE compares
 // text without regard to case), a bare column named Index quoted, 'yyyy/MM/dd HH:mm:ss' date literals -> ISO,
-// 'MM.dd.yyyy' / 'MM/dd/yyyy' literals stored into or compared with a DATETIME column -> ISO. Statements SQLite
+// 'MM.dd.yyyy' / 'MM/dd/yyyy' literals stored into or compared with a DATETIME column -> ISO, SPACE(n) and
+// '+' beside a text literal (text joined). Statements SQLite
 // has no counterpart for (SET IDENTITY_INSERT, ALTER COLUMN, ADD/DROP CONSTRAINT) are dropped.
 using System.Collections.Generic;
 using System.Globalization;
@@ -250,6 +251,9 @@ namespace System.Data.SqlServerCe
             code = Regex.Replace(code, @"(?<![\w.])GETDATE\s*\(\s*\)", "datetime('now', 'localtime')", Opt);
             code = Regex.Replace(code, @"@@IDENTITY\b", "last_insert_rowid()", Opt);
             code = Regex.Replace(code, @"(?<![\w.])NEWID\s*\(\s*\)", NewGuidSql, Opt);
+            // SPACE(n) is n spaces, and a '+' beside a text literal joins text, as in SQL CE (SQLite's '+' only adds).
+            code = Regex.Replace(code, @"(?<![\w.])SPACE\s*\(\s*(\d+)\s*\)", m => "'" + new string(' ', int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)) + "'", Opt);
+            code = Regex.Replace(code, @"(?<=['\u0002]\s*)\+|\+(?=\s*['\u0001])", "||");
 
             // Innermost (last) call first, so arguments are already rewritten.
             while (true)

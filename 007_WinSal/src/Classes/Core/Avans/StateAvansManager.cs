@@ -43,6 +43,65 @@ namespace WinSal.Classes.Core.Avans
             return access.ExecuteQuery(sql);
         }
 
+        /// <summary>
+        /// The advance reports' header: the advance's guid, date, school and current version's state
+        /// (as GetRaportStatAvans selects them), with the funding source and the working days of its
+        /// month that the report reads. GetRaportStatAvans is another product's SQL (a SQL Server
+        /// function, tables StatAvans and StatAvansVersiune); the reports read this one.
+        /// </summary>
+        public DataTable GetRaportHeader(int idStatAvans, string codScoala, int sursaFinantare)
+        {
+            var versiune = new StateAvansVersiuneSchema();
+            string sql = string.Format(@"SELECT a.{0}, v.{1}, a.{2}, @cod AS {3}, v.{4}, v.{4} AS Status, @sursa AS SursaFinantareId, @zile AS NrZileLucratoare
+FROM {5} a INNER JOIN {6} v ON v.{7} = a.{8} AND v.{9} = a.{10} WHERE a.{8} = @id",
+                schema.Guid.ColumnName, versiune.DataCreare.ColumnName, schema.DataAvans.ColumnName, schema.CodScoala.ColumnName,
+                versiune.Stare.ColumnName, schema.TableName, versiune.TableName, versiune.IDStatAvans.ColumnName,
+                schema.IDStatAvans.ColumnName, versiune.Versiune.ColumnName, schema.VersiuneCurenta.ColumnName);
+            StateAvansRow avans = Select(idStatAvans);
+            var parametri = new Dictionary<string, object>
+            {
+                { "@cod", codScoala }, { "@sursa", sursaFinantare }, { "@id", idStatAvans },
+                { "@zile", WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager.GetNrZileLucratoare(avans.DataAvans) }
+            };
+            ISqlWrapper wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
+            DataTable table = new DataTable();
+            using (IDataReader reader = wrapper.SelectQuery(sql, parametri))
+            {
+                table.Load(reader);
+            }
+            wrapper.TryCloseConnection();
+            return table;
+        }
+
+        /// <summary>
+        /// How many of the funding sources 1, 2 and 3 (of the chosen ones, when any are) the advance's
+        /// persons have, as StateAvansPersoaneManager.GetCountSursaFinantareByAvans counts them; that
+        /// one's SQL puts the chosen sources after its last sub-select and does not run, so the
+        /// reports read this one.
+        /// </summary>
+        public int GetRaportCountSurseFinantare(int idStatAvans, List<int> surseFinantare)
+        {
+            var persoane = new PersoaneSchema();
+            var parametri = new Dictionary<string, object> { { "@id", idStatAvans } };
+            string alese = string.Empty;
+            for (int i = 0; i < surseFinantare.Count; i++)
+            {
+                parametri.Add("@s" + i, surseFinantare[i]);
+                alese += (i == 0 ? " AND p.{0} IN (" : ", ") + "@s" + i + (i == surseFinantare.Count - 1 ? ")" : string.Empty);
+            }
+            string sql = string.Format("SELECT COUNT(DISTINCT p.{0}) FROM {1} p INNER JOIN {2} a ON a.{3} = p.{4} WHERE a.{5} = @id AND p.{0} IN (1, 2, 3)" + alese,
+                persoane.IdNomSursaFinantare.ColumnName, persoane.TableName, StateAvansPersoaneSchema.TableName,
+                StateAvansPersoaneSchema.IDPersoana.ColumnName, persoane.IDPersoana.ColumnName, StateAvansPersoaneSchema.IDStatAvans.ColumnName);
+            ISqlWrapper wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
+            int numar;
+            using (IDataReader reader = wrapper.SelectQuery(sql, parametri))
+            {
+                numar = reader.Read() ? Convert.ToInt32(reader[0]) : 0;
+            }
+            wrapper.TryCloseConnection();
+            return numar;
+        }
+
         public string GetCodControl(StateAvansRow avans, int idSursaFinantare)
         {
             UIVersion appVersion = AppVersion.GetUIVersionByDate(Globals.GetStatPersonal().LunaAn);
@@ -53,9 +112,9 @@ namespace WinSal.Classes.Core.Avans
             foreach (var semnatura in signs.Rows)
             {
                 decimal sumaCrinet;
-                // Rows whose total cannot be parsed as a decimal are skipped and add nothing to
-                // the sum.
-                if (decimal.TryParse(((DataRow)semnatura)["Totat"].ToString(), out sumaCrinet))
+                // The row's total (the column the row builder writes); rows whose total cannot be
+                // parsed as a decimal are skipped and add nothing to the sum.
+                if (decimal.TryParse(((DataRow)semnatura)["TotalVenitBrut"].ToString(), out sumaCrinet))
                 {
                     suma = suma + sumaCrinet;
                 }
