@@ -25,15 +25,10 @@ namespace WinSal.Tests
     // The advance statement tab (jobs 28-31) on the declarations' school file. The tab
     // (UCStatAvans, as the main window builds it) stands in a window of its own and has its
     // buttons clicked as a user does; its listener does what FormState.ucStatAvans_StatusChanged
-    // does for the tab (the main window's reload stops at the pay tab, hidden strings, README).
+    // does for the tab.
     // Sending by file and the validation server's answer (job 32): through its stand-in; online
     // sending, "Verificare stare" and StergeAvansServer reach the network: not tested.
-    // Printing (job 31) cannot run here: RaportStatAvansAlege lists no funding source
-    // (Globals.GetSurseFinantare() is empty on this school file), and the report's data part fails
-    // before the viewer: StateAvansManager.GetRaportStatAvans's select lost its last columns (a
-    // trailing comma, a SQL Server function, tables named StatAvans/StatAvansVersiune), the detail
-    // read (StateAvansDetaliiManager through DataAccessReader2) writes no commas, "inner join JOIN"
-    // and tables the template lacks, and ReportEngine.ReportKeys has no "RaportStatAvans" layout.
+    // Printing (job 31) is in ReportTests.
     // Each test leaves the school file as the fixture made it.
     [Collection("Declarations")]
     public sealed class AdvanceTests : IDisposable

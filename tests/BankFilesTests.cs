@@ -97,8 +97,7 @@ namespace WinSal.Tests
 
         /// <summary>
         /// A person of the month with a preferred account at the bank, paid with the given method
-        /// and net pay. The pay statement's generator (another issue) is not in this checkout, so the
-        /// person's pay lines (the line, its contract, its funding source's values and net pay) are
+        /// and net pay. The person's pay lines (the line, its contract, its funding source's values and net pay) are
         /// inserted through the program's managers, as the generator and the computation store them.
         /// </summary>
         private void Persoana(string nume, string prenume, string cont, int modPlata, decimal restDePlata)

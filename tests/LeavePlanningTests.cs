@@ -31,10 +31,7 @@ namespace WinSal.Tests
     // writes the plan; the row's delete cell deletes it after a "Da", unless the grid marked it
     // "Blocat" (a teacher's plan outside September and October); the plan type radios refill the
     // grid with the other period's plans. The leave periods and the leave-day nomenclatures come to
-    // a school by update, so the test puts them there for its run. Job 37: the leave-plan report
-    // (Utilitare MS, RaportPlanificareCOAlege "Tipărire") stops before its data:
-    // RaportPlanificareCO.OnSetRDLC finds no layout 'RaportPlanificareCOAS' in the report engine's
-    // list (and the signatures' read fails on the column named Index).
+    // a school by update, so the test puts them there for its run.
     [Collection("Declarations")]
     public sealed class LeavePlanningTests : IDisposable
     {
@@ -93,7 +90,7 @@ namespace WinSal.Tests
             // calendar-year plan), with their category's leave days (a nomenclature that comes by
             // update). The teacher was absent 40 days in November: her pay line and timesheet of
             // November's pay statement are inserted through the program's managers, as the pay
-            // statement's generator (not in this checkout) writes them.
+            // statement's generator writes them.
             PersoaneRow profesor = Person("Avram", 1);
             Person("Barbu", 2);
             ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);

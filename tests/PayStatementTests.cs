@@ -27,11 +27,10 @@ namespace WinSal.Tests
 {
     // The pay statement (jobs 22 and 23) on the declarations' school file: the month after the
     // fixture's, 12/2026, initialised as the header does, with two contractual employees on its
-    // staff statement, inserted as the person editor's InitNew inserts a person (its save reads the
-    // nomenclatures only the online update fills, StaffTests), and approved as the server's answer
-    // does. The month's calculation parameters and the school's unit type come with the reference
-    // data (not in this checkout): they are saved through their managers, with the rates of
-    // ComputeSalaryTests. The "Stat plată" tab stands in a window of its own; its windows are
+    // staff statement, inserted as the person editor's InitNew inserts a person (StaffTests drive the
+    // editor), and approved as the server's answer does. The month's calculation parameters come by
+    // update (a new file's stop at 12/2018) and the school's unit type from Setări generale: they are
+    // saved through their managers, with the rates of ComputeSalaryTests. The "Stat plată" tab stands in a window of its own; its windows are
     // answered by a timer. Each test leaves the school file as the fixture made it.
     [Collection("Declarations")]
     public sealed class PayStatementTests : IDisposable
