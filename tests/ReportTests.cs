@@ -116,19 +116,22 @@ namespace WinSal.Tests
         }
 
         // Stat plată > Tipărire on a generated pay statement: the chooser lists the persons of its
-        // lines (its Genereaza stops at the detail table's hidden column names, README).
+        // lines, its Genereaza within reach (which stops at the detail table's hidden column names, README).
         [Fact]
         public void ThePayrollPrintChooserListsThePayStatementsPersons()
         {
             DateTime luna = new DateTime(2026, 12, 1);
             int? tipUnitate = Globals.GetSetariScoala().TipUnitate;
             string[] listate = null;
+            System.Drawing.Rectangle genereaza = System.Drawing.Rectangle.Empty, client = System.Drawing.Rectangle.Empty;
             try
             {
                 PaidMonth(luna);
                 dialogs.On<RaportStatPlataAlege>(form =>
                 {
                     listate = DeclarationFixture.Field<CheckedListBox>(form, "CheckedListBoxPersoane").Items.Cast<string>().ToArray();
+                    genereaza = DeclarationFixture.Field<SalButton>(form, "SalButtonGenereaza").Bounds;
+                    client = form.ClientRectangle;
                     form.Close();
                 });
                 using (Form window = new Form())
@@ -153,6 +156,8 @@ namespace WinSal.Tests
             }
             Assert.True(listate != null, dialogs.Report());
             Assert.Equal(new[] { "Ionescu Ion", "Popescu Ion" }, listate.OrderBy(n => n));
+            // Its Genereaza lies inside the window (the chooser once scaled its base's layout twice under Mono).
+            Assert.True(client.Contains(genereaza), genereaza + " outside " + client);
         }
 
         // Stat avans > Tipărire > Genereaza: the report's header is the advance's, and its details

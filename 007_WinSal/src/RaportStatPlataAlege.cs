@@ -111,9 +111,7 @@ namespace WinSal
             // 
             // RaportStatPlataAlege
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(592, 603);
+            // Size and scale are the base's: declared again here, they scaled its laid-out controls twice.
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
