@@ -44,7 +44,7 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            string sortc = StatPlataDetaliiSursaFinantareRow.Cols.Nume;
             // The empty filter selects every row, and the sort string orders them by the Nume
             // column ascending. Select returns rows that still belong to dataTable, which is why
             // NrCrt can be set on them below.
@@ -100,7 +100,7 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            string sortc = StatPlataDetaliiSursaFinantareRow.Cols.Nume;
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
@@ -138,7 +138,7 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare, nameof(StatPlataDetaliiSursaFinantareRow)));
+            string sortc = StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare;
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
@@ -170,7 +170,7 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare, nameof(StatPlataDetaliiSursaFinantareRow)));
+            string sortc = StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare;
             // Ascending sort by funding-source text. Rows with equal values keep whatever order
             // Select gives them.
             DataRow[] rows = dataTable.Select("", sortc);
@@ -212,7 +212,7 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            string sortc = StatPlataDetaliiSursaFinantareRow.Cols.Nume;
             // The sort column name comes from the same StatPlataDetaliiSursaFinantareRow Cols, so
             // this layout must keep a column named Nume.
             DataRow[] rows = dataTable.Select("", sortc);
@@ -254,7 +254,7 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            string sortc = StatPlataDetaliiSursaFinantareRow.Cols.Nume;
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
@@ -294,7 +294,7 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            string sortc = StatPlataDetaliiSursaFinantareRow.Cols.Nume;
             DataTable dataSorted = ReportEngine.ProcessDataTable(dataTable, sortc);
             return dataSorted;
         }
@@ -584,20 +584,5 @@ namespace Compute
             return false;
         }
 
-    }
-
-    /// <summary>
-    /// Column names of the report tables built from a row type, for their sort expressions.
-    /// </summary>
-    internal static class DataRowHelper
-    {
-        /// <summary>
-        /// The table built from the row type rowType holds column under its own name (the report
-        /// builders add their columns by the row type's column names).
-        /// </summary>
-        public static string Column(string column, string rowType)
-        {
-            return column;
-        }
     }
 }

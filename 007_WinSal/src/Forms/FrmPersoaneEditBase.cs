@@ -90,15 +90,25 @@ namespace WinSal.Forms
         }
 
         /// <summary>
-        /// A tab that changed what the person is computed from (e.g. a medical certificate saved)
-        /// asks through its RecalculareValoriEventHandler: the manager recomputes the person and,
-        /// when the tab asks it, saves it.
+        /// A tab that changed what the person is computed from (a value typed, a medical certificate
+        /// saved) asks through its RecalculareValoriEventHandler (the timesheet's RecalculareEvent):
+        /// the tab writes its boxes back, the manager recomputes the person and, when the tab asks
+        /// it, saves it.
         /// </summary>
         private void tab_RecalculareValori(object sender, EventArgs e)
         {
             RecalculareValoriEventArgs args = e as RecalculareValoriEventArgs ?? new RecalculareValoriEventArgs();
             try
             {
+                Control tab = sender as Control;
+                while (tab != null && !(tab is IPersonControl))
+                {
+                    tab = tab.Parent;
+                }
+                if (tab != null)
+                {
+                    ReadFormData((IPersonControl)tab);
+                }
                 if (args.Recalculeaza)
                 {
                     manager.Compute(args);
@@ -153,10 +163,13 @@ namespace WinSal.Forms
                 }
 
                 // Asked only once the tabs are filled, so filling them asks nothing.
-                System.Reflection.EventInfo recalculare = personControl.GetType().GetEvent("RecalculareValoriEventHandler");
-                if (recalculare != null && recalculare.EventHandlerType == typeof(EventHandler))
+                foreach (string eveniment in new[] { "RecalculareValoriEventHandler", "RecalculareEvent" })
                 {
-                    recalculare.AddEventHandler(personControl, new EventHandler(tab_RecalculareValori));
+                    System.Reflection.EventInfo recalculare = personControl.GetType().GetEvent(eveniment);
+                    if (recalculare != null && recalculare.EventHandlerType == typeof(EventHandler))
+                    {
+                        recalculare.AddEventHandler(personControl, new EventHandler(tab_RecalculareValori));
+                    }
                 }
             }
             btnSalveaza.Enabled = !EsteDoarCitire;
@@ -195,15 +208,10 @@ namespace WinSal.Forms
         {
             try
             {
-                // Each tab writes its boxes back into the manager first; IPersonControl names only
-                // SetFormData, and the tabs have ReadFormData(PersonEditManager) beside it.
+                // Each tab writes its boxes back into the manager first.
                 foreach (IPersonControl personControl in personControls)
                 {
-                    System.Reflection.MethodInfo readFormData = personControl.GetType().GetMethod("ReadFormData", new[] { typeof(PersonEditManager) });
-                    if (readFormData != null)
-                    {
-                        readFormData.Invoke(personControl, new object[] { manager });
-                    }
+                    ReadFormData(personControl);
                 }
                 Dictionary<string, string> erori = manager.ValidateFormdata();
                 if (erori != null && erori.Count > 0)
@@ -222,6 +230,19 @@ namespace WinSal.Forms
             catch (Exception ex)
             {
                 ArataEroare(ex);
+            }
+        }
+
+        /// <summary>
+        /// The tab writes its boxes back into the manager: IPersonControl names only SetFormData, and
+        /// the tabs have ReadFormData(PersonEditManager) beside it.
+        /// </summary>
+        private void ReadFormData(IPersonControl personControl)
+        {
+            System.Reflection.MethodInfo readFormData = personControl.GetType().GetMethod("ReadFormData", new[] { typeof(PersonEditManager) });
+            if (readFormData != null)
+            {
+                readFormData.Invoke(personControl, new object[] { manager });
             }
         }
 

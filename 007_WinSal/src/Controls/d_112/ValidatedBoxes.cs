@@ -33,5 +33,16 @@ namespace WinSal.Controls.d_112
             }
             panel.SetFlowBreak(boxes[boxes.Length - 1], true);
         }
+
+        /// <summary>
+        /// An amount box left empty shows 0 (the insured screens' KeyUp handlers).
+        /// </summary>
+        public static void ZeroWhenEmpty(object box)
+        {
+            if (((Control)box).Text.Length == 0)
+            {
+                ((Control)box).Text = "0";
+            }
+        }
     }
 }

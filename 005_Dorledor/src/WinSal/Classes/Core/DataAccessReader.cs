@@ -134,7 +134,7 @@ namespace WinSal.Classes.Core
                     string tableAliasName = string.IsNullOrEmpty(joinTables[slot].Alias) ? "tbl" + (slot + 1) : joinTables[slot].Alias;
 
                     // Callers give the type as JoinContainer.INNER_JOIN/LEFT_JOIN or bare ("INNER", "left"); the SQL needs the JOIN keyword.
-                    // StatePlataIncadrariManager passes a name there ("persoane", "incadrari"): a left join, which keeps
+                    // Some callers pass a name there (StatePlataIncadrariManager's "persoane", the grids' aliases): a left join, which keeps
                     // each employment row whether or not it has that nomenclature (its function is in one of two tables).
                     string joinType = Regex.IsMatch(joinTables[slot].JoinType ?? "", @"^\s*(inner|left)\s*$", RegexOptions.IgnoreCase) ? joinTables[slot].JoinType.Trim() + " JOIN"
                         : Regex.IsMatch(joinTables[slot].JoinType ?? "", @"\bjoin\b", RegexOptions.IgnoreCase) ? joinTables[slot].JoinType : JoinContainer.LEFT_JOIN;

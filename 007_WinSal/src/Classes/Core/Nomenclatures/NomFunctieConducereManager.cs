@@ -23,7 +23,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public object Search(int idCategorie)
 		{
-			string filtru = string.Format(" WHERE {0} = {1}", this.dataSchema.IdNomCategorie.ColumnName, idCategorie);
+			string filtru = string.Format("{0} = {1}", this.dataSchema.IdNomCategorie.ColumnName, idCategorie);
 			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.FunctieConducere, null, this.dataSchema.IdNomFunctieConducere, this.dataSchema.FunctieConducere.ColumnName, filtru);
 		}
 

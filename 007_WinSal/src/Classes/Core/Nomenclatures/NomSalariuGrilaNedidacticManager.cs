@@ -18,7 +18,7 @@ namespace WinSal.Classes.Core.Nomenclatures
     public class NomSalariuGrilaNedidacticManager : INomenclature
     {
         /// <summary>
-        /// An alias for this table's joins; nothing names it (the joins below get the reader's aliases).
+        /// Given to the joins below where their type goes; the reader takes a name there as a left join.
         /// </summary>
         public const string JOIN_ALIAS = "tbl_nedid";
 		
@@ -30,12 +30,12 @@ namespace WinSal.Classes.Core.Nomenclatures
         private List<JoinContainer> createStandardJOINList()
         {
             NomStudiiSchema studiiSchema = new NomStudiiSchema();
-            JoinContainer studiiJoin = new JoinContainer(studiiSchema.TableName, schema.NomStudii.ColumnName, studiiSchema.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer studiiJoin = new JoinContainer(studiiSchema.TableName, schema.NomStudii.ColumnName, studiiSchema.IDNomStudii.ColumnName, JOIN_ALIAS);
             studiiJoin.AddSelectColumn(studiiSchema.NomStudiiCode);
 
 
             NomCategorieAngajareSchema catSchema = new NomCategorieAngajareSchema();
-            JoinContainer catAngajareJoin = new JoinContainer(catSchema.TableName, schema.NomCategorieAngajare.ColumnName, catSchema.IDNomCategorieAngajare.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer catAngajareJoin = new JoinContainer(catSchema.TableName, schema.NomCategorieAngajare.ColumnName, catSchema.IDNomCategorieAngajare.ColumnName, JOIN_ALIAS);
             catAngajareJoin.AddSelectColumn(catSchema.NomCategorieAngajareCode);
             catAngajareJoin.AddSelectColumn(catSchema.NomCategorieAngajareValue);
 

@@ -85,6 +85,23 @@ namespace WinSal.Classes.Core.StatePersonal
         }
 
         /// <summary>
+        /// A person's other post as the statement holds it: on the statement, with the staff list's salary
+        /// increase. Night-shift bonuses are kept only for the non-teaching category and zeroed for every other.
+        /// </summary>
+        public static void ToAltaIncadrarePlata(StatPlataDetaliiRow row, int idStatPlata)
+        {
+            row.IDStatPlata = idStatPlata;
+            row.MajorareSalarialaPersonal = row.MajorareSalariala;
+            row.TipIncadrare = (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata;
+            if (row.IDNomCategorieAngajare != CategorieAngajare.Nedidactic)
+            {
+                row.SporNoapte2010 = 0m;
+                row.SporNoaptePrevizionat = 0m;
+                row.HasSporNoaptePrevizionat = false;
+            }
+        }
+
+        /// <summary>
         /// Opens its own connection and transaction; on any failure everything written by the sync
         /// is rolled back and the exception is rethrown.
         /// </summary>
@@ -211,18 +228,7 @@ namespace WinSal.Classes.Core.StatePersonal
                             newRow.CopyForUpdate(exRow);
                     }
 
-                    newRow.IDStatPlata = this.IDStatPlata;
-                    newRow.MajorareSalarialaPersonal = newRow.MajorareSalariala;
-                    newRow.TipIncadrare = (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata;
-
-                    // Night-shift bonuses are kept only for the non-teaching category and zeroed
-                    // for every other category.
-                    if (newRow.IDNomCategorieAngajare != CategorieAngajare.Nedidactic)
-                    {
-                        newRow.SporNoapte2010 = 0m;
-                        newRow.SporNoaptePrevizionat = 0m;
-                        newRow.HasSporNoaptePrevizionat = false;
-                    }
+                    ToAltaIncadrarePlata(newRow, this.IDStatPlata);
 
                     // Only rows with a zero cumulated norm take the main item's leave days and
                     // worked hours.

@@ -76,23 +76,23 @@ namespace WinSal.Classes.Core.StatePersonal
             personaJc.AddSelectColumn(personaSchema.Copiat);
 
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
-            JoinContainer nomFunctieJc = new JoinContainer(nomFunctieSchema.TableName, _schema.IDNomFunctie.ColumnName, nomFunctieSchema.IDNomFunctie.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomFunctieJc = new JoinContainer(nomFunctieSchema.TableName, _schema.IDNomFunctie.ColumnName, nomFunctieSchema.IDNomFunctie.ColumnName, "persoane");
             nomFunctieJc.AddSelectColumn(nomFunctieSchema.NomFunctieValue);
 
             NomSalariuGrilaNedidacticSchema nomSalGrilNedidJc = new NomSalariuGrilaNedidacticSchema();
-            JoinContainer nomSalGrilNedidJoin = new JoinContainer(nomSalGrilNedidJc.TableName, _schema.IDNomFunctie.ColumnName, nomSalGrilNedidJc.IDNomSalariuGrilaNedidactic.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomSalGrilNedidJoin = new JoinContainer(nomSalGrilNedidJc.TableName, _schema.IDNomFunctie.ColumnName, nomSalGrilNedidJc.IDNomSalariuGrilaNedidactic.ColumnName, "persoane");
             nomSalGrilNedidJoin.AddSelectColumn(nomSalGrilNedidJc.NomFunctie);
 
             NomStudiiSchema nomStudiiSchema = new NomStudiiSchema();
-            JoinContainer nomStudiiJc = new JoinContainer(nomStudiiSchema.TableName, _schema.IDNomStudii.ColumnName, nomStudiiSchema.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomStudiiJc = new JoinContainer(nomStudiiSchema.TableName, _schema.IDNomStudii.ColumnName, nomStudiiSchema.IDNomStudii.ColumnName, "persoane");
             nomStudiiJc.AddSelectColumn(nomStudiiSchema.NomStudiiCode);
 
             NomGradDidacticSchema nomGradDidacticSchema = new NomGradDidacticSchema();
-            JoinContainer nomGradDidacticJc = new JoinContainer(nomGradDidacticSchema.TableName, _schema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomGradDidacticJc = new JoinContainer(nomGradDidacticSchema.TableName, _schema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, "persoane");
             nomGradDidacticJc.AddSelectColumn(nomGradDidacticSchema.NomGradDidacticValue);
 
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
-            JoinContainer nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
             nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             if ((int)Globals.GetUIVersion() >= 84)
             {
@@ -101,25 +101,25 @@ namespace WinSal.Classes.Core.StatePersonal
                 // of 84 or more uses the L153 column, 71 to 83 uses the OUG20 column, and anything
                 // lower keeps IDNomVechimeInvatamant. Swapping the branch order would make the 71
                 // test shadow the 84 one.
-                nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantL153.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+                nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantL153.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
                 nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             }
             else if ((int)Globals.GetUIVersion() >= 71)
             {
-                nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantOUG20.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+                nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantOUG20.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
                 nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             }
 
             NomCategorieAngajareSchema nomCatAngajareSchema = new NomCategorieAngajareSchema();
-            JoinContainer nomCatAngajareSchemaJc = new JoinContainer(nomCatAngajareSchema.TableName, _schema.IDNomCategorieAngajare.ColumnName, nomCatAngajareSchema.IDNomCategorieAngajare.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomCatAngajareSchemaJc = new JoinContainer(nomCatAngajareSchema.TableName, _schema.IDNomCategorieAngajare.ColumnName, nomCatAngajareSchema.IDNomCategorieAngajare.ColumnName, "incadrari");
             nomCatAngajareSchemaJc.AddSelectColumn(nomCatAngajareSchema.NomCategorieAngajareValue);
 
             NomSursaFinantareSchema nomSurseFinSchema = new NomSursaFinantareSchema();
-            JoinContainer nomSurseFinSchemaJoin = new JoinContainer(nomSurseFinSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, nomSurseFinSchema.IdNomSursaFinantare.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomSurseFinSchemaJoin = new JoinContainer(nomSurseFinSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, nomSurseFinSchema.IdNomSursaFinantare.ColumnName, "persoane");
             nomSurseFinSchemaJoin.AddSelectColumn(nomSurseFinSchema.SursaFinantare);
 
             NomCategorieInvatamantSchema nomCatInvSchema = new NomCategorieInvatamantSchema();
-            JoinContainer nomCatInvSchemaJc = new JoinContainer(nomCatInvSchema.TableName, _schema.IdNomCategorieInvatamant.ColumnName, nomCatInvSchema.IdNomCategorieInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomCatInvSchemaJc = new JoinContainer(nomCatInvSchema.TableName, _schema.IdNomCategorieInvatamant.ColumnName, nomCatInvSchema.IdNomCategorieInvatamant.ColumnName, "persoane");
             nomCatInvSchemaJc.AddSelectColumn(nomCatInvSchema.CategorieInvatamant);
 
             List<JoinContainer> joins = new List<JoinContainer>()
@@ -155,17 +155,17 @@ namespace WinSal.Classes.Core.StatePersonal
             personaJc.AddSelectColumn(personaSchema.Copiat);
 
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
-            JoinContainer nomFunctieJc = new JoinContainer(nomFunctieSchema.TableName, _schema.IDNomFunctie.ColumnName, nomFunctieSchema.IDNomFunctie.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomFunctieJc = new JoinContainer(nomFunctieSchema.TableName, _schema.IDNomFunctie.ColumnName, nomFunctieSchema.IDNomFunctie.ColumnName, "persoane");
             nomFunctieJc.AddSelectColumn(nomFunctieSchema.NomFunctieValue);
 
             NomSalariuGrilaNedidacticSchema nomSalGrilNedidJc = new NomSalariuGrilaNedidacticSchema();
             // The alias "nedid" is what the studies join below refers to.
-            JoinContainer nomSalGrilNedidJoin = new JoinContainer(nomSalGrilNedidJc.TableName, _schema.IDNomFunctie.ColumnName, nomSalGrilNedidJc.IDNomSalariuGrilaNedidactic.ColumnName, JoinContainer.LEFT_JOIN, "nedid");
+            JoinContainer nomSalGrilNedidJoin = new JoinContainer(nomSalGrilNedidJc.TableName, _schema.IDNomFunctie.ColumnName, nomSalGrilNedidJc.IDNomSalariuGrilaNedidactic.ColumnName, "persoane", "nedid");
             nomSalGrilNedidJoin.AddSelectColumn(nomSalGrilNedidJc.NomFunctie);
             nomSalGrilNedidJoin.AddSelectColumn(nomSalGrilNedidJc.NomStudii);
 
             NomStudiiSchema nomStudiiSchema = new NomStudiiSchema();
-            JoinContainer nomStudiiJc = new JoinContainer(nomStudiiSchema.TableName, nomSalGrilNedidJc.NomStudii.ColumnName, nomStudiiSchema.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomStudiiJc = new JoinContainer(nomStudiiSchema.TableName, nomSalGrilNedidJc.NomStudii.ColumnName, nomStudiiSchema.IDNomStudii.ColumnName, "persoane");
             // This join hangs off the "nedid" alias instead of the assignment row. The studies
             // code comes from the grid row's NomStudii column, not from the assignment's own
             // IDNomStudii. It also means the grid join above must keep the alias "nedid" and stay
@@ -174,24 +174,24 @@ namespace WinSal.Classes.Core.StatePersonal
             nomStudiiJc.AddSelectColumn(nomStudiiSchema.NomStudiiCode);
 
             NomGradDidacticSchema nomGradDidacticSchema = new NomGradDidacticSchema();
-            JoinContainer nomGradDidacticJc = new JoinContainer(nomGradDidacticSchema.TableName, _schema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomGradDidacticJc = new JoinContainer(nomGradDidacticSchema.TableName, _schema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, "persoane");
             nomGradDidacticJc.AddSelectColumn(nomGradDidacticSchema.NomGradDidacticValue);
 
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
-            JoinContainer nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
             nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
 
 
             NomCategorieAngajareSchema nomCatAngajareSchema = new NomCategorieAngajareSchema();
-            JoinContainer nomCatAngajareSchemaJc = new JoinContainer(nomCatAngajareSchema.TableName, _schema.IDNomCategorieAngajare.ColumnName, nomCatAngajareSchema.IDNomCategorieAngajare.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomCatAngajareSchemaJc = new JoinContainer(nomCatAngajareSchema.TableName, _schema.IDNomCategorieAngajare.ColumnName, nomCatAngajareSchema.IDNomCategorieAngajare.ColumnName, "incadrari");
             nomCatAngajareSchemaJc.AddSelectColumn(nomCatAngajareSchema.NomCategorieAngajareValue);
 
             NomSursaFinantareSchema nomSurseFinSchema = new NomSursaFinantareSchema();
-            JoinContainer nomSurseFinSchemaJoin = new JoinContainer(nomSurseFinSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, nomSurseFinSchema.IdNomSursaFinantare.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomSurseFinSchemaJoin = new JoinContainer(nomSurseFinSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, nomSurseFinSchema.IdNomSursaFinantare.ColumnName, "persoane");
             nomSurseFinSchemaJoin.AddSelectColumn(nomSurseFinSchema.SursaFinantare);
 
             NomCategorieInvatamantSchema nomCatInvSchema = new NomCategorieInvatamantSchema();
-            JoinContainer nomCatInvSchemaJc = new JoinContainer(nomCatInvSchema.TableName, _schema.IdNomCategorieInvatamant.ColumnName, nomCatInvSchema.IdNomCategorieInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+            JoinContainer nomCatInvSchemaJc = new JoinContainer(nomCatInvSchema.TableName, _schema.IdNomCategorieInvatamant.ColumnName, nomCatInvSchema.IdNomCategorieInvatamant.ColumnName, "persoane");
             nomCatInvSchemaJc.AddSelectColumn(nomCatInvSchema.CategorieInvatamant);
 
             List<JoinContainer> joins = new List<JoinContainer>()
@@ -934,7 +934,7 @@ namespace WinSal.Classes.Core.StatePersonal
             //sursa finantare
             NomSursaFinantareSchema surseFinSchema = new NomSursaFinantareSchema();
             joins[1] = new JoinContainer(surseFinSchema.TableName,
-                incadrSchema.IdNomSursaFinantare.ColumnName, surseFinSchema.IdNomSursaFinantare.ColumnName, JoinContainer.LEFT_JOIN);
+                incadrSchema.IdNomSursaFinantare.ColumnName, surseFinSchema.IdNomSursaFinantare.ColumnName, "persoane");
             joins[1].AddSelectColumn(surseFinSchema.SursaFinantare);
             // ParentAlias ties this lookup to the assignment join in slot 0, not to the caller's
             // parent table.
@@ -943,20 +943,20 @@ namespace WinSal.Classes.Core.StatePersonal
             //functie
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
             joins[2] = new JoinContainer(nomFunctieSchema.TableName, incadrSchema.IDNomFunctie.ColumnName,
-                nomFunctieSchema.IDNomFunctie.ColumnName, JoinContainer.LEFT_JOIN);
+                nomFunctieSchema.IDNomFunctie.ColumnName, "persoane");
             joins[2].AddSelectColumn(nomFunctieSchema.NomFunctieValue);
             joins[2].ParentAlias = "incadrari";
 
             NomSalariuGrilaNedidacticSchema neDidGrilaSchema = new NomSalariuGrilaNedidacticSchema();
             joins[3] = new JoinContainer(neDidGrilaSchema.TableName,
-                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, JoinContainer.LEFT_JOIN, "nedid");
+                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, "persoane", "nedid");
             joins[3].AddSelectColumn(neDidGrilaSchema.NomFunctie);
             joins[3].AddSelectColumn(neDidGrilaSchema.NomStudii);
             joins[3].ParentAlias = "incadrari";
 
             NomStudiiSchema studiiSchema = new NomStudiiSchema();
             joins[5] = new JoinContainer(studiiSchema.TableName, neDidGrilaSchema.NomStudii.ColumnName,
-                studiiSchema.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
+                studiiSchema.IDNomStudii.ColumnName, "persoane");
             // The studies join chains through the grid join's NomStudii column under the "nedid"
             // alias. Slot 3 must therefore exist in the same query for this join to resolve.
             joins[5].ParentAlias = "nedid";
@@ -965,26 +965,26 @@ namespace WinSal.Classes.Core.StatePersonal
             //functie conducere
             NomFunctieConducereSchema functConducereSchema = new NomFunctieConducereSchema();
             joins[4] = new JoinContainer(functConducereSchema.TableName, incadrSchema.IdNomFunctieConducere.ColumnName,
-                functConducereSchema.IdNomFunctieConducere.ColumnName, JoinContainer.LEFT_JOIN);
+                functConducereSchema.IdNomFunctieConducere.ColumnName, "persoane");
             joins[4].AddSelectColumn(functConducereSchema.FunctieConducere);
             joins[4].ParentAlias = "incadrari";
 
             //categoria angajare
             NomCategorieAngajareSchema categAngajSchema = new NomCategorieAngajareSchema();
             joins[6] = new JoinContainer(categAngajSchema.TableName,
-                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, JoinContainer.LEFT_JOIN);
+                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, "categAngjare");
             joins[6].AddSelectColumn(categAngajSchema.NomCategorieAngajareValue);
             joins[6].ParentAlias = "incadrari";
 
             //grad didactic
             NomGradDidacticSchema nomGradDidacticSchema = new NomGradDidacticSchema();
-            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, JoinContainer.LEFT_JOIN);
+            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, "persoane");
             joins[7].AddSelectColumn(nomGradDidacticSchema.NomGradDidacticValue);
             joins[7].ParentAlias = "incadrari";
 
             //vechime in invatamant
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
-            joins[8] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+            joins[8] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
             joins[8].AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             joins[8].ParentAlias = "incadrari";
 
@@ -1135,47 +1135,47 @@ namespace WinSal.Classes.Core.StatePersonal
 
             //vechime in invatamant
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
-            joins[1] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+            joins[1] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
             joins[1].AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             joins[1].ParentAlias = "incadrari";
 
             //functie
             NomSalariuGrilaNedidacticSchema neDidGrilaSchema = new NomSalariuGrilaNedidacticSchema();
             joins[3] = new JoinContainer(neDidGrilaSchema.TableName,
-                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, JoinContainer.LEFT_JOIN, "nedid");
+                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, "persoane", "nedid");
             joins[3].AddSelectColumn(neDidGrilaSchema.NomFunctie);
             joins[3].AddSelectColumn(neDidGrilaSchema.NomStudii);
             joins[3].ParentAlias = "incadrari";
 
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
             joins[2] = new JoinContainer(nomFunctieSchema.TableName, incadrSchema.IDNomFunctie.ColumnName,
-                nomFunctieSchema.IDNomFunctie.ColumnName, JoinContainer.LEFT_JOIN);
+                nomFunctieSchema.IDNomFunctie.ColumnName, "persoane");
             joins[2].AddSelectColumn(nomFunctieSchema.NomFunctieValue);
             joins[2].ParentAlias = "incadrari";
 
             NomStudiiSchema studiiSchema = new NomStudiiSchema();
             joins[5] = new JoinContainer(studiiSchema.TableName, neDidGrilaSchema.NomStudii.ColumnName,
-                studiiSchema.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
+                studiiSchema.IDNomStudii.ColumnName, "persoane");
             joins[5].ParentAlias = "nedid";
             joins[5].AddSelectColumn(studiiSchema.NomStudiiCode);
 
             //functie conducere
             NomFunctieConducereSchema functConducereSchema = new NomFunctieConducereSchema();
             joins[4] = new JoinContainer(functConducereSchema.TableName, incadrSchema.IdNomFunctieConducere.ColumnName,
-                functConducereSchema.IdNomFunctieConducere.ColumnName, JoinContainer.LEFT_JOIN);
+                functConducereSchema.IdNomFunctieConducere.ColumnName, "persoane");
             joins[4].AddSelectColumn(functConducereSchema.FunctieConducere);
             joins[4].ParentAlias = "incadrari";
 
             //categoria angajare
             NomCategorieAngajareSchema categAngajSchema = new NomCategorieAngajareSchema();
             joins[6] = new JoinContainer(categAngajSchema.TableName,
-                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, JoinContainer.LEFT_JOIN);
+                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, "categAngjare");
             joins[6].AddSelectColumn(categAngajSchema.NomCategorieAngajareValue);
             joins[6].ParentAlias = "incadrari";
 
             //grad didactic
             NomGradDidacticSchema nomGradDidacticSchema = new NomGradDidacticSchema();
-            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, JoinContainer.LEFT_JOIN);
+            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, "persoane");
             joins[7].AddSelectColumn(nomGradDidacticSchema.NomGradDidacticValue);
             joins[7].ParentAlias = "incadrari";
 
@@ -1349,13 +1349,13 @@ namespace WinSal.Classes.Core.StatePersonal
 
             NomSursaFinantareSchema surseFinSchema = new NomSursaFinantareSchema();
             joins[1] = new JoinContainer(surseFinSchema.TableName,
-                incadrSchema.IdNomSursaFinantare.ColumnName, surseFinSchema.IdNomSursaFinantare.ColumnName, JoinContainer.LEFT_JOIN);
+                incadrSchema.IdNomSursaFinantare.ColumnName, surseFinSchema.IdNomSursaFinantare.ColumnName, "persoane");
             joins[1].AddSelectColumn(surseFinSchema.SursaFinantare);
             joins[1].ParentAlias = "incadrari";
 
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
             joins[2] = new JoinContainer(nomFunctieSchema.TableName, incadrSchema.IDNomFunctie.ColumnName,
-                nomFunctieSchema.IDNomFunctie.ColumnName, JoinContainer.LEFT_JOIN);
+                nomFunctieSchema.IDNomFunctie.ColumnName, "persoane");
             joins[2].AddSelectColumn(nomFunctieSchema.NomFunctieValue);
             joins[2].ParentAlias = "incadrari";
 
@@ -1364,46 +1364,46 @@ namespace WinSal.Classes.Core.StatePersonal
             // "incadrIncadrari" alias. That alias is not created by any join built here, so the
             // caller's query must define it.
             joins[3] = new JoinContainer(studiiSchema.TableName, idNomStudiiColumnName,
-                studiiSchema.IDNomStudii.ColumnName, JoinContainer.LEFT_JOIN);
+                studiiSchema.IDNomStudii.ColumnName, "persoane");
             // The alias must match the one the caller gives its own assignment table.
             joins[3].ParentAlias = "incadrIncadrari";
             joins[3].AddSelectColumn(studiiSchema.NomStudiiCode);
 
             NomSalariuGrilaNedidacticSchema neDidGrilaSchema = new NomSalariuGrilaNedidacticSchema();
             joins[4] = new JoinContainer(neDidGrilaSchema.TableName,
-                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, JoinContainer.LEFT_JOIN, "nedid");
+                incadrSchema.IDNomFunctie.ColumnName, neDidGrilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, "persoane", "nedid");
             joins[4].AddSelectColumn(neDidGrilaSchema.NomFunctie);
             joins[4].AddSelectColumn(neDidGrilaSchema.NomStudii);
             joins[4].ParentAlias = "incadrari";
 
             NomFunctieConducereSchema functConducereSchema = new NomFunctieConducereSchema();
             joins[5] = new JoinContainer(functConducereSchema.TableName, incadrSchema.IdNomFunctieConducere.ColumnName,
-                functConducereSchema.IdNomFunctieConducere.ColumnName, JoinContainer.LEFT_JOIN);
+                functConducereSchema.IdNomFunctieConducere.ColumnName, "persoane");
             joins[5].AddSelectColumn(functConducereSchema.FunctieConducere);
             joins[5].ParentAlias = "incadrari";
 
             NomCategorieAngajareSchema categAngajSchema = new NomCategorieAngajareSchema();
             joins[6] = new JoinContainer(categAngajSchema.TableName,
-                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, JoinContainer.LEFT_JOIN);
+                 incadrSchema.IDNomCategorieAngajare.ColumnName, categAngajSchema.IDNomCategorieAngajare.ColumnName, "categAngjare");
             joins[6].AddSelectColumn(categAngajSchema.NomCategorieAngajareValue);
             joins[6].ParentAlias = "incadrari";
 
             //grad didactic
             NomGradDidacticSchema nomGradDidacticSchema = new NomGradDidacticSchema();
-            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, JoinContainer.LEFT_JOIN);
+            joins[7] = new JoinContainer(nomGradDidacticSchema.TableName, incadrSchema.IDNomGradDidactic.ColumnName, nomGradDidacticSchema.IDNomGradDidactic.ColumnName, "persoane");
             joins[7].AddSelectColumn(nomGradDidacticSchema.NomGradDidacticValue);
             joins[7].ParentAlias = "incadrari";
 
             //vechime in invatamant
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
-            joins[8] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, JoinContainer.LEFT_JOIN);
+            joins[8] = new JoinContainer(nomVechimeInvatamantSchema.TableName, incadrSchema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
             joins[8].AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             joins[8].ParentAlias = "incadrari";
 
 
             NomGradatieSchema nomGradatieSchema = new NomGradatieSchema();
             // The gradation lookup is matched on IdNomGradatie, not on the 2011 column.
-            joins[9] = new JoinContainer(nomGradatieSchema.TableName, incadrSchema.IdNomGradatie.ColumnName, nomGradatieSchema.IdGradatie.ColumnName, JoinContainer.LEFT_JOIN);
+            joins[9] = new JoinContainer(nomGradatieSchema.TableName, incadrSchema.IdNomGradatie.ColumnName, nomGradatieSchema.IdGradatie.ColumnName, "persoane");
             joins[9].AddSelectColumn(nomGradatieSchema.NumeGradatie);
             joins[9].ParentAlias = "incadrari";
 

@@ -577,26 +577,17 @@ namespace WinSal.Controls.d_112.v1_18
         // An amount box left empty shows 0, as this control's other KeyUp handler does (nmrRdAsigAsigOreR19_3_KeyUp).
         private void uCTextBoxNumeric32_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void uCTextBoxNumeric34_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void uCTextBoxNumeric35_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
     }
 }

@@ -712,26 +712,17 @@ namespace WinSal.Controls.d_112.v2_13
         // An amount box left empty shows 0, as this control's other KeyUp handler does (txtdn_KeyUp).
         private void txtSumeRectificative_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void txtZileGravide_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void txtZilePlataAsigurat_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void btnAnuleaza_Click(object sender, EventArgs e)

@@ -703,26 +703,17 @@ namespace WinSal.Controls.d_112.v2_21
         // An amount box left empty shows 0, as this control's other KeyUp handlers do (txtBazaSomaj_KeyUp).
         private void uiKeyUp(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void uiKeyUpRand8(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void uiKeyUpRand7(object sender, KeyEventArgs e)
         {
-            if (((Control)sender).Text.Length == 0)
-            {
-                ((Control)sender).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
     }
 }

@@ -1772,25 +1772,17 @@ namespace WinSal.Controls.d_112.v2_30
         // (2.13 txtdn_KeyUp, 2.21 txtBazaSomaj_KeyUp, 1.18 nmrRdAsigAsigOreR19_3_KeyUp).
         private void txtAltele_KeyUp(object sender, KeyEventArgs e)
         {
-            ZeroWhenEmpty(sender);
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void txtChltDetasare_KeyUp(object sender, KeyEventArgs e)
         {
-            ZeroWhenEmpty(sender);
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void txtZplata_KeyUp(object sender, KeyEventArgs e)
         {
-            ZeroWhenEmpty(sender);
-        }
-
-        private static void ZeroWhenEmpty(object box)
-        {
-            if (((Control)box).Text.Length == 0)
-            {
-                ((Control)box).Text = "0";
-            }
+            ValidatedBoxes.ZeroWhenEmpty(sender);
         }
 
         private void btnSIDAPAdauga_Click(object sender, EventArgs e)

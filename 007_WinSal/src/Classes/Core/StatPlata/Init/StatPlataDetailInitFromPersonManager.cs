@@ -120,15 +120,7 @@ namespace WinSal.Classes.Core.StatPlata
             {
                 // as the sync manager writes a person's other employments on the statement
                 incadrare.PersoanaHash = incadrare.GetHashForSync(ci);
-                incadrare.IDStatPlata = idStatPlata;
-                incadrare.MajorareSalarialaPersonal = incadrare.MajorareSalariala;
-                incadrare.TipIncadrare = (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata;
-                if (incadrare.IDNomCategorieAngajare != CategorieAngajare.Nedidactic)
-                {
-                    incadrare.SporNoapte2010 = 0m;
-                    incadrare.SporNoaptePrevizionat = 0m;
-                    incadrare.HasSporNoaptePrevizionat = false;
-                }
+                StatPlataDetaliiSyncManager.ToAltaIncadrarePlata(incadrare, idStatPlata);
                 // as the pay-line editor adds one: a post with no cumulated norm shares the main timesheet
                 if (incadrare.NormaCumul == 0m)
                 {
