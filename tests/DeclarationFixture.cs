@@ -141,6 +141,42 @@ namespace WinSal.Tests
             }
         }
 
+        /// <summary>
+        /// The school's unit type, as Setări generale saves it, loaded as the program loads it.
+        /// </summary>
+        public static void SetTipUnitate(int? value)
+        {
+            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
+            setari.TipUnitate = value;
+            new SetareGeneralaManager().UpSert(setari);
+            Assert.True(MultiSDFManager.LoadSetariGenerale());
+        }
+
+        /// <summary>
+        /// A contractual employee (category 5) on a full norm with a tariff salary, on a basic
+        /// function, not retired nor tax-exempt, whose pay line is computed.
+        /// </summary>
+        public static PersoaneRow Contractual(int idStatPersonal, DateTime dataAngajare, string nume, string cnp, decimal salariu)
+        {
+            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(idStatPersonal, dataAngajare);
+            persoana.Nume = nume;
+            persoana.Prenume = "Ion";
+            persoana.CNP = cnp;
+            persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
+            persoana.IdNomTipSalariat = 1;
+            persoana.IdNomTipContract = 1;
+            persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
+            persoana.IDNomPensionar = EstePensionar.Nu;
+            persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;
+            persoana.IdNomCategorieInvatamant = 1;
+            persoana.CoeficientNormare = 1m;
+            persoana.NormaDeBaza = 1m;
+            persoana.SalariuGrilaNormaCompleta = salariu;
+            persoana.SalariuTarifarNormat = salariu;
+            persoana.NumarPersoaneInIntretinere = 0;
+            return persoana;
+        }
+
         public void Dispose()
         {
             Globals.SetStatPlata(null);

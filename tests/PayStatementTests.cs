@@ -55,7 +55,7 @@ namespace WinSal.Tests
             try
             {
                 new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { Parametri(2017), Parametri(2018), Parametri(2019), Parametri(2026) }, 1);
-                SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
+                DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
                 new StatePersonalInitManager().Init(Luna.Month, Luna.Year);
                 month = new StatePersonalManager().Search(Luna.Month, Luna.Year)[0];
                 new PersoaneDataMapper().Add(Persoana("Popescu", "1800101123450", 6650m), false);
@@ -188,7 +188,7 @@ namespace WinSal.Tests
                 StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
                 new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
             }
-            SetTipUnitate(tipUnitate);
+            DeclarationFixture.SetTipUnitate(tipUnitate);
             host.Dispose();
             answers.Dispose();
             fixture.SelectWorkingMonth();
@@ -212,37 +212,13 @@ namespace WinSal.Tests
             };
         }
 
-        private static void SetTipUnitate(int? value)
-        {
-            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
-            setari.TipUnitate = value;
-            new SetareGeneralaManager().UpSert(setari);
-            Assert.True(MultiSDFManager.LoadSetariGenerale());
-        }
-
-        // A contractual employee (category 5) on a full norm with a tariff salary, as in
-        // ComputeSalaryTests, employed since the start of the year on an indefinite contract, with a
-        // valid CNP (the editor's save checks both).
+        // A contractual employee, as in ComputeSalaryTests, employed since the start of the year on
+        // an indefinite contract, with a valid CNP (the editor's save checks both).
         private PersoaneRow Persoana(string nume, string cnp, decimal salariu)
         {
-            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, new DateTime(2026, 1, 1));
-            persoana.Nume = nume;
-            persoana.Prenume = "Ion";
-            persoana.CNP = cnp;
+            PersoaneRow persoana = DeclarationFixture.Contractual(month.IdStatPersonal, new DateTime(2026, 1, 1), nume, cnp, salariu);
             persoana.CodAngajat = cnp.Substring(9);
-            persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
-            persoana.IdNomTipSalariat = 1;
-            persoana.IdNomTipContract = 1;
             persoana.IdNomTipContractMunca = 2;
-            persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
-            persoana.IDNomPensionar = EstePensionar.Nu;
-            persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;
-            persoana.IdNomCategorieInvatamant = 1;
-            persoana.CoeficientNormare = 1m;
-            persoana.NormaDeBaza = 1m;
-            persoana.SalariuGrilaNormaCompleta = salariu;
-            persoana.SalariuTarifarNormat = salariu;
-            persoana.NumarPersoaneInIntretinere = 0;
             return persoana;
         }
 

@@ -151,7 +151,7 @@ namespace WinSal.Tests
                     StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
                     new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
                 }
-                SetTipUnitate(tipUnitate);
+                DeclarationFixture.SetTipUnitate(tipUnitate);
                 fixture.SelectWorkingMonth();
             }
             Assert.True(listate != null, dialogs.Report());
@@ -287,27 +287,12 @@ namespace WinSal.Tests
         private static void PaidMonth(DateTime luna)
         {
             new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { new ParametriCalculRow { An = luna.Year, Luna = luna.Month, ProcentCAS = 0.25m, ProcentSanatate = 0.10m, ProcentImpozit = 0.10m, SalariulMinimPeEconomie = 4050m, SalariulMediuPeEconomie = 8855m } }, 1);
-            SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
+            DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
             new StatePersonalInitManager().Init(luna.Month, luna.Year);
             StatePersonalRow month = new StatePersonalManager().Search(luna.Month, luna.Year)[0];
             foreach (var angajat in new[] { new { Nume = "Popescu", Cnp = "1800101123456", Salariu = 6650m }, new { Nume = "Ionescu", Cnp = "1800101123457", Salariu = 4650m } })
             {
-                PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, new DateTime(luna.Year, 1, 1));
-                persoana.Nume = angajat.Nume;
-                persoana.Prenume = "Ion";
-                persoana.CNP = angajat.Cnp;
-                persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
-                persoana.IdNomTipSalariat = 1;
-                persoana.IdNomTipContract = 1;
-                persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
-                persoana.IDNomPensionar = EstePensionar.Nu;
-                persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;
-                persoana.IdNomCategorieInvatamant = 1;
-                persoana.CoeficientNormare = 1m;
-                persoana.NormaDeBaza = 1m;
-                persoana.SalariuGrilaNormaCompleta = angajat.Salariu;
-                persoana.SalariuTarifarNormat = angajat.Salariu;
-                persoana.NumarPersoaneInIntretinere = 0;
+                PersoaneRow persoana = DeclarationFixture.Contractual(month.IdStatPersonal, new DateTime(luna.Year, 1, 1), angajat.Nume, angajat.Cnp, angajat.Salariu);
                 persoana.IdNomLocDeMunca = 1;
                 persoana.IDNomFunctie = 1;
                 new PersoaneDataMapper().Add(persoana, false);
@@ -317,14 +302,6 @@ namespace WinSal.Tests
             Globals.SetParametriCalcul(new ParametriCalculManager().Select(luna.Month, luna.Year));
             StatePlataRow plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
             Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
-        }
-
-        private static void SetTipUnitate(int? value)
-        {
-            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
-            setari.TipUnitate = value;
-            new SetareGeneralaManager().UpSert(setari);
-            Assert.True(MultiSDFManager.LoadSetariGenerale());
         }
 
         private static DataTable Source(Form raport, string nume)

@@ -274,28 +274,15 @@ namespace WinSal.Tests
         /// </summary>
         private void Persoana(string nume, string cnp, decimal drepturi)
         {
-            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, month.LunaAn);
-            persoana.Nume = nume;
+            // A contractual employee on a full norm, whose pay line is computed (PayStatementTests).
+            PersoaneRow persoana = DeclarationFixture.Contractual(month.IdStatPersonal, month.LunaAn, nume, cnp, drepturi);
             persoana.Prenume = "Maria";
-            persoana.CNP = cnp;
             persoana.CodAngajat = cnp.Substring(9);
             persoana.IDNomFunctie = 1;
             persoana.IdNomSursaFinantare = 1;
             persoana.IdNomCategorieInvatamant = 2;
             persoana.IdNomModPlata = 1;
-            persoana.NormaDeBaza = 1m;
             persoana.DrepturiCuvenite = drepturi;
-            // A contractual employee on a full norm, whose pay line is computed (PayStatementTests).
-            persoana.IDNomCategorieAngajare = CategorieAngajare.PersonalContractual;
-            persoana.IdNomTipSalariat = 1;
-            persoana.IdNomTipContract = 1;
-            persoana.IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da;
-            persoana.IDNomPensionar = EstePensionar.Nu;
-            persoana.IDNomScutireImpozit = EsteScutitImpozit.Nu;
-            persoana.CoeficientNormare = 1m;
-            persoana.SalariuGrilaNormaCompleta = drepturi;
-            persoana.SalariuTarifarNormat = drepturi;
-            persoana.NumarPersoaneInIntretinere = 0;
             new PersoaneDataMapper().Add(persoana, false);
         }
 
