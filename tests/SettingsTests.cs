@@ -38,10 +38,10 @@ namespace WinSal.Tests
     // "Setări generale" (UCTabSetariGenerale). Their buttons are clicked as the user does; the file
     // dialogs and the message boxes they open (Mono's own windows) are answered from inside their
     // message loop. The online updates reach the ministry's server and are not run. Of the salary
-    // grids (job 50) the management grid is updated: the didactic grid searches with a hidden join
-    // type, and the others open on the employment categories of the reference rows, which a new
-    // file made from the template lacks. Each test leaves the school file as the fixture made it
-    // and deletes the files it writes.
+    // grids (job 50) the management and contractual grids are updated: the didactic grid searches
+    // with a hidden join type, and the non-teaching grid's file dialog takes a hidden string as its
+    // filter. Each test leaves the school file as the fixture made it and deletes the files it
+    // writes.
     [Collection("Declarations")]
     public sealed class SettingsTests : IDisposable
     {
@@ -259,38 +259,80 @@ namespace WinSal.Tests
             {
                 trimis.SalariuConducere.Add(new NomSalariuGrilaConducereRow { IdNomSalariuGrilaConducere = id, IDNomTipUnitate = 1, IDNomFunctieConducere = 2, IDNomStudii = 1, NomSalariuGrilaConducereValue = valoare, DataInceput = new DateTime(2026, 1, 1), DataSfarsit = new DateTime(2026, 12, 31) });
             }
-            string file = Path.Combine(folder, "grila.zip");
-            File.WriteAllBytes(file, trimis.ToBinary());
             try
             {
-                using (var grile = new UCSalariuGrila())
-                using (var dialogs = new Dialogs())
-                {
-                    DeclarationFixture.Field<RadioButton>(grile, "radioSalariuConducere").PerformClick();
-                    var conducere = (UCSalariuGrilaConducere)DeclarationFixture.Field<Panel>(grile, "panelContentGrila").Controls[0];
-                    AnswerFileDialog(dialogs, file);
-                    Click(conducere, "btnIncarcaOffline");
-
-                    Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains(Mesaj("EDSD_3153")) && dialogs.Errors.Count == 0, dialogs.Report());
-                    List<string> randuri = DeclarationFixture.Field<DataGridView>(conducere, "DataGViewSalariuGrilaConducere").Rows.Cast<DataGridViewRow>()
-                        .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.InvariantCulture)))).ToList();
-                    Assert.True(randuri.Any(r => r.Contains("|5528|01/01/2026")) && randuri.Any(r => r.Contains("|4423|01/01/2026")), string.Join(" / ", randuri));
-                }
+                List<string> randuri = GridAfterOfflineUpdate(trimis, "radioSalariuConducere", "btnIncarcaOffline", "DataGViewSalariuGrilaConducere");
+                Assert.True(randuri.Any(r => r.Contains("|5528|01/01/2026")) && randuri.Any(r => r.Contains("|4423|01/01/2026")), string.Join(" / ", randuri));
                 Assert.Equal(versiune, new VersiuniNomenclatoareManager().Search(6, null).Versiune);
             }
             finally
             {
-                MultiSDFManager.ResetConnection();
-                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-                var dataAccess = new DataAccess(wrapper);
-                foreach (int id in new[] { 9011, 9012 })
-                {
-                    dataAccess.Delete("NomSalariuGrilaDidacticConducereValues", "IDNomSalariuGrilaConducere", id);
-                    dataAccess.Delete("NomSalariuGrilaDidacticConducere", "IdNomSalariuGrilaConducere", id);
-                }
-                RestoreVersion(dataAccess, 6, versiuneInainte);
-                wrapper.CloseConnection();
+                RemoveUpdate(6, versiuneInainte, ("NomSalariuGrilaDidacticConducereValues", "IDNomSalariuGrilaConducere", 9011), ("NomSalariuGrilaDidacticConducereValues", "IDNomSalariuGrilaConducere", 9012),
+                    ("NomSalariuGrilaDidacticConducere", "IdNomSalariuGrilaConducere", 9011), ("NomSalariuGrilaDidacticConducere", "IdNomSalariuGrilaConducere", 9012));
             }
+        }
+
+        // Job 50: "Salarii personal contractual" opens the contractual grid (the non-teaching grid's
+        // rows of the contractual category), whose "Actualizare offline" reads the non-teaching
+        // grid file: the grid shows the file's row at once. The grid joins the row's studies level,
+        // which a new school's file lacks (no file names the levels): the test adds one first.
+        [Fact]
+        public void OfflineUpdateFillsTheContractualSalaryGrid()
+        {
+            VersiuniNomenclatoareRow versiuneInainte = new VersiuniNomenclatoareManager().Search(3, null);
+            MultiSDFManager.ResetConnection();
+            int studii = (int)new DataAccess(new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true)).Insert(new NomStudiiSchema(), new NomStudiiRow { NomStudiiCode = "M", NomStudiiValue = "Medii" }).Value;
+            var trimis = new NomenclatoareServerSender { VersiuneSalariuNedidactic = (versiuneInainte == null ? 0 : versiuneInainte.Versiune) + 1 };
+            trimis.SalariuNedidactic.Add(new NomSalariuGrilaNedidacticRow { IDNomSalariuGrilaNedidacticValue = 9021, IDNomSalariuGrilaNedidactic = 9021, NomFunctie = "Muncitor calificat I", NomStudii = studii.ToString(), NomCategorieAngajare = CategorieAngajare.PersonalContractual, IdNomSporVechimeMunca = 1, NomSalariuGrilMin = 3360m, NomSalariuGrilMax = 3710m, DataInceput = new DateTime(2026, 1, 1) });
+            try
+            {
+                List<string> randuri = GridAfterOfflineUpdate(trimis, "radioSalariuPersonalContractual", "_exportOfflineButton", "_grid");
+                Assert.True(randuri.Count == 1 && randuri[0].Contains("|Muncitor calificat I|Medii|") && randuri[0].Contains("|3360|3710|01/01/2026"), string.Join(" / ", randuri));
+                Assert.Equal(trimis.VersiuneSalariuNedidactic, new VersiuniNomenclatoareManager().Search(3, null).Versiune);
+            }
+            finally
+            {
+                RemoveUpdate(3, versiuneInainte, ("NomSalariuGrilaNedidacticValues", "IDNomSalariuGrilaNedidacticValue", 9021), ("NomSalariuGrilaNedidactic", "IDNomSalariuGrilaNedidactic", 9021), ("NomStudii", "IDNomStudii", studii));
+            }
+        }
+
+        /// <summary>
+        /// The grid file is given to the offline button of the salary grid its radio button shows:
+        /// the program's one message, and the grid's rows as text.
+        /// </summary>
+        private List<string> GridAfterOfflineUpdate(NomenclatoareServerSender trimis, string radio, string button, string grid)
+        {
+            string file = Path.Combine(folder, "grila.zip");
+            File.WriteAllBytes(file, trimis.ToBinary());
+            using (var grile = new UCSalariuGrila())
+            using (var dialogs = new Dialogs())
+            {
+                DeclarationFixture.Field<RadioButton>(grile, radio).PerformClick();
+                Control grila = DeclarationFixture.Field<Panel>(grile, "panelContentGrila").Controls[0];
+                AnswerFileDialog(dialogs, file);
+                Click(grila, button);
+
+                Assert.True(dialogs.Messages.Count == 1 && dialogs.Messages[0].Contains(Mesaj("EDSD_3153")) && dialogs.Errors.Count == 0, dialogs.Report());
+                return DeclarationFixture.Field<DataGridView>(grila, grid).Rows.Cast<DataGridViewRow>()
+                    .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.InvariantCulture)))).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Deletes the rows an update stored (table, id column, id) and puts the nomenclature's
+        /// version row back.
+        /// </summary>
+        private static void RemoveUpdate(int tipNomenclator, VersiuniNomenclatoareRow versiuneInainte, params (string Table, string Column, int Id)[] randuri)
+        {
+            MultiSDFManager.ResetConnection();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            foreach (var rand in randuri)
+            {
+                dataAccess.Delete(rand.Table, rand.Column, rand.Id);
+            }
+            RestoreVersion(dataAccess, tipNomenclator, versiuneInainte);
+            wrapper.CloseConnection();
         }
 
         // Job 51: the offline update of the medical-leave types stores the file's types as the

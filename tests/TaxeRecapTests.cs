@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using WinSal.Classes.Core.Taxe;
 using WinSal.Forms.StatePlata;
 using Xunit;
@@ -28,10 +29,17 @@ namespace WinSal.Tests
             string shown;
             using (var dialogs = new Dialogs())
             {
-                dialogs.SaveAndClose<FrmRecapitulatieTaxeTotal>("btnSalveaza");
+                // Drawn as the user sees it before Salvează: a grid of the window that fails to
+                // paint raises its error here.
+                dialogs.On<FrmRecapitulatieTaxeTotal>(form =>
+                {
+                    form.Refresh();
+                    Application.DoEvents();
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                });
                 UtilitareMSTests.Button(utilitare, "Calculeaza toate taxele precedent").PerformClick();
                 shown = dialogs.Report();
-                Assert.True(dialogs.Opened.Contains(typeof(FrmRecapitulatieTaxeTotal)), shown);
+                Assert.True(dialogs.Opened.Contains(typeof(FrmRecapitulatieTaxeTotal)) && dialogs.Errors.Count == 0, shown);
             }
 
             var rows = new TaxeManager().Search(fixture.IdStatPlata, 0, null);

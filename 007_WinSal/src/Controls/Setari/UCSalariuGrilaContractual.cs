@@ -178,6 +178,11 @@ namespace WinSal.Controls.Setari
 
         public void IncarcaNomenclatorOffline(FileStream fs)
         {
+            if (WinSal.Communication.WebServiceClient.ImportSalariuGrilaNedidactic(fs, true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Messages.EDSD_3143, Messages.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         #endregion

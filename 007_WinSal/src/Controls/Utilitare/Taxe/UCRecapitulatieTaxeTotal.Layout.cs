@@ -70,7 +70,8 @@ namespace WinSal.Controls.Utilitare.Taxe
 
         /// <summary>
         /// Builds the fields the running pieces use and no layout piece creates, each named after
-        /// its field, in one scrolling flow panel.
+        /// its field, in one scrolling flow panel; the death-aid grid is the layout's list grid,
+        /// moved into the flow panel at a grid's default size.
         /// </summary>
         private void InitializeLayout()
         {
@@ -226,8 +227,9 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.txtefectiv_CO_CAN.Name = "txtefectiv_CO_CAN";
             this.btnPrint = new SalButton();
             this.btnPrint.Name = "btnPrint";
-            this.dgAjutoareDeces = new DataGridView();
-            this.dgAjutoareDeces.Name = "dgAjutoareDeces";
+            this.dgAjutoareDeces = this.dgvLista;
+            this.dgAjutoareDeces.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+            this.dgAjutoareDeces.Size = new System.Drawing.Size(240, 150);
             this.btnAdaugaAjutorDeces = new SalButton();
             this.btnAdaugaAjutorDeces.Name = "btnAdaugaAjutorDeces";
             this.btnModificaAjutorDeces = new SalButton();
