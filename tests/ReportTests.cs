@@ -26,15 +26,17 @@ using Xunit;
 namespace WinSal.Tests
 {
     // The report families (job 15, the staff statement; job 18-19, the Utilitare GP reports; job 25,
-    // the payroll print; job 31, the advance print; job 34, the court rulings; job 38, the payslips;
-    // job 40, the deductions list) on the declarations' school file, from their buttons: the chooser opens, its
+    // the payroll print; job 31, the advance print; job 34, the court rulings; job 37, the leave
+    // reports; job 38, the payslips; job 40, the deductions list; job 42, the payment and medical-leave
+    // lists) on the declarations' school file, from their buttons: the chooser opens, its
     // "Genereaza" builds the report in the background and the viewer (the ReportViewer stand-in)
     // receives the report's data sources. The funding sources and employment categories the choosers
     // list are the file's own; the seniority bonus steps come to a school by update, so each test
     // puts them there for its run, with two persons of the month, and removes them.
     // The report's worker reports back through the window's context, as under Application.Run.
     // Not reached here (README): the payroll print's Genereaza stops at its detail table, whose
-    // columns, sort and column flag are hidden strings; the payslips list only persons with a
+    // columns, sort and column flag are hidden strings, and the expense reports at theirs, whose
+    // columns no file holds; the payslips list only persons with a
     // staff-statement post paid by the hour, which no piece writes.
     [Collection("Declarations")]
     public sealed class ReportTests : IDisposable
@@ -100,6 +102,26 @@ namespace WinSal.Tests
             Assert.Equal("5%", rand["CuvenitVechimeMunca"]);
         }
 
+        // Utilitare GP > staff functions at a date: the month's two teaching posts of one function
+        // make one row of its employment category with both posts.
+        [Fact]
+        public void TheStaffFunctionsAtADateCountThePosts()
+        {
+            DataTable detalii = null;
+            Generate<RaportStatFunctiiLaDataAlege, RaportStatFunctiiLaData>(raport => detalii = Source(raport, "detailsSchema"));
+            using (Form window = new Form())
+            using (UCUtilitareGP utilitare = new UCUtilitareGP())
+            {
+                window.Controls.Add(utilitare);
+                window.Show();
+                DeclarationFixture.Field<SalButton>(utilitare, "LegitimatiiVenitDomiciliuButton").PerformClick();
+            }
+            Assert.True(detalii != null, dialogs.Report());
+            DataRow rand = detalii.Rows.Cast<DataRow>().Single();
+            Assert.Equal(new NomCategorieAngajareManager().GetAll().Single(c => c.IDNomCategorieAngajare == 1).NomCategorieAngajareValue, rand["NomCategorieAngajareValue"]);
+            Assert.Equal(2m, Convert.ToDecimal(rand["PosturiTotal"]));
+        }
+
         // Utilitare MS > payslips: the chooser lists the pay statement's lines (none can be made
         // here) without an error.
         [Fact]
@@ -120,13 +142,10 @@ namespace WinSal.Tests
         [Fact]
         public void ThePayrollPrintChooserListsThePayStatementsPersons()
         {
-            DateTime luna = new DateTime(2026, 12, 1);
-            int? tipUnitate = Globals.GetSetariScoala().TipUnitate;
             string[] listate = null;
             System.Drawing.Rectangle genereaza = System.Drawing.Rectangle.Empty, client = System.Drawing.Rectangle.Empty;
-            try
+            OnPaidMonth(() =>
             {
-                PaidMonth(luna);
                 dialogs.On<RaportStatPlataAlege>(form =>
                 {
                     listate = DeclarationFixture.Field<CheckedListBox>(form, "CheckedListBoxPersoane").Items.Cast<string>().ToArray();
@@ -143,21 +162,50 @@ namespace WinSal.Tests
                     tab.UpdateControls(true);
                     DeclarationFixture.Field<SalButton>(tab, "SalButtonTiparire").PerformClick();
                 }
-            }
-            finally
-            {
-                foreach (StatePersonalRow row in new StatePersonalManager().Search(luna.Month, luna.Year))
-                {
-                    StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
-                    new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
-                }
-                DeclarationFixture.SetTipUnitate(tipUnitate);
-                fixture.SelectWorkingMonth();
-            }
+            });
             Assert.True(listate != null, dialogs.Report());
             Assert.Equal(new[] { "Ionescu Ion", "Popescu Ion" }, listate.OrderBy(n => n));
             // Its Genereaza lies inside the window (the chooser once scaled its base's layout twice under Mono).
             Assert.True(client.Contains(genereaza), genereaza + " outside " + client);
+        }
+
+        // Utilitare MS on a generated pay statement: raport CO, borderou cash, nota calcul CM and
+        // borderou CM reach the viewer, their rows sorted by name, first name (and CNP); the leave
+        // register lists each person once (the statement has no medical leave, so the two CM
+        // reports have no detail rows).
+        [Fact]
+        public void ThePayStatementsLeaveAndPaymentReportsReachTheViewer()
+        {
+            DataTable co = null, cash = null, notaCM = null, borderouCM = null, evidentaCO = null;
+            OnPaidMonth(() =>
+            {
+                Generate<RaportCOAlege, RaportCO>(raport => co = Source(raport, "33176"));
+                DeclarationFixture.CallHandler("btnRaportCO_Click");
+                Generate<BorderouCashAlege, BorderouCash>(raport => cash = Source(raport, "BorderouCash_SelectPeDetalii"));
+                DeclarationFixture.CallHandler("BorderouCash_Click");
+                Generate<RaportNotaCalculCMAlege, RaportNotaCalculCM>(raport => notaCM = Source(raport, "SourceDetalii"));
+                DeclarationFixture.CallHandler("RaportNotaCalculCM_Click");
+                Generate<BorderouCMAlege_1_15, BorderouCM_1_15>(raport => borderouCM = Source(raport, "MasterDetalii"));
+                DeclarationFixture.CallHandler("BorderouCM_Click");
+                Generate<RaportEvidentaCOAlege, RaportEvidentaCO>(raport => evidentaCO = Source(raport, "DataSource1"));
+                DeclarationFixture.CallHandler("btnEvidentaCO_Click");
+            });
+            Assert.True(co != null && cash != null && notaCM != null && borderouCM != null && evidentaCO != null, dialogs.Report());
+            Assert.Equal(new[] { "Ionescu", "Popescu" }, co.Rows.Cast<DataRow>().Select(r => (string)r["Nume"]));
+            Assert.Equal(new[] { "1800101123457", "1800101123456" }, cash.Rows.Cast<DataRow>().Select(r => (string)r["CNP"]));
+            Assert.Equal(new[] { "Ionescu", "Popescu" }, evidentaCO.Rows.Cast<DataRow>().Select(r => (string)r["Nume"]).OrderBy(n => n));
+        }
+
+        // The expense reports' search (stat plată pe niveluri, centralizator categorie învăţământ)
+        // reads each line's post with its function and employment category, as the staff statement
+        // holds them (the reports then stop at their detail table, README).
+        [Fact]
+        public void TheExpenseSearchReadsThePostsFunctionAndCategory()
+        {
+            List<StatPlataDetaliiSursaFinantareRow> randuri = null;
+            OnPaidMonth(() => randuri = new StatPlataDetaliiManager().SearchCheltuieliRaport(Globals.GetStatPlata().IDStatPlata, TipStatPlataDetaliuEnum.IncadrareaPrincipala));
+            Assert.Equal(2, randuri.Count);
+            Assert.All(randuri, r => Assert.Equal(new int?[] { 1, CategorieAngajare.PersonalContractual }, new[] { r.IDNomFunctie, r.IDNomCategorieAngajare }));
         }
 
         // Stat avans > Tipărire > Genereaza: the report's header is the advance's, and its details
@@ -279,6 +327,31 @@ namespace WinSal.Tests
         }
 
         /// <summary>
+        /// Runs the action on a generated pay statement (PaidMonth), then deletes the month and
+        /// restores the unit type and the working month.
+        /// </summary>
+        private void OnPaidMonth(Action action)
+        {
+            DateTime luna = new DateTime(2026, 12, 1);
+            int? tipUnitate = Globals.GetSetariScoala().TipUnitate;
+            try
+            {
+                PaidMonth(luna);
+                action();
+            }
+            finally
+            {
+                foreach (StatePersonalRow row in new StatePersonalManager().Search(luna.Month, luna.Year))
+                {
+                    StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
+                    new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
+                }
+                DeclarationFixture.SetTipUnitate(tipUnitate);
+                fixture.SelectWorkingMonth();
+            }
+        }
+
+        /// <summary>
         /// A generated pay statement: two contractual employees on the month's approved staff
         /// statement, each with a workplace and a function as the person editor saves them (the
         /// pay statement's report read looks both up), the month's calculation parameters and the
@@ -310,8 +383,8 @@ namespace WinSal.Tests
         }
 
         /// <summary>
-        /// A person of the month as the person editor saves one: employment category, norm and
-        /// uninterrupted seniority set, on the 0 % seniority bonus.
+        /// A person of the month as the person editor saves one: employment category, teaching
+        /// function and category, norm and uninterrupted seniority set, on the 0 % seniority bonus.
         /// </summary>
         private void Person(string nume, string prenume, string cnp, int aniVechime)
         {
@@ -320,7 +393,10 @@ namespace WinSal.Tests
             persoana.Prenume = prenume;
             persoana.CNP = cnp;
             persoana.IDNomCategorieAngajare = 1;
+            persoana.IDNomFunctie = 1;
+            persoana.IdNomCategorieInvatamant = 1;
             persoana.CoeficientNormare = 1;
+            persoana.NormaDeBaza = 1;
             persoana.VechimeNeintrAni = aniVechime;
             persoana.SporVechimeInMuncaPr = 0;
             new PersoaneDataMapper().Add(persoana, false);

@@ -315,7 +315,7 @@ namespace Compute
                     dtItems.Rows.Add(newRow);
                 }
             }
-            string sort = string.Format("Col1 asc, Col2 asc, Col3 asc");
+            string sort = string.Format("Nume asc, Prenume asc");
 
             DataTable dtTable = ReportEngine.ProcessDataTable(dtItems, sort);
             return dtTable;
@@ -334,7 +334,7 @@ namespace Compute
                 DataRow newRow = ReportEngine.SetRowByValues(item, dtItems);
                 dtItems.Rows.Add(newRow);
             }
-            string sort = string.Format("Col1 asc, Col2 asc, Col3 asc");
+            string sort = string.Format("Nume asc, Prenume asc, CNP asc");
 
             DataTable dtTable = ReportEngine.ProcessDataTable(dtItems, sort);
             return dtTable;
@@ -402,8 +402,8 @@ namespace Compute
         }
 
         /// <summary>
-        /// Medical leave calculation notes. Every item is included and sorted on Col1, Col2 and
-        /// Col3.
+        /// Medical leave calculation notes. Every item is included and sorted on the person's name
+        /// and first name.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static DataTable GetRaportNotaCMDetalii(List<NotaCalculCMRow> items)
@@ -415,7 +415,7 @@ namespace Compute
                 DataRow newRow = ReportEngine.SetRowByValues(item, dtItems);
                 dtItems.Rows.Add(newRow);
             }
-            string sort = string.Format("Col1 asc, Col2 asc, Col3 asc");
+            string sort = string.Format("Nume asc, Prenume asc");
 
             DataTable dtTable = ReportEngine.ProcessDataTable(dtItems, sort);
             return dtTable;
@@ -445,7 +445,7 @@ namespace Compute
         }
 
         /// <summary>
-        /// Medical leave register. Every item is included and sorted on the Col columns.
+        /// Medical leave register. Every item is included and sorted on name, first name and CNP.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static DataTable GetBorderouCMDetalii(List<BorderouCMRow> items)
@@ -457,7 +457,7 @@ namespace Compute
                 DataRow newRow = ReportEngine.SetRowByValues(item, dtItems);
                 dtItems.Rows.Add(newRow);
             }
-            string sort = string.Format("Col1 asc, Col2 asc, Col3 asc");
+            string sort = string.Format("Nume asc, Prenume asc, CNP asc");
 
             DataTable dtTable = ReportEngine.ProcessDataTable(dtItems, sort);
             return dtTable;

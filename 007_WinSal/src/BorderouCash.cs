@@ -133,9 +133,9 @@ namespace WinSal
 
 			string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
-			// This needs at least one master row with a numeric "Statu" value; an empty table or a
-			// non-numeric value throws. The numeric status is turned into display text here.
-			string statuStat = StatusText.GetTextFromStatus(int.Parse(this.SourceMaster.Rows[0]["Statu"].ToString()));
+			// This needs at least one master row; the numeric state (Stare) is turned into display
+			// text here.
+			string statuStat = StatusText.GetTextFromStatus(int.Parse(this.SourceMaster.Rows[0]["Stare"].ToString()));
 
 			this.ReportViewerRaport.LocalReport.EnableExternalImages = true;
 			

@@ -441,9 +441,9 @@ namespace WinSal
             string scoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
             string codScoala = Globals.GetStatPersonal().CodScoala;
             string codFiscal = Globals.GetSetariScoala().CodFiscal;
-            // Assumes SourceMaster has at least one row with a numeric StatId; an empty master
-            // table throws before any parameter is set.
-            string status = Compute.StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["StatId"].ToString()));
+            // Assumes SourceMaster has at least one row; an empty master table throws before any
+            // parameter is set.
+            string status = Compute.StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Stare"].ToString()));
 
             this.ReportViewerRaport.LocalReport.EnableExternalImages = true;
 

@@ -91,8 +91,8 @@ namespace WinSal
             string titluScoala = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
             string cuiScoala = (WinSal.Classes.Globals.GetStatPersonal()).CodScoala;
             string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
-            // Throws if the payroll master returns no rows or StatusPontaj is not an integer.
-            string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["StatusPontaj"].ToString()));
+            // Throws if the payroll master returns no rows.
+            string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Stare"].ToString()));
 
             this.ReportViewerRaport.LocalReport.EnableExternalImages = true;
             this.ReportViewerRaport.LocalReport.SetParameters(new ReportParameter[]

@@ -451,26 +451,12 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		/// <summary>
-		/// Persons of a staff statement for its reports, not on a corrective payroll, in display order: Persons keeps the
-		/// occupied posts, Vacant the vacant ones, All both; doarInactive true keeps only the inactive persons (the
-		/// filters of the other version's GetPersoaneStatPersonal).
+		/// Persons of a staff statement for its reports, with the names of their nomenclatures: the other
+		/// version's read under this name (Compute.Operatii.BD.StatePersonal.StatePersonalDB).
 		/// </summary>
 		public List<PersoaneRow> puQtyTNIMK0(int idStatPersonal, StatPersonalReportType tipRaport, bool? doarInactive)
 		{
-			List<PersoaneRow> persoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(idStatPersonal);
-			if (tipRaport == StatPersonalReportType.Persons)
-			{
-				persoane.RemoveAll((PersoaneRow p) => p.PostVacant == true);
-			}
-			else if (tipRaport == StatPersonalReportType.Vacant)
-			{
-				persoane.RemoveAll((PersoaneRow p) => p.PostVacant != true);
-			}
-			if (doarInactive == true)
-			{
-				persoane.RemoveAll((PersoaneRow p) => p.PersInactiva != true);
-			}
-			return persoane;
+			return new Compute.Operatii.BD.StatePersonal.StatePersonalDB().GetPersoaneStatPersonal(idStatPersonal, tipRaport, doarInactive);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

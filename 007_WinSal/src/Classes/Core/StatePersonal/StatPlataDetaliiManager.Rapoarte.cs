@@ -63,9 +63,10 @@ namespace WinSal.Classes.Core.StatePersonal
 
         /// <summary>
         /// The leave (CO) register of one pay statement for the chosen employment categories: like the
-        /// reports above, the statement's main detail rows of those categories, each with the person,
-        /// its category and the leave days and leave allowance the row holds. No layout names the
-        /// register's columns, so each column is named by the member it holds.
+        /// reports above, the statement's main detail rows of those categories, each person's total row
+        /// (the search's filter also lets through an employment row whose id equals its funding
+        /// source's), with the person, its category and the leave days and leave allowance it holds.
+        /// No layout names the register's columns, so each column is named by the member it holds.
         /// </summary>
         public DataTable SearchEvidentaCORaport(int idStat, List<int> categoriiAngajare)
         {
@@ -78,7 +79,7 @@ namespace WinSal.Classes.Core.StatePersonal
             table.Columns.Add("ZileConcediuOdihnaEvSpecRealizat", typeof(decimal));
             table.Columns.Add("IndemnizatieConcediuOdihna", typeof(decimal));
             foreach (var x in this.SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala)
-                .Where(x => categoriiAngajare.Contains(x.IDNomCategorieAngajare.GetValueOrDefault())))
+                .Where(x => x.Tip == (int)WinSal.Classes.Core.StatPlata.ValorRealizate.IncadrareRowEnum.Total && categoriiAngajare.Contains(x.IDNomCategorieAngajare.GetValueOrDefault())))
             {
                 table.Rows.Add(x.IDPersoana, x.Nume, x.Prenume, x.NomCategorieAngajareValue, x.ZileConcediuOdihnaRealizat.GetValueOrDefault(),
                     x.ZileConcediuOdihnaEvSpecRealizat.GetValueOrDefault(), x.IndemnizatieConcediuOdihna.GetValueOrDefault());
