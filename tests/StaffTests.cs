@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Compute;
@@ -11,8 +13,11 @@ using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.DataMapper.ScutireImpozit;
 using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.VechimeInMunca;
 using WinSal.Controls;
 using WinSal.Forms;
 using WinSal.Forms.FormPersoane;
@@ -334,6 +339,105 @@ namespace WinSal.Tests
             }
         }
 
+        // Job 14: Importă reads another school's data file made by this program (a copy of this school's
+        // file, given three persons with a bank account, an address, a seniority period and a tax
+        // exemption each). The window lists them ticked; Renunță imports nothing; of the three, the two
+        // left ticked come into the open month with their rows. The bank is in both files.
+        [Fact]
+        public void PersonsOfAnotherSchoolsFileAreImportedThroughImporta()
+        {
+            NomBanciRow banca = new NomBanciRow { NumeBanca = "Banca tset", CodBanca = "TSET" };
+            new NomBanciManager().Insert(banca);
+            string sursa = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".stat.sdf");
+            List<PersoaneRow> straini = new List<PersoaneRow>();
+            try
+            {
+                File.Copy(Constants.DATABASE_FILENAME, sursa);
+                Date(date =>
+                {
+                    foreach (string nume in new[] { "Albu", "Barbu", "Cazan" })
+                    {
+                        PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, month.LunaAn);
+                        persoana.Nume = nume;
+                        persoana.Prenume = "Ion";
+                        persoana.CNP = "17902024000" + (22 + straini.Count);
+                        persoana.CodAngajat = "30" + straini.Count;
+                        persoana.PersoanaGuid = Guid.NewGuid();
+                        new PersoaneDataMapper().Insert(persoana, date, false);
+                        date.Insert(new WinSal.Classes.DataMapper.ConturiBancare.ConturiBancareSchema(), new ConturiBancareRow { IdPersoana = persoana.IDPersoana, IdNomBanca = banca.IdBanca, Cont = "RO89TSET1B3100759384000" + straini.Count, StatPlataId = 0 });
+                        date.Insert(new AdresaSchema(), new AdresaRow { PersoanaGuid = persoana.PersoanaGuid, Localitate = "Cluj", Strada = nume });
+                        date.Insert(new VechimeInMuncaSchema(), new VechimeInMuncaRow { PersoanaGuid = persoana.PersoanaGuid, Angajator = "Scoala " + nume, DeLa = new DateTime(2010, 9, 1), PanaLa = new DateTime(2015, 8, 31), SuspendareAni = 0, SuspendareLuni = 0, SuspendareZile = 0 });
+                        date.Insert(new ScutireImpozitSchema(), new ScutireImpozitRow { PersoanaGuid = persoana.PersoanaGuid, NrCertificat = "C" + nume, DataCertificat = new DateTime(2026, 1, 5), DeLa = new DateTime(2026, 1, 1), PanaLa = new DateTime(2026, 12, 31) });
+                        straini.Add(persoana);
+                    }
+                }, sursa);
+
+                // Renunță.
+                string[] listate = null;
+                bool? bifate = null;
+                Rectangle client = Rectangle.Empty, importa = Rectangle.Empty, renunta = Rectangle.Empty;
+                ValidationTests.AnswerFileDialog(dialogs, sursa);
+                dialogs.On<FrmPersoaneImporta>(form =>
+                {
+                    CheckedListBox lista = DeclarationFixture.Field<CheckedListBox>(form, "clbPersoane");
+                    listate = lista.Items.Cast<string>().ToArray();
+                    bifate = lista.CheckedItems.Count == listate.Length;
+                    client = form.ClientRectangle;
+                    importa = InForm(form, DeclarationFixture.Field<Button>(form, "btnImporta"));
+                    renunta = InForm(form, DeclarationFixture.Field<Button>(form, "btnAnuleaza"));
+                    DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+                });
+                DeclarationFixture.Field<SalButton>(tab, "m_ButtonImporta").PerformClick();
+                Assert.True(listate != null, dialogs.Report());
+                Assert.Equal(new[] { "Albu Ion (1790202400022)", "Barbu Ion (1790202400023)", "Cazan Ion (1790202400024)" }, listate);
+                Assert.True(bifate);
+                Assert.True(client.Contains(importa) && client.Contains(renunta), importa + " " + renunta + " outside " + client);
+                Assert.Empty(new PersoaneManager().Search(month.IdStatPersonal));
+
+                // Barbu unticked, Importă.
+                ValidationTests.AnswerFileDialog(dialogs, sursa);
+                dialogs.On<FrmPersoaneImporta>(form =>
+                {
+                    DeclarationFixture.Field<CheckedListBox>(form, "clbPersoane").SetItemChecked(1, false);
+                    DeclarationFixture.Field<Button>(form, "btnImporta").PerformClick();
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                });
+                DeclarationFixture.Field<SalButton>(tab, "m_ButtonImporta").PerformClick();
+
+                List<PersoaneRow> importate = new PersoaneManager().Search(month.IdStatPersonal);
+                Assert.True(new[] { "Albu", "Cazan" }.SequenceEqual(importate.Select(p => p.Nume).OrderBy(n => n)), dialogs.Report());
+                Assert.Equal(new[] { "Albu", "Cazan" }, Ids(Grid()).Select(id => new PersoaneManager().Select(id).Nume).OrderBy(n => n));
+                foreach (PersoaneRow persoana in importate)
+                {
+                    PersoaneRow strain = straini.Single(p => p.PersoanaGuid == persoana.PersoanaGuid);
+                    Assert.Equal(strain.CNP, persoana.CNP);
+                    Assert.Equal("RO89TSET1B3100759384000" + straini.IndexOf(strain), new ConturiBancareManager().Search(null, persoana.IDPersoana, null, 0).Single().Cont);
+                    Assert.Equal(persoana.Nume, Rows<AdresaRow>(new AdresaSchema(), persoana.PersoanaGuid).Single().Strada);
+                    Assert.Contains("Scoala " + persoana.Nume, Rows<VechimeInMuncaRow>(new VechimeInMuncaSchema(), persoana.PersoanaGuid).Select(v => v.Angajator));
+                    Assert.Equal("C" + persoana.Nume, Rows<ScutireImpozitRow>(new ScutireImpozitSchema(), persoana.PersoanaGuid).Single().NrCertificat);
+                }
+                Assert.Empty(Rows<AdresaRow>(new AdresaSchema(), straini[1].PersoanaGuid));
+            }
+            finally
+            {
+                Date(date =>
+                {
+                    date.Delete("NomBanci", "IdBanca", banca.IdBanca);
+                    foreach (PersoaneRow strain in straini)
+                    {
+                        foreach (ITableSchema schema in new ITableSchema[] { new AdresaSchema(), new VechimeInMuncaSchema(), new ScutireImpozitSchema() })
+                        {
+                            date.ExecuteNonQuery("DELETE FROM " + schema.TableName + " WHERE PersoanaGuid = @guid", new Dictionary<string, object> { { "@guid", strain.PersoanaGuid } });
+                        }
+                    }
+                });
+                File.Delete(sursa);
+            }
+        }
+
         // The person editor's own checks before a save.
         [Fact]
         public void TheEditorRefusesABadCnp()
@@ -382,9 +486,9 @@ namespace WinSal.Tests
             }
         }
 
-        private static void Date(Action<DataAccess> lucru)
+        private static void Date(Action<DataAccess> lucru, string fisier = null)
         {
-            WinSalUtils.SqlCEWrapper wrapper = new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            WinSalUtils.SqlCEWrapper wrapper = new WinSalUtils.SqlCEWrapper(fisier ?? Constants.DATABASE_FILENAME, string.Empty, true, true);
             try
             {
                 lucru(new DataAccess(wrapper));
@@ -393,6 +497,23 @@ namespace WinSal.Tests
             {
                 wrapper.CloseConnection();
             }
+        }
+
+        /// <summary>
+        /// The rows of the school file that belong to the person.
+        /// </summary>
+        private static List<T> Rows<T>(ITableSchema schema, Guid persoanaGuid)
+        {
+            return new DataAccessReader<T>(new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty))
+                .Search(schema, new List<string> { "PersoanaGuid = @guid" }, 0, new Dictionary<string, object> { { "@guid", persoanaGuid } });
+        }
+
+        /// <summary>
+        /// The control's bounds in its form's client area.
+        /// </summary>
+        private static Rectangle InForm(Form form, Control control)
+        {
+            return form.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
         }
 
         private DataGridView Grid()

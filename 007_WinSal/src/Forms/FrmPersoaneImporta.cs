@@ -129,7 +129,8 @@ namespace WinSal.Forms
             this.panelButoane.Controls.Add(this.btnImporta);
             this.panelButoane.Controls.Add(this.btnAnuleaza);
             this.panelButoane.Dock = DockStyle.Bottom;
-            this.panelButoane.Height = 44;
+            // The window's width before the buttons are placed, so that their right anchor keeps them inside.
+            this.panelButoane.Size = new Size(594, 44);
             // 
             // cbToate
             // 

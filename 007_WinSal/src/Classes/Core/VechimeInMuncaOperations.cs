@@ -256,14 +256,10 @@ namespace WinSal.Classes.Core
                 whereConditions.Add(string.Format(" {0} = '{1}' ", schema.IsVechimeInInvatamant.ColumnName, isVechimeInInvatamant.Value));
             }
 
-            // This entry is an ordering fragment rather than a condition, so it relies on the
-            // reader treating it as ORDER BY. Sorting by start date and then end date keeps the
-            // periods in chronological order.
-            whereConditions.Add(string.Format(" {0} asc, {1} asc ", schema.DeLa.ColumnName, schema.PanaLa.ColumnName));
-
+            // Sorting by start date and then end date keeps the periods in chronological order.
             DataAccessReader<VechimeInMuncaRow> reader = new DataAccessReader<VechimeInMuncaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
-            return reader.Search(schema, null, whereConditions, null, 0);
+            return reader.Search(schema, null, whereConditions, new List<DBColumn> { schema.DeLa, schema.PanaLa }, 0);
         }
 
 

@@ -3001,6 +3001,19 @@ CREATE TABLE [UserFormValues] (
     [ValueType] INT NULL
 )
 GO
+CREATE TABLE [VechimeInMunca] (
+    [IdVechimInMunca] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [PersoanaGuid] UNIQUEIDENTIFIER NULL,
+    [Angajator] NVARCHAR(4000) NULL,
+    [DeLa] DATETIME NULL,
+    [PanaLa] DATETIME NULL,
+    [SuspendareAni] INT NULL,
+    [SuspendareLuni] INT NULL,
+    [SuspendareZile] INT NULL,
+    [ReadOnly] BIT NULL,
+    [IsVechimeInInvatamant] BIT NULL
+)
+GO
 CREATE TABLE [VersiuniNomenclatoare] (
     [NomID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [TipNomenclator] INT NULL,
