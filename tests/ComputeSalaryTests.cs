@@ -17,7 +17,8 @@ namespace WinSal.Tests
         private const int OreLucratoare = 168;
 
         // The rates the test sets: pension (CAS) 25 %, health (CASS) 10 %, income tax 10 %,
-        // unemployment 0 %, minimum wage 4,050 (2,100 in the December 2019 set), average wage 8,855.
+        // unemployment 0 %, minimum wage 4,050 (2,100 in the December 2019 set), average wage 8,855,
+        // 168 average working hours a month (the teaching hourly rate divides by them).
         private static ParametriCalculRow Parametri(int an, int luna)
         {
             return new ParametriCalculRow
@@ -30,6 +31,7 @@ namespace WinSal.Tests
                 ProcentSomaj = 0m,
                 SalariulMinimPeEconomie = an == 2019 ? 2100m : 4050m,
                 SalariulMediuPeEconomie = 8855m,
+                NrMediuLunaOreLucratoare = 168m,
             };
         }
 
@@ -84,6 +86,41 @@ namespace WinSal.Tests
             calculator.SalariuNet(sp, 0m);
             calculator.RestDePlata(sp);
             return sp;
+        }
+
+        // A teacher (category 1) on half a norm, as the person editor saves one: function, level, no
+        // teaching grade, no management post, the monthly teaching norm 72, the grid salary, and the
+        // class master's allowance of 10 %.
+        [Fact]
+        public void ATeachersGrossIsItsGridSalaryOnItsNormWithItsMonthlyRights()
+        {
+            StatPlataDetaliiRow sp = Persoana(0m);
+            sp.IDNomCategorieAngajare = CategorieAngajare.Didactic;
+            sp.IDNomFunctie = 1;
+            sp.IdNomCategorieInvatamant = 3;
+            sp.IDNomGradDidactic = 0;
+            sp.IdNomFunctieConducere = 1;
+            sp.NormaDidacticaLunara = 72m;
+            sp.SalariuGrilaOUG57 = 5000m;
+            sp.CoeficientNormare = 0.5m;
+            sp.NormaDeBaza = 0.5m;
+            sp.IndemnizatieDirigentiePr = 10m;
+
+            Calculeaza(sp);
+
+            // The tariff is the grid salary on the norm, 5,000 * 0.5 = 2,500; the allowance is 10 % of
+            // it, 250; the food allowance 0.5 * 2,100 / 6 = 175: gross 2,925.
+            Assert.Equal(2500m, sp.SalariuTarifarNormatOUG57);
+            Assert.Equal(2750m, sp.SalBazaRealizat);
+            Assert.Equal(175m, sp.IndemnizatieHranaRealizat);
+            Assert.Equal(2925m, sp.VenitBrut);
+            // CAS 731.25 -> 731, CASS 292.5 -> 293; below the minimum wage the deduction is 20 % of
+            // 4,050 = 810; base 2,925 - 731 - 293 - 810 = 1,091, tax 109; net 2,925 - 731 - 293 - 109.
+            Assert.Equal(731m, sp.Pensie);
+            Assert.Equal(293m, sp.Sanatate);
+            Assert.Equal(810m, sp.DeducerePersonala);
+            Assert.Equal(109m, sp.Impozit);
+            Assert.Equal(1792m, sp.SalariuNet);
         }
 
         [Fact]

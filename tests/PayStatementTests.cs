@@ -20,6 +20,8 @@ using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls;
 using WinSal.Controls.FrmPersoaneEditNS;
+using WinSal.Controls.WindowsControls;
+using WinSal.Forms;
 using WinSalUtils;
 using Xunit;
 
@@ -96,6 +98,62 @@ namespace WinSal.Tests
             AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
             // The statement's norm totals of each line (TotalNormeManager's UPDATE).
             Assert.All(new StatPlataDetaliiManager().SearchWithNoJoin(plata.IDStatPlata), line => Assert.Equal(1m, line.NormaDeBazaTotal));
+        }
+
+        // The same for teaching staff: two Didactic persons added through the staff statement's editor
+        // (Adaugă, with function, level, norm, grid salary and the monthly teaching norm from its list),
+        // "Generare stat plată" computes each line from its own grid salary (with the food allowance
+        // that the monthly-rights tab keeps ticked, 350 as in ComputeSalaryTests), and Modifică on one
+        // recomputes it with a garnishment.
+        [Fact]
+        public void GeneratingComputesEachTeachersLineFromItsOwnGridSalary()
+        {
+            new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.InLucru);
+            Globals.SetStatPersonal(new StatePersonalManager().Select(month.IdStatPersonal));
+            using (Form window = new Form())
+            {
+                UCStatPersonal staff = new UCStatPersonal();
+                window.Controls.Add(staff);
+                window.Show();
+                staff.DataBind();
+                staff.UpdateControls(true);
+                AddTeacher(staff, "Vasilescu", "2800101123452", "5000", 80m);
+                AddTeacher(staff, "Marinescu", "2800101123460", "6000", 72m);
+            }
+            PersoaneRow[] profesori = new PersoaneManager().SearchPersoaneActive(month.IdStatPersonal)
+                .Where(p => p.IDNomCategorieAngajare == CategorieAngajare.Didactic).OrderBy(p => p.Nume).ToArray();
+            Assert.True(profesori.Length == 2, answers.Report());
+            Assert.Equal(new decimal?[] { 72m, 80m }, profesori.Select(p => p.NormaDidacticaLunara));
+            new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.Aprobat);
+            Globals.SetStatPersonal(new StatePersonalManager().Select(month.IdStatPersonal));
+            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
+
+            tab.GenerareStatPlata();
+
+            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
+            Assert.True(plata != null, answers.Report());
+            AssertTotal(plata, "Vasilescu", 5350m, 1338m, 535m, 319m, 3158m, 3158m);
+            AssertTotal(plata, "Marinescu", 6350m, 1588m, 635m, 413m, 3714m, 3714m);
+
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+            tab.UpdateControls(true);
+            DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
+            Assert.Equal(4, grid.Rows.Count);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Marinescu").Cells[1];
+            answers.On<FrmPersoaneEditStatPlata>(form =>
+            {
+                UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
+                DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                if (form.Visible)
+                {
+                    form.Close();
+                }
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
+
+            AssertTotal(plata, "Marinescu", 6350m, 1588m, 635m, 413m, 3714m, 3414m);
         }
 
         // Generare stat plată on a month that has a pay statement, "actualizaţi statul de plată
@@ -209,6 +267,7 @@ namespace WinSal.Tests
                 ProcentSomaj = 0m,
                 SalariulMinimPeEconomie = an == 2019 ? 2100m : 4050m,
                 SalariulMediuPeEconomie = 8855m,
+                NrMediuLunaOreLucratoare = 168m,
             };
         }
 
@@ -220,6 +279,36 @@ namespace WinSal.Tests
             persoana.CodAngajat = cnp.Substring(9);
             persoana.IdNomTipContractMunca = 2;
             return persoana;
+        }
+
+        // Adaugă on the staff statement: a teacher (function 1, secondary level) on a full norm with its
+        // grid salary and its monthly teaching norm chosen in the list, saved through the editor's Salvează.
+        private void AddTeacher(UCStatPersonal staff, string nume, string cnp, string salariu, decimal normaLunara)
+        {
+            answers.On<FrmPersoaneEditStatPersonal>(form =>
+            {
+                List<IPersonControl> tabs = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls");
+                Control persoana = (Control)tabs[0];
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp0").Text = cnp.Substring(9);
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp1").Text = nume;
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Ana";
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = cnp;
+                DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
+                Control incadrare = tabs.OfType<UCPersoanaIncadrare>().Single();
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = CategorieAngajare.Didactic;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 3;
+                DeclarationFixture.Field<DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
+                DeclarationFixture.Field<DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
+                DeclarationFixture.Field<DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = salariu;
+                DeclarationFixture.Field<UCDecimalDropDownList>(incadrare, "cmbluna").SelectedValue = normaLunara;
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                if (form.Visible)
+                {
+                    DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+                }
+            });
+            DeclarationFixture.Field<SalButton>(staff, "m_ButtonAdaugare").PerformClick();
         }
 
         // A contractual post on a full norm that works the whole month (December 2026: 23 days).

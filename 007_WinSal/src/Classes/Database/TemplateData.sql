@@ -460,3 +460,27 @@ INSERT INTO NomCAS(CodCasa) VALUES (N'VL')
 GO
 INSERT INTO NomCAS(CodCasa) VALUES (N'VN')
 GO
+
+SET IDENTITY_INSERT NomNormaDidacticaLunara ON
+GO
+-- NomNormaDidacticaLunara: the monthly teaching norms that SqlCEQuery_2_17 and SqlCEQuery_2_17_02 name by
+-- value (56 ... 100) and then give their NormaPlafon; ids 1-8 in the order of their values (SqlCEQuery_2_17's
+-- NomNormaDidacticaLunaraFunctie rows name norms 2, 3, 4, 7 and 8 by id). No file gives their DeLa/PanaLa.
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (1, 56)
+GO
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (2, 64)
+GO
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (3, 72)
+GO
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (4, 80)
+GO
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (5, 88)
+GO
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (6, 92)
+GO
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (7, 96)
+GO
+INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidacticaLunaraValue) VALUES (8, 100)
+GO
+SET IDENTITY_INSERT NomNormaDidacticaLunara OFF
+GO

@@ -331,7 +331,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The food allowance flag is re-read from the checkbox here and overrides the value
 			// assigned earlier. The row therefore always ends up with the checkbox state, and the
 			// field keeps it for later calls.
-			OkToUpdateIndemnizatieHrana = znLzf9fE1i.Checked;
+			OkToUpdateIndemnizatieHrana = chbHrana.Checked;
 			sp.UpdateIndemnizatieHrana = OkToUpdateIndemnizatieHrana;
 			// Runs last so it receives the fully populated row.
 			fAxWMngRrI(sp);

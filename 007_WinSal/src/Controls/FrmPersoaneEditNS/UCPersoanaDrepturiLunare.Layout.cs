@@ -355,7 +355,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private decimal? Xf75Hx8MoT;
         private decimal? xOVW0YJy90;
         private decimal? Y05Wu2G3xv;
-        private System.Windows.Forms.CheckBox znLzf9fE1i;
         private decimal? zwcW4GCNAx;
 
         /// <summary>
@@ -932,8 +931,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtValoareSporE2.Name = "txtValoareSporE2";
             this.txtValoareSporE3 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtValoareSporE3.Name = "txtValoareSporE3";
-            this.znLzf9fE1i = new System.Windows.Forms.CheckBox();
-            this.znLzf9fE1i.Name = "znLzf9fE1i";
             this.ALR0RPT8n6 = new System.Windows.Forms.Label();
             this.ALR0RPT8n6.Name = "ALR0RPT8n6";
             this.aScdC8Xr16 = new WinSal.Controls.WindowsControls.DecimalTextBox();
@@ -1596,7 +1593,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.pnlLayout.Controls.Add(this.txtValoareSporE1);
             this.pnlLayout.Controls.Add(this.txtValoareSporE2);
             this.pnlLayout.Controls.Add(this.txtValoareSporE3);
-            this.pnlLayout.Controls.Add(this.znLzf9fE1i);
             this.pnlLayout.Controls.Add(this.ALR0RPT8n6);
             this.pnlLayout.Controls.Add(this.aScdC8Xr16);
             this.pnlLayout.Controls.Add(this.auTdM6ZQu0);
