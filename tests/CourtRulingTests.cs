@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Compute;
 using EduSal.DataAccessLayer;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls;
 using WinSal.Controls.Utilitare;
 using WinSal.Forms.HJ;
@@ -17,34 +19,71 @@ namespace WinSal.Tests
 {
     // Job 33 (court-ruling beneficiaries and their case files), on the declarations' school file.
     // The tab (SentinteJudecatorestiControl, as the main window builds it) lists the beneficiaries;
-    // "Modifică" opens the person's editor (FrmHJ_EditPerson), whose "Adaugă Dosar" opens the case
-    // file editor (FrmEditDosar); its save stores the HJ_Dosar row. The nomenclatures these screens
-    // read (employment category, payment type, claimant type, court options) come to a school by
-    // update, so each test puts one row of each there for its run and removes it.
-    // Not reached here: "Adaugă" -> "..." picks a staff person (WinSalMessBoxOptions,
-    // FrmSelectHJPerson): under Mono a modal form closed from code raises FormClosing later, as a
-    // user close, so EduSalPMForm.PreaClosing asks the model UIInvokeClose(false) and
-    // SelectHJPersonModel.OnBeforeClose clears the pick; the beneficiary here is stored as that
-    // editor's save stores it (HJ_PersoanaManager.UpSert). Sending/receiving (job 35) is network.
+    // "Adaugă" opens the person's editor (FrmHJ_EditPerson), whose "..." picks a staff person
+    // (WinSalMessBoxOptions, FrmSelectHJPerson); "Modifică" opens it on a stored beneficiary, whose
+    // "Adaugă Dosar" opens the case file editor (FrmEditDosar); its save stores the HJ_Dosar row. The
+    // nomenclatures these screens read (employment category, payment type, claimant type, court
+    // options) come to a school by update, so each test puts one row of each there for its run and
+    // removes it. Sending/receiving (job 35) is network.
     [Collection("Declarations")]
     public sealed class CourtRulingTests : IDisposable
     {
+        private readonly DeclarationFixture fixture;
         private readonly Dialogs dialogs = new Dialogs();
-        private readonly HJ_PersoanaRow persoana = new HJ_PersoanaRow { PersoanaGUID = Guid.NewGuid(), Marca = "7", Nume = "Ionescu", Prenume = "Maria", CNP = "2800101123456", DataAngajare = new DateTime(2010, 9, 1), Activ = true, IDCategorieAngajare = 1 };
+        private HJ_PersoanaRow persoana = new HJ_PersoanaRow { PersoanaGUID = Guid.NewGuid(), Marca = "7", Nume = "Ionescu", Prenume = "Maria", CNP = "2800101123456", DataAngajare = new DateTime(2010, 9, 1), Activ = true, IDCategorieAngajare = 1 };
+        private PersoaneRow angajat;
 
         private readonly bool versiuneExista = new HJ_VersionManager().Search().Count > 0;
 
         public CourtRulingTests(DeclarationFixture fixture)
         {
+            this.fixture = fixture;
             new HJ_TipPlataManager().UpSert(new HJ_TipPlataRow { Key = "P", Denumire = "Plata" });
             new HJ_TipReclamantManager().UpSert(new HJ_TipReclamantRow { Key = "R", Denumire = "Reclamant" });
             new OptionsNomenclatureManager().UpSert(new OptionsNomenclatureRow { Key = "O", Denumire = "Optiune" });
-            new HJ_PersoanaManager().UpSert(persoana);
         }
 
+        // The beneficiary is a person of the month's staff, picked through "Adaugă" -> "...": the
+        // picker's Renunţă leaves the editor empty, its Salvaţi fills it, and the editor's save
+        // stores the HJ_Persoana row; a case file is then added to it.
         [Fact]
         public void ACaseFileAddedToABeneficiaryIsStored()
         {
+            angajat = PersoaneRow.CreateEmptyPerson(fixture.IdStatPersonal, new DateTime(2010, 9, 1));
+            angajat.CodAngajat = "7";
+            angajat.Nume = "Ionescu";
+            angajat.Prenume = "Maria";
+            angajat.CNP = "2800101123456";
+            angajat.IDNomCategorieAngajare = 1;
+            angajat.IDNomFunctie = 1;
+            angajat.CoeficientNormare = 1;
+            new PersoaneDataMapper().Add(angajat, false);
+            var numeAfisate = new List<string>();
+            int alegeri = 0;
+            // The options box's cancel button opens the staff list (the box answers 0, which the
+            // caller takes for the staff; its options are hidden strings).
+            dialogs.On<WinSalMessBoxOptions>(form => form.CancelButton.PerformClick());
+            dialogs.On<FrmSelectHJPerson>(form =>
+            {
+                Control butoane = DeclarationFixture.Field<Control>(form, "ucSaveAndCancelButtons");
+                DeclarationFixture.Field<SalButton>(butoane, alegeri++ == 0 ? "btnClose" : "btnSave").PerformClick();
+            });
+            dialogs.On<FrmHJ_EditPerson>(form =>
+            {
+                EdusalButton alege = DeclarationFixture.Field<EdusalButton>(form, "btnSelectPersoana");
+                alege.PerformClick();
+                numeAfisate.Add(DeclarationFixture.Field<TextBox>(form, "txtNume").Text);
+                alege.PerformClick();
+                numeAfisate.Add(DeclarationFixture.Field<TextBox>(form, "txtNume").Text);
+                DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<Control>(form, "ucSaveAndCancelButtons1"), "btnSave").PerformClick();
+                form.Close();
+            });
+            OnTab(tab => DeclarationFixture.Field<SalButton>(tab, "btnAdauga").PerformClick());
+
+            Assert.True(numeAfisate.SequenceEqual(new[] { "", "Ionescu" }), string.Join("/", numeAfisate) + " " + dialogs.Report());
+            persoana = new HJ_PersoanaManager().Search().Single();
+            Assert.Equal(new object[] { angajat.PersoanaGuid, "7", "2800101123456", true, false }, new object[] { persoana.PersoanaGUID, persoana.Marca, persoana.CNP, persoana.Activ, persoana.DinArhiva });
+
             int shown = AddCaseFile(f =>
             {
                 // The case-file number is left as a new file has it: free text the editor does not require.
@@ -64,24 +103,40 @@ namespace WinSal.Tests
             Assert.Equal(1, shown);
         }
 
-        // "Modifică Dosar" on a stored file whose title is 1 000: the editor's arrears line for the
-        // working month (11/2026) shows the title due since the ruling's communication (10/2026).
+        // "Modifică Dosar" on a stored file, "Adaug" in its periods: the period editor's save lists
+        // a title of 1 000 (2 000 recomputed gross less 1 000 initial) for 01/2026. Opened again,
+        // the editor's arrears line for the working month (11/2026) shows the title due since the
+        // ruling's communication (10/2026).
         [Fact]
         public void ACaseFileShowsItsArrears()
         {
+            new HJ_PersoanaManager().UpSert(persoana);
             AddCaseFile(FillRequired);
-            HJ_DosarRow dosar = new HJ_DosarManager().GetByIDHJPersoana(persoana.Id).Single();
-            var perioada = new HJ_Dosar_PerioadaSumaRow { IDDosar = dosar.Id, DosarGUID = dosar.UniqueIdentifier.ToString(), LunaAn = new DateTime(2026, 1, 1), TitluExecutoriu = 1000m };
-            new HJ_Dosar_PerioadaSumaManager().UpSert(perioada);
-            string restante = null;
-            try
+            dialogs.On<FrmHJEditPerioadaSiSuma>(form =>
             {
-                dialogs.On<FrmEditDosar>(form =>
+                DeclarationFixture.Field<UCCalendar>(form, "ucCalendar").Value = new DateTime(2026, 1, 1);
+                DeclarationFixture.Field<TextBox>(form, "txtVenitBrutInitial").Text = "1000";
+                DeclarationFixture.Field<TextBox>(form, "txtVenitBrutRecalculat").Text = "2000";
+                DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<Control>(form, "ucSaveAndCancelButtons"), "btnSave").PerformClick();
+            });
+            int listate = -1;
+            string restante = null;
+            dialogs.On<FrmEditDosar>(form =>
+            {
+                if (listate < 0)
+                {
+                    DeclarationFixture.Field<SalButton>(form, "btnAddPerioadaSiSuma").PerformClick();
+                    listate = DeclarationFixture.Field<DataGridView>(form, "dgwPerioadeSiSume").Rows.Count;
+                }
+                else
                 {
                     restante = DeclarationFixture.Field<Label>(form, "lblDePlatitLaLunaInCurs").Text;
-                    form.FormClosing += (sender, e) => e.Cancel = false;
-                    form.Close();
-                });
+                }
+                form.FormClosing += (sender, e) => e.Cancel = false;
+                form.Close();
+            });
+            for (int deschideri = 0; deschideri < 2; deschideri++)
+            {
                 OpenPerson(form =>
                 {
                     DataGridView dosare = DeclarationFixture.Field<DataGridView>(form, "dataGridView1");
@@ -89,11 +144,8 @@ namespace WinSal.Tests
                     DeclarationFixture.Field<SalButton>(form, "btnEditDosar").PerformClick();
                 });
             }
-            finally
-            {
-                new HJ_Dosar_PerioadaSumaManager().Delete(perioada);
-            }
-            Assert.True(restante != null && restante.Contains("Restanţa: 1"), restante + " " + dialogs.Report());
+            Assert.Equal(1000m, new HJ_Dosar_PerioadaSumaManager().Search().Single().TitluExecutoriu);
+            Assert.True(listate == 1 && restante != null && restante.Contains("Restanţa: 1"), listate + " " + restante + " " + dialogs.Report());
         }
 
         // "Tipăreşte" in the case file editor: the file's sheet (FisaSentinta) shows the ruling and
@@ -102,6 +154,7 @@ namespace WinSal.Tests
         [Fact]
         public void ACaseFilePrintsItsSheet()
         {
+            new HJ_PersoanaManager().UpSert(persoana);
             AddCaseFile(f =>
             {
                 DeclarationFixture.Field<TextBox>(f, "tbxNumar").Text = "123/2026";
@@ -170,11 +223,24 @@ namespace WinSal.Tests
         public void Dispose()
         {
             dialogs.Dispose();
-            foreach (HJ_DosarRow dosar in new HJ_DosarManager().GetByIDHJPersoana(persoana.Id))
+            foreach (HJ_Dosar_PerioadaSumaRow perioada in new HJ_Dosar_PerioadaSumaManager().Search())
             {
-                new HJ_DosarManager().Delete(dosar);
+                new HJ_Dosar_PerioadaSumaManager().Delete(perioada);
             }
-            new HJ_PersoanaManager().Delete(persoana);
+            foreach (HJ_PersoanaRow beneficiar in new HJ_PersoanaManager().Search())
+            {
+                foreach (HJ_DosarRow dosar in new HJ_DosarManager().GetByIDHJPersoana(beneficiar.Id))
+                {
+                    new HJ_DosarManager().Delete(dosar);
+                }
+                new HJ_PersoanaManager().Delete(beneficiar);
+            }
+            if (angajat != null)
+            {
+                ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                new DataAccess(wrapper).Delete(new PersoaneSchema().TableName, "IDPersoana", angajat.IDPersoana);
+                wrapper.CloseConnection();
+            }
             // The first write makes the list's version row (HJ_VersionManager.GetVersion).
             if (!versiuneExista)
             {
@@ -232,17 +298,28 @@ namespace WinSal.Tests
                 act(form);
                 form.Close();
             });
+            OnTab(tab =>
+            {
+                DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "dgvPersoane");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(persoana.Id, grid.Rows[0].Cells[HJ_PersoanaSchema.Instance.IdentityColumn.ColumnName].Value);
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                DeclarationFixture.Field<SalButton>(tab, "btnModifica").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// The tab, as the main window builds it, filled and shown; act clicks on it.
+        /// </summary>
+        private static void OnTab(Action<SentinteJudecatorestiControl> act)
+        {
             using (var host = new Form())
             {
                 var tab = new SentinteJudecatorestiControl();
                 host.Controls.Add(tab);
                 host.Show();
                 tab.UpdateControls(true);
-                DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "dgvPersoane");
-                Assert.Equal(1, grid.Rows.Count);
-                Assert.Equal(persoana.Id, grid.Rows[0].Cells[HJ_PersoanaSchema.Instance.IdentityColumn.ColumnName].Value);
-                grid.CurrentCell = grid.Rows[0].Cells[1];
-                DeclarationFixture.Field<SalButton>(tab, "btnModifica").PerformClick();
+                act(tab);
             }
         }
 

@@ -87,7 +87,7 @@ namespace WinSal.Forms.HJ.UILogic
             // ucSaveAndCancelButtons
             // 
             this.ucSaveAndCancelButtons.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.ucSaveAndCancelButtons.Location = new Point(540, 450);
+            this.ucSaveAndCancelButtons.Location = new Point(401, 450);
             this.ucSaveAndCancelButtons.Name = "ucSaveAndCancelButtons";
             // 
             // FrmSelectHJPerson

@@ -18,6 +18,7 @@ namespace WinSal.Forms.PresentationModel
     {
         protected EduSalBindingContainer<TModel> _edusalBindingContainer = null;
         protected TModel _model = default(TModel);
+        private bool closedByModel;
 
         protected override void OnLoad(EventArgs e)
         {
@@ -57,11 +58,14 @@ namespace WinSal.Forms.PresentationModel
             }
 
             // PreaClosing is unhooked while the model closes the form so the model is not asked
-            // again whether it may close; the finally puts it back even when Close throws.
+            // again whether it may close; the finally puts it back even when Close throws. Under
+            // Mono a modal form's FormClosing comes after the finally, as a user close, so the
+            // model's own close is also remembered.
             _model.Close += (s, evt) =>
             {
                 try
                 {
+                    closedByModel = true;
                     // evt.Value true gives OK, false gives Cancel.
                     this.DialogResult = evt.Value ? DialogResult.OK : DialogResult.Cancel;
                     FormClosing -= this.PreaClosing;
@@ -118,8 +122,8 @@ namespace WinSal.Forms.PresentationModel
         private void PreaClosing(object sender, FormClosingEventArgs e)
         {
             // Only user-started closes go to the model; a false from UIInvokeClose cancels the
-            // close, while closes from code or shutdown always pass.
-            e.Cancel = (e.CloseReason == CloseReason.UserClosing) && !Model.UIInvokeClose(false);
+            // close, while closes from code or shutdown, and the model's own close, always pass.
+            e.Cancel = (e.CloseReason == CloseReason.UserClosing) && !closedByModel && !Model.UIInvokeClose(false);
         }
 
         protected virtual void OnBindToModel()

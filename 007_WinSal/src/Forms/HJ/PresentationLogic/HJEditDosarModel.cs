@@ -183,7 +183,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 nextDate = ListaPerioadeSiSume.DataSource.Max(a => a.Data).AddMonths(1);
             }
             EditHJPerioadaSiSumaModel perioadaSiSuma = new EditHJPerioadaSiSumaModel(nextDate, DataId.Value);
-            ShowModel(perioadaSiSuma);
+            SetMinMaxFromTipPlata(perioadaSiSuma);
         }
 
         private void AfterSave_ListaPerioadeSiSume(object sender, EventArgs e)
