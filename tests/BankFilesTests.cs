@@ -15,7 +15,10 @@ using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.DataMapper.DataExport;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Controls;
+using WinSal.Controls.MainFrame.SetariGenerale;
 using WinSal.Forms;
+using WinSal.Forms.MainFrame._04.Setari.SetariBanca.UILogic;
 using WinSalUtils;
 using Xunit;
 
@@ -87,6 +90,39 @@ namespace WinSal.Tests
                     "2;Barbu Ana;RO09BTST0000000000000001;  1234,50;10.12.2026",
                     "2;;;  3234,50;10.12.2026",
                 }, File.ReadAllLines(fisier));
+            }
+        }
+
+        // Setări generale › "Bancă nouă": a bank saved in its settings window ("Salvarea s-a efectuat
+        // cu succes") closes it, and the window does not then ask whether to leave unsaved changes.
+        [Fact]
+        public void TheBankSettingsCloseAfterASaveWithoutAskingAboutUnsavedChanges()
+        {
+            var tab = new UCTabSetariGenerale();
+            try
+            {
+                using (var host = new Form())
+                using (var answers = new DefaultAnswers())
+                {
+                    host.Controls.Add(tab);
+                    host.Show();
+                    tab.Reload();
+                    answers.On<FrmSetariBanca>(form =>
+                    {
+                        ComboBox coduri = DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC");
+                        coduri.SelectedIndex = coduri.Items.Cast<object>().ToList().FindIndex(item => item is BancaBIC b && b.BIC == "ROIN");
+                        DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = "Banca noua";
+                        DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
+                    });
+                    DeclarationFixture.Field<SalButton>(tab, "btnBancaNoua").PerformClick();
+
+                    Assert.True(answers.Messages.Count == 1 && answers.Messages[0].Contains("Salvarea s-a efectuat cu succes"), answers.Report());
+                }
+            }
+            finally
+            {
+                tab.Dispose();
+                banca = new NomBanciManager().Search("ROIN", null).SingleOrDefault();
             }
         }
 

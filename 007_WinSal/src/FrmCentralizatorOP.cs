@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using WinSalUtils;
 using WinSal.Forms.Reports;
@@ -65,7 +66,9 @@ namespace WinSal
 
 
                 OPDetaliiManager managerOPDetalii = new OPDetaliiManager();
-                System.Data.DataTable dtOPDetalii = CentralizatorOPManagerRaport.GetRaportOPDetalii(managerOPDetalii.SearchRaport(idStatPlata));
+                // Every detail of the order, in the table the details' row mapper (ToDataRow) fills.
+                List<OPDetaliiRow> detalii = managerOPDetalii.SearchRaport(idStatPlata);
+                System.Data.DataTable dtOPDetalii = CentralizatorOPManagerRaport_1_13.GetRaportOPDetalii(detalii, detalii.ConvertAll(d => d.IDOPDetaliu));
 
 				String unitateInvatamant = (!String.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala)) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
 				String codSIRUES = Globals.GetStatPersonal().CodScoala;
@@ -73,10 +76,10 @@ namespace WinSal
 
 				// Assumes at least one row; an empty result throws here, and the catch block then
 				// closes the form.
-				String dataOP = dtOP.Rows[0]["CodControl"].ToString();
+				String dataOP = dtOP.Rows[0]["ControlElectronic"].ToString();
 				// The status is read back as text and parsed; a null or non-numeric value throws
 				// and is handled by the catch block.
-				Int32 NomStatPlataStatusValue = Int32.Parse(dtOP.Rows[0]["NomStatPlataStatusValue"].ToString());
+				Int32 NomStatPlataStatusValue = Int32.Parse(dtOP.Rows[0]["Stare"].ToString());
 
 				Int32 NumarZileLucratoare = Globals.NrZileLucratoare;
                 string stare = StatusText.GetTextFromStatus(NomStatPlataStatusValue);
@@ -92,7 +95,7 @@ namespace WinSal
 
                 // Writes the parsed integer back into the row so the report reads the same value
                 // that was tested above.
-                dtOP.Rows[0]["NomStatPlataStatusValue"] = NomStatPlataStatusValue;
+                dtOP.Rows[0]["Stare"] = NomStatPlataStatusValue;
                 //Create Barcode
                 _imageBarcode = Path.Combine(Path.GetTempPath(), "image.bmp");
                 // The barcode file is always drawn to the same temp path, even when the report

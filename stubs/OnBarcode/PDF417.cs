@@ -123,8 +123,21 @@ namespace OnBarcode.Barcode
                 options.Height = (int)Math.Ceiling(RowCount * rowHeight * module);
             }
 
-            BarcodeWriter writer = new BarcodeWriter { Format = BarcodeFormat.PDF_417, Options = options };
-            Bitmap symbol = writer.Write(Data ?? string.Empty);
+            Bitmap symbol;
+            if (string.IsNullOrEmpty(Data))
+            {
+                // No data (an order without its control code yet): ZXing refuses an empty message,
+                // so the symbol is the blank area the grid takes.
+                symbol = new Bitmap(Math.Max(1, options.Width), Math.Max(1, options.Height));
+                using (Graphics graphics = Graphics.FromImage(symbol))
+                {
+                    graphics.Clear(Color.White);
+                }
+            }
+            else
+            {
+                symbol = new BarcodeWriter { Format = BarcodeFormat.PDF_417, Options = options }.Write(Data);
+            }
 
             int left = (int)Pixels(LeftMargin), right = (int)Pixels(RightMargin), top = (int)Pixels(TopMargin), bottom = (int)Pixels(BottomMargin);
             if (left + right + top + bottom == 0)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -48,8 +49,8 @@ namespace WinSal.Forms
         public FrmConturiPlatitor()
         {
             InitializeComponent();
-            // The bank and funding fields are display-only; the user can edit only the IBAN and
-            // the payer flag.
+            // The bank and funding fields of a stored account are display-only; the user can edit
+            // only the IBAN and the payer flag.
             this.cmbBanca.Enabled = false;
             this.cmbSurseFinantare.Enabled = false;
             this.cmbTipFinantare.Enabled = false;
@@ -70,12 +71,19 @@ namespace WinSal.Forms
             this.idNomSursaFinantare = idNomSursaFinantare;
             // idNomSursaFinantare is stored but not read anywhere in this class.
             InitializeFormFields();
+            if (contPlatitorId <= 0) {
+                // A new payer account of the bank: its funding source, level and budget line are
+                // chosen here, once.
+                this.cmbTipFinantare.Enabled = this.cmbSurseFinantare.Enabled = this.cmbAliniate.Enabled = true;
+            }
         }
 
         private void FrmConturiPlatitor_Load(object b, EventArgs e)
         {
             if (this.contPlatitorId > 0) {
                 this.LoadData(this.contPlatitorId);
+            } else {
+                this.cmbBanca.SelectedIndex = ((List<NomBanciRow>)this.cmbBanca.DataSource).FindIndex(b => b.IdBanca == this.bancaId);
             }
             // This is captured after LoadData, so an unchanged loaded account does not count as
             // unsaved.
@@ -198,9 +206,14 @@ namespace WinSal.Forms
 
         private ConturiPlatitorRow ReadFormData()
         {
-            // With contPlatitorId 0 this selects id 0 as well; SaveData then inserts or updates
-            // based on the IdContPlatitor of whatever row comes back.
-            ConturiPlatitorRow row = new ConturiPlatitorManager().Select(this.contPlatitorId);
+            // A new account (contPlatitorId 0) takes the bank and the chosen source, level and
+            // budget line; SaveData then inserts it.
+            ConturiPlatitorRow row = this.contPlatitorId > 0 ? new ConturiPlatitorManager().Select(this.contPlatitorId) : new ConturiPlatitorRow {
+                BancaId = this.bancaId,
+                IdNomSursaFinantare = (this.cmbTipFinantare.SelectedItem as INomRow)?.Value ?? 0,
+                NivelInvatamantId = (this.cmbSurseFinantare.SelectedItem as INomRow)?.Value,
+                CodeAliniat = (this.cmbAliniate.SelectedItem as OPAliniateRow)?.Code ?? string.Empty
+            };
             row.Platitor = this.chkPlatitor.Checked;
             // Surrounding spaces are trimmed only for saving. The closing check compares the
             // untrimmed text, so trailing spaces entered after the last save still count as a

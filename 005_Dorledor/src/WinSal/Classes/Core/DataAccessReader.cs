@@ -186,13 +186,15 @@ namespace WinSal.Classes.Core
 
             selectFields.Append(" from " + tableSchema.TableName + " " + PARENT_TABLE_ALIAS);
             selectFields.Append(joinTableFieldsAppender);
-            // A column the parent table shares with a joined one is ambiguous bare; a filter piece's leading column and
-            // an ORDER BY column name the parent's (schema.X, as the convertors write them), so they get the parent alias.
+            // A column the parent table shares with a joined one is ambiguous bare; a filter piece's leading column
+            // names the parent's (schema.X, as the convertors write them), so it gets the parent alias. An ORDER BY
+            // column of the parent gets it whenever there is a join (SQL CE reads it as the selected column; a joined
+            // table's column of that name, selected or not, is ambiguous to SQLite).
             List<string> shared = joinTables == null ? new List<string>() : parentColumns.Select(c => c.ColumnName).Where(n => joinTables.Any(j => j.JoinColumns.Values.Concat(j.Columns.Select(c => c.ColumnName)).Contains(n, StringComparer.OrdinalIgnoreCase))).ToList();
             if (filter != null && shared.Count > 0)
                 filter = filter.Select(s => s == null ? s : Regex.Replace(s, @"(^\s*(?:(?:AND|OR)\s+)?\(?\s*|\bORDER\s+BY\s+)(\[?)(" + string.Join("|", shared.Select(Regex.Escape)) + @")\b(?![\w.(])", "$1" + PARENT_TABLE_ALIAS + ".$2$3", RegexOptions.IgnoreCase)).ToList();
             appendFilter(filter, selectFields);
-            appendOrderByColumns(orderByColumns, selectFields, parentColumns.Where(c => shared.Contains(c.ColumnName)).ToList());
+            appendOrderByColumns(orderByColumns, selectFields, joinTables == null ? new List<DBColumn>() : parentColumns);
 
             string topStr = top != null ? " top(" + top + ") " : "";
             return getData("select " + topStr + selectFields.ToString().TrimStart(','), tableSchema, propList, colIndex, sqlWrapper, parameters);

@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.OP
         /// </summary>
         private void ValidateAvans(OPRow row, StateAvansRow sRow, List<OPDetaliiRow> newOpDetails)
         {
-            if (sRow == null || sRow.Stare != (int)UIVersion.Confirmat)
+            if (sRow == null || sRow.Stare != (int)StatusStat.Inchis)
             {
                 throw new Classes.EduSalException("Avansul trebuie sa fie in stare confirmata !");
             }
@@ -199,14 +199,15 @@ namespace WinSal.Classes.Core.OP
                     {
                         if (item.Key == opCat.Value.IDOpCategoriePlata)
                         {
-                            sb.Append(String.Format(remainingMessage, opCat.Value.OPCategoriePlata, item.Value));
+                            sb.Append(String.Format(sumeNuCorespund, opCat.Value.OPCategoriePlata, item.Value));
                             sb.Append(", ");
                             break;
                         }
                     }
                 }
-                // Trim().Trim(',') removes the trailing ", " left after the last entry.
-                throw new Classes.EduSalException(String.Format(sumeNuCorespund, sb.ToString().Trim().Trim(',')));
+                // Each category's text is the message formatted with its name and value; the
+                // remaining message follows them. Trim().Trim(',') removes the trailing ", ".
+                throw new Classes.EduSalException(sb.ToString().Trim().Trim(',') + remainingMessage);
             }
         }
 
@@ -523,7 +524,7 @@ namespace WinSal.Classes.Core.OP
 
                 // The where clause compares TrimisLaServer to OPServerId as two columns, so the
                 // state reset only applies to rows where those two values are equal.
-                string opUpdateString = String.Format("update {0} set {1} = {2} where {3} = {4} and {5} = {6}", _schema.TableName, _schema.Stare.ColumnName, (int)UIVersion.Nou, _schema.IDOPCentralizator.ColumnName, iDOPCentralizator, _schema.TrimisLaServer.ColumnName, _schema.OPServerId.ColumnName);
+                string opUpdateString = String.Format("update {0} set {1} = {2} where {3} = {4} and {5} = {6}", _schema.TableName, _schema.Stare.ColumnName, (int)StatusStat.InLucru, _schema.IDOPCentralizator.ColumnName, iDOPCentralizator, _schema.TrimisLaServer.ColumnName, _schema.OPServerId.ColumnName);
                 da.ExecuteNonQuery(opUpdateString);
                 foreach (var item in negRows)
                 {
@@ -578,7 +579,7 @@ namespace WinSal.Classes.Core.OP
             {
                 StatePlataManager spMng = new StatePlataManager();
                 var sRow = spMng.Select(opRow.IdStatPlata.Value);
-                if (sRow == null || sRow.Stare != (int)UIVersion.Confirmat)
+                if (sRow == null || sRow.Stare != (int)StatusStat.Inchis)
                 {
                     throw new Classes.EduSalException("Statul de plata nu e inchis");
                 }
@@ -640,7 +641,7 @@ namespace WinSal.Classes.Core.OP
                 DataAccess da = new DataAccess(conn);
                 // Only the first five format arguments are used. The VersiuneOP column name is
                 // passed but ignored.
-                string opUpdateString = String.Format("update {0} set {1} = {2} where {3} = {4}", _schema.TableName, _schema.Stare.ColumnName, (int)UIVersion.Confirmat,
+                string opUpdateString = String.Format("update {0} set {1} = {2} where {3} = {4}", _schema.TableName, _schema.Stare.ColumnName, (int)StatusStat.Inchis,
                     _schema.IDOPCentralizator.ColumnName, iDOPCentralizator, _schema.VersiuneOP.ColumnName);
                 da.ExecuteNonQuery(opUpdateString);
                 OpDetaliiNegativeManager opDetNegMng = new OpDetaliiNegativeManager();
@@ -729,7 +730,8 @@ select
     ,'{7}' [TipOpText]
     ,{8} [OpEnum]
     ,'{9}' [DataPlatii]
-    ,{10} [TrimisLaServer]";
+    ,{10} [TrimisLaServer]
+    ,'' [ControlElectronic]";
             object[] vals = new object[11];
             vals[0] = Globals.GetStatPersonal().LunaAn.ToString("yyyyMM");
             // The issue month is filled only when an overridden date is set; otherwise it is left
@@ -741,15 +743,14 @@ select
             vals[5] = opRow.TipOP;
             vals[6] = opRow.IdNomSursaFinantare;
             vals[7] = opRow.TipOP == (int)Compute.TipOp.Plata ? "Salarii" : "Avans";
-            vals[8] = TipOp.Plata;
+            vals[8] = (int)TipOp.Plata;
             vals[9] = opRow.TipOP == (int)Compute.TipOp.Plata ? string.Format("01{0}", Globals.GetStatPersonal().LunaAn.ToString("yyyyMM")) : string.Format("01{0}", (LocalData.GetOverridenDate() != null ? dateOfPayment.ToString("yyyyMM") : ""));
             vals[10] = (opRow.OPServerId.HasValue && opRow.OPServerId.Value > 0) ? 1 : 0;
             string innerSelect = string.Format(selectQuery, vals);
             DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dt = da.ExecuteQuery(innerSelect);
-            // The control code is written into a ControlElectronic column, which this query does
-            // not define.
-            if (dt.Rows.Count > 0 && (opRow.Stare == (int)UIVersion.Confirmat))
+            // The control code is written into the ControlElectronic column, empty until then.
+            if (dt.Rows.Count > 0 && (opRow.Stare == (int)StatusStat.Inchis))
             {
                 dt.Rows[0]["ControlElectronic"] = GetCodControl(opRow, opRow.IdNomSursaFinantare);
             }
@@ -763,7 +764,7 @@ select
         public string GetCodControl(Compute.OPRow opRow, int sursaFinantare)
         {
             string returnValue = String.Empty;
-            if (opRow.Stare == (int)UIVersion.Confirmat && (opRow.TrimisLaServer.Value))
+            if (opRow.Stare == (int)StatusStat.Inchis && (opRow.TrimisLaServer.Value))
             {
                 switch (opRow.TipOP)
                 {
@@ -851,7 +852,7 @@ select
                     bool found = false;
                     foreach (var opItem in allOpPersonal)
                     {
-                        if (opItem.IdStatPlata == statPlataId && opItem.IdNomSursaFinantare == stDet.IdNomSursaFinantare && opItem.Stare == (int)UIVersion.Confirmat)
+                        if (opItem.IdStatPlata == statPlataId && opItem.IdNomSursaFinantare == stDet.IdNomSursaFinantare && opItem.Stare == (int)StatusStat.Inchis)
                         {
                             found = true;
                             break;
@@ -871,7 +872,7 @@ select
                 int allFin = allOpPersonal.Where(b => b.IdStatPlata == statPlataId).ToList().Count;
                 foreach (var opItem in allOpPersonal)
                 {
-                    if (opItem.IdStatPlata == statPlataId && opItem.Stare == (int)UIVersion.Confirmat)
+                    if (opItem.IdStatPlata == statPlataId && opItem.Stare == (int)StatusStat.Inchis)
                     {
                         closedFin++;
                     }
@@ -886,7 +887,7 @@ select
             // needs a confirmed advance order.
             var savMng = new StateAvansManager();
             var wSa = savMng.SelectWorkingItem(idStatPersonalCurent);
-            if (wSa != null && wSa.Stare == (int)UIVersion.Confirmat)
+            if (wSa != null && wSa.Stare == (int)StatusStat.Inchis)
             {
                 var wSav = new StateAvansPersoaneManager().Search(wSa.IDStatAvans);
                 foreach (var member in wSav)
@@ -894,7 +895,7 @@ select
                     var found = false;
                     foreach (var opItem in allOpPersonal)
                     {
-                        if (opItem.IdStatAvans == wSa.IDStatAvans && opItem.IdNomSursaFinantare == member.IdNomSursaFinantare && opItem.Stare == (int)UIVersion.Confirmat)
+                        if (opItem.IdStatAvans == wSa.IDStatAvans && opItem.IdNomSursaFinantare == member.IdNomSursaFinantare && opItem.Stare == (int)StatusStat.Inchis)
                         {
                             found = true;
                             break;

@@ -219,8 +219,8 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 
         private void btnSetariOP_Click(object sender, EventArgs e)
         {
-            // The payment-order settings form is disposed as soon as its dialog closes.
-            using (FrmOP objOP = new FrmOP())
+            // The month's payment orders; the advance is the closed one chosen on the panel, if any.
+            using (FrmOP objOP = new FrmOP(comboBoxAnLuna.SelectedItem as StateAvansRow))
             {
                 objOP.ShowDialog();
             }

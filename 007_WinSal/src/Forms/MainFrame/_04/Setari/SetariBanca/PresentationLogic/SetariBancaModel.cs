@@ -60,7 +60,8 @@ namespace WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic {
 
 			var selected = grdConturiPlatitor.Selected;
 			try {
-				var platitorId = selected.ContPlatitorId;
+				// With no row selected, a new payer account of the bank is added.
+				var platitorId = selected != null ? selected.ContPlatitorId : 0;
 
 				// DialogResult.OK is the only result that triggers a reload. Any other result
 				// leaves the grid unchanged.
@@ -114,9 +115,9 @@ namespace WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic {
 			LoadBICCodes();
 			LoadExportTemplates();
 			LoadBank();
-			// Modify needs both a saved bank and a selected grid row, because its handler uses
-			// BankId.Value and the selected row's ContPlatitorId.
-			btnModify.AddLogic(l => l.Enabled, () => BankId != null && grdConturiPlatitor.Selected != null, this, grdConturiPlatitor);
+			// Modify needs a saved bank, because its handler uses BankId.Value; it edits the
+			// selected payer account, or adds one when none is selected.
+			btnModify.AddLogic(l => l.Enabled, () => BankId != null, this, grdConturiPlatitor);
 			// The BIC code can be picked only while the bank is new. Once saved, the code is
 			// fixed.
 			cmbBICCode.AddLogic(l => l.Enabled, () => BankId == null, this);
