@@ -27,7 +27,7 @@ namespace WinSal.Tests
 {
     // The report families (job 15, the staff statement; job 18-19, the Utilitare GP reports; job 25,
     // the payroll print; job 31, the advance print; job 34, the court rulings; job 37, the leave
-    // reports; job 38, the payslips; job 40, the deductions list; job 42, the payment and medical-leave
+    // reports; job 40, the deductions list; job 42, the payment and medical-leave
     // lists) on the declarations' school file, from their buttons: the chooser opens, its
     // "Genereaza" builds the report in the background and the viewer (the ReportViewer stand-in)
     // receives the report's data sources. The funding sources and employment categories the choosers
@@ -36,8 +36,7 @@ namespace WinSal.Tests
     // The report's worker reports back through the window's context, as under Application.Run.
     // Not reached here (README): the payroll print's Genereaza stops at its detail table, whose
     // columns, sort and column flag are hidden strings, and the expense reports at theirs, whose
-    // columns no file holds; the payslips list only persons with a
-    // staff-statement post paid by the hour, which no piece writes.
+    // columns no file holds. The payslips are in UtilitareMSTests.
     [Collection("Declarations")]
     public sealed class ReportTests : IDisposable
     {
@@ -122,21 +121,6 @@ namespace WinSal.Tests
             Assert.Equal(2m, Convert.ToDecimal(rand["PosturiTotal"]));
         }
 
-        // Utilitare MS > payslips: the chooser lists the pay statement's lines (none can be made
-        // here) without an error.
-        [Fact]
-        public void ThePayslipChooserOpensOnThePayStatement()
-        {
-            int? listate = null;
-            dialogs.On<RaportFluturasiPOAlege>(form =>
-            {
-                listate = DeclarationFixture.Field<CheckedListBox>(form, "CheckedListBoxPersoane").Items.Count;
-                form.Close();
-            });
-            DeclarationFixture.CallHandler("Fluturasi_Click");
-            Assert.True(listate == 0 && dialogs.Messages.Count == 0 && dialogs.Errors.Count == 0, dialogs.Report());
-        }
-
         // Stat plată > Tipărire on a generated pay statement: the chooser lists the persons of its
         // lines, its Genereaza within reach (which stops at the detail table's hidden column names, README).
         [Fact]
@@ -144,7 +128,7 @@ namespace WinSal.Tests
         {
             string[] listate = null;
             System.Drawing.Rectangle genereaza = System.Drawing.Rectangle.Empty, client = System.Drawing.Rectangle.Empty;
-            OnPaidMonth(() =>
+            OnPaidMonth(fixture, () =>
             {
                 dialogs.On<RaportStatPlataAlege>(form =>
                 {
@@ -177,7 +161,7 @@ namespace WinSal.Tests
         public void ThePayStatementsLeaveAndPaymentReportsReachTheViewer()
         {
             DataTable co = null, cash = null, notaCM = null, borderouCM = null, evidentaCO = null;
-            OnPaidMonth(() =>
+            OnPaidMonth(fixture, () =>
             {
                 Generate<RaportCOAlege, RaportCO>(raport => co = Source(raport, "33176"));
                 DeclarationFixture.CallHandler("btnRaportCO_Click");
@@ -203,7 +187,7 @@ namespace WinSal.Tests
         public void TheExpenseSearchReadsThePostsFunctionAndCategory()
         {
             List<StatPlataDetaliiSursaFinantareRow> randuri = null;
-            OnPaidMonth(() => randuri = new StatPlataDetaliiManager().SearchCheltuieliRaport(Globals.GetStatPlata().IDStatPlata, TipStatPlataDetaliuEnum.IncadrareaPrincipala));
+            OnPaidMonth(fixture, () => randuri = new StatPlataDetaliiManager().SearchCheltuieliRaport(Globals.GetStatPlata().IDStatPlata, TipStatPlataDetaliuEnum.IncadrareaPrincipala));
             Assert.Equal(2, randuri.Count);
             Assert.All(randuri, r => Assert.Equal(new int?[] { 1, CategorieAngajare.PersonalContractual }, new[] { r.IDNomFunctie, r.IDNomCategorieAngajare }));
         }
@@ -330,7 +314,7 @@ namespace WinSal.Tests
         /// Runs the action on a generated pay statement (PaidMonth), then deletes the month and
         /// restores the unit type and the working month.
         /// </summary>
-        private void OnPaidMonth(Action action)
+        internal static void OnPaidMonth(DeclarationFixture fixture, Action action)
         {
             DateTime luna = new DateTime(2026, 12, 1);
             int? tipUnitate = Globals.GetSetariScoala().TipUnitate;

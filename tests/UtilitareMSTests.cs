@@ -1,14 +1,23 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Data;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Compute;
+using Microsoft.Reporting.WinForms;
 using WinSal.Classes;
+using WinSal.Classes.Core.Stat;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.FiseFiscale;
 using WinSal.Classes.DataMapper.FiseFiscale;
 using WinSal.Controls;
 using WinSal.Controls.MainFrame.ManagementulSalarizarii;
 using WinSal.Forms;
+using WinSal.Forms.Reports;
+using WinSal.Forms.StatePlata;
 using Xunit;
 
 namespace WinSal.Tests
@@ -93,6 +102,90 @@ namespace WinSal.Tests
                 Assert.True(dialogs.Opened.Contains(typeof(AdeverintaCMAlege)), dialogs.Report());
             }
             fixture.SelectWorkingMonth();
+        }
+
+        // Job 38: Utilitare MS > "Fluturasi" on a generated pay statement of two persons: the chooser
+        // lists both, a name search leaves one; with nobody ticked its Genereaza answers that there
+        // is nothing to print, with both ticked it makes their payslips (each person's table, as the
+        // viewer receives it, with the amounts of the pay lines) in the PDF beside the program.
+        [Fact]
+        public void ThePayslipChooserMakesTheTickedPersonsPayslips()
+        {
+            SynchronizationContext context = SynchronizationContext.Current;
+            // The report's worker reports back through the window's context, as under Application.Run.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            string pdf = Path.Combine(Application.StartupPath, "Fluturasi");
+            File.Delete(pdf);
+            string[] listate = null, cautate = null;
+            string faraPersoane = null;
+            List<ReportEngineStream.FluturasImage> fluturasi = null;
+            DataTable vazut = null;
+            long pdfScris = 0;
+            decimal[] neturi = null;
+            var dialogs = new DefaultAnswers();
+            try
+            {
+                ReportTests.OnPaidMonth(fixture, () =>
+                {
+                    dialogs.On<RaportFluturasiAlege>(form =>
+                    {
+                        try
+                        {
+                            CheckedListBox lista = DeclarationFixture.Field<CheckedListBox>(form, "CheckedListBoxPersoane");
+                            SalButton genereaza = DeclarationFixture.Field<SalButton>(form, "ButtonGenereaza");
+                            listate = lista.Items.Cast<string>().ToArray();
+                            DeclarationFixture.Field<SalSearchTextBox>(form, "TextBoxNume").Text = "POP";
+                            cautate = lista.Items.Cast<string>().ToArray();
+                            DeclarationFixture.Field<SalSearchTextBox>(form, "TextBoxNume").Text = string.Empty;
+                            DeclarationFixture.Field<CheckBox>(form, "CheckBoxDeselecteazaTot").Checked = true;
+                            genereaza.PerformClick();
+                            faraPersoane = string.Join(" | ", dialogs.Messages);
+                            DeclarationFixture.Field<CheckBox>(form, "CheckBoxSelecteazaTot").Checked = true;
+                            genereaza.PerformClick();
+                            fluturasi = DeclarationFixture.Field<List<ReportEngineStream.FluturasImage>>(form, "fluturasi");
+                            vazut = (DataTable)DeclarationFixture.Field<ReportViewer>(form, "reportViewer").LocalReport.DataSources["Semnaturi"].Value;
+                        }
+                        finally
+                        {
+                            // Under Mono the window stays open after its Close from inside the progress
+                            // window's loop; the user closes it.
+                            form.Close();
+                        }
+                    });
+                    DeclarationFixture.CallHandler("Fluturasi_Click");
+                    pdfScris = new FileInfo(pdf).Length;
+                    neturi = fluturasi.Skip(1).Select(f => SalariuNet(Globals.GetStatPlata(), (int)f.Data.Rows[0]["IdPersoana"])).ToArray();
+                });
+            }
+            finally
+            {
+                File.Delete(pdf);
+                dialogs.Dispose();
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+            Assert.True(fluturasi != null, dialogs.Report());
+            Assert.Equal(new[] { "IONESCU ION", "POPESCU ION" }, listate.OrderBy(n => n));
+            Assert.Equal(new[] { "POPESCU ION" }, cautate);
+            Assert.Contains("[FluturasiPOFaraDate]", faraPersoane);
+            // Slot 0 is the header shared by every slip; the persons' slips follow, sorted by name.
+            DataRow[] randuri = fluturasi.Skip(1).Select(f => f.Data.Rows[0]).ToArray();
+            Assert.Equal(new[] { "Ionescu", "Popescu" }, randuri.Select(r => (string)r["NumeAsString"]));
+            Assert.DoesNotContain(0m, neturi);
+            Assert.Equal(neturi, randuri.Select(r => decimal.Parse((string)r["SalariuNetAsString"], FluturasiRow.CurrentCulture)));
+            Assert.Same(fluturasi[2].Data, vazut);
+            Assert.True(pdfScris > 0);
+        }
+
+        /// <summary>
+        /// The person's net pay on the pay statement: the contributions of her total realised values
+        /// (no funding source, no category), as the pay-line editor shows them.
+        /// </summary>
+        private static decimal SalariuNet(StatePlataRow plata, int idPersoana)
+        {
+            StatPlataDetaliiSursaFinantareRow total = new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, idPersoana)
+                .Single(v => v.IdNomSursaFinantare.GetValueOrDefault() == 0 && v.IdNomCategorieInvatamant.GetValueOrDefault() == 0);
+            return new StatPlataContributiiManager().Search(idPersoana, plata.IDStatPlata)
+                .Single(c => c.IDStatPlataValoriRealizate == total.IDStatPlataValoriRealizate).SalariuNet.GetValueOrDefault();
         }
 
         // Job 47: the tax sheet's "Export" (FiseFiscaleInitManager.Export) writes a file that its

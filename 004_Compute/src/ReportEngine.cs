@@ -273,7 +273,7 @@ namespace Compute
                 "112_v2_10_Anexa_1_1", "112_v2_13_Anexa_1_1", "4_5", "ADEVERINTA_CM.rdlc", "AdeverintaVenitKey",
                 "Anexa_1.1_v_EduSal", "Anexa_v1_1", "BorderouRetineri", "BorderouSindicat", "CENTRALIZATORMEN",
                 "CONTRIBUTII", "CTGXOMTG88CSBYLLUEUF", "CentralizatorCategorieInvatamant",
-                "FIS.Nima.Raport.RaportCO.rdlc", "FIS.Nima.Raport.StatPersonalNiveluri.rdlc", "FluturasiPO",
+                "FIS.Nima.Raport.RaportCO.rdlc", "FIS.Nima.Raport.StatPersonalNiveluri.rdlc", "Fluturasi", "FluturasiCO", "FluturasiPO",
                 "FluturasiPOCO", "FluturasiPODoarOrePO", "Fond_plata_cu_ore", "IndemnizatieExamen",
                 "RAPORTBORDEROUFISCALA", "RAP_FSC_REG_TUR", "RPT_ANEXE_2_13.ANEXE_4_5.rdlc", "R_112_2022_ANEXA11",
                 "RaportAnexa_4_5", "RaportHotJudAnual", "RaportIndemnCondLaData", "RaportIndemnizatieHrana",

@@ -273,7 +273,7 @@ namespace WinSal.Forms.StatePlata
         private WinSal.Controls.SalSearchTextBox TextBoxNume;
         private System.Windows.Forms.Label LabelCNP;
         private System.Windows.Forms.Label LabelNume;
-        private System.Windows.Forms.CheckedListBox CheckedListBoxPersoane;
+        protected System.Windows.Forms.CheckedListBox CheckedListBoxPersoane;
         private System.Windows.Forms.CheckBox CheckBoxSelecteazaTot;
         private System.Windows.Forms.CheckBox CheckBoxDeselecteazaTot;        
         private System.Windows.Forms.CheckBox CheckBoxIdentificatorUnic;

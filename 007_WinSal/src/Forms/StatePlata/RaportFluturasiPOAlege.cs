@@ -56,7 +56,7 @@ namespace WinSal.Forms.StatePlata
         List<PersoanaFluturasi> persoaneCuPO = new List<PersoanaFluturasi>();
         List<PersoanaFluturasi> persoaneAvans = new List<PersoanaFluturasi>();
         List<PersoanaFluturasi> persoaneFiltrate = new List<PersoanaFluturasi>();
-        List<PersoanaFluturasi> persoaneAfisate = new List<PersoanaFluturasi>();
+        protected List<PersoanaFluturasi> persoaneAfisate = new List<PersoanaFluturasi>();
         /// <summary>
         /// People of the correction statement. In IncarcaPersoane, when the payment statement type
         /// is not 1, only people whose IdPersoana appears here are shown.
@@ -364,9 +364,8 @@ namespace WinSal.Forms.StatePlata
 
                 if (statPlataCurent != null)
                 {
-                    var managerDetalii = new StatPlataDetaliiManager();
                     // GetIdStatPlata throws if a PCO statement has no difference statement id.
-                    foreach (var detaliu in managerDetalii.SearchForFluturasiPCO(GetIdStatPlata(statPlataCurent), null, string.Empty, string.Empty, coloane, null))
+                    foreach (var detaliu in CautaDetalii(GetIdStatPlata(statPlataCurent), coloane))
                     {
                         var persoana = new PersoanaFluturasi();
                         persoana.IdDetaliu = detaliu.IDStatPlataDetalii;
@@ -379,9 +378,9 @@ namespace WinSal.Forms.StatePlata
 
                         persoana.arePO = detaliu.NumarOrePlataCuOra + detaliu.NumarOrePlataCuOraMinoritati > 0;
 
-                        // The split by hours decides which list each person lands in. Only
-                        // persoaneCuPO survives into persoanePlata below.
-                        if (persoana.arePO)
+                        // Listeaza (the split by hours here) decides which list each person lands
+                        // in. Only persoaneCuPO survives into persoanePlata below.
+                        if (Listeaza(persoana))
                             this.persoaneCuPO.Add(persoana);
                         else
                             this.persoanePlata.Add(persoana);
@@ -653,43 +652,43 @@ namespace WinSal.Forms.StatePlata
                         }
                     case UIVersion.Ver1_13:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_13, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_13, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver1_14:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver1_14_04:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14_04, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14_04, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver1_15:
                     case UIVersion.Ver1_15_05:
                     case UIVersion.Ver1_15_07:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_15, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_15, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver1_15_08:
                     case UIVersion.Ver1_15_10:
                     case UIVersion.Ver1_16:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_15_08, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_15_08, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver1_17:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_17, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_17, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver1_18:
                     case UIVersion.Ver1_18_04:
                     case UIVersion.Ver1_18_12:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_18, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_18, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver1_19:
@@ -702,7 +701,7 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_00_06:
                     case UIVersion.Ver2_01:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_02:
@@ -716,20 +715,20 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_04_01:
                     case UIVersion.Ver2_04_02:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_02, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_02, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_05:
                     case UIVersion.Ver2_05_06:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_05, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_05, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_06:
                     case UIVersion.Ver2_06_02:
                     case UIVersion.Ver2_07:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_06, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_06, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_08:
@@ -738,7 +737,7 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_10:
                     case UIVersion.Ver2_11:
                         { 
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_08, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_08, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_12:
@@ -747,31 +746,31 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_14:
                     case UIVersion.Ver2_16:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_12, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_12, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_17:
                     case UIVersion.Ver2_17_2:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_17, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_17, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_18:
                     case UIVersion.Ver2_19:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_18, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_18, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_20:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_20, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_20, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_21:
                     case UIVersion.Ver2_22:
                     case UIVersion.Ver2_23:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_21, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_21, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_24:
@@ -779,7 +778,7 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_26:
                     case UIVersion.Ver2_27:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_24, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_24, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_28:
@@ -787,7 +786,7 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_29_3:
                     case UIVersion.Ver2_29_4:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_28, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_28, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_30:
@@ -797,21 +796,21 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_31_6:
                     case UIVersion.Ver2_32:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_30, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_30, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_33:
                     case UIVersion.Ver2_33_1:
                     case UIVersion.Ver2_33_4:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_35:
                     case UIVersion.Ver2_35_2:
                     case UIVersion.Ver2_35_5:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_35, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_35, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_38:
@@ -820,7 +819,7 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_38_7:
                     case UIVersion.Ver2_38_9:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_38, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_38, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_39:
@@ -851,18 +850,18 @@ namespace WinSal.Forms.StatePlata
 
                     case UIVersion.Ver2_41_3:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     case UIVersion.Ver2_42:
                     case UIVersion.Ver2_42_1:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_42, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_42, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                     default:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_42, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_42, ReportEngine.ReportKeys[CheieRaport]);
                             break;
                         }
                 }
@@ -893,7 +892,7 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver1_18_04:
                     case UIVersion.Ver1_18_12:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_16, ReportEngine.ReportKeys["FluturasiPOCO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_16, ReportEngine.ReportKeys[CheieRaportCO]);
                             break;
                         }
                     case UIVersion.Ver1_19:
@@ -907,7 +906,7 @@ namespace WinSal.Forms.StatePlata
                     case UIVersion.Ver2_01:
                     default:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys["FluturasiPOCO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[CheieRaportCO]);
                             break;
                         }
                 }
@@ -920,21 +919,19 @@ namespace WinSal.Forms.StatePlata
         /// </summary>
         private void BackgroundWorkerRaport_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            var dataSource = new WinSal.Classes.Core.StatPlata.FluturasiPODataSource();
-
             if (tipStat == TipStat.Plata)
             {
                 // The file name chosen here is reused by DeschideDocumentPdf and by the completion
                 // message. It therefore must be set before the document is opened.
-                numeFisier = doarPO ? WinSal.Properties.Resources.FluturasiPORaportDoarPO : "FluturasiPO";
+                numeFisier = doarPO ? WinSal.Properties.Resources.FluturasiPORaportDoarPO : CheieRaport;
                 inaltimeRand = 22;
-                fluturasi = dataSource.GetRaportFluturasi(idStat, this.idPersoaneSelectate, CheckBoxIdentificatorUnic.Checked, doarPO);
+                fluturasi = GetRaportFluturasi(idStat, this.idPersoaneSelectate, CheckBoxIdentificatorUnic.Checked, doarPO);
             }
             else if (tipStat == TipStat.Avans)
             {
-                numeFisier = "FluturasiPOCO";
+                numeFisier = CheieRaportCO;
                 inaltimeRand = 24;
-                fluturasi = dataSource.GetRaportFluturasiCO(idStat, this.idPersoaneSelectate, CheckBoxIdentificatorUnic.Checked);
+                fluturasi = GetRaportFluturasiCO(idStat, this.idPersoaneSelectate, CheckBoxIdentificatorUnic.Checked);
             }
 
             // PO-only generation always uses a fixed layout and ignores the module version.
@@ -1090,6 +1087,63 @@ namespace WinSal.Forms.StatePlata
         }
 
         /// <summary>
+        /// The report and file name of the payment statement's slips and of the advance's.
+        /// </summary>
+        protected virtual string CheieRaport
+        {
+            get { return "FluturasiPO"; }
+        }
+
+        protected virtual string CheieRaportCO
+        {
+            get { return "FluturasiPOCO"; }
+        }
+
+        /// <summary>
+        /// The payment statement's lines the list is read from: here those of hourly-paid posts.
+        /// </summary>
+        protected virtual List<StatPlataDetaliiRow> CautaDetalii(int idStatPlata, List<DBColumn> coloane)
+        {
+            return new StatPlataDetaliiManager().SearchForFluturasiPCO(idStatPlata, null, string.Empty, string.Empty, coloane, null);
+        }
+
+        /// <summary>
+        /// Whether a line's person is listed: here only a person with hourly hours.
+        /// </summary>
+        protected virtual bool Listeaza(PersoanaFluturasi persoana)
+        {
+            return persoana.arePO;
+        }
+
+        /// <summary>
+        /// The people Generate makes slips for: here the ticked people with hourly hours.
+        /// </summary>
+        protected virtual List<PersoanaFluturasi> PersoaneSelectate()
+        {
+            var persoaneSelectate = new List<PersoanaFluturasi>();
+            // Set before the reload so IncarcaPersoane takes the PO-only branch. In that branch
+            // persoaneAfisate holds the ticked people with hours.
+            doarPO = true;
+            this.IncarcaPersoane(TextBoxNume.Text, TextBoxCNP.Text);
+            persoaneAfisate.ForEach(x => {
+                // Zeroed entries for unmatched names have arePO false and are dropped here.
+                if (x.arePO)
+                    persoaneSelectate.Add(x);
+            });
+            return persoaneSelectate;
+        }
+
+        protected virtual List<ReportEngineStream.FluturasImage> GetRaportFluturasi(int idStat, List<int> persoane, bool sortat, bool doarPO)
+        {
+            return new FluturasiPODataSource().GetRaportFluturasi(idStat, persoane, sortat, doarPO);
+        }
+
+        protected virtual List<ReportEngineStream.FluturasImage> GetRaportFluturasiCO(int idStat, List<int> persoane, bool sortat)
+        {
+            return new FluturasiPODataSource().GetRaportFluturasiCO(idStat, persoane, sortat);
+        }
+
+        /// <summary>
         /// Face load-ul help-provider-ului.
         /// </summary>
         public override void LoadHelp()
@@ -1102,16 +1156,7 @@ namespace WinSal.Forms.StatePlata
         /// </summary>
         private void ButtonGenereaza_Click(Object sender, EventArgs e)
         {
-            var persoaneSelectate = new List<PersoanaFluturasi>();
-            // Set before the reload so IncarcaPersoane takes the PO-only branch. In that branch
-            // persoaneAfisate holds the ticked people with hours.
-            doarPO = true;
-            this.IncarcaPersoane(TextBoxNume.Text, TextBoxCNP.Text);
-            persoaneAfisate.ForEach(x => {
-                // Zeroed entries for unmatched names have arePO false and are dropped here.
-                if (x.arePO)
-                    persoaneSelectate.Add(x);
-            });
+            var persoaneSelectate = PersoaneSelectate();
 
             // A new off-screen viewer is created for each generation. The worker loads the report
             // definition into it.

@@ -193,9 +193,8 @@ namespace WinSal.Classes.Core.StatPlata
                 raport.Size = idx;
                 raport.Data.Rows.Add(row);
 
-                // This reads the row's "Nume" and "Prenume" columns, so it depends on FluturasiRow
-                // exposing properties with exactly those names.
-                raport.NumePrenume = string.Format("Co-semnat electronic, {0} {1}", row["Nume"], row["Prenume"]);
+                // The row's columns are the AsString properties, so the names are read from those.
+                raport.NumePrenume = string.Format("Co-semnat electronic, {0} {1}", row["NumeAsString"], row["PrenumeAsString"]);
 
                 result.Add(raport);
 
@@ -745,13 +744,30 @@ namespace WinSal.Classes.Core.StatPlata
             m_genFluturasiAnexa = genFluturasiAnexa;
         }
 
+        /// <summary>
+        /// The assignments' table and columns, read into payslip rows (the reader makes each row
+        /// through its schema).
+        /// </summary>
+        private class FluturasiIncadrariSchema : StatePlataIncadrariSchema, ITableSchema
+        {
+            object ITableSchema.NewRow()
+            {
+                return new FluturasiRow();
+            }
+
+            Type ITableSchema.RowType
+            {
+                get { return typeof(FluturasiRow); }
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Init(List<int> idStatPlataDetalii)
         {
             var sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             
             PersoaneSchema persoaneSchema = new PersoaneSchema() ;
-            StatePlataIncadrariSchema incadrariSchema = new StatePlataIncadrariSchema();
+            StatePlataIncadrariSchema incadrariSchema = new FluturasiIncadrariSchema();
             StatePlataValoriRealizateSchema valoriRealizateSchema = new StatePlataValoriRealizateSchema();            
             NomCategorieAngajareSchema nomCatAngSchema = new NomCategorieAngajareSchema();
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
@@ -776,7 +792,11 @@ namespace WinSal.Classes.Core.StatPlata
             joinedTables.Add(personIncomeJoin);
 
             StatePlataIncadrariSchema stPlataIncadr = new StatePlataIncadrariSchema();
-            joinedTables.AddRange(StatePlataIncadrariManager.GetIncadrariContainerFluturasi(stPlataIncadr, incadrariSchema.IDPersoana.ColumnName, persoaneSchema.IDNomStudii.ColumnName, false, ""));
+            JoinContainer[] incadrariJoins = StatePlataIncadrariManager.GetIncadrariContainerFluturasi(stPlataIncadr, incadrariSchema.IDPersoana.ColumnName, persoaneSchema.IDNomStudii.ColumnName, false, "");
+            // The studies join hangs off the caller's own assignment table, the search's main
+            // table here, whose alias the reader gives.
+            incadrariJoins[3].ParentAlias = JoinContainer.DEFAULT_PARENT_ALIAS;
+            joinedTables.AddRange(incadrariJoins);
          
             StatePlataContributiiSchema scStatePlataContributii = new StatePlataContributiiSchema();         
             joinedTables.AddRange(ValoriRealizateManager.GetValoriRealizateContainer(valoriRealizateSchema, scStatePlataContributii, incadrariSchema.IDPersoana.ColumnName, valoriRealizateSchema.IDPersoana.ColumnName, false, ""));
@@ -791,19 +811,19 @@ namespace WinSal.Classes.Core.StatPlata
             // assignments to m_idStatPlata.
             if (m_genFluturasiAnexa)
             {
-                restrictConditionsIncadrari.Add(string.Format("{0}={1}", incadrariSchema.IDStatPlata.ColumnName, m_idStatPlata));
-                // Only placeholders {0}, {3} and {4} are used, giving "table.IDStatPlata=id".
-                // Arguments {1} and {2} are ignored.
-                restrictConditionsIncadrari.Add(string.Format("{0}.{3}={4}", valoriRealizateSchema.TableName, valoriRealizateSchema.IDStatPlataIncadrare.ColumnName, valoriRealizateSchema.IdNomSursaFinantare.ColumnName, valoriRealizateSchema.IDStatPlata.ColumnName, m_idStatPlata));
-                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", stPlataIncadr.TableName, stPlataIncadr.IDStatPlata.ColumnName, m_idStatPlata));
-                restrictConditionsIncadrari.Add(string.Format("({0}.{1}+{0}.{2})<>0", stPlataIncadr.TableName, stPlataIncadr.NumarOrePlataCuOra.ColumnName, stPlataIncadr.NumarOrePlataCuOraMinoritati.ColumnName));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", JoinContainer.DEFAULT_PARENT_ALIAS, incadrariSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                // The person's total realised values: the row of no assignment and no funding
+                // source (the others are per assignment and per funding source).
+                restrictConditionsIncadrari.Add(string.Format("{0}.{3}={4} AND {0}.{1}=0 AND {0}.{2}=0", StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ, valoriRealizateSchema.IDStatPlataIncadrare.ColumnName, valoriRealizateSchema.IdNomSursaFinantare.ColumnName, valoriRealizateSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", incadrariJoins[0].Alias, stPlataIncadr.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("({0}.{1}+{0}.{2})<>0", incadrariJoins[0].Alias, stPlataIncadr.NumarOrePlataCuOra.ColumnName, stPlataIncadr.NumarOrePlataCuOraMinoritati.ColumnName));
             }            
             else
             {
-                restrictConditionsIncadrari.Add(string.Format("{0}={1}", incadrariSchema.IDStatPlata.ColumnName, m_idStatPlata));
-                restrictConditionsIncadrari.Add(string.Format("{0}.{3}={4}", valoriRealizateSchema.TableName, valoriRealizateSchema.IDStatPlataIncadrare.ColumnName, valoriRealizateSchema.IdNomSursaFinantare.ColumnName, valoriRealizateSchema.IDStatPlata.ColumnName, m_idStatPlata));
-                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", stPlataIncadr.TableName, stPlataIncadr.IDStatPlata.ColumnName, m_idStatPlata));                
-                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", stPlataIncadr.TableName, stPlataIncadr.TipIncadrare.ColumnName, 2));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", JoinContainer.DEFAULT_PARENT_ALIAS, incadrariSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{3}={4} AND {0}.{1}=0 AND {0}.{2}=0", StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ, valoriRealizateSchema.IDStatPlataIncadrare.ColumnName, valoriRealizateSchema.IdNomSursaFinantare.ColumnName, valoriRealizateSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", incadrariJoins[0].Alias, stPlataIncadr.IDStatPlata.ColumnName, m_idStatPlata));                
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", incadrariJoins[0].Alias, stPlataIncadr.TipIncadrare.ColumnName, 2));
             }
 
             string persInIdStr;
@@ -817,7 +837,7 @@ namespace WinSal.Classes.Core.StatPlata
                 {
                     persInIdStr += string.Format("{0},", idSlfPrsInId);
                 }
-                restrictConditionsIncadrari.Add(string.Format("{0} IN ({1})", incadrariSchema.IDPersoana.ColumnName, persInIdStr.TrimEnd(',')));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1} IN ({2})", JoinContainer.DEFAULT_PARENT_ALIAS, incadrariSchema.IDPersoana.ColumnName, persInIdStr.TrimEnd(',')));
             }
 
 

@@ -142,28 +142,28 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver1_06:
                 case UIVersion.Ver1_11:
                 case UIVersion.Ver1_13:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_13, Globals.GetStatPlata(), null);
+                    frm = new RaportFluturasiAlege(UIVersion.Ver1_13, Globals.GetStatPlata(), null);
                     break;
 
                 case UIVersion.Ver1_14:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_14, Globals.GetStatPlata(), null);
+                    frm = new RaportFluturasiAlege(UIVersion.Ver1_14, Globals.GetStatPlata(), null);
                     break;
 
                 case UIVersion.Ver1_14_04:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_14_04, Globals.GetStatPlata(), null);
+                    frm = new RaportFluturasiAlege(UIVersion.Ver1_14_04, Globals.GetStatPlata(), null);
                     break;
 
                 case UIVersion.Ver1_15:
                 case UIVersion.Ver1_15_05:
                 case UIVersion.Ver1_15_07:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_15, Globals.GetStatPlata(), null);
+                    frm = new RaportFluturasiAlege(UIVersion.Ver1_15, Globals.GetStatPlata(), null);
                     break;
 
                 // From Ver1_15_08 onward the advance row is passed as well, so payslips can be chosen
                 // for either the payment or the advance period.
                 case UIVersion.Ver1_15_08:
                 case UIVersion.Ver1_15_10:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_15_08, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver1_15_08, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver1_16:
@@ -171,7 +171,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver1_18:
                 case UIVersion.Ver1_18_04:
                 case UIVersion.Ver1_18_12:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_16, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver1_16, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver1_19:
@@ -183,7 +183,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver2_00_05:
                 case UIVersion.Ver2_00_06:
                 case UIVersion.Ver2_01:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_19, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver1_19, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_02:
@@ -196,18 +196,18 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver2_04:
                 case UIVersion.Ver2_04_01:
                 case UIVersion.Ver2_04_02:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_02, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_02, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_05:
                 case UIVersion.Ver2_05_06:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_05, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_05, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_06:
                 case UIVersion.Ver2_06_02:
                 case UIVersion.Ver2_07:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_06, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_06, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_08:
@@ -215,51 +215,51 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver2_08_02:
                 case UIVersion.Ver2_10:
                 case UIVersion.Ver2_11:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_08, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_08, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
                 case UIVersion.Ver2_12:
                 case UIVersion.Ver2_13:
                 case UIVersion.Ver2_13_3:
                 case UIVersion.Ver2_14:
                 case UIVersion.Ver2_16:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_12, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_12, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_17:
                 case UIVersion.Ver2_17_2:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_17, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_17, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_18:
                 case UIVersion.Ver2_19:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_18, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_18, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_20:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_20, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_20, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_21:
                 case UIVersion.Ver2_22:
                 case UIVersion.Ver2_23:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_21, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_21, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_24:
                 case UIVersion.Ver2_25:
                 case UIVersion.Ver2_26:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_24, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_24, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_27:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_27, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_27, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_28:
                 case UIVersion.Ver2_29:
                 case UIVersion.Ver2_29_3:
                 case UIVersion.Ver2_29_4:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_28, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_28, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_30:
@@ -268,13 +268,13 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver2_31_4:
                 case UIVersion.Ver2_31_6:
                 case UIVersion.Ver2_32:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_30, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_30, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_33:
                 case UIVersion.Ver2_33_1:
                 case UIVersion.Ver2_33_4:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_33, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_33, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
                 case UIVersion.Ver2_35_5:
@@ -283,7 +283,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver2_38_03:
                 case UIVersion.Ver2_38_7:
                 case UIVersion.Ver2_38_9:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_38, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_38, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
                 case UIVersion.Ver2_39:
                 case UIVersion.Ver2_39_1:
@@ -299,16 +299,16 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 case UIVersion.Ver2_41_1:
                 case UIVersion.Ver2_41_2:
                 case UIVersion.Ver2_41_3:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_39, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_39, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
                 case UIVersion.Ver2_42:
                 case UIVersion.Ver2_42_1:
-                   frm = new RaportFluturasiPOAlege(UIVersion.Ver2_42, Globals.GetStatPlata(), Globals.GetStatAvans());
+                   frm = new RaportFluturasiAlege(UIVersion.Ver2_42, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
                 // Any version not listed above, including ones added later, falls back to the
                 // Ver2_46 chooser, which also receives both the payment and the advance rows.
                 default:
-                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_46, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    frm = new RaportFluturasiAlege(UIVersion.Ver2_46, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
             }
             // Every branch of the switch, the default included, assigns a form, so this check only
