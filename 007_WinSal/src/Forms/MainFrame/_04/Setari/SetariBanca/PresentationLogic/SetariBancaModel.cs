@@ -232,7 +232,7 @@ namespace WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic {
 					_newBankId = nomContor.IdBanca;
 				}
 				RaiseModifyEvent();
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, "Salvarea s-a efectuat cu succes", "Setari Banca");
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, "Setari Banca", "Salvarea s-a efectuat cu succes");
 
 				return true;
 			}
