@@ -10,6 +10,7 @@ using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Avans;
+using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.MultiSDF;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
@@ -43,6 +44,7 @@ namespace WinSal.Tests
         private readonly DeclarationFixture fixture;
         private readonly DefaultAnswers dialogs = new DefaultAnswers();
         private readonly List<int> persoane = new List<int>();
+        private readonly List<int> tipuriCM = new List<int>();
         private readonly SynchronizationContext context = SynchronizationContext.Current;
 
         public ReportTests(DeclarationFixture fixture)
@@ -153,14 +155,14 @@ namespace WinSal.Tests
             Assert.True(client.Contains(genereaza), genereaza + " outside " + client);
         }
 
-        // Utilitare MS on a generated pay statement: raport CO, borderou cash, nota calcul CM and
-        // borderou CM reach the viewer, their rows sorted by name, first name (and CNP); the leave
-        // register lists each person once (the statement has no medical leave, so the two CM
-        // reports have no detail rows).
+        // Utilitare MS on a generated pay statement: raport CO, borderou cash, nota calcul CM,
+        // borderou CM and adeverinţa CM reach the viewer, their rows sorted by name, first name
+        // (and CNP); the leave register lists each person once (the statement has no medical
+        // leave, so the three CM reports have no detail rows).
         [Fact]
         public void ThePayStatementsLeaveAndPaymentReportsReachTheViewer()
         {
-            DataTable co = null, cash = null, notaCM = null, borderouCM = null, evidentaCO = null;
+            DataTable co = null, cash = null, notaCM = null, borderouCM = null, evidentaCO = null, adeverintaCM = null;
             OnPaidMonth(fixture, () =>
             {
                 Generate<RaportCOAlege, RaportCO>(raport => co = Source(raport, "33176"));
@@ -173,8 +175,14 @@ namespace WinSal.Tests
                 DeclarationFixture.CallHandler("BorderouCM_Click");
                 Generate<RaportEvidentaCOAlege, RaportEvidentaCO>(raport => evidentaCO = Source(raport, "DataSource1"));
                 DeclarationFixture.CallHandler("btnEvidentaCO_Click");
+                // The chooser's medical-leave types come by update (a new school has none): one is put there.
+                TipuriCMRow tip = new TipuriCMRow { CodIndemnizatie = "01", Denumire = "Boală obişnuită", TipCM = 1, Procent = 75m, ValabilDeLa = new DateTime(2018, 1, 1), IsActive = true };
+                new TipuriCMManager().Insert(tip);
+                tipuriCM.Add(tip.IdTip);
+                Generate<AdeverintaCMAlege, AdeverintaCM>(raport => adeverintaCM = Source(raport, "AdeverintaCM_Detalii"));
+                DeclarationFixture.CallHandler("AdeverintaCM_Click");
             });
-            Assert.True(co != null && cash != null && notaCM != null && borderouCM != null && evidentaCO != null, dialogs.Report());
+            Assert.True(co != null && cash != null && notaCM != null && borderouCM != null && evidentaCO != null && adeverintaCM != null, dialogs.Report());
             Assert.Equal(new[] { "Ionescu", "Popescu" }, co.Rows.Cast<DataRow>().Select(r => (string)r["Nume"]));
             Assert.Equal(new[] { "1800101123457", "1800101123456" }, cash.Rows.Cast<DataRow>().Select(r => (string)r["CNP"]));
             Assert.Equal(new[] { "Ionescu", "Popescu" }, evidentaCO.Rows.Cast<DataRow>().Select(r => (string)r["Nume"]).OrderBy(n => n));
@@ -283,6 +291,10 @@ namespace WinSal.Tests
             foreach (int id in persoane)
             {
                 dataAccess.Delete(new PersoaneSchema().TableName, StatePlataIncadrariSchema.COL_IDPERSOANA, id);
+            }
+            foreach (int id in tipuriCM)
+            {
+                dataAccess.Delete("TipuriCM", "IdTip", id);
             }
             foreach (NomSporVechimeInMuncaRow pas in new NomSporVechimeInMuncaManager().SearchAll())
             {

@@ -423,7 +423,7 @@ namespace Compute
 
         /// <summary>
         /// Medical leave certificates. Only the persons in persoane are kept. Rows are sorted on
-        /// Col2 first and then Col1, which is the reverse of the other reports.
+        /// name and then CNP.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static DataTable GetRaportAdeverintaCMDetalii(List<AdeverintaCMRow> items, List<PersoaneRow> persoane)
@@ -438,7 +438,7 @@ namespace Compute
                     dtItems.Rows.Add(newRow);
                 }
             }
-            string sort = string.Format("Col2 asc, Col1 asc");
+            string sort = string.Format("NumePrenume asc, CNP asc");
 
             DataTable dtTable = ReportEngine.ProcessDataTable(dtItems, sort);
             return dtTable;

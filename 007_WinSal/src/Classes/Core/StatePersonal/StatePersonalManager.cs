@@ -158,10 +158,10 @@ FROM {5} sp INNER JOIN {6} v ON v.{7} = sp.{8} AND v.{9} = sp.{10} WHERE sp.{8} 
             StatePersonalSchema sp = new StatePersonalSchema();
             StatePersonalVersiuneSchema spv = new StatePersonalVersiuneSchema();
 
-            // contPlatitor is inserted as a raw SQL expression and returned as the CPlatitor
+            // contPlatitor (the chooser's IBAN, checked, or empty) is returned as the CPlatitor
             // column.
             string cont = string.Format(@"SELECT
-t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.ColumnName, contPlatitor);
+t.{0} LunaAn, v.{1} Stare, '{2}' CPlatitor", sp.LunaAn.ColumnName, spv.Stare.ColumnName, contPlatitor);
             string cont2 = string.Format(@"FROM {0} t INNER JOIN {1} v ON t.{2} = v.{3}",sp.TableName, spv.TableName, sp.IdStatPersonal.ColumnName, spv.IDStatPersonal.ColumnName);
             string cont3 = string.Format(@"WHERE t.{0} = {1}", sp.IdStatPersonal.ColumnName, idStat);
             // The result has one row per version of the statement, ordered by version.
