@@ -111,6 +111,14 @@ namespace WinSal.Tests
             return new UCUtilitareMS();
         }
 
+        /// <summary>
+        /// Whether the control lies inside its form's client area (as drawn under Mono).
+        /// </summary>
+        public static bool Inside(Form form, Control control)
+        {
+            return form.ClientRectangle.Contains(form.RectangleToClient(control.Parent.RectangleToScreen(control.Bounds)));
+        }
+
         public static void Click(UCUtilitareMS utilitare, string button)
         {
             Field<SalButton>(utilitare, button).PerformClick();

@@ -231,7 +231,7 @@ namespace WinSal.Tests
         /// <summary>
         /// Removes a month a test made, as "Şterge luna" does, when it is still there.
         /// </summary>
-        private static void DeleteMonth(int month, int year)
+        internal static void DeleteMonth(int month, int year)
         {
             foreach (StatePersonalRow row in new StatePersonalManager().Search(month, year))
             {

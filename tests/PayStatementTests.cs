@@ -137,21 +137,8 @@ namespace WinSal.Tests
 
             Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
             tab.UpdateControls(true);
-            DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
-            Assert.Equal(4, grid.Rows.Count);
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Marinescu").Cells[1];
-            answers.On<FrmPersoaneEditStatPlata>(form =>
-            {
-                UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
-                DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
-                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
-                if (form.Visible)
-                {
-                    form.Close();
-                }
-            });
-
-            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
+            Assert.Equal(4, DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata").Rows.Count);
+            Garnish("Marinescu");
 
             AssertTotal(plata, "Marinescu", 6350m, 1588m, 635m, 413m, 3714m, 3414m);
         }
@@ -187,20 +174,7 @@ namespace WinSal.Tests
             // The main window's reload after the tab's change (FormState.ReloadStatPlata).
             Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
             tab.UpdateControls(true);
-            DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Ionescu").Cells[1];
-            answers.On<FrmPersoaneEditStatPlata>(form =>
-            {
-                UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
-                DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
-                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
-                if (form.Visible)
-                {
-                    form.Close();
-                }
-            });
-
-            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
+            Garnish("Ionescu");
 
             Assert.True(answers.Opened.Contains(typeof(FrmPersoaneEditStatPlata)) && answers.Messages.Count == 0, answers.Report());
             StatPlataDetaliiRow line = new StatPlataDetaliiManager().SearchWithNoJoin(plata.IDStatPlata).Single(d => d.IDPersoana == IdPersoana("Ionescu"));
@@ -345,6 +319,28 @@ namespace WinSal.Tests
         private int IdPersoana(string nume)
         {
             return new PersoaneManager().SearchPersoaneActive(month.IdStatPersonal).Single(p => p.Nume == nume).IDPersoana;
+        }
+
+        /// <summary>
+        /// Modifică on the person's line: a garnishment of 300 typed on the pay-line editor's
+        /// "Rețineri" tab, saved through its Salvează.
+        /// </summary>
+        private void Garnish(string nume)
+        {
+            DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == nume).Cells[1];
+            answers.On<FrmPersoaneEditStatPlata>(form =>
+            {
+                UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
+                DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                if (form.Visible)
+                {
+                    form.Close();
+                }
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
         }
 
         // The line's total: its realised gross and the total's contribution row.

@@ -116,14 +116,14 @@ namespace WinSal.Tests
                 });
                 answers.On<PaymentOrderForm>(export =>
                 {
-                    inauntru &= Inauntru(export, DeclarationFixture.Field<SalButton>(export, "btnExporta"));
+                    inauntru &= DeclarationFixture.Inside(export, DeclarationFixture.Field<SalButton>(export, "btnExporta"));
                     DeclarationFixture.Field<TextBox>(export, "txtNumarDocument").Text = "0000000001";
                     DeclarationFixture.Field<TextBox>(export, "txtAngajament").Text = "00000000001";
                     ValidationTests.AnswerFileDialog(answers, fisier);
                     DeclarationFixture.Field<SalButton>(export, "btnExporta").PerformClick();
                     export.Close();
                 });
-                inauntru = DeclarationFixture.Field<FlowLayoutPanel>(form, "panelButoane").Controls.Cast<Control>().All(b => Inauntru(form, b));
+                inauntru = DeclarationFixture.Field<FlowLayoutPanel>(form, "panelButoane").Controls.Cast<Control>().All(b => DeclarationFixture.Inside(form, b));
                 DeclarationFixture.Field<Button>(form, "btnCentralizator").PerformClick();
                 DeclarationFixture.Field<Button>(form, "btnExporta").PerformClick();
                 DeclarationFixture.Field<Button>(form, "btnInchideOP").PerformClick();
@@ -162,11 +162,6 @@ namespace WinSal.Tests
             return lista;
         }
 
-        private static bool Inauntru(Form form, Control control)
-        {
-            return form.ClientRectangle.Contains(form.RectangleToClient(control.Parent.RectangleToScreen(control.Bounds)));
-        }
-
         /// <summary>
         /// A person of the month paid by card (payment method 1) into a preferred account at the
         /// bank, as the person editor's data mapper and bank-account panel store them.
@@ -200,13 +195,9 @@ namespace WinSal.Tests
             answers.Dispose();
             foreach (StatePersonalRow row in new StatePersonalManager().Search(Luna.Month, Luna.Year))
             {
-                StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
-                if (plata != null)
-                {
-                    new OPManager().SearchForPlata(plata.IDStatPlata, null).ForEach(op => new OPManager().Delete(op.IDOPCentralizator));
-                }
-                new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
+                new OPManager().Search(row.IdStatPersonal, null, null, null, null).ForEach(op => new OPManager().Delete(op.IDOPCentralizator));
             }
+            MonthTests.DeleteMonth(Luna.Month, Luna.Year);
             if (banca != null && banca.IdBanca > 0)
             {
                 ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);

@@ -337,11 +337,7 @@ namespace WinSal.Tests
             }
             finally
             {
-                foreach (StatePersonalRow row in new StatePersonalManager().Search(luna.Month, luna.Year))
-                {
-                    StatePlataRow plata = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
-                    new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
-                }
+                MonthTests.DeleteMonth(luna.Month, luna.Year);
                 DeclarationFixture.SetTipUnitate(tipUnitate);
                 fixture.SelectWorkingMonth();
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -375,23 +374,22 @@ namespace WinSal.Tests
                 // Renunță.
                 string[] listate = null;
                 bool? bifate = null;
-                Rectangle client = Rectangle.Empty, importa = Rectangle.Empty, renunta = Rectangle.Empty;
+                bool inauntru = false;
                 ValidationTests.AnswerFileDialog(dialogs, sursa);
                 dialogs.On<FrmPersoaneImporta>(form =>
                 {
                     CheckedListBox lista = DeclarationFixture.Field<CheckedListBox>(form, "clbPersoane");
                     listate = lista.Items.Cast<string>().ToArray();
                     bifate = lista.CheckedItems.Count == listate.Length;
-                    client = form.ClientRectangle;
-                    importa = InForm(form, DeclarationFixture.Field<Button>(form, "btnImporta"));
-                    renunta = InForm(form, DeclarationFixture.Field<Button>(form, "btnAnuleaza"));
+                    inauntru = DeclarationFixture.Inside(form, DeclarationFixture.Field<Button>(form, "btnImporta"))
+                        && DeclarationFixture.Inside(form, DeclarationFixture.Field<Button>(form, "btnAnuleaza"));
                     DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
                 });
                 DeclarationFixture.Field<SalButton>(tab, "m_ButtonImporta").PerformClick();
                 Assert.True(listate != null, dialogs.Report());
                 Assert.Equal(new[] { "Albu Ion (1790202400022)", "Barbu Ion (1790202400023)", "Cazan Ion (1790202400024)" }, listate);
                 Assert.True(bifate);
-                Assert.True(client.Contains(importa) && client.Contains(renunta), importa + " " + renunta + " outside " + client);
+                Assert.True(inauntru, "Importă or Renunță lies outside the window");
                 Assert.Empty(new PersoaneManager().Search(month.IdStatPersonal));
 
                 // Barbu unticked, Importă.
@@ -506,14 +504,6 @@ namespace WinSal.Tests
         {
             return new DataAccessReader<T>(new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty))
                 .Search(schema, new List<string> { "PersoanaGuid = @guid" }, 0, new Dictionary<string, object> { { "@guid", persoanaGuid } });
-        }
-
-        /// <summary>
-        /// The control's bounds in its form's client area.
-        /// </summary>
-        private static Rectangle InForm(Form form, Control control)
-        {
-            return form.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
         }
 
         private DataGridView Grid()

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Compute;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes;
-using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.FiseFiscale;
