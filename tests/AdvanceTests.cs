@@ -15,6 +15,7 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.Avans;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls;
+using WinSal.Controls.Persoana;
 using WinSal.Controls.Utilitare;
 using WinSal.Forms.Utilitare;
 using WinSalUtils;
@@ -100,38 +101,96 @@ namespace WinSal.Tests
             }
         }
 
-        // "Adaugă" inserts the person's row, then FrmAvansPersoane fills it; "Modifică" edits the
-        // selected one; "Şterge" (answered "Da") deletes it with its details.
+        // "Adaugă" inserts the person's row, then FrmAvansPersoane fills it: the person chosen, its
+        // first leave month (the advance's) ticked with 5 days shows the computed allowance and
+        // advance, OK stores them per funding source; "Modifică" shows the stored month again and
+        // adds the next one (Index 2); "Şterge" (answered "Da") deletes it with its details.
         [Fact]
-        public void PeopleAreAddedChangedAndRemoved()
+        public void PeopleAreAddedWithTheirComputedLeaveMonthsChangedAndRemoved()
         {
-            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Ionescu", Prenume = "Maria", CNP = "2800101123456", CodAngajat = "7", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
+            PersoaneRow persoana = DeclarationFixture.Contractual(fixture.IdStatPersonal, new DateTime(2026, 1, 1), "Ionescu", "2800101123456", 4650m);
             new PersoaneDataMapper().Add(persoana, false);
             StateAvansRow avans = Avans(fixture.IdStatPersonal, new DateTime(2026, 11, 20));
             try
             {
                 LoadMonth();
-                answers.On<FrmAvansPersoane>(form => Save(form, 0, 10, 500m, "avans"));
+                string[] aratat = null;
+                answers.On<FrmAvansPersoane>(form =>
+                {
+                    DeclarationFixture.Field<ComboBox>(form, "cboPersoana").SelectedIndex = 0;
+                    aratat = Luna(form, "ucLuna1", "5");
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                });
                 Click("btnAdauga");
 
-                List<StateAvansPersoaneRow> pePers = new StateAvansPersoaneManager().Search(avans.IDStatAvans);
-                Assert.True(pePers.Count == 1, answers.Report());
-                Assert.Equal(persoana.IDPersoana, pePers[0].IDPersoana);
-                Assert.Equal(10, pePers[0].NrZileTotal);
-                Assert.Equal(500m, pePers[0].SumaTotal);
-                Assert.Equal("avans", pePers[0].Comentariu);
-                Assert.Equal(1, Grid().Rows.Count);
+                StateAvansPersoaneRow pePersoana = new StateAvansPersoaneManager().Search(avans.IDStatAvans).Single();
+                List<StateAvansDetaliiRow> detalii = Detalii(pePersoana);
+                Assert.True(detalii.Count > 0, answers.Report());
+                Assert.Equal(persoana.IDPersoana, pePersoana.IDPersoana);
+                Assert.Equal(5, pePersoana.NrZileTotal);
+                Assert.All(detalii, d => Assert.True(d.Index == 1 && d.LunaCO == new DateTime(2026, 11, 1) && d.NrZile == 5 && d.Activ));
+                decimal indemnizatie = detalii.Sum(d => d.IndemnizatieCO);
+                Assert.True(indemnizatie > 0);
+                Assert.Equal(Math.Round(indemnizatie * ComputeUtil.AvansProcent / 100, 0, MidpointRounding.AwayFromZero), pePersoana.SumaTotal);
+                Assert.Equal(pePersoana.SumaTotal, detalii.Sum(d => d.Suma));
+                Assert.Equal(new[] { indemnizatie.ToString("0"), pePersoana.SumaTotal.ToString("0"), "5" }, aratat);
 
                 Grid().Rows[0].Selected = true;
-                answers.On<FrmAvansPersoane>(form => Save(form, -1, 12, 750m, "modificat"));
+                answers.On<FrmAvansPersoane>(form =>
+                {
+                    aratat = Luna(form, "ucLuna1", null);
+                    Luna(form, "ucLuna2", "3");
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                });
                 Click("btnModifica");
-                StateAvansPersoaneRow modificat = new StateAvansPersoaneManager().Select(pePers[0].IDStatAvansPersoane);
-                Assert.True(modificat.SumaTotal == 750m && modificat.NrZileTotal == 12, answers.Report());
+                Assert.Equal(new[] { indemnizatie.ToString("0"), pePersoana.SumaTotal.ToString("0"), "5" }, aratat);
+                detalii = Detalii(pePersoana);
+                Assert.True(detalii.Any(d => d.Index == 2 && d.LunaCO == new DateTime(2026, 12, 1) && d.NrZile == 3), answers.Report());
+                StateAvansPersoaneRow modificat = new StateAvansPersoaneManager().Select(pePersoana.IDStatAvansPersoane);
+                Assert.Equal(8, modificat.NrZileTotal);
+                Assert.Equal(detalii.Sum(d => d.Suma), modificat.SumaTotal);
 
                 Grid().Rows[0].Selected = true;
                 Click("btnStergePersoana");
                 Assert.True(new StateAvansPersoaneManager().Search(avans.IDStatAvans).Count == 0, answers.Report());
+                Assert.Empty(Detalii(pePersoana));
                 Assert.Equal(0, Grid().Rows.Count);
+            }
+            finally
+            {
+                DeleteAdvances(fixture.IdStatPersonal);
+                new PersoaneDataMapper().Delete(persoana, false);
+            }
+        }
+
+        // The advance typed over the computed one is refused on its box and the dialog stays; one
+        // under it is kept, spread over the month's details (the box is read in the running culture).
+        [Fact]
+        public void ATypedAdvanceIsRefusedOverItsMaximumAndKeptUnderIt()
+        {
+            PersoaneRow persoana = DeclarationFixture.Contractual(fixture.IdStatPersonal, new DateTime(2026, 1, 1), "Ionescu", "2800101123456", 10000m);
+            new PersoaneDataMapper().Add(persoana, false);
+            StateAvansRow avans = Avans(fixture.IdStatPersonal, new DateTime(2026, 11, 20));
+            try
+            {
+                LoadMonth();
+                bool refuzat = false;
+                answers.On<FrmAvansPersoane>(form =>
+                {
+                    DeclarationFixture.Field<ComboBox>(form, "cboPersoana").SelectedIndex = 0;
+                    Luna(form, "ucLuna1", "10");
+                    TextBox suma = DeclarationFixture.Field<TextBox>(DeclarationFixture.Field<UCAvansDetaliu>(form, "ucLuna1"), "UCTextBoxDecimalAvans");
+                    suma.Text = "100000";
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                    refuzat = form.Visible;
+                    suma.Text = "1500";
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                });
+                Click("btnAdauga");
+
+                Assert.True(refuzat, answers.Report());
+                StateAvansPersoaneRow pePersoana = new StateAvansPersoaneManager().Search(avans.IDStatAvans).Single();
+                Assert.Equal(new[] { 1500m, 1500m }, new[] { pePersoana.SumaTotal, Detalii(pePersoana).Sum(d => d.Suma) });
             }
             finally
             {
@@ -318,16 +377,25 @@ namespace WinSal.Tests
             }
         }
 
-        private static void Save(FrmAvansPersoane form, int persoana, int zile, decimal suma, string comentariu)
+        /// <summary>
+        /// A leave month of the dialog: ticked and its days typed (when given), as a user does; what
+        /// it then shows: the allowance, the advance and the days.
+        /// </summary>
+        private static string[] Luna(FrmAvansPersoane form, string luna, string zile)
         {
-            if (persoana >= 0)
+            UCAvansDetaliu detaliu = DeclarationFixture.Field<UCAvansDetaliu>(form, luna);
+            if (zile != null)
             {
-                DeclarationFixture.Field<ComboBox>(form, "cboPersoana").SelectedIndex = persoana;
+                DeclarationFixture.Field<CheckBox>(detaliu, "CheckBoxOK").Checked = true;
+                DeclarationFixture.Field<UCTextBoxNumeric>(detaliu, "UCTextBoxNumericZile").Text = zile;
             }
-            DeclarationFixture.Field<NumericUpDown>(form, "numNrZile").Value = zile;
-            DeclarationFixture.Field<NumericUpDown>(form, "numSuma").Value = suma;
-            DeclarationFixture.Field<TextBox>(form, "txtComentariu").Text = comentariu;
-            DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+            return new[] { "UCTextBoxDecimalNetMaxim", "UCTextBoxDecimalAvans", "UCTextBoxNumericZile" }
+                .Select(box => DeclarationFixture.Field<TextBox>(detaliu, box).Text).ToArray();
+        }
+
+        private static List<StateAvansDetaliiRow> Detalii(StateAvansPersoaneRow pePersoana)
+        {
+            return StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter { IDStatAvansPersoane = pePersoana.IDStatAvansPersoane }, false);
         }
 
         private DataGridView Grid()

@@ -201,8 +201,8 @@ namespace WinSal.Tests
         }
 
         // Stat avans > Tipărire > Genereaza: the report's header is the advance's, and its details
-        // list each person with the days and amount of the advance's month (the per-month details,
-        // which the program reads and no piece of it writes, are put there as a table row).
+        // list each person with the month, days and amount of the advance's leave month (the
+        // per-month details, which the person dialog computes, are put there as a table row).
         [Fact]
         public void TheAdvancePrintListsTheAdvancesPersons()
         {
@@ -246,7 +246,7 @@ namespace WinSal.Tests
             Assert.True(detalii != null, dialogs.Report());
             Assert.Equal(DeclarationFixture.CodScoala, master.Rows[0]["CodScoala"]);
             Assert.Equal(new[] { "Ionescu", "Popa" }, detalii.Rows.Cast<DataRow>().Select(r => (string)r["Nume"]).OrderBy(n => n));
-            Assert.All(detalii.Rows.Cast<DataRow>(), r => Assert.Equal(500m, Convert.ToDecimal(r["Suma1"])));
+            Assert.All(detalii.Rows.Cast<DataRow>(), r => Assert.Equal(new object[] { "11", 500m }, new object[] { r["LunaCO1"], Convert.ToDecimal(r["Suma1"]) }));
         }
 
         // Utilitare MS > court rulings of the month: the report reaches the viewer on the pay

@@ -163,15 +163,15 @@ namespace Compute
             // LunaCO1..3 at the column default instead of writing 0.
             if (persoana.LunaCO_Luna1 != null)
             {
-                row["LunaCO1"] = persoana.LunaCO_Luna1.Value.ToString("d2");
+                row["LunaCO1"] = persoana.LunaCO_Luna1.Value.Month.ToString("d2");
             }
             if (persoana.LunaCO_Luna2 != null)
             {
-                row["LunaCO2"] = persoana.LunaCO_Luna2.Value.ToString("d2");
+                row["LunaCO2"] = persoana.LunaCO_Luna2.Value.Month.ToString("d2");
             }
             if (persoana.LunaCO_Luna3 != null)
             {
-                row["LunaCO3"] = persoana.LunaCO_Luna3.Value.ToString("d2");
+                row["LunaCO3"] = persoana.LunaCO_Luna3.Value.Month.ToString("d2");
             }
 
             // Day counts, allowances and sums per month are only written when present. An absent
@@ -379,15 +379,15 @@ namespace Compute
 
             if (persoana.LunaCO_Luna1 != null)
             {
-                row["LunaCO1"] = persoana.LunaCO_Luna1.Value.ToString("d2");
+                row["LunaCO1"] = persoana.LunaCO_Luna1.Value.Month.ToString("d2");
             }
             if (persoana.LunaCO_Luna2 != null)
             {
-                row["LunaCO2"] = persoana.LunaCO_Luna2.Value.ToString("d2");
+                row["LunaCO2"] = persoana.LunaCO_Luna2.Value.Month.ToString("d2");
             }
             if (persoana.LunaCO_Luna3 != null)
             {
-                row["LunaCO3"] = persoana.LunaCO_Luna3.Value.ToString("d2");
+                row["LunaCO3"] = persoana.LunaCO_Luna3.Value.Month.ToString("d2");
             }
 
             if (persoana.NrZile_Luna1 != null)
