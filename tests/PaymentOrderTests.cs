@@ -33,8 +33,9 @@ namespace WinSal.Tests
     // Utilitare MS › "Setari OP" opens FrmOP: "Generează" is refused while the pay statement is not
     // closed; once the month is closed it makes the order of the funding source with one detail
     // per person's net pay, which the list shows; "Centralizator" shows the order's rows in the
-    // viewer and "Export" writes the treasury file (F1129) with them; "Închide OP" checks the order
-    // by the manager's rules and "Şterge" deletes it. The month is deleted after.
+    // viewer and "Export" writes the treasury file (F1129) with them and the statement's month;
+    // "Închide OP" and "Deschide" check the order by the manager's rules and
+    // "Şterge" deletes it. The month is deleted after.
     [Collection("Declarations")]
     public sealed class PaymentOrderTests : IDisposable
     {
@@ -107,6 +108,7 @@ namespace WinSal.Tests
 
             DataTable randuri = null;
             bool inauntru = false;
+            List<string> deschide = null;
             answers.On<FrmOP>(form =>
             {
                 answers.On<FrmCentralizatorOP>(centralizator =>
@@ -127,6 +129,9 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<Button>(form, "btnCentralizator").PerformClick();
                 DeclarationFixture.Field<Button>(form, "btnExporta").PerformClick();
                 DeclarationFixture.Field<Button>(form, "btnInchideOP").PerformClick();
+                int mesaje = answers.Messages.Count;
+                DeclarationFixture.Field<Button>(form, "btnDeschide").PerformClick();
+                deschide = answers.Messages.Skip(mesaje).ToList();
                 DeclarationFixture.Field<Button>(form, "btnSterge").PerformClick();
                 form.Close();
             });
@@ -139,9 +144,14 @@ namespace WinSal.Tests
             string xml = File.ReadAllText(fisier);
             Assert.Contains("RO23ALBP0000000000000001", xml);
             Assert.Contains("RO93ALBP0000000000000002", xml);
+            // Its header gives the pay statement's month and year.
+            Assert.Contains("luna_r=\"12\" an=\"2026\"", xml);
             // "Închide OP" is refused: the details have no payer account (no account of the bank
             // settings matches their budget lines, hidden strings); "Şterge" deletes the order.
             Assert.True(answers.Messages.Any(m => m.Contains("nu sunt valide")), answers.Report());
+            // "Deschide" runs the order's rules through (its negative details read under their
+            // joins) without an error; the order was not closed.
+            Assert.True(deschide.Count == 0, string.Join(" | ", deschide));
             Assert.Empty(new OPManager().SearchForPlata(plata.IDStatPlata, null));
         }
 

@@ -17,6 +17,7 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.ConturiPlatitor;
 using WinSal.Classes.DataMapper.DataExport;
+using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.DataMapper.SystemParameters;
@@ -440,9 +441,7 @@ namespace WinSal.Tests
                 {
                     dialogs.On<FrmSetariBanca>(form =>
                     {
-                        ComboBox coduri = DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC");
-                        coduri.SelectedIndex = coduri.Items.Cast<object>().ToList().FindIndex(item => item is BancaBIC b && b.BIC == bic);
-                        DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = "Banca tset";
+                        Completeaza(form, bic, "Banca tset");
                         DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
                         if (!form.IsDisposed && form.Visible)
                         {
@@ -493,16 +492,7 @@ namespace WinSal.Tests
             }
             finally
             {
-                MultiSDFManager.ResetConnection();
-                wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-                dataAccess = new DataAccess(wrapper);
-                foreach (NomBanciRow banca in new NomBanciManager().Search(bic, null))
-                {
-                    new ConturiPlatitorManager().DeleteByBanca(banca.IdBanca, dataAccess);
-                    dataAccess.Delete("NomBanci", "IdBanca", banca.IdBanca);
-                }
-                dataAccess.Delete("NomCodBIC", "IDNomBIC", idBic);
-                wrapper.CloseConnection();
+                StergeBanci(bic, idBic);
             }
         }
 
@@ -528,9 +518,7 @@ namespace WinSal.Tests
                     {
                         dialogs.On<FrmSetariBanca>(form =>
                         {
-                            ComboBox coduri = DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC");
-                            coduri.SelectedIndex = coduri.Items.Cast<object>().ToList().FindIndex(item => item is BancaBIC b && b.BIC == bic);
-                            DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = "Banca tset";
+                            Completeaza(form, bic, "Banca tset");
                             DeclarationFixture.Field<TextBox>(form, "txtContColector").Text = cont;
                             DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
                             if (!form.IsDisposed && form.Visible)
@@ -551,16 +539,116 @@ namespace WinSal.Tests
             }
             finally
             {
-                MultiSDFManager.ResetConnection();
-                wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-                dataAccess = new DataAccess(wrapper);
-                foreach (NomBanciRow banca in new NomBanciManager().Search(bic, null))
-                {
-                    dataAccess.Delete("NomBanci", "IdBanca", banca.IdBanca);
-                }
-                dataAccess.Delete("NomCodBIC", "IDNomBIC", idBic);
-                wrapper.CloseConnection();
+                StergeBanci(bic, idBic);
             }
+        }
+
+        // Job 52's rule: a new bank with the BIC code of a saved bank is refused on its BIC list
+        // and not saved, whatever the BIC list's own ids (here the saved bank's id is its BIC's).
+        [Fact]
+        public void BankSettingsRefuseASecondBankWithTheSameBIC()
+        {
+            const string bic = "TSETRO33";
+            MultiSDFManager.ResetConnection();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            var valori = new Dictionary<string, object> { ["@Id"] = 4711, ["@Cod"] = bic, ["@Nume"] = "Banca tset" };
+            dataAccess.ExecuteNonQuery("INSERT INTO NomCodBIC (IDNomBIC, CodBIC, Banca) VALUES (@Id, @Cod, @Nume)", valori);
+            dataAccess.ExecuteNonQuery("INSERT INTO NomBanci (IdBanca, CodBanca, NumeBanca) VALUES (@Id, @Cod, @Nume)", valori);
+            wrapper.CloseConnection();
+            string eroare = null;
+            try
+            {
+                using (var dialogs = new DefaultAnswers())
+                {
+                    dialogs.On<FrmSetariBanca>(form =>
+                    {
+                        Completeaza(form, bic, "Banca tset 2");
+                        DeclarationFixture.Field<SalButton>(form, "btnSalvare").PerformClick();
+                        eroare = DeclarationFixture.Field<ErrorProvider>(DeclarationFixture.Field<object>(form, "_edusalBindingContainer"), "errorProvider").GetError(DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC"));
+                        form.Close();
+                    });
+                    using (var frm = new FrmSetariBanca())
+                    {
+                        frm.Model = new SetariBancaModel(null, true);
+                        frm.ShowDialog();
+                    }
+                }
+                Assert.Equal("Codul BIC exista deja in sistem", eroare);
+                Assert.Single(new NomBanciManager().Search(bic, null));
+            }
+            finally
+            {
+                StergeBanci(bic, 4711);
+            }
+        }
+
+        // Job 52 from "Setări generale": "Deschide banca" opens the bank chosen in its list, whose
+        // Modifica (no account selected) adds a payer account that the bank lists and stores.
+        [Fact]
+        public void TheChosenBankOpensFromTheSchoolSettingsAndAddsAPayerAccount()
+        {
+            var banca = new NomBanciRow { NumeBanca = "Banca tset", CodBanca = "TSET" };
+            new NomBanciManager().Insert(banca);
+            List<string> conturiAfisate = null;
+            try
+            {
+                using (var tab = new UCTabSetariGenerale())
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.On<FrmSetariBanca>(form =>
+                    {
+                        dialogs.On<FrmConturiPlatitor>(cont =>
+                        {
+                            DeclarationFixture.Field<ComboBox>(cont, "cmbTipFinantare").SelectedIndex = 0;
+                            DeclarationFixture.Field<TextBox>(cont, "txtCont").Text = "RO89TSET1B31007593840000";
+                            DeclarationFixture.Field<SalButton>(cont, "adaugaButton").PerformClick();
+                        });
+                        DeclarationFixture.Field<SalButton>(form, "btnModificare").PerformClick();
+                        conturiAfisate = DeclarationFixture.Field<DataGridView>(form, "gridConturiPlatitor").Rows.Cast<DataGridViewRow>()
+                            .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToList();
+                        form.Close();
+                    });
+                    tab.Reload();
+                    ComboBox banci = DeclarationFixture.Field<ComboBox>(tab, "cboBanca");
+                    banci.SelectedItem = banci.Items.Cast<ListItemRow<int>>().Single(b => b.Value == banca.IdBanca);
+                    DeclarationFixture.Field<SalButton>(tab, "btnDeschideBanca").PerformClick();
+                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                }
+                Assert.True(conturiAfisate != null && conturiAfisate.Count == 1 && conturiAfisate[0].Contains("RO89TSET1B31007593840000"), string.Join(" / ", conturiAfisate ?? new List<string>()));
+                Assert.Equal(new[] { "RO89TSET1B31007593840000" }, new ConturiPlatitorManager().Search(banca.IdBanca, null, null).Select(c => c.Cont));
+            }
+            finally
+            {
+                StergeBanci("TSET", 0);
+            }
+        }
+
+        /// <summary>
+        /// The bank window with the BIC code chosen in its list and the bank's name typed.
+        /// </summary>
+        private static void Completeaza(Form form, string bic, string nume)
+        {
+            ComboBox coduri = DeclarationFixture.Field<ComboBox>(form, "cmbCodBIC");
+            coduri.SelectedIndex = coduri.Items.Cast<object>().ToList().FindIndex(item => item is BancaBIC b && b.BIC == bic);
+            DeclarationFixture.Field<TextBox>(form, "txtNumeBanca").Text = nume;
+        }
+
+        /// <summary>
+        /// Deletes the banks of the BIC code, with their payer accounts, and the BIC of the id.
+        /// </summary>
+        private static void StergeBanci(string bic, int idBic)
+        {
+            MultiSDFManager.ResetConnection();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            foreach (NomBanciRow banca in new NomBanciManager().Search(bic, null))
+            {
+                new ConturiPlatitorManager().DeleteByBanca(banca.IdBanca, dataAccess);
+                dataAccess.Delete("NomBanci", "IdBanca", banca.IdBanca);
+            }
+            dataAccess.Delete("NomCodBIC", "IDNomBIC", idBic);
+            wrapper.CloseConnection();
         }
 
         // Job 53: a template is added ("Adaugă": FrmExportTemplateEdit), exported to a file

@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Compute;
@@ -106,7 +110,8 @@ namespace WinSal.Tests
         // Job 38: Utilitare MS > "Fluturasi" on a generated pay statement of two persons: the chooser
         // lists both, a name search leaves one; with nobody ticked its Genereaza answers that there
         // is nothing to print, with both ticked it makes their payslips (each person's table, as the
-        // viewer receives it, with the amounts of the pay lines) in the PDF beside the program.
+        // viewer receives it, with the amounts of the pay lines) in the PDF beside the program, on
+        // its page (a slip's unused lines, zero amounts, are not counted in its height).
         [Fact]
         public void ThePayslipChooserMakesTheTickedPersonsPayslips()
         {
@@ -119,7 +124,7 @@ namespace WinSal.Tests
             string faraPersoane = null;
             List<ReportEngineStream.FluturasImage> fluturasi = null;
             DataTable vazut = null;
-            long pdfScris = 0;
+            byte[] pdfScris = null;
             decimal[] neturi = null;
             var dialogs = new DefaultAnswers();
             try
@@ -152,7 +157,7 @@ namespace WinSal.Tests
                         }
                     });
                     DeclarationFixture.CallHandler("Fluturasi_Click");
-                    pdfScris = new FileInfo(pdf).Length;
+                    pdfScris = File.ReadAllBytes(pdf);
                     neturi = fluturasi.Skip(1).Select(f => SalariuNet(Globals.GetStatPlata(), (int)f.Data.Rows[0]["IdPersoana"])).ToArray();
                 });
             }
@@ -172,7 +177,60 @@ namespace WinSal.Tests
             Assert.DoesNotContain(0m, neturi);
             Assert.Equal(neturi, randuri.Select(r => decimal.Parse((string)r["SalariuNetAsString"], FluturasiRow.CurrentCulture)));
             Assert.Same(fluturasi[2].Data, vazut);
-            Assert.True(pdfScris > 0);
+            List<float[]> imagini = Imagini(pdfScris);
+            Assert.True(imagini.Count == 2 && imagini.All(i => i[1] >= 0 && i[1] + i[3] <= 842), string.Join(" | ", imagini.Select(i => string.Join(" ", i))));
+        }
+
+        // Job 38's second Genereaza in the chooser writes the PDF again (the first one's file is
+        // closed with its document).
+        [Fact]
+        public void ASecondPayslipGenerationWritesItsFile()
+        {
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            string pdf = Path.Combine(Application.StartupPath, "Fluturasi");
+            var dialogs = new DefaultAnswers();
+            byte[] aDoua = null;
+            try
+            {
+                ReportTests.OnPaidMonth(fixture, () =>
+                {
+                    dialogs.On<RaportFluturasiAlege>(form =>
+                    {
+                        DeclarationFixture.Field<SalButton>(form, "ButtonGenereaza").PerformClick();
+                        DeclarationFixture.Field<SalButton>(form, "ButtonGenereaza").PerformClick();
+                        form.Close();
+                    });
+                    DeclarationFixture.CallHandler("Fluturasi_Click");
+                    aDoua = File.ReadAllBytes(pdf);
+                });
+            }
+            finally
+            {
+                File.Delete(pdf);
+                dialogs.Dispose();
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+            Assert.True(aDoua != null && Imagini(aDoua).Count == 2, dialogs.Report());
+        }
+
+        /// <summary>
+        /// The images' boxes (x, y, width, height) that the PDF's pages place ("w 0 0 h x y cm" in
+        /// their compressed content streams).
+        /// </summary>
+        private static List<float[]> Imagini(byte[] pdf)
+        {
+            var imagini = new List<float[]>();
+            foreach (Match flux in Regex.Matches(Encoding.GetEncoding("ISO-8859-1").GetString(pdf), @"/Length (\d+)/Filter/FlateDecode>>stream\r?\n"))
+            {
+                // A zlib stream: its 2-byte header, then the deflated data.
+                using (var continut = new StreamReader(new DeflateStream(new MemoryStream(pdf, flux.Index + flux.Length + 2, int.Parse(flux.Groups[1].Value) - 2), CompressionMode.Decompress)))
+                {
+                    imagini.AddRange(Regex.Matches(continut.ReadToEnd(), @"(\S+) 0 0 (\S+) (\S+) (\S+) cm").Cast<Match>()
+                        .Select(m => new[] { 3, 4, 1, 2 }.Select(g => float.Parse(m.Groups[g].Value, CultureInfo.InvariantCulture)).ToArray()));
+                }
+            }
+            return imagini;
         }
 
         /// <summary>

@@ -1,8 +1,9 @@
 // Thin adapter for iTextSharp (namespace iTextSharp.text; the original package is not served):
 // Document, Rectangle, PageSize and Image with the members the program calls, handing the work
 // to the served package iTextSharp.LGPLv2.Core (extern alias lgpl). It adds what that package
-// lacks: PageSize.A4_LANDSCAPE (A4 rotated) and Image.GetInstance(System.Drawing.Image, ImageFormat)
-// (the image is saved in that format and read back from its bytes).
+// lacks: PageSize.A4_LANDSCAPE (A4 rotated), Image.GetInstance(System.Drawing.Image, ImageFormat)
+// (the image is saved in that format and read back from its bytes) and, on Close, the closing of
+// the stream its PdfWriter writes to (that package's writer flushes it but leaves it open).
 extern alias lgpl;
 
 using System.Drawing.Imaging;
@@ -52,6 +53,11 @@ namespace iTextSharp.text
 
         internal Lgpl.Document Inner { get; }
 
+        /// <summary>
+        /// The stream of the PdfWriter made for this document.
+        /// </summary>
+        internal Stream Output { get; set; }
+
         public void Open()
         {
             Inner.Open();
@@ -70,6 +76,7 @@ namespace iTextSharp.text
         public void Close()
         {
             Inner.Close();
+            Output?.Close();
         }
     }
 

@@ -18,6 +18,7 @@ namespace iTextSharp.text.pdf
 
         public static PdfWriter GetInstance(Document document, Stream os)
         {
+            document.Output = os;
             return new PdfWriter(lgpl::iTextSharp.text.pdf.PdfWriter.GetInstance(document.Inner, os));
         }
     }

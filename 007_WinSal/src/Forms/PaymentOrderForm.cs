@@ -81,7 +81,7 @@ namespace WinSal.Forms
             List<OPDetaliiRow> l = GetDetaliiSelectate();
             if (l?.Count > 0)
             {
-                Compute.OPRow OP = new OPManager().Select(IdStat);
+                Compute.OPRow OP = new OPManager().SelectForSend(IdStat);
                 // Amounts are cast to int, which drops the fraction: a line of 1234.56 is written
                 // as 1234. DRec is 1 only for pay statement type 2.
                 F1129 f1129 = new F1129

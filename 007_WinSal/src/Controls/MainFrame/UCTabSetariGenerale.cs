@@ -19,7 +19,7 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
     /// Tab "Setări generale": the school's settings (SetareGenerala row), with those the declarations
     /// (D112, D205, D100) read: address, contacts, CAEN code, health insurance house, legal representative,
     /// and those the statements' sending and the pay lines need: the unit type and category, the bank
-    /// and account (a new bank is made in the bank settings, whose form is this tab's). Saving a new school code
+    /// and account (a new bank is made, and the chosen one opened, in the bank settings, whose form is this tab's). Saving a new school code
     /// renames the data file (MultiSDFManager.ChangeSDF) and raises SDFChanged with an SDFEventArgs,
     /// so the header lists the data files again.
     /// </summary>
@@ -132,11 +132,12 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
         }
 
         /// <summary>
-        /// A new bank, saved by the bank settings, is listed and chosen.
+        /// A new bank, saved by the bank settings, is listed and chosen; "Deschide banca" opens the
+        /// bank chosen in the list, where its payer accounts are listed and added (Modifica).
         /// </summary>
         private void btnBancaNoua_Click(object sender, EventArgs e)
         {
-            SetariBancaModel banca = new SetariBancaModel(null, true);
+            SetariBancaModel banca = sender == btnDeschideBanca ? new SetariBancaModel(Valoare(cboBanca)) : new SetariBancaModel(null, true);
             using (FrmSetariBanca frm = new FrmSetariBanca())
             {
                 frm.Model = banca;
@@ -253,6 +254,7 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
         private ComboBox cboCategorieScoala;
         private ComboBox cboBanca;
         private SalButton btnBancaNoua;
+        private SalButton btnDeschideBanca;
         private TextBox txtContBancar;
         private TextBox txtNumeReprezentantLegal;
         private TextBox txtPrenumeReprezentantLegal;
@@ -316,6 +318,12 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
             btnBancaNoua.Click += new EventHandler(btnBancaNoua_Click);
             tabel.Controls.Add(new Label());
             tabel.Controls.Add(btnBancaNoua);
+            btnDeschideBanca = new SalButton();
+            btnDeschideBanca.Text = "Deschide banca";
+            btnDeschideBanca.AutoSize = true;
+            btnDeschideBanca.Click += new EventHandler(btnBancaNoua_Click);
+            tabel.Controls.Add(new Label());
+            tabel.Controls.Add(btnDeschideBanca);
             txtContBancar = NewField("Cont IBAN", 0);
             txtNumeReprezentantLegal = NewField("Nume reprezentant legal", 0);
             txtPrenumeReprezentantLegal = NewField("Prenume reprezentant legal", 0);

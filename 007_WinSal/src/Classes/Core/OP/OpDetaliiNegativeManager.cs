@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.OP
             if (opCentralizatorId.HasValue)
             {
                 clauses.Add(
-                    string.Format("{0} = {1}",
+                    string.Format("opDet.{0} = {1}",
                     opDetaliiSchema.IDOPCentralizator.ColumnName,
                     opCentralizatorId.Value)
                 );

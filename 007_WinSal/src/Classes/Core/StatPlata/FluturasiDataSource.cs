@@ -172,14 +172,14 @@ namespace WinSal.Classes.Core.StatPlata
                 row = raport.Data.NewRow();
                 for (int j = 0; j < properties.Count; j++)
                 {
-                    // A property value that is null, or a name with no matching property, is
-                    // written as an empty string, never as DBNull.
+                    // A property value that is null or not filled (Plin), or a name with no
+                    // matching property, is written as an empty string, never as DBNull.
                     PropertyInfo p = typeof(FluturasiRow).GetProperty(properties[j]);
                     string str = "";
                     if (p != null)
                     {
                         object o = p.GetValue(fluturasi[i], null);
-                        if (o != null)
+                        if (o != null && Plin(o.ToString()))
                             str = o.ToString();
                     }
                     row[properties[j]] = str;
@@ -373,7 +373,7 @@ namespace WinSal.Classes.Core.StatPlata
         
         /// <summary>
         /// Each check counts one printed line when either its percent text or its amount text is
-        /// non-empty. The comparison is with string.Empty, so a null text counts as filled.
+        /// filled (Plin), so a null text counts as filled.
         /// IndemnizatieConducere and IndemnizatieHrana are each tested twice, so when filled they
         /// add 2.
         /// </summary>
@@ -381,256 +381,265 @@ namespace WinSal.Classes.Core.StatPlata
         {
             int size = 0;
 
-            if (b.OreLucrateAsString != string.Empty || b.SalariuRealizatAsString != string.Empty)
+            if (Plin(b.OreLucrateAsString) || Plin(b.SalariuRealizatAsString))
                 size += 1;
 
-            if (b.SporStabilitatePrAsString != string.Empty || b.SporStabilitateAsString != string.Empty)
+            if (Plin(b.SporStabilitatePrAsString) || Plin(b.SporStabilitateAsString))
                 size += 1;
 
-            if (b.IndemnizatieConducerePrAsString != string.Empty || b.IndemnizatieConducereAsString != string.Empty)
+            if (Plin(b.IndemnizatieConducerePrAsString) || Plin(b.IndemnizatieConducereAsString))
                 size += 1;
 
-            if (b.SporNeuropsihicPrAsString != string.Empty || b.SporNeuropsihicAsString != string.Empty)
+            if (Plin(b.SporNeuropsihicPrAsString) || Plin(b.SporNeuropsihicAsString))
                 size += 1;
 
-            if (b.StimulenteOIPOSDRUPrAsString != string.Empty || b.StimulenteOIPOSDRUAsString != string.Empty)
+            if (Plin(b.StimulenteOIPOSDRUPrAsString) || Plin(b.StimulenteOIPOSDRUAsString))
                 size += 1;
 
-            if (b.IndemnizatieInvatamentSpecialPrAsString != string.Empty || b.IndemnizatieInvatamentSpecialAsString != string.Empty)
+            if (Plin(b.IndemnizatieInvatamentSpecialPrAsString) || Plin(b.IndemnizatieInvatamentSpecialAsString))
                 size += 1;
 
-            if (b.GradatieMeritPrAsString != string.Empty || b.GradatieMeritAsString != string.Empty)
+            if (Plin(b.GradatieMeritPrAsString) || Plin(b.GradatieMeritAsString))
                 size += 1;
 
-            if (b.IndemnizatieDirigentiePrAsString != string.Empty || b.IndemnizatieDirigentieAsString != string.Empty)
+            if (Plin(b.IndemnizatieDirigentiePrAsString) || Plin(b.IndemnizatieDirigentieAsString))
                 size += 1;
 
-            if (b.SporVechimeInMuncaPrAsString != string.Empty || b.SporVechimeInMuncaAsString != string.Empty)
+            if (Plin(b.SporVechimeInMuncaPrAsString) || Plin(b.SporVechimeInMuncaAsString))
                 size += 1;
 
-            if (b.ZoneIzolateCompRealizatPrAsString != string.Empty || b.ZoneIzolateCompRealizatAsString != string.Empty)
+            if (Plin(b.ZoneIzolateCompRealizatPrAsString) || Plin(b.ZoneIzolateCompRealizatAsString))
                 size += 1;
 
-            if (b.SporTitluDoctorPrAsString != string.Empty || b.SporTitluDoctorAsString != string.Empty)
+            if (Plin(b.SporTitluDoctorPrAsString) || Plin(b.SporTitluDoctorAsString))
                 size += 1;
 
-            if (b.CFPCompRealizatPrAsString != string.Empty || b.CFPCompRealizatAsString != string.Empty)
+            if (Plin(b.CFPCompRealizatPrAsString) || Plin(b.CFPCompRealizatAsString))
                 size += 1;
 
-            if (b.InvatamantSpecialCompPrAsString != string.Empty || b.InvatamantSpecialCompAsString != string.Empty)
+            if (Plin(b.InvatamantSpecialCompPrAsString) || Plin(b.InvatamantSpecialCompAsString))
                 size += 1;
 
-            if (b.AuditPrAsString != string.Empty || b.AuditAsString != string.Empty)
+            if (Plin(b.AuditPrAsString) || Plin(b.AuditAsString))
                 size += 1;
 
-            if (b.SalBazaRealizatPrAsString != string.Empty || b.SalBazaRealizatAsString != string.Empty)
+            if (Plin(b.SalBazaRealizatPrAsString) || Plin(b.SalBazaRealizatAsString))
                 size += 1;
 
-            if (b.SporL490PrAsString != string.Empty || b.SporL490AsString != string.Empty)
+            if (Plin(b.SporL490PrAsString) || Plin(b.SporL490AsString))
                 size += 1;
 
-            if (b.IndemnizatieZoneIzolatePrAsString != string.Empty || b.IndemnizatieZoneIzolateAsString != string.Empty)
+            if (Plin(b.IndemnizatieZoneIzolatePrAsString) || Plin(b.IndemnizatieZoneIzolateAsString))
                 size += 1;
 
-            if (b.SporPracticaPedagogicaPrAsString != string.Empty || b.SporPracticaPedagogicaAsString != string.Empty)
+            if (Plin(b.SporPracticaPedagogicaPrAsString) || Plin(b.SporPracticaPedagogicaAsString))
                 size += 1;
 
-            if (b.SporPredareSimultanaPrAsString != string.Empty || b.SporPredareSimultanaAsString != string.Empty)
+            if (Plin(b.SporPredareSimultanaPrAsString) || Plin(b.SporPredareSimultanaAsString))
                 size += 1;
 
-            if (b.SporConditiiPericuloasePrAsString != string.Empty || b.SporConditiiPericuloaseAsString != string.Empty)
+            if (Plin(b.SporConditiiPericuloasePrAsString) || Plin(b.SporConditiiPericuloaseAsString))
                 size += 1;
 
-            if (b.ControlFinanciarPreventivPrAsString != string.Empty || b.ControlFinanciarPreventivAsString != string.Empty)
+            if (Plin(b.ControlFinanciarPreventivPrAsString) || Plin(b.ControlFinanciarPreventivAsString))
                 size += 1;
-            if (b.SporNevazatoriPrAsString != string.Empty || b.SporNevazatoriAsString != string.Empty)
+            if (Plin(b.SporNevazatoriPrAsString) || Plin(b.SporNevazatoriAsString))
                 size += 1;
-            if (b.SporDepozitDeCartePrAsString != string.Empty || b.SporDepozitDeCarteAsString != string.Empty)
+            if (Plin(b.SporDepozitDeCartePrAsString) || Plin(b.SporDepozitDeCarteAsString))
                 size += 1;
-            if (b.SporModelPrAsString != string.Empty || b.SporModelAsString != string.Empty)
+            if (Plin(b.SporModelPrAsString) || Plin(b.SporModelAsString))
                 size += 1;
-            if (b.SporSuprasNeuroPrAsString != string.Empty || b.SporSuprasNeuroAsString != string.Empty)
+            if (Plin(b.SporSuprasNeuroPrAsString) || Plin(b.SporSuprasNeuroAsString))
                 size += 1;
-            if (b.SporPenitenciarPrAsString != string.Empty || b.SporPenitenciarAsString != string.Empty)
+            if (Plin(b.SporPenitenciarPrAsString) || Plin(b.SporPenitenciarAsString))
                 size += 1;
-            if (b.MajorareSalarialaPrAsString != string.Empty || b.MajorareSalarialaAsString != string.Empty)
+            if (Plin(b.MajorareSalarialaPrAsString) || Plin(b.MajorareSalarialaAsString))
                 size += 1;
-            if (b.IndemnizatieConducerePrAsString != string.Empty || b.IndemnizatieConducereAsString != string.Empty)
+            if (Plin(b.IndemnizatieConducerePrAsString) || Plin(b.IndemnizatieConducereAsString))
                 size += 1;
 
-            if (b.ZileCONeefectuatAsString != string.Empty || b.SumaCONeefectuatAsString != string.Empty)
+            if (Plin(b.ZileCONeefectuatAsString) || Plin(b.SumaCONeefectuatAsString))
                 size += 1;
 
-            if (b.ZileCMAsString != string.Empty || b.IndemnizatieCMAsString != string.Empty)
+            if (Plin(b.ZileCMAsString) || Plin(b.IndemnizatieCMAsString))
                 size += 1;
 
-            if (b.OreNoapteAsString != string.Empty || b.SporNoapteAsString != string.Empty)
+            if (Plin(b.OreNoapteAsString) || Plin(b.SporNoapteAsString))
                 size += 1;
 
-            if (b.OrePlataCuOraAsString != string.Empty || b.CumulPlataCuOraAsString != string.Empty)
+            if (Plin(b.OrePlataCuOraAsString) || Plin(b.CumulPlataCuOraAsString))
                 size += 1;
 
-            if (b.TotalCumulPrAsString != string.Empty || b.TotalCumulAsString != string.Empty)
+            if (Plin(b.TotalCumulPrAsString) || Plin(b.TotalCumulAsString))
                 size += 1;
 
-            if (b.PremiiPrAsString != string.Empty || b.PremiiAsString != string.Empty)
+            if (Plin(b.PremiiPrAsString) || Plin(b.PremiiAsString))
                 size += 1;
 
-            if (b.DiferentePrAsString != string.Empty || b.DiferenteAsString != string.Empty)
+            if (Plin(b.DiferentePrAsString) || Plin(b.DiferenteAsString))
                 size += 1;
 
-            if (b.DiferentaPlafonarePrAsString != string.Empty || b.DiferentaPlafonareAsString != string.Empty)
+            if (Plin(b.DiferentaPlafonarePrAsString) || Plin(b.DiferentaPlafonareAsString))
                 size += 1;
 
-            if (b.IndemnizatieExamenPrAsString != string.Empty || b.IndemnizatieExamenAsString != string.Empty)
+            if (Plin(b.IndemnizatieExamenPrAsString) || Plin(b.IndemnizatieExamenAsString))
                 size += 1;
 
-            if (b.IndemnizatieHranaPrAsString != string.Empty || b.IndemnizatieHranaAsString != string.Empty)
+            if (Plin(b.IndemnizatieHranaPrAsString) || Plin(b.IndemnizatieHranaAsString))
                 size += 1;
 
-            if (b.Diferenta1Pe4RealizatAsString != string.Empty)
+            if (Plin(b.Diferenta1Pe4RealizatAsString))
                 size += 1;
 
-            if (b.InspectieGradPrAsString != string.Empty || b.InspectieGradAsString != string.Empty)
+            if (Plin(b.InspectieGradPrAsString) || Plin(b.InspectieGradAsString))
                 size += 1;
 
-            if (b.IndemnizatieAfaraUnitatiiRealizatPrAsString != string.Empty || b.IndemnizatieAfaraUnitatiiRealizatAsString != string.Empty)
+            if (Plin(b.IndemnizatieAfaraUnitatiiRealizatPrAsString) || Plin(b.IndemnizatieAfaraUnitatiiRealizatAsString))
                 size += 1;
 
-            if (b.HotarariJudecatorestiPrAsString != string.Empty || b.HotarariJudecatorestiAsString != string.Empty)
+            if (Plin(b.HotarariJudecatorestiPrAsString) || Plin(b.HotarariJudecatorestiAsString))
                 size += 1;
 
-            if (b.OUG48PrAsString != string.Empty || b.OUG48AsString != string.Empty)
+            if (Plin(b.OUG48PrAsString) || Plin(b.OUG48AsString))
                 size += 1;
 
-            if (b.ZileConcediuOdihnaAsString != string.Empty || b.IndemnizatieConcediuOdihnaAsString != string.Empty)
+            if (Plin(b.ZileConcediuOdihnaAsString) || Plin(b.IndemnizatieConcediuOdihnaAsString))
                 size += 1;
 
-            if (b.ZileConcediuOdihnaArt30AsString != string.Empty || b.IndemnizatieConcediuOdihnaArt30AsString != string.Empty)
+            if (Plin(b.ZileConcediuOdihnaArt30AsString) || Plin(b.IndemnizatieConcediuOdihnaArt30AsString))
                 size += 1;
 
-            if (b.ZileConcediuOdihnaEvSpecAsString != string.Empty || b.IndemnizatieConcediuOdihnaEvSpecAsString != string.Empty)
+            if (Plin(b.ZileConcediuOdihnaEvSpecAsString) || Plin(b.IndemnizatieConcediuOdihnaEvSpecAsString))
                 size += 1;
 
-            if (b.ZileConcediuStudiiAsString != string.Empty || b.IndemnizatieConcediuStudiiAsString != string.Empty)
+            if (Plin(b.ZileConcediuStudiiAsString) || Plin(b.IndemnizatieConcediuStudiiAsString))
                 size += 1;
 
-            if (b.VenitBrutPrAsString != string.Empty || b.VenitBrutAsString != string.Empty)
+            if (Plin(b.VenitBrutPrAsString) || Plin(b.VenitBrutAsString))
                 size += 1;
 
-            if (b.PermiseDeCalatoriePrAsString != string.Empty || b.PermiseDeCalatorieAsString != string.Empty)
+            if (Plin(b.PermiseDeCalatoriePrAsString) || Plin(b.PermiseDeCalatorieAsString))
                 size += 1;
 
-            if (b.SomajPrAsString != string.Empty || b.SomajAsString != string.Empty)
+            if (Plin(b.SomajPrAsString) || Plin(b.SomajAsString))
                 size += 1;
 
-            if (b.SanatatePrAsString != string.Empty || b.SanatateAsString != string.Empty)
+            if (Plin(b.SanatatePrAsString) || Plin(b.SanatateAsString))
                 size += 1;
 
-            if (b.PensiePrAsString != string.Empty || b.PensieAsString != string.Empty)
+            if (Plin(b.PensiePrAsString) || Plin(b.PensieAsString))
                 size += 1;
 
-            if (b.VenitImpozDinAlteSalariiPrAsString != string.Empty || b.VenitImpozDinAlteSalariiAsString != string.Empty)
+            if (Plin(b.VenitImpozDinAlteSalariiPrAsString) || Plin(b.VenitImpozDinAlteSalariiAsString))
                 size += 1;
 
-            if (b.DeducerePersonalaPrAsString != string.Empty || b.DeducerePersonalaAsString != string.Empty)
+            if (Plin(b.DeducerePersonalaPrAsString) || Plin(b.DeducerePersonalaAsString))
                 size += 1;
 
-            if (b.DeducereSindicatPlafonatPrAsString != string.Empty || b.DeducereSindicatPlafonatAsString != string.Empty)
+            if (Plin(b.DeducereSindicatPlafonatPrAsString) || Plin(b.DeducereSindicatPlafonatAsString))
                 size += 1;
 
-            if (b.DeducerePensieFacultativaPrAsString != string.Empty || b.DeducerePensieFacultativaAsString != string.Empty)
+            if (Plin(b.DeducerePensieFacultativaPrAsString) || Plin(b.DeducerePensieFacultativaAsString))
                 size += 1;
 
-            if (b.ImpozitPrAsString != string.Empty || b.ImpozitAsString != string.Empty)
+            if (Plin(b.ImpozitPrAsString) || Plin(b.ImpozitAsString))
                 size += 1;
 
-            if (b.SalariuNetPrAsString != string.Empty || b.SalariuNetAsString != string.Empty)
+            if (Plin(b.SalariuNetPrAsString) || Plin(b.SalariuNetAsString))
                 size += 1;
 
-            if (b.AvansPrAsString != string.Empty || b.AvansAsString != string.Empty)
+            if (Plin(b.AvansPrAsString) || Plin(b.AvansAsString))
                 size += 1;
 
-            if (b.SindicatNedeductibilPrAsString != string.Empty || b.SindicatNedeductibilAsString != string.Empty)
+            if (Plin(b.SindicatNedeductibilPrAsString) || Plin(b.SindicatNedeductibilAsString))
                 size += 1;
 
-            if (b.PensieAlimentaraPrAsString != string.Empty || b.PensieAlimentaraAsString != string.Empty)
+            if (Plin(b.PensieAlimentaraPrAsString) || Plin(b.PensieAlimentaraAsString))
                 size += 1;
 
-            if (b.SindicatMai2012PrAsString != string.Empty || b.SindicatMai2012AsString != string.Empty)
+            if (Plin(b.SindicatMai2012PrAsString) || Plin(b.SindicatMai2012AsString))
                 size += 1;
 
-            if (b.PensieFacultativaPrAsString != string.Empty || b.PensieFacultativaAsString != string.Empty)
+            if (Plin(b.PensieFacultativaPrAsString) || Plin(b.PensieFacultativaAsString))
                 size += 1;
 
-            if (b.PopririPrAsString != string.Empty || b.PopririAsString != string.Empty)
+            if (Plin(b.PopririPrAsString) || Plin(b.PopririAsString))
                 size += 1;
 
-            if (b.TitluriExecutoriiPrAsString != string.Empty || b.TitluriExecutoriiAsString != string.Empty)
+            if (Plin(b.TitluriExecutoriiPrAsString) || Plin(b.TitluriExecutoriiAsString))
                 size += 1;
 
-            if (b.DebitePrAsString != string.Empty || b.DebiteAsString != string.Empty)
+            if (Plin(b.DebitePrAsString) || Plin(b.DebiteAsString))
                 size += 1;
 
-            if (b.GarantieGestionariPrAsString != string.Empty || b.GarantieGestionariAsString != string.Empty)
+            if (Plin(b.GarantieGestionariPrAsString) || Plin(b.GarantieGestionariAsString))
                 size += 1;
 
-            if (b.RegularizareImpozitPrAsString != string.Empty || b.RegularizareImpozitAsString != string.Empty)
+            if (Plin(b.RegularizareImpozitPrAsString) || Plin(b.RegularizareImpozitAsString))
                 size += 1;
 
-            if (b.RegularizareImpozitSumaNetaPrAsString != string.Empty || b.RegularizareImpozitSumaNetaAsString != string.Empty)
+            if (Plin(b.RegularizareImpozitSumaNetaPrAsString) || Plin(b.RegularizareImpozitSumaNetaAsString))
                 size += 1;
 
-            if (b.CARPrAsString != string.Empty || b.CARAsString != string.Empty)
+            if (Plin(b.CARPrAsString) || Plin(b.CARAsString))
                 size += 1;
 
-            if (b.RateBanciPrAsString != string.Empty || b.RateBanciAsString != string.Empty)
+            if (Plin(b.RateBanciPrAsString) || Plin(b.RateBanciAsString))
                 size += 1;
 
-            if (b.CardPrAsString != string.Empty || b.CardAsString != string.Empty)
+            if (Plin(b.CardPrAsString) || Plin(b.CardAsString))
                 size += 1;
 
-            if (b.NumerarPrAsString != string.Empty || b.NumerarAsString != string.Empty)
+            if (Plin(b.NumerarPrAsString) || Plin(b.NumerarAsString))
                 size += 1;
 
-            if (b.DobandaPrAsString != string.Empty || b.DobandaAsString != string.Empty)
+            if (Plin(b.DobandaPrAsString) || Plin(b.DobandaAsString))
                 size += 1;
 
-            if (b.VoucherPrAsString != string.Empty || b.VoucherAsString != string.Empty)
+            if (Plin(b.VoucherPrAsString) || Plin(b.VoucherAsString))
                 size += 1;
 
-            if (b.IndemnizatieHranaPrAsString != string.Empty || b.IndemnizatieHranaAsString != string.Empty)
+            if (Plin(b.IndemnizatieHranaPrAsString) || Plin(b.IndemnizatieHranaAsString))
                 size += 1;
 
-            if (b.ZileLibereL19AsString != string.Empty || b.IndemZileLibereL19AsString != string.Empty)
+            if (Plin(b.ZileLibereL19AsString) || Plin(b.IndemZileLibereL19AsString))
                 size += 1;
 
-            if (b.TarifPCOAsString != string.Empty)
+            if (Plin(b.TarifPCOAsString))
                 size += 1;
 
-            if (b.DrepturiCuvenitePCOAsString != string.Empty)
+            if (Plin(b.DrepturiCuvenitePCOAsString))
                 size += 1;
 
-            if (b.NormaDidacticaLunaraAsString != string.Empty)
+            if (Plin(b.NormaDidacticaLunaraAsString))
                 size += 1;
 
 
 
-            if (b.SporArt16L153_2022AsString != string.Empty)
+            if (Plin(b.SporArt16L153_2022AsString))
                 size += 1;
 
-            if (b.IndemnizatieConcursPostVacantAsString != string.Empty)
+            if (Plin(b.IndemnizatieConcursPostVacantAsString))
                 size += 1;
 
-            if (b.ZileAbsenteAsString != string.Empty)
+            if (Plin(b.ZileAbsenteAsString))
                 size += 1; 
 
-            if (b.ZileLucrateAsString != string.Empty)
+            if (Plin(b.ZileLucrateAsString))
                 size += 1;
 
             // The extra line is for the signature attachment column, so a slip with no filled
             // lines still has Size 1.
             return size += 1; // pentru col atasament semnatura
+        }
+
+        /// <summary>
+        /// A slip's text is filled unless it is empty or a zero amount's: the row reads an unused
+        /// amount as zero, and DecimalToString10 writes zero as "0" (declaration 112 writes it so).
+        /// </summary>
+        private static bool Plin(string text)
+        {
+            return text != string.Empty && text != DecimalManager.DecimalToString10(0m, FluturasiRow.CurrentCulture);
         }
 
         /// <summary>

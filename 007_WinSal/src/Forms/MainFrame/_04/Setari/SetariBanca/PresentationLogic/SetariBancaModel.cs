@@ -271,10 +271,9 @@ namespace WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic {
 			List<NomBanciRow> list = banciManager.Search(cmbBICCode.Selected.BIC.Trim(), null, BankId);
 			if (list.Count > 0) {
 				foreach (var item in list) {
-					// Search is called with BankId, and each row is then checked against the
-					// selected item's Id, so a match on the same BIC code fails validation only
-					// when its IdBanca differs from that Id.
-					if(item.CodBanca == cmbBICCode.Selected.BIC &&  item.IdBanca != cmbBICCode.Selected.Id) {
+					// Search is called with BankId, and each row is then checked against it, so a
+					// match on the same BIC code fails validation when it is another bank.
+					if(item.CodBanca == cmbBICCode.Selected.BIC &&  item.IdBanca != BankId) {
 						cmbBICCode.Failed("Codul BIC exista deja in sistem");
 						break;
 					}
