@@ -20,6 +20,7 @@ using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls;
 using WinSal.Controls.FrmPersoaneEditNS;
+using WinSal.Controls.StatePLata;
 using WinSal.Controls.WindowsControls;
 using WinSal.Forms;
 using WinSalUtils;
@@ -165,22 +166,30 @@ namespace WinSal.Tests
             AssertTotal(plata, "Popescu", 7000m, 1750m, 700m, 455m, 4095m, 4095m);
         }
 
-        // Modifică on a line opens the pay-line editor; a garnishment typed on its "Rețineri" tab
-        // recomputes the line, and Salvează reads every tab back and saves it.
+        // Modifică on a line opens the pay-line editor, whose realised-values panel shows the line's
+        // amounts, in total and on its funding source; a garnishment typed on its "Rețineri" tab
+        // recomputes the line, the panel shows the new amount to pay, and Salvează reads every tab
+        // back and saves what the panel shows.
         [Fact]
-        public void ModifyingALineRecomputesAndSavesIt()
+        public void ModifyingALineShowsRecomputesAndSavesItsRealisedValues()
         {
             StatePlataRow plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
             // The main window's reload after the tab's change (FormState.ReloadStatPlata).
             Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
             tab.UpdateControls(true);
-            Garnish("Ionescu");
+            List<decimal[][]> panou = new List<decimal[][]>();
+            Garnish("Ionescu", panou);
 
             Assert.True(answers.Opened.Contains(typeof(FrmPersoaneEditStatPlata)) && answers.Messages.Count == 0, answers.Report());
             StatPlataDetaliiRow line = new StatPlataDetaliiManager().SearchWithNoJoin(plata.IDStatPlata).Single(d => d.IDPersoana == IdPersoana("Ionescu"));
             Assert.Equal(300m, line.Popriri);
             // The garnishment is withheld from the net, which stays as it was.
             AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2667m);
+            decimal[] inainte = { 5000m, 1250m, 500m, 283m, 2967m, 2967m };
+            decimal[] dupa = { 5000m, 1250m, 500m, 283m, 2967m, 2667m };
+            Assert.Equal(new[] { new[] { inainte, inainte }, new[] { dupa, dupa } }, panou);
+            // The post's row is saved again beside the funding source's and the total's.
+            Assert.Equal(3, new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana("Ionescu")).Count);
         }
 
         // The realised values of a person with two posts paid from two funding sources: one row for
@@ -323,16 +332,19 @@ namespace WinSal.Tests
 
         /// <summary>
         /// Modifică on the person's line: a garnishment of 300 typed on the pay-line editor's
-        /// "Rețineri" tab, saved through its Salvează.
+        /// "Rețineri" tab, saved through its Salvează; when asked, what the realised-values panel
+        /// shows before the garnishment and after its recomputation.
         /// </summary>
-        private void Garnish(string nume)
+        private void Garnish(string nume, List<decimal[][]> panou = null)
         {
             DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == nume).Cells[1];
             answers.On<FrmPersoaneEditStatPlata>(form =>
             {
                 UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
+                panou?.Add(Panou(form));
                 DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
+                panou?.Add(Panou(form));
                 DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
                 if (form.Visible)
                 {
@@ -341,6 +353,17 @@ namespace WinSal.Tests
             });
 
             DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
+        }
+
+        // The realised-values panel: the gross, pension, health, tax, net and amount to pay on each
+        // of its tabs, the total and the line's funding sources.
+        private static decimal[][] Panou(FrmPersoaneEditStatPlata form)
+        {
+            UCValoriRealizateContainer panou = DeclarationFixture.Field<UCValoriRealizateContainer>(form, "valoriRealizate");
+            TabControl surse = DeclarationFixture.Field<TabControl>(DeclarationFixture.Field<UCValoriRealizateTotal>(panou, "ucValoriRealizateTotal"), "tabControl1");
+            return surse.TabPages.Cast<TabPage>().Select(sursa => DeclarationFixture.Field<UCContributieSursaFinantare>(sursa.Controls[0], "ucContributieSursaFinantare"))
+                .Select(contributii => new[] { "txtVenitBrut", "txtCAS", "txtCASS", "txtImpozit", "txtSalariuNet", "txtRestDePlata" }
+                    .Select(box => DeclarationFixture.Field<DecimalTextBox>(contributii, box).DecimalValue).ToArray()).ToArray();
         }
 
         // The line's total: its realised gross and the total's contribution row.

@@ -97,8 +97,8 @@ namespace WinSal.Controls
         protected override void OnDeselected(TabControlEventArgs e) 
         {
             // Only SalTabPage carries the inactive and active keys, so other pages keep their icon
-            // unchanged.
-            if(e.TabPage is SalTabPage)
+            // unchanged; the keys name images of the ImageList (Mono's ImageKey reads it).
+            if(e.TabPage is SalTabPage && ImageList != null)
             {
                 ((SalTabPage)e.TabPage).ImageKey = ((SalTabPage)e.TabPage).ImagineInactivaKey;
             }
@@ -108,7 +108,7 @@ namespace WinSal.Controls
 
         protected override void OnSelected(TabControlEventArgs e) 
         { 
-            if(e.TabPage is SalTabPage)
+            if(e.TabPage is SalTabPage && ImageList != null)
             {
                 ((SalTabPage)e.TabPage).ImageKey = ((SalTabPage)e.TabPage).ImagineActivaKey;
             }

@@ -236,6 +236,8 @@ namespace WinSal.Controls
         {
             _cSalary = vRealizContainer.CSalary;
             ucValoriRealizateTotal.UpdateValoriRealizate(vRealizContainer);
+            // The jobs still without a tab; the caller's list stays as it is.
+            List<WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.IncadrareContainer> incadrari = new List<WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.IncadrareContainer>(vRealizContainer.Incadrari);
 
             // The loop walks backwards because RemoveAt(i) shifts later pages down; going forwards
             // would skip the page after each one removed. It stops at 1, so the Total tab at index
@@ -246,16 +248,15 @@ namespace WinSal.Controls
 
                 UCValoriRealizateFunctie ucvR = (UCValoriRealizateFunctie)TabControlValoriRealizate.TabPages[i].Controls[0];
 
-                for (int j = 0; j < vRealizContainer.Incadrari.Count; j++)
+                for (int j = 0; j < incadrari.Count; j++)
                 {
-                    if (vRealizContainer.Incadrari[j].Incadrare.IDStatPlataIncadrare == ucvR.IDStatPlataIncadrare)
+                    if (incadrari[j].Incadrare.IDStatPlataIncadrare == ucvR.IDStatPlataIncadrare)
                     {
-                        ucvR.UpdateValoriRealizate(vRealizContainer.Incadrari[j]);
+                        ucvR.UpdateValoriRealizate(incadrari[j]);
 
-                        // A matched entry is removed from the incoming list, so the loop after
-                        // this one only sees jobs that have no tab. This changes the caller's
-                        // vRealizContainer.Incadrari in place.
-                        vRealizContainer.Incadrari.RemoveAt(j);
+                        // A matched entry is removed from the list, so the loop after this one
+                        // only sees jobs that have no tab.
+                        incadrari.RemoveAt(j);
 
                         found = true;
 
@@ -271,7 +272,7 @@ namespace WinSal.Controls
 
             // Jobs left over either had a control that was earlier dropped from the tabs, which is
             // then re-attached on a new page, or they are new and get a fresh control and tab.
-            foreach (var incadrare in vRealizContainer.Incadrari)
+            foreach (var incadrare in incadrari)
             {
                 bool found = false;
 

@@ -109,7 +109,7 @@ namespace WinSal.Controls
             // Only the first contribution entry is shown; with an empty list the contribution
             // panel keeps whatever it held before.
             if (incadrare.Contributii.Count > 0)
-                ucContributieSursaFinantare.SetContributii(incadrare.Incadrare, incadrare.Contributii[0].Value, true, cSalary);
+                ucContributieSursaFinantare.SetStatPlata(incadrare.Contributii[0].Value, true);
         }//end InitValoriRealizate
 
         public void ShowContibutiiFullRow()
@@ -129,7 +129,7 @@ namespace WinSal.Controls
                 // contribution values follow the current attendance rather than the one they were
                 // read with.
                 incadrare.Contributii[0].Value.Pontaj = ((StatPlataDetaliiRow)incadrare.Incadrare).Pontaj;
-                this.ucContributieSursaFinantare.SetContributii(incadrare.Incadrare, incadrare.Contributii[0].Value, updateChangingValues, cSalary);
+                this.ucContributieSursaFinantare.SetStatPlata(incadrare.Contributii[0].Value, updateChangingValues);
             }
         }//end UpdateValoriRealizate
 

@@ -92,10 +92,10 @@ namespace WinSal.Forms
         /// <summary>
         /// A tab that changed what the person is computed from (a value typed, a medical certificate
         /// saved) asks through its RecalculareValoriEventHandler (the timesheet's RecalculareEvent):
-        /// the tab writes its boxes back, the manager recomputes the person and, when the tab asks
-        /// it, saves it.
+        /// the tab writes its boxes back, the manager recomputes the person (the panels show it again)
+        /// and, when the tab asks it, saves it.
         /// </summary>
-        private void tab_RecalculareValori(object sender, EventArgs e)
+        protected void tab_RecalculareValori(object sender, EventArgs e)
         {
             RecalculareValoriEventArgs args = e as RecalculareValoriEventArgs ?? new RecalculareValoriEventArgs();
             try
@@ -112,6 +112,7 @@ namespace WinSal.Forms
                 if (args.Recalculeaza)
                 {
                     manager.Compute(args);
+                    ArataPanouri();
                 }
                 bool cancel;
                 if (args.SaveAfterRecalculare)
@@ -213,10 +214,15 @@ namespace WinSal.Forms
                 {
                     ReadFormData(personControl);
                 }
+                CitestePanouri();
                 Dictionary<string, string> erori = manager.ValidateFormdata();
                 if (erori != null && erori.Count > 0)
                 {
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Text, string.Join(Environment.NewLine, erori.Values));
+                    return;
+                }
+                if (!PanouriValide())
+                {
                     return;
                 }
 
@@ -246,6 +252,29 @@ namespace WinSal.Forms
             }
         }
 
+        /// <summary>
+        /// A panel of the editor beside its tabs that shows what the manager computes (the pay line's
+        /// realised values): read back before the manager validates and saves, shown again once it
+        /// recomputes, and asked at the save and close checks. The base editor has none.
+        /// </summary>
+        protected virtual void CitestePanouri()
+        {
+        }
+
+        protected virtual void ArataPanouri()
+        {
+        }
+
+        protected virtual bool PanouriValide()
+        {
+            return true;
+        }
+
+        protected virtual bool PanouriModificate()
+        {
+            return false;
+        }
+
         private void btnAnuleaza_Click(object sender, EventArgs e)
         {
             Close();
@@ -256,7 +285,7 @@ namespace WinSal.Forms
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (DialogResult != DialogResult.OK && manager != null && !EsteDoarCitire && manager.ItemWasModified())
+            if (DialogResult != DialogResult.OK && manager != null && !EsteDoarCitire && (manager.ItemWasModified() || PanouriModificate()))
             {
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Text, "Modificările nu au fost salvate. Închideți fereastra?") != DialogResult.Yes)
                 {

@@ -27,6 +27,8 @@ namespace WinSal.Controls.StatePLata
             // 
             this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            // As the container's tabs: Mono measures the tab height on the first page's text, which is empty here.
+            this.tabControl1.ItemSize = new System.Drawing.Size(42, 25);
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
