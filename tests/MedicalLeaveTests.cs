@@ -414,7 +414,7 @@ namespace WinSal.Tests
 
         /// <summary>
         /// The person editor on the person's pay line, as the pay tab's "Modifică" opens it, with
-        /// its "Certificate medicale" tab shown.
+        /// its "Pontaj" tab shown (the medical certificates stand below the timesheet).
         /// </summary>
         private void Editor(Action<UCPersoanaCertificateMedicale> onTab)
         {
@@ -423,12 +423,12 @@ namespace WinSal.Tests
             dialogs.On<FrmPersoaneEditStatPlata>(form =>
             {
                 TabControl tabs = DeclarationFixture.Field<TabControl>(form, "tabControl");
-                TabPage page = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == "Certificate medicale");
+                TabPage page = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == "Pontaj");
                 tabs.SelectedTab = page;
                 shown = true;
                 try
                 {
-                    onTab((UCPersoanaCertificateMedicale)page.Controls[0]);
+                    onTab(DeclarationFixture.Field<UCPersoanaCertificateMedicale>(page.Controls[0], "uCPersoanaCertificateMedicale1"));
                 }
                 finally
                 {

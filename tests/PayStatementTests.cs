@@ -36,7 +36,7 @@ namespace WinSal.Tests
     // saved through their managers, with the rates of ComputeSalaryTests. The "Stat plată" tab stands in a window of its own; its windows are
     // answered by a timer. Each test leaves the school file as the fixture made it.
     [Collection("Declarations")]
-    public sealed class PayStatementTests : IDisposable
+    public sealed partial class PayStatementTests : IDisposable
     {
         private static readonly DateTime Luna = new DateTime(2026, 12, 1);
         private readonly DeclarationFixture fixture;

@@ -25,10 +25,9 @@ namespace WinSal
             AddTab("Date personale", new UCDatePersonale());
             AddTab("Încadrare", new UCPersoanaIncadrare());
             AddTab("Drepturi lunare", new UCPersoanaDrepturiLunare());
-            AddTab("Pontaj", new UCPersoanaPontaj());
+            AddTab("Pontaj", new UCPersoanaPontajContainer());
             AddTab("Rețineri", new UCPersoanaRetineri());
             AddTab("Alte drepturi", new UCPersoanaAlteDrepturi());
-            AddTab("Certificate medicale", new UCPersoanaCertificateMedicale());
             AddTab("Valori realizate", valoriRealizate);
         }
 

@@ -83,14 +83,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         /// <summary>
         /// Builds the fields the running pieces use and no layout piece creates, each named after
-        /// its field, in one scrolling flow panel.
+        /// its field, in one scrolling flow panel below the timesheet group.
         /// </summary>
         private void InitializeLayout()
         {
             this.flowLayout = new FlowLayoutPanel();
             this.flowLayout.Name = "flowLayout";
             this.flowLayout.AutoScroll = true;
-            this.flowLayout.Dock = DockStyle.Fill;
+            this.flowLayout.Dock = DockStyle.Bottom;
             this.txtZileLucrate2 = new DecimalTextBox();
             this.txtZileLucrate2.Name = "txtZileLucrate2";
             this.txtZileCO2 = new DecimalTextBox();
@@ -262,8 +262,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.flowLayout.Controls.Add(this.btnToogle);
             this.flowLayout.Controls.Add(this.TooglePanel);
             LayoutCaptions.Add(this.flowLayout, this);
+            // Below the timesheet group, which keeps its design size: the control scrolls over both.
+            this.AutoScroll = true;
+            this.AutoScrollMinSize = new System.Drawing.Size(this.Width, this.Height + this.flowLayout.Height);
             this.Controls.Add(this.flowLayout);
-            this.flowLayout.BringToFront();
         }
 
         // Its rule is in no file of the program (PontajRow has no such member).

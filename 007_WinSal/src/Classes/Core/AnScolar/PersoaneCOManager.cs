@@ -494,6 +494,9 @@ namespace WinSal.Classes.Core.AnScolar
         {
             int idCategAngajare = incadrare.IDNomCategorieAngajare ?? (int)NomCategorieAngajareEnum.ANGAJAT_CU_NORMA_SCRISA;
             var perioadaCO = PerioadaCOManager.Get(lunaAn, idCategAngajare, incadrare.IdNomFunctieConducere);
+            // The leave periods come by update: with none for the month there is nothing to count.
+            if (perioadaCO == null)
+                return new CONeefectuatEntity("Nu exista perioada CO pentru luna");
             var pontajPerioada = PontajManager.GetPontajPerioada(perioadaCO.DataInceput, lunaAn.AddMonths(1).AddDays(-1), datePersonale.PersoanaGuid, incadrare.TipIncadrare, incadrare.IncadrareGuid);
             return CalculCoNeefectuat(datePersonale, incadrare, lunaAn, perioadaCO, pontajPerioada, pontajLunaCurenta);
         }

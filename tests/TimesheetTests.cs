@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Compute;
+using WinSal.Classes;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using WinSal.Controls;
+using WinSal.Controls.FrmPersoaneEditNS;
+using WinSal.Controls.WindowsControls;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // The pay-line editor's Pontaj tab, on the pay statement tests' month (12/2026, two contractual
+    // employees on its approved staff statement).
+    public sealed partial class PayStatementTests
+    {
+        // Stat plată › Detalii on a generated line: its Pontaj tab shows the full month's worked
+        // days (December 2026: 23); 5 annual-leave days typed in its leave box (open to a
+        // contractual employee, category 5, by the tab's rules) leave 18 worked days and recompute
+        // the line, and Salvează stores the timesheet and the line: the base salary of 6650 over 144
+        // of 184 hours, the leave allowance over the 40 leave hours and the food allowance over 18
+        // of 23 days give a gross of 6924 (7000 for the full month); the other person keeps its
+        // full month.
+        [Fact]
+        public void AnnualLeaveTypedOnThePontajTabIsSavedWithItsAllowance()
+        {
+            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
+            tab.GenerareStatPlata();
+            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
+            Assert.True(plata != null, answers.Report());
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+            tab.UpdateControls(true);
+            DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Popescu").Cells[1];
+            string zile = null;
+            answers.On<FrmPersoaneEditStatPlata>(form =>
+            {
+                try
+                {
+                    UCPersoanaPontajContainer container = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaPontajContainer>().Single();
+                    UCPersoanaPontaj pontaj = (UCPersoanaPontaj)DeclarationFixture.Field<TabControl>(container, "tabPontaj").TabPages[0].Controls[0];
+                    DecimalTextBox lucrate = DeclarationFixture.Field<DecimalTextBox>(pontaj, "XJLUUFpFBWs");
+                    DecimalTextBox concediu = DeclarationFixture.Field<DecimalTextBox>(pontaj, "eewUUHbnV5R");
+                    zile = lucrate.Text + " " + concediu.Enabled;
+                    concediu.Text = "5";
+                    zile += " " + lucrate.Text;
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                }
+                finally
+                {
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                }
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
+
+            Assert.True(zile == "23 True 18", zile + " | " + answers.Report());
+            Assert.Equal("18 5 144 40", Pontaj(plata, "Popescu"));
+            Assert.Equal("23 0 184 0", Pontaj(plata, "Ionescu"));
+            Assert.Equal(new decimal?[] { 5204m, 1446m }, new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana("Popescu"))
+                .Where(v => v.IdNomSursaFinantare.GetValueOrDefault() == 0).SelectMany(v => new[] { v.SalBazaRealizat, v.IndemnizatieConcediuOdihna }));
+            AssertTotal(plata, "Popescu", 6924m, 1731m, 692m, 450m, 4051m, 4051m);
+            AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
+        }
+
+        // The person's timesheet in the file: worked and leave days, worked and leave hours.
+        private string Pontaj(StatePlataRow plata, string nume)
+        {
+            Compute.Pontaj.PontajRow pontaj = new StatePlataIncadrariManager().SearchWithNoJoinAndPontaj(IdPersoana(nume), plata.IDStatPlata, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala).Single().Pontaj;
+            return pontaj.ZileLucrate + " " + pontaj.ZileConcediuDeOdihna + " " + pontaj.OreLucrate + " " + pontaj.OreConcediuDeOdihna;
+        }
+    }
+}
