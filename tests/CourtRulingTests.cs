@@ -220,6 +220,15 @@ namespace WinSal.Tests
             Assert.Equal(0, datorat(null, null).Total);
         }
 
+        // The tab counts the beneficiaries its grid lists ("Persoane: N").
+        [Fact]
+        public void TheTabCountsItsBeneficiaries()
+        {
+            new HJ_PersoanaManager().UpSert(persoana);
+            new HJ_PersoanaManager().UpSert(new HJ_PersoanaRow { PersoanaGUID = Guid.NewGuid(), Marca = "8", Nume = "Popa", Prenume = "Andrei", CNP = "1790202400028", DataAngajare = new DateTime(2012, 9, 1), Activ = true, IDCategorieAngajare = 1 });
+            OnTab(tab => Assert.Equal("Persoane: 2", DeclarationFixture.Field<Label>(tab, "lblNrSalariati").Text));
+        }
+
         public void Dispose()
         {
             dialogs.Dispose();

@@ -436,6 +436,64 @@ namespace WinSal.Tests
             }
         }
 
+        // Încadrare › category "Personal Contractual": the editor reads the chosen function's
+        // non-teaching grid values with no error. The grid's rows, the seniority bonus steps and the
+        // unit type come to a school by update and settings (README), so the test puts them there.
+        // The grid is read at a reference date no file holds, so the function's values stay 0
+        // (and not another function's).
+        [Fact]
+        public void ChoosingPersonalContractualReadsTheFunctionsGrid()
+        {
+            int? tipUnitate = Globals.GetSetariScoala().TipUnitate;
+            DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
+            Date(d =>
+            {
+                d.ExecuteNonQuery("INSERT INTO NomSporVechimeInMunca(NomSporVechimeInMuncaValue, Nomenclatura, Coeficient) VALUES (0, 1, 1)");
+                foreach (var (id, nume, min, max) in new[] { (9031, "Muncitor calificat I", 3360, 3710), (9032, "Ingrijitor", 2900, 3100) })
+                {
+                    d.ExecuteNonQuery($"INSERT INTO NomSalariuGrilaNedidactic(IDNomSalariuGrilaNedidactic, NomFunctie, NomSalariuGrilMin, NomSalariuGrilMax, NomStudii, NomCategorieAngajare, IdNomSporVechimeMunca, DataInceput) VALUES ({id}, '{nume}', {min}, {max}, '1', 5, 1, '2026-01-01')");
+                    d.ExecuteNonQuery($"INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue, IDNomSalariuGrilaNedidactic, NomSalariuGrilMin, NomSalariuGrilMax, DataInceput, Inactiv) VALUES ({id}, {id}, {min}, {max}, '2026-01-01', 0)");
+                }
+            });
+            try
+            {
+                string[] functii = null;
+                decimal[] grila = null;
+                dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+                {
+                    try
+                    {
+                        Control incadrare = Tab(form, 4);
+                        DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 5;
+                        UCDropDownList functie = DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbNomSalariuGrilaNedidactic");
+                        functii = functie.Items.Cast<string>().ToArray();
+                        functie.SelectedValue = 9031;
+                        grila = new[] { "EEJkoGARrt", "ShMkbr1P3p" }.Select(n => DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, n).DecimalValue).ToArray();
+                    }
+                    finally
+                    {
+                        DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+                    }
+                });
+
+                DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
+
+                Assert.True(dialogs.Errors.Count == 0 && grila != null, dialogs.Report());
+                Assert.Equal(new[] { "Ingrijitor", "Muncitor calificat I" }, functii);
+                Assert.Equal(new[] { 0m, 0m }, grila);
+            }
+            finally
+            {
+                DeclarationFixture.SetTipUnitate(tipUnitate);
+                Date(d =>
+                {
+                    d.ExecuteNonQuery("DELETE FROM NomSporVechimeInMunca");
+                    d.ExecuteNonQuery("DELETE FROM NomSalariuGrilaNedidactic WHERE IDNomSalariuGrilaNedidactic IN (9031, 9032)");
+                    d.ExecuteNonQuery("DELETE FROM NomSalariuGrilaNedidacticValues WHERE IDNomSalariuGrilaNedidacticValue IN (9031, 9032)");
+                });
+            }
+        }
+
         // The person editor's own checks before a save.
         [Fact]
         public void TheEditorRefusesABadCnp()

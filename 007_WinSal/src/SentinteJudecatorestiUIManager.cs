@@ -404,6 +404,7 @@ namespace WinSal
             // narrow the result.
             rows = mCL.GetAll(_tbFiltruNume.Text, _tbFiltruCnp.Text, Util.ColoaneOrderSentinte);
             _dgvStatePlata.DataSource = rows;
+            this.NrSalariati = rows.Count;
             // The grid's person ids are what the annex model gets to look up their case files.
             List<int> idDosareDinPersoane = rows.Select(x => x.Id).ToList();
             IncarcaDosareInModelA1(idDosareDinPersoane);

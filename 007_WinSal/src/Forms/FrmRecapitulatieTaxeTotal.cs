@@ -9,6 +9,7 @@ using WinSal.Classes;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.Taxe;
+using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Controls.Utilitare.Taxe;
 
 namespace WinSal.Forms.StatePlata
@@ -42,6 +43,16 @@ namespace WinSal.Forms.StatePlata
         private FrmRecapitulatieTaxeTotal(bool laTrimitere)
         {
             InitializeComponent();
+            // Print: the print chooser gets the panel's row and the panel's rows per funding source.
+            ucRecapitulatie.OnTaxePrint += (sender, e) =>
+            {
+                List<TaxePrintRow> randuri = new List<TaxePrintRow> { (TaxePrintRow)e.Parameter };
+                randuri.AddRange(ucRecapitulatie.GetTaxeBySursaFinantare(taxeSurse));
+                using (RaportRecapitulatieTaxeAlege alege = new RaportRecapitulatieTaxeAlege(randuri, false, false))
+                {
+                    alege.ShowDialog(this);
+                }
+            };
             if (laTrimitere)
             {
                 Text = Text + " - verificare înainte de trimitere";

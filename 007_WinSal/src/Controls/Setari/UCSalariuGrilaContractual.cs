@@ -173,7 +173,12 @@ namespace WinSal.Controls.Setari
         /// Exporta datele online
         /// </summary>
         public void IncarcaNomenclatorOnline()
-        {        
+        {
+            if (WinSal.Communication.WebServiceClient.DownloadSalariuGrilaNedidactic(true))
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Messages.EDSD_3143, Messages.EDSD_3153);
+                LoadFormData();
+            }
         }
 
         public void IncarcaNomenclatorOffline(FileStream fs)

@@ -124,11 +124,11 @@ namespace WinSal.Classes.Core.Nomenclatures
                 // day and DataSfarsit on or after it. A row with a null DataSfarsit never matches,
                 // so open-ended periods are excluded.
                 string date = "CONVERT(datetime, '" + lunaAn.Value.Month + "-01-" + lunaAn.Value.Year + " 00:00:00.000', 101)";
-                wheres.Add(" [" + JOIN_ALIAS_MASTER + "]" + "." + m_schema.DataInceput.ColumnName
-                    + " <= " + date + " AND [" + JOIN_ALIAS_MASTER + "]" + "." + m_schema.DataInceput.ColumnName + " IS NOT NULL");
+                wheres.Add(" " + DataAccessReader<NomSalariuGrilaConducereRow>.PARENT_TABLE_ALIAS + "." + m_schema.DataInceput.ColumnName
+                    + " <= " + date + " AND " + DataAccessReader<NomSalariuGrilaConducereRow>.PARENT_TABLE_ALIAS + "." + m_schema.DataInceput.ColumnName + " IS NOT NULL");
 
-                wheres.Add(" [" + JOIN_ALIAS_MASTER + "]" + "." + m_schema.DataSfarsit.ColumnName + " >= "
-                    + date + " AND " + " [" + JOIN_ALIAS_MASTER + "]" + "." + m_schema.DataSfarsit.ColumnName + " IS NOT NULL");
+                wheres.Add(" " + DataAccessReader<NomSalariuGrilaConducereRow>.PARENT_TABLE_ALIAS + "." + m_schema.DataSfarsit.ColumnName + " >= "
+                    + date + " AND " + DataAccessReader<NomSalariuGrilaConducereRow>.PARENT_TABLE_ALIAS + "." + m_schema.DataSfarsit.ColumnName + " IS NOT NULL");
             }
             if (inactiv.HasValue)
             {

@@ -72,7 +72,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> searchCriteria = new List<string>();
             if (iDNomSalariuGrilaNedidactic != null)
             {
-                searchCriteria.Add("tbl." + table.IDNomSalariuGrilaNedidactic.ColumnName + "=" + iDNomSalariuGrilaNedidactic.Value);
+                searchCriteria.Add("tbl0." + table.IDNomSalariuGrilaNedidactic.ColumnName + "=" + iDNomSalariuGrilaNedidactic.Value);
             }
             if (!string.IsNullOrEmpty(functie))
             {
@@ -96,11 +96,11 @@ namespace WinSal.Classes.Core.Nomenclatures
             {
                 // The decimal is truncated to int before the exact match, so 1500.75 is searched
                 // as 1500.
-                searchCriteria.Add("tbl." + table.NomSalariuGrilMin.ColumnName + "=" + (int)nomSalariuGrilMin.Value);
+                searchCriteria.Add("tbl0." + table.NomSalariuGrilMin.ColumnName + "=" + (int)nomSalariuGrilMin.Value);
             }
             if (nomSalariuGrilMax != null)
             {
-                searchCriteria.Add("tbl." + table.NomSalariuGrilMax.ColumnName + "=" + (int)nomSalariuGrilMax.Value);
+                searchCriteria.Add("tbl0." + table.NomSalariuGrilMax.ColumnName + "=" + (int)nomSalariuGrilMax.Value);
             }
             if(valabilInluna != null)
             {
@@ -108,14 +108,12 @@ namespace WinSal.Classes.Core.Nomenclatures
                 // 2024 becomes '3/01/2024'; the row is valid when that day falls between its start
                 // and end dates, both set.
                 string valabilInlunaCondition = " CONVERT(DATETIME, '" + valabilInluna.Value.Month + "/01/" + valabilInluna.Value.Year + "', 101) ";
-                searchCriteria.Add(valabilInlunaCondition + ">= tbl." + table.DataInceput.ColumnName + " AND tbl." + table.DataInceput.ColumnName + " IS NOT NULL");
-                searchCriteria.Add(valabilInlunaCondition + "<= tbl." + table.DataSfarsit.ColumnName + " AND tbl." + table.DataSfarsit.ColumnName + " IS NOT NULL");
+                searchCriteria.Add(valabilInlunaCondition + ">= tbl0." + table.DataInceput.ColumnName + " AND tbl0." + table.DataInceput.ColumnName + " IS NOT NULL");
+                searchCriteria.Add(valabilInlunaCondition + "<= tbl0." + table.DataSfarsit.ColumnName + " AND tbl0." + table.DataSfarsit.ColumnName + " IS NOT NULL");
             }
             if (inactiv != null)
             {
-                // The OR is not wrapped in parentheses here, so how it combines with the other
-                // criteria depends on how the reader joins them.
-                searchCriteria.Add("tbl." + table.Inactiv.ColumnName + " IS NULL OR tbl." + table.Inactiv.ColumnName + "=" + (inactiv.Value == true ? "1":"0") + "");
+                searchCriteria.Add("(tbl0." + table.Inactiv.ColumnName + " IS NULL OR tbl0." + table.Inactiv.ColumnName + "=" + (inactiv.Value == true ? "1":"0") + ")");
             }
             if (dataInceput != null)
             {
