@@ -238,7 +238,7 @@ namespace WinSal.Tests
             Thread.CurrentThread.CurrentUICulture = uiCulture;
         }
 
-        private static ParametriCalculRow Parametri(int an)
+        internal static ParametriCalculRow Parametri(int an)
         {
             return new ParametriCalculRow
             {
@@ -277,7 +277,7 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Ana";
                 DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = cnp;
                 DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
-                Control incadrare = tabs.OfType<UCPersoanaIncadrare>().Single();
+                Control incadrare = DeclarationFixture.Field<Control>(tabs.OfType<UCPersoanaIncadrareContainer>().Single(), "ucIncadrari1");
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = CategorieAngajare.Didactic;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 3;

@@ -216,7 +216,7 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Andrei";
                 DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
                 DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
-                Control incadrare = Tab(form, 4);
+                Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 14;
@@ -301,7 +301,7 @@ namespace WinSal.Tests
                     DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Andrei";
                     DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
                     DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
-                    Control incadrare = Tab(form, 4);
+                    Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
                     DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
                     DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
                     DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 14;
@@ -463,7 +463,7 @@ namespace WinSal.Tests
                 {
                     try
                     {
-                        Control incadrare = Tab(form, 4);
+                        Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
                         DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 5;
                         UCDropDownList functie = DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbNomSalariuGrilaNedidactic");
                         functii = functie.Items.Cast<string>().ToArray();

@@ -21,7 +21,7 @@ namespace WinSal.Forms
             AddTab("Date personale", new UCDatePersonale());
             AddTab("Adresă", new UCAdresa());
             AddTab("Contracte", new UCContracte());
-            AddTab("Încadrare", new UCPersoanaIncadrare());
+            AddTab("Încadrare", new UCPersoanaIncadrareContainer());
             AddTab("Drepturi lunare", new UCPersoanaDrepturiLunare());
         }
     }

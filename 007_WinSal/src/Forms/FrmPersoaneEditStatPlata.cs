@@ -23,7 +23,7 @@ namespace WinSal
         {
             Text = "Stat de plată - persoană";
             AddTab("Date personale", new UCDatePersonale());
-            AddTab("Încadrare", new UCPersoanaIncadrare());
+            AddTab("Încadrare", new UCPersoanaIncadrareContainer());
             AddTab("Drepturi lunare", new UCPersoanaDrepturiLunare());
             AddTab("Pontaj", new UCPersoanaPontajContainer());
             AddTab("Rețineri", new UCPersoanaRetineri());

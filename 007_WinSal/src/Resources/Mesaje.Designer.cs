@@ -537,6 +537,18 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_0254_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0254_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0255_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0255_HEADER", resourceCulture);
+            }
+        }
+
         internal static string EDSD_0256 {
             get {
                 return ResourceManager.GetString("EDSD_0256", resourceCulture);

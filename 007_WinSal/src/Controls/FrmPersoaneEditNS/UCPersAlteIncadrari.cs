@@ -63,11 +63,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		}
         private void UCPersAlteIncadrari_Load(object sender, EventArgs e)
         {
-            if (File.Exists(Path.Combine(BusinessLayerEnvironment.GetAppLocation(), "Edupay.chm")))
+            if (File.Exists(Path.Combine(Globals.GetApplicationPath(), "Edupay.chm")))
             {
 
-                hpPersonHelp.HelpNamespace = Path.Combine(BusinessLayerEnvironment.GetAppLocation(), "Edupay.chm");
-                Util.SetHelp(hpPersonHelp, this, BusinessLayerEnvironment.GetSectionHelpTitle(SectionHelpType.frmPersAlteIncadrari));
+                hpPersonHelp.HelpNamespace = Path.Combine(Globals.GetApplicationPath(), "Edupay.chm");
+                Util.SetHelp(hpPersonHelp, this, "frmPersAlteIncadrari");
             }
         }
 		private void dgIncadrari_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -111,8 +111,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 				if (currID != null)
 				{
-					if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resources.EDSD_0251,
-						                          Resources.EDSD_0251_HEADER) == DialogResult.No)
+					if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resources.Mesaje.EDSD_0251_HEADER,
+						                          Resources.Mesaje.EDSD_0251) == DialogResult.No)
 					{
 						return;
 					}
@@ -127,7 +127,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			catch (Exception ex)
 			{
 				Util.LogMessage(ex);
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0254_HEADER, ex);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.Mesaje.EDSD_0254_HEADER, ex);
 			}
 		}
 
@@ -152,13 +152,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			}
 			catch (EduSalException salEx)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0255_HEADER, salEx);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.Mesaje.EDSD_0255_HEADER, salEx);
 			}
 			catch (Exception ex2)
 			{
                 
                 Util.LogMessage(ex2);
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0255_HEADER, new Exception(WinSal.Properties.Resources.EDSD_0255, ex2));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.Mesaje.EDSD_0255_HEADER, new Exception(WinSal.Properties.Resources.EDSD_0255, ex2));
 			}
 		}
 
@@ -202,9 +202,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			                        		Visible = true
 			                        	});
 
-            // The extra salary column appears only from edition Baza17 on.
-            if (BusinessLayerEnvironment.GetCurrentEdu() >= Edu.Baza17)
-            {
+            // The column of the rows' L153 salary (SetFormData adds it to every row): this version is past the
+            // editions (Baza7 to Baza17) of the other version's checks, which it has no number for.
                 dgIncadrari.Columns.Add(new DataGridViewTextBoxColumn()
                 {
                     DataPropertyName = "Salariu la 150",
@@ -213,7 +212,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     Width = 120,
                     Visible = true
                 });
-            }
 
 			dgIncadrari.Columns.Add(new DataGridViewTextBoxColumn()
 			                        	{
@@ -263,11 +261,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 		public void LoadHelp()
 		{
-			if (File.Exists(Path.Combine(BusinessLayerEnvironment.GetAppLocation(), "Edupay.chm")))
+			if (File.Exists(Path.Combine(Globals.GetApplicationPath(), "Edupay.chm")))
 			{
-				hpPersonHelp.HelpNamespace = Path.Combine(BusinessLayerEnvironment.GetAppLocation(), "Edupay.chm");
-				Util.SetHelp(hpPersonHelp, this, BusinessLayerEnvironment.GetSectionHelpTitle(SectionHelpType.frmPersAlteIncadrari));
-				Util.SetHelp(hpPersonHelp, dgIncadrari, BusinessLayerEnvironment.GetSectionHelpTitle(SectionHelpType.frmPersAlteIncadrari));
+				hpPersonHelp.HelpNamespace = Path.Combine(Globals.GetApplicationPath(), "Edupay.chm");
+				Util.SetHelp(hpPersonHelp, this, "frmPersAlteIncadrari");
+				Util.SetHelp(hpPersonHelp, dgIncadrari, "frmPersAlteIncadrari");
 			}
 		}
 
@@ -294,50 +292,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 			foreach (Compute.StatPlataDetaliiRow statPlataDetaliiRow in editData.Incadrari)
 			{
-				// Stays 0 if no branch below assigns a grid salary.
-				int? salariu = 0;
-
-				if (statPlataDetaliiRow.IDNomCategorieAngajare == (int) Categorieangajare.Personal_Didactic)
-				{
-                    if (BusinessLayerEnvironment.GetCurrentEdu() < Edu.Baza16)
-                        salariu = statPlataDetaliiRow.SalariuGrilaInt;
-                    else
-					    salariu = statPlataDetaliiRow.SalariuGrilaOUG20Int;
-
-                    if ((int)BusinessLayerEnvironment.GetCurrentEdu() >= (int)Edu.Baza15)
-                    {
-                        decimal? SalariuGrila15Nullable = statPlataDetaliiRow.SalariuGrilaOUG57;
-                        // For teaching staff from Baza15 on, this overrides the grid salary chosen
-                        // just above, so the Baza16 branch only takes effect for editions between
-                        // Baza16 and Baza15 if that range exists; the later check always wins.
-                        salariu = Convert.ToInt32(SalariuGrila15Nullable.Value);
-                    }
-				}
-				else
-				{
-                    // For other staff the thresholds are tested in ascending order, so the first
-                    // edition bound the current edition is below picks the salary source: below
-                    // Baza7 the base grid, below Baza8 the OUG20 grid, below Baza15 the L250 grid,
-                    // otherwise OUG57.
-                    if (BusinessLayerEnvironment.GetCurrentEdu() < Edu.Baza7)
-						salariu = statPlataDetaliiRow.SalariuGrilaInt;
-                    else if (BusinessLayerEnvironment.GetCurrentEdu() < Edu.Baza8)
-					    salariu = statPlataDetaliiRow.SalariuGrilaOUG20Int;
-                    else if (BusinessLayerEnvironment.GetCurrentEdu() < Edu.Baza15)
-                        salariu = statPlataDetaliiRow.SalariuGrilaL250Int;
-                    else {
-                        decimal? SalariuGrila11Nullable = statPlataDetaliiRow.SalariuGrilaOUG57;
-                       salariu = Convert.ToInt32(SalariuGrila11Nullable.Value);
-                   }
-                }
+				// Past the editions of the other version's checks (see BindData), every category shows its OUG57 grid salary.
+				int? salariu = Convert.ToInt32(statPlataDetaliiRow.SalariuGrilaOUG57.Value);
 
 				// Values are positional and must follow the column order built in BindData; the
 				// first value is the hidden ID that GetCurrentStatPlataIncadrareID reads back by
 				// column name.
 				dgIncadrari.Rows.Add(statPlataDetaliiRow.IDStatPlataIncadrare,
-				                     BusinessLayerEnvironment.GetNomSursaFinantare().FirstOrDefault<Compute.INomRow>(
+				                     Globals.GetSurseFinantare().FirstOrDefault<Compute.INomRow>(
 					                     nom => ((Compute.Managers.IListItemRow<int>) nom).Value == statPlataDetaliiRow.IdNomSursaFinantare),
-				                     BusinessLayerEnvironment.GetNomCategorieInvatamant().FirstOrDefault<Compute.INomRow>(
+				                     Globals.GetCategoriiInvatamant().FirstOrDefault<Compute.INomRow>(
 					                     nom => ((Compute.Managers.IListItemRow<int>) nom).Value == statPlataDetaliiRow.IdNomCategorieInvatamant),
 				                     statPlataDetaliiRow.NomCategorieAngajareValue,
 				                     statPlataDetaliiRow.Functie,

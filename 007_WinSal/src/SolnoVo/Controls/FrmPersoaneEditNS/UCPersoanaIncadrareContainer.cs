@@ -21,6 +21,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private System.ComponentModel.IContainer components = null;
         private UCPersoanaIncadrare ucIncadrari1;
         private UCPersAlteIncadrari ucPersAlteIncadrari1;
+        private WinSal.Classes.Core.UI.PersonEditManager editManager;
 
         public UCPersoanaIncadrareContainer()
         {
@@ -44,6 +45,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 RecalculareValoriEventHandler(sender, e);
             }
+            // A post added, changed or deleted: the list shows the person's posts as the form now holds them.
+            if (sender == this.ucPersAlteIncadrari1 && this.editManager != null)
+            {
+                this.ucPersAlteIncadrari1.SetFormData(this.editManager);
+            }
         }
 
         /// <summary>
@@ -58,12 +64,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public void SetControlState(FrmPersoanaState frmPersoaneState)
         {
-            this.ucIncadrari1.SetControlState(frmPersoaneState);
+            this.ucIncadrari1.SetControlState(frmPersoaneState, false);
             this.ucPersAlteIncadrari1.SetControlState(frmPersoaneState);
         }
 
         public void SetFormData(WinSal.Classes.Core.UI.PersonEditManager spdRow)
         {
+            this.editManager = spdRow;
             this.ucIncadrari1.SetFormData(spdRow);
             this.ucPersAlteIncadrari1.SetFormData(spdRow);
         }
@@ -133,13 +140,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             // ucPersAlteIncadrari1
             // 
-            this.ucPersAlteIncadrari1.AutoSize = true;
+            // Its own design height: auto-sized under Mono, the list got a third of it and hid Şterge.
+            this.ucPersAlteIncadrari1.AutoSize = false;
             this.ucPersAlteIncadrari1.CurrentErrorProvider = null;
             this.ucPersAlteIncadrari1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ucPersAlteIncadrari1.Location = new System.Drawing.Point(0, 485);
             this.ucPersAlteIncadrari1.Margin = new System.Windows.Forms.Padding(6);
             this.ucPersAlteIncadrari1.Name = "ucPersAlteIncadrari1";
-            this.ucPersAlteIncadrari1.Size = new System.Drawing.Size(1000, 160);
+            this.ucPersAlteIncadrari1.Size = new System.Drawing.Size(1000, 243);
             this.ucPersAlteIncadrari1.TabIndex = 3;
             // 
             // UCPersoanaIncadrareContainer

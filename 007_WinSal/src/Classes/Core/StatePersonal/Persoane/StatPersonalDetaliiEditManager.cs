@@ -86,7 +86,10 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
         #region Constructor
         public StatPersonalDetaliiEditManager(int statPersonalId, DateTime lunaAn, System.Globalization.CultureInfo cInfo)
             : base(statPersonalId, lunaAn, cInfo)
-        { }
+        {
+            // the other posts LoadStatPlataIncadrari adds
+            this._incadrari = new List<Compute.StatPlataDetaliiRow>();
+        }
 
         public StatPersonalDetaliiEditManager(int statPersonalId, Compute.PersoaneRow persoana, List<Compute.StatPlataDetaliiRow> incadrari, DateTime lunaAn, System.Globalization.CultureInfo cInfo)
             : base(statPersonalId, lunaAn, cInfo)

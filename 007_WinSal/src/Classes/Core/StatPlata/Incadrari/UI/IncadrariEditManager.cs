@@ -175,8 +175,9 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
         protected virtual void InitNewItem()
         {
             // Runs only when Init receives an id of 0 or less. The row has no primary key yet,
-            // which is why Save takes the Insert branch.
-            detRow = new StatPlataDetaliiRow();           
+            // which is why Save takes the Insert branch. It starts with a new person's post values,
+            // which the employment tab reads, not with a bare row's nulls.
+            detRow = new PersoaneRow().ToStatDePlataDetalii();
             detRow.IDStatPlata = IDStatPlata;
             // The person id and guid are copied from the master, so the new assignment is attached
             // to the person already being edited.
