@@ -448,7 +448,7 @@ namespace WinSal.Tests
             DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
             Date(d =>
             {
-                d.ExecuteNonQuery("INSERT INTO NomSporVechimeInMunca(NomSporVechimeInMuncaValue, Nomenclatura, Coeficient) VALUES (0, 1, 1)");
+                d.ExecuteNonQuery("INSERT INTO NomSporVechimeInMunca(IDNomSporVechimeInMunca, NomSporVechimeInMuncaValue, Nomenclatura, Coeficient) VALUES (1, 0, 1, 1)");
                 foreach (var (id, nume, min, max) in new[] { (9031, "Muncitor calificat I", 3360, 3710), (9032, "Ingrijitor", 2900, 3100) })
                 {
                     d.ExecuteNonQuery($"INSERT INTO NomSalariuGrilaNedidactic(IDNomSalariuGrilaNedidactic, NomFunctie, NomSalariuGrilMin, NomSalariuGrilMax, NomStudii, NomCategorieAngajare, IdNomSporVechimeMunca, DataInceput) VALUES ({id}, '{nume}', {min}, {max}, '1', 5, 1, '2026-01-01')");
