@@ -1,77 +1,26 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
-using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
-using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls;
 using WinSal.Controls.FrmPersoaneEditNS;
 using WinSal.Controls.WindowsControls;
 using WinSal.Forms.FrmPersoaneEditNS;
-using WinSalUtils;
 using Xunit;
 
 namespace WinSal.Tests
 {
-    // A person's other posts (issue 45) on the pay statement in work of 12/2026, made as
-    // PayStatementTests makes it: the pay-line editor's Încadrare tab lists the posts, Adaugă and
-    // Modifică open the post editor, Şterge removes a post, and the pay-line editor's Salvează keeps the
-    // recomputed line.
-    [Collection("Declarations")]
-    public sealed class OtherPostsTests : IDisposable
+    // A person's other posts, on the pay statement tests' month (12/2026): the pay-line editor's
+    // Încadrare tab lists the posts, Adaugă and Modifică open the post editor, Şterge removes a post,
+    // and the pay-line editor's Salvează keeps the recomputed line.
+    public sealed partial class PayStatementTests
     {
-        private static readonly DateTime Luna = new DateTime(2026, 12, 1);
-        private readonly DeclarationFixture fixture;
-        private readonly DefaultAnswers answers = new DefaultAnswers();
-        private readonly Form host = new Form();
-        private readonly UCStatPlata tab = new UCStatPlata();
-        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-        private readonly int? tipUnitate;
-        private readonly StatePersonalRow month;
-        private readonly StatePlataRow plata;
-
-        public OtherPostsTests(DeclarationFixture fixture)
-        {
-            this.fixture = fixture;
-            SelneRia.Cache.RunningCultureName = new CultureInfo("ro-RO");
-            Thread.CurrentThread.CurrentCulture = SelneRia.Cache.RunningCulture;
-            tipUnitate = Globals.GetSetariScoala().TipUnitate;
-            try
-            {
-                new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { PayStatementTests.Parametri(2026) }, 1);
-                DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
-                new StatePersonalInitManager().Init(Luna.Month, Luna.Year);
-                month = new StatePersonalManager().Search(Luna.Month, Luna.Year)[0];
-                PersoaneRow persoana = DeclarationFixture.Contractual(month.IdStatPersonal, new DateTime(2026, 1, 1), "Popescu", "1800101123450", 6650m);
-                persoana.CodAngajat = "23450";
-                persoana.IdNomTipContractMunca = 2;
-                new PersoaneDataMapper().Add(persoana, false);
-                new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.Aprobat);
-                Globals.SetStatPersonal(new StatePersonalManager().Select(month.IdStatPersonal));
-                Globals.SetParametriCalcul(new ParametriCalculManager().Select(Luna.Month, Luna.Year));
-                plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
-                Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
-                host.Controls.Add(tab);
-                host.Show();
-                tab.DataBind();
-                tab.UpdateControls(true);
-            }
-            catch
-            {
-                Dispose();
-                throw;
-            }
-        }
-
         // The contractual person's pay line › Încadrare lists no other post; Adaugă with nothing typed
         // is refused with the program's message (no grid salary), a teaching post on funding source 2
         // is saved and listed, and Salvează keeps the line recomputed with it; Modifică gives the post
@@ -79,7 +28,10 @@ namespace WinSal.Tests
         [Fact]
         public void AnOtherPostIsAddedChangedAndDeletedFromThePayLinesIncadrareTab()
         {
-            decimal brut = Brut(0);
+            StatePlataRow plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+            tab.UpdateControls(true);
+            decimal brut = Brut(plata, 0);
             int? id = null;
 
             EditLine(posts =>
@@ -105,8 +57,8 @@ namespace WinSal.Tests
             StatPlataDetaliiRow row = new StatePlataIncadrariManager().Select(id.Value);
             Assert.Equal(new object[] { (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata, 2, 1m, 5000m },
                 new object[] { row.TipIncadrare, row.IdNomSursaFinantare, row.NormaDeBaza, row.SalariuGrilaOUG57 });
-            Assert.Equal(5000m, Brut(2));
-            Assert.Equal(brut + 5000m, Brut(0));
+            Assert.Equal(5000m, Brut(plata, 2));
+            Assert.Equal(brut + 5000m, Brut(plata, 0));
 
             EditLine(posts =>
             {
@@ -120,9 +72,9 @@ namespace WinSal.Tests
             });
             row = new StatePlataIncadrariManager().Select(id.Value);
             Assert.Equal(new object[] { 3, 6000m }, new object[] { row.IdNomSursaFinantare, row.SalariuGrilaOUG57 });
-            Assert.Equal(new[] { 0, 1, 3 }, Surse());
-            Assert.Equal(6000m, Brut(3));
-            Assert.Equal(brut + 6000m, Brut(0));
+            Assert.Equal(new[] { 0, 1, 3 }, Surse(plata));
+            Assert.Equal(6000m, Brut(plata, 3));
+            Assert.Equal(brut + 6000m, Brut(plata, 0));
 
             EditLine(posts =>
             {
@@ -130,9 +82,9 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<SalButton>(posts, "cmdDelIncadrari").PerformClick();
                 Assert.Equal(0, Grid(posts).Rows.Count);
             });
-            Assert.Empty(new StatePlataIncadrariManager().SearchWithNoJoin(IdPersoana(), plata.IDStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata));
-            Assert.Equal(brut, Brut(0));
-            Assert.Equal(new[] { 0, 1 }, Surse());
+            Assert.Empty(new StatePlataIncadrariManager().SearchWithNoJoin(IdPersoana("Popescu"), plata.IDStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata));
+            Assert.Equal(brut, Brut(plata, 0));
+            Assert.Equal(new[] { 0, 1 }, Surse(plata));
             // The refusal, Renunţă's question on the refused post and Şterge's question.
             Assert.Collection(answers.Messages, m => Assert.Contains("[EDSD_0188]", m), m => Assert.Contains("nu au fost salvate", m), m => Assert.Contains("[EDSD_0251]", m));
         }
@@ -160,7 +112,7 @@ namespace WinSal.Tests
                 }
             });
             DataGridView lines = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
-            lines.CurrentCell = lines.Rows[0].Cells[1];
+            lines.CurrentCell = lines.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Popescu").Cells[1];
             DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
             Assert.True(error == null && answers.Errors.Count == 0, error + answers.Report());
         }
@@ -182,9 +134,9 @@ namespace WinSal.Tests
         }
 
         // The funding sources of the person's realised values (0: the total).
-        private int[] Surse()
+        private int[] Surse(StatePlataRow plata)
         {
-            return new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana())
+            return new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana("Popescu"))
                 .Where(v => v.IDStatPlataIncadrare == 0).Select(v => v.IdNomSursaFinantare.GetValueOrDefault()).OrderBy(v => v).ToArray();
         }
 
@@ -194,31 +146,11 @@ namespace WinSal.Tests
         }
 
         // The person's realised gross on a funding source (0: the total).
-        private decimal Brut(int sursa)
+        private decimal Brut(StatePlataRow plata, int sursa)
         {
-            return new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana())
+            return new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana("Popescu"))
                 .Single(v => v.IdNomSursaFinantare.GetValueOrDefault() == sursa && v.IDStatPlataIncadrare == 0)
                 .VenitBrut.GetValueOrDefault();
-        }
-
-        private int IdPersoana()
-        {
-            return new PersoaneManager().SearchPersoaneActive(month.IdStatPersonal).Single().IDPersoana;
-        }
-
-        public void Dispose()
-        {
-            foreach (StatePersonalRow row in new StatePersonalManager().Search(Luna.Month, Luna.Year))
-            {
-                StatePlataRow working = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, null);
-                new StatDeleteManager().Delete(row.IdStatPersonal, working != null ? working.IDStatPlata : 0, 0);
-            }
-            DeclarationFixture.SetTipUnitate(tipUnitate);
-            host.Dispose();
-            answers.Dispose();
-            fixture.SelectWorkingMonth();
-            SelneRia.Cache.RunningCultureName = null;
-            Thread.CurrentThread.CurrentCulture = culture;
         }
     }
 }

@@ -47,6 +47,8 @@ namespace WinSal.Tests
         private readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
         private readonly int? tipUnitate;
         private readonly StatePersonalRow month;
+        // The December parameters of the years the tests write, as they stood before (Dispose puts them back).
+        private readonly List<ParametriCalculRow> parametriInainte = new[] { 2017, 2018, 2019, 2026 }.Select(an => new ParametriCalculManager().Select(12, an)).ToList();
 
         public PayStatementTests(DeclarationFixture fixture)
         {
@@ -230,6 +232,12 @@ namespace WinSal.Tests
                 new StatDeleteManager().Delete(row.IdStatPersonal, plata != null ? plata.IDStatPlata : 0, 0);
             }
             DeclarationFixture.SetTipUnitate(tipUnitate);
+            var dataAccess = new DataAccess(new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true));
+            foreach (ParametriCalculRow inainte in parametriInainte.Where(p => p.IdParametru == 0))
+            {
+                dataAccess.Delete(new ParametriCalculSchema().TableName, "IdParametru", new ParametriCalculManager().Select(12, inainte.An).IdParametru);
+            }
+            new ParametriCalculManager().UpsertByLunaAn(parametriInainte.Where(p => p.IdParametru > 0).ToList(), 1);
             host.Dispose();
             answers.Dispose();
             fixture.SelectWorkingMonth();
@@ -238,7 +246,7 @@ namespace WinSal.Tests
             Thread.CurrentThread.CurrentUICulture = uiCulture;
         }
 
-        internal static ParametriCalculRow Parametri(int an)
+        private static ParametriCalculRow Parametri(int an)
         {
             return new ParametriCalculRow
             {
