@@ -178,7 +178,12 @@ namespace WinSal.Tests
             Assert.Equal(neturi, randuri.Select(r => decimal.Parse((string)r["SalariuNetAsString"], FluturasiRow.CurrentCulture)));
             Assert.Same(fluturasi[2].Data, vazut);
             List<float[]> imagini = Imagini(pdfScris);
-            Assert.True(imagini.Count == 2 && imagini.All(i => i[1] >= 0 && i[1] + i[3] <= 842), string.Join(" | ", imagini.Select(i => string.Join(" ", i))));
+            // Each slip lies in its column, (595 - 45) / 2 = 275 pt from 15 and from 305, as tall as
+            // the chooser counts it ((lines + 10) * 22 at the scale 0.45), the two side by side.
+            Assert.True(imagini.Count == 2 && imagini.All(i => i[1] >= 0 && i[1] + i[3] <= 842)
+                && new[] { 15f, 305f }.SequenceEqual(imagini.Select(i => i[0])) && imagini.All(i => i[2] <= 275)
+                && imagini.Zip(fluturasi.Skip(1), (i, f) => Math.Abs(i[3] - (f.Size + 10) * 22 * 0.45f) < 1).All(b => b),
+                string.Join(" | ", imagini.Select(i => string.Join(" ", i))));
         }
 
         // Job 38's second Genereaza in the chooser writes the PDF again (the first one's file is

@@ -52,16 +52,22 @@ namespace WinSal.Forms.Reports
 		}
 
 		/// <summary>
-		/// The slip shown in the viewer as an image, from leftPosition pixels in.
+		/// The slip shown in the viewer as an image: its own area, from leftPosition pixels in, as
+		/// wide as a column of the payslips' page (275 pt at their scale 0.45) and as tall as its
+		/// size lines and 10 more for its head and foot, 22 pixels a line; what the viewer does not
+		/// cover stays white.
 		/// </summary>
 		public static Image FluturasToImage(ReportViewer viewer, int size, int leftPosition)
 		{
+			Bitmap fluturas = new Bitmap(611, (size + 10) * 22);
 			using (Bitmap tot = new Bitmap(viewer.Width, viewer.Height))
+			using (Graphics grafic = Graphics.FromImage(fluturas))
 			{
 				viewer.DrawToBitmap(tot, new Rectangle(0, 0, viewer.Width, viewer.Height));
-				Rectangle zona = new Rectangle(leftPosition, 0, viewer.Width - leftPosition, viewer.Height);
-				return tot.Clone(zona, tot.PixelFormat);
+				grafic.Clear(Color.White);
+				grafic.DrawImage(tot, -leftPosition, 0);
 			}
+			return fluturas;
 		}
 	}
 }
