@@ -24,7 +24,7 @@ namespace WinSal.Tests
         // The contractual person's pay line › Încadrare lists no other post; Adaugă with nothing typed
         // is refused with the program's message (no grid salary), a teaching post on funding source 2
         // is saved and listed, and Salvează keeps the line recomputed with it; Modifică gives the post
-        // source 3 and another grid salary, Şterge removes it, and the person's realised values follow.
+        // another grid salary alone, then source 3, Şterge removes it, and the person's realised values follow.
         [Fact]
         public void AnOtherPostIsAddedChangedAndDeletedFromThePayLinesIncadrareTab()
         {
@@ -63,12 +63,16 @@ namespace WinSal.Tests
             EditLine(posts =>
             {
                 Grid(posts).Rows[0].Selected = true;
-                EditPost(posts, "cmdEditIncadrari", post =>
-                {
-                    DeclarationFixture.Field<UCDropDownList>(post, "cmbSursaFinantare").SetINomValue(3);
-                    DeclarationFixture.Field<DecimalTextBox>(post, "dcmSalariuGrilaOUG57").Text = "6000";
-                });
+                EditPost(posts, "cmdEditIncadrari", post => DeclarationFixture.Field<DecimalTextBox>(post, "dcmSalariuGrilaOUG57").Text = "6000");
                 Assert.Equal("6000", Grid(posts).Rows[0].Cells["Salariu"].Value.ToString());
+            });
+            Assert.Equal(6000m, new StatePlataIncadrariManager().Select(id.Value).SalariuGrilaOUG57);
+            Assert.Equal(brut + 6000m, Brut(plata, 0));
+
+            EditLine(posts =>
+            {
+                Grid(posts).Rows[0].Selected = true;
+                EditPost(posts, "cmdEditIncadrari", post => DeclarationFixture.Field<UCDropDownList>(post, "cmbSursaFinantare").SetINomValue(3));
             });
             row = new StatePlataIncadrariManager().Select(id.Value);
             Assert.Equal(new object[] { 3, 6000m }, new object[] { row.IdNomSursaFinantare, row.SalariuGrilaOUG57 });

@@ -363,6 +363,9 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             cancel = false;
             var itemSaved = false;
 
+            // The post is recomputed from what its tabs hold first: its hash holds the rights computed
+            // from its grid salaries, not the OUG57 grid salary typed alone.
+            Compute(new RecalculareValoriEventArgs());
             PersonEditHashContainer hashContainer;
             var editFlow = this.GetItemModified(out hashContainer);
 
