@@ -12,8 +12,10 @@ using WinSal.Classes;
 using WinSal.Classes.Core.Avans;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.Avans;
 using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Controls;
 using WinSal.Controls.Persoana;
 using WinSal.Controls.Utilitare;
@@ -160,6 +162,99 @@ namespace WinSal.Tests
             {
                 DeleteAdvances(fixture.IdStatPersonal);
                 new PersoaneDataMapper().Delete(persoana, false);
+            }
+        }
+
+        // A teacher's annual leave: added on the staff statement (12/2026, in work) with "Da" chosen
+        // in the Încadrare tab's base-function list (the template's Da and Nu), a teacher gets for
+        // 5 leave days of the advance's month the allowance over 40 of the month's 184 working
+        // hours (5000 × 40 / 184) and its advance, stored with their details. The month's
+        // parameters as the offline update stores them, the unit type as Setări generale saves it.
+        [Fact]
+        public void ATeacherChosenAsABaseFunctionGetsTheLeaveAllowanceInTheAdvance()
+        {
+            int? tipUnitate = Globals.GetSetariScoala().TipUnitate;
+            ParametriCalculRow inainte = new ParametriCalculManager().Select(12, 2026);
+            try
+            {
+                new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { new ParametriCalculRow { Luna = 12, An = 2026, ProcentCAS = 0.25m, ProcentSanatate = 0.1m, ProcentImpozit = 0.1m, SalariulMinimPeEconomie = 4050m, NrMediuLunaOreLucratoare = 168m } }, 1);
+                DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.CCD);
+                new StatePersonalInitManager().Init(12, 2026);
+                StatePersonalRow decembrie = new StatePersonalManager().Search(12, 2026).Single();
+                Globals.SetStatPersonal(decembrie);
+                Globals.SetStatPlata(null);
+                Globals.SetParametriCalcul(new ParametriCalculManager().Select(12, 2026));
+                string[] lista = null;
+                answers.On<WinSal.Forms.FrmPersoaneEditStatPersonal>(form =>
+                {
+                    var tabs = DeclarationFixture.Field<List<WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl>>(form, "personControls");
+                    Control persoana = (Control)tabs[0];
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp0").Text = "101";
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp1").Text = "Popa";
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Ana";
+                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
+                    DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
+                    Control incadrare = DeclarationFixture.Field<Control>(tabs.OfType<WinSal.Controls.FrmPersoaneEditNS.UCPersoanaIncadrareContainer>().Single(), "ucIncadrari1");
+                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = CategorieAngajare.Didactic;
+                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
+                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 3;
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "5000";
+                    DeclarationFixture.Field<UCDecimalDropDownList>(incadrare, "cmbluna").SelectedValue = 80m;
+                    UCDropDownList functieDeBaza = DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDeBazaNonPredare");
+                    lista = functieDeBaza.Items.Cast<string>().ToArray();
+                    functieDeBaza.SelectedIndex = Array.IndexOf(lista, "Da");
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                });
+                using (Form window = new Form())
+                using (UCStatPersonal staff = new UCStatPersonal())
+                {
+                    window.Controls.Add(staff);
+                    window.Show();
+                    staff.DataBind();
+                    staff.UpdateControls(true);
+                    DeclarationFixture.Field<SalButton>(staff, "m_ButtonAdaugare").PerformClick();
+                }
+                Assert.True(lista != null && lista.SequenceEqual(new[] { "Da", "Nu" }), answers.Report());
+
+                StateAvansRow avans = Avans(decembrie.IdStatPersonal, new DateTime(2026, 12, 10));
+                LoadMonth();
+                string[] aratat = null;
+                answers.On<FrmAvansPersoane>(form =>
+                {
+                    DeclarationFixture.Field<ComboBox>(form, "cboPersoana").SelectedIndex = 0;
+                    aratat = Luna(form, "ucLuna1", "5");
+                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                });
+                Click("btnAdauga");
+
+                Assert.Equal(new[] { "1087", "489", "5" }, aratat);
+                StateAvansPersoaneRow pePersoana = new StateAvansPersoaneManager().Search(avans.IDStatAvans).SingleOrDefault();
+                Assert.True(pePersoana != null && pePersoana.SumaTotal == 489m, answers.Report());
+                Assert.Equal(new[] { 1087m, 489m }, Detalii(pePersoana).SelectMany(d => new[] { d.IndemnizatieCO, d.Suma }));
+            }
+            finally
+            {
+                foreach (StatePersonalRow row in new StatePersonalManager().Search(12, 2026))
+                {
+                    DeleteAdvances(row.IdStatPersonal);
+                    new StatDeleteManager().Delete(row.IdStatPersonal, 0, 0);
+                }
+                DeclarationFixture.SetTipUnitate(tipUnitate);
+                if (inainte.IdParametru > 0)
+                {
+                    new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { inainte }, 1);
+                }
+                else
+                {
+                    new WinSal.Classes.Core.DataAccess(new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true))
+                        .Delete(new ParametriCalculSchema().TableName, "IdParametru", new ParametriCalculManager().Select(12, 2026).IdParametru);
+                }
             }
         }
 

@@ -484,3 +484,13 @@ INSERT INTO NomNormaDidacticaLunara(IDNomNormaDidacticaLunara, NomNormaDidactica
 GO
 SET IDENTITY_INSERT NomNormaDidacticaLunara OFF
 GO
+
+SET IDENTITY_INSERT NomEsteFunctieDeBaza ON
+GO
+-- NomEsteFunctieDeBaza: Compute.EsteFunctieDeBaza (Da = 1, Nu = 2), the list of the Încadrare tab.
+INSERT INTO NomEsteFunctieDeBaza(IDNomEsteFunctieDeBaza, NomEsteFunctieDeBazaValue) VALUES (1, N'Da')
+GO
+INSERT INTO NomEsteFunctieDeBaza(IDNomEsteFunctieDeBaza, NomEsteFunctieDeBazaValue) VALUES (2, N'Nu')
+GO
+SET IDENTITY_INSERT NomEsteFunctieDeBaza OFF
+GO
