@@ -186,8 +186,9 @@ namespace WinSal.Tests
                 string.Join(" | ", imagini.Select(i => string.Join(" ", i))));
         }
 
-        // Job 38's second Genereaza in the chooser writes the PDF again (the first one's file is
-        // closed with its document).
+        // Job 38's Genereaza again in the chooser writes the PDF again (the first one's file is
+        // closed with its document), each time with the slips of the persons then ticked, laid out
+        // from the left column of the first page.
         [Fact]
         public void ASecondPayslipGenerationWritesItsFile()
         {
@@ -195,19 +196,26 @@ namespace WinSal.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             string pdf = Path.Combine(Application.StartupPath, "Fluturasi");
             var dialogs = new DefaultAnswers();
-            byte[] aDoua = null;
+            byte[] aDoua = null, aTreia = null;
             try
             {
                 ReportTests.OnPaidMonth(fixture, () =>
                 {
                     dialogs.On<RaportFluturasiAlege>(form =>
                     {
-                        DeclarationFixture.Field<SalButton>(form, "ButtonGenereaza").PerformClick();
-                        DeclarationFixture.Field<SalButton>(form, "ButtonGenereaza").PerformClick();
+                        CheckedListBox lista = DeclarationFixture.Field<CheckedListBox>(form, "CheckedListBoxPersoane");
+                        SalButton genereaza = DeclarationFixture.Field<SalButton>(form, "ButtonGenereaza");
+                        lista.SetItemChecked(lista.Items.IndexOf("IONESCU ION"), false);
+                        genereaza.PerformClick();
+                        lista.SetItemChecked(lista.Items.IndexOf("IONESCU ION"), true);
+                        genereaza.PerformClick();
+                        aDoua = File.ReadAllBytes(pdf);
+                        lista.SetItemChecked(lista.Items.IndexOf("POPESCU ION"), false);
+                        genereaza.PerformClick();
                         form.Close();
                     });
                     DeclarationFixture.CallHandler("Fluturasi_Click");
-                    aDoua = File.ReadAllBytes(pdf);
+                    aTreia = File.ReadAllBytes(pdf);
                 });
             }
             finally
@@ -216,7 +224,13 @@ namespace WinSal.Tests
                 dialogs.Dispose();
                 SynchronizationContext.SetSynchronizationContext(context);
             }
-            Assert.True(aDoua != null && Imagini(aDoua).Count == 2, dialogs.Report());
+            // After one slip, two slips lie side by side at x 15 and 305 on one page; then the
+            // one person ticked gets one slip, at x 15.
+            Assert.True(aDoua != null, dialogs.Report());
+            List<float[]> imagini = Imagini(aDoua), ultima = Imagini(aTreia);
+            Assert.True(new[] { 15f, 305f }.SequenceEqual(imagini.Select(i => i[0])) && imagini[0][1] == imagini[1][1]
+                && Encoding.ASCII.GetString(aDoua).Contains("/Count 1/") && ultima.Count == 1 && ultima[0][0] == 15,
+                string.Join(" | ", imagini.Concat(ultima).Select(i => string.Join(" ", i))));
         }
 
         /// <summary>

@@ -1028,6 +1028,12 @@ namespace WinSal.Forms.StatePlata
             // the file.
             PdfWriter.GetInstance(documentPdf, file);
             documentPdf.Open();
+
+            // Each document's layout starts again in the left column of its first page.
+            pozitieX = 15;
+            inaltimiOcupate = new float[] { 15, 15 };
+            coloanaCurenta = 0;
+            paginaNoua = new bool[] { false, false };
         }
 
         private void AdaugaImagine(System.Drawing.Image imgSource, float heigth)
@@ -1174,7 +1180,8 @@ namespace WinSal.Forms.StatePlata
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFO, WinSal.Properties.Resources.FluturasiPORaport, WinSal.Properties.Resources.FluturasiPOFaraDate);
                 return;
             }
-            // The ids are added to the list kept across clicks before the worker starts.
+            // The ids of this click replace the previous click's before the worker starts.
+            this.idPersoaneSelectate.Clear();
             persoaneSelectate.ForEach(persoana => this.idPersoaneSelectate.Add(persoana.IdPersoana));
             GenereazaRaport();
         }
