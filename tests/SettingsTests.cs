@@ -199,6 +199,17 @@ namespace WinSal.Tests
         }
 
         /// <summary>
+        /// The value a group shows in the box on a label's row.
+        /// </summary>
+        private static decimal Rand(Control grup, string eticheta)
+        {
+            Label label = grup.Controls.OfType<Label>().Single(l => l.Text == eticheta);
+            int mijloc = label.Top + label.Height / 2;
+            TextBox box = grup.Controls.OfType<TextBox>().Single(t => t.Top <= mijloc && mijloc < t.Bottom);
+            return new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(box.Text);
+        }
+
+        /// <summary>
         /// Puts a nomenclature's version row back as it was before an update.
         /// </summary>
         private static void RestoreVersion(DataAccess dataAccess, int tipNomenclator, VersiuniNomenclatoareRow versiuneInainte)
@@ -216,14 +227,15 @@ namespace WinSal.Tests
         }
 
         // Job 49 on a file with no parameters for the working month (a new school's): the panel
-        // shows the month's parameters as soon as an offline update brings them.
+        // shows the month's parameters as soon as an offline update brings them, each rate in the
+        // box on its label's row.
         [Fact]
         public void OfflineUpdateOfTheWorkingMonthIsShownAtOnce()
         {
             VersiuniNomenclatoareRow versiuneInainte = new VersiuniNomenclatoareManager().Search(1, null);
             Assert.True(Globals.GetParametriCalcul().IdParametru == 0, "the working month has parameters");
             var trimis = new NomenclatoareServerSender { VersiuneParametriGenerali = (versiuneInainte == null ? 0 : versiuneInainte.Versiune) + 1 };
-            trimis.ParametriGenerali.Add(new ParametriCalculRow { Luna = DeclarationFixture.LunaAn.Month, An = DeclarationFixture.LunaAn.Year, ProcentCAS = 0.25m, SalariulMinimPeEconomie = 4050m });
+            trimis.ParametriGenerali.Add(new ParametriCalculRow { Luna = DeclarationFixture.LunaAn.Month, An = DeclarationFixture.LunaAn.Year, ProcentCAS = 0.25m, ProcentSanatate = 0.1m, ProcentImpozit = 0.1m, SalariulMinimPeEconomie = 4050m });
             string file = Path.Combine(folder, "parametri.xml");
             File.WriteAllBytes(file, trimis.ToBinary());
             try
@@ -238,7 +250,8 @@ namespace WinSal.Tests
 
                     Assert.True(dialogs.Messages.Count == 1 && dialogs.Errors.Count == 0, dialogs.Report());
                     Assert.Equal(0.25m, Globals.GetParametriCalcul().ProcentCAS);
-                    Assert.StartsWith("25", DeclarationFixture.Field<TextBox>(parametri, "tbProcentCAS").Text);
+                    SalGroupBox taxe = DeclarationFixture.Field<SalGroupBox>(parametri, "grbTaxeGenerale2011");
+                    Assert.Equal(new[] { 25m, 0m, 10m, 10m }, new[] { "Procent CAS", "Procent CAS Somaj", "Procent Impozit", "Procent Sanatate" }.Select(eticheta => Rand(taxe, eticheta)));
                 }
             }
             finally

@@ -702,7 +702,7 @@ namespace WinSal.Controls.Setari
             this.lbProcentImpozit.AutoSize = true;
             this.lbProcentImpozit.BackColor = System.Drawing.Color.Transparent;
             this.lbProcentImpozit.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbProcentImpozit.Location = new System.Drawing.Point(37, 98);
+            this.lbProcentImpozit.Location = new System.Drawing.Point(37, 122);
             this.lbProcentImpozit.Name = "lbProcentImpozit";
             this.lbProcentImpozit.Size = new System.Drawing.Size(103, 20);
             this.lbProcentImpozit.TabIndex = 29;
@@ -726,7 +726,7 @@ namespace WinSal.Controls.Setari
             this.lbProcentSomaj.AutoSize = true;
             this.lbProcentSomaj.BackColor = System.Drawing.Color.Transparent;
             this.lbProcentSomaj.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbProcentSomaj.Location = new System.Drawing.Point(18, 74);
+            this.lbProcentSomaj.Location = new System.Drawing.Point(18, 98);
             this.lbProcentSomaj.Name = "lbProcentSomaj";
             this.lbProcentSomaj.Size = new System.Drawing.Size(122, 20);
             this.lbProcentSomaj.TabIndex = 28;
@@ -742,7 +742,7 @@ namespace WinSal.Controls.Setari
             this.lbProcentSanatate.AutoSize = true;
             this.lbProcentSanatate.BackColor = System.Drawing.Color.Transparent;
             this.lbProcentSanatate.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbProcentSanatate.Location = new System.Drawing.Point(30, 122);
+            this.lbProcentSanatate.Location = new System.Drawing.Point(30, 74);
             this.lbProcentSanatate.Name = "lbProcentSanatate";
             this.lbProcentSanatate.Size = new System.Drawing.Size(110, 20);
             this.lbProcentSanatate.TabIndex = 30;
