@@ -103,6 +103,37 @@ namespace WinSal.Tests
             }
         }
 
+        // An open advance of the pay statement's month blocks it (UCStatPlata reads the advance's
+        // date): "BLOCAT" once it is generated, lifted once "Şterge stat avans" deletes it.
+        [Fact]
+        public void AnAdvanceBlocksThePayStatementOfItsMonthUntilItIsDeleted()
+        {
+            answers.On<FrmStatAvansCreate>(form =>
+            {
+                DeclarationFixture.Field<UCCalendar>(form, "ucCalendar").Value = new DateTime(2026, 11, 20);
+                DeclarationFixture.Field<SalButton>(form, "btnCreeazaStatPersonalComenzi").PerformClick();
+            });
+            var plata = new UCStatPlata();
+            host.Controls.Add(plata);
+            plata.DataBind();
+            Label blocat = DeclarationFixture.Field<Label>(plata, "LabelInutilizabil");
+            try
+            {
+                Click("btnGenerare");
+                plata.UpdateControls(true);
+                Assert.True(blocat.Visible && blocat.Text == "BLOCAT", answers.Report());
+
+                Click("btnSterge");
+                plata.UpdateControls(true);
+                Assert.Empty(new StateAvansManager().Search(fixture.IdStatPersonal));
+                Assert.False(blocat.Visible, answers.Report());
+            }
+            finally
+            {
+                DeleteAdvances(fixture.IdStatPersonal);
+            }
+        }
+
         // "Adaugă" inserts the person's row, then FrmAvansPersoane fills it: the person chosen, its
         // first leave month (the advance's) ticked with 5 days shows the computed allowance and
         // advance, OK stores them per funding source; "Modifică" shows the stored month again and

@@ -292,6 +292,7 @@ namespace WinSal
                     state.CodScoala = Globals.GetSetariScoala().CodScoala;
                     StateAvansManager manager = new StateAvansManager();
                     manager.Init(state);
+                    this.FillUIFromWorkingItem();
                     WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.info, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3050_HEADER"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3037"));
                 }
             }
@@ -313,6 +314,7 @@ namespace WinSal
                     {
                         StateAvansDeleteManager deleteManager = StateAvansDeleteManager.Init(Globals.GetStatAvans().IDStatAvans);
                         deleteManager.Delete();
+                        this.FillUIFromWorkingItem();
                         WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.info, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3061_HEADER"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3061"));
                     }
                 }
