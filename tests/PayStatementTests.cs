@@ -107,7 +107,9 @@ namespace WinSal.Tests
         // (Adaugă, with function, level, norm, grid salary and the monthly teaching norm from its list),
         // "Generare stat plată" computes each line from its own grid salary (with the food allowance
         // that the monthly-rights tab keeps ticked, 350 as in ComputeSalaryTests), and Modifică on one
-        // recomputes it with a garnishment.
+        // recomputes it with a garnishment. Salvează on the other's line with nothing typed (its tabs read
+        // back change its post, so the line is stored as read) keeps its funding source's contributions:
+        // reopened, the panel shows them again and Salvează takes the line.
         [Fact]
         public void GeneratingComputesEachTeachersLineFromItsOwnGridSalary()
         {
@@ -144,6 +146,12 @@ namespace WinSal.Tests
             Garnish("Marinescu");
 
             AssertTotal(plata, "Marinescu", 6350m, 1588m, 635m, 413m, 3714m, 3414m);
+            List<decimal[][]> panou = new List<decimal[][]>();
+            Garnish("Vasilescu", panou, false);
+            Garnish("Vasilescu", panou, false);
+            decimal[] vasilescu = { 5350m, 1338m, 535m, 319m, 3158m, 3158m };
+            Assert.Equal(new[] { new[] { vasilescu, vasilescu }, new[] { vasilescu, vasilescu } }, panou);
+            Assert.DoesNotContain(answers.Messages, m => m.Contains(Constants.TotalulNuCorespundeCuSumaSurselor));
         }
 
         // Generare stat plată on a month that has a pay statement, "actualizaţi statul de plată
@@ -339,11 +347,11 @@ namespace WinSal.Tests
         }
 
         /// <summary>
-        /// Modifică on the person's line: a garnishment of 300 typed on the pay-line editor's
-        /// "Rețineri" tab, saved through its Salvează; when asked, what the realised-values panel
-        /// shows before the garnishment and after its recomputation.
+        /// Modifică on the person's line: a garnishment of 300 (unless asked for none) typed on the
+        /// pay-line editor's "Rețineri" tab, saved through its Salvează; when asked, what the
+        /// realised-values panel shows before the garnishment and after its recomputation.
         /// </summary>
-        private void Garnish(string nume, List<decimal[][]> panou = null)
+        private void Garnish(string nume, List<decimal[][]> panou = null, bool poprire = true)
         {
             DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == nume).Cells[1];
@@ -351,8 +359,11 @@ namespace WinSal.Tests
             {
                 UCPersoanaRetineri retineri = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaRetineri>().Single();
                 panou?.Add(Panou(form));
-                DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
-                panou?.Add(Panou(form));
+                if (poprire)
+                {
+                    DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
+                    panou?.Add(Panou(form));
+                }
                 DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
                 if (form.Visible)
                 {

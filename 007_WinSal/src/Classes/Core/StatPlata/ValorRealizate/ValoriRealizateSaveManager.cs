@@ -99,10 +99,11 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             foreach (KeyValuePair<TipContributiiEnum, StatPlataDetaliiRow> pair in container.Contributii)
             {
-                // Each contribution copies the link, the education category and the post type from
-                // its earned-amount row, so it can be read without a join.
+                // Each contribution copies the link, the education category (CategorieInvatamantId: a
+                // row read back from the file holds it there alone) and the post type from its
+                // earned-amount row, so it can be read without a join.
                 pair.Value.IDStatPlataValoriRealizate = container.Incadrare.IDStatPlataValoriRealizate;
-                pair.Value.IdNomCategorieInvatamant = container.Incadrare.IdNomCategorieInvatamant;
+                pair.Value.IdNomCategorieInvatamant = container.Incadrare.CategorieInvatamantId;
                 // A main post is stored as IncadrareaPrincipala; any other post is stored as
                 // AltaIncadrarePlata.
                 pair.Value.TipIncadrare = container.Incadrare.EsteIncadrareaPrincipala
