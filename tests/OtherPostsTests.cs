@@ -12,6 +12,7 @@ using WinSal.Controls;
 using WinSal.Controls.FrmPersoaneEditNS;
 using WinSal.Controls.WindowsControls;
 using WinSal.Forms.FrmPersoaneEditNS;
+using WinSalUtils;
 using Xunit;
 
 namespace WinSal.Tests
@@ -24,7 +25,8 @@ namespace WinSal.Tests
         // The contractual person's pay line › Încadrare lists no other post; Adaugă with nothing typed
         // is refused with the program's message (no grid salary), a teaching post on funding source 2
         // is saved and listed, and Salvează keeps the line recomputed with it; Modifică gives the post
-        // another grid salary alone, then source 3, Şterge removes it, and the person's realised values follow.
+        // another grid salary alone, then source 3, Şterge removes it, and the person's realised values follow;
+        // added again, the update of the pay statement from the staff statement recomputes the line.
         [Fact]
         public void AnOtherPostIsAddedChangedAndDeletedFromThePayLinesIncadrareTab()
         {
@@ -33,23 +35,24 @@ namespace WinSal.Tests
             tab.UpdateControls(true);
             decimal brut = Brut(plata, 0);
             int? id = null;
+            Action<Control> profesor = post =>
+            {
+                DeclarationFixture.Field<UCDropDownList>(post, "cmbCategAngajare").SelectedValue = CategorieAngajare.Didactic;
+                DeclarationFixture.Field<UCDropDownList>(post, "cmbFunctieDidactica").SelectedValue = 1;
+                DeclarationFixture.Field<UCDropDownList>(post, "cmbCategInvatamant").SelectedValue = 3;
+                DeclarationFixture.Field<UCDropDownList>(post, "cmbSursaFinantare").SetINomValue(2);
+                DeclarationFixture.Field<DecimalTextBox>(post, "dcmNormaDeBaza").Text = "1";
+                DeclarationFixture.Field<DecimalTextBox>(post, "txtCoeficientNormare").Text = "1";
+                DeclarationFixture.Field<DecimalTextBox>(post, "dcmSalariuGrilaOUG57").Text = "5000";
+                DeclarationFixture.Field<UCDecimalDropDownList>(post, "cmbluna").SelectedValue = 72m;
+            };
 
             EditLine(posts =>
             {
                 Assert.Equal(0, Grid(posts).Rows.Count);
                 EditPost(posts, "cmdAddIncadrari", post => { });
                 Assert.Equal(0, Grid(posts).Rows.Count);
-                EditPost(posts, "cmdAddIncadrari", post =>
-                {
-                    DeclarationFixture.Field<UCDropDownList>(post, "cmbCategAngajare").SelectedValue = CategorieAngajare.Didactic;
-                    DeclarationFixture.Field<UCDropDownList>(post, "cmbFunctieDidactica").SelectedValue = 1;
-                    DeclarationFixture.Field<UCDropDownList>(post, "cmbCategInvatamant").SelectedValue = 3;
-                    DeclarationFixture.Field<UCDropDownList>(post, "cmbSursaFinantare").SetINomValue(2);
-                    DeclarationFixture.Field<DecimalTextBox>(post, "dcmNormaDeBaza").Text = "1";
-                    DeclarationFixture.Field<DecimalTextBox>(post, "txtCoeficientNormare").Text = "1";
-                    DeclarationFixture.Field<DecimalTextBox>(post, "dcmSalariuGrilaOUG57").Text = "5000";
-                    DeclarationFixture.Field<UCDecimalDropDownList>(post, "cmbluna").SelectedValue = 72m;
-                });
+                EditPost(posts, "cmdAddIncadrari", profesor);
                 Assert.Equal(1, Grid(posts).Rows.Count);
                 id = (int)Grid(posts).Rows[0].Cells[0].Value;
             });
@@ -89,8 +92,17 @@ namespace WinSal.Tests
             Assert.Empty(new StatePlataIncadrariManager().SearchWithNoJoin(IdPersoana("Popescu"), plata.IDStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata));
             Assert.Equal(brut, Brut(plata, 0));
             Assert.Equal(new[] { 0, 1 }, Surse(plata));
-            // The refusal, Renunţă's question on the refused post and Şterge's question.
-            Assert.Collection(answers.Messages, m => Assert.Contains("[EDSD_0188]", m), m => Assert.Contains("nu au fost salvate", m), m => Assert.Contains("[EDSD_0251]", m));
+
+            // Added again, then Generare stat plată › "actualizaţi statul de plată existent": the line
+            // takes the staff statement's posts again (it has none) and is recomputed.
+            EditLine(posts => EditPost(posts, "cmdAddIncadrari", profesor));
+            answers.On<WinSalMessBoxOptions>(form => form.AcceptButton.PerformClick());
+            tab.GenerareStatPlata();
+            Assert.Empty(new StatePlataIncadrariManager().SearchWithNoJoin(IdPersoana("Popescu"), plata.IDStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata));
+            Assert.Equal(brut, Brut(plata, 0));
+            // The refusal, Renunţă's question on the refused post, Şterge's question and Generare's (no error).
+            Assert.Collection(answers.Messages, m => Assert.Contains("[EDSD_0188]", m), m => Assert.Contains("nu au fost salvate", m), m => Assert.Contains("[EDSD_0251]", m),
+                m => Assert.Contains("[ConvertFromStatPersonal]", m));
         }
 
         // Modifică on the person's line: the pay-line editor's Încadrare tab, its other posts' list

@@ -517,7 +517,8 @@ namespace WinSal.Classes.Core.StatePersonal
         private void LoadRelatedData(int idStatPlata, bool regenerateAll, int? avansFilter)
         {
             this.StatePlataR = new StatePlataManager().Select(idStatPlata);
-            this.SPDetaliiS = new StatPlataDetaliiManager().Search(this.StatePlataR.IDStatPlata, null, null, null, null, false);
+            // the search joins each of the person's posts to the line: the line is its main post's row
+            this.SPDetaliiS = new StatPlataDetaliiManager().Search(this.StatePlataR.IDStatPlata, null, null, null, null, false).FindAll(d => d.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             // the lines' timesheets, which a changed person's line keeps (AddChange copies them)
             StatePlataIncadrariManager.FillPontaj(this.SPDetaliiS, this.StatePlataR.IDStatPlata, null);
             this.CntrPrSnSlS = new StatPlataContributiiManager().Search(null, this.StatePlataR.IDStatPlata);
