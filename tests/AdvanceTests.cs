@@ -208,7 +208,7 @@ namespace WinSal.Tests
             ParametriCalculRow inainte = new ParametriCalculManager().Select(12, 2026);
             try
             {
-                new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { new ParametriCalculRow { Luna = 12, An = 2026, ProcentCAS = 0.25m, ProcentSanatate = 0.1m, ProcentImpozit = 0.1m, SalariulMinimPeEconomie = 4050m, NrMediuLunaOreLucratoare = 168m } }, 1);
+                new ParametriCalculManager().UpsertByLunaAn(new List<ParametriCalculRow> { PayStatementTests.Parametri(2026) }, 1);
                 DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.CCD);
                 new StatePersonalInitManager().Init(12, 2026);
                 StatePersonalRow decembrie = new StatePersonalManager().Search(12, 2026).Single();
@@ -216,28 +216,6 @@ namespace WinSal.Tests
                 Globals.SetStatPlata(null);
                 Globals.SetParametriCalcul(new ParametriCalculManager().Select(12, 2026));
                 string[] lista = null;
-                answers.On<WinSal.Forms.FrmPersoaneEditStatPersonal>(form =>
-                {
-                    var tabs = DeclarationFixture.Field<List<WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl>>(form, "personControls");
-                    Control persoana = (Control)tabs[0];
-                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp0").Text = "101";
-                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp1").Text = "Popa";
-                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Ana";
-                    DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
-                    DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
-                    Control incadrare = DeclarationFixture.Field<Control>(tabs.OfType<WinSal.Controls.FrmPersoaneEditNS.UCPersoanaIncadrareContainer>().Single(), "ucIncadrari1");
-                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = CategorieAngajare.Didactic;
-                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
-                    DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 3;
-                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
-                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
-                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "5000";
-                    DeclarationFixture.Field<UCDecimalDropDownList>(incadrare, "cmbluna").SelectedValue = 80m;
-                    UCDropDownList functieDeBaza = DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDeBazaNonPredare");
-                    lista = functieDeBaza.Items.Cast<string>().ToArray();
-                    functieDeBaza.SelectedIndex = Array.IndexOf(lista, "Da");
-                    DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
-                });
                 using (Form window = new Form())
                 using (UCStatPersonal staff = new UCStatPersonal())
                 {
@@ -245,7 +223,12 @@ namespace WinSal.Tests
                     window.Show();
                     staff.DataBind();
                     staff.UpdateControls(true);
-                    DeclarationFixture.Field<SalButton>(staff, "m_ButtonAdaugare").PerformClick();
+                    PayStatementTests.AddTeacher(answers, staff, "Popa", "1790202400028", "5000", 80m, incadrare =>
+                    {
+                        UCDropDownList functieDeBaza = DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDeBazaNonPredare");
+                        lista = functieDeBaza.Items.Cast<string>().ToArray();
+                        functieDeBaza.SelectedIndex = Array.IndexOf(lista, "Da");
+                    });
                 }
                 Assert.True(lista != null && lista.SequenceEqual(new[] { "Da", "Nu" }), answers.Report());
 

@@ -122,8 +122,8 @@ namespace WinSal.Tests
                 window.Show();
                 staff.DataBind();
                 staff.UpdateControls(true);
-                AddTeacher(staff, "Vasilescu", "2800101123452", "5000", 80m);
-                AddTeacher(staff, "Marinescu", "2800101123460", "6000", 72m);
+                AddTeacher(answers, staff, "Vasilescu", "2800101123452", "5000", 80m);
+                AddTeacher(answers, staff, "Marinescu", "2800101123460", "6000", 72m);
             }
             PersoaneRow[] profesori = new PersoaneManager().SearchPersoaneActive(month.IdStatPersonal)
                 .Where(p => p.IDNomCategorieAngajare == CategorieAngajare.Didactic).OrderBy(p => p.Nume).ToArray();
@@ -254,7 +254,7 @@ namespace WinSal.Tests
             Thread.CurrentThread.CurrentUICulture = uiCulture;
         }
 
-        private static ParametriCalculRow Parametri(int an)
+        internal static ParametriCalculRow Parametri(int an)
         {
             return new ParametriCalculRow
             {
@@ -281,8 +281,9 @@ namespace WinSal.Tests
         }
 
         // Adaugă on the staff statement: a teacher (function 1, secondary level) on a full norm with its
-        // grid salary and its monthly teaching norm chosen in the list, saved through the editor's Salvează.
-        private void AddTeacher(UCStatPersonal staff, string nume, string cnp, string salariu, decimal normaLunara)
+        // grid salary and its monthly teaching norm chosen in the list (and what else a caller chooses on
+        // the Încadrare tab), saved through the editor's Salvează.
+        internal static void AddTeacher(DefaultAnswers answers, UCStatPersonal staff, string nume, string cnp, string salariu, decimal normaLunara, Action<Control> alegeri = null)
         {
             answers.On<FrmPersoaneEditStatPersonal>(form =>
             {
@@ -301,6 +302,7 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
                 DeclarationFixture.Field<DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = salariu;
                 DeclarationFixture.Field<UCDecimalDropDownList>(incadrare, "cmbluna").SelectedValue = normaLunara;
+                alegeri?.Invoke(incadrare);
                 DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
                 if (form.Visible)
                 {
