@@ -243,16 +243,17 @@ namespace WinSal.Tests
             DeclarationFixture.Field<SalSearchTextBox>(tab, "m_TextBoxFiltruCNP").Text = "179020240";
             Assert.Equal(new[] { saved.IDPersoana }, Ids(Grid()));
 
-            // Modifică: a changed value is saved on the same person.
+            // Modifică: the OUG57 grid salary changed alone is saved on the same person, with the tariff computed from it.
             Grid().CurrentCell = Grid().Rows[0].Cells[0];
             dialogs.On<FrmPersoaneEditStatPersonal>(form =>
             {
-                DeclarationFixture.Field<TextBox>(Tab(form, 0), "txtCamp2").Text = "Andrei Ion";
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1"), "dcmSalariuGrilaOUG57").Text = "4100";
                 Save(form);
             });
             DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
             PersoaneRow edited = new PersoaneManager().Select(saved.IDPersoana);
-            Assert.True(edited.Prenume == "Andrei Ion", dialogs.Report());
+            Assert.True(edited.SalariuGrilaOUG57 == 4100m, dialogs.Report());
+            Assert.Equal(new decimal?[] { 4000m, 4100m }, new[] { saved.SalariuTarifarNormatOUG57, edited.SalariuTarifarNormatOUG57 });
             Assert.Equal(1, edited.IDNomFunctie);
         }
 

@@ -394,6 +394,9 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
             cancel = false;
             bool wasSaved = false;
 
+            // The person is recomputed from what its tabs hold first: its hashes hold the rights computed
+            // from its grid salaries, not the OUG57 grid salary typed alone.
+            Compute(new RecalculareValoriEventArgs());
             DataMapper.StatePersonal.PersoaneDataMapper persAccess = new DataMapper.StatePersonal.PersoaneDataMapper();
             Compute.PersoaneRow personForEdit = this.EditedPerson;
 
