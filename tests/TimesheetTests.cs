@@ -24,7 +24,8 @@ namespace WinSal.Tests
         // the line, and Salvează stores the timesheet and the line: the base salary of 6650 over 144
         // of 184 hours, the leave allowance over the 40 leave hours and the food allowance over 18
         // of 23 days give a gross of 6924 (7000 for the full month); the other person keeps its
-        // full month.
+        // full month. Before Salvează, the post's "Valori realizate" tab shows the 5 days and the
+        // allowance in boxes of their own, below the designer's group box.
         [Fact]
         public void AnnualLeaveTypedOnThePontajTabIsSavedWithItsAllowance()
         {
@@ -48,6 +49,7 @@ namespace WinSal.Tests
                     zile = lucrate.Text + " " + concediu.Enabled;
                     concediu.Text = "5";
                     zile += " " + lucrate.Text;
+                    zile += " |" + string.Concat(ConcediuAratat(form).Select(valoare => " " + valoare.ToString("0.##")));
                     DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
                 }
                 finally
@@ -61,13 +63,32 @@ namespace WinSal.Tests
 
             DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
 
-            Assert.True(zile == "23 True 18", zile + " | " + answers.Report());
+            Assert.True(zile == "23 True 18 | 5 1446", zile + " | " + answers.Report());
             Assert.Equal("18 5 144 40", Pontaj(plata, "Popescu"));
             Assert.Equal("23 0 184 0", Pontaj(plata, "Ionescu"));
             Assert.Equal(new decimal?[] { 5204m, 1446m }, new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana("Popescu"))
                 .Where(v => v.IdNomSursaFinantare.GetValueOrDefault() == 0).SelectMany(v => new[] { v.SalBazaRealizat, v.IndemnizatieConcediuOdihna }));
             AssertTotal(plata, "Popescu", 6924m, 1731m, 692m, 450m, 4051m, 4051m);
             AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
+        }
+
+        // The leave days and allowance of the post's "Valori realizate" tab as a user sees them: each
+        // box visible there, within the tab's scrolled area and not under the designer's group box.
+        private static decimal[] ConcediuAratat(FrmPersoaneEditStatPlata form)
+        {
+            TabControl tabs = DeclarationFixture.Field<TabControl>(form, "tabControl");
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(page => page.Text == "Valori realizate");
+            TabControl posturi = DeclarationFixture.Field<TabControl>(DeclarationFixture.Field<UCValoriRealizateContainer>(form, "valoriRealizate"), "TabControlValoriRealizate");
+            posturi.SelectedTab = posturi.TabPages.Cast<TabPage>().Single(page => page.Text == "Încadrarea principală");
+            UCValoriRealizate valori = DeclarationFixture.Field<UCValoriRealizate>(posturi.SelectedTab.Controls[0], "ValoriRealizate");
+            Control grup = DeclarationFixture.Field<Control>(valori, "gboxValori");
+            return new[] { "zileConcediuOdihnaTextBox", "indemnizatieConcediuOdihnaTextBox" }.Select(nume =>
+            {
+                DecimalTextBox box = DeclarationFixture.Field<DecimalTextBox>(valori, nume);
+                System.Drawing.Rectangle loc = valori.RectangleToClient(box.Parent.RectangleToScreen(box.Bounds));
+                Assert.True(box.Visible && valori.DisplayRectangle.Contains(loc) && !loc.IntersectsWith(grup.Bounds), nume + " " + loc + " " + grup.Bounds);
+                return box.DecimalValue;
+            }).ToArray();
         }
 
         // The person's timesheet in the file: worked and leave days, worked and leave hours.

@@ -5,8 +5,9 @@ namespace WinSal.Controls
     /// <summary>
     /// The layout of the fields that the logic pieces of UCValoriRealizate (.8 constructor and ReadStatPlata,
     /// .9 SetStatPlata, .10 SetProcenti) use and that no layout piece declares, in its plainest working form:
-    /// one FlowLayoutPanel on the control holding each field, built by InitializeLayout() right after the
-    /// constructor's InitializeComponent. The types follow each field's uses.
+    /// one FlowLayoutPanel below the designer's group box holding each field beside a caption made from its
+    /// name, built by InitializeLayout() right after the constructor's InitializeComponent. The types follow
+    /// each field's uses.
     /// </summary>
     public partial class UCValoriRealizate : UserControl
     {
@@ -191,7 +192,7 @@ namespace WinSal.Controls
             this.flowLayoutValori.SuspendLayout();
             this.SuspendLayout();
             this.flowLayoutValori.AutoScroll = true;
-            this.flowLayoutValori.Dock = DockStyle.Fill;
+            this.flowLayoutValori.Dock = DockStyle.Bottom;
             this.flowLayoutValori.Name = "flowLayoutValori";
             this.coNLT2vmto.Name = "coNLT2vmto";
             this.ViE1TUKTLK.Name = "ViE1TUKTLK";
@@ -335,6 +336,16 @@ namespace WinSal.Controls
             this.flowLayoutValori.Controls.Add(this.zileConcediuOdihnaTextBox);
             this.flowLayoutValori.Controls.Add(this.zileLibereL19TextBox);
             this.flowLayoutValori.Controls.Add(this.zoneIzolateCompensatiiTextBox);
+            WinSal.Controls.FrmPersoaneEditNS.LayoutCaptions.Add(this.flowLayoutValori, this);
+            // A row for each box and its caption, so that the panel's width never parts them.
+            foreach (Control box in this.flowLayoutValori.Controls)
+            {
+                this.flowLayoutValori.SetFlowBreak(box, box is WinSal.Controls.WindowsControls.DecimalTextBox);
+            }
+            // Below the designer's group box, which keeps its design size: the control scrolls over both.
+            this.flowLayoutValori.Height = this.flowLayoutValori.GetPreferredSize(new System.Drawing.Size(this.Width, 0)).Height;
+            this.AutoScroll = true;
+            this.AutoScrollMinSize = new System.Drawing.Size(this.Width, this.Height + this.flowLayoutValori.Height);
             this.Controls.Add(this.flowLayoutValori);
             this.flowLayoutValori.ResumeLayout(false);
             this.flowLayoutValori.PerformLayout();

@@ -51,11 +51,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         }
 
         /// <summary>
-        /// The name without its lower-case type prefix, its words apart: the first one capitalised,
-        /// the others in lower case unless they are written in capitals or with digits.
+        /// The name without its lower-case type prefix (or its type suffix, "venitBrutTextBox" giving
+        /// "Venit brut"), its words apart: the first one capitalised, the others in lower case unless
+        /// they are written in capitals or with digits.
         /// </summary>
         internal static string Caption(string name)
         {
+            if (name.EndsWith("TextBox") && name.Length > "TextBox".Length)
+            {
+                name = char.ToUpperInvariant(name[0]) + name.Substring(1, name.Length - "TextBox".Length - 1);
+            }
             int start = 0;
             while (start < name.Length && char.IsLower(name[start]))
             {
