@@ -57,7 +57,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         internal static string Caption(string name)
         {
-            if (name.EndsWith("TextBox") && name.Length > "TextBox".Length)
+            if (name.EndsWith("TextBox"))
             {
                 name = char.ToUpperInvariant(name[0]) + name.Substring(1, name.Length - "TextBox".Length - 1);
             }
