@@ -47,6 +47,8 @@ namespace WinSal.Tests
         private readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
         private readonly int? tipUnitate;
         private readonly StatePersonalRow month;
+        // Whether the pay-line editor showed the total's amount to pay each time its panel was read.
+        private bool restVizibil = true;
         // The December parameters of the years the tests write, as they stood before (Dispose puts them back).
         private readonly List<ParametriCalculRow> parametriInainte = new[] { 2017, 2018, 2019, 2026 }.Select(an => new ParametriCalculManager().Select(12, an)).ToList();
 
@@ -151,6 +153,7 @@ namespace WinSal.Tests
             Garnish("Vasilescu", panou, false);
             decimal[] vasilescu = { 5350m, 1338m, 535m, 319m, 3158m, 3158m };
             Assert.Equal(new[] { new[] { vasilescu, vasilescu }, new[] { vasilescu, vasilescu } }, panou);
+            Assert.True(restVizibil);
             Assert.DoesNotContain(answers.Messages, m => m.Contains(Constants.TotalulNuCorespundeCuSumaSurselor));
         }
 
@@ -200,6 +203,7 @@ namespace WinSal.Tests
             Assert.Equal(new[] { new[] { inainte, inainte }, new[] { dupa, dupa } }, panou);
             // The post's row is saved again beside the funding source's and the total's.
             Assert.Equal(3, new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana("Ionescu")).Count);
+            Assert.True(restVizibil);
         }
 
         // The realised values of a person with two posts paid from two funding sources: one row for
@@ -378,10 +382,16 @@ namespace WinSal.Tests
 
         // The realised-values panel: the gross, pension, health, tax, net and amount to pay on each
         // of its tabs, the total and the line's funding sources.
-        private static decimal[][] Panou(FrmPersoaneEditStatPlata form)
+        private decimal[][] Panou(FrmPersoaneEditStatPlata form)
         {
             UCValoriRealizateContainer panou = DeclarationFixture.Field<UCValoriRealizateContainer>(form, "valoriRealizate");
             TabControl surse = DeclarationFixture.Field<TabControl>(DeclarationFixture.Field<UCValoriRealizateTotal>(panou, "ucValoriRealizateTotal"), "tabControl1");
+            // The total's amount to pay, on the editor's tab and scrolled to as a user scrolls, lies within the tab.
+            Control rest = DeclarationFixture.Field<Control>(DeclarationFixture.Field<Control>(surse.TabPages[0].Controls[0], "ucContributieSursaFinantare"), "txtRestDePlata");
+            TabPage pagina = (TabPage)panou.Parent;
+            ((TabControl)pagina.Parent).SelectedTab = pagina;
+            pagina.AutoScrollPosition = panou.PointToClient(rest.Parent.PointToScreen(rest.Location));
+            restVizibil &= pagina.ClientRectangle.Contains(pagina.RectangleToClient(rest.Parent.RectangleToScreen(rest.Bounds)));
             return surse.TabPages.Cast<TabPage>().Select(sursa => DeclarationFixture.Field<UCContributieSursaFinantare>(sursa.Controls[0], "ucContributieSursaFinantare"))
                 .Select(contributii => new[] { "txtVenitBrut", "txtCAS", "txtCASS", "txtImpozit", "txtSalariuNet", "txtRestDePlata" }
                     .Select(box => DeclarationFixture.Field<DecimalTextBox>(contributii, box).DecimalValue).ToArray()).ToArray();

@@ -257,6 +257,42 @@ namespace WinSal.Tests
             Assert.Equal(1, edited.IDNomFunctie);
         }
 
+        // A contractual person saved from the editor, then, on a sent month, saved with nothing typed:
+        // the editor stays open with no new-version question, and the stored uninterrupted-seniority
+        // flag is kept throughout.
+        [Fact]
+        public void AContractualPersonSavedUnchangedStaysAsStored()
+        {
+            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, month.LunaAn);
+            persoana.CodAngajat = "102";
+            persoana.Nume = "Georgescu";
+            persoana.Prenume = "Ana";
+            persoana.CNP = "1790202400028";
+            persoana.IDNomCategorieAngajare = persoana.IdNomTipContractMunca = 2;
+            persoana.NormaDeBaza = persoana.CoeficientNormare = 1;
+            persoana.SalariuGrilaOUG57 = persoana.SalariuGrilaNormaCompletaOUG20 = 4500;
+            persoana.VechimeNeintrerupta = true;
+            new PersoaneDataMapper().Add(persoana, false);
+            tab.UpdateControls(true);
+            Grid().CurrentCell = Grid().Rows[0].Cells[0];
+            dialogs.On<FrmPersoaneEditStatPersonal>(Save);
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
+
+            month.Stare = (int)WinSalUtils.Util.StatusStat.Trimis;
+            dialogs.Messages.Clear();
+            bool? open = null;
+            dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+            {
+                DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                open = form.Visible;
+                form.Close();
+            });
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
+
+            Assert.True(open == true && !dialogs.Messages.Any(m => m.Contains("EDSD_0269")), dialogs.Report());
+            Assert.Equal(new bool?[] { true }, new PersoaneManager().Search(month.IdStatPersonal).Select(p => p.VechimeNeintrerupta));
+        }
+
         // Job 12: under the personal-data tab, the person's bank account (Conturi bancare › Adaugă) and
         // dependant (Persoane în întreținere › Adaugă) are entered in their dialogs; a malformed IBAN is
         // refused by the program's check; the person's Salvează keeps them with the dependants' count.

@@ -28,7 +28,11 @@ namespace WinSal
             AddTab("Pontaj", new UCPersoanaPontajContainer());
             AddTab("Rețineri", new UCPersoanaRetineri());
             AddTab("Alte drepturi", new UCPersoanaAlteDrepturi());
+            // The panel keeps its design size, within which its Total page places the contributions and
+            // the amount to pay: the tab scrolls over it where the editor is smaller.
+            System.Drawing.Size design = valoriRealizate.Size;
             AddTab("Valori realizate", valoriRealizate);
+            ((TabPage)valoriRealizate.Parent).AutoScrollMinSize = design;
         }
 
         private StatPlataDetaliiEditManager StatManager

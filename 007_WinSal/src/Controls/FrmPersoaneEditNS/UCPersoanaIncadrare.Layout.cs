@@ -470,6 +470,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.chkReincadrare.Name = "chkReincadrare";
             this.chkTipCalcul.Name = "chkTipCalcul";
             this.chkVechimeNeintrerupta.Name = "chkVechimeNeintrerupta";
+            this.chkVechimeNeintrerupta.Checked = true;
             this.dcmCoeficientLegea153.Name = "dcmCoeficientLegea153";
             this.dcmNormaDeBaza.Name = "dcmNormaDeBaza";
             this.dcmSalariuGrilaOUG57.Name = "dcmSalariuGrilaOUG57";
