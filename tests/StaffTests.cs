@@ -263,16 +263,14 @@ namespace WinSal.Tests
         [Fact]
         public void AContractualPersonSavedUnchangedStaysAsStored()
         {
-            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, month.LunaAn);
-            persoana.CodAngajat = "102";
-            persoana.Nume = "Georgescu";
-            persoana.Prenume = "Ana";
-            persoana.CNP = "1790202400028";
-            persoana.IDNomCategorieAngajare = persoana.IdNomTipContractMunca = 2;
-            persoana.NormaDeBaza = persoana.CoeficientNormare = 1;
-            persoana.SalariuGrilaOUG57 = persoana.SalariuGrilaNormaCompletaOUG20 = 4500;
-            persoana.VechimeNeintrerupta = true;
-            new PersoaneDataMapper().Add(persoana, false);
+            Person("Georgescu", "Ana", "1790202400028", 1, null, persoana =>
+            {
+                persoana.CodAngajat = "102";
+                persoana.IDNomCategorieAngajare = persoana.IdNomTipContractMunca = 2;
+                persoana.NormaDeBaza = persoana.CoeficientNormare = 1;
+                persoana.SalariuGrilaOUG57 = persoana.SalariuGrilaNormaCompletaOUG20 = 4500;
+                persoana.VechimeNeintrerupta = true;
+            });
             tab.UpdateControls(true);
             Grid().CurrentCell = Grid().Rows[0].Cells[0];
             dialogs.On<FrmPersoaneEditStatPersonal>(Save);
@@ -607,15 +605,16 @@ namespace WinSal.Tests
         }
 
         /// <summary>
-        /// A person of the month, as the person editor's data mapper inserts one.
+        /// A person of the month (with what else a caller sets), as the person editor's data mapper inserts one.
         /// </summary>
-        private int Person(string nume, string prenume, string cnp, int ordine, DateTime? dataAngajare = null)
+        private int Person(string nume, string prenume, string cnp, int ordine, DateTime? dataAngajare = null, Action<PersoaneRow> alegeri = null)
         {
             PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, dataAngajare ?? month.LunaAn);
             persoana.Nume = nume;
             persoana.Prenume = prenume;
             persoana.CNP = cnp;
             persoana.OrdineAfisareStat = ordine;
+            alegeri?.Invoke(persoana);
             new PersoaneDataMapper().Add(persoana, false);
             return persoana.IDPersoana;
         }
