@@ -25,7 +25,8 @@ namespace WinSal.Tests
         // of 184 hours, the leave allowance over the 40 leave hours and the food allowance over 18
         // of 23 days give a gross of 6924 (7000 for the full month); the other person keeps its
         // full month. Before Salvează, the post's "Valori realizate" tab shows the 5 days and the
-        // allowance in boxes of their own, below the designer's group box.
+        // allowance in boxes of their own, below the designer's group box. At the editor's own size
+        // the timesheet's tabs end above the medical certificates' panel.
         [Fact]
         public void AnnualLeaveTypedOnThePontajTabIsSavedWithItsAllowance()
         {
@@ -38,12 +39,15 @@ namespace WinSal.Tests
             DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Popescu").Cells[1];
             string zile = null;
+            System.Drawing.Rectangle[] foaieSiCertificate = null;
             answers.On<FrmPersoaneEditStatPlata>(form =>
             {
                 try
                 {
                     UCPersoanaPontajContainer container = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaPontajContainer>().Single();
-                    UCPersoanaPontaj pontaj = (UCPersoanaPontaj)DeclarationFixture.Field<TabControl>(container, "tabPontaj").TabPages[0].Controls[0];
+                    TabControl foaie = DeclarationFixture.Field<TabControl>(container, "tabPontaj");
+                    foaieSiCertificate = new[] { foaie.Bounds, DeclarationFixture.Field<Control>(container, "uCPersoanaCertificateMedicale1").Bounds };
+                    UCPersoanaPontaj pontaj = (UCPersoanaPontaj)foaie.TabPages[0].Controls[0];
                     DecimalTextBox lucrate = DeclarationFixture.Field<DecimalTextBox>(pontaj, "XJLUUFpFBWs");
                     DecimalTextBox concediu = DeclarationFixture.Field<DecimalTextBox>(pontaj, "eewUUHbnV5R");
                     zile = lucrate.Text + " " + concediu.Enabled;
@@ -64,6 +68,7 @@ namespace WinSal.Tests
             DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
 
             Assert.True(zile == "23 True 18 | 5 1446", zile + " | " + answers.Report());
+            Assert.True(foaieSiCertificate[0].Bottom <= foaieSiCertificate[1].Top, string.Join(" ", foaieSiCertificate));
             Assert.Equal("18 5 144 40", Pontaj(plata, "Popescu"));
             Assert.Equal("23 0 184 0", Pontaj(plata, "Ionescu"));
             Assert.Equal(new decimal?[] { 5204m, 1446m }, new ValoriRealizateManager().SearchWithNoJoinAsSFRow(plata.IDStatPlata, IdPersoana("Popescu"))

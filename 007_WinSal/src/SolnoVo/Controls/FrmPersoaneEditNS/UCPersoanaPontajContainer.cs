@@ -54,6 +54,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Drops the designer's placeholder page so tabs are built only from data.
             this.tabPontaj.TabPages.Clear();
+            // The editor's tab page starts smaller than this control, and Mono keeps an anchored
+            // child's squeezed distance to the bottom edge, so the timesheet would run under the
+            // certificates: they take the bottom edge at their height and the timesheet the rest.
+            this.uCPersoanaCertificateMedicale1.Dock = DockStyle.Bottom;
+            this.tabPontaj.Dock = DockStyle.Fill;
+            this.tabPontaj.BringToFront();
             this.uCPersoanaCertificateMedicale1.RecalculareValoriEventHandler += uCPersoanaPontaj_RecalculareEvent;
 
         }
