@@ -17,16 +17,6 @@ namespace EduPayOUG48.Services
         {
             try
             {
-                // The database filter is only by tranche. The month is matched in memory.
-                var de_sters = ORMHelper.GetDbWrapper().Search<NecesarDetaliatEntity>(new FilterList().AddEqual(nameof(NecesarDetaliatEntity.Transa), args.Transa)).Where(e => e.LunaPlata == args.LunaPlata && e.Transa == args.Transa).ToList();
-
-                List<SQLOperation> lst = new List<SQLOperation>();
-                de_sters.ForEach(e => lst.Add(new SQLOperation(e, SQLOperationEnum.Delete)));
-
-                // The old rows are deleted before the fetch. A failed or empty response returns
-                // with this tranche and month left without rows.
-                ORMHelper.GetDbWrapper().Execute(lst);
-
                 var res = AppConfig.OUG48Service.GetSumePlata(args.LunaPlata, args.Transa);
                 if (!res.IsSuccess())
                     return res;
@@ -34,6 +24,15 @@ namespace EduPayOUG48.Services
                 // A null or empty list is reported as info, not as an error.
                 if (res.Args == null || res.Args.Count == 0)
                     return EdupayActionResult.Info(args.FormTitle, "Nu exista date.");
+
+                // The database filter is only by tranche. The month is matched in memory.
+                var de_sters = ORMHelper.GetDbWrapper().Search<NecesarDetaliatEntity>(new FilterList().AddEqual(nameof(NecesarDetaliatEntity.Transa), args.Transa)).Where(e => e.LunaPlata == args.LunaPlata && e.Transa == args.Transa).ToList();
+
+                List<SQLOperation> lst = new List<SQLOperation>();
+                de_sters.ForEach(e => lst.Add(new SQLOperation(e, SQLOperationEnum.Delete)));
+
+                // The old rows are deleted only after a non-empty response has been received.
+                ORMHelper.GetDbWrapper().Execute(lst);
 
                 lst.Clear();
                 lst = new List<SQLOperation>();
@@ -78,7 +77,7 @@ namespace EduPayOUG48.Services
             try
             {
                 var res = AppConfig.OUG48Service.GetStatusOUG48TrimitereNecesar(args.CodScoala);
-                if (res.IsSuccess())
+                if (!res.IsSuccess())
                     return res;
 
                 if (res.Args == null || res.Args.Count == 0)
