@@ -317,16 +317,10 @@ namespace Compute
                     sp.DedSindicPentruImpozit.Value;
             }
 
-            // This must run after Impozit is final. RestDePlata uses the TotalRetineri already
-            // stored on the row, not the value computed on the next line, so a change in
-            // withholdings shows up in RestDePlata only on a later pass.
-            CalculeazaSalariuNetSiRestDePlata(sp);
-
-            #region TotalRetineri
-
+            // This must run after Impozit is final. TotalRetineri is computed first, so
+            // RestDePlata uses the withholdings of this pass.
             sp.TotalRetineri = GetTotalRetineri(sp);
-
-            #endregion
+            CalculeazaSalariuNetSiRestDePlata(sp);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
