@@ -61,7 +61,7 @@ namespace Compute
                    d.DecimalToString42(this.SporModel) + ";" +
                    d.DecimalToString42(this.SporPenitenciar) + ";" +
                    d.DecimalToString42(this.MajorareSalarialaOreLucrate) + ";" +
-                   d.DecimalToString42(this.IndemnizatieConducere) + ";" +
+                   d.DecimalToString42(this.IndemnizatieConcediuOdihna) + ";" +
                    d.DecimalToString42(this.IndemnizatieCMNeimpozabil) + ";" +
                    d.DecimalToString42(this.CumulPlataCuOraRealizat) + ";" +
                    d.DecimalToString42(this.TotalCumul) + ";" +
