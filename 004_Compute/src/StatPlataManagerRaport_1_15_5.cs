@@ -138,8 +138,8 @@ namespace Compute
                 t1.Rows.Add(dr);
             }
 
-            String sort = String.Format("Rn");
-            // The summary is ordered by Rn instead of by name.
+            String sort = String.Empty;
+            // The summary keeps the order of persoane instead of sorting by name.
             DataRow[] rows = t1.Select("", sort);
 
             DataTable t2 = new DataTable();
@@ -173,7 +173,7 @@ namespace Compute
                 t1.Rows.Add(dr);
             }
 
-            String sort = String.Format("Rn");
+            String sort = String.Empty;
             DataRow[] rows = t1.Select("", sort);
 
             DataTable t2 = new DataTable();
