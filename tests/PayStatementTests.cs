@@ -210,7 +210,7 @@ namespace WinSal.Tests
         // each post, one for each source (its posts' sums) and the total of all, with the
         // contributions computed on the total, on the main post's source with the whole base, and
         // spread over the sources so that the sources' health, unemployment and tax add up to the
-        // total's.
+        // total's; each source carries the withholdings of all the sources, as the total does.
         [Fact]
         public void TwoPostsFromTwoFundingSourcesGiveARowForEachSourceAndTheirTotal()
         {
@@ -218,6 +218,8 @@ namespace WinSal.Tests
             IComputeItem compute = ComputeHelper.GetComputeItem(Luna, Globals.GetParametriCalcul());
             StatPlataDetaliiRow principala = Post(6650m, 1, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             StatPlataDetaliiRow alta = Post(4650m, 2, TipStatPlataDetaliuEnum.AltaIncadrarePlata);
+            principala.Popriri = 100m;
+            alta.Popriri = 40m;
             StatPlataValoriRealizateData data = new StatPlataValoriRealizateData { Detalii = principala };
             data.Incadrari.Add(principala);
             data.Incadrari.Add(alta);
@@ -234,6 +236,8 @@ namespace WinSal.Tests
             Assert.Equal(total.Sanatate, valori.Total.SurseDeFinantare.Sum(sf => sf.Contributii[0].Value.Sanatate));
             Assert.Equal(total.Impozit, valori.Total.SurseDeFinantare.Sum(sf => sf.Contributii[0].Value.Impozit));
             Assert.Equal(total.VenitBrut - total.Pensie - total.Sanatate - total.Impozit, total.SalariuNet);
+            // Each source carries the withholdings of both (100 and 40), as the total does.
+            Assert.Equal(new decimal?[] { 140m, 140m }, valori.Total.SurseDeFinantare.Select(sf => sf.Incadrare.TotalRetineri));
         }
 
         public void Dispose()

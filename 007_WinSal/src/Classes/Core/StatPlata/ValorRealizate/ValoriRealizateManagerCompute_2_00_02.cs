@@ -115,7 +115,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 sursaFinantare.Incadrare.VenitBrutTotal = totalVenitBruDocumentDeBaza;
                 // Every source gets the same deduction total across all sources, not its own; with
                 // sources holding 100 and 40, each ends up with 140.
-                sursaFinantare.Incadrare.TotalRetineri = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.TotalRetineri);
+                sursaFinantare.Incadrare.TotalRetineri = result.Total.Total.Incadrare.TotalRetineri;
             }
 
             SetVenituriFaraMarireDirecta(result, vvNoua);
