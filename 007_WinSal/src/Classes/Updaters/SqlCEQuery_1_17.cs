@@ -270,7 +270,7 @@ INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,Nom
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Consilier juridic gradul III','1',620,1238,4)
 GO
-INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Consilier juridic gradul IV','1',608,111,4)
+INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Consilier juridic gradul IV','1',608,1110,4)
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Controlor date debutant','3',641,641,4)
 GO
@@ -354,7 +354,7 @@ INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,Nom
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Inspector de specialitate gradul III','1',620,1238,4)
 GO
-INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Inspector de specialitate gradul IV','1',608,111,4)
+INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Inspector de specialitate gradul IV','1',608,1110,4)
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Inspector debutant','1',578,578,4)
 GO
@@ -458,7 +458,7 @@ INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,Nom
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Referent de specialitategradul III','1',620,1238,4)
 GO
-INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Referent de specialitategradul IV','1',608,111,4)
+INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Referent de specialitategradul IV','1',608,1110,4)
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Referent debutant','3',563,563,4)
 GO
@@ -494,7 +494,7 @@ INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,Nom
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Revizor contabil gradul III','1',620,1238,4)
 GO
-INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Revizor contabil gradul IV','1',608,111,4)
+INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Revizor contabil gradul IV','1',608,1110,4)
 GO
 INSERT INTO NomSalariuGrilaNedidactic(NomFunctie,NomStudii,NomSalariuGrilMin,NomSalariuGrilMax,NomCategorieAngajare)  VALUES('Secretar debutant','5',611,611,4)
 GO
@@ -658,7 +658,7 @@ INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  I
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3040,668,620,1238,CONVERT(datetime,'01.12.2013',104),0)
 GO
-INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3041,669,608,111,CONVERT(datetime,'01.12.2013',104),0)
+INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3041,669,608,1110,CONVERT(datetime,'01.12.2013',104),0)
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3042,670,641,641,CONVERT(datetime,'01.12.2013',104),0)
 GO
@@ -742,7 +742,7 @@ INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  I
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3082,710,620,1238,CONVERT(datetime,'01.12.2013',104),0)
 GO
-INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3083,711,608,111,CONVERT(datetime,'01.12.2013',104),0)
+INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3083,711,608,1110,CONVERT(datetime,'01.12.2013',104),0)
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3084,712,578,578,CONVERT(datetime,'01.12.2013',104),0)
 GO
@@ -846,7 +846,7 @@ INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  I
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3134,762,620,1238,CONVERT(datetime,'01.12.2013',104),0)
 GO
-INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3135,763,608,111,CONVERT(datetime,'01.12.2013',104),0)
+INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3135,763,608,1110,CONVERT(datetime,'01.12.2013',104),0)
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3136,764,563,563,CONVERT(datetime,'01.12.2013',104),0)
 GO
@@ -882,7 +882,7 @@ INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  I
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3152,780,620,1238,CONVERT(datetime,'01.12.2013',104),0)
 GO
-INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3153,781,608,111,CONVERT(datetime,'01.12.2013',104),0)
+INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3153,781,608,1110,CONVERT(datetime,'01.12.2013',104),0)
 GO
 INSERT INTO NomSalariuGrilaNedidacticValues(IDNomSalariuGrilaNedidacticValue,  IDNomSalariuGrilaNedidactic,NomSalariuGrilMin,NomSalariuGrilMax,DataInceput,Inactiv)  VALUES(3154,782,611,611,CONVERT(datetime,'01.12.2013',104),0)
 GO
