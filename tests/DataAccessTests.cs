@@ -90,6 +90,39 @@ namespace WinSal.Tests
             }
         }
 
+        // An upgrade from before 2.31.03 runs its index step and then 2.32.03's, which makes the
+        // same two indexes again.
+        [Fact]
+        public void TheIndexStepOf2_32_03RunsAfterThatOf2_31_03()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
+            try
+            {
+                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
+                {
+                    engine.CreateDatabase();
+                }
+                ISqlWrapper wrapper = new SqlCEWrapper(file, Password, true, true);
+                wrapper.ExecuteNonQuery("CREATE TABLE StatPlata (IDStatPersonal int, LunaPlata int, AnPlata int)");
+                wrapper.ExecuteNonQuery("CREATE TABLE CMTab (CM_NrFisaInreg nvarchar(20), CM_Dayview datetime)");
+
+                foreach (SqlCEQuery step in new SqlCEQuery[] { new SqlCEQuery_2_31_03(), new SqlCEQuery_2_32_03() })
+                {
+                    foreach (string batch in SqlCEQuery.Batches(step.Query))
+                    {
+                        wrapper.ExecuteNonQuery(batch);
+                    }
+                }
+            }
+            finally
+            {
+                if (File.Exists(file))
+                {
+                    File.Delete(file);
+                }
+            }
+        }
+
         private static List<AjutorDecesRow> Search(ISqlWrapper wrapper, AjutorDecesSchema schema, int idStatPlata)
         {
             List<string> filter = new List<string> { " AND " + DataAccessReader<AjutorDecesRow>.PARENT_TABLE_ALIAS + "." + schema.IdStatPlata.ColumnName + " = @idStatPlata" };

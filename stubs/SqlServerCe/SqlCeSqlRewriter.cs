@@ -2,8 +2,8 @@
 // SQL CE forms the program's SQL uses and SQLite lacks into SQLite's: GO batches and ';' lists,
 // TOP n / top(n) -> LIMIT n, ISNULL -> IFNULL, GETDATE(), @@IDENTITY, NEWID(),
 // CONVERT(datetime, 'dd.MM.yyyy', 104), DATEPART/YEAR/MONTH/DAY, DATEADD/DATEDIFF, N'..',
-// IDENTITY(1,1) -> INTEGER PRIMARY KEY AUTOINCREMENT, text columns COLLATE NOCASE (SQL CE compares
-// text without regard to case), a bare column named Index quoted, 'yyyy/MM/dd HH:mm:ss' date literals -> ISO,
+// IDENTITY(1,1) -> INTEGER PRIMARY KEY AUTOINCREMENT, DROP INDEX table.name -> DROP INDEX name,
+// text columns COLLATE NOCASE (SQL CE compares text without regard to case), a bare column named Index quoted, 'yyyy/MM/dd HH:mm:ss' date literals -> ISO,
 // 'MM.dd.yyyy' / 'MM/dd/yyyy' literals stored into or compared with a DATETIME column -> ISO, SPACE(n) and
 // '+' beside a text literal (text joined). Statements SQLite
 // has no counterpart for (SET IDENTITY_INSERT, ALTER COLUMN, ADD/DROP CONSTRAINT) are dropped.
@@ -35,8 +35,10 @@ namespace System.Data.SqlServerCe
         private static readonly Regex TextType = new Regex(@"(?<=[\w\u0004]\s+)\b(?:n?varchar|n?char|n?text|uniqueidentifier)\b(?:\s*\(\s*(?:\d+|max)\s*\))?(?!\s*COLLATE)", Opt);
         private static readonly Regex DropStatement = new Regex(@"^\s*(SET\s+IDENTITY_INSERT\b|ALTER\s+TABLE\s+\S+\s+(ALTER\s+COLUMN\b|ADD\s+CONSTRAINT\b|DROP\s+CONSTRAINT\b|ADD\s+(PRIMARY|FOREIGN)\s+KEY\b|ADD\s+UNIQUE\b))", Opt);
         private static readonly Regex AlterAdd = new Regex(@"^\s*(ALTER\s+TABLE\s+\S+\s+ADD)\s+(?!COLUMN\b)(.*)$", Opt | RegexOptions.Singleline);
-        // SQL CE reads a bare Index as a column name; to SQLite it is a keyword outside index statements.
-        private static readonly Regex IndexStatement = new Regex(@"^\s*(?:CREATE\s+(?:UNIQUE\s+)?(?:(?:NON)?CLUSTERED\s+)?|DROP\s+)INDEX\b", Opt);
+        // SQL CE reads a bare Index as a column name; to SQLite it is a keyword outside index statements
+        // (a comment before one is held like a name).
+        private static readonly Regex IndexStatement = new Regex(@"^\s*(?:\u0003\d+\u0004\s*)*(?:CREATE\s+(?:UNIQUE\s+)?(?:(?:NON)?CLUSTERED\s+)?|DROP\s+)INDEX\b", Opt);
+        private static readonly Regex DropIndexOfTable = new Regex(@"^(\s*(?:\u0003\d+\u0004\s*)*DROP\s+INDEX\s+)(?:\u0003\d+\u0004|\w+)\s*\.\s*", Opt);
         private static readonly Regex IndexColumn = new Regex(@"(?<![\w@#$\u0004])Index\b", Opt);
 
         private static readonly HashSet<string> TypeNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
@@ -187,6 +189,7 @@ namespace System.Data.SqlServerCe
             {
                 statement = IndexColumn.Replace(statement, "\"Index\"");
             }
+            statement = DropIndexOfTable.Replace(statement, "$1");
 
             bool isCreate = Regex.IsMatch(statement, @"^\s*CREATE\s+TABLE\b", Opt);
             Match alterAdd = AlterAdd.Match(statement);

@@ -8,7 +8,7 @@ using Compute.Row.StatPlata;
 namespace WinSal.Classes.Updaters
 {
     /// <summary>
-    /// Schema step 2.32.03: creates the same two indexes, pl and ch, that 2.31.03 creates.
+    /// Schema step 2.32.03: drops and recreates the same two indexes, pl and ch, that 2.31.03 creates.
     /// </summary>
     public class SqlCEQuery_2_32_03 : SqlCEQuery
     {
@@ -20,9 +20,11 @@ namespace WinSal.Classes.Updaters
         {
             get
             {
-                return @"create index pl on [StatPlata](IDStatPersonal, LunaPlata, AnPlata);
+                return @"drop index [StatPlata].pl;
+create index pl on [StatPlata](IDStatPersonal, LunaPlata, AnPlata);
 
 -- pt aferent
+drop index [CMTab].ch;
 create index ch on [CMTab](CM_NrFisaInreg, CM_Dayview);";
             }
         }
