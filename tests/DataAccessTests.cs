@@ -123,6 +123,47 @@ namespace WinSal.Tests
             }
         }
 
+        // The 2.39 step adds the grid salary column to the staff, placement and history tables, one
+        // ALTER batch each (its views name columns of the full schema, so they are left out here).
+        [Fact]
+        public void TheGridSalaryColumnOf2_39IsAddedToEachStaffTable()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
+            try
+            {
+                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
+                {
+                    engine.CreateDatabase();
+                }
+                ISqlWrapper wrapper = new SqlCEWrapper(file, Password, true, true);
+                string[] tables = { "Personal", "StatPlataIncadrari", "Personal_HIST", "Istoric_Personal" };
+                foreach (string table in tables)
+                {
+                    wrapper.ExecuteNonQuery("CREATE TABLE " + table + " (IDPersoana int)");
+                }
+
+                foreach (string batch in SqlCEQuery.Batches(new SqlCEQuery_2_39().Query))
+                {
+                    if (batch.TrimStart().StartsWith("ALTER", StringComparison.OrdinalIgnoreCase))
+                    {
+                        wrapper.ExecuteNonQuery(batch);
+                    }
+                }
+
+                foreach (string table in tables)
+                {
+                    wrapper.ExecuteNonQuery("UPDATE " + table + " SET SalariuGrilaOUG57 = 1213");
+                }
+            }
+            finally
+            {
+                if (File.Exists(file))
+                {
+                    File.Delete(file);
+                }
+            }
+        }
+
         private static List<AjutorDecesRow> Search(ISqlWrapper wrapper, AjutorDecesSchema schema, int idStatPlata)
         {
             List<string> filter = new List<string> { " AND " + DataAccessReader<AjutorDecesRow>.PARENT_TABLE_ALIAS + "." + schema.IdStatPlata.ColumnName + " = @idStatPlata" };

@@ -48,11 +48,12 @@ namespace WinSal.Classes.Updaters
         }
 
         /// <summary>
-        /// The non-empty batches of a script, split by its GO lines.
+        /// The non-empty batches of a script, split by its GO lines and by a GO that ends a line
+        /// (steps that join their statements with "GO" + a line break).
         /// </summary>
         public static IEnumerable<string> Batches(string script)
         {
-            foreach (string batch in Regex.Split(script ?? string.Empty, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+            foreach (string batch in Regex.Split(script ?? string.Empty, @"^\s*GO\s*$|(?-i:GO)\r?$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
             {
                 if (batch.Trim().Length > 0)
                 {

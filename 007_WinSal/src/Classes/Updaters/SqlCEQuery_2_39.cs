@@ -24,26 +24,26 @@ namespace WinSal.Classes.Updaters
         {
             get
             {
-                // Each ADD clause is followed by a trailing comma; that text is sent to the
+                // Each ADD clause ends right before the separator; that text is sent to the
                 // database exactly as shown.
                 return
                     @"ALTER TABLE Personal ADD
-												SalariuGrilaOUG57 numeric(20,2) NULL," +
+												SalariuGrilaOUG57 numeric(20,2) NULL" +
                     skipToken +
                     @"
 ALTER TABLE StatPlataIncadrari ADD
-												SalariuGrilaOUG57 numeric(20,2) NULL," + skipToken +
+												SalariuGrilaOUG57 numeric(20,2) NULL" + skipToken +
                     @" 
 ALTER TABLE Personal_HIST ADD
-												SalariuGrilaOUG57 numeric(20,2) NULL," + skipToken +
+												SalariuGrilaOUG57 numeric(20,2) NULL" + skipToken +
                     @" 
 ALTER TABLE Istoric_Personal ADD
-												SalariuGrilaOUG57 numeric(20,2) NULL," + skipToken +
+												SalariuGrilaOUG57 numeric(20,2) NULL" + skipToken +
                     @"
 CREATE VIEW [Istoric_Personal_GetAll_View] as
 SELECT     Personal.*, Personal.SalariuGrilaOUG57, Personal.IDUnitate, Personal.IDSubunitate, Personal.IDFunctie, Personal.IdStatPersonal, Personal.EsteInLucru, Personal.EsteMaster, 
                       Personal.CNP, Personal.Nume, Personal.NumeAnterior, Personal.Prenume, Personal.TipActSerie, Personal.TipActNumar, Personal.TipActAlcDe, Personal.TipActDataEliberarii, 
-                      Personal.AdresaCcompleTipCUITipAct, Personal.DomiciliuTara, Personal.DomiciliuJudet, Personal.DomiciliuOras, Personal.DomiciliuStrada, Personal.DomiciliuNumar, Personal.DomiciliuNrBloc, 
+                      Personal.AdresaCompleTipCUITipAct, Personal.DomiciliuTara, Personal.DomiciliuJudet, Personal.DomiciliuOras, Personal.DomiciliuStrada, Personal.DomiciliuNumar, Personal.DomiciliuNrBloc, 
                       Personal.DomiciliuScara, Personal.DomiciliuEtaj, Personal.DomiciliuApartament, Personal.DomiciliuJudet_VechiDBProduction, Personal.DomiciliuOras_VechiDBProduction, Personal.ResedintaTara, 
                       Personal.ResedintaJudet, Personal.ResedintaOras, Personal.ResedintaStrada, Personal.ResedintaNumar, Personal.ResedintaNrBloc, Personal.ResedintaScara, Personal.ResedintaEtaj, Personal.ResedintaApartament, 
                       Personal.ResedintaJudet_VechiDBProduction, Personal.ResedintaOras_VechiDBProduction, Personal.CodSSM, Personal.TelefonMobil, Personal.TelefonFix, Personal.Email, Personal.CodAsigMedSerie, 
