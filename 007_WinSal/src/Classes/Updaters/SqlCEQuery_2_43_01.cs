@@ -14,9 +14,9 @@ namespace WinSal.Classes.Updaters
 				return @"
 update tblStudentIstoricPontaje
 set TotalReturn=case when [LichidLMStart]<[LichidLMFin] and TotalReturn<>0 then TotalReturn-([LichidLMFin]-[LichidLMStart])
-if nu este cu retinere
+-- if nu este cu retinere
 else case when [LichidLMStart]<=[LichidLMFin] then [LichidLMFin]-[LichidLMStart]
-if este cu retinere si mai mult lichidat cu fara retinere
+-- if este cu retinere si mai mult lichidat cu fara retinere
 else TotalReturn-([LichidLMStart]-[LichidLMFin]) end end
 where [TotalReturn]<>0 and ([LichidOreStart]<[LichidOreFin] or [LichidLMStart]<[LichidLMFin]);
 ";
