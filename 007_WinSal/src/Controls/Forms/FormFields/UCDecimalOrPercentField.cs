@@ -261,9 +261,9 @@ namespace WinSal.Controls.Forms.FormFields
         #region procent
         if (procentCheckBox.Checked)
         {
-          // The value is a fraction, so the accepted range is above 0 up to 1; for example 0.25
+          // The value is a percentage, so the accepted range is above 0 up to 100; for example 25
           // stands for 25 percent, matching the 0 to 100 message.
-          if (procentTextBox.DecimalValue <= decimal.Zero || procentTextBox.DecimalValue > decimal.One)
+          if (procentTextBox.DecimalValue <= decimal.Zero || procentTextBox.DecimalValue > 100m)
           {
             errProvider.SetError(procentTextBox, "Procentul trebuie sa fie cuprins intre 0 si 100.");
             return false;
