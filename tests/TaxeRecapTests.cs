@@ -1,5 +1,7 @@
 using System.Windows.Forms;
 using WinSal.Classes.Core.Taxe;
+using WinSal.Controls.Utilitare.Taxe;
+using WinSal.Controls.WindowsControls;
 using WinSal.Forms.StatePlata;
 using Xunit;
 
@@ -47,6 +49,41 @@ namespace WinSal.Tests
             var row = rows[0];
             Assert.Equal(fixture.IdStatPlata, row.StatPlataId);
             Assert.Equal(1, statusChanged);
+        }
+
+        // The disability base typed into the recap is shown again when the recap is opened anew,
+        // so saving it once more keeps it.
+        [Fact]
+        public void TheDisabilityBaseOfTheTaxRecapStaysWhenTheRecapIsSavedAgain()
+        {
+            fixture.SelectWorkingMonth();
+            using var utilitare = DeclarationFixture.Utilitare();
+            decimal shownAgain = -1;
+            for (int opening = 0; opening < 2; opening++)
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.On<FrmRecapitulatieTaxeTotal>(form =>
+                    {
+                        var recap = DeclarationFixture.Field<UCRecapitulatieTaxeTotal>(form, "ucRecapitulatie");
+                        var baza = DeclarationFixture.Field<DecimalTextBox>(recap, "DlIUBS6GIRu");
+                        if (opening == 0)
+                        {
+                            baza.DecimalValue = 500m;
+                        }
+                        else
+                        {
+                            shownAgain = baza.DecimalValue;
+                        }
+                        DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                    });
+                    UtilitareMSTests.Button(utilitare, "Calculeaza toate taxele precedent").PerformClick();
+                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                }
+            }
+
+            Assert.Equal(500m, shownAgain);
+            Assert.Equal(500m, new TaxeManager().Search(fixture.IdStatPlata, 0, null)[0].BazaCalculVarsamintePersHandicap);
         }
     }
 }

@@ -88,10 +88,9 @@ namespace WinSal.Controls.Utilitare.Taxe
             AoUUm0RGetO.DecimalValue = taxe.TotalPlataCASSFirma;
             z2WUmxqFmn4.DecimalValue = taxe.TotalPlataCASSFirmaVirat != null ? taxe.TotalPlataCASSFirmaVirat.Value : 0;
 
+            // The disability base is shown as the row holds it. ReadFormData
+            // therefore writes the same value back into BazaCalculVarsamintePersHandicap.
             DlIUBS6GIRu.DecimalValue = taxe.BazaCalculVarsamintePersHandicap;
-            // The disability base is always shown as 0, whatever the row holds. ReadFormData
-            // therefore writes 0 back into BazaCalculVarsamintePersHandicap.
-            DlIUBS6GIRu.DecimalValue = 0;
             ve3Umz2kZHY.DecimalValue = taxe.TotalPlataVarsamintePersHandicap;
 
             // The active-person count is formatted with Romanian culture, so separators match the
