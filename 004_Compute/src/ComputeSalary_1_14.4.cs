@@ -332,9 +332,8 @@ namespace Compute
 			// Calculeaza salariul Net si renturile
 
 			sp.AlteDeduceri = sp.Sindicat.Value + sp.DeducerePensieFacultativa.Value + sp.DedSindicPentruImpozit.Value;
-			CalculeazaSalariuNetSiRestDePlata(sp);
-			// Totalled last because it reads the amounts set above.
 			sp.TotalRetineri = GetTotalRetineri(sp);
+			CalculeazaSalariuNetSiRestDePlata(sp);
 		}
 		/// <summary>
 		/// Calculeaza salariul net si restul de plata al StatPlataDetaliiRow-ului (sp) dat ca parametru.

@@ -338,8 +338,8 @@ namespace Compute
             // counted for tax.
             sp.AlteDeduceri = sp.Sindicat.Value + sp.DeducerePensieFacultativa.Value + sp.DedSindicPentruImpozit.Value;
 
-            CalculeazaSalariuNetSiRestDePlata(sp);
             sp.TotalRetineri = GetTotalRetineri(sp);
+            CalculeazaSalariuNetSiRestDePlata(sp);
         }
 
         public void CalculeazaSalariuNetSiRestDePlata(StatPlataDetaliiRow sp)

@@ -391,10 +391,10 @@ namespace Compute
             sp.AlteDeduceri = sp.Sindicat.Value + sp.DeducerePensieFacultativa.Value + sp.DedSindicPentruImpozit.Value;
 
 
-            // The net salary and remaining pay must be filled in before the total of deductions is
-            // taken from the row.
-            CalculeazaSalariuNetSiRestDePlata(sp);
+            // The total of deductions is taken from the row before the remaining pay, which
+            // subtracts it.
             sp.TotalRetineri = GetTotalRetineri(sp);
+            CalculeazaSalariuNetSiRestDePlata(sp);
         }
     }
 }

@@ -436,8 +436,8 @@ namespace Compute
 			// AlteDeduceri must be set before the net salary and the total withholdings are
 			// computed from the row.
 			sp.AlteDeduceri = sp.Sindicat.Value + sp.DeducerePensieFacultativa.Value + sp.DedSindicPentruImpozit.Value;
-			CalculeazaSalariuNetSiRestDePlata(sp);
 			sp.TotalRetineri = GetTotalRetineri(sp);
+			CalculeazaSalariuNetSiRestDePlata(sp);
 		}
 	}
 }

@@ -334,9 +334,8 @@ namespace Compute
 
 			// Net pay and total deductions are computed last because they depend on all the
 			// amounts set above.
-			CalculeazaSalariuNetSiRestDePlata(sp);
-
 			sp.TotalRetineri = GetTotalRetineri(sp);
+			CalculeazaSalariuNetSiRestDePlata(sp);
         }
         #endregion
     }

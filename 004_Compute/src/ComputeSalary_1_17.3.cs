@@ -345,8 +345,8 @@ namespace Compute {
             } else {
                 sp.AlteDeduceri = sp.Sindicat.Value + sp.DeducerePensieFacultativa.Value + sp.DedSindicPentruImpozit.Value;
             }
-            CalculeazaSalariuNetSiRestDePlata(sp);
             sp.TotalRetineri = GetTotalRetineri(sp);
+            CalculeazaSalariuNetSiRestDePlata(sp);
         }
     }
 }
