@@ -63,7 +63,7 @@ namespace Compute
                 d.DecimalToString42(SporModel) + Separator2.Get(368) +
                 d.DecimalToString42(SporPenitenciar) + Separator2.Get(368) +
                 d.DecimalToString42(MajorareSalarialaOreLucrate) + Separator2.Get(368) +
-                d.DecimalToString42(IndemnizatieConducere) + Separator2.Get(368) +
+                d.DecimalToString42(IndemnizatieConcediuOdihna) + Separator2.Get(368) +
                 d.DecimalToString42(IndemnizatieCMNeimpozabil) + Separator2.Get(368) +
                 d.DecimalToString42(CumulPlataCuOraRealizat) + Separator2.Get(368) +
                 d.DecimalToString42(TotalCumul) + Separator2.Get(368) +
