@@ -66,7 +66,7 @@ namespace WinSal.Tests
                     dialogs.On<FrmRecapitulatieTaxeTotal>(form =>
                     {
                         var recap = DeclarationFixture.Field<UCRecapitulatieTaxeTotal>(form, "ucRecapitulatie");
-                        var baza = DeclarationFixture.Field<DecimalTextBox>(recap, "DlIUBS6GIRu");
+                        var baza = DeclarationFixture.Field<DecimalTextBox>(recap, "txtBazaCalculVarsamintePersHandicap");
                         if (opening == 0)
                         {
                             baza.DecimalValue = 500m;

@@ -10,97 +10,97 @@ namespace WinSal.Controls.Utilitare.Taxe
     {
         public void SetFormData(TaxeRow taxe)
         {
-            zr2Umud3P16.DecimalValue = taxe.NumarAsiguratiCASNormale;
-            WqFUmZ4LmSA.DecimalValue = taxe.NumarAsiguratiCASSpeciale;
-            iIfUms5wIN2.DecimalValue = taxe.NumarAsiguratiCASDeosebite;
+            txtNumarAsiguratiCASNormale.DecimalValue = taxe.NumarAsiguratiCASNormale;
+            txtNumarAsiguratiCASSpeciale.DecimalValue = taxe.NumarAsiguratiCASSpeciale;
+            txtNumarAsiguratiCASDeosebite.DecimalValue = taxe.NumarAsiguratiCASDeosebite;
             // The totals are the sum of the three CAS categories. ReadFormData does not read them
             // back, so they are for display only.
-            GxSUmkF2o5C.DecimalValue = taxe.NumarAsiguratiCASNormale + taxe.NumarAsiguratiCASSpeciale +
+            txtNumarAsiguratiCASTotal.DecimalValue = taxe.NumarAsiguratiCASNormale + taxe.NumarAsiguratiCASSpeciale +
                                        taxe.NumarAsiguratiCASDeosebite;
 
-            miYUBiJReMg.DecimalValue = taxe.FondSalariiCASNormale;
-            nyVUBntnx9l.DecimalValue = taxe.FondSalariiCASSpeciale;
-            jiHUBHrOTSv.DecimalValue = taxe.FondSalariiCASDeosebite;
-            I1rUBxpL3dX.DecimalValue = taxe.FondSalariiCASNormale + taxe.FondSalariiCASSpeciale +
+            txtFondSalariiCASNormale.DecimalValue = taxe.FondSalariiCASNormale;
+            txtFondSalariiCASSpeciale.DecimalValue = taxe.FondSalariiCASSpeciale;
+            txtFondSalariiCASDeosebite.DecimalValue = taxe.FondSalariiCASDeosebite;
+            txtFondSalariiCASTotal.DecimalValue = taxe.FondSalariiCASNormale + taxe.FondSalariiCASSpeciale +
                                        taxe.FondSalariiCASDeosebite;
 
-            jFPUBK4ySLa.DecimalValue = taxe.BazaCalculCASNormale;
-            DEvUBPNtJ5P.DecimalValue = taxe.BazaCalculCASSpeciale;
-            zc7UB7oM7qG.DecimalValue = taxe.BazaCalculCASDeosebite;
-            UdGUBXGs8lE.DecimalValue = taxe.BazaCalculCASNormale + taxe.BazaCalculCASSpeciale +
+            txtBazaCalculCASNormale.DecimalValue = taxe.BazaCalculCASNormale;
+            txtBazaCalculCASSpeciale.DecimalValue = taxe.BazaCalculCASSpeciale;
+            txtBazaCalculCASDeosebite.DecimalValue = taxe.BazaCalculCASDeosebite;
+            txtBazaCalculCASTotal.DecimalValue = taxe.BazaCalculCASNormale + taxe.BazaCalculCASSpeciale +
                                        taxe.BazaCalculCASDeosebite;
 
-            iQoUB6rNclY.DecimalValue = taxe.TotalPlataCASNormale;
-            wnwUBNxBoBc.DecimalValue = taxe.TotalPlataCASSpeciale;
-            pijUBB3oPRw.DecimalValue = taxe.TotalPlataCASDeosebite;
+            txtTotalPlataCASNormale.DecimalValue = taxe.TotalPlataCASNormale;
+            txtTotalPlataCASSpeciale.DecimalValue = taxe.TotalPlataCASSpeciale;
+            txtTotalPlataCASDeosebite.DecimalValue = taxe.TotalPlataCASDeosebite;
 
-            avyUBCE8YLQ.DecimalValue = taxe.FondSalariiAsigurariAccidente;
-            QkKUBy2uXhM.DecimalValue = taxe.BazaCalculAsigurariAccidente;
+            txtFondSalariiAsigurariAccidente.DecimalValue = taxe.FondSalariiAsigurariAccidente;
+            txtBazaCalculAsigurariAccidente.DecimalValue = taxe.BazaCalculAsigurariAccidente;
 
-            M3BUBmaXr7V.DecimalValue = taxe.BazaCalculFondSomaj;
-            I7hUBJptb9V.DecimalValue = taxe.BazaCalculCreanteSalariale;
+            txtBazaCalculFondSomaj.DecimalValue = taxe.BazaCalculFondSomaj;
+            txtBazaCalculCreanteSalariale.DecimalValue = taxe.BazaCalculCreanteSalariale;
 
-            W5OUBawypRk.DecimalValue = taxe.BazaCalculCotaCM;
-            DVFUBY3JnfX.DecimalValue = taxe.BazaCalculCotaCMPentruAMBP;
+            txtBazaCalculCotaCM.DecimalValue = taxe.BazaCalculCotaCM;
+            txtBazaCalculCotaCMPentruAMBP.DecimalValue = taxe.BazaCalculCotaCMPentruAMBP;
 
-            Hj9UB86eXiv.DecimalValue = taxe.BazaCalculFondSanatate;
+            txtBazaCalculFondSanatate.DecimalValue = taxe.BazaCalculFondSanatate;
 
-            h3ZUmWlb0Ke.DecimalValue = taxe.BazaCalculCASSAsigurari;
-            CLtUmwGaZj2.DecimalValue = taxe.BazaCalculCASSFirma;
+            txtBazaCalculCASSAsigurari.DecimalValue = taxe.BazaCalculCASSAsigurari;
+            txtBazaCalculCASSFirma.DecimalValue = taxe.BazaCalculCASSFirma;
 
-            IWaUBe41oS6.DecimalValue = taxe.BazaCalculContribAsigMunca;
+            txtBazaCalculContribAsigMunca.DecimalValue = taxe.BazaCalculContribAsigMunca;
 
             //DE VIRAT SECTOR
-            dAQUmTA5jPn.DecimalValue = taxe.TotalPlataCASTotalVirat != null ? taxe.TotalPlataCASTotalVirat.Value : 0;
+            txtTotalPlataCASTotalVirat.DecimalValue = taxe.TotalPlataCASTotalVirat != null ? taxe.TotalPlataCASTotalVirat.Value : 0;
             // The CAS payment total is computed here and never read back. Only the entered amount
             // to transfer above it is saved.
-            q5gUBGJJrOA.DecimalValue = taxe.TotalPlataCASNormale + taxe.TotalPlataCASSpeciale +
+            txtTotalPlataCASTotal.DecimalValue = taxe.TotalPlataCASNormale + taxe.TotalPlataCASSpeciale +
                                        taxe.TotalPlataCASDeosebite;
 
-            um1UBlKl9Sx.DecimalValue = taxe.TotalPlataAsigurariAccidente;
-            rq1Umo0d2Rm.DecimalValue = taxe.TotalPlataAsigurariAccidenteVirat != null
+            txtTotalPlataAsigurariAccidente.DecimalValue = taxe.TotalPlataAsigurariAccidente;
+            txtTotalPlataAsigurariAccidenteVirat.DecimalValue = taxe.TotalPlataAsigurariAccidenteVirat != null
                 ? taxe.TotalPlataAsigurariAccidenteVirat.Value
                 : 0;
 
-            BiYUBEPllHD.DecimalValue = taxe.TotalPlataFondSomaj;
-            uvVUmbP6NdY.DecimalValue = taxe.TotalPlataFondSomajVirat != null ? taxe.TotalPlataFondSomajVirat.Value : 0;
+            txtTotalPlataFondSomaj.DecimalValue = taxe.TotalPlataFondSomaj;
+            txtTotalPlataFondSomajVirat.DecimalValue = taxe.TotalPlataFondSomajVirat != null ? taxe.TotalPlataFondSomajVirat.Value : 0;
 
-            BxPUBhcgTxw.DecimalValue = taxe.TotalPlataCreanteSalariale;
+            txtTotalPlataCreanteSalariale.DecimalValue = taxe.TotalPlataCreanteSalariale;
 
-            BL0UmDxbCsL.DecimalValue = taxe.TotalPlataCreanteSalarialeVirat != null
+            txtTotalPlataCreanteSalarialeVirat.DecimalValue = taxe.TotalPlataCreanteSalarialeVirat != null
                 ? taxe.TotalPlataCreanteSalarialeVirat.Value
                 : 0;
 
-            rZ7UBrrhRIH.DecimalValue = taxe.TotalPlataCotaCM;
-            RbvUmMkgHZr.DecimalValue = taxe.TotalPlataCotaCMVirat != null ? taxe.TotalPlataCotaCMVirat.Value : 0;
+            txtTotalPlataCotaCM.DecimalValue = taxe.TotalPlataCotaCM;
+            txtTotalPlataCotaCMVirat.DecimalValue = taxe.TotalPlataCotaCMVirat != null ? taxe.TotalPlataCotaCMVirat.Value : 0;
 
-            lNcUBtB18ay.DecimalValue = taxe.TotalPlataCotaCMPentruAMBP;
-            l5RUm9hlqPB.DecimalValue = taxe.TotalPlataCotaCMPentruAMBPVirat != null
+            txtTotalPlataCotaCMPentruAMBP.DecimalValue = taxe.TotalPlataCotaCMPentruAMBP;
+            txtTotalPlataCotaCMPentruAMBPVirat.DecimalValue = taxe.TotalPlataCotaCMPentruAMBPVirat != null
                 ? taxe.TotalPlataCotaCMPentruAMBPVirat.Value
                 : 0;
 
-            pe2UBAisGj7.DecimalValue = taxe.TotalPlataFondSanatate;
-            hTSUmpAN156.DecimalValue = taxe.TotalPlataFondSanatateVirat != null ? taxe.TotalPlataFondSanatateVirat.Value : 0;
+            txtTotalPlataFondSanatate.DecimalValue = taxe.TotalPlataFondSanatate;
+            txtTotalPlataFondSanatateVirat.DecimalValue = taxe.TotalPlataFondSanatateVirat != null ? taxe.TotalPlataFondSanatateVirat.Value : 0;
 
-            nomUmeNpuba.DecimalValue = taxe.TotalPlataCASSAsigurari;
-            M1PUmFMhHqZ.DecimalValue = taxe.TotalPlataCASSAsigurariVirat != null ? taxe.TotalPlataCASSAsigurariVirat.Value : 0;
+            txtTotalPlataCASSAsigurari.DecimalValue = taxe.TotalPlataCASSAsigurari;
+            txtTotalPlataCASSAsigurariVirat.DecimalValue = taxe.TotalPlataCASSAsigurariVirat != null ? taxe.TotalPlataCASSAsigurariVirat.Value : 0;
 
-            AoUUm0RGetO.DecimalValue = taxe.TotalPlataCASSFirma;
-            z2WUmxqFmn4.DecimalValue = taxe.TotalPlataCASSFirmaVirat != null ? taxe.TotalPlataCASSFirmaVirat.Value : 0;
+            txtTotalPlataCASSFirma.DecimalValue = taxe.TotalPlataCASSFirma;
+            txtTotalPlataCASSFirmaVirat.DecimalValue = taxe.TotalPlataCASSFirmaVirat != null ? taxe.TotalPlataCASSFirmaVirat.Value : 0;
 
             // The disability base is shown as the row holds it. ReadFormData
             // therefore writes the same value back into BazaCalculVarsamintePersHandicap.
-            DlIUBS6GIRu.DecimalValue = taxe.BazaCalculVarsamintePersHandicap;
-            ve3Umz2kZHY.DecimalValue = taxe.TotalPlataVarsamintePersHandicap;
+            txtBazaCalculVarsamintePersHandicap.DecimalValue = taxe.BazaCalculVarsamintePersHandicap;
+            txtTotalPlataVarsamintePersHandicap.DecimalValue = taxe.TotalPlataVarsamintePersHandicap;
 
             // The active-person count is formatted with Romanian culture, so separators match the
             // rest of the screen.
-            L8ZUCvPPZ24.Text = taxe.NrPersActive.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(117472),
+            txtNrPersActive.Text = taxe.NrPersActive.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(117472),
                 CultureInfo.CreateSpecificCulture("ro-RO"));
-            rCKUC8a2ijp.DecimalValue = taxe.NrPersHandicap;
+            txtNrPersHandicap.DecimalValue = taxe.NrPersHandicap;
 
-            lZ6UBWqLbFO.DecimalValue = taxe.TotalPlataContribAsigMunca;
-            W6rUB0YyB5v.DecimalValue = taxe.TotalPlataContribAsigMuncaVirat != null
+            txtTotalPlataContribAsigMunca.DecimalValue = taxe.TotalPlataContribAsigMunca;
+            txtTotalPlataContribAsigMuncaVirat.DecimalValue = taxe.TotalPlataContribAsigMuncaVirat != null
                 ? taxe.TotalPlataContribAsigMuncaVirat.Value
                 : 0;
 
@@ -111,11 +111,11 @@ namespace WinSal.Controls.Utilitare.Taxe
                 ? taxe.DiferentaCASHJ_LunaCurenta.Value
                 : 0;
 
-            rGGUCSEMJQQ.DecimalValue = taxe.DiferentaContributii != null
+            txtDiferentaContributii.DecimalValue = taxe.DiferentaContributii != null
                 ? taxe.DiferentaContributii.Value
                 : 0;
 
-            cqgUBzocbSO.DecimalValue = taxe.DiferentaImpozit != null
+            txtDiferentaImpozit.DecimalValue = taxe.DiferentaImpozit != null
                 ? taxe.DiferentaImpozit.Value
                 : 0;
 
@@ -138,81 +138,81 @@ namespace WinSal.Controls.Utilitare.Taxe
             // are.
             this.idCurent_CCF = 0;
 
-            zr2Umud3P16.DecimalValue = 0;
-            WqFUmZ4LmSA.DecimalValue = 0;
-            iIfUms5wIN2.DecimalValue = 0;
-            GxSUmkF2o5C.DecimalValue = 0;
+            txtNumarAsiguratiCASNormale.DecimalValue = 0;
+            txtNumarAsiguratiCASSpeciale.DecimalValue = 0;
+            txtNumarAsiguratiCASDeosebite.DecimalValue = 0;
+            txtNumarAsiguratiCASTotal.DecimalValue = 0;
 
-            miYUBiJReMg.DecimalValue = 0;
-            nyVUBntnx9l.DecimalValue = 0;
-            jiHUBHrOTSv.DecimalValue = 0;
-            I1rUBxpL3dX.DecimalValue = 0;
+            txtFondSalariiCASNormale.DecimalValue = 0;
+            txtFondSalariiCASSpeciale.DecimalValue = 0;
+            txtFondSalariiCASDeosebite.DecimalValue = 0;
+            txtFondSalariiCASTotal.DecimalValue = 0;
 
-            jFPUBK4ySLa.DecimalValue = 0;
-            DEvUBPNtJ5P.DecimalValue = 0;
-            zc7UB7oM7qG.DecimalValue = 0;
-            UdGUBXGs8lE.DecimalValue = 0;
+            txtBazaCalculCASNormale.DecimalValue = 0;
+            txtBazaCalculCASSpeciale.DecimalValue = 0;
+            txtBazaCalculCASDeosebite.DecimalValue = 0;
+            txtBazaCalculCASTotal.DecimalValue = 0;
 
-            iQoUB6rNclY.DecimalValue = 0;
-            wnwUBNxBoBc.DecimalValue = 0;
-            pijUBB3oPRw.DecimalValue = 0;
+            txtTotalPlataCASNormale.DecimalValue = 0;
+            txtTotalPlataCASSpeciale.DecimalValue = 0;
+            txtTotalPlataCASDeosebite.DecimalValue = 0;
 
-            avyUBCE8YLQ.DecimalValue = 0;
-            QkKUBy2uXhM.DecimalValue = 0;
+            txtFondSalariiAsigurariAccidente.DecimalValue = 0;
+            txtBazaCalculAsigurariAccidente.DecimalValue = 0;
 
-            M3BUBmaXr7V.DecimalValue = 0;
-            I7hUBJptb9V.DecimalValue = 0;
+            txtBazaCalculFondSomaj.DecimalValue = 0;
+            txtBazaCalculCreanteSalariale.DecimalValue = 0;
 
-            W5OUBawypRk.DecimalValue = 0;
-            DVFUBY3JnfX.DecimalValue = 0;
+            txtBazaCalculCotaCM.DecimalValue = 0;
+            txtBazaCalculCotaCMPentruAMBP.DecimalValue = 0;
 
-            Hj9UB86eXiv.DecimalValue = 0;
+            txtBazaCalculFondSanatate.DecimalValue = 0;
 
-            h3ZUmWlb0Ke.DecimalValue = 0;
-            CLtUmwGaZj2.DecimalValue = 0;
+            txtBazaCalculCASSAsigurari.DecimalValue = 0;
+            txtBazaCalculCASSFirma.DecimalValue = 0;
 
-            IWaUBe41oS6.DecimalValue = 0;
+            txtBazaCalculContribAsigMunca.DecimalValue = 0;
 
             //DE VIRAT SECTOR
-            dAQUmTA5jPn.DecimalValue = 0;
-            q5gUBGJJrOA.DecimalValue = 0;
+            txtTotalPlataCASTotalVirat.DecimalValue = 0;
+            txtTotalPlataCASTotal.DecimalValue = 0;
 
-            um1UBlKl9Sx.DecimalValue = 0;
-            rq1Umo0d2Rm.DecimalValue = 0;
+            txtTotalPlataAsigurariAccidente.DecimalValue = 0;
+            txtTotalPlataAsigurariAccidenteVirat.DecimalValue = 0;
 
-            BiYUBEPllHD.DecimalValue = 0;
-            uvVUmbP6NdY.DecimalValue = 0;
+            txtTotalPlataFondSomaj.DecimalValue = 0;
+            txtTotalPlataFondSomajVirat.DecimalValue = 0;
 
-            BxPUBhcgTxw.DecimalValue = 0;
-            BL0UmDxbCsL.DecimalValue = 0;
+            txtTotalPlataCreanteSalariale.DecimalValue = 0;
+            txtTotalPlataCreanteSalarialeVirat.DecimalValue = 0;
 
-            rZ7UBrrhRIH.DecimalValue = 0;
-            RbvUmMkgHZr.DecimalValue = 0;
+            txtTotalPlataCotaCM.DecimalValue = 0;
+            txtTotalPlataCotaCMVirat.DecimalValue = 0;
 
-            lNcUBtB18ay.DecimalValue = 0;
-            l5RUm9hlqPB.DecimalValue = 0;
+            txtTotalPlataCotaCMPentruAMBP.DecimalValue = 0;
+            txtTotalPlataCotaCMPentruAMBPVirat.DecimalValue = 0;
 
-            pe2UBAisGj7.DecimalValue = 0;
-            hTSUmpAN156.DecimalValue = 0;
+            txtTotalPlataFondSanatate.DecimalValue = 0;
+            txtTotalPlataFondSanatateVirat.DecimalValue = 0;
 
-            nomUmeNpuba.DecimalValue = 0;
-            M1PUmFMhHqZ.DecimalValue = 0;
+            txtTotalPlataCASSAsigurari.DecimalValue = 0;
+            txtTotalPlataCASSAsigurariVirat.DecimalValue = 0;
 
-            AoUUm0RGetO.DecimalValue = 0;
-            z2WUmxqFmn4.DecimalValue = 0;
+            txtTotalPlataCASSFirma.DecimalValue = 0;
+            txtTotalPlataCASSFirmaVirat.DecimalValue = 0;
 
-            DlIUBS6GIRu.DecimalValue = 0;
-            ve3Umz2kZHY.DecimalValue = 0;
+            txtBazaCalculVarsamintePersHandicap.DecimalValue = 0;
+            txtTotalPlataVarsamintePersHandicap.DecimalValue = 0;
 
-            lZ6UBWqLbFO.DecimalValue = 0;
-            W6rUB0YyB5v.DecimalValue = 0;
+            txtTotalPlataContribAsigMunca.DecimalValue = 0;
+            txtTotalPlataContribAsigMuncaVirat.DecimalValue = 0;
 
             gfFUBTVb7ER.DecimalValue = 0;
             kvpUBo5af7a.DecimalValue = 0;
 
-            rGGUCSEMJQQ.DecimalValue = 0;
+            txtDiferentaContributii.DecimalValue = 0;
 
-            cqgUBzocbSO.DecimalValue = 0;
+            txtDiferentaImpozit.DecimalValue = 0;
 
             this._valoare1 = 0;
             this._valoare2 = 0;
@@ -235,79 +235,79 @@ namespace WinSal.Controls.Utilitare.Taxe
                 CategorieInvatamantId = idNivelInvatamant_CCF,
                 StatPlataId = aa_Lun_An_CCF,
 
-                NumarAsiguratiCASNormale = zr2Umud3P16.DecimalValue,
-                NumarAsiguratiCASSpeciale = WqFUmZ4LmSA.DecimalValue,
-                NumarAsiguratiCASDeosebite = iIfUms5wIN2.DecimalValue,
+                NumarAsiguratiCASNormale = txtNumarAsiguratiCASNormale.DecimalValue,
+                NumarAsiguratiCASSpeciale = txtNumarAsiguratiCASSpeciale.DecimalValue,
+                NumarAsiguratiCASDeosebite = txtNumarAsiguratiCASDeosebite.DecimalValue,
 
-                FondSalariiCASNormale = miYUBiJReMg.DecimalValue,
-                FondSalariiCASSpeciale = nyVUBntnx9l.DecimalValue,
-                FondSalariiCASDeosebite = jiHUBHrOTSv.DecimalValue,
+                FondSalariiCASNormale = txtFondSalariiCASNormale.DecimalValue,
+                FondSalariiCASSpeciale = txtFondSalariiCASSpeciale.DecimalValue,
+                FondSalariiCASDeosebite = txtFondSalariiCASDeosebite.DecimalValue,
 
-                BazaCalculCASNormale = jFPUBK4ySLa.DecimalValue,
-                BazaCalculCASSpeciale = DEvUBPNtJ5P.DecimalValue,
-                BazaCalculCASDeosebite = zc7UB7oM7qG.DecimalValue,
+                BazaCalculCASNormale = txtBazaCalculCASNormale.DecimalValue,
+                BazaCalculCASSpeciale = txtBazaCalculCASSpeciale.DecimalValue,
+                BazaCalculCASDeosebite = txtBazaCalculCASDeosebite.DecimalValue,
 
-                TotalPlataCASNormale = iQoUB6rNclY.DecimalValue,
-                TotalPlataCASSpeciale = wnwUBNxBoBc.DecimalValue,
-                TotalPlataCASDeosebite = pijUBB3oPRw.DecimalValue,
+                TotalPlataCASNormale = txtTotalPlataCASNormale.DecimalValue,
+                TotalPlataCASSpeciale = txtTotalPlataCASSpeciale.DecimalValue,
+                TotalPlataCASDeosebite = txtTotalPlataCASDeosebite.DecimalValue,
 
-                FondSalariiAsigurariAccidente = avyUBCE8YLQ.DecimalValue,
-                BazaCalculAsigurariAccidente = QkKUBy2uXhM.DecimalValue,
+                FondSalariiAsigurariAccidente = txtFondSalariiAsigurariAccidente.DecimalValue,
+                BazaCalculAsigurariAccidente = txtBazaCalculAsigurariAccidente.DecimalValue,
 
-                BazaCalculFondSomaj = M3BUBmaXr7V.DecimalValue,
-                BazaCalculCreanteSalariale = I7hUBJptb9V.DecimalValue,
+                BazaCalculFondSomaj = txtBazaCalculFondSomaj.DecimalValue,
+                BazaCalculCreanteSalariale = txtBazaCalculCreanteSalariale.DecimalValue,
 
-                BazaCalculCotaCM = W5OUBawypRk.DecimalValue,
-                BazaCalculCotaCMPentruAMBP = DVFUBY3JnfX.DecimalValue,
+                BazaCalculCotaCM = txtBazaCalculCotaCM.DecimalValue,
+                BazaCalculCotaCMPentruAMBP = txtBazaCalculCotaCMPentruAMBP.DecimalValue,
 
-                BazaCalculFondSanatate = Hj9UB86eXiv.DecimalValue,
+                BazaCalculFondSanatate = txtBazaCalculFondSanatate.DecimalValue,
 
-                BazaCalculCASSAsigurari = h3ZUmWlb0Ke.DecimalValue,
-                BazaCalculCASSFirma = CLtUmwGaZj2.DecimalValue,
+                BazaCalculCASSAsigurari = txtBazaCalculCASSAsigurari.DecimalValue,
+                BazaCalculCASSFirma = txtBazaCalculCASSFirma.DecimalValue,
 
-                BazaCalculContribAsigMunca = IWaUBe41oS6.DecimalValue,
+                BazaCalculContribAsigMunca = txtBazaCalculContribAsigMunca.DecimalValue,
 
                 //DE VIRAT SECTOR
-                TotalPlataCASTotalVirat = dAQUmTA5jPn.DecimalValue,
+                TotalPlataCASTotalVirat = txtTotalPlataCASTotalVirat.DecimalValue,
 
-                TotalPlataAsigurariAccidente = um1UBlKl9Sx.DecimalValue,
-                TotalPlataAsigurariAccidenteVirat = rq1Umo0d2Rm.DecimalValue,
+                TotalPlataAsigurariAccidente = txtTotalPlataAsigurariAccidente.DecimalValue,
+                TotalPlataAsigurariAccidenteVirat = txtTotalPlataAsigurariAccidenteVirat.DecimalValue,
 
-                TotalPlataFondSomaj = BiYUBEPllHD.DecimalValue,
-                TotalPlataFondSomajVirat = uvVUmbP6NdY.DecimalValue,
+                TotalPlataFondSomaj = txtTotalPlataFondSomaj.DecimalValue,
+                TotalPlataFondSomajVirat = txtTotalPlataFondSomajVirat.DecimalValue,
 
-                TotalPlataCreanteSalariale = BxPUBhcgTxw.DecimalValue,
-                TotalPlataCreanteSalarialeVirat = BL0UmDxbCsL.DecimalValue,
+                TotalPlataCreanteSalariale = txtTotalPlataCreanteSalariale.DecimalValue,
+                TotalPlataCreanteSalarialeVirat = txtTotalPlataCreanteSalarialeVirat.DecimalValue,
 
-                TotalPlataCotaCM = rZ7UBrrhRIH.DecimalValue,
-                TotalPlataCotaCMVirat = RbvUmMkgHZr.DecimalValue,
+                TotalPlataCotaCM = txtTotalPlataCotaCM.DecimalValue,
+                TotalPlataCotaCMVirat = txtTotalPlataCotaCMVirat.DecimalValue,
 
-                TotalPlataCotaCMPentruAMBP = lNcUBtB18ay.DecimalValue,
-                TotalPlataCotaCMPentruAMBPVirat = l5RUm9hlqPB.DecimalValue,
+                TotalPlataCotaCMPentruAMBP = txtTotalPlataCotaCMPentruAMBP.DecimalValue,
+                TotalPlataCotaCMPentruAMBPVirat = txtTotalPlataCotaCMPentruAMBPVirat.DecimalValue,
 
-                TotalPlataFondSanatate = pe2UBAisGj7.DecimalValue,
-                TotalPlataFondSanatateVirat = hTSUmpAN156.DecimalValue,
+                TotalPlataFondSanatate = txtTotalPlataFondSanatate.DecimalValue,
+                TotalPlataFondSanatateVirat = txtTotalPlataFondSanatateVirat.DecimalValue,
 
-                TotalPlataCASSAsigurari = nomUmeNpuba.DecimalValue,
-                TotalPlataCASSAsigurariVirat = M1PUmFMhHqZ.DecimalValue,
+                TotalPlataCASSAsigurari = txtTotalPlataCASSAsigurari.DecimalValue,
+                TotalPlataCASSAsigurariVirat = txtTotalPlataCASSAsigurariVirat.DecimalValue,
 
-                TotalPlataCASSFirma = AoUUm0RGetO.DecimalValue,
-                TotalPlataCASSFirmaVirat = z2WUmxqFmn4.DecimalValue,
+                TotalPlataCASSFirma = txtTotalPlataCASSFirma.DecimalValue,
+                TotalPlataCASSFirmaVirat = txtTotalPlataCASSFirmaVirat.DecimalValue,
 
-                BazaCalculVarsamintePersHandicap = DlIUBS6GIRu.DecimalValue,
-                TotalPlataVarsamintePersHandicap = ve3Umz2kZHY.DecimalValue,
+                BazaCalculVarsamintePersHandicap = txtBazaCalculVarsamintePersHandicap.DecimalValue,
+                TotalPlataVarsamintePersHandicap = txtTotalPlataVarsamintePersHandicap.DecimalValue,
 
-                BazaCalculAjutoareDeces = xq8UmIihsJg.DecimalValue,
+                BazaCalculAjutoareDeces = txtBazaCalculAjutoareDeces.DecimalValue,
 
-                TotalPlataContribAsigMunca = lZ6UBWqLbFO.DecimalValue,
-                TotalPlataContribAsigMuncaVirat = W6rUB0YyB5v.DecimalValue,
+                TotalPlataContribAsigMunca = txtTotalPlataContribAsigMunca.DecimalValue,
+                TotalPlataContribAsigMuncaVirat = txtTotalPlataContribAsigMuncaVirat.DecimalValue,
 
                 DiferentaCASHJ_Oct2014Sept2015 = this.gfFUBTVb7ER.DecimalValue,
                 DiferentaCASHJ_LunaCurenta = this.kvpUBo5af7a.DecimalValue,
 
-                DiferentaContributii = this.rGGUCSEMJQQ.DecimalValue,
+                DiferentaContributii = this.txtDiferentaContributii.DecimalValue,
 
-                DiferentaImpozit = this.cqgUBzocbSO.DecimalValue,
+                DiferentaImpozit = this.txtDiferentaImpozit.DecimalValue,
 
                 SumFdFNUASS = this._valoare1,
                 SumFdFAAMBP = this._valoare2,
@@ -325,7 +325,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // This hashes what the form actually holds, not the row it was loaded from. Values
             // replaced on load, such as a null amount to transfer shown as 0, therefore do not
             // count as edits later.
-            loOUm3BUkc1 = ReadFormData().GetHashAsString(dManager);
+            _startUpHash = ReadFormData().GetHashAsString(dManager);
         }
 
         public void DisableTotalForm(bool disableForm)
@@ -338,22 +338,22 @@ namespace WinSal.Controls.Utilitare.Taxe
         /// </summary>
         public void DisableDeViratForm(bool disableForm, bool excludDisablingTotal)
         {
-            dAQUmTA5jPn.Enabled = !disableForm;
-            rq1Umo0d2Rm.Enabled = !disableForm;
-            uvVUmbP6NdY.Enabled = !disableForm;
-            BL0UmDxbCsL.Enabled = !disableForm;
-            RbvUmMkgHZr.Enabled = !disableForm;
-            l5RUm9hlqPB.Enabled = !disableForm;
-            hTSUmpAN156.Enabled = !disableForm;
-            M1PUmFMhHqZ.Enabled = !disableForm;
-            z2WUmxqFmn4.Enabled = !disableForm;
-            W6rUB0YyB5v.Enabled = !disableForm;
+            txtTotalPlataCASTotalVirat.Enabled = !disableForm;
+            txtTotalPlataAsigurariAccidenteVirat.Enabled = !disableForm;
+            txtTotalPlataFondSomajVirat.Enabled = !disableForm;
+            txtTotalPlataCreanteSalarialeVirat.Enabled = !disableForm;
+            txtTotalPlataCotaCMVirat.Enabled = !disableForm;
+            txtTotalPlataCotaCMPentruAMBPVirat.Enabled = !disableForm;
+            txtTotalPlataFondSanatateVirat.Enabled = !disableForm;
+            txtTotalPlataCASSAsigurariVirat.Enabled = !disableForm;
+            txtTotalPlataCASSFirmaVirat.Enabled = !disableForm;
+            txtTotalPlataContribAsigMuncaVirat.Enabled = !disableForm;
 
             // The disability payment and the two CAS differences can be left as they are while the
             // other amounts to transfer are locked or unlocked.
             if (!excludDisablingTotal)
             {
-                ve3Umz2kZHY.Enabled = !disableForm;
+                txtTotalPlataVarsamintePersHandicap.Enabled = !disableForm;
                 gfFUBTVb7ER.Enabled = !disableForm;
                 kvpUBo5af7a.Enabled = !disableForm;
             }
@@ -365,43 +365,43 @@ namespace WinSal.Controls.Utilitare.Taxe
             // only this run.
             _errorManager.RemoveErrors();
 
-            ValidateDecimalText(dAQUmTA5jPn,
+            ValidateDecimalText(txtTotalPlataCASTotalVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199160),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199266));
 
-            ValidateDecimalText(rq1Umo0d2Rm,
+            ValidateDecimalText(txtTotalPlataAsigurariAccidenteVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199406),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199570));
 
-            ValidateDecimalText(uvVUmbP6NdY,
+            ValidateDecimalText(txtTotalPlataFondSomajVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199768),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199876));
 
-            ValidateDecimalText(BL0UmDxbCsL,
+            ValidateDecimalText(txtTotalPlataCreanteSalarialeVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200018),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200176));
 
-            ValidateDecimalText(RbvUmMkgHZr,
+            ValidateDecimalText(txtTotalPlataCotaCMVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200370),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200526));
 
-            ValidateDecimalText(l5RUm9hlqPB,
+            ValidateDecimalText(txtTotalPlataCotaCMPentruAMBPVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200718),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200898));
 
-            ValidateDecimalText(hTSUmpAN156,
+            ValidateDecimalText(txtTotalPlataFondSanatateVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201112),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201232));
 
-            ValidateDecimalText(M1PUmFMhHqZ,
+            ValidateDecimalText(txtTotalPlataCASSAsigurariVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201386),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201526));
 
-            ValidateDecimalText(z2WUmxqFmn4,
+            ValidateDecimalText(txtTotalPlataCASSFirmaVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201700),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201832));
 
-            ValidateDecimalText(W6rUB0YyB5v,
+            ValidateDecimalText(txtTotalPlataContribAsigMuncaVirat,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201998),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202160));
 
@@ -410,11 +410,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             if (_errorManager.ErrorCount == 0)
             {
                 //AJUTOARE DECES
-                if (dAQUmTA5jPn.DecimalValue < xq8UmIihsJg.DecimalValue)
+                if (txtTotalPlataCASTotalVirat.DecimalValue < txtBazaCalculAjutoareDeces.DecimalValue)
                 {
-                    _errorManager.AddError(xq8UmIihsJg,
+                    _errorManager.AddError(txtBazaCalculAjutoareDeces,
                         sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202356));
-                    _toolTip.SetToolTip(xq8UmIihsJg,
+                    _toolTip.SetToolTip(txtBazaCalculAjutoareDeces,
                         sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202356));
                 }
             }
@@ -447,7 +447,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // The form counts as changed when the hash of its current contents differs from the
             // one stored by SetStartUpHash. So SetStartUpHash must run after SetFormData, and with
             // the same DecimalManager, or an untouched form reads as modified.
-            return (string.Compare(loOUm3BUkc1, this.ReadFormData().GetHashAsString(dmanager)) != 0);
+            return (string.Compare(_startUpHash, this.ReadFormData().GetHashAsString(dmanager)) != 0);
         }
 
         public bool ValidateFormContent(List<StatPlataDetaliiSursaFinantareRow> valoriRealizate, TaxeRow recapitTaxe,
@@ -483,7 +483,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // each transfer amount used here, must not be null, because .Value throws on null.
             if ((totalCasDeVirat - recapitTaxe.BazaCalculAjutoareDeces.Value) < 0)
             {
-                _errorManager.AddError(xq8UmIihsJg, string.Format(WinSal.Resources.Mesaje.EDSD_3188, dManager.DecimalToString10(totalCasDeVirat)));
+                _errorManager.AddError(txtBazaCalculAjutoareDeces, string.Format(WinSal.Resources.Mesaje.EDSD_3188, dManager.DecimalToString10(totalCasDeVirat)));
                 isValid = false;
             }
 
@@ -496,7 +496,7 @@ namespace WinSal.Controls.Utilitare.Taxe
                 {
                     if (recapitTaxe.TotalPlataVarsamintePersHandicap > 0)
                     {
-                        _errorManager.AddError(ve3Umz2kZHY,
+                        _errorManager.AddError(txtTotalPlataVarsamintePersHandicap,
                             sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202530));
                         isValid = false;
                     }
@@ -504,9 +504,9 @@ namespace WinSal.Controls.Utilitare.Taxe
                     // The death-aid field gets only one error. If the shortfall check above
                     // already marked it, this second message is skipped.
                     if ((recapitTaxe.BazaCalculAjutoareDeces.GetValueOrDefault() > 0) &&
-                        (!_errorManager.HasError(xq8UmIihsJg)))
+                        (!_errorManager.HasError(txtBazaCalculAjutoareDeces)))
                     {
-                        _errorManager.AddError(xq8UmIihsJg,
+                        _errorManager.AddError(txtBazaCalculAjutoareDeces,
                             sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202662));
                         isValid = false;
                     }

@@ -122,7 +122,7 @@ namespace WinSal.Controls.Utilitare.Taxe
 
             // The displayed total covers only the filtered records, for example amounts of 100
             // and 250 show 350.
-            xq8UmIihsJg.DecimalValue = source.Sum(x => x.Cuantum);
+            txtBazaCalculAjutoareDeces.DecimalValue = source.Sum(x => x.Cuantum);
             foreach (var item in source)
             {
                 dgAjutoareDeces.Rows.Add(item.IdAjutorDeces,
@@ -189,14 +189,14 @@ namespace WinSal.Controls.Utilitare.Taxe
         /// <summary>
         /// The getter truncates the decimal toward zero, so 12.9 becomes 12.
         /// </summary>
-        public int TotalPlataVarsamintePersHandicap { get => (int)ve3Umz2kZHY.DecimalValue; set => ve3Umz2kZHY.DecimalValue = value; }
+        public int TotalPlataVarsamintePersHandicap { get => (int)txtTotalPlataVarsamintePersHandicap.DecimalValue; set => txtTotalPlataVarsamintePersHandicap.DecimalValue = value; }
         public int StatPlataId { get => aa_Lun_An_CCF; set => aa_Lun_An_CCF = value; }
-        public decimal VarsaminteHandicap { get => ve3Umz2kZHY.DecimalValue; set => ve3Umz2kZHY.DecimalValue = value; }
-        public decimal AjutorDeces { get => xq8UmIihsJg.DecimalValue; set => xq8UmIihsJg.DecimalValue = value; }
+        public decimal VarsaminteHandicap { get => txtTotalPlataVarsamintePersHandicap.DecimalValue; set => txtTotalPlataVarsamintePersHandicap.DecimalValue = value; }
+        public decimal AjutorDeces { get => txtBazaCalculAjutoareDeces.DecimalValue; set => txtBazaCalculAjutoareDeces.DecimalValue = value; }
         public decimal DiferentaCASHJ_Oct2014Sept2015 { get => kvpUBo5af7a.DecimalValue; set => kvpUBo5af7a.DecimalValue = value; }
         public decimal DiferentaCASHJ_LunaCurenta { get => gfFUBTVb7ER.DecimalValue; set => gfFUBTVb7ER.DecimalValue = value; }
-        public decimal DiferentaContributii { get => rGGUCSEMJQQ.DecimalValue; set => rGGUCSEMJQQ.DecimalValue = value; }
-        public decimal DiferentaImpozit { get => cqgUBzocbSO.DecimalValue; set => cqgUBzocbSO.DecimalValue = value; }
+        public decimal DiferentaContributii { get => txtDiferentaContributii.DecimalValue; set => txtDiferentaContributii.DecimalValue = value; }
+        public decimal DiferentaImpozit { get => txtDiferentaImpozit.DecimalValue; set => txtDiferentaImpozit.DecimalValue = value; }
         public bool IsTotal
         {
             // The getter reads a different control than the setter changes, so reading this value
