@@ -25,7 +25,7 @@ namespace Compute
             {
                 decimal? sumaSporuri = 0;
                 decimal sumaSuplimentara = 0;
-                O3dFZVCneo(sp, ref sumaSporuri, ref sumaSuplimentara);
+                CalculeazaDrepturiLunare(sp, ref sumaSporuri, ref sumaSuplimentara);
                 CalculeazaDetaliiLunare(sp, sumaSporuri, sumaSuplimentara, zile);
                 // .Value throws if the previous step left VenitBrut null. The exception is caught
                 // below and turned into -1.
@@ -98,7 +98,7 @@ namespace Compute
             decimal? sumaSporuri = 0;
             decimal sumaSuplimentara = 0;
             // Both sums are discarded, so this call runs only for its effect on sp.
-            O3dFZVCneo(sp, ref sumaSporuri, ref sumaSuplimentara);
+            CalculeazaDrepturiLunare(sp, ref sumaSporuri, ref sumaSuplimentara);
         }
     }
 }

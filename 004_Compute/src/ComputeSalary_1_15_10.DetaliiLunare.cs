@@ -36,7 +36,7 @@ namespace Compute
 				d.SporStabilitate = System.Math.Round(d.SporStabilitate.Value, 0, System.MidpointRounding.AwayFromZero);
 
 				// For a director, the allowance is based on the full-norm grid salary prorated by
-				// mc5FbbAafl / oreNormate, with stability bonus added on top. Other staff use the
+				// _oreLucrate / oreNormate, with stability bonus added on top. Other staff use the
 				// salary actually earned plus their stability bonus.
 				if (d.PentruDirector ?? false)
 					d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuGrilaNormaCompleta.Value / oreNormate * _oreLucrate) * (decimal.One + d.SporStabilitatePr.Value / 100);
@@ -88,7 +88,7 @@ namespace Compute
 				// Math.Round with no digit count also rounds to a whole unit.
 				d.Audit = System.Math.Round(d.Audit.Value, System.MidpointRounding.AwayFromZero);
 				d.SalBazaRealizat = (decimal?)0;
-				// Base pay stays 0 when the norm coefficient is zero or mc5FbbAafl is not
+				// Base pay stays 0 when the norm coefficient is zero or _oreLucrate is not
 				// positive.
 				if (d.CoeficientNormare != decimal.Zero)
 				{

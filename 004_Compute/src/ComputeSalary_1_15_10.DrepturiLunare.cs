@@ -7,7 +7,7 @@ namespace Compute
     public partial class ComputeSalary_1_15_10 : IComputeItem, IComputeItemExtended
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void O3dFZVCneo(StatPlataDetaliiRow d, ref decimal? drepturiCuvenite, ref decimal valoarePlataCuOra)
+        private void CalculeazaDrepturiLunare(StatPlataDetaliiRow d, ref decimal? drepturiCuvenite, ref decimal valoarePlataCuOra)
 		{
             // The minimum-wage floor applies only to a base function that is also flagged
             // PlafonatLaSalariuMinim. A null flag counts as not capped.
