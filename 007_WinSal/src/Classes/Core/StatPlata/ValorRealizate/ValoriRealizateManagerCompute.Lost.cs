@@ -171,7 +171,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         /// <summary>
         /// The funding sources in order of source, then of education category (as the sources are saved and read).
         /// </summary>
-        private static int SalutariIstoricaForaTrecuta(IncadrareContainer x, IncadrareContainer y)
+        private static int ComparaSurseFinantare(IncadrareContainer x, IncadrareContainer y)
         {
             int sursa = x.Incadrare.IdNomSursaFinantare.GetValueOrDefault().CompareTo(y.Incadrare.IdNomSursaFinantare.GetValueOrDefault());
             return sursa != 0 ? sursa : x.Incadrare.CategorieInvatamantId.GetValueOrDefault().CompareTo(y.Incadrare.CategorieInvatamantId.GetValueOrDefault());

@@ -107,7 +107,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // The sort runs after the cross-source totals are taken, so it does not affect them,
             // but it does fix the order the per-source loop and later steps see.
-            result.Total.SurseDeFinantare.Sort(SalutariIstoricaForaTrecuta);
+            result.Total.SurseDeFinantare.Sort(ComparaSurseFinantare);
             foreach (IncadrareContainer sursaFinantare in result.Total.SurseDeFinantare)
             {
                 // Each source carries the gross income of the whole document, summed before any
