@@ -25,13 +25,13 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The advance statement tab (jobs 28-31) on the declarations' school file. The tab
+    // The advance statement tab on the declarations' school file. The tab
     // (UCStatAvans, as the main window builds it) stands in a window of its own and has its
     // buttons clicked as a user does; its listener does what FormState.ucStatAvans_StatusChanged
     // does for the tab.
-    // Sending by file and the validation server's answer (job 32): through its stand-in; online
+    // Sending by file and the validation server's answer: through its stand-in; online
     // sending, "Verificare stare" and StergeAvansServer reach the network: not tested.
-    // Printing (job 31) is in ReportTests.
+    // Printing is in ReportTests.
     // Each test leaves the school file as the fixture made it.
     [Collection("Declarations")]
     public sealed class AdvanceTests : IDisposable

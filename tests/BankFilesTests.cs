@@ -24,7 +24,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 40 (bank files): with the declarations' pay statement in use, Utilitare MS › "Fisiere
+    // The bank files: with the declarations' pay statement in use, Utilitare MS › "Fisiere
     // banci" opens FrmFisiereBanci; "Generează" with a bank checked asks for the folder and writes
     // the bank's file there (DataExportManager.Export → ImportExport.ExportBanci), laid out by the
     // bank's export template (Setări MS, UCDataExportTemplates; the bank's template is chosen in its

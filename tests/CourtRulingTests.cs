@@ -17,14 +17,14 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 33 (court-ruling beneficiaries and their case files), on the declarations' school file.
+    // The court-ruling beneficiaries and their case files, on the declarations' school file.
     // The tab (SentinteJudecatorestiControl, as the main window builds it) lists the beneficiaries;
     // "Adaugă" opens the person's editor (FrmHJ_EditPerson), whose "..." picks a staff person
     // (WinSalMessBoxOptions, FrmSelectHJPerson); "Modifică" opens it on a stored beneficiary, whose
     // "Adaugă Dosar" opens the case file editor (FrmEditDosar); its save stores the HJ_Dosar row. The
     // nomenclatures these screens read (employment category, payment type, claimant type, court
     // options) come to a school by update, so each test puts one row of each there for its run and
-    // removes it. Sending/receiving (job 35) is network.
+    // removes it. Sending/receiving is network.
     [Collection("Declarations")]
     public sealed class CourtRulingTests : IDisposable
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 45: the "D100 precedent" button of Utilitare MS (btnD100Precedent_Click) opens the month's
+    // The "D100 precedent" button of Utilitare MS (btnD100Precedent_Click) opens the month's
     // D100 declaration (UI versions after 2.13.3, so 11/2026 opens it), built by Declaratia100Manager
     // from the pay statement and the school settings; its save button stores the XML in a
     // Declaratia100 row of the pay statement.

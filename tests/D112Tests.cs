@@ -25,7 +25,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 43: the "D112" button of the salary-management utilities (btnD112Precedent_Click ->
+    // The "D112" button of the salary-management utilities (btnD112Precedent_Click ->
     // RegenerateD112) opens the pay statement's declaration in the format of the working month
     // (11/2026: 2.30, the default branch) through Declaratia112Manager_2_30.SelectWorkingItem, in
     // FrmDeclaratia112_2_30. The declaration is one saved earlier for the pay statement, with the

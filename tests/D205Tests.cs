@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 44: the "D205 precedent" button of Utilitare MS (btnD205Precedent_Click) opens the yearly
+    // The "D205 precedent" button of Utilitare MS (btnD205Precedent_Click) opens the yearly
     // D205 declaration in the 2.20 format (UI version 121 and later) for the year before the working
     // month's, or the month's own year when the year before has no staff statement (here 2026), once
     // Declaratia205Manager finds the year's last staff statement closed. The year's declaration stored

@@ -19,7 +19,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The declaration tests (jobs 43-46) share one school data file: made by the program's first
+    // The declaration tests share one school data file: made by the program's first
     // start (as StartupTests), given the employer data the school settings screen saves, and one
     // working month, 11/2026 (the newest declaration formats), with its staff statement (closed:
     // Declaratia205Manager makes a year's D205 only when its last month is closed) and its pay

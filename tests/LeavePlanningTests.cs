@@ -22,7 +22,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 36 (plan annual leave), on the declarations' school file, in an open month with no pay
+    // Planning annual leave, on the declarations' school file, in an open month with no pay
     // statement yet (12/2026, initialised as "Iniţializare" does). The tab (UCPlanificareCO, as the
     // main window builds it) lists the plans of the chosen leave period; "Sincronizare"
     // (PlanificareCOManager.Sync, behind FrmAsyncRunner) stores a plan for each base-function

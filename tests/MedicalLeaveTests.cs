@@ -29,7 +29,7 @@ using CertificateMedicaleRow = Compute.Row.StatPlata.CertificateMedicaleRow;
 
 namespace WinSal.Tests
 {
-    // The medical-leave certificate (job 11), entered as a user does: the pay statement's person
+    // The medical-leave certificate, entered as a user does: the pay statement's person
     // editor (FrmPersoaneEditStatPlata, opened as StatPlataUIManager.ModificaPersoana opens it),
     // its "Certificate medicale" tab, "Adaugare", the certificate window (FrmPersoaneDetaliiCM on
     // PersoaneDetaliiCMModel and CertificateMedicaleEditManager), "Salvați". Each test works in a

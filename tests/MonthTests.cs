@@ -17,7 +17,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The header jobs of the working month (jobs 4-6), on the declarations' school file (its month
+    // The header jobs of the working month, on the declarations' school file (its month
     // 11/2026 is closed, with its staff and pay statements). The header (UCMonthSelection, as the
     // main window builds it) has its buttons clicked as a user does; its confirmation boxes are
     // answered "Da" by the Dialogs timer. The main window is not built here (its OnLoad reads the

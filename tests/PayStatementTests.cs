@@ -28,7 +28,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The pay statement (jobs 22 and 23) on the declarations' school file: the month after the
+    // The pay statement on the declarations' school file: the month after the
     // fixture's, 12/2026, initialised as the header does, with two contractual employees on its
     // staff statement, inserted as the person editor's InitNew inserts a person (StaffTests drive the
     // editor), and approved as the server's answer does. The month's calculation parameters come by

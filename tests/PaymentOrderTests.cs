@@ -28,7 +28,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 41 (payment orders): a month, 12/2026, with two persons paid by card at a bank, its pay
+    // The payment orders: a month, 12/2026, with two persons paid by card at a bank, its pay
     // statement generated through the "Stat plată" tab and approved as the server's answer does.
     // Utilitare MS › "Setari OP" opens FrmOP: "Generează" is refused while the pay statement is not
     // closed; once the month is closed it makes the order of the funding source with one detail

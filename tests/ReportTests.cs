@@ -26,9 +26,9 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The report families (job 15, the staff statement; job 18-19, the Utilitare GP reports; job 25,
-    // the payroll print; job 31, the advance print; job 34, the court rulings; job 37, the leave
-    // reports; job 40, the deductions list; job 42, the payment and medical-leave
+    // The report families (the staff statement; the Utilitare GP reports;
+    // the payroll print; the advance print; the court rulings; the leave
+    // reports; the deductions list; the payment and medical-leave
     // lists) on the declarations' school file, from their buttons: the chooser opens, its
     // "Genereaza" builds the report in the background and the viewer (the ReportViewer stand-in)
     // receives the report's data sources. The funding sources and employment categories the choosers

@@ -34,12 +34,12 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The settings jobs 49-54 on the declarations' school file: "Setări MS" (UCTabSetariMS:
+    // The settings jobs on the declarations' school file: "Setări MS" (UCTabSetariMS:
     // calculation parameters, medical-leave types, export templates), the bank settings window and
     // "Setări generale" (UCTabSetariGenerale). Their buttons are clicked as the user does; the file
     // dialogs and the message boxes they open (Mono's own windows) are answered from inside their
     // message loop. The online updates reach the ministry's server and are not run. Of the salary
-    // grids (job 50) the management and contractual grids are updated: the didactic grid searches
+    // grids the management and contractual grids are updated: the didactic grid searches
     // with a hidden join type, and the non-teaching grid's file dialog takes a hidden string as its
     // filter. Each test leaves the school file as the fixture made it and deletes the files it
     // writes.
@@ -79,7 +79,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 49: "Actualizare Offline" of the calculation parameters reads a nomenclature file as
+        // "Actualizare Offline" of the calculation parameters reads a nomenclature file as
         // the ministry's server sends it (NomenclatoareServerSender.ToBinary), stores the months it
         // carries (ParametriCalculManager.UpsertByLunaAn) with its version; the panel reads its
         // fields again.
@@ -135,7 +135,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 49's rule: a file whose version is not newer than the stored one, or that carries
+        // The offline update's rule: a file whose version is not newer than the stored one, or that carries
         // no month, is refused with a message and nothing is stored.
         [Fact]
         public void OfflineUpdateRefusesAnOldVersionOrAnEmptyFile()
@@ -226,7 +226,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 49 on a file with no parameters for the working month (a new school's): the panel
+        // The offline update on a file with no parameters for the working month (a new school's): the panel
         // shows the month's parameters as soon as an offline update brings them, each rate in the
         // box on its label's row.
         [Fact]
@@ -260,7 +260,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 50: "Salarii de încadrare" › "Funcţii conducere" opens the management grid, whose
+        // "Salarii de încadrare" › "Funcţii conducere" opens the management grid, whose
         // "Incarca offline" reads a grid file as the ministry's server sends it: the grid shows the
         // file's rows at once, and the file's version is stored.
         [Fact]
@@ -286,7 +286,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 50: "Salarii personal contractual" opens the contractual grid (the non-teaching grid's
+        // "Salarii personal contractual" opens the contractual grid (the non-teaching grid's
         // rows of the contractual category), whose "Actualizare offline" reads the non-teaching
         // grid file: the grid shows the file's row at once. The grid joins the row's studies level,
         // which a new school's file lacks (no file names the levels): the test adds one first.
@@ -349,7 +349,7 @@ namespace WinSal.Tests
             wrapper.CloseConnection();
         }
 
-        // Job 51: the offline update of the medical-leave types stores the file's types as the
+        // The offline update of the medical-leave types stores the file's types as the
         // active ones (the types active before are kept, inactive) with the file's version, and
         // the panel lists them. The "Actualizare Offline" button itself cannot open its file
         // dialog here: the dialog's filter is a hidden string (StringTable.Get(22778)), which
@@ -432,7 +432,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 52: "Setări bancă" (FrmSetariBanca, as the payment orders' screen opens it with its
+        // "Setări bancă" (FrmSetariBanca, as the payment orders' screen opens it with its
         // model): a new bank is saved with the BIC chosen from the BIC list, then opened again by
         // its id, where it lists its payer accounts (ConturiPlatitorManager), and renamed; the
         // bank row is read back through NomBanciManager.
@@ -509,7 +509,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 52's rule: a bank's collector account is saved only as a valid IBAN of the chosen
+        // The bank settings' rule: a bank's collector account is saved only as a valid IBAN of the chosen
         // bank (ValidationUtils.ValidareContIBANAndBanca); with wrong check digits the window
         // refuses it (marked on its box) and no bank is saved.
         [Fact]
@@ -556,7 +556,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 52's rule: a new bank with the BIC code of a saved bank is refused on its BIC list
+        // The bank settings' rule: a new bank with the BIC code of a saved bank is refused on its BIC list
         // and not saved, whatever the BIC list's own ids (here the saved bank's id is its BIC's).
         [Fact]
         public void BankSettingsRefuseASecondBankWithTheSameBIC()
@@ -596,7 +596,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 52 from "Setări generale": "Deschide banca" opens the bank chosen in its list, whose
+        // The bank settings from "Setări generale": "Deschide banca" opens the bank chosen in its list, whose
         // Modifica (no account selected) adds a payer account that the bank lists and stores.
         [Fact]
         public void TheChosenBankOpensFromTheSchoolSettingsAndAddsAPayerAccount()
@@ -664,7 +664,7 @@ namespace WinSal.Tests
             wrapper.CloseConnection();
         }
 
-        // Job 53: a template is added ("Adaugă": FrmExportTemplateEdit), exported to a file
+        // A template is added ("Adaugă": FrmExportTemplateEdit), exported to a file
         // ("Exportă"), deleted ("Şterge") and imported back from the file ("Importă"): the template
         // and its fields come back from the file as they were saved.
         [Fact]
@@ -733,7 +733,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 54: "Salvează" of the school settings stores the SIIIR code and the risk rate the
+        // "Salvează" of the school settings stores the SIIIR code and the risk rate the
         // main window checks at start-up (ValidareCodSIIIR, ValidareTarifDeRisc), in the settings
         // row and in the settings the program holds.
         [Fact]
@@ -769,7 +769,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 54's rules: a risk rate outside 0.15-0.85 and a SIIIR code that is not 10 digits are
+        // The school settings' rules: a risk rate outside 0.15-0.85 and a SIIIR code that is not 10 digits are
         // refused with a message, and nothing is saved.
         [Fact]
         public void SchoolSettingsRefuseABadRiskRateOrSIIIRCode()

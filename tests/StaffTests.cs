@@ -25,7 +25,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // The staff statement's jobs (Gestiunea personalului > Stat personal, jobs 8, 9, 10, 13) on the
+    // The staff statement's jobs (Gestiunea personalului > Stat personal) on the
     // declarations' school file. Each test opens a month of its own, 12/2026, as "Iniţializare"
     // makes it (in work, so the tab lets persons be added), shows the tab as the main window does
     // (DataBind, then UpdateControls) and clicks its buttons; the windows they open are answered
@@ -166,7 +166,7 @@ namespace WinSal.Tests
             Assert.Empty(Ids(Grid()));
         }
 
-        // The rules the staff tab applies before it deletes (job 13, its Şterge button) or edits a person.
+        // The rules the staff tab applies before it deletes (its Şterge button) or edits a person.
         [Fact]
         public void DeleteAndEditFollowTheMonthsRules()
         {
@@ -291,7 +291,7 @@ namespace WinSal.Tests
             Assert.Equal(new bool?[] { true }, new PersoaneManager().Search(month.IdStatPersonal).Select(p => p.VechimeNeintrerupta));
         }
 
-        // Job 12: under the personal-data tab, the person's bank account (Conturi bancare › Adaugă) and
+        // Under the personal-data tab, the person's bank account (Conturi bancare › Adaugă) and
         // dependant (Persoane în întreținere › Adaugă) are entered in their dialogs; a malformed IBAN is
         // refused by the program's check; the person's Salvează keeps them with the dependants' count.
         // A new school's file has no bank and no insured type (no file names the types), so the test
@@ -373,7 +373,7 @@ namespace WinSal.Tests
             }
         }
 
-        // Job 14: Importă reads another school's data file made by this program (a copy of this school's
+        // Importă reads another school's data file made by this program (a copy of this school's
         // file, given three persons with a bank account, an address, a seniority period and a tax
         // exemption each). The window lists them ticked; Renunță imports nothing; of the three, the two
         // left ticked come into the open month with their rows. The bank is in both files.

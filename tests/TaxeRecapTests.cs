@@ -7,7 +7,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Job 46: the "Calculeaza toate taxele precedent" button (CalculeazaToateTaxelePrecedent_Click)
+    // The "Calculeaza toate taxele precedent" button (CalculeazaToateTaxelePrecedent_Click)
     // opens the tax recap of the pay statement (FrmRecapitulatieTaxeTotal, funding source 0, in
     // total); its save button stores the recap through TaxeManager as the pay statement's tax row, and
     // the button's StatusChanged tells the host to refresh once the window is closed.

@@ -25,7 +25,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Jobs 38-48: the Utilitare MS panel places this version's 42 buttons, each on the handler the
+    // The Utilitare MS panel places this version's 42 buttons, each on the handler the
     // pieces give it, and the host's refresh (UpdateControls, as FormState.RefreshControls calls it)
     // enables them by this version's rules: "Fisiere banci" needs a pay statement in use, "Adeverinta
     // CM" a staff statement while a month is closed (the declarations' month, 11/2026, is closed).
@@ -107,7 +107,7 @@ namespace WinSal.Tests
             fixture.SelectWorkingMonth();
         }
 
-        // Job 38: Utilitare MS > "Fluturasi" on a generated pay statement of two persons: the chooser
+        // Utilitare MS > "Fluturasi" on a generated pay statement of two persons: the chooser
         // lists both, a name search leaves one; with nobody ticked its Genereaza answers that there
         // is nothing to print, with both ticked it makes their payslips (each person's table, as the
         // viewer receives it, with the amounts of the pay lines) in the PDF beside the program, on
@@ -186,7 +186,7 @@ namespace WinSal.Tests
                 string.Join(" | ", imagini.Select(i => string.Join(" ", i))));
         }
 
-        // Job 38's Genereaza again in the chooser writes the PDF again (the first one's file is
+        // The payslips' Genereaza again in the chooser writes the PDF again (the first one's file is
         // closed with its document), each time with the slips of the persons then ticked, laid out
         // from the left column of the first page.
         [Fact]
@@ -264,7 +264,7 @@ namespace WinSal.Tests
                 .Single(c => c.IDStatPlataValoriRealizate == total.IDStatPlataValoriRealizate).SalariuNet.GetValueOrDefault();
         }
 
-        // Job 47: the tax sheet's "Export" (FiseFiscaleInitManager.Export) writes a file that its
+        // The tax sheet's "Export" (FiseFiscaleInitManager.Export) writes a file that its
         // "Import" (FiseFiscaleInitManager.Import) reads back into the sheet: a person's data, month
         // amounts and dependants changed after the export are what the file held again; a file of
         // another year is refused.

@@ -30,7 +30,7 @@ using Xunit;
 
 namespace WinSal.Tests
 {
-    // Validation by file (jobs 16, 35; the advance's, job 32, is in AdvanceTests): "Fişier pentru
+    // Validation by file (the advance's is in AdvanceTests): "Fişier pentru
     // server" writes the request, the stand-in of the validation server (stubs/ValidationServer,
     // run as the README says) answers it, and "Fişier de la server" reads the answer back; the file
     // dialogs get the paths. Each test works on a month of its own, 12/2026, in work, with persons
