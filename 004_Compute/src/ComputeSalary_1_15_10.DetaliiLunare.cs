@@ -8,21 +8,21 @@ namespace Compute
     public partial class ComputeSalary_1_15_10 : IComputeItem, IComputeItemExtended
     {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			private void CalculeazaDetaliiLunare(StatPlataDetaliiRow d, decimal? venitPrevizionat, decimal sporuriGrila, int oreNormate)
+			private void CalculeazaDetaliiLunare(StatPlataDetaliiRow d, decimal? venitPrevizionat, decimal sporuriGrila, int pNrZileLucratoareLuna)
 			{
 				int suta = 100;
 				bool plafonareSalMinim = d.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da && (d.PlafonatLaSalariuMinim ?? false);
 				decimal bazaSporuri, sporVechimeCumul;
 				// Prorates the normed tariff salary, for example 3000 * 84 / 168 = 1500, and
 				// rounds it to whole units with midpoints going away from zero.
-				d.SalariuRealizat = d.SalariuTarifarNormat.Value * _oreLucrate.Value / oreNormate;
+				d.SalariuRealizat = d.SalariuTarifarNormat.Value * _oreLucrate.Value / pNrZileLucratoareLuna;
 				d.SalariuRealizat = System.Math.Round(d.SalariuRealizat.Value, 0, System.MidpointRounding.AwayFromZero);
 
-				if (oreNormate > 0)
+				if (pNrZileLucratoareLuna > 0)
 				{
 					if (d.MajorareSalariala.HasValue && _oreLucrate.HasValue)
 					{
-						d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / oreNormate * _oreLucrate.Value;
+						d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / pNrZileLucratoareLuna * _oreLucrate.Value;
 						d.MajorareSalarialaOreLucrate = System.Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, System.MidpointRounding.AwayFromZero);
 					}
 
@@ -36,10 +36,10 @@ namespace Compute
 				d.SporStabilitate = System.Math.Round(d.SporStabilitate.Value, 0, System.MidpointRounding.AwayFromZero);
 
 				// For a director, the allowance is based on the full-norm grid salary prorated by
-				// _oreLucrate / oreNormate, with stability bonus added on top. Other staff use the
+				// _oreLucrate / pNrZileLucratoareLuna, with stability bonus added on top. Other staff use the
 				// salary actually earned plus their stability bonus.
 				if (d.PentruDirector ?? false)
-					d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuGrilaNormaCompleta.Value / oreNormate * _oreLucrate) * (decimal.One + d.SporStabilitatePr.Value / 100);
+					d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuGrilaNormaCompleta.Value / pNrZileLucratoareLuna * _oreLucrate) * (decimal.One + d.SporStabilitatePr.Value / 100);
 				else
 					d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuRealizat.Value + d.SporStabilitate);
 				d.IndemnizatieConducere = System.Math.Round(d.IndemnizatieConducere.Value, 0, System.MidpointRounding.AwayFromZero);
@@ -48,9 +48,9 @@ namespace Compute
 				d.IndemnizatieInvatamentSpecial = System.Math.Round(d.IndemnizatieInvatamentSpecial.Value, 0, System.MidpointRounding.AwayFromZero);
 				d.GradatieMerit = d.GradatieMeritPr / suta * (d.SalariuRealizat + d.SporStabilitate);
 				d.GradatieMerit = System.Math.Round(d.GradatieMerit.Value, 0, System.MidpointRounding.AwayFromZero);
-				if (oreNormate > 0)
+				if (pNrZileLucratoareLuna > 0)
 				{
-					d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * _oreLucrate.Value / oreNormate;
+					d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * _oreLucrate.Value / pNrZileLucratoareLuna;
 					d.IndemnizatieDirigentie = System.Math.Round(d.IndemnizatieDirigentie.Value, 0, System.MidpointRounding.AwayFromZero);
 				}
 				// The base sums values that were already rounded to whole units above, so every
@@ -70,10 +70,10 @@ namespace Compute
 				// rounding runs only when a value exists.
 				if (d.IndemnizatieZoneIzolate != null)
 					d.IndemnizatieZoneIzolate = System.Math.Round(d.IndemnizatieZoneIzolate.Value, 0, System.MidpointRounding.AwayFromZero);
-				d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / oreNormate * _oreLucrate;
+				d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / pNrZileLucratoareLuna * _oreLucrate;
 				if (d.ZoneIzolateCompRealizat != null)
 					d.ZoneIzolateCompRealizat = System.Math.Round(d.ZoneIzolateCompRealizat.Value, 0, System.MidpointRounding.AwayFromZero);
-				d.SporTitluDoctor = d.SporTitluDoctorCompensatii / oreNormate * _oreLucrate;
+				d.SporTitluDoctor = d.SporTitluDoctorCompensatii / pNrZileLucratoareLuna * _oreLucrate;
 				d.SporTitluDoctor = System.Math.Round(d.SporTitluDoctor.Value, 0, System.MidpointRounding.AwayFromZero);
 				d.SporPracticaPedagogica = d.SporPracticaPedagogicaCuvenit;
 				d.SporPracticaPedagogica = System.Math.Round(d.SporPracticaPedagogica.Value, 0, System.MidpointRounding.AwayFromZero);
@@ -84,7 +84,7 @@ namespace Compute
 				d.ControlFinanciarPreventiv = (decimal?)0;
 				d.CFPCompRealizat = (decimal?)0;
 				d.Audit = (decimal?)0;
-				d.Audit = d.Audit + d.AuditCompensatii / oreNormate * _oreLucrate;
+				d.Audit = d.Audit + d.AuditCompensatii / pNrZileLucratoareLuna * _oreLucrate;
 				// Math.Round with no digit count also rounds to a whole unit.
 				d.Audit = System.Math.Round(d.Audit.Value, System.MidpointRounding.AwayFromZero);
 				d.SalBazaRealizat = (decimal?)0;
@@ -100,9 +100,9 @@ namespace Compute
 							// The minimum-wage floor applies only to a main position flagged for
 							// capping. It is prorated the same way as the salary, then the result
 							// is rounded.
-							if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate / oreNormate)
+							if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate / pNrZileLucratoareLuna)
 							{
-								d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate / oreNormate;
+								d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate / pNrZileLucratoareLuna;
 							}
 						}
 						d.SalBazaRealizat = System.Math.Round(d.SalBazaRealizat.Value, System.MidpointRounding.AwayFromZero);
@@ -118,12 +118,12 @@ namespace Compute
 					// practice and raise parts taken out.
 					if (d.CoeficientNormare == decimal.Zero && d.NormaPlataCuOra > decimal.Zero && d.IDNomPensionar == EstePensionar.Da)
 					{
-						d.IndemnizatieConcediuOdihna = d.DrepturiCuvenitePlataCuOra * d.NormaPlataCuOra * d.ZileConcediuOdihna / oreNormate;
+						d.IndemnizatieConcediuOdihna = d.DrepturiCuvenitePlataCuOra * d.NormaPlataCuOra * d.ZileConcediuOdihna / pNrZileLucratoareLuna;
 						d.IndemnizatieConcediuOdihna = System.Math.Round(d.IndemnizatieConcediuOdihna.Value, 0, System.MidpointRounding.AwayFromZero);
 					}
 					else
 					{
-						d.IndemnizatieConcediuOdihna = (venitPrevizionat - d.SporNoaptePrevizionat - d.SporPracticaPedagogicaCuvenit - d.MajorareSalariala) * d.ZileConcediuOdihna / oreNormate;
+						d.IndemnizatieConcediuOdihna = (venitPrevizionat - d.SporNoaptePrevizionat - d.SporPracticaPedagogicaCuvenit - d.MajorareSalariala) * d.ZileConcediuOdihna / pNrZileLucratoareLuna;
 						d.IndemnizatieConcediuOdihna = System.Math.Round(d.IndemnizatieConcediuOdihna.Value, 0, System.MidpointRounding.AwayFromZero);
 					}
 				}

@@ -12,12 +12,12 @@ namespace Compute
 		/// to reflection.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private void ComputeAndApply(StatPlataDetaliiRow row, int index)
+		private void ComputeAndApply(StatPlataDetaliiRow row, int pNrZileLucratoareLuna)
 		{
 			// The first amount may be null; the apply step receives it unchanged.
-			Nullable<decimal> optionalAmount = this.SumaSporuriCuvenite(row);
-			decimal amount = this.CalculeazaIndemnizatieSiGradatie(row);
-			this.CalculeazaDetaliiLunare(row, optionalAmount, amount, index);
+			Nullable<decimal> venitPrevizionat = this.SumaSporuriCuvenite(row);
+			decimal sporuriGrila = this.CalculeazaIndemnizatieSiGradatie(row);
+			this.CalculeazaDetaliiLunare(row, venitPrevizionat, sporuriGrila, pNrZileLucratoareLuna);
 		}
 	}
 }
