@@ -138,9 +138,8 @@ namespace Compute
                 t1.Rows.Add(dr);
             }
 
-            String sort = String.Empty;
             // The summary keeps the order of persoane instead of sorting by name.
-            DataRow[] rows = t1.Select("", sort);
+            DataRow[] rows = t1.Select();
 
             DataTable t2 = new DataTable();
             foreach (DataColumn c in t1.Columns)
@@ -173,8 +172,7 @@ namespace Compute
                 t1.Rows.Add(dr);
             }
 
-            String sort = String.Empty;
-            DataRow[] rows = t1.Select("", sort);
+            DataRow[] rows = t1.Select();
 
             DataTable t2 = new DataTable();
             foreach (DataColumn c in t1.Columns)
