@@ -21,15 +21,8 @@ namespace WinSal.Tests
         [Fact]
         public void TwoRowsAreInsertedReadBackByAFilterAndOneIsUpdated()
         {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
-            try
+            OnNewFile(wrapper =>
             {
-                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
-                {
-                    engine.CreateDatabase();
-                }
-                ISqlWrapper wrapper = new SqlCEWrapper(file, Password, true, true);
-
                 // The death-benefit table: created by the 2.08.02 step, given its beneficiary
                 // columns by the 2.09 step. Their batches for this table run as the upgrade runs
                 // them, one GO batch at a time.
@@ -80,14 +73,7 @@ namespace WinSal.Tests
                 AjutorDecesRow untouched = rows.Find(r => r.IdAjutorDeces == (int)firstId.Value);
                 Assert.Equal(1500m, untouched.Cuantum);
                 Assert.Equal("DX 100", untouched.SerieNumarCertificat);
-            }
-            finally
-            {
-                if (File.Exists(file))
-                {
-                    File.Delete(file);
-                }
-            }
+            });
         }
 
         // An upgrade from before 2.31.03 runs its index step and then 2.32.03's, which makes the
@@ -95,14 +81,8 @@ namespace WinSal.Tests
         [Fact]
         public void TheIndexStepOf2_32_03RunsAfterThatOf2_31_03()
         {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
-            try
+            OnNewFile(wrapper =>
             {
-                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
-                {
-                    engine.CreateDatabase();
-                }
-                ISqlWrapper wrapper = new SqlCEWrapper(file, Password, true, true);
                 wrapper.ExecuteNonQuery("CREATE TABLE StatPlata (IDStatPersonal int, LunaPlata int, AnPlata int)");
                 wrapper.ExecuteNonQuery("CREATE TABLE CMTab (CM_NrFisaInreg nvarchar(20), CM_Dayview datetime)");
 
@@ -113,14 +93,7 @@ namespace WinSal.Tests
                         wrapper.ExecuteNonQuery(batch);
                     }
                 }
-            }
-            finally
-            {
-                if (File.Exists(file))
-                {
-                    File.Delete(file);
-                }
-            }
+            });
         }
 
         // The 2.39 step adds the grid salary column to the staff, placement and history tables, one
@@ -128,14 +101,8 @@ namespace WinSal.Tests
         [Fact]
         public void TheGridSalaryColumnOf2_39IsAddedToEachStaffTable()
         {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
-            try
+            OnNewFile(wrapper =>
             {
-                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
-                {
-                    engine.CreateDatabase();
-                }
-                ISqlWrapper wrapper = new SqlCEWrapper(file, Password, true, true);
                 string[] tables = { "Personal", "StatPlataIncadrari", "Personal_HIST", "Istoric_Personal" };
                 foreach (string table in tables)
                 {
@@ -154,6 +121,23 @@ namespace WinSal.Tests
                 {
                     wrapper.ExecuteNonQuery("UPDATE " + table + " SET SalariuGrilaOUG57 = 1213");
                 }
+            });
+        }
+
+        // A new database file made as the program makes one, opened through the program's SQL CE
+        // wrapper, and deleted afterwards.
+        private static void OnNewFile(Action<ISqlWrapper> use)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
+            try
+            {
+                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
+                {
+                    engine.CreateDatabase();
+                }
+                ISqlWrapper wrapper = new SqlCEWrapper(file, Password, true, true);
+
+                use(wrapper);
             }
             finally
             {
