@@ -940,7 +940,17 @@ namespace EduSalInstall
       string startupPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Programs), Constants.APP_NAME);
 
       string instalPath = (!esteInstalat) ? TextBoxCale.Text : installedPath;
-      CreateDirectory(instalPath);
+      try
+      {
+        CreateDirectory(instalPath);
+      }
+      catch (Exception exc)
+      {
+        MessageBox.Show(String.Format("Eroare la instalare\r\nInstalarea se va opri ({0})", exc.Message),
+          "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        RollbackInstaller();
+        return;
+      }
 
       #region Fisiere si directoare
 
@@ -1205,6 +1215,12 @@ namespace EduSalInstall
         MessageBox.Show("Nu s-a putut recupera baza de date din versiunile anterioare",
                     "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
+
+      if (!esteInstalat)
+        PasFinalizareEnd.Titlu = "Instalare eșuată";
+      else
+        PasFinalizareAlreadyInstalled.Titlu = "Reparare eșuată";
+      LabelFinalizare.Text = "Instalarea nu a putut fi finalizată, iar modificările au fost anulate.\r\nApăsați \"Închide\" pentru ieșire.";
 
       // Advances from the install step to the final step, also after a rollback.
       WizardControlEdusal.PasulCurent++;
