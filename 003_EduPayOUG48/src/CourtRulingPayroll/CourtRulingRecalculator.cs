@@ -77,9 +77,8 @@ namespace CourtRulingPayroll
                 List<PersoanaIncadrareEntity> incadrari = PersoanaService.SearchIncadrari(o.Id);
 
                 List<SQLOperation> l = new List<SQLOperation>();
-                // This queues the person entity passed in by the caller, not the reloaded copy
-                // that received the ruling fields.
-                l.Add(new SQLOperation(e.Entity, SQLOperationEnum.Update));
+                // This queues the reloaded person entity that received the ruling fields.
+                l.Add(new SQLOperation(o, SQLOperationEnum.Update));
                 // An unset start or end date leaves that side of the period open, so with neither
                 // set every monthly record is recalculated.
                 DateTime deLa = o.HJDeLa ?? DateTime.MinValue;
