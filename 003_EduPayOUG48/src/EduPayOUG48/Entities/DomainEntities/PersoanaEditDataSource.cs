@@ -122,7 +122,8 @@ namespace EduPayOUG48.Entities.DomainEntities
                 Incadrari.Any(e => Nullable.Equals(e.Id, selectedIncadrareId))
                 ? Incadrari.First(e => Nullable.Equals(e.Id, selectedIncadrareId))
                 : Incadrari.FirstOrDefault();
-            SetSelected(incadrareToSelect);
+            if (incadrareToSelect != null)
+                SetSelected(incadrareToSelect);
         }
 
         /// <summary>
