@@ -23,6 +23,10 @@ namespace EduPayOUG48.UI.Controls.WindowsControls
                 {
                     _maskTextBox.Text = _selectedValue.Value.ToString("dd/MM/yyyy");
                 }
+                else
+                {
+                    _maskTextBox.Text = string.Empty;
+                }
             }
         }
 
