@@ -194,6 +194,15 @@ namespace EduPayOUG48.UI.Forms
 
 		void worker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				SetEnableControls(false);
+				AppConfig.OUG48Service.Log(e.Error);
+				_isModified = false;
+				AppConfig.OUG48Service.ShowMessage(EdupayActionResult.Error(this.Text, e.Error));
+				return;
+			}
+
 			var result = (EdupayActionResult)e.Result;
 			result.Owner = this;
 
