@@ -93,9 +93,9 @@ namespace EduPayOUG48.UI.Forms
       cmbDenSc.DataSource = _dataSource.Incadrari.Select(x => x.CodScoala).Distinct().ToList();
       cmbLocatie.DataSource = unitatiScolare;
       
-      // With no employment records the lists are empty and setting index 0 throws.
-      cmbDenSc.SelectedIndex = 0;
-      cmbLocatie.SelectedIndex = 0;
+      // With no employment records the lists are empty, so no index is set.
+      if (cmbDenSc.Items.Count > 0) cmbDenSc.SelectedIndex = 0;
+      if (cmbLocatie.Items.Count > 0) cmbLocatie.SelectedIndex = 0;
       
 
     }
@@ -166,7 +166,7 @@ namespace EduPayOUG48.UI.Forms
     void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
 
-      var result = (EdupayActionResult)e.Result;
+      var result = e.Error != null ? EdupayActionResult.Error(Text, e.Error, 2) : (EdupayActionResult)e.Result;
       result.Owner = this;
         
       // Buttons are re-enabled before the message, so after a failure the dialog can be used
