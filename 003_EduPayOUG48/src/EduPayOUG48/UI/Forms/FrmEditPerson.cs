@@ -125,6 +125,12 @@ namespace EduPayOUG48.UI.Forms
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ReloadListaIn();
+                MessageBox.Show(this, e.Error.Message, "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // With no periods left there is nothing to edit, so the form closes.
             if (_dataSource.Incadrari.Count == 0)
             {
