@@ -22,6 +22,7 @@ namespace EduPayOUG48.UI.Forms
 
         private bool _hasDataChanged;
         private NecesarOUG48LogEntity _last;
+        private bool _reloadPending;
 
         public FrmMainOUG48()
         {
@@ -43,10 +44,11 @@ namespace EduPayOUG48.UI.Forms
 
             btnVerificaStareNecesar.Click += (e, o) =>
             {
+                // A click while an earlier check is still running is ignored, as RunWorkerAsync
+                // would throw InvalidOperationException.
+                if (GetStareNecesarOUG48BackgroundWorker.IsBusy) { return; }
                 this.SuspendLayout();
                 Progress.Visible = true;
-                // RunWorkerAsync throws InvalidOperationException if this worker is still busy
-                // from an earlier click.
                 GetStareNecesarOUG48BackgroundWorker.RunWorkerAsync(new ImportSumePlataArgs { CodScoala = AppConfig.CodScoala });
             };
 
@@ -282,7 +284,9 @@ namespace EduPayOUG48.UI.Forms
             FilterList filters = new FilterList().AddStringEqual("CNP", this.mskCNP.Text)
                                                  .AddStringLike("Nume", this.txtNume.Text);
 
-            // LoadDataBackgroundWorker must not be busy here, or RunWorkerAsync throws.
+            // RunWorkerAsync throws while LoadDataBackgroundWorker is busy, so a reload asked for
+            // meanwhile runs when the current load completes.
+            if (LoadDataBackgroundWorker.IsBusy) { _reloadPending = true; return; }
             LoadDataBackgroundWorker.RunWorkerAsync(filters);
         }
 
@@ -337,6 +341,11 @@ namespace EduPayOUG48.UI.Forms
         private void btnAdaugaPersoana_Click(object sender, EventArgs e)
         {
             if (new FrmAddPerson().ShowDialog() == DialogResult.OK)
+            if (_reloadPending)
+            {
+                _reloadPending = false;
+                ReloadAll();
+            }
             {
                 _hasDataChanged = true;
 
