@@ -261,6 +261,13 @@ namespace EduPayOUG48.UI.Forms
         {
             // Runs back on the UI thread. The buttons are re-enabled before the message is shown.
             // The dialog closes with OK only on success and otherwise stays open for correction.
+            if (e.Error != null)
+            {
+                ShowBusyState(false);
+                AppConfig.OUG48Service.Log(e.Error);
+                AppConfig.OUG48Service.ShowMessage(EdupayActionResult.Error(Text, e.Error));
+                return;
+            }
             var res = (EdupayActionResult)e.Result;
             res.Owner = this;
             ShowBusyState(false);
