@@ -165,7 +165,12 @@ namespace EduPayOUG48.UI.Forms
 
 		private void Search()
 		{
-			// RunWorkerAsync throws if the previous search is still running.
+			// A search asked for while the previous one is still running is ignored, as
+			// RunWorkerAsync would throw.
+			if (backgroundWorker1.IsBusy)
+			{
+				return;
+			}
 			backgroundWorker1.RunWorkerAsync(Entity);
 		}
 
