@@ -25,7 +25,7 @@ namespace PersonDeletion {
                     var noIncadrari = listIncadrari.Count;
                     List<SQLOperation> sqlOps = new List<SQLOperation>();
 
-                    var tiPrinc = listIncadrari.Where(i => i.NumeIncadrare == e.NumeIncadrare).FirstOrDefault().TipIncadrare;
+                    var tiPrinc = listIncadrari.Where(i => i.NumeIncadrare == e.NumeIncadrare).FirstOrDefault()?.TipIncadrare;
 
                     if (!e.DeleteAll)
                     {
