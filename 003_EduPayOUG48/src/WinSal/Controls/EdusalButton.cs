@@ -231,7 +231,7 @@ namespace WinSal.Controls
 
             // Enter calls the subscribers directly instead of raising base.Click. They are the
             // same handlers, so each runs once.
-            if (e.KeyChar == '\r')
+            if (e.KeyChar == '\r' && this.onClick != null)
             {
                 this.onClick(this, System.EventArgs.Empty);
             }
@@ -309,7 +309,10 @@ namespace WinSal.Controls
             {
                 return;
             }
-            this.onClick(this, System.EventArgs.Empty);
+            if (this.onClick != null)
+            {
+                this.onClick(this, System.EventArgs.Empty);
+            }
         }
 
         #endregion
@@ -339,7 +342,10 @@ namespace WinSal.Controls
             if (Control.IsMnemonic(charCode, this.label1.Text) && this.Enabled)
             {
                 this.Select();
-                this.onClick(this, System.EventArgs.Empty);
+                if (this.onClick != null)
+                {
+                    this.onClick(this, System.EventArgs.Empty);
+                }
                 return true;
             }
             return false;
