@@ -103,50 +103,50 @@ namespace Compute
 		/// caller filling or moving a code must move its day count with it. Slots that are not used
 		/// stay null.
 		/// </summary>
-		[DataTable("CodIndemnizatie1", "Nume prenume persoană în întreţinere", typeof(string), true)] public string CodIndemnizatie1
+		[DataTable("CodIndemnizatie1", "Cod indemnizaţie", typeof(string), true)] public string CodIndemnizatie1
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _CodIndemnizatie1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _CodIndemnizatie1 = value; } }
 		private string _NumarZileCM1;
 		/// <summary>
 		/// The day count is kept as text, so no number check happens here. Code that adds the slots
 		/// up must parse each value and allow null for unused slots.
 		/// </summary>
-		[DataTable("NumarZileCM1", "CNP persoană în întreţinere", typeof(string), true)] public string NumarZileCM1
+		[DataTable("NumarZileCM1", "Număr zile CM", typeof(string), true)] public string NumarZileCM1
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _NumarZileCM1; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _NumarZileCM1 = value; } }
 		private string _CodIndemnizatie2;
-		[DataTable("CodIndemnizatie2", "Nume prenume persoană în întreţinere", typeof(string), true)] public string CodIndemnizatie2
+		[DataTable("CodIndemnizatie2", "Cod indemnizaţie", typeof(string), true)] public string CodIndemnizatie2
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _CodIndemnizatie2; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _CodIndemnizatie2 = value; } }
 		private string _NumarZileCM2;
-		[DataTable("NumarZileCM2", "CNP persoană în întreţinere", typeof(string), true)] public string NumarZileCM2
+		[DataTable("NumarZileCM2", "Număr zile CM", typeof(string), true)] public string NumarZileCM2
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _NumarZileCM2; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _NumarZileCM2 = value; } }
 		private string _CodIndemnizatie3;
-		[DataTable("CodIndemnizatie3", "Nume prenume persoană în întreţinere", typeof(string), true)] public string CodIndemnizatie3
+		[DataTable("CodIndemnizatie3", "Cod indemnizaţie", typeof(string), true)] public string CodIndemnizatie3
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _CodIndemnizatie3; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _CodIndemnizatie3 = value; } }
 		private string _NumarZileCM3;
-		[DataTable("NumarZileCM3", "CNP persoană în întreţinere", typeof(string), true)] public string NumarZileCM3
+		[DataTable("NumarZileCM3", "Număr zile CM", typeof(string), true)] public string NumarZileCM3
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _NumarZileCM3; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _NumarZileCM3 = value; } }
 		private string _CodIndemnizatie4;
-		[DataTable("CodIndemnizatie4", "Nume prenume persoană în întreţinere", typeof(string), true)] public string CodIndemnizatie4
+		[DataTable("CodIndemnizatie4", "Cod indemnizaţie", typeof(string), true)] public string CodIndemnizatie4
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _CodIndemnizatie4; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _CodIndemnizatie4 = value; } }
 		private string _NumarZileCM4;
-		[DataTable("NumarZileCM4", "CNP persoană în întreţinere", typeof(string), true)] public string NumarZileCM4
+		[DataTable("NumarZileCM4", "Număr zile CM", typeof(string), true)] public string NumarZileCM4
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _NumarZileCM4; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _NumarZileCM4 = value; } }
 		private string _CodIndemnizatie5;
-		[DataTable("CodIndemnizatie5", "Nume prenume persoană în întreţinere", typeof(string), true)] public string CodIndemnizatie5
+		[DataTable("CodIndemnizatie5", "Cod indemnizaţie", typeof(string), true)] public string CodIndemnizatie5
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _CodIndemnizatie5; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _CodIndemnizatie5 = value; } }
 		private string _NumarZileCM5;
-		[DataTable("NumarZileCM5", "CNP persoană în întreţinere", typeof(string), true)] public string NumarZileCM5
+		[DataTable("NumarZileCM5", "Număr zile CM", typeof(string), true)] public string NumarZileCM5
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _NumarZileCM5; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _NumarZileCM5 = value; } }
 		private string _CodIndemnizatie6;
-		[DataTable("CodIndemnizatie6", "Nume prenume persoană în întreţinere", typeof(string), true)] public string CodIndemnizatie6
+		[DataTable("CodIndemnizatie6", "Cod indemnizaţie", typeof(string), true)] public string CodIndemnizatie6
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _CodIndemnizatie6; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _CodIndemnizatie6 = value; } }
 		private string _NumarZileCM6;
-		[DataTable("NumarZileCM6", "CNP persoană în întreţinere", typeof(string), true)] public string NumarZileCM6
+		[DataTable("NumarZileCM6", "Număr zile CM", typeof(string), true)] public string NumarZileCM6
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _NumarZileCM6; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _NumarZileCM6 = value; } }
 		private string _CodIndemnizatie7;
-		[DataTable("CodIndemnizatie7", "Nume prenume persoană în întreţinere", typeof(string), true)] public string CodIndemnizatie7
+		[DataTable("CodIndemnizatie7", "Cod indemnizaţie", typeof(string), true)] public string CodIndemnizatie7
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _CodIndemnizatie7; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _CodIndemnizatie7 = value; } }
 		private string _NumarZileCM7;
-		[DataTable("NumarZileCM7", "CNP persoană în întreţinere", typeof(string), true)] public string NumarZileCM7
+		[DataTable("NumarZileCM7", "Număr zile CM", typeof(string), true)] public string NumarZileCM7
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return _NumarZileCM7; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _NumarZileCM7 = value; } }
 		private string _SemnatarAliniere1;
 		/// <summary>
