@@ -260,8 +260,8 @@ namespace Compute
         
 		/// <summary>
 		/// Builds a row of dt, which should come from NewCarduriReportTable. Only fields whose type
-		/// appears in coloane produce a value. The values are appended in the fixed call order
-		/// below, not in the template's order. The out parameters report which ColN holds the last
+		/// appears in coloane produce a value. Each value is placed at its field's position in the
+		/// template. The out parameters report which ColN holds the last
 		/// Nume and the last Prenume entry in coloane. Each one defaults to "Col1" when its type is
 		/// absent.
 		/// </summary>
@@ -290,7 +290,7 @@ namespace Compute
 			// throwing, so the result may be just " ".
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.NumePrenume, this.Nume + " " + this.Prenume);					
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.CNP, this.CNP);
-			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.Suma, this.Suma.Value.ToString(DefaultFormatDecimal));
+			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.Suma, this.Suma.Value.ToString("0.00"));
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.ContIndividual, this.ContBancar);
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.ContColector, this.ContColector);
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.DataPlata, this.DataStat.HasValue == true ? this.DataStat.Value.ToString(DefaultFormatDateTime) : string.Empty);
@@ -341,9 +341,9 @@ namespace Compute
 		}
 
 		/// <summary>
-		/// Appends at most one value per field type. The break means a type listed twice in the
-		/// template still contributes only once. Nothing is added when the type is absent, which
-		/// shifts all later values one column left.
+		/// Places at most one value per field type, at the index of its first entry in the
+		/// template. The break means a type listed twice in the template still contributes only
+		/// once. Nothing is placed when the type is absent.
 		/// </summary>
 		private void AddToAcceptedColumns(List<Compute.ExportTemplateFieldRow> source, List<string> dest, Compute.TemplateFieldType tft,string coloanaValue)
 		{
@@ -351,7 +351,11 @@ namespace Compute
 			{
 				if (source[i].TemplateFieldTypeId == (int)tft)
 				{
-					dest.Add(coloanaValue);
+					while (dest.Count <= i)
+					{
+						dest.Add(string.Empty);
+					}
+					dest[i] = coloanaValue;
 					break;
 				}
 			}
