@@ -40,6 +40,7 @@ namespace Compute
 
                 dr["IdNomSursaFinantare"] = surse.Value;
                 dr["SursaFinantare"] = surse.Text;
+                var sume = new Dictionary<string, decimal>();
 
                 foreach (var taxa in taxeListBySursa)
                 {
@@ -93,21 +94,21 @@ namespace Compute
                             continue;
                     }
 
-                    // Each assignment overwrites the cell, so when several entries for one funding
-                    // source share a category, the last one wins rather than being summed.
-                    dr[colName + "CAS"] = decimalManager.DecimalToString10(taxePrint.TotalCASVirat);
-                    dr[colName + "AccidenteMuncaSiBoliProfesionale"] = decimalManager.DecimalToString10(taxePrint.TotalPlataAsigurariAccidenteVirat);
-                    dr[colName + "FondulDeSomaj"] = decimalManager.DecimalToString10(taxePrint.TotalPlataFondSomajVirat);
-                    dr[colName + "FondGarantareCreanteSalariale"] = decimalManager.DecimalToString10(taxePrint.TotalPlataCreanteSalarialeVirat);
-                    dr[colName + "FondulDeAsigurariSociale"] = decimalManager.DecimalToString10(taxePrint.TotalPlataFondSanatateVirat);
-                    dr[colName + "ContributiaCasierilorMutualisteProfesionale"] = decimalManager.DecimalToString10(taxePrint.TotalPlataCotaCMVirat);
-                    dr[colName + "ContributiaDatorDeMuncaCMPentruAMBP"] = decimalManager.DecimalToString10(taxePrint.TotalPlataCotaCMPentruAMBPVirat);
-                    dr[colName + "CotaDeContributieDatorul"] = decimalManager.DecimalToString10(taxePrint.TotalPlataCASSFirmaVirat);
-                    dr[colName + "CotaDeContributieAngajati"] = decimalManager.DecimalToString10(taxePrint.TotalPlataCASSAsigurariVirat);
-                    dr[colName + "VarsamintePersoaneCuHandicap"] = decimalManager.DecimalToString10(taxePrint.TotalPlataVarsamintePersHandicapVirat);
+                    // Each cell holds the running total, so when several entries for one funding
+                    // source share a category, their amounts are summed.
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "CAS", taxePrint.TotalCASVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "AccidenteMuncaSiBoliProfesionale", taxePrint.TotalPlataAsigurariAccidenteVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "FondulDeSomaj", taxePrint.TotalPlataFondSomajVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "FondGarantareCreanteSalariale", taxePrint.TotalPlataCreanteSalarialeVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "FondulDeAsigurariSociale", taxePrint.TotalPlataFondSanatateVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "ContributiaCasierilorMutualisteProfesionale", taxePrint.TotalPlataCotaCMVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "ContributiaDatorDeMuncaCMPentruAMBP", taxePrint.TotalPlataCotaCMPentruAMBPVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "CotaDeContributieDatorul", taxePrint.TotalPlataCASSFirmaVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "CotaDeContributieAngajati", taxePrint.TotalPlataCASSAsigurariVirat);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "VarsamintePersoaneCuHandicap", taxePrint.TotalPlataVarsamintePersHandicapVirat);
                     // This column takes the calculation base for death aids, not a paid amount
                     // like the other columns.
-                    dr[colName + "AjutoarePentruDeces"] = decimalManager.DecimalToString10(taxePrint.BazaCalculAjutoareDeces);
+                    AdaugaLaCelula(dr, sume, decimalManager, colName + "AjutoarePentruDeces", taxePrint.BazaCalculAjutoareDeces);
                 }
 
                 int countZero = 0;
@@ -128,6 +129,15 @@ namespace Compute
                 if (countZero < (dr.ItemArray.Length - 2))
                     dt.Rows.Add(dr);
             }
+        }
+
+        private static void AdaugaLaCelula(DataRow dr, Dictionary<string, decimal> sume, DecimalManager decimalManager, string coloana, decimal valoare)
+        {
+            decimal total;
+            sume.TryGetValue(coloana, out total);
+            total += valoare;
+            sume[coloana] = total;
+            dr[coloana] = decimalManager.DecimalToString10(total);
         }
     }
 }
