@@ -87,19 +87,19 @@ namespace Compute
             {
                 string AniVechime = string.Empty;
                 if (this.VechimeNeintrAni == 1)
-                    AniVechime = string.Format("{0} an", new object[0]);
+                    AniVechime = string.Format("{0} an", this.VechimeNeintrAni);
                 else
                     AniVechime = string.Format("{0} ani", VechimeNeintrAni);
 
                 string LuniVechime = string.Empty;
                 if (this.VechimeNeintrLuni == 1)
-                    LuniVechime = string.Format("{0} luna", new object[0]);
+                    LuniVechime = string.Format("{0} luna", this.VechimeNeintrLuni);
                 else
                     LuniVechime = string.Format("{0} luni", this.VechimeNeintrLuni);
 
                 string ZileVechime = string.Empty;
                 if (this.VechimeNeintrZile == 1)
-                    ZileVechime = string.Format("{0} zi", new object[0]);
+                    ZileVechime = string.Format("{0} zi", this.VechimeNeintrZile);
                 else
                     ZileVechime = string.Format("{0} zile", this.VechimeNeintrZile);
 
