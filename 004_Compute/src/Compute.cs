@@ -248,7 +248,7 @@ namespace Compute
 				// amount is the whole gross income.
 				if (sp.HotarariJudecatorestiRealizat == sp.VenitBrut)
 				{
-					sp.VenitBCHJ = sp.VenitBCHJ - (sp.DeducerePersonala - sp.AlteDeduceri);
+					sp.VenitBCHJ = sp.VenitBCHJ - (sp.DeducerePersonala + sp.AlteDeduceri);
 				}
 			}
 			else
