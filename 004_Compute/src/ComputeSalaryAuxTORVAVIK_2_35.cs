@@ -93,11 +93,12 @@ namespace Compute
         public override void TotalDrepturiCuvenite(StatPlataDetaliiRow sp, ref decimal? drepturiCuveniteNeplafonat)
         {
             // Staff whose full-norm 2022 grid salary is set and at or below the reference salary
-            // get the L153 total without the merit grade term. A zero or missing grid salary drops
+            // get the L153 total with the L153 merit grade term. A zero or missing grid salary drops
             // through to the re-grading and older-regime checks.
             if (sp.SalariuGrilaNormaCompletaL2022 > 0m && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
                 drepturiCuveniteNeplafonat = sp.SalBazaL153
+                    + sp.GradatieMeritCuvenitL153.Value
                     + sp.SporCondPericCuvenitL153.Value
                     + sp.ControlFinanciarPreventivCuvenitL153.Value
                     + sp.SporNoaptePrevizionatL153.Value
@@ -116,7 +117,7 @@ namespace Compute
                 return;
             }
 
-            // Re-graded staff use the same L153 terms as the branch above, plus
+            // Re-graded staff use the same L153 terms as the branch above, including
             // GradatieMeritCuvenitL153. Only the older regime below adds the L250/OUG10 merit
             // grade, so each employee carries one merit term at most.
             if (sp.Reincadrare.GetValueOrDefault())
