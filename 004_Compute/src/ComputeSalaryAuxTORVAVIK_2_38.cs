@@ -16,8 +16,7 @@ namespace Compute
         /// </summary>
         bool grile2022_la_decembrie_2022 = false;
         /// <summary>
-        /// Set only in CheckConditions2022 and never cleared in this class, so a value from an
-        /// earlier row carries over unless the caller resets it.
+        /// Set only in CheckConditions2022, which clears it at the start of each row.
         /// </summary>
         bool isReincadrarePeste2022_;
 
@@ -356,6 +355,9 @@ namespace Compute
         /// </summary>
         public override void CheckConditions2022(StatPlataDetaliiRow sp)
         {
+            isReincadrarePeste2022 = false;
+            SporuriLegea250 = false;
+            Grile2022LaDecembrie2022 = false;
             if (sp.Reincadrare == true)
             {
                 // Financial control amount on the 2022 salary. Example: 5000 at 10% -> 5500.
@@ -392,8 +394,7 @@ namespace Compute
                     {
                         //conditii nu sunt indeplinite;
                         salariuPunctDeReferintaPentru2022 = sp.SalariuGrilaNormaCompletaL2022;
-                        // Once set to true this is never set back to false, so it stays true for
-                        // the next rows.
+                        // Cleared at the start of each call, so it applies to this row only.
                         isReincadrarePeste2022 = true;
                         // Sets the difference to 0 after Diferenta1Pe4Realizat and before the
                         // allowances that add it.
@@ -1312,8 +1313,7 @@ namespace Compute
                     + sp.GradatieMeritOUG20
                     + sp.IndemnizatieDirigentieOUG20
                     + sp.SporTitluDoctorOUG20
-                    + sp.SporPredareSimultana
-                    + sp.SporComplexitateRealizat;
+                    + sp.SporPredareSimultana;
             }
 
             sp.SalBazaRealizat = Math.Round(sp.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
