@@ -122,6 +122,8 @@ namespace Compute
 
             SporModelCuvenit(sp, invSpecAux);
 
+            SporDepozitCarteCuvenit(sp, invSpecAux);
+
             SporLegea490Pe2004Cuvenit(sp);
 
             SporNeuropsihicCuvenit(sp);
@@ -686,6 +688,11 @@ namespace Compute
                 if ((sp.SalBazaRealizat) < (((PlafonareSalMinim850 * sp.CoeficientNormare) * _oreLucrate) / pNrZileLucratoareLuna))
                 {
                     sp.SalBazaRealizat = (((PlafonareSalMinim850 * sp.CoeficientNormare) * _oreLucrate) / pNrZileLucratoareLuna);
+                }
+
+                if ((sp.SalBazaRealizat) < (((ParametriDeCalcul.SalariulMinimPeEconomie * sp.CoeficientNormare) * _oreLucrate) / pNrZileLucratoareLuna))
+                {
+                    sp.SalBazaRealizat = (((ParametriDeCalcul.SalariulMinimPeEconomie * sp.CoeficientNormare) * _oreLucrate) / pNrZileLucratoareLuna);
                 }
 
                 sp.SalBazaRealizat = Math.Round(sp.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
