@@ -38,7 +38,7 @@ namespace Compute
             // recomputing the same row does not apply it again.
             if (sp.UpdateMajorareSalariala201503 == false)
             {
-                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5), 0, MidpointRounding.AwayFromZero);
+                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
 
