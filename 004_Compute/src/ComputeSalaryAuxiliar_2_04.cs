@@ -262,9 +262,9 @@ namespace Compute
                 sp.SporNoapte = Math.Round(s_noapte, 0, MidpointRounding.AwayFromZero);
 
                 //diferentiere
-                decimal salMin = ParametriDeCalcul.SalariulMinimPeEconomie * sp.CoeficientNormare * procentMajorare_2015_12;
-                // The minimum-wage based night bonus works as a lower bound. It uses the 15% raise
-                // but not the differentiation factor, unlike the base pay floors.
+                decimal salMin = ParametriDeCalcul.SalariulMinimPeEconomie * sp.CoeficientNormare * procentMajorare_diferenta * procentMajorare_2015_12;
+                // The minimum-wage based night bonus works as a lower bound. It uses the
+                // differentiation factor and the 15% raise, like the base pay floors.
                 decimal limita = Math.Round(salMin * 0.25m * sp.Pontaj.OreNoapte / (sp.Pontaj.ZileLucratoareInLuna * 8), MidpointRounding.AwayFromZero);
                 sp.SporNoapte = Math.Max(sp.SporNoapte.Value, limita);
             }
