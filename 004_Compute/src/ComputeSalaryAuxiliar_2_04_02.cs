@@ -98,8 +98,8 @@ namespace Compute
                 decimal tmp = PlafonareSalMinim1268 * sp.CoeficientNormare;
                 tmp = Math.Round( tmp, MidpointRounding.AwayFromZero );
                 // The floor is prorated by hours; e.g. a floor of 1300 with 84 of 168 hours gives
-                // 650. A zero count of working hours in the month throws here.
-                if ( sp.SalBazaRealizat < tmp * ( sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS ) / sp.Pontaj.OreLucratoareInLuna )
+                // 650. With no working hours in the month the floor is not applied.
+                if ( sp.Pontaj.OreLucratoareInLuna != 0 && sp.SalBazaRealizat < tmp * ( sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS ) / sp.Pontaj.OreLucratoareInLuna )
                     sp.SalBazaRealizat = tmp * ( sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS ) / sp.Pontaj.OreLucratoareInLuna;
 
                 sp.SalBazaRealizat = Math.Round( sp.SalBazaRealizat.Value, MidpointRounding.AwayFromZero );
