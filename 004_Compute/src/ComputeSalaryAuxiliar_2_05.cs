@@ -114,7 +114,7 @@ namespace Compute
             // skip it, so MajorareSalariala is not multiplied again.
             if (sp.UpdateMajorareSalariala201503 == false)
             {
-                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5), 0, MidpointRounding.AwayFromZero);
+                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
         }
@@ -474,7 +474,7 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void IndemnizatieDirigentieOUG20Realizat(StatPlataDetaliiRow sp)
         {
-            sp.IndemnizatieDirigentie = 0;
+            sp.IndemnizatieDirigentieOUG20 = 0;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void SporVechimeInMuncaOUG20Realizat(StatPlataDetaliiRow sp)
