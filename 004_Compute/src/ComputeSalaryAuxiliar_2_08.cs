@@ -62,7 +62,9 @@ namespace Compute
 				&& sp.SporTitluDoctorPr == sp.SporTitluDoctorPrAnterior
 				&& sp.IndemnizatieZoneIzolateCompensatii >= sp.IndemnizatieZoneIzolateCompensatiiAnterior
 				&& sp.SporVechimeInMuncaPr >= sp.SporVechimeInMuncaPrAnterior
-				&& sp.IDNomVechimeInvatamant.Value >= sp.IDNomVechimeInvatamantAnterior;
+				&& sp.IDNomVechimeInvatamant.Value >= sp.IDNomVechimeInvatamantAnterior
+				&& val1 >= val2
+				&& clasa >= clasaAnterior;
 
 		}
 
@@ -184,7 +186,7 @@ namespace Compute
 			// on the same row does not scale MajorareSalariala a second time.
 			if (sp.UpdateMajorareSalariala201503 == false)
 			{
-				sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5), 0, MidpointRounding.AwayFromZero);
+				sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
 				sp.UpdateMajorareSalariala201503 = true;
 			}
 
