@@ -142,7 +142,7 @@ namespace Compute
             // are computed again.
             if (sp.UpdateMajorareSalariala201503 == false)
             {
-                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5), 0, MidpointRounding.AwayFromZero);
+                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
         }
@@ -165,8 +165,9 @@ namespace Compute
             sp.SporConditiiPericuloaseCuvenit = Math.Round(sp.SporConditiiPericuloaseCuvenit.Value, 0, MidpointRounding.AwayFromZero);
 
             sp.SporConditiiPericuloaseCuvenit = Math.Round(sp.SporConditiiPericuloaseCuvenit.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
-            sp.SporConditiiPericuloaseCuvenit = Math.Round(sp.SporConditiiPericuloaseCuvenit.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
+            sp.SporConditiiPericuloaseCuvenit = Math.Round(sp.SporConditiiPericuloaseCuvenit.Value * procentMajorare_diferenta, 0, MidpointRounding.AwayFromZero);
             sp.SporConditiiPericuloaseCuvenit = Math.Round(sp.SporConditiiPericuloaseCuvenit.Value * procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
+            sp.SporConditiiPericuloaseCuvenit = Math.Round(sp.SporConditiiPericuloaseCuvenit.Value * procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero);
         }
 
         public override void ControlFinanciarPreventivCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
