@@ -206,7 +206,7 @@ namespace Compute
             // again for the same row does not apply the multiplier a second time.
             if (sp.UpdateMajorareSalariala201503 == false)
             {
-                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5m), 0, MidpointRounding.AwayFromZero);
+                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
         }
@@ -1561,7 +1561,7 @@ namespace Compute
                 if (sp.Reincadrare.GetValueOrDefault())
                 {
                     var salariuSiSporuriLunaAnterioara = sp.SalariuGrilaNormaCompletaL153 + sp.SporStabilitateCuvenitOUG20 +
-                        sp.SporStabilitateCuvenitOUG20 + sp.AuditCompensatiiOUG20 +
+                        sp.AuditCompensatiiOUG20 +
                         sp.ControlFinanciarPreventivCompensatiiOUG20 + sp.IndemnizatieInvatamentSpecialCompensatiiOUG20
                         + sp.IndemnizatieZoneIzolateCompensatiiOUG20;
 
