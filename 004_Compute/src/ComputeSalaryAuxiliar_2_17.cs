@@ -201,8 +201,8 @@ namespace Compute
             if (TipUnitate == ComputeSalary_2_11.UnitateCJRAE)
                 sp.IndemnizatieInvatamentSpecialPr = 0;
 
-            // Any exception inside this block is swallowed. The remaining steps are skipped, and
-            // only the percentage restore below still runs.
+            // An exception inside this block skips the remaining steps and reaches the caller
+            // after the percentage restore below runs.
             try
             {
 
@@ -292,8 +292,10 @@ namespace Compute
                 sp.DiferentaPlafonare = 0;
                 VenitBrut(sp, 0);
             }
-            catch { }
-            sp.IndemnizatieInvatamentSpecialPr = IndemnSpec;
+            finally
+            {
+                sp.IndemnizatieInvatamentSpecialPr = IndemnSpec;
+            }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SporMajorareHG325Realizat(StatPlataDetaliiRow sp)
