@@ -275,7 +275,7 @@ namespace Compute
         public override void ComputeValoriRealizate(
             StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat)
         {
-            // Same zeroing as in ComputeDrepturiLunare. The restore sits after the try block, so
+            // Same zeroing as in ComputeDrepturiLunare. The restore sits in the finally block, so
             // it also runs if a step throws.
             decimal invSpecOld = sp.IndemnizatieInvatamentSpecialPr.Value;
             if (TipUnitate == ComputeSalary_2_11.UnitateCJRAE)
@@ -421,11 +421,10 @@ namespace Compute
                 sp.DiferentaPlafonare = 0;
                 this.VenitBrut(sp, 0);
             }
-            catch
+            finally
             {
+                sp.IndemnizatieInvatamentSpecialPr = invSpecOld;
             }
-
-            sp.IndemnizatieInvatamentSpecialPr = invSpecOld;
         }
 
         /// <summary>
@@ -496,7 +495,7 @@ namespace Compute
             // grid.
             if (sp.Reincadrare == true)
             {
-                decimal? totalCompensatii = sp.SalariuGrilaNormaCompletaL153 + sp.SporStabilitateCuvenitOUG20 + sp.SporStabilitateCuvenitOUG20
+                decimal? totalCompensatii = sp.SalariuGrilaNormaCompletaL153 + sp.SporStabilitateCuvenitOUG20
                     + sp.AuditCompensatiiOUG20 + sp.ControlFinanciarPreventivCompensatiiOUG20 +
                     sp.IndemnizatieInvatamentSpecialCompensatiiOUG20 + sp.IndemnizatieZoneIzolateCompensatiiOUG20;
                 if (sp.SalariuGrilaNormaCompletaL2022 > 0 &&
