@@ -145,9 +145,9 @@ namespace Compute
             var update = sp.UpdateMajorareSalariala201503;
             if (update == false)
             {
-                // This scales by (procentMajorare_2015_02 - 5) and rounds to whole units, half
+                // This scales by procentMajorare_2015_02 and rounds to whole units, half
                 // away from zero.
-                sp.MajorareSalariala = Math.Round((decimal)(sp.MajorareSalariala) * ((procentMajorare_2015_02) - 5), 0, MidpointRounding.AwayFromZero);
+                sp.MajorareSalariala = Math.Round((decimal)(sp.MajorareSalariala) * (procentMajorare_2015_02), 0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
 
@@ -923,7 +923,7 @@ namespace Compute
                 // run.
                 decimal salariuPunctileReincadrare = (decimal)sp.SalariuGrilaNormaCompletaL153 + (decimal)sp.Diferenta1Pe4;
                 decimal? sumaDiferentelorReincadrare = salariuPunctileReincadrare
-                    + sp.SporStabilitateCuvenitOUG20 + sp.SporStabilitateCuvenitOUG20 + sp.AuditCompensatiiOUG20
+                    + sp.SporStabilitateCuvenitOUG20 + sp.AuditCompensatiiOUG20
                     + sp.ControlFinanciarPreventivCompensatiiOUG20 + sp.IndemnizatieInvatamentSpecialCompensatiiOUG20 + sp.IndemnizatieZoneIzolateCompensatiiOUG20;
 
                 if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sumaDiferentelorReincadrare > sp.SalariuGrilaNormaCompletaL2022)
