@@ -119,9 +119,8 @@ namespace Compute
             // recompute would scale MajorareSalariala again.
             if (sp.UpdateMajorareSalariala201503 == false)
             {
-                // Scales the raise by the 2015 percentage minus 5 and rounds to whole units. For
-                // example, with a percentage of 12 and a value of 100, the result is 700.
-                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5m),
+                // Scales the raise by the 2015 percentage and rounds to whole units.
+                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02,
                                         0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
