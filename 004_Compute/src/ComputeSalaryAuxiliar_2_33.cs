@@ -553,7 +553,7 @@ namespace Compute
             // Each increase is applied and rounded in sequence, so the rounding error builds up at
             // every step. The order matches the chain the increases are listed in.
             controlFinanciar = Math.Round(controlFinanciar * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
-            controlFinanciar = Math.Round(controlFinanciar * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
+            controlFinanciar = Math.Round(controlFinanciar * procentMajorare_diferenta, 0, MidpointRounding.AwayFromZero);
             controlFinanciar = Math.Round(controlFinanciar * procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
             controlFinanciar = Math.Round(controlFinanciar * procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero);
             controlFinanciar = Math.Round(controlFinanciar * procentMajorare_2018_03, 0, MidpointRounding.AwayFromZero);
