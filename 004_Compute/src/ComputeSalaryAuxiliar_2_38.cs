@@ -17,8 +17,8 @@ namespace Compute
         /// </summary>
         private bool grile2022LaDecembrie2022;
         /// <summary>
-        /// Set only when a re-graded row exceeds the 2022 grid. It is never cleared in this class,
-        /// so a true value carries over to later rows processed by the same instance.
+        /// Set only when a re-graded row exceeds the 2022 grid. CheckConditions2022 clears it at
+        /// the start of each row.
         /// </summary>
         private bool reincadrarePeste2022;
         public bool Grile2022LaDecembrie2022
@@ -79,10 +79,10 @@ namespace Compute
             decimal? controlFinanciarCalculat = procentControlFinanciar * bazaControlFinanciar;
             decimal controlFinanciar = controlFinanciarCalculat.GetValueOrDefault();
             controlFinanciar = Math.Round(controlFinanciar, 0, MidpointRounding.AwayFromZero);
-            // procentMajorare_2015_02 is applied twice in a row, with rounding after each
-            // multiplication.
+            // procentMajorare_2015_02 and then procentMajorare_diferenta are applied, with
+            // rounding after each multiplication.
             controlFinanciar = Math.Round(controlFinanciar * this.procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
-            controlFinanciar = Math.Round(controlFinanciar * this.procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
+            controlFinanciar = Math.Round(controlFinanciar * this.procentMajorare_diferenta, 0, MidpointRounding.AwayFromZero);
             controlFinanciar = Math.Round(controlFinanciar * this.procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
             controlFinanciar = Math.Round(controlFinanciar * this.procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero);
             controlFinanciar = Math.Round(controlFinanciar * this.procentMajorare_2018_03, 0, MidpointRounding.AwayFromZero);
@@ -254,6 +254,9 @@ namespace Compute
         public override void CheckConditions2022(StatPlataDetaliiRow sp)
         {
             int num = 100;
+            this.isReincadrarePeste2022 = false;
+            this.Grile2022LaDecembrie2022 = false;
+            this.SporuriLegea250 = false;
             // For medical functions the reference point is the 2022 grid itself, so every "grid <=
             // reference" test in later methods is true whenever the grid is positive.
             if (this.functiiSanitari)
@@ -264,9 +267,8 @@ namespace Compute
             if (sp.Reincadrare.GetValueOrDefault())
             {
                 decimal salariuReincadrare = sp.SalariuGrilaNormaCompletaL153.Value + sp.Diferenta1Pe4.Value;
-                // SporStabilitateCuvenitOUG20 is added twice here. If any term is null, the total
-                // is null and the comparison below is false.
-                decimal? totalReincadrare = salariuReincadrare + sp.SporStabilitateCuvenitOUG20 + sp.SporStabilitateCuvenitOUG20 + sp.AuditCompensatiiOUG20 + sp.ControlFinanciarPreventivCompensatiiOUG20 + sp.IndemnizatieInvatamentSpecialCompensatiiOUG20 + sp.IndemnizatieZoneIzolateCompensatiiOUG20;
+                // If any term is null, the total is null and the comparison below is false.
+                decimal? totalReincadrare = salariuReincadrare + sp.SporStabilitateCuvenitOUG20 + sp.AuditCompensatiiOUG20 + sp.ControlFinanciarPreventivCompensatiiOUG20 + sp.IndemnizatieInvatamentSpecialCompensatiiOUG20 + sp.IndemnizatieZoneIzolateCompensatiiOUG20;
                 decimal diferentaNormata = sp.Diferenta1Pe4.Value;
                 if (sp.CoeficientNormare > 0M)
                 {
