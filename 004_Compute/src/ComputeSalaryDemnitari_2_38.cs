@@ -257,7 +257,6 @@ namespace Compute
                 sp.IndemnizatieExamenCIMRealizat +
                 sp.IndemZileLibereL19 +
                 sp.IndemnizatieConcursPVRealizat +
-                sp.SporComplexitateRealizat +
                 (sp.SporArt16L153_2022_cuvenit.Value == 0 ? sp.SporArt16L153_2022_L153_cuvenit : sp.SporArt16L153_2022_cuvenit).Value +
                 ((sp.SporTitluDoctor.Value == 0) ? sp.SporTitluDoctorOUG20 : sp.SporTitluDoctor);
         }
@@ -421,8 +420,8 @@ namespace Compute
             if (sp.SalariuGrilaNormaCompletaL2022 > 0 &&
                 sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
-                sp.SporComplexitateCuvenit = sp.SporComplexitatePr.Value / 100M * sp.SalariuTarifarNormatL2022.Value;
-                sp.SporComplexitateCuvenit = Math.Round(sp.SporComplexitateCuvenit.Value, 0, MidpointRounding.AwayFromZero);
+                sp.SporComplexitateCuvenitL153 = sp.SporComplexitatePr.Value / 100M * sp.SalariuTarifarNormatL2022.Value;
+                sp.SporComplexitateCuvenitL153 = Math.Round(sp.SporComplexitateCuvenitL153.Value, 0, MidpointRounding.AwayFromZero);
             }
             else if (sp.Reincadrare == true)
             {
