@@ -87,7 +87,7 @@ namespace Compute
 
                 // Contributions are computed last, on VenitBrut, which is read through .Value and
                 // so needs to be set by the earlier steps.
-                new ComputeSalary_2_42(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_42(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 
             }
             catch (Exception exc)
