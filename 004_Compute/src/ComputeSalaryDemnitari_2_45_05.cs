@@ -277,7 +277,7 @@ namespace Compute
                            sp.IndemnizatieConcediuOdihna.Value + sp.IndemnizatieConcediuOdihnaEvSpec +
                            sp.IndemnizatieConcediuDeStudii + sp.SporNoapte.Value + sp.SporLegea490Pe2004.Value + sp.SporMajorareHG325.Value + sp.IndemnizatieHranaRealizat + sp.SporComplexitateRealizat +
                            sp.IndemnizatieAfaraUnitatiiRealizat + sp.IndemnizatieExamenCIMRealizat + sp.IndemZileLibereL19 +
-                           sp.IndemnizatieConcursPVRealizat + sp.SporComplexitateRealizat +
+                           sp.IndemnizatieConcursPVRealizat +
                            (sp.SporArt16L153_2022_cuvenit.Value != 0 ? sp.SporArt16L153_2022_cuvenit.Value : sp.SporArt16L153_2022_L153_cuvenit.Value) + ((sp.SporTitluDoctor.Value != 0 ? sp.SporTitluDoctor.Value : sp.SporTitluDoctorOUG20)) + sp.IndemnizatieConcediuOdihnaArt30;
 
 
