@@ -199,7 +199,7 @@ namespace Compute
                 sp.SporStabilitate + sp.IndemnizatieConducere + sp.IndemnizatieInvatamentSpecial +
                 sp.GradatieMerit + sp.IndemnizatieDirigentie + sp.SporVechimeInMunca +
                 sp.ZoneIzolateCompRealizat + sp.SporTitluDoctor + sp.CFPCompRealizat +
-                sp.AuditCompensatii;
+                sp.Audit;
 
                 // Captured before the increase and the minimum-wage floor, so SporLegea490Pe2004
                 // is a percentage of the plain sum. The raise part is added separately when the
