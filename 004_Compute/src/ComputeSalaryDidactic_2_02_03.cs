@@ -119,14 +119,14 @@ namespace Compute {
             if (sp.CoeficientNormare != 0) {
                 if (_oreLucrate > 0) {
                     // This sum reads SalariuRealizat, IndemnizatieConducere,
-                    // IndemnizatieDirigentie, SporTitluDoctor and ZoneIzolateCompRealizat, so
-                    // their methods must already have run this month. AuditCompensatii is taken at
-                    // the full amount and is not prorated.
+                    // IndemnizatieDirigentie, SporTitluDoctor, ZoneIzolateCompRealizat and Audit, so
+                    // their methods must already have run this month. Audit is the audit
+                    // compensation prorated by hours.
                     sp.SalBazaRealizat = sp.SalariuRealizat + sp.SporStabilitate + sp.IndemnizatieConducere +
                                          sp.IndemnizatieInvatamentSpecial + sp.GradatieMerit +
                                          sp.IndemnizatieDirigentie
                                          + sp.SporVechimeInMunca + sp.ZoneIzolateCompRealizat + sp.SporTitluDoctor +
-                                         sp.CFPCompRealizat + sp.AuditCompensatii;
+                                         sp.CFPCompRealizat + sp.Audit;
                     // BCSporL490 takes the sum before either minimum floor is applied, so
                     // SporLegea490Pe2004Realizat computes its percentage on the unraised base.
                     BCSporL490 = sp.SalBazaRealizat.Value;
