@@ -359,9 +359,9 @@ namespace Compute
             sp.DrepturiCuvenitePlataCuOraOUG20 = new decimal?(sp.SalariuGrilaNormaCompletaOUG20.Value + indCondInvSpecGradMeritIzolat + drepturiCalcul + sporIzolatCalcul);
             sp.DrepturiCuvenitePlataCuOraOUG20 = new decimal?(Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero));
             sp.DrepturiCuvenitePlataCuOraOUG20 = new decimal?(Math.Max(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 812));
-            // The hourly rate is the monthly entitlement over the monthly norm. A zero norm here
-            // throws instead of being guarded as it is in DrepturiCuvenitePCO.
-            sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+            // The hourly rate is the monthly entitlement over the monthly norm. A zero norm gives
+            // a zero rate, as DrepturiCuvenitePCO also guards against it.
+            sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : new decimal?(0);
             if (sp.SalariuGrilaNormaCompletaOUG20 == 0)
             {
                 sp.TarifOrarMajoratOUG20 = new decimal?(0);
