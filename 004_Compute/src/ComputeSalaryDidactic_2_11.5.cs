@@ -169,10 +169,9 @@ namespace Compute
                 sp.MajorareSalarialaOreLucrate = Math.Round(sp.MajorareSalarialaOreLucrate.Value * procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero);
             }
 
-            // This check sits outside the guarded block, so when it was skipped the 2018_03 raise
-            // acts on the earlier value of MajorareSalarialaOreLucrate, and Value throws if that
-            // is null.
-            if (sp.SalariuGrilaNormaCompletaL2022 > 0.0M && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
+            // This check sits outside the guarded block, so it also returns when that block was
+            // skipped, leaving the earlier value of MajorareSalarialaOreLucrate untouched.
+            if (!(sp.Pontaj.OreLucratoareInLuna > 0 && sp.MajorareSalariala.HasValue) || (sp.SalariuGrilaNormaCompletaL2022 > 0.0M && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022))
                 return;
             sp.MajorareSalarialaOreLucrate = Math.Round(sp.MajorareSalarialaOreLucrate.Value * procentMajorare_2018_03, 0, MidpointRounding.AwayFromZero);
         }
