@@ -550,10 +550,10 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override decimal? DidacticDrepturiCuvenite(StatPlataDetaliiRow sp)
         {
-            // This test uses >= 0 while the other 2022 checks use > 0, so a row whose 2022 grid is
-            // exactly zero also returns the L153 sum. A null grid fails both comparisons and falls
+            // This test uses > 0 like the other 2022 checks, so a row whose 2022 grid is
+            // exactly zero does not return the L153 sum here. A null grid fails both comparisons and falls
             // through.
-            if (sp.SalariuGrilaNormaCompletaL2022 >= 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
+            if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
                 return sp.SalBazaL153 + sp.IndemnizatieZoneIzolateCuvenitL153 + sp.SporPracticaPedagogicaCuvenitL153
                         + sp.SporCondPericCuvenitL153 + sp.MajorareSalarialaL153 + sp.SporNevazatoriCuvenitL153
                         + sp.SporLegea490Pe2004CuvenitL153 + sp.SporPredareSimultanaCuvenitL153 + sp.SporPenitenciarCuvenitL153
