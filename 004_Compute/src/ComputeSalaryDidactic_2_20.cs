@@ -398,7 +398,7 @@ namespace Compute
             }
 
             var sporVechimeCuvenitL153 = (sp.SalariuGrilaNormaCompletaL2022.Value - salariuGrilaNormaCompletaMajorat) / 4;
-            sporVechimeCuvenitL153 = Math.Round(sporVechimeCuvenitL153, 0, MidpointRounding.AwayFromZero);
+            sporVechimeCuvenitL153 = Math.Max(Math.Round(sporVechimeCuvenitL153, 0, MidpointRounding.AwayFromZero), 0.0m);
 
             // When the parameter is set, both the special-education amount and the
             // simultaneous-teaching exception are recomputed on the L250 grid plus the capped
@@ -904,7 +904,7 @@ namespace Compute
 
         protected override decimal? DidacticDrepturiCuvenite(StatPlataDetaliiRow sp)
         {
-            if (sp.SalariuGrilaNormaCompletaL2022 >= 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
+            if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
                 return  sp.SalBazaL153
                         + sp.IndemnizatieZoneIzolateCuvenitL153
