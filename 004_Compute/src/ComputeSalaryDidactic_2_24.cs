@@ -131,6 +131,9 @@ namespace Compute
                 // than CoeficientNormare makes this negative.
                 sp.SporPredSimultCuvenitOUG103 = Math.Round(sp.SporPredSimultCuvenitOUG103.Value * (sp.CoeficientNormare - sp.NormaDegrevare), 0, MidpointRounding.AwayFromZero);
 
+                if (sp.SporPredSimultCuvenitOUG103 < 0)
+                    sp.SporPredSimultCuvenitOUG103 = 0;
+
                 sp.SporPredareSimultanaCuvenitL153 = sp.SporPredSimultCuvenitOUG103;
 
                 sp.SporPredSimultCuvenitOUG103 = 0;
