@@ -91,7 +91,7 @@ namespace Compute
         {
             // The base stays unclamped here and only the half is clamped. A negative base still
             // yields 0 because Diff1Pe4ian2022 floors its result.
-            decimal BazaCalcul = sp.SalariuGrilaNormaCompletaL2022Executie.Value - GetSalariuGrilaNormaCompletaL250ExecutieNeindexat(sp) - SumaCompensatii(sp);
+            decimal BazaCalcul = sp.SalariuGrilaNormaCompletaL2022Executie.Value - GetSalariuGrilaNormaCompletaL250ExecutieNeindexat(sp) * ProcentIndexareScutireImpozit(sp) - SumaCompensatii(sp);
             decimal rez = Math.Max(0, BazaCalcul) * 0.5m;
             rez = rez + Diff1Pe4ian2022(BazaCalcul, rez);
             return rez;
