@@ -114,6 +114,7 @@ namespace Compute
                 // cleared before the totals below are summed.
                 sp.IndemnizatieZoneIzolate = 0M;
                 sp.IndemnizatieZoneIzolateCuvenit = 0M;
+                sp.IndemnizatieZoneIzolateCuvenitL153 = 0M;
                 sp.IndemnZoneIzolateCuvenitOUG103 = 0M;
                 sp.SporPenitenciar = 0M;
                 sp.SporPenitenciarCuvenit = 0M;
