@@ -285,7 +285,7 @@ namespace Compute
 
             // Hours worked in cumulation add their share of the monthly hourly entitlement over
             // the teaching norm. For example, 8 * 4000 / 80 = 400.
-            if ((sp.NormaCumul > 0 && sp.OreEfectuateInCumul > 0) || (sp.NormaDidacticaLunara > 0))
+            if (((sp.NormaCumul > 0 && sp.OreEfectuateInCumul > 0) || (sp.NormaDidacticaLunara > 0)) && sp.NormaDidacticaLunara != 0)
             {
                 sp.VenitBrut = sp.VenitBrut + (sp.OreEfectuateInCumul * sp.DrepturiCuvenitePlataCuOra / sp.NormaDidacticaLunara);
             }
