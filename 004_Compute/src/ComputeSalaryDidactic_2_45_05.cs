@@ -180,7 +180,7 @@ namespace Compute
             decimal tarifarNormat = this.GetTarifarNormat(sp);
             // For a management post, the OUG57 normed salary replaces the tariff returned by
             // GetTarifarNormat when its execution part is positive.
-            if (sp.IdNomFunctieConducere.Value > 1)
+            if (sp.IdNomFunctieConducere.GetValueOrDefault() > 1)
             {
                 if (sp.SalariuTarifarNormatOUG57Executie.Value > 0M)
                 {
