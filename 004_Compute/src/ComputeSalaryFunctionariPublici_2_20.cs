@@ -34,6 +34,7 @@ namespace Compute
 			// reincadrare.
 			SalariuTarifarNormatL2022(sp); // noua metoda
 
+			Diferenta1Pe4(sp);
 			CheckConditions2022(sp); // noua metoda
 
 			IndemnizatieConducereCuvenit(sp);
