@@ -59,6 +59,7 @@ namespace Compute
             SporTitluDoctorCuvenitL153(sp);
             Diferenta1Pe4(sp);
             SalariuBazaCuvenit(sp, plafonatLaSalMin);
+            SporLegea490Pe2004Cuvenit(sp);
             SporConditiiPericuloaseCuvenit(sp, 0);
             SporPredareSimultanaCuvenit(sp, 0);
             SporPredareSimultanaCuvenitL153(sp);
@@ -69,7 +70,6 @@ namespace Compute
             // complexity steps that read the L153 values.
             L153(sp);
             IndemnizatieHranaCuvenit(sp);
-            SporLegea490Pe2004Cuvenit(sp);
             SporNevazatoriCuvenit(sp, 0);
             SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
             SporMajorareHG325Cuvenit(sp);
@@ -614,6 +614,8 @@ namespace Compute
                     sp.SporNevazatoriCuvenit = Math.Round(sp.SporNevazatoriCuvenit.Value * 1.074m, 0, MidpointRounding.AwayFromZero);
                     sp.SporNevazatoriCuvenit = Math.Round(sp.SporNevazatoriCuvenit.Value * procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
                     sp.SporNevazatoriCuvenit = Math.Round(sp.SporNevazatoriCuvenit.Value * procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero);
+                    sp.SporNevazatoriCuvenitL153 = sp.SporNevazatoriCuvenit;
+                    sp.SporNevazatoriCuvenit = 0;
                     return;
                 }
 
