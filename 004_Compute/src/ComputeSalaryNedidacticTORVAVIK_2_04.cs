@@ -19,7 +19,7 @@ namespace Compute
                 if (sp.EsteOIPOSDRU.Value)
                 {
                     procentMajorare_2015_12 = 1.1m;
-                    sp.ProcentMajorare = procentMajorare;
+                    sp.ProcentMajorare = 10;
                 }
                 else
                 {
