@@ -187,10 +187,9 @@ namespace Compute
             sp.MaxSporNevazatori = Math.Round(sp.MaxSporNevazatori.Value * 1.08m, 0, MidpointRounding.AwayFromZero);
             sp.MaxSporNevazatori = Math.Round(sp.MaxSporNevazatori.Value * 1.074m, 0, MidpointRounding.AwayFromZero); 
             sp.MaxSporNevazatori = Math.Round(sp.MaxSporNevazatori.Value * this.procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
-            // Here the final step is a fixed 1.25 factor rather than procentMajorare_2018_01,
-            // which is 1.285 for non-exempt staff. The 2011 branch below uses
-            // procentMajorare_2018_01, so the two results can differ.
-            sp.MaxSporNevazatori = Math.Round(sp.MaxSporNevazatori.Value * 1.25m, 0, MidpointRounding.AwayFromZero);
+            // The final step uses procentMajorare_2018_01, which is 1.285 for non-exempt staff,
+            // the same factor as the 2011 branch below.
+            sp.MaxSporNevazatori = Math.Round(sp.MaxSporNevazatori.Value * this.procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero);
 
             if (sp.UpdateSporNevazatori.Value)
             {
