@@ -500,7 +500,7 @@ namespace Compute
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void SporNeuropsihicL153Realizat(StatPlataDetaliiRow sp)
     {
-      if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
+      if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022 && !SporuriLegea250)
         sp.SporNeuropsihic = 0M;
       else
         base.SporNeuropsihicL153Realizat(sp);
