@@ -281,7 +281,7 @@ namespace Compute
 
         public virtual void IndemnizatieDirigentieRealizat(StatPlataDetaliiRow sp)
         {
-            sp.IndemnizatieDirigentieOUG20 = CalculRealizat(sp.IndemnizatieDirigentieCuvenit, sp);
+            sp.IndemnizatieDirigentieOUG20 = CalculRealizat(sp.IndemnizatieDirigentieCuvenitL153, sp);
         }
 
         public override void SporComplexitateRealizat(StatPlataDetaliiRow sp)
