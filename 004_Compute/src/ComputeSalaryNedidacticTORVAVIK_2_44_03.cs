@@ -162,7 +162,7 @@ namespace Compute
                                                     sp.SporPenitenciarCuvenit.Value +
                                                     sp.SporConditiiPericuloaseCuvenit.Value +
                                                     sp.SporNevazatoriCuvenit.Value +
-                                                    sp.SporNevazatoriCuvenitOUG103.Value;
+                                                    (!isL153 && !sp.ComputeGrile2022LaDecembrie2022 ? 0 : sp.SporNevazatoriCuvenitOUG103.Value);
 
                 // Hourly-paid pensioners are prorated by their hourly norm as well. Example: base
                 // 4000, norm 0.5, 16 leave hours of 160 working hours gives 4000*0.5*16/160 = 200.
