@@ -154,7 +154,7 @@ namespace Compute
 			{
 				decimal num = tarifarNormat + sp.IndemnizatieDirigentieCuvenitL153.Value + sp.GradatieMeritCuvenitL153.Value + sp.SporPredareSimultanaCuvenitL153.Value + sp.IndemnizatieInvatamentSpecialCuvenitL153.Value + sp.SporComplexitateCuvenitL153.Value + sp.ControlFinanciarPreventivCuvenitL153.Value + sp.SporTitluDoctorCuvenitL153.Value;
 				decimal num2 = ((!flag) ? sp.SporSuprasNeuroCuvenit.Value : sp.SporSuprasNeuroCuvenitL153.Value);
-				decimal num3 = num + num2 + ((!flag && !sp.ComputeGrile2022LaDecembrie2022) ? sp.IndemnZoneIzolateCuvenitOUG103.Value : sp.IndemnizatieZoneIzolateCuvenitL153.Value) + ((!flag && !sp.ComputeGrile2022LaDecembrie2022) ? sp.SporNevazatoriCuvenitOUG103.Value : sp.SporNevazatoriCuvenitL153.Value) + sp.SporStresPersMedicalCuvenit + sp.SporPenitenciarCuvenit.Value + sp.SporConditiiPericuloaseCuvenit.Value + sp.SporNevazatoriCuvenit.Value + sp.SporNevazatoriCuvenitOUG103.Value;
+				decimal num3 = num + num2 + ((!flag && !sp.ComputeGrile2022LaDecembrie2022) ? sp.IndemnZoneIzolateCuvenitOUG103.Value : sp.IndemnizatieZoneIzolateCuvenitL153.Value) + ((!flag && !sp.ComputeGrile2022LaDecembrie2022) ? sp.SporNevazatoriCuvenitOUG103.Value : sp.SporNevazatoriCuvenitL153.Value) + sp.SporStresPersMedicalCuvenit + sp.SporPenitenciarCuvenit.Value + sp.SporConditiiPericuloaseCuvenit.Value + sp.SporNevazatoriCuvenit.Value + ((!flag && !sp.ComputeGrile2022LaDecembrie2022) ? 0m : sp.SporNevazatoriCuvenitOUG103.Value);
 				if (sp.CoeficientNormare == 0m && sp.NormaPlataCuOra > 0m && sp.IDNomPensionar == EstePensionar.Da)
 				{
 					// Pensioners paid by the hour have the base further scaled by their hourly-pay
