@@ -153,13 +153,13 @@ namespace Compute
 
 
         /// <summary>
-        /// The base includes IndemnizatieInvatamentSpecialCuvenit, which is always 0 in this class,
-        /// so it must be set before this runs.
+        /// The base is the normed tariff salary alone, as the special-education allowance is always 0
+        /// in this class.
         /// </summary>
         public virtual void IndemnizatieConducereCuvenit(StatPlataDetaliiRow sp)
         {
             sp.IndemnizatieConducereCuvenit = (sp.IndemnizatieConducerePr.Value / 100) *
-                (sp.SalariuTarifarNormat.Value + sp.IndemnizatieInvatamentSpecialCuvenit);
+                sp.SalariuTarifarNormat.Value;
             sp.IndemnizatieConducereCuvenit = Math.Round(sp.IndemnizatieConducereCuvenit.Value, 0, MidpointRounding.AwayFromZero);
         }
 
