@@ -183,6 +183,8 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void CheckConditions2022(StatPlataDetaliiRow sp)
         {
+            SporuriLegea250 = false;
+            isReincadrarePeste2022 = false;
             if (sp.Reincadrare == true)
             {
                 // On the reclassification path the 2022 reference point is the full-norm grid
