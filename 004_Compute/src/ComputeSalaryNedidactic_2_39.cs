@@ -504,8 +504,11 @@ namespace Compute
 
             sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
             // The hourly rate is the monthly amount divided by the monthly teaching norm, and it
-            // is left unrounded. For example, 3000 / 72 = 41.666. A zero norm throws here.
-            sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / (decimal)sp.NormaDidacticaLunara;
+            // is left unrounded. For example, 3000 / 72 = 41.666. With a zero norm the rate is not set.
+            if (sp.NormaDidacticaLunara.Value != 0)
+            {
+                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / (decimal)sp.NormaDidacticaLunara;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
