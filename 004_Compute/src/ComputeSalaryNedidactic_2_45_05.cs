@@ -179,6 +179,7 @@ namespace Compute
         public override void IndemnizatieCORealizat(StatPlataDetaliiRow sp)
         {
             sp.IndemnizatieConcediuOdihna = 0;
+            sp.IndemnizatieConcediuOdihnaArt30 = 0;
             sp.IndemnizatieConcediuOdihnaEvSpec = 0;
             sp.IndemnizatieConcediuDeStudii = 0;
 
