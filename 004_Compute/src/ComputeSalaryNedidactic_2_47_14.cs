@@ -201,8 +201,9 @@ namespace Compute
     public override void IndemnizatieCORealizat(StatPlataDetaliiRow sp)
     {
       // The leave allowances are zeroed first because neither branch below may apply; a row that
-      // matches no branch then keeps zeros. IndemnizatieConcediuOdihnaArt30 is not reset here.
+      // matches no branch then keeps zeros.
       sp.IndemnizatieConcediuOdihna = 0;
+      sp.IndemnizatieConcediuOdihnaArt30 = 0;
       sp.IndemnizatieConcediuOdihnaEvSpec = 0;
       sp.IndemnizatieConcediuDeStudii = 0;
 
