@@ -40,9 +40,9 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SporMajorareHG325Realizat(StatPlataDetaliiRow sp)
         {
-            // Entitled 150 gives realized 150. A null entitled value throws instead of leaving the
+            // Entitled 150 gives realized 150. A null entitled value leaves the
             // field empty.
-            sp.SporMajorareHG325 = new Decimal?(sp.SporMajorareHG325Cuvenit.Value);
+            sp.SporMajorareHG325 = sp.SporMajorareHG325Cuvenit;
         }
     }
 }
