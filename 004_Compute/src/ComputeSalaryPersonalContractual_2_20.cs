@@ -590,12 +590,12 @@ namespace Compute
         {
             if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
-                sp.SporComplexitateRealizat = (sp.SporComplexitateCuvenit) * (decimal)(sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS + sp.Pontaj.OreTelemunca) / (decimal)sp.Pontaj.OreLucratoareInLuna;
+                sp.SporComplexitateRealizat = (sp.SporComplexitateCuvenitL153) * (decimal)(sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS + sp.Pontaj.OreTelemunca) / (decimal)sp.Pontaj.OreLucratoareInLuna;
                 sp.SporComplexitateRealizat = Math.Round(sp.SporComplexitateRealizat.Value, 0, MidpointRounding.AwayFromZero);
             }
             else if (sp.Reincadrare == true)
             {
-                sp.SporComplexitateRealizat = (sp.SporComplexitateCuvenit) * (decimal)(sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS + sp.Pontaj.OreTelemunca) / (decimal)sp.Pontaj.OreLucratoareInLuna;
+                sp.SporComplexitateRealizat = (sp.SporComplexitateCuvenitL153) * (decimal)(sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS + sp.Pontaj.OreTelemunca) / (decimal)sp.Pontaj.OreLucratoareInLuna;
                 sp.SporComplexitateRealizat = Math.Round(sp.SporComplexitateRealizat.Value, 0, MidpointRounding.AwayFromZero);
             }
         }
