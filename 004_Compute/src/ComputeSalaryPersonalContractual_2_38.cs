@@ -456,6 +456,8 @@ namespace Compute
                     sp.SporNevazatoriCuvenit = new decimal?(Math.Round(sp.SporNevazatoriCuvenit.Value * 1.074M, 0, MidpointRounding.AwayFromZero));
                     sp.SporNevazatoriCuvenit = new decimal?(Math.Round(sp.SporNevazatoriCuvenit.Value * procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero));
                     sp.SporNevazatoriCuvenit = new decimal?(Math.Round(sp.SporNevazatoriCuvenit.Value * procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero));
+                    sp.SporNevazatoriCuvenitL153 = sp.SporNevazatoriCuvenit;
+                    sp.SporNevazatoriCuvenit = decimal.Zero;
                     return;
                 }
                 // The maximum moves to the L153 field, and the pre-L153 field is cleared. Only one
