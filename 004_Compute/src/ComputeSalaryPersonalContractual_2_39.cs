@@ -75,7 +75,7 @@ namespace Compute
 
                 // Contributions are computed last because they depend on the VenitBrut set by
                 // ComputeValoriRealizate.
-                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
 
             catch (Exception ex)
@@ -266,8 +266,8 @@ namespace Compute
             SporModelRealizat(sp, SalariuIndemnizatie);
             SporDepozitCarteRealizat(sp, SalariuIndemnizatie);
 
-            // Merit steps are realised here only for staff who are not re-graded, and this
-            // includes when Reincadrare is null.
+            // Merit steps are realised here only for staff who are not re-graded; a null
+            // Reincadrare skips them as well.
             if (sp.Reincadrare == false) GradatieMeritRealizat(sp);
 
             SporStabilitateRealizat(sp);
