@@ -198,7 +198,7 @@ namespace Compute
                 // With no worked time, SalBazaRealizat stays 0.
                 if (temporaryVariabile > 0.0M)
                 {
-                    decimal? totalRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii;
+                    decimal? totalRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit;
                     d.SalBazaRealizat = d.SalBazaCuvenit / o * temporaryVariabile;
                     // The prorated base is kept only if it is not below the sum of the realised
                     // components.
