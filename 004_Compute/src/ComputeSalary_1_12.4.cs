@@ -260,9 +260,9 @@ namespace Compute
                 {
                     if (_oreLucrate > 0M)
                     {
-                        // Sums the realized base components; AuditCompensatii is added whole here,
-                        // not prorated.
-                        decimal? salBazaCumulat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii;
+                        // Sums the realized base components; the audit amount is added prorated,
+                        // as computed above.
+                        decimal? salBazaCumulat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit;
 
                         // Prorates SalBazaCuvenit by worked hours. Example: 4000 / 20 * 15 = 3000.
                         d.SalBazaRealizat = d.SalBazaCuvenit / o * _oreLucrate;
