@@ -129,8 +129,7 @@ namespace Compute
                 d.CFPCompRealizat = 0;
 
                 d.Audit = 0;
-                // The audit result is not used in SalBazaRealizat, which adds AuditCompensatii
-                // instead.
+                // The prorated audit result is added to SalBazaRealizat.
                 d.Audit += ((d.AuditCompensatii / o) * _oreLucrate);
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
@@ -147,7 +146,7 @@ namespace Compute
                         // so every component above it drops out of gross pay.
                         d.SalBazaRealizat = (d.SalariuRealizat + d.SporStabilitate
                             + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie
-                            + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii);
+                            + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit);
 
                         if (esteFunctieBazaBugetSiPlafonatLaSalariuMinim)
                         {
