@@ -122,7 +122,7 @@ namespace Compute
             d.SalBazaRealizat = 0;
             if ((d.CoeficientNormare != 0) && (oreLucrate > 0))
             {
-                d.SalBazaRealizat = d.SalariuRealizat + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii + d.SporStabilitate;
+                d.SalBazaRealizat = d.SalariuRealizat + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit + d.SporStabilitate;
                 if (AplicaPlafonareLaSalariuMinim)
                     if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * oreLucrate / nrOreLuna)
                         d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * oreLucrate / nrOreLuna;
