@@ -142,7 +142,7 @@ namespace Compute
                                         d.ZoneIzolateCompRealizat +
                                         d.SporTitluDoctor +
                                         d.CFPCompRealizat +
-                                        d.AuditCompensatii;
+                                        d.Audit;
 
                     if (plafonareLaSalariuMinim)
                     {
