@@ -145,12 +145,11 @@ namespace Compute
             {
                 if (oreLucrate > 0)
                 {
-                    // Audit enters here as the unprorated AuditCompensatii, not as the prorated
-                    // Audit value computed above.
+                    // Audit enters here as the prorated Audit value computed above.
                     workRow.SalBazaRealizat = workRow.SalariuRealizat + workRow.SporStabilitate
                                             + workRow.IndemnizatieConducere + workRow.IndemnizatieInvatamentSpecial
                                             + workRow.GradatieMerit + workRow.IndemnizatieDirigentie + workRow.SporVechimeInMunca
-                                            + workRow.ZoneIzolateCompRealizat + workRow.SporTitluDoctor + workRow.CFPCompRealizat + workRow.AuditCompensatii;
+                                            + workRow.ZoneIzolateCompRealizat + workRow.SporTitluDoctor + workRow.CFPCompRealizat + workRow.Audit;
 
                     if (useMinSalarySetRule == true)
                     {
