@@ -138,7 +138,7 @@
                                 detalii.SalariuRealizat + detalii.SporStabilitate + detalii.IndemnizatieConducere +
                                 detalii.IndemnizatieInvatamentSpecial + detalii.GradatieMerit + detalii.IndemnizatieDirigentie +
                                 detalii.SporVechimeInMunca + detalii.ZoneIzolateCompRealizat + detalii.SporTitluDoctor +
-                                detalii.CFPCompRealizat + detalii.AuditCompensatii;
+                                detalii.CFPCompRealizat + detalii.Audit;
                             if (plafonatLaMinim)
                             {
                                 // The floor scales with the norm coefficient and the days worked.
