@@ -92,7 +92,7 @@ namespace Compute
             // percentage bonus below and the base part of VenitBrut are also 0.
             if (d.CoeficientNormare != decimal.Zero && _oreLucrate > 0)
             {
-                d.SalBazaRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii;
+                d.SalBazaRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit;
                 // The minimum-wage floor applies only to a base-function job flagged as capped. It
                 // is prorated by the normed coefficient and hours worked, e.g. coefficient 1, 80
                 // of 160 hours gives half of PlafonareSalMinim850.
