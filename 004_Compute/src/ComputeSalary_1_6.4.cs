@@ -248,12 +248,11 @@ namespace Compute {
 							+ row.ZoneIzolateCompRealizat
 							+ row.SporTitluDoctor
 							+ row.CFPCompRealizat
-							+ row.AuditCompensatii;
+							+ row.Audit;
 
 						row.SalBazaRealizat = (row.SalBazaCuvenit / timpLucratorLuna) * TimpLucrat;
 						// The prorated entitled base is raised to at least the sum of the earned
-						// components. AuditCompensatii enters here unprorated, while Audit itself
-						// is prorated.
+						// components. The audit compensation enters here prorated, as Audit.
 						row.SalBazaRealizat = Math.Max(row.SalBazaRealizat.Value, lSalBazaMinim.Value);
 						row.SalBazaRealizat = Math.Round(row.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
 					}
