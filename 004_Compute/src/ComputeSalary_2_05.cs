@@ -122,7 +122,7 @@ namespace Compute
                 // regular salary base.
                 if (sp.HotarariJudecatorestiRealizat.Value + sp.HotarariJudecatorestiHG85Realizat.Value == sp.VenitBrut)
                 {
-                    sp.VenitBCHJ = sp.VenitBCHJ - (sp.DeducerePersonala - sp.AlteDeduceri);
+                    sp.VenitBCHJ = sp.VenitBCHJ - (sp.DeducerePersonala + sp.AlteDeduceri);
                 }
             }
             else
