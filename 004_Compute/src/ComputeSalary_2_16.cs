@@ -183,13 +183,15 @@ namespace Compute
             {
                 sp.IndemnizatieInvatamentSpecialPr = (decimal) 0;
             }
-            // Any exception from the base computation is swallowed, so the row may be left partly
-            // computed. The percentage is still restored afterwards.
+            // Any exception from the base computation is passed on to the caller. The percentage
+            // is still restored afterwards.
             try {
                 base.ComputeValoriRealizate(sp, drepturiCuveniteNeplafonat);
             }
-            catch (System.Exception) { };
-            sp.IndemnizatieInvatamentSpecialPr = initIsAux;
+            finally
+            {
+                sp.IndemnizatieInvatamentSpecialPr = initIsAux;
+            }
         }
 
         public override void IndemnizatieInvatamantSpecialCompensatie(StatPlataDetaliiRow sp)
