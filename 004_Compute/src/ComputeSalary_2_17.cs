@@ -168,6 +168,7 @@ namespace Compute
             // Any of these three indemnity codes, or a continued certificate whose first period
             // began before the pension reference date, turns on the ceiling for the pension
             // contribution.
+            if (CertificateMedicale != null)
             foreach (var cmRow in CertificateMedicale)
             {
                 var cod = cmRow.CodIndemnizatie;
