@@ -339,9 +339,9 @@ namespace Compute
 					sp.VenitImpozDinAlteSalarii = Math.Round(sp.VenitImpozDinAlteSalarii.Value, 0);
 				}
 
-				// The vouchers are added a second time here, on top of the amount already included
-				// above.
-				sp.VenitBC = sp.VenitBC + (sp.VenitImpozDinAlteSalarii.Value + vouchere);
+				// Only the income from other salaries is added here; the vouchers are already
+				// included above.
+				sp.VenitBC = sp.VenitBC + sp.VenitImpozDinAlteSalarii.Value;
 			}
 			else
 			{
