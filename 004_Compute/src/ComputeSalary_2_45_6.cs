@@ -122,9 +122,9 @@ namespace Compute
             if (sp.IdNomTipSalariat == 18)
                 sp.SanatatePlafonat = 0;
 
-            // The base is gross income plus travel passes and vouchers, minus benefits, inflation
+            // The base is gross income plus travel passes, minus benefits, inflation
             // and court-ordered sums, the deduction and Art.30 leave pay.
-            var s53 = sp.VenitBrut + permiseCalatorieTotal + sp.VouchereVacantaRealizat - sp.IndemnizatieFdSalarii - sp.IndemnizatieFNUASS - sp.IndemnizatieFAAMBP - sp.OUG48Inflatia20182021 - sp.OUG48SumePlata2017 - sp.HotarariJudecatorestiInflatia - sp.Deducere200ContributieSanatate - sp.IndemnizatieConcediuOdihnaArt30;
+            var s53 = sp.VenitBrut + permiseCalatorieTotal - sp.IndemnizatieFdSalarii - sp.IndemnizatieFNUASS - sp.IndemnizatieFAAMBP - sp.OUG48Inflatia20182021 - sp.OUG48SumePlata2017 - sp.HotarariJudecatorestiInflatia - sp.Deducere200ContributieSanatate - sp.IndemnizatieConcediuOdihnaArt30;
 
             // Math.Round without a mode rounds half to even, unlike the away-from-zero rounding
             // used elsewhere.
