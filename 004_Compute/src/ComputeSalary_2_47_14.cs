@@ -309,8 +309,8 @@ public class ComputeSalary_2_47_14 : ComputeSalary_2_47_04
                 sp.VenitImpozDinAlteSalarii = Math.Round(sp.VenitImpozDinAlteSalarii.Value, 0);
 
             }
-            // Vouchers are added a second time here when other salary income is taxable.
-            sp.VenitBC = sp.VenitBC + sp.VenitImpozDinAlteSalarii.Value + vouchere;
+            // Income from other salaries is added here when it is taxable.
+            sp.VenitBC = sp.VenitBC + sp.VenitImpozDinAlteSalarii.Value;
         }
         else
         {
@@ -497,11 +497,11 @@ public class ComputeSalary_2_47_14 : ComputeSalary_2_47_04
             // Medical-leave days add a notional base of 35% of the average salary per working day;
             // e.g. average 7000, 2 days of 20 gives 245.
             bazaPensie += new decimal(0.35) * SalariuMediu * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna;
-            // Gross below the full minimum sets the base to the full minimum, then the prorated
-            // minimum acts as a floor.
+            // Gross below the full minimum raises the base to at least the prorated minimum,
+            // which also acts as a floor.
             if (sp.VenitBrut < ParametriDeCalcul.SalariulMinimPeEconomie)
             {
-                bazaPensie = ParametriDeCalcul.SalariulMinimPeEconomie;
+                bazaPensie = Math.Max(bazaPensie, plafonareArgs.SalMinimDupaZileLucrate);
             }
 
             if (bazaPensie > 0)
