@@ -400,8 +400,8 @@ namespace Compute
                     sp.VenitImpozDinAlteSalarii = Math.Round(sp.VenitImpozDinAlteSalarii.Value, 0);
                 }
 
-                // Vouchers are added here a second time when the other-salary income is taxable.
-                sp.VenitBC = sp.VenitBC + sp.VenitImpozDinAlteSalarii.Value + vouchere;
+                // The other-salary income is added here when it is taxable.
+                sp.VenitBC = sp.VenitBC + sp.VenitImpozDinAlteSalarii.Value;
 
             }
             else
