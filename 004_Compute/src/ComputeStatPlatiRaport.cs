@@ -32,7 +32,7 @@ namespace Compute
                 }
             }
 
-            string sortBy = string.Format("CategorieAngajare, SursaFinantare, Nume, Prenume");
+            string sortBy = string.Format("NomCategorieAngajareValue, SursaFinantare, Nume, Prenume");
 
             // An empty filter keeps every row, so this only orders them.
             DataRow[] drSelect = dtRaport.Select("", sortBy);
@@ -40,7 +40,7 @@ namespace Compute
             // table with the same columns, captions and visibility.
             DataTable dtRet = new DataTable();
             foreach (DataColumn column in dtRaport.Columns)
-                ComputeUtil.AddDataColumn(ref dtRet, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["Visible"]);
+                ComputeUtil.AddDataColumn(ref dtRet, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
 
             int i = 1;
             foreach (DataRow row in drSelect)
