@@ -260,7 +260,7 @@ namespace Compute
                     (stat.VenitBrut.Value + stat.PermiseDeCalatorieRealizat.Value - stat.IndemnizatieFNUASS.Value - stat.IndemnizatieFAAMBP.Value)
                     : (0 - (stat.OUG48Inflatia2017.GetValueOrDefault() + stat.OUG48SumePlata20182021.GetValueOrDefault()) - stat.HotarariJudecatorestiInflatia);
 
-                bazaCalculFondSanatateHJ2017 += (stat.SanatateSumaLegea85 + stat.SanatateHJ2017) > 0 ? stat.SumaLegea85Realizat.Value + stat.HotarariJudecatoresti2017Realizat.Value - stat.SumaLegea85Inflatia : 0;
+                bazaCalculFondSanatateHJ2017 += (stat.SanatateSumaLegea85 + stat.SanatateHJ2017) > 0 ? stat.SumaLegea85Realizat.Value + stat.HotarariJudecatoresti2017Realizat.Value - stat.SumaLegea85Inflatia - stat.HotarariJudecatoresti2017Inflatia : 0;
 
                 // The whole leave list is scanned for each statement row, so the cost grows as
                 // rows times certificates.
