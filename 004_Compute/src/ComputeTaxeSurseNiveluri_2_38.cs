@@ -107,7 +107,7 @@ namespace Compute
 
                 bazaCalculCASSAsigurari_201712 +=
                     spdsfRow.SanatateSumaLegea85 + spdsfRow.SanatateHJ2017 > 0
-                    ? spdsfRow.SumaLegea85Realizat.Value + spdsfRow.HotarariJudecatoresti2017Realizat.Value - spdsfRow.SumaLegea85Inflatia
+                    ? spdsfRow.SumaLegea85Realizat.Value + spdsfRow.HotarariJudecatoresti2017Realizat.Value - spdsfRow.SumaLegea85Inflatia - spdsfRow.HotarariJudecatoresti2017Inflatia
                     : decimal.Zero;
 
                 foreach (CertificateMedicaleRow cmRow in concedii)
