@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
@@ -691,8 +692,8 @@ namespace Compute
                 if (chars.Length == 13)
                 {
                     // Digits 3-4 are the month and 5-6 the day, written as dd/mm/. The text is
-                    // read by DateTime.TryParse under the current culture, so the day-first order
-                    // only works where that culture expects dd/mm.
+                    // read with an exact day-first pattern under the invariant culture, so the
+                    // machine's regional settings do not affect it.
                     data = string.Concat(chars[5], chars[6], "/", chars[3], chars[4], "/"); //dd
 
                     // Leading digit 1 or 2 gives a 19xx year and 5 or 6 a 20xx year. Any other
@@ -710,7 +711,7 @@ namespace Compute
                     data = data + chars[1] + chars[2]; //dd/mm/yyyy
 
                     DateTime parsedData = DateTime.MinValue;
-                    if (DateTime.TryParse(data, out parsedData))
+                    if (DateTime.TryParseExact(data, new[] { "dd/MM/yyyy", "dd/MM/yy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsedData))
                     {
                         DateTime now = DateTime.Today;
                         int age = now.Year - parsedData.Year;
