@@ -265,9 +265,8 @@ namespace Compute
         }
         public string IDNomCategorieAngajareAsString
         {
-            // Precondition: the category must be set, because reading Value on an empty int?
-            // throws InvalidOperationException.
-            get { return EkYFPHvlZk.Value.ToString(); }
+            // An unset category gives an empty string.
+            get { return EkYFPHvlZk.HasValue ? EkYFPHvlZk.Value.ToString() : string.Empty; }
             set { }
         }
         public string EsteNedidactic
