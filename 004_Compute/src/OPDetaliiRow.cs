@@ -31,7 +31,7 @@ namespace Compute
         public System.Data.DataRow ToDataRow(System.Data.DataTable dt, int tipOP)
         {
             System.Data.DataRow dr = dt.NewRow();
-            dr[Literals.IDOPDetaliu] = IDOPCentralizator;
+            dr[Literals.IDOPDetaliu] = IDOPDetaliu;
             dr[Literals.TIPOP] = tipOP;
             dr[Literals.NumarOrdinPlata] = NumarOrdinPlata;
             dr[Literals.DataEmitere] = DataEmitere.ToString(Literals.DataFormat);
