@@ -95,9 +95,9 @@ namespace PayrollCalculation
             target.SporVechimeInMuncaCuvenit = source.SporVechimeInMuncaCuvenit;
             target.SporVechimeInMunca = source.SporVechimeInMunca;
             target.SporVechimeInMuncaPr = source.SporVechimeInMuncaPr;
-            // The source and target names differ here. The OUG20 amount on the copy lands in the
-            // target's Cuvenit OUG20 field.
-            target.SporVechimeInMuncaCuvenitOUG20 = source.SporVechimeInMuncaOUG20;
+            // The OUG20 due and paid amounts on the copy land in the matching target fields.
+            target.SporVechimeInMuncaCuvenitOUG20 = source.SporVechimeInMuncaCuvenitOUG20;
+            target.SporVechimeInMuncaOUG20 = source.SporVechimeInMuncaOUG20;
 
             target.SporStresPersMedicalCuvenit = source.SporStresPersMedicalCuvenit;
             target.SporStresPersMedicalPr = source.SporStresPersMedicalPr;
