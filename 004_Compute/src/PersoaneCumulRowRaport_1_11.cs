@@ -117,8 +117,8 @@ namespace Compute
             // A null flag is treated as false, so the column is always 0 or 1.
             row["Negativ"] = cumul.PlafonatLaSalariuMinim.HasValue ? (cumul.PlafonatLaSalariuMinim.Value ? 1 : 0) : 0;
             row["TotalCompensatii"] = 0;
-            // A null category is passed as-is, so this column must allow DBNull.
-            row["CategorieAngajareID"] = cumul.IDNomCategorieAngajare;
+            // A null category is written as DBNull, so this column must allow DBNull.
+            row["CategorieAngajareID"] = (object)cumul.IDNomCategorieAngajare ?? System.DBNull.Value;
             row["CategorieAngajareCod"] = cumul.NomCategorieAngajareValue;
             // Only the id value 1 counts as a base function. A null or any other id maps to 0.
             row["FunctieDeBaza"] = cumul.IDNomEsteFunctieDeBaza == 1 ? 1 : 0;
