@@ -97,7 +97,7 @@ namespace Compute
             dataRow["SalariuGrila"] = altaIncadrare.SalariuGrila;
             dataRow["SalariuTarifarNormat"] = altaIncadrare.SalariuTarifarNormat;
             dataRow["DrepturiCuvenite"] = altaIncadrare.DrepturiCuvenite;
-            dataRow["NormaDidacticaLunara"] = altaIncadrare.DrepturiCuvenite;
+            dataRow["NormaDidacticaLunara"] = altaIncadrare.NormaDidacticaLunara;
             dataRow["DrepturiCuvenite"] = altaIncadrare.DrepturiCuvenite;
             dataRow["TotalDrepturiPlataCuOra"] = altaIncadrare.TotalDrepturiPlataCuOra;
             dataRow["SporVechimePr"] = 0;
