@@ -18,8 +18,8 @@ namespace Compute
 
             // When the L153 amount is above zero it takes priority; zero or negative falls back to
             // the plain amount.
-            r["SporComplexitatePr"] = (cumul.SporComplexitateCuvenitL153 > 0 ? cumul.SporComplexitateCuvenitL153: cumul.SporComplexitateCuvenit);
-            r["SporComplexitateCuvenitPr"] = cumul.SporComplexitatePr;
+            r["SporComplexitatePr"] = cumul.SporComplexitatePr;
+            r["SporComplexitateCuvenitPr"] = (cumul.SporComplexitateCuvenitL153 > 0 ? cumul.SporComplexitateCuvenitL153: cumul.SporComplexitateCuvenit);
             r["Diferenta1Pe4"] = cumul.Diferenta1Pe4; 
 
 			return r;
