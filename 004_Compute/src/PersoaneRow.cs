@@ -38,7 +38,7 @@ namespace Compute
             // a hire date.
             if (postVacant || postRezervat)
             {
-                person.CNP = "1111111111111111";
+                person.CNP = "1111111111111";
             }
             else
             {
