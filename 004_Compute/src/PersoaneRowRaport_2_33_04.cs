@@ -22,7 +22,7 @@ namespace Compute
             row[Columns.SporStresPersMedicalCuvenit] = persoana.SporStresPersMedicalCuvenit;
 
             row[Columns.SporArt16L153_2022Pr] = persoana.SporArt16L153_2022Pr;
-            row[Columns.SporArt16L153_2022Cuvenit] = (persoana.SporArt16L153_2022_cuvenit > 0) ? persoana.SporArt16L153_2022_cuvenit : persoana.SporArt16L153_2022_L153_cuvenit;
+            row[Columns.SporArt16L153_2022Cuvenit] = (persoana.SporArt16L153_2022_L153_cuvenit > 0) ? persoana.SporArt16L153_2022_L153_cuvenit : persoana.SporArt16L153_2022_cuvenit;
 
             // For tax-exempt staff, everything except Diferenta1Pe4 is grossed up by 2.8%.
             // Example: 1000 with Diferenta1Pe4 100 gives (900 × 1.028) + 100 = 1025.2.
