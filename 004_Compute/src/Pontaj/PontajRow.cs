@@ -277,7 +277,7 @@ namespace Compute.Pontaj
 
         /// <summary>
         /// Copies the stored hours as they are, without recomputing them, so the source row's
-        /// contract rate carries over. OreConcediuDeStudii and OreNoapte are not copied.
+        /// contract rate carries over. OreNoapte is not copied.
         /// </summary>
         public void CopyOre(PontajRow sourceRow)
         {
@@ -285,6 +285,7 @@ namespace Compute.Pontaj
             this.OreConcediuDeOdihna = sourceRow.OreConcediuDeOdihna;
             this.OreConcediuDeOdihnaEvSpec = sourceRow.OreConcediuDeOdihnaEvSpec;
             this.OreLibereMECS = sourceRow.OreLibereMECS;
+            this.OreConcediuDeStudii = sourceRow.OreConcediuDeStudii;
             this.OreConcediuMedical = sourceRow.OreConcediuMedical;
             this.OreInvoiri = sourceRow.OreInvoiri;
             this.OreAbsente = sourceRow.OreAbsente;
