@@ -24,9 +24,8 @@ namespace Compute
             row[EduSal.Web.Quarter1.Columns.SporStresPersMedicalCuvenit] = cumul.SporStresPersMedicalCuvenit;
 
             row[EduSal.Web.Quarter1.Columns.SporArt16L153_2022Pr] = cumul.SporArt16L153_2022Pr;
-            // Same precedence with the fields reversed: the non-L153 due amount wins when
-            // positive.
-            row[EduSal.Web.Quarter1.Columns.SporArt16L153_2022Cuvenit] = (cumul.SporArt16L153_2022_cuvenit > 0) ? cumul.SporArt16L153_2022_cuvenit : cumul.SporArt16L153_2022_L153_cuvenit;
+            // Same precedence: a positive L153 due amount wins.
+            row[EduSal.Web.Quarter1.Columns.SporArt16L153_2022Cuvenit] = (cumul.SporArt16L153_2022_L153_cuvenit > 0) ? cumul.SporArt16L153_2022_L153_cuvenit : cumul.SporArt16L153_2022_cuvenit;
 
             return row;
         }

@@ -16,10 +16,10 @@ namespace Compute
            
             DataRow r = PersoaneRowRaport_2_19.ToDataRow(persoana, dt);
 
-            // The column named Pr gets the amount, and the L153 value is used only when it is
-            // positive.
-            r["SporComplexitatePr"] = (persoana.SporComplexitateCuvenitL153 > 0 ? persoana.SporComplexitateCuvenitL153 : persoana.SporComplexitateCuvenit);
-            r["SporComplexitateCuvenitPr"] = persoana.SporComplexitatePr;
+            // When the L153 amount is above zero it takes priority; zero or negative falls back to
+            // the plain amount.
+            r["SporComplexitatePr"] = persoana.SporComplexitatePr;
+            r["SporComplexitateCuvenitPr"] = (persoana.SporComplexitateCuvenitL153 > 0 ? persoana.SporComplexitateCuvenitL153 : persoana.SporComplexitateCuvenit);
             r["Diferenta1Pe4"] = persoana.Diferenta1Pe4; 
 
 			return r;
