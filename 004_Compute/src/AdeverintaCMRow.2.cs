@@ -100,53 +100,52 @@ namespace Compute
 
         /// <summary>
         /// The seven CodIndemnizatie/NumarZileCM pairs are numbered 1 to 7 and share their captions
-        /// pair by pair; the caption text does not describe these codes and day counts, so the
-        /// property names are the only thing that tells the columns apart.
+        /// pair by pair, so the property names are the only thing that tells the columns apart.
         /// </summary>
-        [DataTable(nameof(CodIndemnizatie1), "Nume prenume persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(CodIndemnizatie1), "Cod indemnizaţie", typeof(string), true)]
         public string CodIndemnizatie1 { get; set; }
 
         /// <summary>
         /// The day count is held as a string, not a number, so arithmetic on it needs a parse and
         /// an empty or non-numeric value has to be handled there.
         /// </summary>
-        [DataTable(nameof(NumarZileCM1), "CNP persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(NumarZileCM1), "Număr zile CM", typeof(string), true)]
         public string NumarZileCM1 { get; set; }
 
-        [DataTable(nameof(CodIndemnizatie2), "Nume prenume persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(CodIndemnizatie2), "Cod indemnizaţie", typeof(string), true)]
         public string CodIndemnizatie2 { get; set; }
 
-        [DataTable(nameof(NumarZileCM2), "CNP persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(NumarZileCM2), "Număr zile CM", typeof(string), true)]
         public string NumarZileCM2 { get; set; }
 
-        [DataTable(nameof(CodIndemnizatie3), "Nume prenume persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(CodIndemnizatie3), "Cod indemnizaţie", typeof(string), true)]
         public string CodIndemnizatie3 { get; set; }
 
-        [DataTable(nameof(NumarZileCM3), "CNP persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(NumarZileCM3), "Număr zile CM", typeof(string), true)]
         public string NumarZileCM3 { get; set; }
 
-        [DataTable(nameof(CodIndemnizatie4), "Nume prenume persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(CodIndemnizatie4), "Cod indemnizaţie", typeof(string), true)]
         public string CodIndemnizatie4 { get; set; }
 
-        [DataTable(nameof(NumarZileCM4), "CNP persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(NumarZileCM4), "Număr zile CM", typeof(string), true)]
         public string NumarZileCM4 { get; set; }
 
-        [DataTable(nameof(CodIndemnizatie5), "Nume prenume persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(CodIndemnizatie5), "Cod indemnizaţie", typeof(string), true)]
         public string CodIndemnizatie5 { get; set; }
 
-        [DataTable(nameof(NumarZileCM5), "CNP persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(NumarZileCM5), "Număr zile CM", typeof(string), true)]
         public string NumarZileCM5 { get; set; }
 
-        [DataTable(nameof(CodIndemnizatie6), "Nume prenume persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(CodIndemnizatie6), "Cod indemnizaţie", typeof(string), true)]
         public string CodIndemnizatie6 { get; set; }
 
-        [DataTable(nameof(NumarZileCM6), "CNP persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(NumarZileCM6), "Număr zile CM", typeof(string), true)]
         public string NumarZileCM6 { get; set; }
 
-        [DataTable(nameof(CodIndemnizatie7), "Nume prenume persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(CodIndemnizatie7), "Cod indemnizaţie", typeof(string), true)]
         public string CodIndemnizatie7 { get; set; }
 
-        [DataTable(nameof(NumarZileCM7), "CNP persoană în întreţinere", typeof(string), true)]
+        [DataTable(nameof(NumarZileCM7), "Număr zile CM", typeof(string), true)]
         public string NumarZileCM7 { get; set; }
 
         [DataTable(nameof(SemnatarAliniere1), "SemnatarAliniere1", typeof(string), false)]

@@ -472,7 +472,7 @@ namespace Compute {
 
         /// <summary>
         /// [XmlIgnore] excludes the raw id from the XML. It is exported only through
-        /// IDNomCategorieAngajareAsString, which requires a value.
+        /// IDNomCategorieAngajareAsString.
         /// </summary>
         [XmlIgnore]
         public int? IDNomCategorieAngajare
@@ -492,9 +492,8 @@ namespace Compute {
         {
             get
             {
-                // Throws InvalidOperationException when no employment category is set. _iDNomCategorieAngajare
-                // must therefore hold a value before this row is printed or serialized.
-                return this._iDNomCategorieAngajare.Value.ToString();
+                // An unset category gives an empty string.
+                return this._iDNomCategorieAngajare.HasValue ? this._iDNomCategorieAngajare.Value.ToString() : string.Empty;
             }
             set
             {
