@@ -97,7 +97,7 @@ namespace Compute
 
                 // Contributions run last, on the final gross income, through a fresh 2.38
                 // calculator.
-                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -86,7 +86,7 @@ namespace Compute
                 ComputeSalary_2_45_1 computeSal = new ComputeSalary_2_45_1(this.ParCalcul, this.codScoalaCurent);
                 // Contributions are computed on sp.VenitBrut; .Value throws if it is null, and the
                 // catch turns that into -1.
-                computeSal.CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+                computeSal.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -96,7 +96,7 @@ namespace Compute
 
                 #region Calcula contributii - cmsc
                 // Algoritmul de calcul al contributiilor carora se aplica limita de venit (UATS, UM, respectiv FlexiSecur)             
-                (new ComputeSalary_2_45_5(this.ParCalcul, this.codScoala)).CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+                (new ComputeSalary_2_45_5(this.ParCalcul, this.codScoala)).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 
                 #endregion
             }

@@ -72,7 +72,7 @@ namespace Compute
 
         // Contributions are computed from VenitBrut, which is only filled at the end of
         // ComputeValoriRealizate.
-        new ComputeSalary_2_38(this.ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+        new ComputeSalary_2_38(this.ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
       }
       catch (Exception exce)
       {

@@ -94,7 +94,7 @@ namespace Compute
                 var computeSalary = new ComputeSalary_2_38(ParCalcul);
                 // Contributions go last, because they read VenitBrut, which ComputeValoriRealizate
                 // sets.
-                computeSalary.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                computeSalary.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

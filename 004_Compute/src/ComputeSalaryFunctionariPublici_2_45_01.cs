@@ -110,7 +110,7 @@ namespace Compute
                 // Contributions are computed by a separate calculator built with the school code,
                 // on the gross income this row now holds.
                 ComputeSalary_2_45_1 computeSalay = new ComputeSalary_2_45_1(ParCalcul, m_codScoala);
-                computeSalay.CalculeazaContributii(sp, (decimal)sp.VenitBrut, pNrZileLucratoareLuna);
+                computeSalay.CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

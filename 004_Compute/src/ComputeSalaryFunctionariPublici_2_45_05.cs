@@ -115,7 +115,7 @@ namespace Compute
                 sp.IndemnizatieDirigentieCompensatii = 0;
                 // Contributions are computed last, because they are based on VenitBrut, which is
                 // only set at the end of ComputeValoriRealizate.
-                new ComputeSalary_2_45_5(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_5(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 
                 //totalizam drepturile si calculam contributiile
                 return 0.0M;

@@ -92,7 +92,7 @@ namespace Compute
                 ComputeSalary_2_45_6 calc = new ComputeSalary_2_45_6(ParCalcul, codScoala);
                 // Contributions are computed on VenitBrut, which is set by the last step of
                 // ComputeValoriRealizate. A null gross income throws and yields -1.
-                calc.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                calc.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
                 value = 0;
             }
             catch (Exception exc)

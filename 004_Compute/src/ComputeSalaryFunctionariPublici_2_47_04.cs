@@ -95,7 +95,7 @@ namespace Compute
 
 				// Contributions use the gross income set by ComputeValoriRealizate; a null
 				// VenitBrut throws on the cast and the method returns -1.
-				new ComputeSalary_2_45_5(this.ParCalcul, this.pCodScoala).CalculeazaContributii(sp, (decimal)sp.VenitBrut, this.pNrZileLucratoareLuna);
+				new ComputeSalary_2_45_5(this.ParCalcul, this.pCodScoala).CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
 			}
 			catch (Exception ex)
 			{

@@ -80,7 +80,7 @@ namespace Compute
                 sp.IndemnizatieDirigentieCompensatii = 0;
                 // Contributions are calculated on the gross income already set by VenitBrut in
                 // ComputeValoriRealizate.
-                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, (decimal)sp.VenitBrut, pNrZileLucratoareLuna);
+                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
             }
 			catch (Exception ex)
 			{

@@ -99,7 +99,7 @@ namespace Compute
                 ComputeSalary_2_45_1 cs = new ComputeSalary_2_45_1(ParCalcul, _CodSiruta);
                 // Contributions use the gross income computed by ComputeValoriRealizate, so this
                 // must remain the last step.
-                cs.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                cs.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -110,7 +110,7 @@ namespace Compute
 				ComputeSalary_2_45_5 CS_2_45_5 = new ComputeSalary_2_45_5(ParCalcul, codScoala);
 				// The cast throws if VenitBrut is null. The exception is caught below and turned
 				// into the -1 result.
-				CS_2_45_5.CalculeazaContributii(sp, (decimal)sp.VenitBrut, pNrZileLucratoareLuna);
+				CS_2_45_5.CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

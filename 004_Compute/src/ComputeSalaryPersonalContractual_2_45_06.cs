@@ -112,7 +112,7 @@ namespace Compute
                 ComputeSalary_2_45_6 computeOUG_57 = new ComputeSalary_2_45_6(ParCalcul, crtCodScoala);
                 // Contributions are computed on the gross income just produced, so this call must
                 // come last.
-                computeOUG_57.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                computeOUG_57.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception e)
             {

@@ -119,7 +119,7 @@ namespace Compute
                 ComputeSalary_2_45_5 cs = new ComputeSalary_2_45_5(ParCalcul, currentCodScoala);
                 // Contributions are computed on the gross pay that ComputeValoriRealizate has just
                 // set.
-                cs.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                cs.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 
                 retVal = 0;
             }
