@@ -452,6 +452,8 @@ namespace Compute
                     sp.SporNevazatoriCuvenit = Math.Round(sp.SporNevazatoriCuvenit.Value * 1074 / 1000, 0, MidpointRounding.AwayFromZero);
                     sp.SporNevazatoriCuvenit = Math.Round(sp.SporNevazatoriCuvenit.Value * procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
                     sp.SporNevazatoriCuvenit = Math.Round(sp.SporNevazatoriCuvenit.Value * procentMajorare_2018_01, 0, MidpointRounding.AwayFromZero);
+                    sp.SporNevazatoriCuvenitL153 = sp.SporNevazatoriCuvenit;
+                    sp.SporNevazatoriCuvenit = 0;
                 }
                 else
                 {
