@@ -119,13 +119,13 @@ namespace Compute
                 // Needs SomajHJ, SanatateHJ and PensieHJ already computed for the same row.
                 sp.VenitBCHJ = sp.HotarariJudecatorestiRealizat.Value + sp.HotarariJudecatorestiHG85Realizat.Value - sp.SomajHJ - sp.SanatateHJ - sp.PensieHJ;
 
-                // The base deduction (personal deduction minus other deductions) is only taken off
+                // The base deduction (personal deduction plus other deductions) is only taken off
                 // here when court-ordered amounts make up the whole gross income; otherwise the
                 // court-ordered taxable income is left without it.
                 if (sp.HotarariJudecatorestiRealizat.Value + sp.HotarariJudecatorestiHG85Realizat.Value == sp.VenitBrut)
                 {
                     //Venit BC
-                    sp.VenitBCHJ = sp.VenitBCHJ - (sp.DeducerePersonala - sp.AlteDeduceri );
+                    sp.VenitBCHJ = sp.VenitBCHJ - (sp.DeducerePersonala + sp.AlteDeduceri );
                 }
             }
             else
