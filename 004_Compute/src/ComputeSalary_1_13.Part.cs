@@ -225,7 +225,7 @@ namespace Compute
 				// ValoareOreLucrate.
 				if (rand.CoeficientNormare != 0m && ValoareOreLucrate > 0m)
 				{
-					salBazaRealizataMinima = rand.SalariuRealizat + rand.SporStabilitate + rand.IndemnizatieConducere + rand.IndemnizatieInvatamentSpecial + rand.GradatieMerit + rand.IndemnizatieDirigentie + rand.SporVechimeInMunca + rand.ZoneIzolateCompRealizat + rand.SporTitluDoctor + rand.CFPCompRealizat + rand.AuditCompensatii;
+					salBazaRealizataMinima = rand.SalariuRealizat + rand.SporStabilitate + rand.IndemnizatieConducere + rand.IndemnizatieInvatamentSpecial + rand.GradatieMerit + rand.IndemnizatieDirigentie + rand.SporVechimeInMunca + rand.ZoneIzolateCompRealizat + rand.SporTitluDoctor + rand.CFPCompRealizat + rand.Audit;
 					rand.SalBazaRealizat = rand.SalBazaCuvenit / totalLunar * ValoareOreLucrate;
 					rand.SalBazaRealizat = Math.Max(rand.SalBazaRealizat.Value, salBazaRealizataMinima.Value);
 					rand.SalBazaRealizat = salBazaRealizataMinima;
