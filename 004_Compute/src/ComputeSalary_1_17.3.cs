@@ -87,8 +87,8 @@ namespace Compute {
         public decimal PlafonareSalMinim850 {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                // Returns the lower of the stored ceiling and the minimum wage in the parameters,
-                // so the ceiling never goes above the minimum wage.
+                // Returns the higher of the stored floor and the minimum wage in the parameters,
+                // so the floor never goes below the minimum wage.
                 if (!(_plafonSalMinim < _parametriCalcul.SalariulMinimPeEconomie)) {
                     return _plafonSalMinim;
                 }

@@ -7,8 +7,8 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         private decimal ComputeQuarterOfTarifAndManagement(StatPlataDetaliiRow d)
         {
-            // Example: 1000.00 + 202.00 = 1202.00, times 0.25 gives 300.50; 1202.02 gives 300.505,
-            // which rounds to 300.51. A null amount throws instead of counting as zero.
+            // Rounds to a whole unit, e.g. 1000 + 202 = 1202, times 0.25 gives 300.5, which rounds
+            // to 301. A null amount throws instead of counting as zero.
             return Math.Round((d.SalariuTarifarNormat.Value + d.IndemnizatieConducereCuvenit.Value) * 0.25m, MidpointRounding.AwayFromZero);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
