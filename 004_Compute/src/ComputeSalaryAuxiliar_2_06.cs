@@ -112,7 +112,7 @@ namespace Compute
                 // Applies the increase only once per row: the flag is set right after, so a second
                 // run of the monthly computation does not scale the value again. MajorareSalariala
                 // must have a value here or .Value throws.
-                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5), 0, MidpointRounding.AwayFromZero);
+                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
         }

@@ -139,9 +139,9 @@ namespace Compute
             // repeated runs do not compound it.
             if (sp.UpdateMajorareSalariala201503 == false)
             {
-                // The stored MajorareSalariala is multiplied by procentMajorare_2015_02 minus 5
-                // and rounded to whole units.
-                sp.MajorareSalariala = Math.Round((decimal)sp.MajorareSalariala * ((decimal)procentMajorare_2015_02 - 5), 0, MidpointRounding.AwayFromZero);
+                // The stored MajorareSalariala is multiplied by procentMajorare_2015_02 and
+                // rounded to whole units.
+                sp.MajorareSalariala = Math.Round((decimal)sp.MajorareSalariala * (decimal)procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }
             // Puts back the percentage that was zeroed for CJRAE units.

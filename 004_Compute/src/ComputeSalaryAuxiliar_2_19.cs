@@ -109,12 +109,12 @@ namespace Compute
 
             this.DrepturiCuvenitePCO(sp);
             // The flag makes this increase apply only once per record, so later runs leave
-            // MajorareSalariala alone. The factor is the February 2015 percentage minus 5 points.
+            // MajorareSalariala alone. The factor is the February 2015 percentage.
             if (sp.UpdateMajorareSalariala201503 == false)
             {
                 // The result is rounded to whole units, with halves rounded up (for example 120.5
                 // becomes 121).
-                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * (procentMajorare_2015_02 - 5), 0,
+                sp.MajorareSalariala = Math.Round(sp.MajorareSalariala.Value * procentMajorare_2015_02, 0,
                                                   MidpointRounding.AwayFromZero);
                 sp.UpdateMajorareSalariala201503 = true;
             }

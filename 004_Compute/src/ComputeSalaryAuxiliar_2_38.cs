@@ -241,8 +241,8 @@ namespace Compute
             bool? updateMajorare = sp.UpdateMajorareSalariala201503;
             if (updateMajorare == false)
             {
-                // Multiplies by (procentMajorare_2015_02 - 5), rounded to whole units.
-                sp.MajorareSalariala = new decimal?(Math.Round(sp.MajorareSalariala.Value * (this.procentMajorare_2015_02 - 5M), 0, MidpointRounding.AwayFromZero));
+                // Multiplies by procentMajorare_2015_02, rounded to whole units.
+                sp.MajorareSalariala = new decimal?(Math.Round(sp.MajorareSalariala.Value * this.procentMajorare_2015_02, 0, MidpointRounding.AwayFromZero));
                 sp.UpdateMajorareSalariala201503 = new bool?(true);
             }
         }
