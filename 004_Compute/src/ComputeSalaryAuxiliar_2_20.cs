@@ -553,7 +553,7 @@ namespace Compute
             decimal? drepturiCuveniteNeplafonat)
         {
             // Same save and restore of the percentage as in ComputeDrepturiLunare. The restore
-            // after the catch runs even if a step throws.
+            // in the finally block runs even if a step throws.
             var indemnizatieInvatamentSpecialPrCopy = (decimal)sp.IndemnizatieInvatamentSpecialPr;
 
             #region functionalitate originara
@@ -561,8 +561,8 @@ namespace Compute
                 // (CJRAE - Conform A9) - pentru CJRAE se prelucreaza doar primele N prelucrari, dupa care urmeaza sporul conform A9 - cazul 6.
                 sp.IndemnizatieInvatamentSpecialPr = 0;
 
-            // Any exception stops the remaining steps silently. Fields already written keep their
-            // new values and later ones keep their old values.
+            // An exception skips the remaining steps and reaches the caller after the
+            // percentage restore below runs.
             try
             {
                 SalariuRealizat(sp);
@@ -674,12 +674,12 @@ namespace Compute
                 Diferenta1Pe4Realizat(sp);
                 VenitBrut(sp, 0);
             }
-            catch {
+            finally
+            {
+                // rollback
+                sp.IndemnizatieInvatamentSpecialPr = indemnizatieInvatamentSpecialPrCopy;
             }
             #endregion
-
-            // rollback
-            sp.IndemnizatieInvatamentSpecialPr = indemnizatieInvatamentSpecialPrCopy;
         }
         #endregion
 

@@ -289,8 +289,7 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void ComputeValoriRealizate(StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat)
         {
-            // Any exception is swallowed, so a failing step leaves the row partly computed and
-            // VenitBrut may never run.
+            // An exception skips the remaining steps and reaches the caller.
             try
             {
 
@@ -374,7 +373,7 @@ namespace Compute
                 // Must run last, since it adds up every realised element set above.
                 VenitBrut(sp, 0);
             }
-            catch { }
+            catch { throw; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
