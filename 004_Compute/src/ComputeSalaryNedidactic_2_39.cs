@@ -342,7 +342,7 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void IndemnizatieDirigentieRealizat(StatPlataDetaliiRow sp)
         {
-            sp.IndemnizatieDirigentie = CalculRealizat(sp.IndemnizatieDirigentieCuvenit, sp);
+            sp.IndemnizatieDirigentie = CalculRealizat(sp.IndemnizatieDirigentieCuvenitL153, sp);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
