@@ -290,7 +290,7 @@ namespace Compute
 				sp.SalBazaRealizat = sp.SalariuRealizat + sp.SporStabilitate + sp.IndemnizatieConducere + 
 					sp.IndemnizatieInvatamentSpecial + sp.GradatieMerit + sp.IndemnizatieDirigentie + 
 					sp.SporVechimeInMunca + sp.ZoneIzolateCompRealizat + sp.SporTitluDoctor + sp.CFPCompRealizat + 
-				    sp.AuditCompensatii;
+				    sp.Audit;
                 
 				// The Law 490 base is taken before the caps below, so that bonus never includes
 				// the top-up.

@@ -237,7 +237,7 @@ namespace Compute
                                      sp.GradatieMerit + sp.IndemnizatieDirigentie + 
                                      sp.SporVechimeInMunca + sp.ZoneIzolateCompRealizat + 
                                      sp.SporTitluDoctor + 
-                                     sp.CFPCompRealizat + sp.AuditCompensatii;
+                                     sp.CFPCompRealizat + sp.Audit;
                 // The Law 490 bonus base is taken before any of the floors below raise
                 // SalBazaRealizat.
                 BCSporL490 = sp.SalBazaRealizat.Value;

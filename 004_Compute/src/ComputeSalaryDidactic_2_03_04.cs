@@ -346,7 +346,7 @@ namespace Compute
             if (sp.CoeficientNormare != 0 && sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS > 0)
             {
                 sp.SalBazaRealizat = sp.SalariuRealizat + sp.SporStabilitate + sp.IndemnizatieConducere + sp.IndemnizatieInvatamentSpecial + sp.GradatieMerit + sp.IndemnizatieDirigentie + sp.SporVechimeInMunca +
-                    sp.ZoneIzolateCompRealizat + sp.SporTitluDoctor + sp.CFPCompRealizat + sp.AuditCompensatii;
+                    sp.ZoneIzolateCompRealizat + sp.SporTitluDoctor + sp.CFPCompRealizat + sp.Audit;
 
                 // The Law 490 base is captured before the floors below, so any top-up from a floor
                 // does not feed into that bonus.

@@ -457,7 +457,7 @@ namespace Compute
             {
                 sp.SalBazaRealizat = sp.SalariuRealizat + sp.SporStabilitate + sp.IndemnizatieConducere + sp.IndemnizatieInvatamentSpecial
                                     + sp.GradatieMerit + sp.IndemnizatieDirigentie + sp.SporVechimeInMunca + sp.ZoneIzolateCompRealizat
-                                    + sp.SporTitluDoctor + sp.CFPCompRealizat + sp.AuditCompensatii;
+                                    + sp.SporTitluDoctor + sp.CFPCompRealizat + sp.Audit;
 
                 // The Law 490 allowance base is captured before the floors raise the salary.
                 BCSporL490 = (decimal)sp.SalBazaRealizat;

@@ -186,7 +186,7 @@ namespace Compute
                                      sp.SporVechimeInMunca +
                                      sp.ZoneIzolateCompRealizat +
                                      sp.SporTitluDoctor +
-                                     sp.CFPCompRealizat + sp.AuditCompensatii;
+                                     sp.CFPCompRealizat + sp.Audit;
 
                 // BCSporL490 receives the sum of components before any floor is applied.
                 BCSporL490 = (decimal)sp.SalBazaRealizat;
