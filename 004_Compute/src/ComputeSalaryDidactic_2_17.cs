@@ -281,7 +281,7 @@ namespace Compute
         {
             // When the 2022 grid salary is within the reference point, or on re-grading, the
             // entitlement is the L153 component sum.
-            if ((sp.SalariuGrilaNormaCompletaL2022 >= 0M) && (sp.SalariuGrilaNormaCompletaL2022 <= this.salariuPunctDeReferintaPentru2022))
+            if ((sp.SalariuGrilaNormaCompletaL2022 > 0M) && (sp.SalariuGrilaNormaCompletaL2022 <= this.salariuPunctDeReferintaPentru2022))
             {
                 return sp.SalBazaL153 + sp.IndemnizatieZoneIzolateCuvenitL153 + sp.SporPracticaPedagogicaCuvenitL153 + sp.SporCondPericCuvenitL153 + sp.MajorareSalarialaL153 + sp.SporNevazatoriCuvenitL153 + sp.SporLegea490Pe2004CuvenitL153 + sp.SporPredareSimultanaCuvenitL153 + sp.SporPenitenciarCuvenitL153;
             }
