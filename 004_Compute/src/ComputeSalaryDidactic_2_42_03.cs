@@ -119,6 +119,7 @@ namespace Compute {
       {
         sp.IndemnizatieZoneIzolate = 0M;
         sp.IndemnizatieZoneIzolateCuvenit = 0M;
+        sp.IndemnizatieZoneIzolateCuvenitL153 = 0M;
         sp.IndemnZoneIzolateCuvenitOUG103 = 0M;
         sp.SporPenitenciar = 0M;
         sp.SporPenitenciarCuvenit = 0M;

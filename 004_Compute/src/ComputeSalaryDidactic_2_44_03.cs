@@ -67,6 +67,7 @@ namespace Compute
                 //director, contabil sef, director executiv
                 sp.IndemnizatieZoneIzolate = 0;
                 sp.IndemnizatieZoneIzolateCuvenit = 0;
+                sp.IndemnizatieZoneIzolateCuvenitL153 = 0;
                 sp.IndemnZoneIzolateCuvenitOUG103 = 0;
                 sp.SporPenitenciar = 0;
                 sp.SporPenitenciarCuvenit = 0;

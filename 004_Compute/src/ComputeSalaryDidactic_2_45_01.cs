@@ -79,6 +79,7 @@ namespace Compute
             {
                 sp.IndemnizatieZoneIzolate = 0;
                 sp.IndemnizatieZoneIzolateCuvenit = 0;
+                sp.IndemnizatieZoneIzolateCuvenitL153 = 0;
                 sp.IndemnZoneIzolateCuvenitOUG103 = 0;
 
                 sp.SporPenitenciar = 0;

@@ -62,6 +62,7 @@ namespace Compute
                 StatPlataDetaliiRow row2 = sp;
                 num = 0;
                 row2.IndemnizatieZoneIzolateCuvenit = new decimal?((decimal) num);
+                sp.IndemnizatieZoneIzolateCuvenitL153 = 0M;
                 StatPlataDetaliiRow row3 = sp;
                 num = 0;
                 row3.IndemnZoneIzolateCuvenitOUG103 = new decimal?((decimal) num);

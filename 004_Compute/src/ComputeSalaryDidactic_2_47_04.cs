@@ -69,6 +69,7 @@ namespace Compute
             {
                 sp.IndemnizatieZoneIzolate = decimal.Zero;
                 sp.IndemnizatieZoneIzolateCuvenit = decimal.Zero;
+                sp.IndemnizatieZoneIzolateCuvenitL153 = decimal.Zero;
                 sp.IndemnZoneIzolateCuvenitOUG103 = decimal.Zero;
                 sp.SporPenitenciar = decimal.Zero;
                 sp.SporPenitenciarCuvenit = decimal.Zero;

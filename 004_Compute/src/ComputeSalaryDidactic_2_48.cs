@@ -72,6 +72,7 @@ namespace Compute
 			{
 				sp.IndemnizatieZoneIzolate = 0m;
 				sp.IndemnizatieZoneIzolateCuvenit = 0m;
+				sp.IndemnizatieZoneIzolateCuvenitL153 = 0m;
 				sp.IndemnZoneIzolateCuvenitOUG103 = 0m;
 				sp.SporPenitenciar = 0m;
 				sp.SporPenitenciarCuvenit = 0m;
