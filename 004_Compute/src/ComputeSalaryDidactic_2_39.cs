@@ -362,7 +362,7 @@ namespace Compute
             // The reference starts as the execution tariff for execution posts.
             decimal salariuReferinta = GetTarifarNormat(sp);
 
-            if (sp.IdNomFunctieConducere.Value > 1)
+            if (sp.IdNomFunctieConducere.GetValueOrDefault() > 1)
             {
                 if (sp.SalariuTarifarNormatOUG57Executie.Value > 0M)
                 {
@@ -528,7 +528,7 @@ namespace Compute
             bool esteASD = this.SporuriLegeVecheIsL153(sp);
             decimal salariuReferinta = GetTarifarNormat(sp);
 
-            if (sp.IdNomFunctieConducere.Value > 1)
+            if (sp.IdNomFunctieConducere.GetValueOrDefault() > 1)
             {
                 if (sp.SalariuTarifarNormatOUG57Executie.Value > 0M)
                 {

@@ -135,7 +135,7 @@ namespace Compute
       
             // A managing role whose executive pay is above zero takes its leave base from the full
             // normed pay instead of the tarifar salary.
-            if (sp.IdNomFunctieConducere.Value > 1 && sp.SalariuTarifarNormatOUG57Executie.Value > 0)
+            if (sp.IdNomFunctieConducere.GetValueOrDefault() > 1 && sp.SalariuTarifarNormatOUG57Executie.Value > 0)
                 salariuData = sp.SalariuTarifarNormatOUG57.Value;
 
             // A retiree with hourly work only, on a base position and with no norm, cumul or
