@@ -244,9 +244,9 @@ namespace Compute
             // A null term in this lifted sum makes the whole gross null, and then the rounding
             // below throws.
             sp.VenitBrut = sp.SalBazaRealizat + sp.IndemnizatieZoneIzolate + sp.SporPracticaPedagogica + sp.SporConditiiPericuloase + sp.MajorareSalarialaOreLucrate + sp.SporNevazatori + sp.SporModel + sp.SporDepozitDeCarte + sp.SporPenitenciar + sp.IndemnizatieConcediuOdihna + sp.IndemnizatieConcediuOdihnaEvSpec + sp.IndemnizatieConcediuDeStudii + sp.SporNoapte + sp.CumulPlataCuOra + sp.SporLegea490Pe2004 + sp.SporMajorareHG325 + sp.SporSuprasNeuro + sp.IndemnizatieHranaRealizat + sp.IndemnizatieExamenCIMRealizat + sp.IndemZileLibereL19 + sp.IndemnizatieConcursPVRealizat.Value + sp.SporStresPersMedicalRealizat + sp.ControlFinanciarPreventiv + sp.MajorareSalariala + sp.IndemnizatieConcediuOdihnaArt30;
-            // The cumul share is added when there are cumul hours or a positive monthly norm. With
-            // a zero norm the division throws.
-            if (((sp.NormaCumul > 0M) && (sp.OreEfectuateInCumul > 0M)) || (sp.NormaDidacticaLunara > 0M))
+            // The cumul share is added when there are cumul hours or a positive monthly norm, and
+            // never with a zero norm.
+            if ((((sp.NormaCumul > 0M) && (sp.OreEfectuateInCumul > 0M)) || (sp.NormaDidacticaLunara > 0M)) && sp.NormaDidacticaLunara != 0M)
             {
                 // Cumul hours paid pro rata. Example: 10 hours * 2000 / 72 = 277.78 before final
                 // rounding.
