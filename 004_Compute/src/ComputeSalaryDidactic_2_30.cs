@@ -117,6 +117,9 @@ namespace Compute
                 // norm and rounded again.
                 sp.SporPredSimultCuvenitOUG103 = Math.Round(sp.SporPredSimultCuvenitOUG103.Value * (sp.CoeficientNormare - sp.NormaDegrevare), 0, MidpointRounding.AwayFromZero);
 
+                if (sp.SporPredSimultCuvenitOUG103 < 0)
+                    sp.SporPredSimultCuvenitOUG103 = 0;
+
                 // For this salary band the result is stored only in the L153 field, and the OUG103
                 // field is reset to zero.
                 sp.SporPredareSimultanaCuvenitL153 = sp.SporPredSimultCuvenitOUG103;
