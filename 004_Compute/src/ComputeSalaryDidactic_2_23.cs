@@ -438,7 +438,7 @@ namespace Compute
                 // A quarter of the gap between the 2022 grid and the uplifted L250 executive
                 // salary. Example: (5200 − 4800) / 4 = 100.
                 decimal ccdOUG20 = (sp.SalariuGrilaNormaCompletaL2022.Value - SalariuGrilaNormaCompletaL250Executie) / 4;
-                ccdOUG20 = Math.Round(ccdOUG20, 0, System.MidpointRounding.AwayFromZero);
+                ccdOUG20 = Math.Max(Math.Round(ccdOUG20, 0, System.MidpointRounding.AwayFromZero), 0m);
 
                 // When the OUG48 exception is on, the simultaneous-teaching and special-education
                 // amounts are recomputed from the L250 salary plus a share of the gap that remains

@@ -470,8 +470,8 @@ namespace Compute
 			decimal num = salariuGrilaNormaCompletaL2.Value;
 			// One quarter of the gap between the L2022 grid salary and the given salary, rounded
 			// half away from zero. For example, (4010 − 4000)/4 = 2.5 rounds to 3. A gap with the
-			// opposite sign gives a negative value.
-			return Math.Round((num - salariuGrila) / 4m, 0, MidpointRounding.AwayFromZero);
+			// opposite sign gives 0.
+			return Math.Max(Math.Round((num - salariuGrila) / 4m, 0, MidpointRounding.AwayFromZero), 0m);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -79,7 +79,7 @@ namespace Compute
         {
             var procent = ParametriDeCalcul?.ExceptieCalculDiff14OUG48 == true ? 4 : 2;
             var val = (sp.SalariuGrilaNormaCompletaL2022.Value - salariuGrila) / procent;
-            return Math.Round(val, 0, MidpointRounding.AwayFromZero);
+            return Math.Max(Math.Round(val, 0, MidpointRounding.AwayFromZero), 0m);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
