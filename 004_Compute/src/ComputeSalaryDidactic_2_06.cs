@@ -256,9 +256,9 @@ namespace Compute
             // After rounding, the entitled amount is never below 812.
             sp.DrepturiCuvenitePlataCuOraOUG20 = (System.Math.Max(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 812M));
 
-            // Example: 2160 / 72 monthly norm hours = 30 per hour. NormaDidacticaLunara must be
-            // non-zero.
-            sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+            // Example: 2160 / 72 monthly norm hours = 30 per hour. A zero NormaDidacticaLunara
+            // gives a rate of 0.
+            sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
             // When the L250 grid is 0, the rate is forced to 0 even though the floor above left a
             // positive amount.

@@ -316,9 +316,9 @@ namespace Compute
                 // taken from the rounded monthly amount.
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
 
-                // NormaDidacticaLunara must be set and non-zero. The hourly rate itself is not
+                // A zero NormaDidacticaLunara gives a rate of 0. The hourly rate itself is not
                 // rounded.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else
             {
@@ -359,7 +359,7 @@ namespace Compute
                 //(13.34)
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Max(sp.DrepturiCuvenitePlataCuOraOUG20.Value * procentMajorare_2018_01, 812);
                 //(13.35)
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
                 // Without an L250 grid salary the hourly rate is zero, even though the monthly
                 // amount above is at least 812.
                 if (sp.SalariuGrilaNormaCompletaL250 == 0)

@@ -40,9 +40,8 @@ namespace Compute
                 // Only the final product is rounded, to whole units with halves going up. The
                 // intermediate factors are never rounded.
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
-                // This is the rate per teaching hour. A null or zero monthly norm throws here
-                // instead of producing a rate.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                // This is the rate per teaching hour. A zero monthly norm gives a rate of 0.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else if (sp.Reincadrare == true)
             {
@@ -59,7 +58,7 @@ namespace Compute
                     ((procent + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr) / procent)
                     );
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else
             {
@@ -111,7 +110,7 @@ namespace Compute
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Max(sp.DrepturiCuvenitePlataCuOraOUG20.Value * procentMajorare_2018_01, 812m);
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Max(sp.DrepturiCuvenitePlataCuOraOUG20.Value * procentMajorare_2018_03, 812m);
 
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
                 // A zero L250 grid forces a zero hourly rate. The entitlement itself keeps the 812
                 // floor set above.

@@ -123,9 +123,9 @@ namespace Compute
                 sp.DrepturiCuvenitePlataCuOraOUG20 = sp.SalariuGrilaNormaCompletaL2022 * ((divValue + sp.IndemnizatieInvatamentSpecialPr) / divValue) * ((100 + pPredSim) / 100) * ((divValue + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr) / divValue);
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
 
-                // The hourly rate is left unrounded, and a zero monthly teaching norm throws
-                // DivideByZeroException.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                // The hourly rate is left unrounded, and a zero monthly teaching norm gives a rate
+                // of 0.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else if (sp.Reincadrare == true)
             {
@@ -134,7 +134,7 @@ namespace Compute
                 sp.DrepturiCuvenitePlataCuOraOUG20 = sp.SalariuGrilaNormaCompletaL153 * ((divValue + sp.IndemnizatieInvatamentSpecialPr) / divValue) * ((100 + pPredSim) / 100) * ((divValue + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr) / divValue);
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
 
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else
             {
@@ -172,7 +172,7 @@ namespace Compute
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
 
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
                 // With no L250 grid the hourly rate is forced to 0, even though the hourly amount
                 // is still stored.

@@ -284,8 +284,8 @@ namespace Compute
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
                 // The hourly rate is the rounded monthly amount divided by the monthly teaching
-                // norm, so a zero norm throws DivideByZeroException.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                // norm; a zero norm gives a rate of 0.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
                 return;
             }
@@ -311,7 +311,7 @@ namespace Compute
 
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
                 return;
             }
 
@@ -362,7 +362,7 @@ namespace Compute
             sp.DrepturiCuvenitePlataCuOraOUG20 = valoareTemp1 + valoareTemp3 + valoareTemp5 + valoareTemp + valoareTemp4 + valoareTemp6;
             sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
 
-            sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+            sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
             // A zero L250 grid forces a zero hourly rate even when other components are not zero.
             if (sp.SalariuGrilaNormaCompletaL250.Value == 0)

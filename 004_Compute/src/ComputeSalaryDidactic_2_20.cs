@@ -325,8 +325,8 @@ namespace Compute
                     ((ORE_STANDARD + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr + sp.SporNevazatoriPr + sp.SporSuprasNeuroPr) / ORE_STANDARD);
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round((decimal)sp.DrepturiCuvenitePlataCuOraOUG20, 0, MidpointRounding.AwayFromZero);
-                // NormaDidacticaLunara must be non-zero. A decimal division by zero throws.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                // A zero NormaDidacticaLunara gives a rate of 0.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
                 return;
             }
@@ -349,7 +349,7 @@ namespace Compute
                     ((ORE_STANDARD + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr) / ORE_STANDARD)) + sporVechimeL153;
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round((decimal)sp.DrepturiCuvenitePlataCuOraOUG20, 0, MidpointRounding.AwayFromZero);
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
                 return;
             }
@@ -447,7 +447,7 @@ namespace Compute
                         + sporVechimeCuvenitL153;
 
             sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round((decimal)sp.DrepturiCuvenitePlataCuOraOUG20, 0, MidpointRounding.AwayFromZero);
-            sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+            sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             // Without an L250 grid the hourly rate is 0, even though the monthly amount above is
             // still stored.
             if (sp.SalariuGrilaNormaCompletaL250 == 0)

@@ -369,9 +369,8 @@ namespace Compute
                                                     * ((coef + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr
                                                     + sp.SporNevazatoriPr + sp.SporSuprasNeuroPr) / coef);
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round((decimal)sp.DrepturiCuvenitePlataCuOraOUG20, 0, System.MidpointRounding.AwayFromZero);
-                // A monthly teaching norm of 0 throws a DivideByZeroException, because this is a
-                // decimal division.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                // A monthly teaching norm of 0 gives a rate of 0.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else if (sp.Reincadrare ?? false)
             {
@@ -398,7 +397,7 @@ namespace Compute
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round((decimal)sp.DrepturiCuvenitePlataCuOraOUG20, 0, System.MidpointRounding.AwayFromZero);
 
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else
             {
@@ -471,9 +470,9 @@ namespace Compute
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round((decimal)sp.DrepturiCuvenitePlataCuOraOUG20,
                                                     0, System.MidpointRounding.AwayFromZero);
-                // Nullable division: a null norm gives a null rate, while a zero norm throws. The
-                // rate is forced to 0 when there is no L250 grid salary.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara;
+                // A zero norm gives a rate of 0. The rate is also forced to 0 when there is no
+                // L250 grid salary.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara : decimal.Zero;
                 if (sp.SalariuGrilaNormaCompletaL250 == 0)
                 {
                     sp.TarifOrarMajoratOUG20 = 0;

@@ -324,8 +324,8 @@ namespace Compute
                 sp.DrepturiCuvenitePlataCuOraOUG20 = sp.SalariuGrilaNormaCompletaL2022 * ((num + sp.IndemnizatieInvatamentSpecialPr) / num) * ((100m + num2) / 100m) * ((num + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr + sp.SporNevazatoriPr + sp.SporSuprasNeuroPr) / num);
                 sp.DrepturiCuvenitePlataCuOraOUG20 = new decimal?(Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero));
                 // The hourly rate is the monthly rights divided by the monthly teaching norm. A
-                // zero norm throws DivideByZeroException.
-                sp.TarifOrarMajoratOUG20 = new decimal?(sp.DrepturiCuvenitePlataCuOraOUG20.Value / sp.NormaDidacticaLunara.Value);
+                // zero norm gives a rate of 0.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? new decimal?(sp.DrepturiCuvenitePlataCuOraOUG20.Value / sp.NormaDidacticaLunara.Value) : decimal.Zero;
                 return;
             }
             bool? reincadrare = sp.Reincadrare;
@@ -342,7 +342,7 @@ namespace Compute
                 // L2022 grid. For example, L2022 4000 and L153 3600 add 100.
                 sp.DrepturiCuvenitePlataCuOraOUG20 = sp.SalariuGrilaNormaCompletaL153 * ((num + sp.IndemnizatieInvatamentSpecialPr) / num) * ((100m + num15) / 100m) * ((num + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr) / num) + num16;
                 sp.DrepturiCuvenitePlataCuOraOUG20 = new decimal?(Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero));
-                sp.TarifOrarMajoratOUG20 = new decimal?(sp.DrepturiCuvenitePlataCuOraOUG20.Value / sp.NormaDidacticaLunara.Value);
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? new decimal?(sp.DrepturiCuvenitePlataCuOraOUG20.Value / sp.NormaDidacticaLunara.Value) : decimal.Zero;
                 return;
             }
             decimal num21 = this.CalculInvSpecialPentruDrepturiCuvenitePCOOUG20(sp);
@@ -421,7 +421,7 @@ namespace Compute
             // to keep the total whole.
             sp.DrepturiCuvenitePlataCuOraOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 + sp.IndemnInvSpecCuvenitDiff14.GetValueOrDefault();
             sp.DrepturiCuvenitePlataCuOraOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 + sporPredSimultanaCuvenitDiff;
-            sp.TarifOrarMajoratOUG20 = new decimal?(sp.DrepturiCuvenitePlataCuOraOUG20.Value / sp.NormaDidacticaLunara.Value);
+            sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? new decimal?(sp.DrepturiCuvenitePlataCuOraOUG20.Value / sp.NormaDidacticaLunara.Value) : decimal.Zero;
             // A zero L250 grid salary forces a zero hourly rate, whatever the rights amount.
             if (sp.SalariuGrilaNormaCompletaL250 == 0m)
             {

@@ -154,7 +154,7 @@ namespace Compute
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero); 
 
                 // The hourly rate is left unrounded. NormaDidacticaLunara must have a value.
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else if (sp.Reincadrare == true)
             {
@@ -178,7 +178,7 @@ namespace Compute
                     * ((OneHundred + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr) / OneHundred) + differenceInPay;
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
 
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else
             {
@@ -255,7 +255,7 @@ namespace Compute
                 // used.
                 sp.DrepturiCuvenitePlataCuOraOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20.Value + sp.IndemnInvSpecCuvenitDiff14.GetValueOrDefault() + pt4;
 
-                sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
                 // When the L250 grid is 0, the hourly rate is forced to 0, but
                 // DrepturiCuvenitePlataCuOraOUG20 keeps the amount computed above.

@@ -308,9 +308,9 @@ namespace Compute
                             ((factorScadere + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr + sp.SporNevazatoriPr + sp.SporSuprasNeuroPr) / factorScadere);
                 sp.DrepturiCuvenitePlataCuOraOUG20 = salDrepturiCuvenite;
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
-                // NormaDidacticaLunara must be non-zero, or the decimal division throws. The
-                // hourly rate is left unrounded.
-                sp.TarifOrarMajoratOUG20 = (sp.DrepturiCuvenitePlataCuOraOUG20) / sp.NormaDidacticaLunara.Value;
+                // A zero NormaDidacticaLunara gives a rate of 0. The hourly rate is left
+                // unrounded.
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? (sp.DrepturiCuvenitePlataCuOraOUG20) / sp.NormaDidacticaLunara.Value : decimal.Zero;
             }
             else if (sp.Reincadrare == true)
             {
@@ -334,7 +334,7 @@ namespace Compute
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = salDrepturiCuvenite + incSal;
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
-                sp.TarifOrarMajoratOUG20 = (sp.DrepturiCuvenitePlataCuOraOUG20) / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? (sp.DrepturiCuvenitePlataCuOraOUG20) / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
             }
             else
@@ -440,7 +440,7 @@ namespace Compute
                 sp.DrepturiCuvenitePlataCuOraOUG20 += sp.IndemnInvSpecCuvenitDiff14.GetValueOrDefault();
                 sp.DrepturiCuvenitePlataCuOraOUG20 += prSimDiff;
                 sp.DrepturiCuvenitePlataCuOraOUG20 += IndemnizatiePenitenciarSiUnitatePen;
-                sp.TarifOrarMajoratOUG20 = (sp.DrepturiCuvenitePlataCuOraOUG20) / sp.NormaDidacticaLunara.Value;
+                sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? (sp.DrepturiCuvenitePlataCuOraOUG20) / sp.NormaDidacticaLunara.Value : decimal.Zero;
 
                 // A zero L250 grid forces the hourly rate to 0, but the monthly amount above is
                 // kept.

@@ -802,10 +802,10 @@ namespace Compute
             
             sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, 
                 MidpointRounding.AwayFromZero);
-            // Divides by the monthly teaching norm already on the row. A zero norm throws here,
-            // and the exception surfaces as -1 from Compute.
-            sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 /
-                                         sp.NormaDidacticaLunara.Value;
+            // Divides by the monthly teaching norm already on the row. A zero norm gives a rate
+            // of 0.
+            sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 /
+                                         sp.NormaDidacticaLunara.Value : decimal.Zero;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

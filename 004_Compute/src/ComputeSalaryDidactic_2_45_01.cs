@@ -277,8 +277,8 @@ namespace Compute
 
             sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
             // Hourly rate is the monthly entitlement divided by the monthly teaching norm; a zero
-            // norm throws, and a null norm throws on .Value.
-            sp.TarifOrarMajoratOUG20 = sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value;
+            // norm gives a rate of 0.
+            sp.TarifOrarMajoratOUG20 = sp.NormaDidacticaLunara.Value != decimal.Zero ? sp.DrepturiCuvenitePlataCuOraOUG20 / sp.NormaDidacticaLunara.Value : decimal.Zero;
         }
 
         #endregion
