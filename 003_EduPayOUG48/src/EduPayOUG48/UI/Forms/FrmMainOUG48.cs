@@ -57,6 +57,7 @@ namespace EduPayOUG48.UI.Forms
 
             btnExportaNecesarOUG48.Click += (e, o) =>
             {
+                if (GenericBackgroundWorker.IsBusy) { return; }
                 // The upload starts only after the user confirms in this dialog.
                 if (AppConfig.OUG48Service.Confirm("DUPA TRIMITEREA LA UAT", "Ati trimis de la UAT la TORVAVIK?" + Environment.NewLine + "Dupa trimitere o data datele pentru UAT nu se mai pot modifica!"))
                 {
@@ -92,6 +93,7 @@ namespace EduPayOUG48.UI.Forms
             btnImportaPlatiDecembrie.Tag = new DateTime(2026, 5, 1);
             btnImportaPlatiDecembrie.Click += (e, o) =>
             {
+                if (EdupayActionResultGenericBackgroundWorker.IsBusy) { return; }
                 this.SuspendLayout();
                 Progress.Visible = true;
                 // The button's Tag supplies LunaPlata and its Text supplies FormTitle.
@@ -321,7 +323,15 @@ namespace EduPayOUG48.UI.Forms
 
         private void LoadDataBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            dgvPersoana.DataSource = e.Result;
+            if (e.Error != null)
+            {
+                AppConfig.OUG48Service.Log(e.Error);
+                AppConfig.OUG48Service.ShowMessage(EdupayActionResult.Error(Text, e.Error));
+            }
+            else
+            {
+                dgvPersoana.DataSource = e.Result;
+            }
             // The selection is cleared and the edit button disabled after every load, so editing
             // needs a fresh row pick.
             dgvPersoana.ClearSelection();
@@ -331,6 +341,11 @@ namespace EduPayOUG48.UI.Forms
 
 
             Progress.Visible = false;
+            if (_reloadPending)
+            {
+                _reloadPending = false;
+                ReloadAll();
+            }
         }
 
         private void btnCauta_Click(object sender, EventArgs e)
@@ -341,11 +356,6 @@ namespace EduPayOUG48.UI.Forms
         private void btnAdaugaPersoana_Click(object sender, EventArgs e)
         {
             if (new FrmAddPerson().ShowDialog() == DialogResult.OK)
-            if (_reloadPending)
-            {
-                _reloadPending = false;
-                ReloadAll();
-            }
             {
                 _hasDataChanged = true;
 

@@ -1,4 +1,5 @@
 using DorleDor.Common;
+using DorleDor.Common.DomainEntities;
 using EduPayOUG48.Entities;
 using EduPayOUG48.Extensions;
 using EduPayOUG48.Properties;
@@ -107,6 +108,12 @@ namespace EduPayOUG48.UI.Forms
 
 		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				AppConfig.OUG48Service.Log(e.Error);
+				AppConfig.OUG48Service.ShowMessage(EdupayActionResult.Error(Text, e.Error));
+				return;
+			}
 			GridViewList.ClearSelection();
 			GridViewList.DataSource = e.Result;
 			// Clears the first-row selection the grid makes when it is rebound.
