@@ -413,8 +413,7 @@ namespace Compute
         }
 
         /// <summary>
-        /// Complexity bonus on the L153 side. Below the threshold it writes SporComplexitateCuvenit
-        /// from the 2022 tariff, not the L153 field, which therefore stays 0 in that case.
+        /// Complexity bonus on the L153 side. Below the threshold it is taken from the 2022 tariff.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void SporComplexitateCuvenitL153(StatPlataDetaliiRow sp)
@@ -423,8 +422,8 @@ namespace Compute
 
             if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
-                sp.SporComplexitateCuvenit = ((sp.SporComplexitatePr.Value / 100) * sp.SalariuTarifarNormatL2022.Value);
-                sp.SporComplexitateCuvenit = Math.Round(sp.SporComplexitateCuvenit.Value, 0, MidpointRounding.AwayFromZero);
+                sp.SporComplexitateCuvenitL153 = ((sp.SporComplexitatePr.Value / 100) * sp.SalariuTarifarNormatL2022.Value);
+                sp.SporComplexitateCuvenitL153 = Math.Round(sp.SporComplexitateCuvenitL153.Value, 0, MidpointRounding.AwayFromZero);
             }
             else if (sp.Reincadrare == true)
             {

@@ -354,12 +354,12 @@ namespace Compute
         {
             sp.SporComplexitateCuvenitL153 = 0;
 
-            // For staff at or below the 2022 reference point, the old-law column gets the
-            // percentage of the 2022 normed rate, and the new-law column stays zero.
+            // For staff at or below the 2022 reference point, the new-law column gets the
+            // percentage of the 2022 normed rate.
             if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
-                sp.SporComplexitateCuvenit = (sp.SporComplexitatePr.Value / 100) * sp.SalariuTarifarNormatL2022.Value;
-                sp.SporComplexitateCuvenit = Math.Round(sp.SporComplexitateCuvenit.Value , 0, MidpointRounding.AwayFromZero);
+                sp.SporComplexitateCuvenitL153 = (sp.SporComplexitatePr.Value / 100) * sp.SalariuTarifarNormatL2022.Value;
+                sp.SporComplexitateCuvenitL153 = Math.Round(sp.SporComplexitateCuvenitL153.Value , 0, MidpointRounding.AwayFromZero);
                 return;
             }
 
