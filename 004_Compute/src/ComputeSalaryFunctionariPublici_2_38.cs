@@ -35,6 +35,7 @@ namespace Compute
             SalariuTarifarNormat(sp);
             SalariuTarifarNormatL153(sp);
             SalariuTarifarNormatL2022(sp);
+            Diferenta1Pe4(sp);
             CheckConditions2022(sp);
             IndemnizatieConducereCuvenit(sp);
             CalculSporArt16L153_2022_Cuvenit(sp);
