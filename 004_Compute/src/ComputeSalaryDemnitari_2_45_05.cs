@@ -77,7 +77,7 @@ namespace Compute
                     this.ParCalcul, this.codScoala);
                 // Contributions are calculated by the 2_45_5 calculator on the gross income of
                 // this row.
-                computeSalary_45_5.CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+                computeSalary_45_5.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
                 // Returns 0 on success; any exception is logged and -1 is returned, leaving the
                 // row partly updated.
                 return 0;
