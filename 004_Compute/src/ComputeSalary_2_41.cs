@@ -549,12 +549,11 @@ namespace Compute
 								   sp.IndemnizatieFdSalarii.Value - sp.IndemnizatieFAAMBP.Value +
 								   (0.35m * SalariuMediu) * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna;
 
-				// Gross under the national minimum resets the base to the full minimum, discarding
-				// the sick-leave term computed above. The base is then raised to at least the
-				// day-prorated minimum.
+				// Gross under the national minimum raises the base to at least the day-prorated
+				// minimum, which also acts as a floor below.
 				if (sp.VenitBrut < ParametriDeCalcul.SalariulMinimPeEconomie)
 				{
-					bazaCalculPensie = ParametriDeCalcul.SalariulMinimPeEconomie;
+					bazaCalculPensie = Math.Max(bazaCalculPensie, plafonareArgs.SalMinimDupaZileLucrate);
 				}
 
 				if (bazaCalculPensie > 0)
