@@ -148,6 +148,43 @@ namespace WinSal.Tests
             Assert.Equal(4095m, sp.RestDePlata);
         }
 
+        // An auxiliary employee (category 2) whose stored salary raise has not yet had the
+        // February 2015 increase: the 2.48 calculator runs the 2.38 one first, which raises it once
+        // by 5 % and marks it done.
+        [Fact]
+        public void AnAuxiliarysSalaryRaiseGetsTheFebruary2015IncreaseOnce()
+        {
+            StatPlataDetaliiRow sp = Persoana(0m);
+            sp.IDNomCategorieAngajare = CategorieAngajare.Auxiliar;
+            sp.IDNomFunctie = 1;
+            sp.IdNomFunctieConducere = 1;
+            sp.SalariuGrilaOUG57 = 5000m;
+            sp.MajorareSalariala = 100m;
+            sp.UpdateMajorareSalariala201503 = false;
+
+            Calculeaza(sp);
+
+            Assert.Equal(105m, sp.MajorareSalariala);
+            Assert.True(sp.UpdateMajorareSalariala201503);
+        }
+
+        // Holiday vouchers of 1,000 with the gross from other salaries taxable but nothing entered
+        // for it: the vouchers enter the tax base once.
+        [Fact]
+        public void HolidayVouchersEnterTheTaxBaseOnce()
+        {
+            StatPlataDetaliiRow sp = Persoana(6650m);
+            sp.VenitBrutDinSalariiEsteImpozabil = true;
+            sp.UpdVenitImpozDinAlteSalarii = false;
+            sp.VenitImpozDinAlteSalarii = 0m;
+            sp.VouchereVacantaRealizat = 1000m;
+            IComputeItem calculator = Calculator();
+            Assert.Equal(0m, calculator.ComputeSalary(sp, ZileLucratoare));
+            calculator.CalculeazaContributii(sp, sp.VenitBrut.Value, 0m, 1000m, 0m, 0m, ZileLucratoare, false);
+
+            Assert.Equal(sp.VenitNet + 1000m, sp.VenitBC);
+        }
+
         [Fact]
         public void ThePersonalDeductionAndTheTaxExemptionChangeOnlyTheTax()
         {

@@ -89,7 +89,23 @@ namespace WinSal.Tests
             {
                 Assert.False(File.Exists(Path.Combine(_target, "Raport.sdf")));
                 Assert.Equal(0, Field<ProgressBar>(form, "ProgressBarInstalare").Value);
+                // The final step says the install failed, not that it succeeded.
+                Assert.StartsWith("Instalarea nu a putut fi finalizată", Field<Label>(form, "LabelFinalizare").Text);
             }
+        }
+
+        [Fact]
+        public void AFolderThatCannotBeMadeStopsTheInstallOnTheFailureStep()
+        {
+            SourceFile("Raport.sdf");
+            if (!File.Exists(Path.Combine(_source, "stat.sdf")))
+                _created.Add(Path.Combine(_source, "stat.sdf"));
+            // A file stands where the chosen folder must go.
+            File.WriteAllText(_target, "");
+            _created.Add(_target);
+
+            using (var form = Install())
+                Assert.StartsWith("Instalarea nu a putut fi finalizată", Field<Label>(form, "LabelFinalizare").Text);
         }
 
         public void Dispose()

@@ -85,6 +85,19 @@ namespace WinSal.Tests
                 Assert.Equal("profesor", month.Functie);
                 var rights = Assert.Single(global::EduPayOUG48.Services.PersoanaService.SearchDrepturi(saved.Id));
                 Assert.Equal(month.Id, rights.PersoanaIncadrareId);
+
+                // A court ruling saved from an older copy of the person (here one with another
+                // name) stores the ruling's fields on the stored person and keeps its other fields.
+                var copy = global::EduPayOUG48.Services.PersoanaService.Get(Cnp);
+                copy.Nume = "Altul";
+                copy.HJArt1 = true;
+                var ruling = new global::EduPayOUG48.Entities.DomainEntities.PersoanaUpdateHJArgs { Entity = copy, FormTitle = "HJ" };
+                var applied = (global::DorleDor.Common.DomainEntities.EdupayActionResult)typeof(global::EduPayOUG48.AppConfig).Assembly
+                    .GetType("CourtRulingPayroll.CourtRulingRecalculator").GetMethod("ApplyCourtRulingUpdate").Invoke(null, new object[] { ruling });
+                Assert.True(applied.IsSuccess(), applied.Message + " " + applied.Exception);
+                var stored = global::EduPayOUG48.Services.PersoanaService.Get(Cnp);
+                Assert.Equal("Popescu", stored.Nume);
+                Assert.True(stored.HJArt1);
             }
             finally
             {
