@@ -80,7 +80,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
                 // Contributions are computed from VenitBrut, so this call must stay after
                 // ComputeValoriRealizate, which sets it.
-                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, (decimal)sp.VenitBrut, pNrZileLucratoareLuna);
+                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
                 return 0;
             }
             catch (Exception exc)

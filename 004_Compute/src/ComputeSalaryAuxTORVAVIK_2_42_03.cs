@@ -89,7 +89,7 @@ namespace Compute
 
                 // Must run after ComputeValoriRealizate, which sets VenitBrut. A null VenitBrut
                 // throws here.
-                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

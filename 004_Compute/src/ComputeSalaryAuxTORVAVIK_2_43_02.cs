@@ -77,7 +77,7 @@ namespace Compute
 
                 // Contributions are computed by a ComputeSalary_2_43_02 instance built for this
                 // institution code, after VenitBrut has been filled in by the steps above.
-                new ComputeSalary_2_43_02(ParCalcul, _codInst).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_43_02(ParCalcul, _codInst).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -57,7 +57,7 @@ namespace Compute
 
                 // Contributions are computed by a fresh general calculator for the same school;
                 // VenitBrut must be set by this point or .Value throws.
-                new ComputeSalary_2_44_03(base.ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_44_03(base.ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -56,7 +56,7 @@ namespace Compute
 
 
 
-                new ComputeSalary_2_45_1(ParCalcul, pCodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_1(ParCalcul, pCodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

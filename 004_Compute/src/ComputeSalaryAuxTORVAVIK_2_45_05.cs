@@ -58,7 +58,7 @@ namespace Compute {
 				ComputeValoriRealizate( sp );
 				// VenitBrut.Value throws when gross income was not set, and that exception is
 				// caught below.
-				new ComputeSalary_2_45_5(base.ParCalcul, this.strCodScoala).CalculeazaContributii( sp, sp.VenitBrut.Value, pNrZileLucratoareLuna );
+				new ComputeSalary_2_45_5(base.ParCalcul, this.strCodScoala).CalculeazaContributii( sp, sp.VenitBrut.Value, nrZileLucratoareLuna );
 			}
 			catch ( Exception x )
 			{

@@ -55,7 +55,7 @@ namespace Compute
                 ComputeSalary_2_45_6 salary = new ComputeSalary_2_45_6(ParCalcul, _codScoala);
                 // VenitBrut.Value throws when VenitBrut is null; that exception ends up in the
                 // catch and yields -1.
-                salary.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                salary.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -69,7 +69,7 @@ namespace Compute
                 this.ComputeValoriRealizate(sp);
 
                 // Aplicam algoritmul standard
-                (new ComputeSalary_2_47_04(this.ParCalcul, this.codScoala)).CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+                (new ComputeSalary_2_47_04(this.ParCalcul, this.codScoala)).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
 			catch(Exception ex) {
                 ComputeUtil.LogMessage(ex);

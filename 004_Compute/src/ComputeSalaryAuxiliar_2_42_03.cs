@@ -79,7 +79,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
 
                 ComputeSalary_2_38 calcul = new ComputeSalary_2_38(ParCalcul);
-                calcul.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);            
+                calcul.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);            
             }
             catch (Exception ex)
             {

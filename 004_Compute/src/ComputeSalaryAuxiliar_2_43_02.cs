@@ -81,7 +81,7 @@ namespace Compute
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
 
-                new ComputeSalaryAuxiliar_2_43_02(ParCalcul, _codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalaryAuxiliar_2_43_02(ParCalcul, _codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -58,7 +58,7 @@ namespace Compute
                     ComputeDrepturiLunare(sp);
                     ComputeValoriRealizate(sp);
                     ComputeSalary_2_44_03 cs = new ComputeSalary_2_44_03(ParCalcul,cntrSalariat);
-                    cs.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                    cs.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

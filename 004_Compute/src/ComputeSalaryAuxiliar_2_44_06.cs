@@ -57,7 +57,7 @@ namespace Compute
 
                 // VenitBrut.Value throws if VenitBrut is still null, and that exception is caught
                 // below and turned into -1.
-                new ComputeSalary_2_44_03(ParCalcul, _codSiiir).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_44_03(ParCalcul, _codSiiir).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

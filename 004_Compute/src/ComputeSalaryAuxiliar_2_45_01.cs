@@ -67,7 +67,7 @@ namespace Compute
 
                 // VenitBrut.Value throws if gross income was never set, and the catch below
                 // reports that as a failed computation.
-                new ComputeSalary_2_45_1(ParCalcul, pCodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_1(ParCalcul, pCodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch(Exception ex)
             {

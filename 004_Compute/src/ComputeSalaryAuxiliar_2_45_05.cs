@@ -57,7 +57,7 @@ namespace Compute
 
                 // VenitBrut is read with .Value, so it must have been set by
                 // ComputeValoriRealizate above.
-                new ComputeSalary_2_45_5(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_5(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

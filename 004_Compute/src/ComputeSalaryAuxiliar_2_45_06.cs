@@ -64,7 +64,7 @@ namespace Compute
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
                 ComputeSalary_2_45_6 compute = new ComputeSalary_2_45_6(ParCalcul, codScoala);
-                compute.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                compute.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception e)
             {

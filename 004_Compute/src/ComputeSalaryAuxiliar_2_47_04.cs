@@ -52,7 +52,7 @@ namespace Compute
 
                 ComputeValoriRealizate(sp);
 
-                (new ComputeSalary_2_47_04(ParCalcul, this.codScoala) as ComputeSalary_1_18).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                (new ComputeSalary_2_47_04(ParCalcul, this.codScoala) as ComputeSalary_1_18).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 
             }
             catch (Exception e)

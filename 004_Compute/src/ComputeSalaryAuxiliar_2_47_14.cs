@@ -41,7 +41,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
                 // A fresh ComputeSalary_2_47_04 is used for contributions; VenitBrut must have
                 // been set by ComputeValoriRealizate.
-                new ComputeSalary_2_47_04(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_47_04(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

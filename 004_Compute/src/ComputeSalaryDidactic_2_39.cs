@@ -92,7 +92,7 @@ namespace Compute
                 this.ComputeValoriRealizate(sp);
                 // Contributions use a 2_38 instance and the gross income just computed, so this
                 // call must stay last.
-                new ComputeSalary_2_38(base.ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, base.pNrZileLucratoareLuna);
+                new ComputeSalary_2_38(base.ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception exception)
             {

@@ -99,7 +99,7 @@ namespace Compute {
         this.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
         this.ComputeDrepturiLunare(sp);
         this.ComputeValoriRealizate(sp);
-        new ComputeSalary_2_38(base.ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+        new ComputeSalary_2_38(base.ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
       }
       catch (Exception ex)
       {

@@ -83,7 +83,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
                 // Contributions use a fresh 2_43_02 calculator on the gross just computed, so they
                 // must come after the realized values.
-                new ComputeSalary_2_43_02(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_43_02(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -47,7 +47,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
 
                 ComputeSalary_2_44_03 cs3 = new ComputeSalary_2_44_03(ParCalcul, m_codScoala);
-                cs3.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                cs3.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 
             }
             catch (Exception ex)

@@ -57,7 +57,7 @@ namespace Compute
                 ComputeSalary_2_45_1 computeSal = new ComputeSalary_2_45_1(this.ParCalcul, this.codScoalaCurent);
                 // Contributions are always computed on VenitBrut, which the last step of
                 // ComputeValoriRealizate sets.
-                computeSal.CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+                computeSal.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

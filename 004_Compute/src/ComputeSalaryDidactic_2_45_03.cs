@@ -49,7 +49,7 @@ namespace Compute
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
 
-                new ComputeSalary_2_45_6(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_6(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -39,7 +39,7 @@ namespace Compute
                 this.ComputeDrepturiLunare(sp);
                 this.ComputeValoriRealizate(sp);
                 // VenitBrut must already be set; .Value throws if it is null.
-                new ComputeSalary_2_45_5(base.ParCalcul, this.codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, base.pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_5(base.ParCalcul, this.codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception exception)
             {

@@ -75,7 +75,7 @@ namespace Compute
                 decimal VenitBrutTotal = sp.VenitBrut.Value;
 
                 new ComputeSalary_2_45_6(ParCalcul, codScoala)
-                .CalculeazaContributii(sp, VenitBrutTotal, pNrZileLucratoareLuna);
+                .CalculeazaContributii(sp, VenitBrutTotal, nrZileLucratoareLuna);
 
             }
             catch (Exception exc)

@@ -49,7 +49,7 @@ namespace Compute
                 this.ComputeValoriRealizate(sp);
                 
                 #region Calcula contributii
-                new ComputeSalary_2_45_5(this.ParCalcul, this.codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_5(this.ParCalcul, this.codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
                 #endregion
                 
             }

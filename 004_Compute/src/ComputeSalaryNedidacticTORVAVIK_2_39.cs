@@ -86,7 +86,7 @@ namespace Compute
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
                 var computeSalary_2_38 = new ComputeSalary_2_38(ParCalcul);
-                computeSalary_2_38.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                computeSalary_2_38.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

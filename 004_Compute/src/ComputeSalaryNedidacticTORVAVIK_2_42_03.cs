@@ -63,7 +63,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
 
                 // Contributions are computed on the gross income just produced by VenitBrut(sp).
-                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_38(ParCalcul).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception e)
             {

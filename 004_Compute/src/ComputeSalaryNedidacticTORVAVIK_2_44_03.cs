@@ -58,7 +58,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
 
                 ComputeSalary_2_44_03 computeSalary = new ComputeSalary_2_44_03(ParCalcul, codScoala);
-                computeSalary.CalculeazaContributii(sp, (decimal)sp.VenitBrut, pNrZileLucratoareLuna);
+                computeSalary.CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
             }
             catch (Exception e)
             {

@@ -54,7 +54,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
 
                 ComputeSalary_2_45_1 cs = new ComputeSalary_2_45_1(ParCalcul, _CodSiruta);
-                cs.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                cs.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

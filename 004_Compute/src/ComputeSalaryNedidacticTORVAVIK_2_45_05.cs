@@ -41,7 +41,7 @@ namespace Compute
 				ComputeValoriRealizate(sp);
 				// Contributions are computed from the gross income set by ComputeValoriRealizate,
 				// so that step must run first.
-				new ComputeSalary_2_45_5(ParCalcul, _codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+				new ComputeSalary_2_45_5(ParCalcul, _codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 			}
 			catch (Exception ex)
 			{

@@ -54,7 +54,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
                 // Contributions use VenitBrut, so this must run after ComputeValoriRealizate;
                 // pNrZileLucratoareLuna is passed here, not the method parameter.
-                new ComputeSalary_2_44_03(ParCalcul, idScoala5).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna); //localitate de munca
+                new ComputeSalary_2_44_03(ParCalcul, idScoala5).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna); //localitate de munca
             }
             catch (Exception ex)
             {

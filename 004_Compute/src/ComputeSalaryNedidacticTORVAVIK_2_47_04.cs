@@ -45,7 +45,7 @@ namespace Compute
 				this.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
 				this.ComputeDrepturiLunare(sp);
 				this.ComputeValoriRealizate(sp);
-				new ComputeSalary_2_45_5(this.ParCalcul, this.pCodScoala).CalculeazaContributii(sp, (decimal)sp.VenitBrut, this.pNrZileLucratoareLuna);
+				new ComputeSalary_2_45_5(this.ParCalcul, this.pCodScoala).CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
 			}
 			catch (Exception ex)
 			{

@@ -116,7 +116,7 @@ namespace Compute
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
                 ComputeSalary_2_38 computeSalary = new ComputeSalary_2_38(ParCalcul);
-                computeSalary.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                computeSalary.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

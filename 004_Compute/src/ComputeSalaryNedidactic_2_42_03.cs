@@ -81,7 +81,7 @@ namespace Compute
                 ComputeSalary_2_38 csc = new ComputeSalary_2_38(ParCalcul);
                 // Contributions are based on the gross income that ComputeValoriRealizate just
                 // set.
-                csc.CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                csc.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
 
             }
             catch (Exception ex)

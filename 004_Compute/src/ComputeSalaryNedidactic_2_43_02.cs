@@ -80,7 +80,7 @@ namespace Compute
                 ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
-                new ComputeSalary_2_43_02(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_43_02(ParCalcul, codScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

@@ -64,7 +64,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
 
                 //calculez contribuabilii, reducerile si toate valorile pe plata
-                new ComputeSalary_2_44_03(ParCalcul, CodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna);
+                new ComputeSalary_2_44_03(ParCalcul, CodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
                 // 0 signals success; the computed amounts live on the row, not in the return
                 // value.
                 return decimal.Zero;

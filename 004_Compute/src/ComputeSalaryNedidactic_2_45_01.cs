@@ -57,7 +57,7 @@ namespace Compute
                 ComputeValoriRealizate(sp);
                 // cod scoala
                 ComputeSalary_2_45_1 computeSalay = new ComputeSalary_2_45_1(ParCalcul, cod_scoala);
-                computeSalay.CalculeazaContributii(sp, (decimal)sp.VenitBrut, pNrZileLucratoareLuna);
+                computeSalay.CalculeazaContributii(sp, (decimal)sp.VenitBrut, nrZileLucratoareLuna);
             }
             catch (Exception ex)
             {

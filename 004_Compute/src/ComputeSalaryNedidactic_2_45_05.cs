@@ -65,7 +65,7 @@ namespace Compute
                 
                 // Contributions use the working-day count held by the instance, not the
                 // nrZileLucratoareLuna argument.
-                new ComputeSalary_2_45_5(this.ParCalcul, pCodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+                new ComputeSalary_2_45_5(this.ParCalcul, pCodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception exc)
             {

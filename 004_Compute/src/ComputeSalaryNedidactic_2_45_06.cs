@@ -55,7 +55,7 @@ namespace Compute
                 // Contributions use the gross pay set by VenitBrut in ComputeValoriRealizate, so
                 // this call must stay last; the count of working days passed here is
                 // pNrZileLucratoareLuna, not the nrZileLucratoareLuna parameter.
-                new ComputeSalary_2_45_6(ParCalcul, idScoala5).CalculeazaContributii(sp, sp.VenitBrut.Value, pNrZileLucratoareLuna); //localitate de munca
+                new ComputeSalary_2_45_6(ParCalcul, idScoala5).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna); //localitate de munca
             }
             catch (Exception ex)
             {

@@ -60,7 +60,7 @@ namespace Compute
         ComputeSalary_2_47_14 computeSalary_2_47_14 = new ComputeSalary_2_47_14(this.ParCalcul, this.CodScoala);
         // Contributions are computed on VenitBrut, so VenitBrut must already be set by
         // ComputeValoriRealizate; a null value throws and is caught below.
-        computeSalary_2_47_14.CalculeazaContributii(sp, sp.VenitBrut.Value, this.pNrZileLucratoareLuna);
+        computeSalary_2_47_14.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
       }
       catch (Exception ex)
       {
