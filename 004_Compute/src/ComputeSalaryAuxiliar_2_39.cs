@@ -82,8 +82,6 @@ namespace Compute
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
                 var auxiliar = new ComputeSalary_2_38(ParCalcul);
-                // pNrZileLucratoareLuna comes from the base class, not from the
-                // nrZileLucratoareLuna parameter of this method.
                 auxiliar.CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception ex)

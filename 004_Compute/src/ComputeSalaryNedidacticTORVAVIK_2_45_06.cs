@@ -52,8 +52,7 @@ namespace Compute
                 ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
-                // Contributions use VenitBrut, so this must run after ComputeValoriRealizate;
-                // pNrZileLucratoareLuna is passed here, not the method parameter.
+                // Contributions use VenitBrut, so this must run after ComputeValoriRealizate.
                 new ComputeSalary_2_44_03(ParCalcul, idScoala5).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna); //localitate de munca
             }
             catch (Exception ex)

@@ -63,8 +63,6 @@ namespace Compute
                 //Perioada realizata, dupa cc cu OUG nr 57/2019
                 ComputeValoriRealizate(sp);
                 
-                // Contributions use the working-day count held by the instance, not the
-                // nrZileLucratoareLuna argument.
                 new ComputeSalary_2_45_5(this.ParCalcul, pCodScoala).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna);
             }
             catch (Exception exc)

@@ -53,8 +53,7 @@ namespace Compute
                 ComputeDrepturiLunare(sp);
                 ComputeValoriRealizate(sp);
                 // Contributions use the gross pay set by VenitBrut in ComputeValoriRealizate, so
-                // this call must stay last; the count of working days passed here is
-                // pNrZileLucratoareLuna, not the nrZileLucratoareLuna parameter.
+                // this call must stay last.
                 new ComputeSalary_2_45_6(ParCalcul, idScoala5).CalculeazaContributii(sp, sp.VenitBrut.Value, nrZileLucratoareLuna); //localitate de munca
             }
             catch (Exception ex)

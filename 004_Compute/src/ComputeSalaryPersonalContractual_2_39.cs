@@ -266,8 +266,8 @@ namespace Compute
             SporModelRealizat(sp, SalariuIndemnizatie);
             SporDepozitCarteRealizat(sp, SalariuIndemnizatie);
 
-            // Merit steps are realised here only for staff who are not re-graded; a null
-            // Reincadrare skips them as well.
+            // Merit steps are realised here only for staff who are not re-graded, and this
+            // includes when Reincadrare is null.
             if (sp.Reincadrare == false) GradatieMeritRealizat(sp);
 
             SporStabilitateRealizat(sp);
