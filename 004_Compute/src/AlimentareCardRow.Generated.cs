@@ -15,10 +15,9 @@ namespace Compute
 		/// </summary>
 		public const int MAX_COLS = 9;
 		/// <summary>
-		/// With "#", 1234.56 becomes "1235" because it rounds to a whole number, and 0 becomes an
-		/// empty string, not "0".
+		/// Two decimals, as in the bank files: 1234.56 stays "1234.56" and 0 gives "0.00".
 		/// </summary>
-		public const string DefaultFormatDecimal = "#";
+		public const string DefaultFormatDecimal = "0.00";
 		/// <summary>
 		/// In a .NET custom format, '/' is replaced by the current culture's date separator, so the
 		/// output is not always slash-separated.
@@ -290,7 +289,7 @@ namespace Compute
 			// throwing, so the result may be just " ".
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.NumePrenume, this.Nume + " " + this.Prenume);					
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.CNP, this.CNP);
-			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.Suma, this.Suma.Value.ToString("0.00"));
+			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.Suma, this.Suma.Value.ToString(DefaultFormatDecimal));
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.ContIndividual, this.ContBancar);
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.ContColector, this.ContColector);
 			AddToAcceptedColumns(coloane, acceptedColumns, Compute.TemplateFieldType.DataPlata, this.DataStat.HasValue == true ? this.DataStat.Value.ToString(DefaultFormatDateTime) : string.Empty);
