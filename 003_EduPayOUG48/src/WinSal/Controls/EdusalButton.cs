@@ -231,9 +231,9 @@ namespace WinSal.Controls
 
             // Enter calls the subscribers directly instead of raising base.Click. They are the
             // same handlers, so each runs once.
-            if (e.KeyChar == '\r' && this.onClick != null)
+            if (e.KeyChar == '\r')
             {
-                this.onClick(this, System.EventArgs.Empty);
+                this.onClick?.Invoke(this, System.EventArgs.Empty);
             }
         }
 
@@ -309,10 +309,7 @@ namespace WinSal.Controls
             {
                 return;
             }
-            if (this.onClick != null)
-            {
-                this.onClick(this, System.EventArgs.Empty);
-            }
+            this.onClick?.Invoke(this, System.EventArgs.Empty);
         }
 
         #endregion
@@ -342,10 +339,7 @@ namespace WinSal.Controls
             if (Control.IsMnemonic(charCode, this.label1.Text) && this.Enabled)
             {
                 this.Select();
-                if (this.onClick != null)
-                {
-                    this.onClick(this, System.EventArgs.Empty);
-                }
+                this.onClick?.Invoke(this, System.EventArgs.Empty);
                 return true;
             }
             return false;
