@@ -289,91 +289,85 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void ComputeValoriRealizate(StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat)
         {
-            // An exception skips the remaining steps and reaches the caller.
-            try
+            SalariuRealizat(sp);
+            SalariuRealizatOUG20(sp);
+            SalariuRealizatL153(sp);
+            SporNeuropsihicL153Realizat(sp);
+            MajorareSalarialaRealizat(sp, false);
+            MajorareSalarialaRealizatL153Realizat(sp);
+            IndemnizatieDirigentieRealizat(sp);
+            IndemnizatieDirigentieOUG20Realizat(sp);
+            IndemnizatieDirigentieL153Realizat(sp);
+            IndemnizatieInvatamantSpecialCompensatie(sp);
+            IndemnizatieInvatamantSpecialRealizat(sp);
+            IndemnizatieInvatamantSpecialOUG20Realizat(sp);
+            IndemnizatieInvatamantSpecialL153Realizat(sp);
+            IndemnizatieConducereRealizat(sp);
+            IndemnizatieConducereOUG20Realizat(sp);
+            // The merit grade under the older rules is skipped for re-employed staff, matching
+            // the zero entitlement set for them earlier.
+            if (sp.Reincadrare == false)
             {
-
-                SalariuRealizat(sp);
-                SalariuRealizatOUG20(sp);
-                SalariuRealizatL153(sp);
-                SporNeuropsihicL153Realizat(sp);
-                MajorareSalarialaRealizat(sp, false);
-                MajorareSalarialaRealizatL153Realizat(sp);
-                IndemnizatieDirigentieRealizat(sp);
-                IndemnizatieDirigentieOUG20Realizat(sp);
-                IndemnizatieDirigentieL153Realizat(sp);
-                IndemnizatieInvatamantSpecialCompensatie(sp);
-                IndemnizatieInvatamantSpecialRealizat(sp);
-                IndemnizatieInvatamantSpecialOUG20Realizat(sp);
-                IndemnizatieInvatamantSpecialL153Realizat(sp);
-                IndemnizatieConducereRealizat(sp);
-                IndemnizatieConducereOUG20Realizat(sp);
-                // The merit grade under the older rules is skipped for re-employed staff, matching
-                // the zero entitlement set for them earlier.
-                if (sp.Reincadrare == false)
-                {
-                    GradatieMeritRealizat(sp);
-                }
-                GradatieMeritOUG20Realizat(sp);
-                GradatieMeritL153Realizat(sp);
-                SporStabilitateRealizat(sp);
-                SporStabilitateOUG20Realizat(sp);
-
-                //pentru calcul spor nevazatori
-                decimal pSporIncepDupa201703 = sp.SalariuRealizat.Value + sp.IndemnizatieConducere.Value + sp.IndemnizatieInvatamentSpecial.Value +
-                            sp.GradatieMerit.Value + sp.IndemnizatieDirigentie.Value + sp.SporStabilitate.Value;
-
-                SporNevazatoriRealizat(sp, pSporIncepDupa201703, false);
-                SporNevazatoriL153Realizat(sp);
-                SporSuprasolicitareNeuropsihicaRealizat(sp, pSporIncepDupa201703, false);
-                SporModelRealizat(sp, pSporIncepDupa201703);
-                SporModelL153Realizat(sp);
-                SporDepozitCarteRealizat(sp, pSporIncepDupa201703);
-                SporVechimeInMuncaRealizat(sp);
-                SporVechimeInMuncaOUG20Realizat(sp);
-                IndemnizatieZoneIzolateRealizat(sp, false);
-                IndemnizatieZoneIzolateCompensatiiRealizat(sp);
-                SporTitluDoctorRealizat(sp);
-                SporTitluDoctorOUG20Realizat(sp);
-                SporTitluDoctorL153Realizat(sp);
-                SporPracticaPedagogicaRealizat(sp, false);
-                SporPracticaPedagogicaL153Realizat(sp);
-                SporConditiiPericuloaseRealizat(sp, false);
-                SporCondPericL153Realizat(sp);
-                SporPredareSimultanaRealizat(sp, false);
-                SporPredareSimultanaL153Realizat(sp);
-                SporComplexitateRealizat(sp);
-                SporComplexitateL153Realizat(sp);
-                ControlFinanciarPreventivRealizat(sp);
-                ControlFinanciarPreventivCompensatieRealizat(sp);
-                ControlFinanciarPreventivCompensatieOUG20Realizat(sp);
-                ControlFinanciarPreventivL153Realizat(sp);
-                AuditRealizat(sp);
-                AuditOUG20Realizat(sp);
-                Diferenta1Pe4Realizat(sp);
-                // Outputs of SalariuBazaRealizat that nothing else here reads.
-                decimal indemfaraodihna = 0;
-                bool sb = false;
-                SalariuBazaRealizat(sp, ref indemfaraodihna, ref sb);
-                IndemnizatieCORealizat(sp, drepturiCuveniteNeplafonat);
-                IndemZileLibereL19(sp, drepturiCuveniteNeplafonat);
-                SporNoapteRealizat(sp);
-                SporNoapteRealizatL153Realizat(sp);
-                SporMajorareHG325Realizat(sp);
-                IndemnizatieZoneIzolateL153Realizat(sp);
-                SporLegea490Pe2004L153Realizat(sp);
-                SporPenitenciarRealizat(sp);
-                SporPenitenciarL153Realizat(sp);
-                NormaDidacticaLunara(sp);
-                // Cleared before the gross total so no capping difference from an earlier run is
-                // carried into VenitBrut.
-                sp.DiferentaPlafonare = 0;
-                IndemnizatieHranaRealizat(sp);
-                SporStresPersMedicalRealizat(sp);
-                // Must run last, since it adds up every realised element set above.
-                VenitBrut(sp, 0);
+                GradatieMeritRealizat(sp);
             }
-            catch { throw; }
+            GradatieMeritOUG20Realizat(sp);
+            GradatieMeritL153Realizat(sp);
+            SporStabilitateRealizat(sp);
+            SporStabilitateOUG20Realizat(sp);
+
+            //pentru calcul spor nevazatori
+            decimal pSporIncepDupa201703 = sp.SalariuRealizat.Value + sp.IndemnizatieConducere.Value + sp.IndemnizatieInvatamentSpecial.Value +
+                        sp.GradatieMerit.Value + sp.IndemnizatieDirigentie.Value + sp.SporStabilitate.Value;
+
+            SporNevazatoriRealizat(sp, pSporIncepDupa201703, false);
+            SporNevazatoriL153Realizat(sp);
+            SporSuprasolicitareNeuropsihicaRealizat(sp, pSporIncepDupa201703, false);
+            SporModelRealizat(sp, pSporIncepDupa201703);
+            SporModelL153Realizat(sp);
+            SporDepozitCarteRealizat(sp, pSporIncepDupa201703);
+            SporVechimeInMuncaRealizat(sp);
+            SporVechimeInMuncaOUG20Realizat(sp);
+            IndemnizatieZoneIzolateRealizat(sp, false);
+            IndemnizatieZoneIzolateCompensatiiRealizat(sp);
+            SporTitluDoctorRealizat(sp);
+            SporTitluDoctorOUG20Realizat(sp);
+            SporTitluDoctorL153Realizat(sp);
+            SporPracticaPedagogicaRealizat(sp, false);
+            SporPracticaPedagogicaL153Realizat(sp);
+            SporConditiiPericuloaseRealizat(sp, false);
+            SporCondPericL153Realizat(sp);
+            SporPredareSimultanaRealizat(sp, false);
+            SporPredareSimultanaL153Realizat(sp);
+            SporComplexitateRealizat(sp);
+            SporComplexitateL153Realizat(sp);
+            ControlFinanciarPreventivRealizat(sp);
+            ControlFinanciarPreventivCompensatieRealizat(sp);
+            ControlFinanciarPreventivCompensatieOUG20Realizat(sp);
+            ControlFinanciarPreventivL153Realizat(sp);
+            AuditRealizat(sp);
+            AuditOUG20Realizat(sp);
+            Diferenta1Pe4Realizat(sp);
+            // Outputs of SalariuBazaRealizat that nothing else here reads.
+            decimal indemfaraodihna = 0;
+            bool sb = false;
+            SalariuBazaRealizat(sp, ref indemfaraodihna, ref sb);
+            IndemnizatieCORealizat(sp, drepturiCuveniteNeplafonat);
+            IndemZileLibereL19(sp, drepturiCuveniteNeplafonat);
+            SporNoapteRealizat(sp);
+            SporNoapteRealizatL153Realizat(sp);
+            SporMajorareHG325Realizat(sp);
+            IndemnizatieZoneIzolateL153Realizat(sp);
+            SporLegea490Pe2004L153Realizat(sp);
+            SporPenitenciarRealizat(sp);
+            SporPenitenciarL153Realizat(sp);
+            NormaDidacticaLunara(sp);
+            // Cleared before the gross total so no capping difference from an earlier run is
+            // carried into VenitBrut.
+            sp.DiferentaPlafonare = 0;
+            IndemnizatieHranaRealizat(sp);
+            SporStresPersMedicalRealizat(sp);
+            // Must run last, since it adds up every realised element set above.
+            VenitBrut(sp, 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
