@@ -6,6 +6,7 @@ using EduPayOUG48.Entities;
 using EduPayOUG48.Services;
 using EduPayOUG48.UI.Controls;
 using EduPayOUG48.Entities.DomainEntities;
+using DorleDor.Common.DomainEntities;
 using WinSal;
 
 namespace EduPayOUG48.UI.Forms
@@ -128,7 +129,8 @@ namespace EduPayOUG48.UI.Forms
             if (e.Error != null)
             {
                 ReloadListaIn();
-                MessageBox.Show(this, e.Error.Message, "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                AppConfig.OUG48Service.Log(e.Error);
+                AppConfig.OUG48Service.ShowMessage(EdupayActionResult.Error(Text, e.Error));
                 return;
             }
             // With no periods left there is nothing to edit, so the form closes.
