@@ -78,11 +78,11 @@ namespace WinSal.Tests
             return sp;
         }
 
-        private static StatPlataDetaliiRow Calculeaza(StatPlataDetaliiRow sp)
+        private static StatPlataDetaliiRow Calculeaza(StatPlataDetaliiRow sp, decimal vouchere = 0m)
         {
             IComputeItem calculator = Calculator();
             Assert.Equal(0m, calculator.ComputeSalary(sp, ZileLucratoare));
-            calculator.CalculeazaContributii(sp, sp.VenitBrut.Value, 0m, 0m, 0m, 0m, ZileLucratoare, false);
+            calculator.CalculeazaContributii(sp, sp.VenitBrut.Value, 0m, vouchere, 0m, 0m, ZileLucratoare, false);
             calculator.SalariuNet(sp, 0m);
             calculator.RestDePlata(sp);
             return sp;
@@ -178,9 +178,7 @@ namespace WinSal.Tests
             sp.UpdVenitImpozDinAlteSalarii = false;
             sp.VenitImpozDinAlteSalarii = 0m;
             sp.VouchereVacantaRealizat = 1000m;
-            IComputeItem calculator = Calculator();
-            Assert.Equal(0m, calculator.ComputeSalary(sp, ZileLucratoare));
-            calculator.CalculeazaContributii(sp, sp.VenitBrut.Value, 0m, 1000m, 0m, 0m, ZileLucratoare, false);
+            Calculeaza(sp, 1000m);
 
             Assert.Equal(sp.VenitNet + 1000m, sp.VenitBC);
         }
