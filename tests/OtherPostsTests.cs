@@ -41,8 +41,8 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<UCDropDownList>(post, "cmbFunctieDidactica").SelectedValue = 1;
                 DeclarationFixture.Field<UCDropDownList>(post, "cmbCategInvatamant").SelectedValue = 3;
                 DeclarationFixture.Field<UCDropDownList>(post, "cmbSursaFinantare").SetINomValue(2);
-                DeclarationFixture.Field<DecimalTextBox>(post, "dcmNormaDeBaza").Text = "1";
-                DeclarationFixture.Field<DecimalTextBox>(post, "txtCoeficientNormare").Text = "1";
+                DeclarationFixture.Field<DecimalTextBoxWithPlaces>(post, "dcmNormaDeBaza").DecimalValue = 1m;
+                DeclarationFixture.Field<DecimalTextBoxWithPlaces>(post, "txtCoeficientNormare").DecimalValue = 1m;
                 DeclarationFixture.Field<DecimalTextBox>(post, "dcmSalariuGrilaOUG57").Text = "5000";
                 DeclarationFixture.Field<UCDecimalDropDownList>(post, "cmbluna").SelectedValue = 72m;
             };

@@ -306,8 +306,8 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = CategorieAngajare.Didactic;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 3;
-                DeclarationFixture.Field<DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
-                DeclarationFixture.Field<DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
+                DeclarationFixture.Field<DecimalTextBoxWithPlaces>(incadrare, "dcmNormaDeBaza").DecimalValue = 1m;
+                DeclarationFixture.Field<DecimalTextBoxWithPlaces>(incadrare, "txtCoeficientNormare").DecimalValue = 1m;
                 DeclarationFixture.Field<DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = salariu;
                 DeclarationFixture.Field<UCDecimalDropDownList>(incadrare, "cmbluna").SelectedValue = normaLunara;
                 alegeri?.Invoke(incadrare);

@@ -220,8 +220,8 @@ namespace WinSal.Tests
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
                 DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 14;
-                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
-                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces>(incadrare, "dcmNormaDeBaza").DecimalValue = 1m;
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces>(incadrare, "txtCoeficientNormare").DecimalValue = 1m;
                 DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "4000";
                 DeclarationFixture.Field<ComboBox>(Tab(form, 5), "decIndemnizatieDirigentie").SelectedItem = 10;
                 Save(form);
@@ -255,6 +255,57 @@ namespace WinSal.Tests
             Assert.True(edited.SalariuGrilaOUG57 == 4100m, dialogs.Report());
             Assert.Equal(new decimal?[] { 4000m, 4100m }, new[] { saved.SalariuTarifarNormatOUG57, edited.SalariuTarifarNormatOUG57 });
             Assert.Equal(1, edited.IDNomFunctie);
+        }
+
+        // A contractual person's half norm, typed into the Încadrare tab's norm and CN boxes as the
+        // keyboard does (from the start of the box a 0, then after the point a 5), is saved as 0.5.
+        // Choosing the category reads the seniority bonus steps and the unit type, which come to a
+        // school by update and settings (README), so the test puts them there.
+        [Fact]
+        public void AHalfNormTypedIntoTheEditorIsSaved()
+        {
+            int? tipUnitate = Globals.GetSetariScoala().TipUnitate;
+            DeclarationFixture.SetTipUnitate((int)TipUnitateEnum.SG_MAX300);
+            Date(d => d.ExecuteNonQuery("INSERT INTO NomSporVechimeInMunca(IDNomSporVechimeInMunca, NomSporVechimeInMuncaValue, Nomenclatura, Coeficient) VALUES (1, 0, 1, 1)"));
+            try
+            {
+                dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+                {
+                    try
+                    {
+                        Control persoana = Tab(form, 0);
+                        DeclarationFixture.Field<TextBox>(persoana, "txtCamp0").Text = "103";
+                        DeclarationFixture.Field<TextBox>(persoana, "txtCamp1").Text = "Pop";
+                        DeclarationFixture.Field<TextBox>(persoana, "txtCamp2").Text = "Ana";
+                        DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
+                        DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
+                        Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
+                        DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = CategorieAngajare.PersonalContractual;
+                        foreach (string norma in new[] { "dcmNormaDeBaza", "txtCoeficientNormare" })
+                        {
+                            TextBoxBase box = DeclarationFixture.Field<TextBoxBase>(incadrare, norma);
+                            Type(box, 0, '0');
+                            Type(box, box.Text.IndexOf('.') + 1, '5');
+                        }
+                        DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "4050";
+                    }
+                    finally
+                    {
+                        Save(form);
+                    }
+                });
+
+                DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").PerformClick();
+
+                PersoaneRow saved = new PersoaneManager().Search(month.IdStatPersonal).SingleOrDefault();
+                Assert.True(saved != null, dialogs.Report());
+                Assert.Equal(new decimal?[] { 0.5m, 0.5m }, new decimal?[] { saved.NormaDeBaza, saved.CoeficientNormare });
+            }
+            finally
+            {
+                DeclarationFixture.SetTipUnitate(tipUnitate);
+                Date(d => d.ExecuteNonQuery("DELETE FROM NomSporVechimeInMunca"));
+            }
         }
 
         // A contractual person saved from the editor, then, on a sent month, saved with nothing typed:
@@ -340,8 +391,8 @@ namespace WinSal.Tests
                     DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
                     DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
                     DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 14;
-                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmNormaDeBaza").Text = "1";
-                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "txtCoeficientNormare").Text = "1";
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces>(incadrare, "dcmNormaDeBaza").DecimalValue = 1m;
+                    DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces>(incadrare, "txtCoeficientNormare").DecimalValue = 1m;
                     DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "4000";
                     Control date = DeclarationFixture.Field<Control>(persoana, "uctpAngajat");
                     DeclarationFixture.Field<SalButton>(DeclarationFixture.Field<Control>(date, "_ucSituatiiConturiBancare"), "SalButtonAdaugare").PerformClick();
@@ -563,6 +614,18 @@ namespace WinSal.Tests
         private static Control Tab(Form form, int index)
         {
             return (Control)DeclarationFixture.Field<List<WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl>>(form, "personControls")[index];
+        }
+
+        /// <summary>
+        /// A digit typed at the caret position: the box's own KeyDown and KeyPress.
+        /// </summary>
+        private static void Type(TextBoxBase box, int caret, char digit)
+        {
+            box.SelectionStart = caret;
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyEventArgs(Keys.D0 + (digit - '0')) });
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyPressEventArgs(digit) });
         }
 
         /// <summary>

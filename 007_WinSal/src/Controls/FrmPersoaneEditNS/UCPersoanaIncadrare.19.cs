@@ -238,6 +238,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
             this.numCoeficient.MaxTextLength = 2;
             this.numCoeficient.PlacesLength = 4;
+            this.txtCoeficientNormare.MaxTextLength = 1;
+            this.txtCoeficientNormare.PlacesLength = 4;
+            this.dcmNormaDeBaza.MaxTextLength = 1;
+            this.dcmNormaDeBaza.PlacesLength = 4;
             if ((int)WinSal.Classes.Globals.GetUIVersion() < 12)
             {
                 this.cmbGrila2.Enabled = false;

@@ -731,6 +731,9 @@ namespace WinSal.Controls.WindowsControls
             // The mask must be replaced before the text is assigned, so that the mask has a slot
             // for every character.
             this.Mask = maskBuilder.ToString();
+            // Mono's MaskedTextBox builds a new text provider for each mask and drops the format,
+            // and Text would then leave out the zeros that show as the prompt.
+            this.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
             base.Text = textBuilder.ToString();
 
             // put the cursor in approprtate place
