@@ -271,10 +271,10 @@ namespace Compute.Row.StatPlata
         {
             get
             {
-                // IndemnizatieFAMBP has no such getter and can be null. When it is, the lifted
-                // addition makes the total null even if the other two amounts are set.
+                // IndemnizatieFAMBP has no such getter and can be null. When it is, it counts
+                // as 0 in the total.
                 decimal? total1 = IndemnnizatieFdSalarii + IndemnizatieFNUASS,  // SC3.48-10
-                         total2 = total1 + IndemnizatieFAMBP;                   // SC3.48-20
+                         total2 = total1 + IndemnizatieFAMBP.GetValueOrDefault(); // SC3.48-20
 
                 return total2;                                      // SC3.48-30
             }
