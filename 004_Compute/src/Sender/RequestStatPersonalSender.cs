@@ -250,9 +250,9 @@ namespace Compute.Sender
         #region static public RequestStatPersonalSender FromBinaryUncrypted(byte[] requestBinary)
         static public RequestStatPersonalSender FromBinaryUncrypted(byte[] requestBinary)
         {
-            // This overload Base64-encodes the bytes and passes that text to the string overload,
+            // This overload decodes the bytes as text and passes that text to the string overload,
             // which parses it as XML.
-            string requestFromB64 = Convert.ToBase64String(requestBinary);
+            string requestFromB64 = new StreamReader(new MemoryStream(requestBinary), true).ReadToEnd();
             return FromBinaryUncrypted(requestFromB64);
         }
 
