@@ -132,6 +132,7 @@ namespace Compute.Sender.Response
                     }
                 }
             }
+            reader.Skip();
         }
 
         void IXmlSerializable.WriteXml(XmlWriter writer)
