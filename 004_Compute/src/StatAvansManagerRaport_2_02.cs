@@ -28,10 +28,10 @@ namespace Compute
                 if (person != null && IsValid(avans, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
                 {
                     // Single throws if the funding-source name list has no entry, or more than
-                    // one, for the person's source, and Value throws if the person has none. The
+                    // one, for the advance's source, and Value throws if the advance has none. The
                     // name is written back onto the shared PersoaneRow, so the caller's list is
                     // changed too.
-                    person.SursaFinantare = surseDeFinantare.Single(d => d.Value == person.IdNomSursaFinantare.Value).Text;
+                    person.SursaFinantare = surseDeFinantare.Single(d => d.Value == avans.IdNomSursaFinantare.Value).Text;
                     DataRow row = StateAvansPersoaneRowRaport_2_02.ToDataRow(avans, dt, person);
                     dt.Rows.Add(row);
                 }
