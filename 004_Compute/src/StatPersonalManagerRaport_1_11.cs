@@ -160,7 +160,7 @@ namespace Compute
                         // minus the raise, and the copy carries only the raise amount.
                         statPlataDetaliiRow.DrepturiCuvenite = statPlataDetaliiRow.DrepturiCuvenite - statPlataDetaliiRow.MajorareSalariala;
                         statPlataDetaliiRow.MajorareSalariala = 0;
-                        statPlataDetaliiRow.Clasa = string.Empty;
+                        statPlataDetaliiMajorate.Clasa = string.Empty;
 
                         if (ExportData(statPlataDetaliiMajorate, surseFinantare, categoriiAngajare, persons))
                         {
