@@ -145,7 +145,7 @@ namespace Compute
                         persAltInc.MajorareSalariala = 0;
 
 
-                        persAltInc.Clasa = String.Empty;
+                        persMajorare.Clasa = String.Empty;
                         if (IsAddPerson(persMajorare, surseFinantare, categoriiAngajare, persons))
                         {
                             persMajorare.SursaFinantare = surseDeFinantareAll.Where(d => d.Value == persMajorare.IdNomSursaFinantare.Value).Single().Text;
