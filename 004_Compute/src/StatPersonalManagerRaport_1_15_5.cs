@@ -153,7 +153,7 @@ namespace Compute
                         // in the caller's list, so the change persists after this method returns.
                         perAlteIncadrariPers.DrepturiCuvenite = perAlteIncadrariPers.DrepturiCuvenite - perAlteIncadrariPers.MajorareSalariala;
                         perAlteIncadrariPers.MajorareSalariala = 0;
-                        perAlteIncadrariPers.Clasa = string.Empty;
+                        perMajSalariala.Clasa = string.Empty;
 
                         if (IsMatching(perMajSalariala, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
                         {
