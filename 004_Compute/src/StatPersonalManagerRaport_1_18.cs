@@ -136,7 +136,7 @@ namespace Compute
                         // filtered, so the base row built below already shows the reduced amount.
                         p2.DrepturiCuvenite = p2.DrepturiCuvenite - p2.MajorareSalarialaOUG103;
                         p2.MajorareSalarialaOUG103 = 0;
-                        p2.Clasa = string.Empty;
+                        p1.Clasa = string.Empty;
                         if (Filter(p1, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
                         {
                             p1.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == p1.IdNomSursaFinantare.Value).Text;
