@@ -188,7 +188,7 @@ namespace Compute
                                 persoanaAltaIncadrare.MajorareSalariala = 0;
                             }
                             personRow.IdNomSursaFinantare = persoanaAltaIncadrare.IdNomSursaFinantareMajSalariala;
-                            persoanaAltaIncadrare.Clasa = string.Empty;
+                            personRow.Clasa = string.Empty;
                             if (IsInLists(personRow, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
                             {
                                 personRow.SursaFinantare = surseDeFinantareAll
