@@ -139,11 +139,11 @@ namespace Compute
                         };
 
                         // The original employment row keeps only the rights left after the rise is
-                        // removed, and its Clasa is cleared. This happens even when the split row
-                        // is filtered out.
+                        // removed, and the split row's Clasa is cleared. This happens even when the
+                        // split row is filtered out.
                         row.DrepturiCuvenite = row.DrepturiCuvenite - row.MajorareSalarialaOUG103; //scad drepturile cuvenite cu cele care sunt de pe alta sursa
                         row.MajorareSalarialaOUG103 = 0; //zeroizez majorarile
-                        row.Clasa = string.Empty;
+                        person.Clasa = string.Empty;
 
                         if (ShouldBeAdded(person, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
                         {
@@ -338,9 +338,9 @@ namespace Compute
                     return false;
                 }
 
-                // No empty-list shortcut applies here: the category must be in categoriiAngajare,
-                // and the person must also appear in persons.
-                if (categoriiAngajare.Contains(person.IDNomCategorieAngajare.Value) && persons.Count(p => p.IDPersoana == person.IDPersoana) > 0)
+                // An empty category list accepts every category; otherwise the category must be in
+                // categoriiAngajare. The person must also appear in persons.
+                if ((categoriiAngajare.Count == 0 || categoriiAngajare.Contains(person.IDNomCategorieAngajare.Value)) && persons.Count(p => p.IDPersoana == person.IDPersoana) > 0)
                 {
                     return true;
                 }
@@ -359,7 +359,7 @@ namespace Compute
                     return false;
                 }
 
-                if (categoriiAngajare.Contains(person.IDNomCategorieAngajare.Value) && persons.Count(p => p.IDPersoana == person.IDPersoana) > 0)
+                if ((categoriiAngajare.Count == 0 || categoriiAngajare.Contains(person.IDNomCategorieAngajare.Value)) && persons.Count(p => p.IDPersoana == person.IDPersoana) > 0)
                 {
                     return true;
                 }
