@@ -279,10 +279,10 @@ namespace Compute
 
                         mm.MajorareSalarialaOUG103 = 0;
 
-                        // The class is cleared on the post's own row here, not on the separate
-                        // rise row. This differs from the person branch, which clears the class on
-                        // the separate rise row.
-                        mm.Clasa = String.Empty;
+                        // The class is cleared on the separate rise row, not on the post's own
+                        // row. This matches the person branch, which clears the class on the
+                        // separate rise row.
+                        rowPersoanaMajAM.Clasa = String.Empty;
 
                         if (IsIncadrareIncluded(rowPersoanaMajAM, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
                         {
