@@ -189,7 +189,8 @@ namespace Compute
 
                             DrepturiCuvenite = detaliiRow.MajorareSalarialaL153,
                             MajorareSalarialaL153 = detaliiRow.MajorareSalarialaL153,
-                            IdNomSursaFinantare = detaliiRow.IdNomSursaFinantareMajSalariala
+                            IdNomSursaFinantare = detaliiRow.IdNomSursaFinantareMajSalariala,
+                            Reincadrare = detaliiRow.Reincadrare
                         };
 
                         // Runs after row2 has copied the increase. It removes the increase from
@@ -199,7 +200,7 @@ namespace Compute
                         detaliiRow.MajorareSalarialaL153 = 0;
 
                         // initializam clasa
-                        detaliiRow.Clasa = "";
+                        row2.Clasa = "";
 
                         // The increase row is filtered on its own funding source, separately from
                         // the position it came from.
