@@ -136,14 +136,15 @@ namespace Compute
                             NomVechimeInvatamantValue = persoanaIncadrare.NomVechimeInvatamantValue,
                             DrepturiCuvenite = persoanaIncadrare.MajorareSalarialaL153 + persoanaIncadrare.SporMajorareHG325Cuvenit,
                             MajorareSalarialaL153 = persoanaIncadrare.MajorareSalarialaL153 + persoanaIncadrare.SporMajorareHG325Cuvenit,
-                            IdNomSursaFinantare = persoanaIncadrare.IdNomSursaFinantareMajSalariala
+                            IdNomSursaFinantare = persoanaIncadrare.IdNomSursaFinantareMajSalariala,
+                            Reincadrare = persoanaIncadrare.Reincadrare
                         };
                         // Same reduction as for the main job: the increase and HG325 bonus leave
-                        // the original secondary row. Here Clasa is cleared on the original row,
-                        // not on the split row.
+                        // the original secondary row. Here Clasa is cleared on the split row,
+                        // as for the main job.
                         persoanaIncadrare.DrepturiCuvenite = persoanaIncadrare.DrepturiCuvenite - (persoanaIncadrare.MajorareSalarialaL153 + persoanaIncadrare.SporMajorareHG325Cuvenit);
                         persoanaIncadrare.MajorareSalarialaL153 = 0;
-                        persoanaIncadrare.Clasa = string.Empty;
+                        persoanaIncadrareMajorare.Clasa = string.Empty;
                         if (IncludeRow(persoanaIncadrareMajorare, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
                         {
                             persoanaIncadrareMajorare.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == persoanaIncadrareMajorare.IdNomSursaFinantare.Value).Text;
