@@ -67,6 +67,7 @@ namespace Compute
                     d2.MajorareSalarialaL153 = d.MajorareSalarialaL153 + d.SporMajorareHG325Cuvenit;
                     d2.IdNomSursaFinantare = d.IdNomSursaFinantareMajSalariala;
                     d2.Reincadrare = d.Reincadrare;
+                    d2.IdNomLocDeMunca = d.IdNomLocDeMunca;
 
                     // calculez restul (L153/2017)
                     d.DrepturiCuvenite = d.DrepturiCuvenite - ( d.MajorareSalarialaL153 + d.SporMajorareHG325Cuvenit );
@@ -75,9 +76,8 @@ namespace Compute
                     // remainder is 4000 and the raise becomes 0. The caller's row objects are
                     // changed in place, so a second pass finds no raise to split.
                     d.MajorareSalarialaL153 = 0;
-                    // The remainder row shows no salary class. The class travels with the raise
-                    // row's data and does not belong to the leftover amounts.
-                    d.Clasa = String.Empty;
+                    // The raise row shows no salary class; the remainder row keeps its own.
+                    d2.Clasa = String.Empty;
 
                     // The raise row is filtered by its own funding source, independently of the
                     // remainder. The raise row can therefore appear while the remainder is
@@ -150,11 +150,13 @@ namespace Compute
                         d2.DrepturiCuvenite = dd.MajorareSalarialaL153 + dd.SporMajorareHG325Cuvenit;
                         d2.MajorareSalarialaL153 = dd.MajorareSalarialaL153 + dd.SporMajorareHG325Cuvenit;
                         d2.IdNomSursaFinantare = dd.IdNomSursaFinantareMajSalariala;
+                        d2.Reincadrare = dd.Reincadrare;
+                        d2.IdNomLocDeMunca = dd.IdNomLocDeMunca;
 
                         // calculez restul (L153/2017)
                         dd.DrepturiCuvenite = dd.DrepturiCuvenite - ( dd.MajorareSalarialaL153 + dd.SporMajorareHG325Cuvenit );
                         dd.MajorareSalarialaL153 = 0;
-                        dd.Clasa = String.Empty;
+                        d2.Clasa = String.Empty;
 
                         if ( checkPersoanaAltaIncadrareFinantare( d2, surseFinantare, niveluriInvatamant, categoriiAngajare, locuriMunca, persons ) )
                         {
