@@ -54,6 +54,7 @@ namespace Compute
                     dr15.MajorareSalarialaL153 = dr.MajorareSalarialaL153 + dr.SporMajorareHG325Cuvenit;
                     dr15.IdNomSursaFinantare = dr.IdNomSursaFinantareMajSalariala;
                     dr15.Reincadrare = dr.Reincadrare;
+                    dr15.IdNomLocDeMunca = dr.IdNomLocDeMunca;
                     // The same total is then taken off the person's own entitlement and the raise
                     // is zeroed, so the amount appears once across the two rows. Continuing the
                     // example, an entitlement of 2000 becomes 1650. The copy must be filled before
@@ -127,12 +128,13 @@ namespace Compute
                         o2.DrepturiCuvenite = o.MajorareSalarialaL153 + o.SporMajorareHG325Cuvenit;
                         o2.MajorareSalarialaL153 = o.MajorareSalarialaL153 + o.SporMajorareHG325Cuvenit;
                         o2.IdNomSursaFinantare = o.IdNomSursaFinantareMajSalariala;
+                        o2.Reincadrare = o.Reincadrare;
+                        o2.IdNomLocDeMunca = o.IdNomLocDeMunca;
                         o.DrepturiCuvenite = o.DrepturiCuvenite - (o.MajorareSalarialaL153 + o.SporMajorareHG325Cuvenit);
                         o.MajorareSalarialaL153 = 0;
 
-                        // Clasa is cleared on the source job here, while for the main row the
-                        // clearing is done on the copy.
-                        o.Clasa = string.Empty;
+                        // Clasa is cleared on the copy here, as it is for the main row.
+                        o2.Clasa = string.Empty;
 
                         if (IsPersonOK(o2, surseFinantare, niveluriInvatamant, categoriiAngajare, locuriMunca, persons))
                         {
