@@ -84,6 +84,7 @@ namespace Compute
                         // filtered and labelled under that source rather than the main one.
                         persoaneRow2.IdNomSursaFinantare   = persoane2.IdNomSursaFinantareMajSalariala;
                         persoaneRow2.Reincadrare           = persoane2.Reincadrare;
+                        persoaneRow2.IdNomLocDeMunca       = persoane2.IdNomLocDeMunca;
                         
                         // Takes the split amount out of the original row so it is not counted
                         // twice. With the example above, DrepturiCuvenite 5000 becomes 4650. This
@@ -144,6 +145,7 @@ namespace Compute
                             {
                                 IDPersoana = statPlataDetaliiRow.IDPersoana,
                                 IDStatPlataDetalii = 0,
+                                IdNomLocDeMunca = statPlataDetaliiRow.IdNomLocDeMunca,
                                 Nume = statPlataDetaliiRow.Nume,
                                 Prenume = statPlataDetaliiRow.Prenume,
                                 CNP = statPlataDetaliiRow.CNP,
@@ -169,9 +171,10 @@ namespace Compute
                             statPlataDetaliiRow2.DrepturiCuvenite = statPlataDetaliiRow.MajorareSalarialaL153 + statPlataDetaliiRow.SporMajorareHG325Cuvenit;
                             statPlataDetaliiRow2.MajorareSalarialaL153 = statPlataDetaliiRow.MajorareSalarialaL153 + statPlataDetaliiRow.SporMajorareHG325Cuvenit;
                             statPlataDetaliiRow2.IdNomSursaFinantare = statPlataDetaliiRow.IdNomSursaFinantareMajSalariala;
+                            statPlataDetaliiRow2.Reincadrare = statPlataDetaliiRow.Reincadrare;
                             statPlataDetaliiRow.DrepturiCuvenite -= statPlataDetaliiRow.MajorareSalarialaL153 + statPlataDetaliiRow.SporMajorareHG325Cuvenit;
                             statPlataDetaliiRow.MajorareSalarialaL153 = 0;
-                            statPlataDetaliiRow.Clasa = string.Empty;
+                            statPlataDetaliiRow2.Clasa = string.Empty;
                             if (ShouldAppendToRaportPersonalDetalii(statPlataDetaliiRow2, surseFinantare, niveluriInvatamant, categoriiAngajare, locuriMunca, persons))
                             {
                                 statPlataDetaliiRow2.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == statPlataDetaliiRow2.IdNomSursaFinantare.Value).Text;
