@@ -119,11 +119,12 @@ namespace Compute
                         pMajorare.DrepturiCuvenite = d.MajorareSalarialaL153 + d.SporMajorareHG325Cuvenit;
                         pMajorare.MajorareSalarialaL153 = d.MajorareSalarialaL153 + d.SporMajorareHG325Cuvenit;
                         pMajorare.IdNomSursaFinantare = d.IdNomSursaFinantareMajSalariala;
+                        pMajorare.Reincadrare = d.Reincadrare;
                         // This has the same in-place split as the main person. The secondary post
                         // keeps its rights minus the raise plus the spor.
                         d.DrepturiCuvenite = d.DrepturiCuvenite - (d.MajorareSalarialaL153 + d.SporMajorareHG325Cuvenit);
                         d.MajorareSalarialaL153 = 0;
-                        d.Clasa = string.Empty;
+                        pMajorare.Clasa = string.Empty;
                         if (Filter(pMajorare, surseFinantare, niveluriInvatamant, categoriiAngajare, locuriMunca, persons))
                         {
                             pMajorare.SursaFinantare = surseDeFinantareAll.Single(s => s.Value == pMajorare.IdNomSursaFinantare.Value).Text;
