@@ -71,6 +71,7 @@ namespace Compute
                     personIncadrare.IdNomSursaFinantare = person.IdNomSursaFinantareMajSalariala;
 
                     personIncadrare.Reincadrare = person.Reincadrare;
+                    personIncadrare.IdNomLocDeMunca = person.IdNomLocDeMunca;
 
                     //Scadere Med
                     person.DrepturiCuvenite = person.DrepturiCuvenite - (person.MajorareSalarialaL153 + person.SporMajorareHG325Cuvenit);
@@ -168,6 +169,8 @@ namespace Compute
                         statPlataPersoanaMajorare.DrepturiCuvenite = statDetalii.MajorareSalarialaL153 + statDetalii.SporMajorareHG325Cuvenit;
                         statPlataPersoanaMajorare.MajorareSalarialaL153 = statDetalii.MajorareSalarialaL153 + statDetalii.SporMajorareHG325Cuvenit;
                         statPlataPersoanaMajorare.IdNomSursaFinantare = statDetalii.IdNomSursaFinantareMajSalariala;
+                        statPlataPersoanaMajorare.IdNomLocDeMunca = statDetalii.IdNomLocDeMunca;
+                        statPlataPersoanaMajorare.Reincadrare = statDetalii.Reincadrare;
 
                         //Scadere Med
                         statDetalii.DrepturiCuvenite = statDetalii.DrepturiCuvenite - (statDetalii.MajorareSalarialaL153 + statDetalii.SporMajorareHG325Cuvenit);
@@ -175,7 +178,7 @@ namespace Compute
                         // changed in place, so callers holding it see the reduced values
                         // afterwards.
                         statDetalii.MajorareSalarialaL153 = 0;
-                        statDetalii.Clasa = string.Empty;
+                        statPlataPersoanaMajorare.Clasa = string.Empty;
 
                         // Same filter rules as for the main person, applied to the split contract
                         // row.
