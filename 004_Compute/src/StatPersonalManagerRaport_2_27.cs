@@ -80,6 +80,7 @@ namespace Compute
 					r2.IdNomSursaFinantare = p1.IdNomSursaFinantareMajSalariala;
 
 					r2.Reincadrare = p1.Reincadrare;
+					r2.IdNomLocDeMunca = p1.IdNomLocDeMunca;
 
 					// Order matters: the amount moved to the split-off row is subtracted here
 					// after r2 has copied it, so the person's own row and the increase row
@@ -164,6 +165,8 @@ namespace Compute
 						r1.MajorareSalarialaL153 = p2.MajorareSalarialaL153 + p2.SporMajorareHG325Cuvenit;
 
 						r1.IdNomSursaFinantare = p2.IdNomSursaFinantareMajSalariala;
+						r1.Reincadrare = p2.Reincadrare;
+						r1.IdNomLocDeMunca = p2.IdNomLocDeMunca;
 
 						// Same split as for the main job: the extra job keeps its entitlement
 						// minus the moved amount, and its increase is zeroed so it is not counted
@@ -171,9 +174,9 @@ namespace Compute
 						p2.DrepturiCuvenite = p2.DrepturiCuvenite - (p2.MajorareSalarialaL153 + p2.SporMajorareHG325Cuvenit);
 						p2.MajorareSalarialaL153 = 0;
 						
-						// This clears Clasa on the source extra-job row p2, not on the new row r1,
-						// which is left as StatPlataDetaliiRow's constructor sets it.
-						p2.Clasa = string.Empty;
+						// This clears Clasa on the new row r1, while the source extra-job row p2
+						// keeps its own class.
+						r1.Clasa = string.Empty;
 
 						if( Validate( r1, surseFinantare, niveluriInvatamant, categoriiAngajare, locuriMunca, persons ) )
 						{
