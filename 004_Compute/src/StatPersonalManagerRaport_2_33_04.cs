@@ -66,6 +66,7 @@ namespace Compute
             // filters it by that source rather than the position's own.
             pers.IdNomSursaFinantare = d.IdNomSursaFinantareMajSalariala;
             pers.Reincadrare = d.Reincadrare;
+            pers.IdNomLocDeMunca = d.IdNomLocDeMunca;
             // This must stay after lines 52 and 53, which read the increase before it is cleared
             // here. Example: DrepturiCuvenite 5000, MajorareSalarialaL153 300,
             // SporMajorareHG325Cuvenit 50 gives a split row of 350 and leaves the main row at 4650
@@ -142,6 +143,8 @@ namespace Compute
               pers.DrepturiCuvenite = p.MajorareSalarialaL153 + p.SporMajorareHG325Cuvenit;
               pers.MajorareSalarialaL153 = p.MajorareSalarialaL153 + p.SporMajorareHG325Cuvenit;
               pers.IdNomSursaFinantare = p.IdNomSursaFinantareMajSalariala;
+              pers.Reincadrare = p.Reincadrare;
+              pers.IdNomLocDeMunca = p.IdNomLocDeMunca;
               // Same order as the main-position split: the new row's amounts on lines 113 and 114
               // are taken before p is reduced and its increase cleared, and p is changed even when
               // pers is later filtered out.
@@ -151,7 +154,7 @@ namespace Compute
               // increase row.
               pers.SalariuTarifarNormatOUG57 = p.SalariuTarifarNormatOUG57;
               pers.SalariuGrilaOUG57 = p.SalariuGrilaOUG57;
-              p.Clasa = String.Empty;
+              pers.Clasa = String.Empty;
 
               if ( IncludeRow( pers, surseFinantare, niveluriInvatamant, categoriiAngajare, locuriMunca, persons ) )
               {
