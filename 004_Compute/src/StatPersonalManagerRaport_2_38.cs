@@ -181,6 +181,7 @@ namespace Compute
           majorare.MajorareSalarialaL153 = (persoana.MajorareSalarialaL153.HasValue && persoana.SporMajorareHG325Cuvenit.HasValue ? (persoana.MajorareSalarialaL153 + persoana.SporMajorareHG325Cuvenit) : (decimal?)null);
           majorare.IdNomSursaFinantare = persoana.IdNomSursaFinantareMajSalariala;
           majorare.Reincadrare = persoana.Reincadrare;
+          majorare.IdNomLocDeMunca = persoana.IdNomLocDeMunca;
           // This must run after the raise row is built, because that row reads the original raise
           // and bonus values. In the example, entitlements of 3000 drop to 2750, so the same money
           // is not counted on both rows.
@@ -259,11 +260,13 @@ namespace Compute
             majorareIncadrare.DrepturiCuvenite = (incadrare.MajorareSalarialaL153.HasValue && incadrare.SporMajorareHG325Cuvenit.HasValue ? (incadrare.MajorareSalarialaL153 + incadrare.SporMajorareHG325Cuvenit) : (decimal?)null);
             majorareIncadrare.MajorareSalarialaL153 = (incadrare.MajorareSalarialaL153.HasValue && incadrare.SporMajorareHG325Cuvenit.HasValue ? (incadrare.MajorareSalarialaL153 + incadrare.SporMajorareHG325Cuvenit) : (decimal?)null);
             majorareIncadrare.IdNomSursaFinantare = incadrare.IdNomSursaFinantareMajSalariala;
+            majorareIncadrare.Reincadrare = incadrare.Reincadrare;
+            majorareIncadrare.IdNomLocDeMunca = incadrare.IdNomLocDeMunca;
             // Subtracting after the copy keeps the total across both rows equal to the original
             // entitlement.
             incadrare.DrepturiCuvenite = incadrare.DrepturiCuvenite - (incadrare.MajorareSalarialaL153 + incadrare.SporMajorareHG325Cuvenit);
             incadrare.MajorareSalarialaL153 = 0;
-            incadrare.Clasa = string.Empty;
+            majorareIncadrare.Clasa = string.Empty;
             // As with the person, the raise row of an additional employment is selected on its own
             // funding source.
             if (IsAltaIncadrareSelected(majorareIncadrare, surseFinantare, niveluriInvatamant, categoriiAngajare, locuriMunca, persons))
@@ -295,7 +298,7 @@ namespace Compute
           }
         }
       }
-      string sort = string.Format(@"Marcat IS NULL OR Marcat = false");
+      string sort = string.Empty;
       Dt::DataRow[] selectedRows = table.Select("", sort);
       // The returned table is separate from the work table, with the same columns and the numbered
       // rows.
