@@ -68,6 +68,7 @@ namespace Compute
 					pj.IdNomSursaFinantare = personRow.IdNomSursaFinantareMajSalariala;
 
 					pj.Reincadrare = personRow.Reincadrare;
+					pj.IdNomLocDeMunca = personRow.IdNomLocDeMunca;
 					pj.NormaPracticaPedag = personRow.NormaPracticaPedag;
 					pj.SalariuGrilaOUG57 = personRow.SalariuGrilaOUG57;
 					pj.SalariuTarifarNormatOUG57 = personRow.SalariuTarifarNormatOUG57;
@@ -154,6 +155,7 @@ namespace Compute
 						{
 							IDPersoana = incadPrinc.IDPersoana,
 							IDStatPlataDetalii = 0,
+							IdNomLocDeMunca = incadPrinc.IdNomLocDeMunca,
 							Nume = incadPrinc.Nume,
 							Prenume = incadPrinc.Prenume,
 							CNP = incadPrinc.CNP,
@@ -200,8 +202,9 @@ namespace Compute
 						};
 						// This reduction is applied to the extra position before it is filtered
 						// and added below, so its own row shows the reduced entitlement.
-						incadPrinc.DrepturiCuvenite = incadPrinc.DrepturiCuvenite - (incadPrinc.MajorareSalariala + incadPrinc.SporMajorareHG325Cuvenit);
-						incadPrinc.Clasa = string.Empty;
+						incadPrinc.DrepturiCuvenite = incadPrinc.DrepturiCuvenite - (incadPrinc.MajorareSalarialaL153 + incadPrinc.SporMajorareHG325Cuvenit);
+						incadPrinc.MajorareSalarialaL153 = 0;
+						pj.Clasa = string.Empty;
 
 						// The split row is built as a StatPlataDetaliiRow so that the
 						// StatPlataDetaliiRow overload of CheckPerson filters it. It is then
