@@ -248,7 +248,6 @@ namespace Compute
             this.SindicatMai2012 = masterItem.SindicatMai2012;
             this.SindicatNedeductibil = masterItem.SindicatNedeductibil;
             this.RegularizareImpozit = masterItem.RegularizareImpozit;
-            this.Pensie = masterItem.Pensie;
             this.PensieAlimentara = masterItem.PensieAlimentara;
             this.DeducerePensieFacultativa = masterItem.DeducerePensieFacultativa;
             this.DeducerePensieFacultativaNedeductibila = masterItem.DeducerePensieFacultativaNedeductibila;
