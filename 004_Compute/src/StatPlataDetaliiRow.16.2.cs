@@ -38,7 +38,6 @@ namespace Compute
 			masterItem.SporPenitenciar = masterItem.SporPenitenciar + currentItem.SporPenitenciar.Value;						
 			masterItem.IndemnizatieConducere = masterItem.IndemnizatieConducere + currentItem.IndemnizatieConducere.Value;						
 			masterItem.IndemnizatieConducereOUG20 = masterItem.IndemnizatieConducereOUG20 + currentItem.IndemnizatieConducereOUG20.Value;						
-			masterItem.SporNeuropsihic = masterItem.SporNeuropsihic + currentItem.SporNeuropsihic.Value;						
 			masterItem.SporLegea490Pe2004 = masterItem.SporLegea490Pe2004 + currentItem.SporLegea490Pe2004.Value;						
 			masterItem.IndemnizatieDirigentie = masterItem.IndemnizatieDirigentie + currentItem.IndemnizatieDirigentie.Value;						
 			masterItem.IndemnizatieDirigentieOUG20 = masterItem.IndemnizatieDirigentieOUG20 + currentItem.IndemnizatieDirigentieOUG20.Value;						
@@ -105,8 +104,6 @@ namespace Compute
 			masterItem.InspectieGradRealizat = masterItem.InspectieGradRealizat + currentItem.InspectieGradRealizat.Value;						
 			masterItem.IndemnizatieExamenCIMRealizat = masterItem.IndemnizatieExamenCIMRealizat + currentItem.IndemnizatieExamenCIMRealizat.Value;						
 			masterItem.ZileConcediuOdihnaRealizat = masterItem.ZileConcediuOdihnaRealizat + currentItem.ZileConcediuOdihnaRealizat.Value;						
-			masterItem.ZileConcediuOdihnaEvSpecRealizat = masterItem.ZileConcediuOdihnaEvSpecRealizat + currentItem.ZileConcediuOdihnaEvSpecRealizat.Value;						
-			masterItem.ZileConcediuDeStudiiRealizat = masterItem.ZileConcediuDeStudiiRealizat + currentItem.ZileConcediuDeStudiiRealizat.Value;						
 			// From here on some fields are added without .Value, so both sides are nullable. A
 			// null on currentItem does not throw. Instead the master field becomes null, for
 			// example 100 plus null gives null, and later rows cannot bring it back.
