@@ -142,11 +142,11 @@ namespace Compute
 
         public Guid? ItemGuid
         {
-            // Unset, this returns a new Guid on every read and never stores it, so two reads
-            // differ. Any code that needs a stable identity must assign the value first. The
+            // Unset, the first read creates a new Guid and stores it, so later reads return the
+            // same value. Code may still assign the value first to choose the identity. The
             // property has no XmlIgnore, so the serializer writes it as an element named ItemGuid,
-            // and for an unset row it writes whichever fresh value it reads.
-            get { return _itemGuid ?? Guid.NewGuid(); }
+            // and for an unset row it writes the value stored on that first read.
+            get { return _itemGuid ?? (_itemGuid = Guid.NewGuid()); }
             set { _itemGuid = value; }
         }
 
