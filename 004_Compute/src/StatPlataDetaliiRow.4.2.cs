@@ -178,8 +178,8 @@ namespace Compute
         }
 
         /// <summary>
-        /// Values are joined with no separator, so each null adds nothing and neighbouring values
-        /// run straight into each other. Dates and flags are turned into text with their default
+        /// Values are joined with "|" between them, so a null leaves only its separator and
+        /// neighbouring values stay apart. Dates and flags are turned into text with their default
         /// ToString, so dates follow the current culture and flags read "True" or "False"; a key
         /// saved under one culture will not match a key built under another. The order of the array
         /// is part of the key: reordering or inserting a field changes the result for every
@@ -190,7 +190,7 @@ namespace Compute
         public string GetPlataInvalidateHash()
         {
             //'schimbarea orcarui camp paote sa afecteze organigrama'
-            return string.Concat(new object[] {
+            return string.Join("|", new object[] {
                             this.IDNomPensionar,
                             this.IdNomMotivScutireOG4,
                             this.IDNomScutireImpozit,
