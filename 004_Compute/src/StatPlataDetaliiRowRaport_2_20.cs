@@ -14,9 +14,9 @@ namespace Compute
         {
            
             DataRow r = StatPlataDetaliiRowRaport_2_19.ToDataRow(detaliu, dt);
-            r["SporComplexitateCuvenitPr"] = detaliu.SporComplexitatePr;
+            r["SporComplexitatePr"] = detaliu.SporComplexitatePr;
             // If L153 is positive it wins; otherwise the plain amount is used.
-            r["SporComplexitatePr"] = (detaliu.SporComplexitateCuvenitL153 > 0 ? detaliu.SporComplexitateCuvenitL153 :  detaliu.SporComplexitateCuvenit);
+            r["SporComplexitateCuvenitPr"] = (detaliu.SporComplexitateCuvenitL153 > 0 ? detaliu.SporComplexitateCuvenitL153 :  detaliu.SporComplexitateCuvenit);
 
 			return r;
         }
