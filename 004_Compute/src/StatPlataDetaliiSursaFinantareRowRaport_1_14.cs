@@ -80,7 +80,7 @@ namespace Compute
                         else
                         {
                             StatPlataDetaliiRow.ComputeContributie(all[j], all[i]);
-                            all[j].ZileConcediuOdihnaRealizat = 0;
+                            all[i].ZileConcediuOdihnaRealizat = 0;
                             StatPlataDetaliiRow.ComputeValoriRealizate2(all[j], all[i]);
                             all.RemoveAt(i);
                         }
