@@ -252,7 +252,7 @@ namespace Compute
                         else
                         {
                             StatPlataDetaliiRow.ComputeContributie(all[i], all[a]);
-                            all[i].ZileConcediuOdihnaRealizat = (decimal?)0.0;
+                            all[a].ZileConcediuOdihnaRealizat = (decimal?)0.0;
                             StatPlataDetaliiRow.ComputeValoriRealizate2(all[i], all[a]);
                             // After removing a, the a-- and the outer a++ cancel out, so the row
                             // that moved into index a is checked next.
