@@ -47,7 +47,7 @@ namespace Compute
             }
             // AceeasiSursa is sorted descending, so rows with the higher value come first.
             // Function and RIAL code then order the rows within each group.
-            string sort = string.Format("AceeasiSursa DESC, Funcie asc, CodRIAL asc");
+            string sort = string.Format("AceeasiSursa DESC, Functie asc, CodRIAL asc");
 
             // An empty filter makes Select return every row, ordered by the sort string.
             DataRow[] rows = dtSursa.Select("", sort);
@@ -98,7 +98,7 @@ namespace Compute
                     dtSursa.Rows.Add(newRow);
                 }
             }
-            string sort = string.Format("AceeasiSursa DESC, Funcie, CodRIAL");
+            string sort = string.Format("AceeasiSursa DESC, Functie, CodRIAL");
 
             DataRow[] rows = dtSursa.Select("", sort);
             DataTable dtTable = new DataTable();
@@ -134,7 +134,7 @@ namespace Compute
                 DataRow newRow = StatPlataDetaliiSursaFinantareRowRaport_1_15.ToDataRow(persona, dtSursa, false);
                 dtSursa.Rows.Add(newRow);
             }
-            string sort = string.Format("AceeasiSursa DESC, Funcie asc, CodRIAL asc");
+            string sort = string.Format("AceeasiSursa DESC, Functie asc, CodRIAL asc");
 
             DataRow[] rows = dtSursa.Select("", sort);
             DataTable dtTable = new DataTable();
@@ -163,7 +163,7 @@ namespace Compute
                 DataRow newRow = StatPlataDetaliiSursaFinantareRowRaport_1_15.ToDataRow(persona, dtSursa, true);
                 dtSursa.Rows.Add(newRow);
             }
-            string sort = string.Format("AceeasiSursa DESC, Funcie, CodRIAL");
+            string sort = string.Format("AceeasiSursa DESC, Functie, CodRIAL");
 
             DataRow[] rows = dtSursa.Select("", sort);
             DataTable dtTable = new DataTable();
