@@ -397,7 +397,7 @@ namespace Compute
             ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.SalariuFunctie.ToString(), e_Coloane.SalariuFunctie.ToString(), typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.VenitNetSalariu.ToString(), ExtLib.ResourceManagerAsm.GetString(e_Coloane.VenitNetSalariu.ToString()), typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.IndiceInfl.ToString(), ExtLib.ResourceManagerAsm.GetString(e_Coloane.IndiceInfl.ToString()), typeof(decimal), true);
-            ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.SalariuTotal.ToString(), e_Coloane.GradInvMed.ToString(), typeof(decimal), true);
+            ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.SalariuTotal.ToString(), e_Coloane.SalariuTotal.ToString(), typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.SporPrelungireOre.ToString(), ExtLib.ResourceManagerAsm.GetString(e_Coloane.SporPrelungireOre.ToString()), typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.SporFuncCond.ToString(), ExtLib.ResourceManagerAsm.GetString(e_Coloane.SporFuncCond.ToString()), typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref computedTable, e_Coloane.IndPros.ToString(), ExtLib.ResourceManagerAsm.GetString(e_Coloane.IndPros.ToString()), typeof(decimal), true);
