@@ -10,7 +10,7 @@ namespace Compute
 {
     /// <summary>
     /// Static report builders. Each one returns a new DataTable with the column set from
-    /// GetColumnsType, one row per kept input item, copied in the order given by the NumeSalariat
+    /// GetColumnsType, one row per kept input item, copied in the order given by the NumePrenume
     /// ASC sort.
     /// </summary>
     public static class StatPlataManagerRaport_1_6
@@ -45,7 +45,7 @@ namespace Compute
             }
             // The Select call below uses this sort expression. Select returns the rows as a sorted
             // array and leaves ret itself in insertion order.
-            string orderString = String.Format("NumeSalariat ASC");
+            string orderString = String.Format("NumePrenume ASC");
             DataRow[] rowsOrdered = ret.Select("", orderString);
 
             // The rows are copied into a fresh table so the returned table holds them in the
@@ -73,7 +73,7 @@ namespace Compute
                 DataRow aux = StatPlataDetaliiRowRaport_1_6.ToDataRow(item, ret);
                 ret.Rows.Add(aux);
             }
-            string orderString = String.Format("NumeSalariat ASC");
+            string orderString = String.Format("NumePrenume ASC");
             DataRow[] rowsOrdered = ret.Select("", orderString);
 
             // Same re-materialisation as in GetRaportStatPlataDetalii, so the caller gets rows
@@ -103,7 +103,7 @@ namespace Compute
                 DataRow aux = StatPlataDetaliiRowRaport_1_6.ToDataRow(item, ret);
                 ret.Rows.Add(aux);
             }
-            string orderString = String.Format("NumeSalariat ASC");
+            string orderString = String.Format("NumePrenume ASC");
             DataRow[] rowsOrdered = ret.Select("", orderString);
 
             // Same re-materialisation as the other builders.
