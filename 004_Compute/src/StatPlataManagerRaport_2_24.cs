@@ -202,8 +202,8 @@ namespace Compute
             ComputeUtil.AddDataColumn(ref dt, "OreSuplinitoarePrezentat", "Suplin.suplinitor prezentat", typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref dt, "OreSuplinitoareNecalificateOcupat", "Suplin.suplinitor ocupat", typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref dt, "OreSuplinitoarePensieOcupat", "Ore supl. ocupat pensionari", typeof(decimal), true);
-            ComputeUtil.AddDataColumn(ref dt, "NrOreCazArt16Ocupat", "Norma prezentat posturități art.16", typeof(decimal), true);
-            ComputeUtil.AddDataColumn(ref dt, "NrOreCazArt16Prezentat", "Norma ocupat posturități art.16", typeof(decimal), false);
+            ComputeUtil.AddDataColumn(ref dt, "NrOreCazArt16Ocupat", "Norma ocupat posturități art.16", typeof(decimal), true);
+            ComputeUtil.AddDataColumn(ref dt, "NrOreCazArt16Prezentat", "Norma prezentat posturități art.16", typeof(decimal), false);
             ComputeUtil.AddDataColumn(ref dt, "SporManagementUnitateProcent", "Management scolar %", typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref dt, "SporIndemnizatieDiriginteProcent", "I.conducere dirig. %", typeof(decimal), true);
             ComputeUtil.AddDataColumn(ref dt, "SporTransportProcent", "Spor transport %", typeof(decimal), true);
