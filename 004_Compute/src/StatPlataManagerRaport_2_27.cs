@@ -148,7 +148,7 @@ namespace Compute
             }
 
             string filter = string.Format("");
-            var sorted = dataTable.Select(filter, "SFGrCrtSFGrupa,Nume");
+            var sorted = dataTable.Select(filter, "SFGrCrt,SFGrupa,Nume");
 
             DataTable sortedTable = new DataTable();
             foreach (DataColumn column in dataTable.Columns)
@@ -179,7 +179,7 @@ namespace Compute
             }
 
             string filter = string.Format("");
-            var sorted = dataTable.Select(filter, "SFGrCrtSFGrupa,Nume");
+            var sorted = dataTable.Select(filter, "SFGrCrt,SFGrupa,Nume");
 
             DataTable sortedTable = new DataTable();
             foreach (DataColumn column in dataTable.Columns)
