@@ -49,7 +49,7 @@ namespace Compute
 
 
             // sort dupa SursaFinantare, NumeSiPrenume
-            string sort = string.Format("", StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.SursaFinantare, StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.NumeSiPrenume);
+            string sort = string.Format("{0}, {1}", StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.SursaFinantare, StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.NumeSiPrenume);
             // The empty filter selects every row. The array returned is a snapshot, so later edits
             // to tbl do not reorder it.
             var dataRows = tbl.Select("", sort);
@@ -185,7 +185,7 @@ namespace Compute
                 }
 
             // sort dupa SursaFinantare, NumeSiPrenume
-            string sort = string.Format("", StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.SursaFinantare, StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.NumeSiPrenume);
+            string sort = string.Format("{0}, {1}", StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.SursaFinantare, StatPlataDetaliiSursaFinantareRowRaport_2_33_04.FN.NumeSiPrenume);
             var dataRows = tbl.Select("", sort);
 
 
