@@ -309,8 +309,8 @@ namespace Compute
             dr["SporNeuropsihicCuvenit"] = incadrari.Sum(d => d.SporNeuropsihicCuvenit);
             dr["SporVechimeInMuncaPr"] = (EstePersoanaRestrictionata(pers) ? 0 : pers.SporVechimeInMuncaPr);
             // Seniority and doctorate amounts are zeroed based on the person's restriction, while
-            // the compensation columns below use the first position's. The two checks can disagree
-            // when the person and the first position differ in category or tariff salary.
+            // the compensation columns below use each position's. The two checks can disagree
+            // when the person and a position differ in category or tariff salary.
             dr["SporVechimeInMuncaCuvenit"] = (EstePersoanaRestrictionata(pers) ? 0 : incadrari.Sum(d => d.SporVechimeInMuncaCuvenit));
             dr["SporStabilitatePr"] = pers.SporStabilitatePr;
             dr["SporStabilitateCuvenit"] = incadrari.Sum(d => d.SporStabilitateCuvenit);
@@ -332,14 +332,14 @@ namespace Compute
             dr["IndemnizatieDirigentieCuvenit"] = incadrari.Sum(d => d.IndemnizatieDirigentieCuvenit);
             dr["IndemnizatieInvatamentSpecialPr"] = pers.IndemnizatieInvatamentSpecialPr;
             dr["IndemnizatieInvatamentSpecialCuvenit"] = incadrari.Sum(d => d.IndemnizatieInvatamentSpecialCuvenit);
-            // The compensation amounts are zeroed based on the first position alone, not on the
-            // person. One restricted first position clears the summed amounts of every position,
-            // and a restricted later position clears nothing.
-            dr["SporTitluDoctorCompensatii"] = (EsteIncadrareRestrictionata(incadrari[0]) ? 0 : incadrari.Sum(d => d.SporTitluDoctorCompensatii));
-            dr["IndemnizatieInvatamentSpecialCompensatii"] = (EsteIncadrareRestrictionata(incadrari[0]) ? 0 : incadrari.Sum(d => d.IndemnizatieInvatamentSpecialCompensatii));
+            // The compensation amounts are zeroed per position, not on the person. Each
+            // restricted position contributes 0 to the sum, and the other positions keep their
+            // amounts.
+            dr["SporTitluDoctorCompensatii"] = incadrari.Sum(d => EsteIncadrareRestrictionata(d) ? 0 : d.SporTitluDoctorCompensatii);
+            dr["IndemnizatieInvatamentSpecialCompensatii"] = incadrari.Sum(d => EsteIncadrareRestrictionata(d) ? 0 : d.IndemnizatieInvatamentSpecialCompensatii);
             dr["IndemnizatieZoneIzolateCompensatii"] = incadrari.Sum(d => d.IndemnizatieZoneIzolateCompensatii);
-            dr["ControlFinanciarPreventivCompensatii"] = (EsteIncadrareRestrictionata(incadrari[0]) ? 0 : incadrari.Sum(d => d.ControlFinanciarPreventivCompensatii));
-            dr["AuditCompensatii"] = (EsteIncadrareRestrictionata(incadrari[0]) ? 0 : incadrari.Sum(d => d.AuditCompensatii));
+            dr["ControlFinanciarPreventivCompensatii"] = incadrari.Sum(d => EsteIncadrareRestrictionata(d) ? 0 : d.ControlFinanciarPreventivCompensatii);
+            dr["AuditCompensatii"] = incadrari.Sum(d => EsteIncadrareRestrictionata(d) ? 0 : d.AuditCompensatii);
             dr["SporNoaptePrevizionat"] = incadrari.Sum(d => d.SporNoaptePrevizionat);
             dr["PlafonatLaSalariuMinim"] = (!pers.PlafonatLaSalariuMinim.HasValue ? false : pers.PlafonatLaSalariuMinim.Value) ? "1" : "0";
             dr["IDNomCategorieAngajare"] = pers.IDNomCategorieAngajare;
