@@ -407,7 +407,7 @@ namespace Compute
 
                      dManager.DecimalToString14(this.BazaCalculCotaCM) + "`" +
                      dManager.DecimalToString14(this.TotalPlataCotaCM) + "`" +
-                     dManager.DecimalToString14(this.TotalPlataCotaCMPentruAMBPVirat.GetValueOrDefault()) + "`" +
+                     dManager.DecimalToString14(this.TotalPlataCotaCMVirat.GetValueOrDefault()) + "`" +
 
                      dManager.DecimalToString14(this.BazaCalculCotaCMPentruAMBP) + "`" +
                      dManager.DecimalToString14(this.TotalPlataCotaCMPentruAMBP) + "`" +
