@@ -55,7 +55,7 @@ namespace Dorledor.ORM
                 try
                 {
                     eng.CreateDatabase();
-                    eng.Compact(ConnectionString);
+                    eng.Compact(null);
                     eng.Shrink();
 
                     using (var cn = new SqlCeConnection(ConnectionString))
