@@ -43,17 +43,16 @@ namespace WinSal.Classes.Core
             if (textColumn2 != null)
             {
                 // When textColumn2 is set it is selected second, so the value column moves to
-                // ordinal 2 while the reader below still takes the value from ordinal 1.
+                // ordinal 2 and the reader below takes the value from there.
                 addTCColumnToTheQuery = textColumn2 != null ? ", " + textColumn2.ColumnName : "";
             }
          
 
-            // The WHERE keyword is always written, so whereClause must be a non-empty condition;
-            // the overload passing "" would produce "WHERE" with nothing after it.
+            // The WHERE keyword is written only when whereClause is a non-empty condition.
             string query = "SELECT " + textColumn.ColumnName + addTCColumnToTheQuery + "," + valueColumn.ColumnName +
                            " FROM " +
-                           tableSchema.TableName + " WHERE " +
-                           whereClause + orderByClause;
+                           tableSchema.TableName +
+                           (string.IsNullOrEmpty(whereClause) ? string.Empty : " WHERE " + whereClause) + orderByClause;
 
             IDataReader dataReader = this.m_SqlWrapper.SelectQuery(query);
 
@@ -63,7 +62,7 @@ namespace WinSal.Classes.Core
                 item.Text = dataReader.GetValue(0).ToString();
                 // The cast unboxes directly, so T must match the column's exact runtime type; an
                 // int column read as long throws, and a null value fails for value types.
-                item.Value = (T)dataReader.GetValue(1);
+                item.Value = (T)dataReader.GetValue(textColumn2 != null ? 2 : 1);
                 itemList.Add(item);
             }
 
