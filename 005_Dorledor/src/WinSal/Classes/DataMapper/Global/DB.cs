@@ -442,18 +442,18 @@ namespace WinSal.Classes.DataMapper.Global
 			AddJoinColumn(parentColumnName, joinColumnName);
 
 			// For each extra column the value and type are taken from the supplied lists only when
-			// i is above 0 and within that list's length. Index 0 always gets an empty string
-			// value and the string type. Any missing entries get the same defaults.
+			// i is within that list's length. Missing entries get an empty string value and the
+			// string type.
 			for (int i = 0; i < additionalParameterizedJoinColumns.Count; i++)
 			{
 				// Dictionary.Add throws ArgumentException when the same column name appears twice
 				// in additionalParameterizedJoinColumns.
 				additionalJoinConditionByParameter.Add(additionalParameterizedJoinColumns[i],
-					(i > 0 && i < additionalParameterizedJoinColumnsValues.Count() ? additionalParameterizedJoinColumnsValues[i] : string.Empty));
+					(i < additionalParameterizedJoinColumnsValues.Count() ? additionalParameterizedJoinColumnsValues[i] : string.Empty));
 					
 				// This keeps AdditionalJoinConditionParameterTypes exactly as long as the
 				// dictionary, one type per added column, in the order they were added.
-				if (i > 0 && i < additionalParameterizedJoinColumnsTypes.Count())
+				if (i < additionalParameterizedJoinColumnsTypes.Count())
 				{
 					additionalJoinConditionParameterTypes.Add(additionalParameterizedJoinColumnsTypes[i]);
 				}
