@@ -121,7 +121,7 @@ public class ParameterizedActionResult<T>() : EdupayActionResult
     /// Returns a new instance of this type that marks an error
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public new static ParameterizedActionResult<T> Error(string title, Exception ex, int code = 1) =>
+    public new static ParameterizedActionResult<T> Error(string title, Exception ex, int code = 2) =>
         new()
         {
             Code = code, Title = title, Exception = ex
