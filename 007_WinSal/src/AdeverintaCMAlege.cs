@@ -124,7 +124,7 @@ namespace WinSal
             {
                 // The snapshot is taken after ticking everyone, so the first search starts from
                 // the state "all selected".
-                temporarList.Add(new ItemCheck() { IdPK = this.PersoaneRapoarte[i].RaportIDPersoana, Checked = this.CheckedListBoxPersoane.GetItemChecked(i) });
+                temporarList.Add(new ItemCheck() { IdPK = this.PersoaneRapoarte[i].IDPersoana, Checked = this.CheckedListBoxPersoane.GetItemChecked(i) });
             }
         }
 
@@ -419,7 +419,7 @@ namespace WinSal
                 // Items.Clear() and before FillCheckBox2 replaces PersoaneRapoarte.
                 for (int j = 0; j < this.PersoaneRapoarte.Count; j++)
                 {
-                    if (temporarList[i].IdPK == this.PersoaneRapoarte[j].RaportIDPersoana)
+                    if (temporarList[i].IdPK == this.PersoaneRapoarte[j].IDPersoana)
                     {
                         // Only people already in temporarList are updated. A person hidden by the
                         // current filter keeps the state saved earlier, so narrowing and then
