@@ -58,9 +58,9 @@ namespace WinSal
             if(checkedListPersoaneAdevVenit.Items.Count == 0) { return; }
             for (int i = 0; i < m_persoane.Count; i++)
             {
-                // Entries are keyed by RaportIDPersoana and hold the initial checked state, which
+                // Entries are keyed by IDPersoana and hold the initial checked state, which
                 // is all checked because select-all is on by default.
-                listaCheckuri.Add(new ItemCheck { IdPK = m_persoane[i].RaportIDPersoana, Checked = checkedListPersoaneAdevVenit.GetItemChecked(i) });
+                listaCheckuri.Add(new ItemCheck { IdPK = m_persoane[i].IDPersoana, Checked = checkedListPersoaneAdevVenit.GetItemChecked(i) });
             }
         }
 
@@ -231,7 +231,7 @@ namespace WinSal
             {
                 for (int j = 0; j < m_persoane.Count; j++ )
                 {
-                    if (listaCheckuri[i].IdPK == m_persoane[j].RaportIDPersoana)
+                    if (listaCheckuri[i].IdPK == m_persoane[j].IDPersoana)
                     {
                         listaCheckuri[i].Checked = checkedListPersoaneAdevVenit.GetItemChecked(j);
                     }
@@ -255,8 +255,7 @@ namespace WinSal
                 bool isChecked = false;
                 for (int i = 0; i < listaCheckuri.Count; i++)
                 {
-                    // Matching here uses IDPersoana, while the saved entries are keyed by
-                    // RaportIDPersoana elsewhere.
+                    // Matching here uses IDPersoana, the same key the saved entries use.
                     if (listaCheckuri[i].IdPK == item.IDPersoana)
                     {
                         isChecked = listaCheckuri[i].Checked;
