@@ -147,9 +147,14 @@ namespace WinSal
             DataTable semnaturi = RaportSemnaturaManager.SemnaturiToDataTable(ucSemnatari1.Semnaturi);
 
             report.OnSetRDLC(Version);
-            // Unlike printing, the Excel export always passes IdStat, even when the advance box is
-            // checked.
-            report.SetParameters(string.Empty, IdStat, chbAvansInchisPeLuna.Checked, surse, niveluri, fontSize, semnaturi);
+            // Like printing, the Excel export passes the chosen advance's id when the advance box
+            // is checked.
+            int idStat = IdStat;
+            if (chbAvansInchisPeLuna.Checked)
+            {
+                idStat = (comboAvansuri.SelectedItem as StateAvansRow).IDStatAvans;
+            }
+            report.SetParameters(string.Empty, idStat, chbAvansInchisPeLuna.Checked, surse, niveluri, fontSize, semnaturi);
             
             // Data is loaded directly so the detail table can be exported without opening the
             // viewer.
