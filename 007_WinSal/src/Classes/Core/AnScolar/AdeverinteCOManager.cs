@@ -31,11 +31,12 @@ namespace WinSal.Classes.Core.AnScolar
 
         /// <summary>
         /// Returns certificates whose leave period is one of those found for the given month. If no
-        /// period is found, the in-list is empty.
+        /// period is found, an empty list is returned.
         /// </summary>
         public static List<AdeverinteCORow> Search(DateTime pentruLuna, Guid? persoanaGuid = null)
         {
             var perioade = PerioadaCOManager.Search(pentruLuna).Select(x => x.IdPerioadaCO.ToString()).ToArray();
+            if (perioade.Length == 0) return new List<AdeverinteCORow>();
             List<string> parameters;
 
             parameters = new List<string>
@@ -239,9 +240,10 @@ namespace WinSal.Classes.Core.AnScolar
             }
             catch (Exception)
             {
-                // Any failure rolls back every write and is not rethrown, so callers cannot tell
+                // Any failure rolls back every write and is rethrown, so callers can tell
                 // that the sync did nothing.
                 sqlWrapper?.RollBackTransaction();
+                throw;
             }
             finally
             {
