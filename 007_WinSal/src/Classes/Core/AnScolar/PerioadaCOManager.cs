@@ -74,6 +74,10 @@ namespace WinSal.Classes.Core.AnScolar
             };
 
             // With no calendar flag, periods of both kinds covering the month are returned.
+            if (!anScolar.HasValue)
+            {
+                return new[] { Get(pentruLuna, true), Get(pentruLuna, false) }.Where(r => r != null).ToList();
+            }
             if (anScolar.HasValue)
             {
                 int anScolarNumber = anScolar.Value ? 1 : 0;
