@@ -49,7 +49,6 @@ namespace WinSal.Classes.Core.AutoComplete
             {
                 whereClauses.Add(_schema.Value.ToSqlWhere(value));
             }
-            whereClauses.Add("SUBSTRING(" + ",0," + ") LIKE '" + _schema.Value.ColumnName + "'");
             DataAccessReader<AutoCompleteRow> dao = new DataAccessReader<AutoCompleteRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dao.Search(_schema, joins, whereClauses, null, 1, null);
         }
