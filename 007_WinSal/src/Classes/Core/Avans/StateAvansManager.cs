@@ -756,9 +756,10 @@ FROM {5} a INNER JOIN {6} v ON v.{7} = a.{8} AND v.{9} = a.{10} WHERE a.{8} = @i
             }
 
             int fullMatch = 0;
+            HashSet<int> matchedSources = new HashSet<int>();
             foreach (var opRow in ops)
             {
-                if (opRow.Stare == (int)StatusStat.Inchis && lstAvOpToBeOpen.ContainsKey(opRow.IdNomSursaFinantare))
+                if (opRow.Stare == (int)StatusStat.Inchis && lstAvOpToBeOpen.ContainsKey(opRow.IdNomSursaFinantare) && matchedSources.Add(opRow.IdNomSursaFinantare))
                 {
                     fullMatch++;
                 }
@@ -780,7 +781,7 @@ FROM {5} a INNER JOIN {6} v ON v.{7} = a.{8} AND v.{9} = a.{10} WHERE a.{8} = @i
             // Every funding source used by the last advance must have at least one closed payment
             // order, or this throws. Example: advance people span sources 1 and 2 and only source
             // 1 has a closed order, so fullMatch is 1 against a count of 2. fullMatch counts
-            // closed orders, not sources, so two closed orders on source 1 also give 2 and pass.
+            // sources with a closed order, so two closed orders on source 1 still give 1.
             if (fullMatch != lstAvOpToBeOpen.Count)
             {
                 throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.TheSauPayHasBeenInstanciatedCheckTheListFoExistingSurceFunding);
