@@ -282,6 +282,7 @@ namespace WinSal.Classes.Core.Avans
             {
                 if (sqlWrapper != null)
                     sqlWrapper.RollBackTransaction();
+                rezultat = false;
             }
             finally
             {
@@ -887,21 +888,22 @@ namespace WinSal.Classes.Core.Avans
             }
             var persoaneSchema = new PersoaneSchema();
             var statAvans = new StateAvansPersoaneSchema();
+            string filtruSurse = string.Empty;
+            if (surseFinantare.Count > 0)
+                filtruSurse = String.Format(" AND {0}.{1} IN ({2})", persoaneSchema.TableName, persoaneSchema.IdNomSursaFinantare.ColumnName, idsSelected);
             string query = String.Format(
                         "SELECT " +
                         "  (SELECT Count({0}) " +
                         "   FROM {1} INNER JOIN {2} ON {1}.{3} = {2}.{4} " +
-                        "   WHERE {2}.{5} = {6} AND {1}.{0} = 1) AS EducatieFizica, " +
+                        "   WHERE {2}.{5} = {6} AND {1}.{0} = 1{7}) AS EducatieFizica, " +
                         "(SELECT Count({0}) " +
                         "   FROM {1} INNER JOIN {2} ON {1}.{3} = {2}.{4} " +
-                        "   WHERE {2}.{5} = {6} AND {1}.{0} = 2) AS InvatatorPrimar, " +
+                        "   WHERE {2}.{5} = {6} AND {1}.{0} = 2{7}) AS InvatatorPrimar, " +
                         "(SELECT Count({0}) " +
                         "   FROM {1} INNER JOIN {2} ON {1}.{3} = {2}.{4} " +
-                        "   WHERE {2}.{5} = {6} AND {1}.{0} = 3) AS Profesori",
+                        "   WHERE {2}.{5} = {6} AND {1}.{0} = 3{7}) AS Profesori",
                        persoaneSchema.IdNomSursaFinantare.ColumnName, persoaneSchema.TableName,
-                       statAvans.TableName, persoaneSchema.IDPersoana.ColumnName, statAvans.IDPersoana.ColumnName, statAvans.IDStatAvans.ColumnName, idStatAvans);
-            if (surseFinantare.Count > 0)
-                query += String.Format(" AND {0} IN ({1})", persoaneSchema.IdNomSursaFinantare.ColumnName, idsSelected);
+                       statAvans.TableName, persoaneSchema.IDPersoana.ColumnName, statAvans.IDPersoana.ColumnName, statAvans.IDStatAvans.ColumnName, idStatAvans, filtruSurse);
 
             var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var dsResult = dAccess.ExecuteQuery(query);
