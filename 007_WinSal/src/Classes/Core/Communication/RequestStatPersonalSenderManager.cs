@@ -111,10 +111,10 @@ namespace WinSal.Classes.Core.Communication
                 // Rows whose CNP is the new-post marker must be on a vacant or reserved post.
                 if (persoane.CNP == ComputeSalary_2_05.CNP_POST_NOU)
                 { 
-                    // .Value throws when PostVacant or PostRezervat is null on a new-post row.
-                    if(!persoane.PostVacant.Value)
+                    // A null PostVacant or PostRezervat on a new-post row counts as false.
+                    if(!persoane.PostVacant.GetValueOrDefault())
                     {
-                        if (!persoane.PostRezervat.Value)
+                        if (!persoane.PostRezervat.GetValueOrDefault())
                         {
                             strPersoanePosteFaraVacantFaraRezervat.Append(String.Format(WinSal.Resources.Mesaje.Personal_Posteazaveavantextra, persoane.Nume, persoane.Prenume));
                         }
@@ -435,9 +435,9 @@ namespace WinSal.Classes.Core.Communication
             if (Globals.GetStatPersonal().LunaAn >= new DateTime(2021, 1, 1))
             {
                 // Keeps CNPs that appear on more than one non-vacant, non-reserved row.
-                // PostRezervat is read with .Value, so a null value here throws instead of
-                // counting as false.
-                var viewNumarIncadrariSindicat = request.Detalii.Where(t => !t.PostVacant.GetValueOrDefault() && !t.PostRezervat.Value).Select(x => x.CNP).GroupBy(s => s).Where(g => g.Count() > 1).Select(g => g.Key).ToList();
+                // PostRezervat is read with GetValueOrDefault, so a null value here counts as
+                // false.
+                var viewNumarIncadrariSindicat = request.Detalii.Where(t => !t.PostVacant.GetValueOrDefault() && !t.PostRezervat.GetValueOrDefault()).Select(x => x.CNP).GroupBy(s => s).Where(g => g.Count() > 1).Select(g => g.Key).ToList();
 
                 Dictionary<int, string> Dictionarypersoane = new Dictionary<int, string>();
 
