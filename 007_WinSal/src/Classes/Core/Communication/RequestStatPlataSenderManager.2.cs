@@ -159,10 +159,9 @@ namespace WinSal.Classes.Core.Communication
                                 }
                                 else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
-                                    // This is a non-nullable cast, so a null base value for an
-                                    // amount-or-percent field throws, unlike the nullable casts
-                                    // above.
-                                    formValuesRow.DecimalValue = (decimal)fv.FieldValue;
+                                    // This is a nullable cast, like the casts above, so a null
+                                    // base value for an amount-or-percent field is sent as null.
+                                    formValuesRow.DecimalValue = (decimal?)fv.FieldValue;
                                 }
                                 break;
                         }
