@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.Communication
                     // appended once for each type 6 entitlement found.
                     if (sender.Detalii.Any(p => p.IDPersoana == spd.IDPersoana && p != spd))
                         strDuplicate.Append(personaConteinerLookdup.ContainsKey(spd.IDPersoana) ? personaConteinerLookdup[spd.IDPersoana].NumePrenume : "--");
-                    if (!personaConteinerLookdup[spd.IDPersoana].DataPlecare.HasValue)
+                    if (!personaConteinerLookdup.ContainsKey(spd.IDPersoana) || !personaConteinerLookdup[spd.IDPersoana].DataPlecare.HasValue)
                         strNeplecati.Append(personaConteinerLookdup.ContainsKey(spd.IDPersoana) ? personaConteinerLookdup[spd.IDPersoana].NumePrenume : "--");
                     // A positive amount on a person who has cumulated norm but no base norm.
                     if (dposs.Suma > 0 && spd.NormaCumulTotal > 0 && spd.NormaDeBazaTotal == 0)
@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.Communication
             StringBuilder str = new StringBuilder();
             foreach (StatPlataDetaliiRow spd in sender.Detalii)
                 foreach (var dposs in spd.AlteDrepturi)
-                    if (dposs.IdNomTipAlteDrepturi == (int)ConstraintsManager.NomRandOreFurnizoare.ProgramRedusDinCategoriaDecretStudiiBoli && !personaConteinerLookdup[spd.IDPersoana].DataPlecare.HasValue)
+                    if (dposs.IdNomTipAlteDrepturi == (int)ConstraintsManager.NomRandOreFurnizoare.ProgramRedusDinCategoriaDecretStudiiBoli && (!personaConteinerLookdup.ContainsKey(spd.IDPersoana) || !personaConteinerLookdup[spd.IDPersoana].DataPlecare.HasValue))
                         str.Append(personaConteinerLookdup.ContainsKey(spd.IDPersoana) ? personaConteinerLookdup[spd.IDPersoana].NumePrenume : "--");
             if (str.Length > 0)
             {
