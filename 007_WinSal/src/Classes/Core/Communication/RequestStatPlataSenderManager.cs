@@ -96,12 +96,12 @@ namespace WinSal.Classes.Core.Communication
 					enumerator.Dispose();
 				}
 			}
-			// The certificate list always starts empty; for months from December 2021 on the
-			// search runs, but its result is not assigned to rs.AdeverinteCO.
+			// The certificate list starts empty; for months from December 2021 on it is
+			// replaced by the search result.
 			rs.AdeverinteCO = new List<AdeverinteCORow>();
 			if (rs.StatPlata.LunaAn >= new DateTime(2021, 12, 1))
 			{
-				AdeverinteCOManager.Search(rs.StatPlata.LunaAn, null);
+				rs.AdeverinteCO = AdeverinteCOManager.Search(rs.StatPlata.LunaAn, null);
 			}
 			CheckAlteDrepturiNepermise(rs, dictionary);
 			CheckIndemnizatieInstruire(rs, dictionary);
