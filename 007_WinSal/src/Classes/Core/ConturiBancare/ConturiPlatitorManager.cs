@@ -201,8 +201,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             List<ConturiPlatitorRow> contPlatitorList;
 
 
-            // Search fills Aliniat on the rows it returns, so the comparison below is between
-            // display texts.
+            // The comparison below is between budget line codes, not display texts.
             contPlatitorList = Search(null, null, true);//aduc toate conturile care sunt marcate platitor
 
             foreach (ConturiPlatitorRow cont in contPlatitorList)
@@ -211,11 +210,10 @@ namespace WinSal.Classes.Core.ConturiBancare
                 {
                     if (cont.IdNomSursaFinantare == contPlatitor.IdNomSursaFinantare)
                     {
-                        // This compares the Aliniat display text, not CodeAliniat. The row being
-                        // saved must carry an Aliniat filled the same way, or the match never
-                        // succeeds.
+                        // This compares CodeAliniat, so the row being saved needs no Aliniat
+                        // display text.
                         if (cont.NivelInvatamantId == contPlatitor.NivelInvatamantId
-                            && cont.Aliniat == contPlatitor.Aliniat)
+                            && cont.CodeAliniat == contPlatitor.CodeAliniat)
                         {
                             NomBanciRow banca = new NomBanciManager().TrySelect(cont.BancaId);
                             if (banca != null)
