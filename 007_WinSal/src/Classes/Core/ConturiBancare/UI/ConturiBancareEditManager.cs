@@ -87,17 +87,18 @@ namespace WinSal.Classes.Core.ConturiBancare.UI
 
                 ConturiBancareManager contBancarMgr = new ConturiBancareManager();
 
-                // The preferential check receives the master's IDStatPlata. The unchecked branch
-                // and Delete use this.IDStatPlata, which can be 0.
+                // The preferential check, the unchecked branch and Delete all use this.IDStatPlata,
+                // which can be 0.
                 if (this.contBancar.ContPreferential)
                 {
-                    string validationMessage = contBancarMgr.ValidatePreferentialChecked(this.contBancar.IdContBancar, this.masterEditManager.PersoanaId, this.masterEditManager.IDStatPlata);
+                    string validationMessage = contBancarMgr.ValidatePreferentialChecked(this.contBancar.IdContBancar, this.masterEditManager.PersoanaId, this.IDStatPlata);
                     if (!string.IsNullOrEmpty(validationMessage))
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertisment, "Atentie!", validationMessage);
-                        // For a preferential conflict, cancel is set but no return follows, so the
-                        // IBAN prompt and the write still run.
+                        // For a preferential conflict, cancel is set and the save stops before the
+                        // IBAN prompt and the write.
                         cancel = true;
+                        return false;
                     }
                 }
                 else
@@ -283,11 +284,14 @@ namespace WinSal.Classes.Core.ConturiBancare.UI
         }
 
         /// <summary>
-        /// Switches to mode 2 after every delete, whatever setMasterNumerar is.
+        /// Switches to mode 2 after a delete when setMasterNumerar is set.
         /// </summary>
         protected override void AfterDelete(bool setMasterNumerar)
         {
-            ((IContBancarAndPersIntretinereContainer)this.MasterEditManager).ChangeModPlata(2);
+            if (setMasterNumerar)
+            {
+                ((IContBancarAndPersIntretinereContainer)this.MasterEditManager).ChangeModPlata(2);
+            }
         }
 
         protected override void SetGlobalData()
@@ -345,11 +349,14 @@ namespace WinSal.Classes.Core.ConturiBancare.UI
         }
 
         /// <summary>
-        /// Switches to mode 2 after every delete, whatever setMasterNumerar is.
+        /// Switches to mode 2 after a delete when setMasterNumerar is set.
         /// </summary>
         protected override void AfterDelete(bool setMasterNumerar)
         {
-            ((IContBancarAndPersIntretinereContainer)this.MasterEditManager).ChangeModPlata(2);
+            if (setMasterNumerar)
+            {
+                ((IContBancarAndPersIntretinereContainer)this.MasterEditManager).ChangeModPlata(2);
+            }
         }
 
         protected override void SetGlobalData()
