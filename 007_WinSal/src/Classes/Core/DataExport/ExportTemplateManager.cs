@@ -224,7 +224,7 @@ namespace WinSal.Classes.Core.DataExport
 
                 // trim last ', '
                 denumireBanci = denumireBanci.Substring(0, denumireBanci.Length - 2);
-                throw new EduSalException(string.Format("Nu se poate sterge!\nExista banci pe templatul '{0}'", erMessage, denumireBanci));
+                throw new EduSalException(string.Format("Nu se poate sterge!\nExista banci pe template: {1}", erMessage, denumireBanci));
             }
 
             // delete template
