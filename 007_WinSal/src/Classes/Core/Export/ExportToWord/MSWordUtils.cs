@@ -118,7 +118,7 @@ namespace WinSal.Classes.Core.Export.ExportToWord
         {
             object Nothing = System.Reflection.Missing.Value;
             object readOnly = false;
-            object isVisible = true;
+            object isVisible = false;
 
             // Open the Word document
             return aClass.Documents.Open(
