@@ -26,16 +26,17 @@ namespace WinSal.Classes.Core.FiseFiscale
 
 
         /// <summary>
-        /// The argument is not used in the query, so every month row in the table is returned.
+        /// Returns the month rows of every detail that belongs to the given tax record id.
         /// </summary>
         public System.Data.DataTable SearchFisaFiscalaPeLunaRaport(int idStatPlata)
         {
 
             FiseFiscaleDetaliiLunaSchema fffdColumns = new FiseFiscaleDetaliiLunaSchema();
+            FiseFiscaleDetaliiSchema ffdColumns = new FiseFiscaleDetaliiSchema();
 
             string fffColumns = string.Format("{0},{1},{2},{3},{4},{5}", fffdColumns.Luna.ColumnName, fffdColumns.VenitBrut.ColumnName, fffdColumns.VenitBazaCalcul.ColumnName, fffdColumns.Impozit.ColumnName, fffdColumns.DeduceriPersonale.ColumnName, fffdColumns.AlteDeduceri.ColumnName);
 
-            string fromClause = string.Format("{0}", fffdColumns.TableName);
+            string fromClause = string.Format("{0} where {1} in (select {2} from {3} where {4} = @idFisaFiscala)", fffdColumns.TableName, fffdColumns.FisaFiscalaDetaliuId.ColumnName, ffdColumns.IdFisaFiscalaDetaliu.ColumnName, ffdColumns.TableName, ffdColumns.FisaFiscalaId.ColumnName);
 
             string order = string.Format(" order by ");
             string orderColumn = string.Format("{0}", fffdColumns.Luna.ColumnName);
@@ -48,8 +49,19 @@ namespace WinSal.Classes.Core.FiseFiscale
             // not the plain column.
             string sqlQuery = string.Format("select {0} from {1} {2} {4}", fffColumns, fromClause, order, orderColumn, orderColumns);
 
-            DataAccess dac = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return dac.ExecuteQuery(sqlQuery);
+            WinSalUtils.ISqlWrapper sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
+            DataTable table = new DataTable();
+            IDataReader reader = sqlWrapper.SelectQuery(sqlQuery, new Dictionary<string, object> { { "@idFisaFiscala", idStatPlata } });
+            try
+            {
+                table.Load(reader);
+            }
+            finally
+            {
+                reader.Close();
+                sqlWrapper.TryCloseConnection();
+            }
+            return table;
         }
      
 
