@@ -183,9 +183,8 @@ namespace WinSal.Classes.Core.FiseFiscale
 
                     foreach (StatPlataDetaliiSursaFinantareRow detaliuRow in detaliiSursaFinantareRows)
                     {
-                        // ContainsValue matches any kept run from the whole year, not just the run
-                        // for this sheet. It is a linear scan of stateID for every detail row.
-                        if (detaliuRow.IDPersoana == persoana.IDPersoana && stateID.ContainsValue(detaliuRow.IDStatPlata))
+                        // Only the kept run for this person's staff sheet is matched.
+                        if (detaliuRow.IDPersoana == persoana.IDPersoana && stateID.ContainsKey(persoana.IDStatPersonal) && stateID[persoana.IDStatPersonal] == detaliuRow.IDStatPlata)
                         {
                             // gasesc linia corecta din state plata si ii initializez fisa fiscal
                             FiseFiscaleDetaliiLunaRow newMonthRow = new FiseFiscaleDetaliiLunaRow()
