@@ -40,8 +40,8 @@ namespace WinSal.Classes.Core.Forms
             if (valabilInluna != null)
             {
                 string year = "" + valabilInluna.Value.Month + "01" + valabilInluna.Value.Year;
-                whereCondition.Add("(" + year + ">=" + formsSchema.ValidFrom.ColumnName + " and " + year + "<=" + formsSchema.ValidFrom.ColumnName + ")");
-                whereCondition.Add("(" + year + ">=" + formsSchema.ValidTo.ColumnName + " and " + year + "<=" + formsSchema.ValidTo.ColumnName + ")");
+                whereCondition.Add("(" + year + ">=" + formsSchema.ValidFrom.ColumnName + ")");
+                whereCondition.Add("(" + year + "<=" + formsSchema.ValidTo.ColumnName + ")");
             }
 
             //sorteaza dupa section order
