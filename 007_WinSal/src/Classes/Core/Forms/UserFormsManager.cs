@@ -135,6 +135,9 @@ namespace WinSal.Classes.Core.Forms
                 // the form row as well.
                 new FormValuesManager().Insert(formValues, dAcess.SqlWrapper);
 
+                //triggeri
+                AddTriggers(formItem, formValues, lunaDeLucru, dAcess);
+
                 //State personal
                 if (newVersionManager != null)
                 {
@@ -190,6 +193,9 @@ namespace WinSal.Classes.Core.Forms
 
                 //update user form values
                 new FormValuesManager().Update(formValues, dAcess.SqlWrapper);
+
+                //triggeri
+                AddTriggers(formItem, formValues, lunaDeLucru, dAcess);
 
                 //State personal
                 if (newVersionManager != null)
