@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.Forms
 
             formItem.AltaLuna = false;
 
-            var stAsigPers = ((DateTime?)FindValue(formValues, ValueTypeEnum.PeriodaD_AAn).FieldValue).Value;
+            var stAsigPers = ((DateTime?)FindValue(formValues, ValueTypeEnum.PeriodaD_AAn).FieldValue).GetValueOrDefault(lunaDeLucru);
 
             // A deduction for the current working month needs no correction, so the salary fields
             // are cleared and the adjustment is not applied.
@@ -242,6 +242,7 @@ namespace WinSal.Classes.Core.Forms
             { 
                 SetSalarialValuesVisibility(formFieldsValues, false);
             }
+            else SetSalarialValuesVisibility(formFieldsValues, true);
 
             // The salary fields are editable only when no aggregate row was found, so the user can
             // type values the payroll cannot supply.
@@ -288,7 +289,7 @@ namespace WinSal.Classes.Core.Forms
             // Periods before this date are rejected, as are periods after the working month.
             DateTime minDate=new DateTime(2011, 10, 01);
 
-            var periodFV = ((DateTime?)perSalariu.FieldValue).Value;
+            var periodFV = ((DateTime?)perSalariu.FieldValue).GetValueOrDefault();
 
             if(periodFV< minDate)
             {
