@@ -59,7 +59,7 @@ namespace WinSal.Classes.Core.MultiSDF
                 WinSal.Classes.Database.DatabaseHelper.TestConnection(m_sw);
                 MultiSDFManager.CheckUpdates( m_sw, sourceSdf);
             }
-            catch { ;}
+            catch { throw; }
         }
 
         public static ExternalSdfManager Init(string sourceSdf)
