@@ -58,8 +58,9 @@ namespace WinSal.Classes.Core.Newsletter
                 // The date literal is built day/month/year, so it depends on how the server reads
                 // that date order.
                 string vInData = String.Format("'{0}/{1}/{2} 23:59:59'", valabilInData.Value.Day, valabilInData.Value.Month, valabilInData.Value.Year);
+                string vInDataStart = String.Format("'{0}/{1}/{2} 00:00:00'", valabilInData.Value.Day, valabilInData.Value.Month, valabilInData.Value.Year);
                 colCond.Add("(" + newsletterSchema.FromDate.ColumnName + " IS NULL OR " + newsletterSchema.FromDate.ColumnName + " <= " + vInData + ")");
-                colCond.Add("(" + newsletterSchema.ToDate.ColumnName + " IS NULL OR " + newsletterSchema.ToDate.ColumnName + " >= " + vInData + ")");
+                colCond.Add("(" + newsletterSchema.ToDate.ColumnName + " IS NULL OR " + newsletterSchema.ToDate.ColumnName + " >= " + vInDataStart + ")");
             }
             // Sets the direction on the shared schema column, so it persists on this manager's
             // schema object.
