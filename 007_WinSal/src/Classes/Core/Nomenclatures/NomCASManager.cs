@@ -131,10 +131,10 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// <param name="newRow"></param>
         public void Update(NomCASRow newRow)
         {
-            // The duplicate check does not exclude the row being updated. Saving a row whose code
-            // and name are unchanged (or differ only in case) finds itself and is refused.
+            // The duplicate check ignores the row being updated. Only another row with the same
+            // code and name (ignoring case) refuses the update.
             List<NomCASRow> searchResult = this.Search(newRow.CodCasa, newRow.Denumire);
-            if (searchResult.Count > 0)
+            if (searchResult.Exists(r => r.IDNomCAS != newRow.IDNomCAS))
             {
                 throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3250);
             }
