@@ -149,12 +149,12 @@ namespace WinSal.Classes.Core.Nomenclatures
             var whereList = new List<string>();
             if (an.HasValue)
             {
-                whereList.Add(string.Format("{0}={1}", this.dbSchema.DataZiLibera.ColumnName, an.Value));
+                whereList.Add(string.Format("{0}={1}", this.dbSchema.AnZiLibera.ColumnName, an.Value));
             }
 
             if (month.HasValue)
             {
-                whereList.Add(string.Format("{0}={1}", this.dbSchema.DataZiLibera.ColumnName, month.Value));
+                whereList.Add(string.Format("MONTH({0})={1}", this.dbSchema.DataZiLibera.ColumnName, month.Value));
             }
 
             return whereList;
