@@ -39,9 +39,8 @@ namespace WinSal.Classes.Core.Nomenclatures {
                 searchCriteria.Add("tbl." + tableSchema.TipBoalaValue.ColumnName + "='" + tipBoalaValue.Replace("'", "''") + "'");
             }
             if(impuneMasuraIzolarii != null) {
-                // The bool is rendered by ToString, so the text added is "True" or "False", not 1
-                // or 0.
-                searchCriteria.Add("tbl." + tableSchema.ImpuneMasuraIzolarii.ColumnName + "=" + impuneMasuraIzolarii);
+                // The bool is rendered as 1 or 0 to match the bit column.
+                searchCriteria.Add("tbl." + tableSchema.ImpuneMasuraIzolarii.ColumnName + "=" + (impuneMasuraIzolarii.Value ? "1" : "0"));
             }
             DataAccessReader<NomCmTipBoliRow> reader = new DataAccessReader<NomCmTipBoliRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
