@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             // ends on or after it. Both bounds are inclusive. The date is written in dd-MMM-yyyy
             // format inside the SQL text.
             var query = string.Format(
-"{0}<='{1}' and ({2} is null or {2}>='{1}')", this.dbSchema.DeLa.ColumnName, date.ToString("dd-MMM-yyyy"), this.dbSchema.PanaLa.ColumnName);
+"{0}<='{1}' and ({2} is null or {2}>='{1}')", this.dbSchema.DeLa.ColumnName, date.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture), this.dbSchema.PanaLa.ColumnName);
             return reader.Search(
                 this.dbSchema, this.dbSchema.Nume, null, this.dbSchema.IdLocDeMunca, this.dbSchema.Ordine.ColumnName, query);
         }
