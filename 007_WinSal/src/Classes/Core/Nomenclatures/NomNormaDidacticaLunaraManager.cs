@@ -26,13 +26,13 @@ namespace WinSal.Classes.Core.Nomenclatures
                 // depends on how the database parses that format.
                 string data = Globals.GetStatPersonal().LunaAn.ToString("dd.MM.yyyy");
 
-                // AND binds tighter than OR here, so a row with PanaLa NULL matches whatever its
-                // DeLa is.
-                sqlWhere = "WHERE "
+                // Each bound is grouped with its NULL test, so a row with PanaLa NULL must still
+                // satisfy the DeLa condition; a NULL bound is open.
+                sqlWhere = "WHERE ("
                     + tc_NormaDidacticaLunara.DeLa.ColumnName + " <= '"
-                    + data + "' AND "
+                    + data + "' OR " + tc_NormaDidacticaLunara.DeLa.ColumnName + " IS NULL) AND ("
                     + tc_NormaDidacticaLunara.PanaLa.ColumnName + " >= '"
-                    + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL";
+                    + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL)";
             }
 
             DataAccessListReader<decimal> reader = new DataAccessListReader<decimal>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
@@ -46,12 +46,12 @@ namespace WinSal.Classes.Core.Nomenclatures
             {
                 string data = Globals.GetStatPersonal().LunaAn.ToString("dd.MM.yyyy");
 
-                // Each entry is a separate criterion; the second holds its own OR, so its grouping
-                // with the DeLa condition depends on how the reader joins criteria.
+                // Each entry is a separate criterion holding its own OR in parentheses, so a row
+                // with PanaLa NULL must still satisfy the DeLa condition; a NULL bound is open.
                 sqlCriterias = new List<string>
                 {
-                    tc_NormaDidacticaLunara.DeLa.ColumnName + " <= '" + data + "'",
-                    tc_NormaDidacticaLunara.PanaLa.ColumnName + " >= '" + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL"
+                    "(" + tc_NormaDidacticaLunara.DeLa.ColumnName + " <= '" + data + "' OR " + tc_NormaDidacticaLunara.DeLa.ColumnName + " IS NULL)",
+                    "(" + tc_NormaDidacticaLunara.PanaLa.ColumnName + " >= '" + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL)"
                 };
             }
 
