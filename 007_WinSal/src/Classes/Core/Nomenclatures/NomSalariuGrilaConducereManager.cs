@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             NomTipUnitateSchema NonTipUnitateSchema = new NomTipUnitateSchema();
             JoinContainer joinTipUnitate = new JoinContainer(NonTipUnitateSchema.TableName, 
                 NomSalariuGrilaConducereDMapper.IDNomTipUnitate.ColumnName, 
-                NonTipUnitateSchema.IdTipUnitate.ColumnName, "LEFT", "OUTER");
+                NonTipUnitateSchema.IdTipUnitate.ColumnName, JoinContainer.LEFT_JOIN);
             joinTipUnitate.AddSelectColumn(NonTipUnitateSchema.TipUnitate);
 
             NomFunctieConducereSchema NomFunctieConducereDMapper = new NomFunctieConducereSchema();
@@ -75,8 +75,8 @@ namespace WinSal.Classes.Core.Nomenclatures
         }
 
         /// <summary>
-        /// The joinTables argument is not passed to the reader, so every search returns plain grid
-        /// rows whatever joins are given.
+        /// The joinTables argument is passed to the reader, so the columns selected by the given
+        /// joins are added to the grid rows.
         /// </summary>
         public List<NomSalariuGrilaConducereRow> SearchAsDataSourceWithJoinTables(string IdTipUnitate,
            string IdFunctieConducere, decimal? salariuGrilaValue, List<JoinContainer> joinTables)
@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             parameters = InternalParametersForSearch(IdTipUnitate, IdFunctieConducere, salariuGrilaValue);
 
             DataAccessReader<NomSalariuGrilaConducereRow> access = new DataAccessReader<NomSalariuGrilaConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return access.Search(NomSalariuGrilaConducereDMapper, null, parameters);
+            return access.Search(NomSalariuGrilaConducereDMapper, joinTables, parameters);
         }
 
         public static List<NomSalariuGrilaConducereRow> List()
@@ -150,13 +150,20 @@ namespace WinSal.Classes.Core.Nomenclatures
         }
 
         /// <summary>
-        /// Turns on explicit identity insert so the row keeps its own id; it stays on for this
-        /// table for the rest of the session on that connection.
+        /// Turns on explicit identity insert so the row keeps its own id; it is turned off again
+        /// once the insert is done.
         /// </summary>
         public bool InsertNewItem(NomSalariuGrilaConducereRow nomRow, DataAccess dAccess)
         {            
             dAccess.ExecuteNonQuery("SET IDENTITY_INSERT " + NomSalariuGrilaConducereDMapper.TableName + " ON");
-            dAccess.Insert(NomSalariuGrilaConducereDMapper, nomRow, false);
+            try
+            {
+                dAccess.Insert(NomSalariuGrilaConducereDMapper, nomRow, false);
+            }
+            finally
+            {
+                dAccess.ExecuteNonQuery("SET IDENTITY_INSERT " + NomSalariuGrilaConducereDMapper.TableName + " OFF");
+            }
             return true;
         }
 
