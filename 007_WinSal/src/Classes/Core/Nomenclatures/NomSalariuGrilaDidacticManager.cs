@@ -115,9 +115,9 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> lstSqlWhere = new List<string>();
             lstSqlWhere = GetFields(IdFunctie, IdGradDidactic, IdStudii, IdVechimeInvatamant, IdSporVechimeMunca, salariuGrilaValue);
             DataAccessReader<NomSalariuGrilaDidacticRow> dReader = new DataAccessReader<NomSalariuGrilaDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            // The joinTables argument is not passed to the reader here, so SearchWithJoin returns
-            // the same columns as SearchAsDataSource.
-            return dReader.Search(TableSchema, null, lstSqlWhere, null, 0);
+            // The joinTables argument is passed to the reader here, so SearchWithJoin also returns
+            // the columns of the joined tables.
+            return dReader.Search(TableSchema, joinTables, lstSqlWhere, null, 0);
         }
 
         //Cauta cu aceste conditii
