@@ -76,9 +76,9 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
             if (!string.IsNullOrEmpty(functie))
             {
-                // The pattern has a space before the text, so it matches a function only where the
-                // text starts after a space, e.g. "sef" finds "Inspector sef" but not "sef".
-                searchCriteria.Add(JOIN_ALIAS_MASTER+ "." + masterSchema.NomFunctie.ColumnName + " LIKE '% " + functie.Replace("'", "''") + "%'");
+                // The pattern matches the text anywhere in the function name, e.g. "sef" finds both
+                // "Inspector sef" and "sef".
+                searchCriteria.Add(JOIN_ALIAS_MASTER+ "." + masterSchema.NomFunctie.ColumnName + " LIKE '%" + functie.Replace("'", "''") + "%'");
             }
             if (!string.IsNullOrEmpty(idStudii))
             {
@@ -117,15 +117,13 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
             if (dataInceput != null)
             {
-                // Month and year are compared separately, so a start of November 2023 excludes a
-                // row starting in March 2024 because 3 is less than 11.
-                searchCriteria.Add("MONTH(" + table.DataInceput.ColumnName + ") >=" + dataInceput.Value.Month);
-                searchCriteria.Add("YEAR(" + table.DataInceput.ColumnName + ") >=" + dataInceput.Value.Year);
+                // Year and month are compared together as one month count, so a start of November
+                // 2023 keeps a row starting in March 2024.
+                searchCriteria.Add("YEAR(tbl0." + table.DataInceput.ColumnName + ") * 12 + MONTH(tbl0." + table.DataInceput.ColumnName + ") >=" + (dataInceput.Value.Year * 12 + dataInceput.Value.Month));
             }
             if (dataSfarsit != null)
             {
-                searchCriteria.Add("MONTH(" + table.DataSfarsit.ColumnName + ") >=" + dataSfarsit.Value.Month);
-                searchCriteria.Add("YEAR(" + table.DataSfarsit.ColumnName + ") >=" + dataSfarsit.Value.Year);
+                searchCriteria.Add("YEAR(tbl0." + table.DataSfarsit.ColumnName + ") * 12 + MONTH(tbl0." + table.DataSfarsit.ColumnName + ") >=" + (dataSfarsit.Value.Year * 12 + dataSfarsit.Value.Month));
             }
 
             return searchCriteria;
