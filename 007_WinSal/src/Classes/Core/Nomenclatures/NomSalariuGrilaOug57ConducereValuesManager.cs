@@ -114,15 +114,13 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
             if (dataInceput != null && dataInceput.HasValue)
             {
-                // Month and year are compared separately, each with >=. A start of 2024-03
-                // requires MONTH >= 3 and YEAR >= 2024.
-                clauses.Add(" MONTH(" + _schema.DataInceput.ColumnName + ") >= " + dataInceput.Value.Month);
-                clauses.Add(" YEAR(" + _schema.DataInceput.ColumnName + ") >= " + dataInceput.Value.Year);
+                // The date is compared with the first day of the given month. A start of 2024-03
+                // requires a value on or after '3/1/2024'.
+                clauses.Add(" " + JOIN_ALIAS_MASTER + "." + _schema.DataInceput.ColumnName + " >= '" + dataInceput.Value.Month + "/1/" + dataInceput.Value.Year + "'");
             }
             if (dataSfarsit != null && dataSfarsit.HasValue)
             {
-                clauses.Add(" MONTH(" + _schema.DataSfarsit.ColumnName + ") >= " + dataSfarsit.Value.Month);
-                clauses.Add(" YEAR(" + _schema.DataSfarsit.ColumnName + ") >= " + dataSfarsit.Value.Year);
+                clauses.Add(" " + JOIN_ALIAS_MASTER + "." + _schema.DataSfarsit.ColumnName + " >= '" + dataSfarsit.Value.Month + "/1/" + dataSfarsit.Value.Year + "'");
             }
 
             return clauses;
