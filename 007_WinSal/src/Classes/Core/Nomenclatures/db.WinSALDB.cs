@@ -84,19 +84,16 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
 
 
-            // Month and year are tested separately, not as one date. With dataInceput 2021-11, a
-            // row starting 2022-02 fails, because 2 is less than 11.
+            // Month and year are tested together as one date, truncated to the first of the month.
             if (dataInceput.HasValue)
             {
-                filters.Add("(month(" + JOIN_ALIAS_MASTER + ".[" + schema.DeLa.ColumnName + "]) >= " + dataInceput.Value.Month + ")");
-                filters.Add("(year(" + JOIN_ALIAS_MASTER + ".[" + schema.DeLa.ColumnName + "]) >= " + dataInceput.Value.Year + ")");
+                filters.Add("(DATEADD(month, DATEDIFF(month, 0, " + JOIN_ALIAS_MASTER + ".[" + schema.DeLa.ColumnName + "]), 0) >= CONVERT(datetime, '" + dataInceput.Value.Month + "/01/" + dataInceput.Value.Year + "', 101))");
             }
 
-            // Both end-date conditions use >= as well, the same operator as the start date.
+            // The end date is compared the same way, with <= as the upper bound.
             if (dataSfarsit.HasValue)
             {
-                filters.Add("(month(" + JOIN_ALIAS_MASTER + ".[" + schema.PanaLa.ColumnName + "]) >= " + dataSfarsit.Value.Month + ")");
-                filters.Add("(year(" + JOIN_ALIAS_MASTER + ".[" + schema.PanaLa.ColumnName + "]) >= " + dataSfarsit.Value.Year + ")");
+                filters.Add("(DATEADD(month, DATEDIFF(month, 0, " + JOIN_ALIAS_MASTER + ".[" + schema.PanaLa.ColumnName + "]), 0) <= CONVERT(datetime, '" + dataSfarsit.Value.Month + "/01/" + dataSfarsit.Value.Year + "', 101))");
             }
 
             return filters;
