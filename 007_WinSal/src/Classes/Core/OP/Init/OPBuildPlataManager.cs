@@ -35,6 +35,7 @@ namespace WinSal.Classes.Core.OP.Init
 
         private List<TaxeRow> _taxeAngajator;
         private List<OPDetaliiRow> _drepturiCecNumarate;
+        private List<int> _drepturiCecValoriRealizate;
         private List<StatPlataDetaliiSursaFinantareRow> _valoriRealizate;
         private List<StatPlataDetaliiRow> _detalii;
         private Dictionary<int, decimal> _retineriCec;
@@ -480,6 +481,7 @@ namespace WinSal.Classes.Core.OP.Init
         private void CollectDrepturiPlataFromForms()
         {
             this.DrepturiCecNumarate = new List<OPDetaliiRow>();
+            this._drepturiCecValoriRealizate = new List<int>();
             List<UserFormValuesRow> formValues = new FormValuesManager().SearchAll(this.WorkingStatPlata.IDStatPlata);
             List<UserFormsRow> forms = new UserFormsManager().Search(new UserFormsFilter { StatPlataId = this.WorkingStatPlata.IDStatPlata });
             List<OPDetaliiRow> retineri = new List<OPDetaliiRow>();
@@ -595,6 +597,7 @@ namespace WinSal.Classes.Core.OP.Init
                             drept.IdNomSursaFinantare = valoare.IdNomSursaFinantare.Value;
                             drept.CategorieInvatamantId = valoare.CategorieInvatamantId.Value;
                             this.DrepturiCecNumarate.Add(drept);
+                            this._drepturiCecValoriRealizate.Add(valoare.IDStatPlataValoriRealizate);
                             retinere.Suma -= suma;
                             valoare.TotalRetineri -= suma;
                         }
@@ -804,7 +807,7 @@ namespace WinSal.Classes.Core.OP.Init
             int[] indexes = new int[] { salBazaIndex, zileLibereIndex, afaraUnitatiiIndex, hranaIndex, sporConditiiIndex, alteSporuriIndex, plataCuOraIndex, cumulIndex, fnuassIndex, faambpIndex };
             foreach (int index in indexes)
             {
-                if (index > -1 && drepturi.Count > 0 && drepturi.Count > index - removed && index > removed)
+                if (index > -1 && drepturi.Count > 0 && drepturi.Count > index - removed && index >= removed)
                 {
                     drepturi.RemoveAt(index - removed);
                     removed++;
@@ -859,11 +862,13 @@ namespace WinSal.Classes.Core.OP.Init
             }
             this.DistributeRetinere(item, OPCategoriePlataManager.CodCategorieEnum.Impozit, impozit, retineri, string.Empty, string.Empty, string.Empty);
 
-            // The form deductions were split per source and level in
-            // CollectDrepturiPlataFromForms. Only the ones for this person, source and level are
-            // applied here, mapped back from the category id to the enum key.
-            foreach (OPDetaliiRow drept in this.DrepturiCecNumarate)
+            // The form deductions were split per realized-values row in
+            // CollectDrepturiPlataFromForms. Only the shares of this row are applied here, mapped
+            // back from the category id to the enum key.
+            for (int d = 0; d < this.DrepturiCecNumarate.Count; d++)
             {
+                OPDetaliiRow drept = this.DrepturiCecNumarate[d];
+                if (this._drepturiCecValoriRealizate[d] != item.ValoriRealizate.IDStatPlataValoriRealizate) continue;
                 if (drept.PersoanaId == item.ValoriRealizate.IDPersoana && drept.IdNomSursaFinantare == item.IdNomSursaFinantare && drept.CategorieInvatamantId == item.CategorieInvatamantId)
                 {
                     foreach (KeyValuePair<OPCategoriePlataManager.CodCategorieEnum, OPCategoriePlataRow> categorie in this.CategoriiPlata)
