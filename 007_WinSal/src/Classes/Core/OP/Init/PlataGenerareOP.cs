@@ -29,6 +29,7 @@ namespace WinSal.Classes.Core.OP.Init
         private List<PersoaneRow> allPersonalList;
         private List<OPRow> existingOpList;
         private List<OPDetaliiRow> rpStatPenalCarRafOmoaraSurseList;
+        private List<int> rpStatPenalValoriRealizateIds;
         private Dictionary<int, decimal> dicSumeScazuteVenitOperat;
         private Dictionary<int, decimal> dicDeduceriIndemnizatii;
 
@@ -247,8 +248,10 @@ namespace WinSal.Classes.Core.OP.Init
                 string.Empty, string.Empty, string.Empty);
 
             // plati pentru retinerile persoanei
-            foreach (OPDetaliiRow opDetalii in rpStatPenalCarRafOmoaraSurseList)
+            for (int d = 0; d < rpStatPenalCarRafOmoaraSurseList.Count; d++)
             {
+                OPDetaliiRow opDetalii = rpStatPenalCarRafOmoaraSurseList[d];
+                if (rpStatPenalValoriRealizateIds[d] != nivInv.ValoriRealizate.IDStatPlataValoriRealizate) continue;
                 // Only deductions for the same person, funding source and education category as
                 // this row are paid from it.
                 if (opDetalii.PersoanaId != nivInv.ValoriRealizate.IDPersoana || opDetalii.IdNomSursaFinantare != nivInv.IdNomSursaFinantare) continue;
@@ -684,7 +687,7 @@ namespace WinSal.Classes.Core.OP.Init
             //Check daca exista categorii de invatamant fara sume in statul generat. In acest caz 
             //recalculam totul pe statul curent
 
-            bool resetAloc = true;
+            bool resetAloc = false;
             foreach (TaxeRow tax in taxeList)
             {
                 if (tax.IdNomSursaFinantare != opRow.IdNomSursaFinantare) continue;
@@ -697,7 +700,7 @@ namespace WinSal.Classes.Core.OP.Init
                 //La rectificativa vrem sa refacem OP-ul in situatia in care opRow.IdNomSursaFinantare este o categorie
                 //de invatamant noua care nu a mai aparut inainte (ex. la regenerare adaugam incadrare alocatie,
                 //suma alocatia trebuie inclusa in OP-ul rectificativ
-                resetAloc &= esteRectificativ && counter == 0;
+                resetAloc |= esteRectificativ && counter == 0;
             }
             // The values are reloaded from the current pay sheet instead of the deductions sheet.
             if (resetAloc)//avem categorii de invatamant cu sume eronate
@@ -1210,6 +1213,7 @@ namespace WinSal.Classes.Core.OP.Init
             if (rpStatPenalCarRafOmoaraSurseList == null)
             {
                 rpStatPenalCarRafOmoaraSurseList = new List<OPDetaliiRow>();
+                rpStatPenalValoriRealizateIds = new List<int>();
 
                 FormValuesManager frmsValsMng = new FormValuesManager();
                 List<UserFormValuesRow> pensFrmValues = frmsValsMng.SearchAll(idStatPentruRetineri);
@@ -1318,6 +1322,7 @@ namespace WinSal.Classes.Core.OP.Init
                                         newPens.IdNomSursaFinantare = dp.IdNomSursaFinantare.Value;
                                         newPens.CategorieInvatamantId = dp.CategorieInvatamantId.Value;
                                         rpStatPenalCarRafOmoaraSurseList.Add(newPens);
+                                        rpStatPenalValoriRealizateIds.Add(dp.IDStatPlataValoriRealizate);
                                         pensie.Suma -= diffVal;
                                         dp.TotalRetineri -= diffVal;
                                     }
