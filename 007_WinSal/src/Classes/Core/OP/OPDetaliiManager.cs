@@ -48,10 +48,17 @@ namespace WinSal.Classes.Core.OP
                 return 1;
             }
 
-            // Takes the order number of the last row the reader returned; no ordering is
-            // requested, so "last" is whatever order the database yields. A number like "17" gives
-            // 18, and a non-numeric value makes Convert.ToInt32 throw.
-            int suggestion = Convert.ToInt32(list[list.Count - 1].NumarOrdinPlata);
+            // Takes the highest numeric order number among the rows; non-numeric values are
+            // skipped. A highest number like "17" gives 18.
+            int suggestion = 0;
+            foreach (Compute.OPDetaliiRow row in list)
+            {
+                int nr;
+                if (int.TryParse(row.NumarOrdinPlata, out nr) && nr > suggestion)
+                {
+                    suggestion = nr;
+                }
+            }
             return suggestion += 1;
         }
 
@@ -268,7 +275,7 @@ namespace WinSal.Classes.Core.OP
 
             //define the search condition
             List<string> where = new List<string>();
-            where.Add(String.Format("{0} = {1} AND {0} = {2}",
+            where.Add(String.Format("DATEPART(year, {0}) = {1} AND DATEPART(month, {0}) = {2}",
                 statPersSchema.LunaAn.ColumnName,
                 lunaAn.Year, lunaAn.Month));
 
