@@ -128,6 +128,10 @@ namespace WinSal.Classes.Core.OP
 
                 //stergem detaliile de stins existente
                 this.DeleteByCentralizator(idOpCentraliztor, da);
+                foreach( var existent in stinseGroupedByDetNegCentraliz.Values )
+                {
+                    existent.SumaStinsa = 0;
+                }
 
                 // Inseram noile detalii de stins
                 foreach( var detStins in detaliiStinse )
