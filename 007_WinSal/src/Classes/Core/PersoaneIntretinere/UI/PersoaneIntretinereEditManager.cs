@@ -137,9 +137,12 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                     // writes nothing.
                     wrapper.CommitTransaction();
 
-                    // The hash is refreshed only after commit, so a failed save leaves the item
-                    // marked as modified and it can be retried.
-                    formDataHash.DetaliiPersoanaHash = persoanaIntretinere.GetHashCodeAsString();
+                    // The hash is refreshed only after a successful commit, so a failed or cancelled
+                    // save leaves the item marked as modified and it can be retried.
+                    if (success)
+                    {
+                        formDataHash.DetaliiPersoanaHash = persoanaIntretinere.GetHashCodeAsString();
+                    }
                 }
                 catch (EduSalException ex)
                 {
