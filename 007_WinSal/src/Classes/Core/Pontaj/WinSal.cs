@@ -331,14 +331,13 @@ namespace WinSal.Classes.Core.Pontaj
         protected int GetZileAbsenteInLunaCurenta()
         {
             // When suspension and reactivation both fall in this month, in that order, the gap
-            // alone is the absence. The start is one day early, which only adds a day if the day
-            // before suspension is a working day.
+            // alone is the absence, from suspension to the day before reactivation.
             if (_dataSuspendarii != null && _dataReactivarii != null)
             {
                 if (_dataReactivarii.Value.Month == _zileLucrateManager.Month && _dataReactivarii.Value.Year == _zileLucrateManager.Year 
                     && _dataSuspendarii.Value.Month == _zileLucrateManager.Month && _dataSuspendarii.Value.Year == _zileLucrateManager.Year
                     && _dataSuspendarii.Value < _dataReactivarii.Value)
-                    return _zileLucrateManager.GetTotalZileLucratoare(_dataSuspendarii.Value.AddDays(-1), _dataReactivarii.Value);
+                    return _zileLucrateManager.GetTotalZileLucratoare(_dataSuspendarii.Value, _dataReactivarii.Value.AddDays(-1));
             }
 
             //absenta dinaintea reactivarii (doar in luna curenta)
