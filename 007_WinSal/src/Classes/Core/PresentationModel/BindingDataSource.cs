@@ -539,6 +539,11 @@ namespace WinSal.Classes.Core.PresentationModel
 
         public bool Remove(T item)
         {
+            if (!this.Contains(item))
+            {
+                return false;
+            }
+
             this.Remove((object)item);
 
             // the ICollection<T>.Remove interface expects to receive a boolean value back, indicating if something was removed
