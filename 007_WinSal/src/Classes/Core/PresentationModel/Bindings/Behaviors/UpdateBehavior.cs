@@ -105,7 +105,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings.Behaviors
                     // The caret position is read before the write-back, because setting the text
                     // resets the selection.
                     TextBoxBase textControl = binding.Control as TextBoxBase;
-                    int selectionStart = textControl.SelectionStart;
+                    int selectionStart = textControl != null ? textControl.SelectionStart : 0;
                     object modelValue = modelGetAction();
                     if (!object.Equals(modelValue, controlValue))
                     {
