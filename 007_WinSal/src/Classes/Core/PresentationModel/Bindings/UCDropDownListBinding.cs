@@ -19,8 +19,8 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
             ControlProperty = ReflectionHelper.GetPropertyName<UCDropDownList>(ctrl => ctrl.DataSource);
             ModelProperty = Models.PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource;
 
-            // Only the model accessor is registered; the control container below is built but
-            // never handed to SetControlPropertyAccessor.
+            // The model accessor is registered here; the control container below is handed to
+            // SetControlPropertyAccessor.
             var modelPropertyContainer = PropertyGetSetContainer.Create(model, Models.PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource);
             SetModelPropertyAccessor(modelPropertyContainer);
 
@@ -37,6 +37,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
                 this.Control.DataSource = v;
                 Control.DataBind();
             };
+            SetControlPropertyAccessor(controlPropertyContainer);
 
         }
 
