@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.PresentationModel
             // callers do not build the map twice.
             using (ObjectExtentions.ThreadSyncWithDoubleCheckPattern(SyncObj, () => formsForModelTypes == null, () =>
             {
-                formsForModelTypes = new Dictionary<Type, Type>();
+                var map = new Dictionary<Type, Type>();
 
                 var asms = AppDomain.CurrentDomain.GetAssemblies().Where(
                     x => GetAssemblyAttributeValue<AssemblyCopyrightAttribute>(x, a => a.Copyright).ToLowerInvariant().Contains("edusal)").Equals(false)
@@ -62,9 +62,11 @@ namespace WinSal.Classes.Core.PresentationModel
                         var attribs = type.GetCustomAttributes(typeof(PresentsModelAttribute), false).First() as PresentsModelAttribute;
                         var modelType = attribs.ModelType;
 
-                        formsForModelTypes[modelType] = type;
+                        map[modelType] = type;
                     }
                 }
+
+                formsForModelTypes = map;
             }))
             {
 
