@@ -516,7 +516,7 @@ namespace WinSal.Classes.Core.PresentationModel
 		{
 			// Only non-public instance fields are scanned, so public editor fields are never
 			// found.
-			foreach (var field in type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+			foreach (var field in type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
 			{
 				if (typeof(IEditorModel).IsAssignableFrom(field.FieldType))
 					yield return field;
