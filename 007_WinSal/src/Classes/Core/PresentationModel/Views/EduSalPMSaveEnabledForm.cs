@@ -52,12 +52,12 @@ namespace WinSal.Classes.Core.PresentationModel.Views
         }
 
         /// <summary>
-        /// Escape always clicks the CancelButton; if no close control has been set, CancelButton is
-        /// null and this throws.
+        /// Escape clicks the CancelButton; if no close control has been set, the key is passed on to
+        /// the base form.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Escape)
+            if (keyData == Keys.Escape && this.CancelButton != null)
             {
                 this.CancelButton.PerformClick();
                 return true;
