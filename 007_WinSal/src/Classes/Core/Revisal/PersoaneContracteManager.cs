@@ -258,7 +258,8 @@ namespace WinSal.Classes.Core.Revisal
                 {
                     errors["DataSfarsitContract"] = WinSal.Resources.Mesaje.DATA_FINAL_INC;
                 }
-                else if (contractRow.ExceptieDataSfarsit != null && contractRow.ExceptieDataSfarsit.Value == -1)
+                else if (contractRow.DataSfarsitContract != null &&
+                    contractRow.ExceptieDataSfarsit != null && contractRow.ExceptieDataSfarsit.Value != -1)
                 {
                     errors["ExceptieDataSfarsit"] = WinSal.Resources.Mesaje.DATA_FINAL_EXCEPT_INTETMEIATA;
                 }
