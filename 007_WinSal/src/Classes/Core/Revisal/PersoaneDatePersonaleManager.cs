@@ -72,6 +72,7 @@ namespace WinSal.Classes.Core.Revisal
                 {
                     sqlWrapper.RollBackTransaction();
                 }
+                throw;
             }
             finally
             {
@@ -115,6 +116,7 @@ namespace WinSal.Classes.Core.Revisal
                 {
                     sqlWrapper.RollBackTransaction();
                 }
+                throw;
             }
             finally
             {
