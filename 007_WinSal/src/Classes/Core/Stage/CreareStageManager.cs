@@ -278,6 +278,16 @@ namespace WinSal.Classes.Core.Stage
                     };
                 }
 
+                foreach (var AvansDet in lstAvansDet)
+                {
+                    AvansDetMgr.Delete(AvansDet.IDStatAvansDetalii, dataAccess);
+                }
+
+                foreach (var AvansPers in lstAvansPersoane)
+                {
+                    AvansPersoaneMgr.Delete(AvansPers.IDStatAvansPersoane, dataAccess);
+                }
+
                 foreach (var contrib in lstContributii)
                 {
                     manager.Delete(contrib.IDStatPlataContributii, dataAccess);
