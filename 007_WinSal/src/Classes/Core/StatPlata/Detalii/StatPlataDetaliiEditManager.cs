@@ -1064,10 +1064,10 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // Each total contribution must equal the sum of the same contribution over the funding
             // sources. A mismatch is flagged on the total and on every source. Assignments are
             // checked without the sum rule.
-            bool somajValid = container.Total.Total.Contributii[0].Value.Somaj == container.Total.SurseDeFinantare.Select(item => item.Contributii[0].Value.Somaj.Value).Sum();
-            bool sanatateValid = container.Total.Total.Contributii[0].Value.Sanatate == container.Total.SurseDeFinantare.Select(item => item.Contributii[0].Value.Sanatate.Value).Sum();
-            bool pensieValid = container.Total.Total.Contributii[0].Value.Pensie == container.Total.SurseDeFinantare.Select(item => item.Contributii[0].Value.Pensie.Value).Sum();
-            bool impozitValid = container.Total.Total.Contributii[0].Value.Impozit == container.Total.SurseDeFinantare.Select(item => item.Contributii[0].Value.Impozit.Value).Sum();
+            bool somajValid = container.Total.Total.Contributii[0].Value.Somaj == container.Total.SurseDeFinantare.Where(item => item.Contributii.Count > 0).Select(item => item.Contributii[0].Value.Somaj.Value).Sum();
+            bool sanatateValid = container.Total.Total.Contributii[0].Value.Sanatate == container.Total.SurseDeFinantare.Where(item => item.Contributii.Count > 0).Select(item => item.Contributii[0].Value.Sanatate.Value).Sum();
+            bool pensieValid = container.Total.Total.Contributii[0].Value.Pensie == container.Total.SurseDeFinantare.Where(item => item.Contributii.Count > 0).Select(item => item.Contributii[0].Value.Pensie.Value).Sum();
+            bool impozitValid = container.Total.Total.Contributii[0].Value.Impozit == container.Total.SurseDeFinantare.Where(item => item.Contributii.Count > 0).Select(item => item.Contributii[0].Value.Impozit.Value).Sum();
 
             ValidateContributiiIncadrare(container.Total.Total, returnResult, somajValid, sanatateValid, pensieValid, impozitValid);
             foreach (IncadrareContainer sursa in container.Total.SurseDeFinantare)
