@@ -1211,11 +1211,12 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
 
             // A contribution counts as direct when the total equals the sum over the funding
             // sources. Otherwise each level is flagged with "Suma la niveluri <> Total".
-            bool isSomajDirect = vrContainer.Total.Total.Contributii[0].Value.Somaj == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Somaj.Value);
-            bool isSanatateDirect = vrContainer.Total.Total.Contributii[0].Value.Sanatate == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Sanatate.Value);
-            bool isPensieDirect = vrContainer.Total.Total.Contributii[0].Value.Pensie == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Pensie.Value);
+            bool hasContributii = vrContainer.Total.Total.Contributii.Count > 0;
+            bool isSomajDirect = !hasContributii || vrContainer.Total.Total.Contributii[0].Value.Somaj == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Somaj.Value);
+            bool isSanatateDirect = !hasContributii || vrContainer.Total.Total.Contributii[0].Value.Sanatate == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Sanatate.Value);
+            bool isPensieDirect = !hasContributii || vrContainer.Total.Total.Contributii[0].Value.Pensie == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Pensie.Value);
 
-            bool isImpozitDirect = vrContainer.Total.Total.Contributii[0].Value.Impozit == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Impozit.Value);
+            bool isImpozitDirect = !hasContributii || vrContainer.Total.Total.Contributii[0].Value.Impozit == vrContainer.Total.SurseDeFinantare.Sum(x => x.Contributii[0].Value.Impozit.Value);
             ValidateIncadrare(vrContainer.Total.Total, returnResult, isSomajDirect, isSanatateDirect, isPensieDirect, isImpozitDirect);
 
             foreach (IncadrareContainer sF in vrContainer.Total.SurseDeFinantare)
