@@ -134,6 +134,7 @@ namespace WinSal.Classes.Core.StatPlata
                 {
                     ids += string.Format("{0},", idStatPlataDetalii1);
                 }
+                ids = ids.TrimEnd(',') + ")";
 
                 eveniments.Add(string.Format("{0} in {1}",
                     per.IDPersoana.ColumnName,
@@ -497,9 +498,9 @@ namespace WinSal.Classes.Core.StatPlata
                 fluturas.Size = size;
                 fluturas.Data.Rows.Add(dr);
 
-                // Reads "Nume" and "Prenume" from the DataRow, so those names must be among the
-                // columns added above.
-                fluturas.NumePrenume = string.Format("{0} {1}", dr["Nume"], dr["Prenume"]);
+                // Reads "Nume" and "Prenume" from the source row, since the DataRow holds only
+                // the columns added above.
+                fluturas.NumePrenume = string.Format("{0} {1}", groupedList[i].Nume, groupedList[i].Prenume);
 
                 fluturasi.Add(fluturas);
             }
