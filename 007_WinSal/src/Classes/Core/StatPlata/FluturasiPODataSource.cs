@@ -376,13 +376,13 @@ namespace WinSal.Classes.Core.StatPlata
                         {
                             fluturasiRow.OreLucrate = fluturasiRow.OreLucrate - (row.OreLucrate + row.OreInvoiri +
                                                                                  row.OreLibereMECS + row.OreTelemunca);
-                            // In this branch the day fields are reduced by the parent's hour
-                            // fields (Ore…), not by its day fields.
-                            fluturasiRow.ZileConcediuOdihna = fluturasiRow.ZileConcediuOdihna - row.OreConcediuDeOdihna;
+                            // In this branch the day fields are reduced by the parent's day
+                            // fields.
+                            fluturasiRow.ZileConcediuOdihna = fluturasiRow.ZileConcediuOdihna - row.ZileConcediuDeOdihna;
                             fluturasiRow.ZileConcediuOdihnaEvenSpec =
-                                fluturasiRow.ZileConcediuOdihnaEvenSpec - row.OreConcediuDeOdihnaEvSpec;
+                                fluturasiRow.ZileConcediuOdihnaEvenSpec - row.ZileConcediuDeOdihnaEvSpec;
                             fluturasiRow.ZileConcediuDeStudii =
-                                fluturasiRow.ZileConcediuDeStudii - row.OreConcediuDeStudii;
+                                fluturasiRow.ZileConcediuDeStudii - row.ZileConcediuDeStudii;
                         }
 
                         fluturasiRow.OreNoapte = fluturasiRow.OreNoapte - row.OreNoapte;
@@ -1047,8 +1047,9 @@ namespace WinSal.Classes.Core.StatPlata
 
                 fi.Data.Rows.Add(dr);
 
-                // The display name is Prenume followed by Nume, read from the row just filled in.
-                fi.NumePrenume = String.Format("{0} {1}", dr["Prenume"], dr["Nume"]);
+                // The display name is Prenume followed by Nume, read from the source row, since the
+                // DataRow holds only the columns added above.
+                fi.NumePrenume = String.Format("{0} {1}", fluturasiRows[i].Prenume, fluturasiRows[i].Nume);
 
                 fis.Add(fi);
             }
