@@ -65,7 +65,7 @@ namespace WinSal.Classes.Core.StatPlata
                     // Rows already stored on the difference statement are added to the original
                     // lists. UpSert then sees them and does not treat them as new for the person.
                     obj.vRealizOrig.AddRange(
-                        obj._vrManagerOriginal.SearchWithNoJoinAsSFRow(persoanaId, obj.CurrentStat.StatDiferenteId.Value));
+                        obj._vrManagerOriginal.SearchWithNoJoinAsSFRow(obj.CurrentStat.StatDiferenteId.Value, persoanaId));
                     obj.contribOrig.AddRange(obj._vrcManagerOriginal.Search(persoanaId,
                         obj.CurrentStat.StatDiferenteId.Value));
                     if (obj.CurrentStat.ParentId.HasValue)
@@ -620,8 +620,8 @@ namespace WinSal.Classes.Core.StatPlata
             retnot.SporComplexitateRealizat = itemUpdated.SporComplexitateRealizat - itemOrig.SporComplexitateRealizat;
             hasChanges = hasChanges || itemOrig.SporComplexitateRealizat != itemUpdated.SporComplexitateRealizat;
 
-            // The category is taken from the updated row as an identifier. It is not a difference.
-            retnot.CategorieInvatamantId = itemUpdated.CategorieInvatamantId;
+            // The category is taken from the original row as an identifier. It is not a difference.
+            retnot.CategorieInvatamantId = itemOrig.CategorieInvatamantId;
             retnot = delta.Incadrare;
             retnot.Diferenta1Pe4Realizat = itemUpdated.Diferenta1Pe4Realizat - itemOrig.Diferenta1Pe4Realizat;
             hasChanges = hasChanges || itemOrig.Diferenta1Pe4Realizat != itemUpdated.Diferenta1Pe4Realizat;
