@@ -686,6 +686,7 @@ namespace WinSal.Classes.Core.StatPlata
             catch (Exception)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Error", new Exception(pairComputedRows.ComputeRowEntity.ToString()));
+                throw;
             }
         }
 
@@ -770,7 +771,7 @@ namespace WinSal.Classes.Core.StatPlata
             catch
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Error", new Exception(computedUserData.ComputeRowEntity.ToString()));
-                return null;
+                throw;
             }
         }
 
