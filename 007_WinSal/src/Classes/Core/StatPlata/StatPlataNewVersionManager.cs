@@ -56,7 +56,7 @@ namespace WinSal.Classes.Core.StatPlata
         public void NewVersion()
         {
             // Checked before opening a connection so that no transaction is started for nothing.
-            if (!NewVersionRequired())
+            if (!NewVersionRequired() && listaStatPlataVersiune == null)
             {
                 return;
             }
