@@ -108,20 +108,19 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 Hj(incadrare, HjLl(s.Incadrare ));
 
                 // The increase moves to its own funding-source entry only when it is positive and
-                // the increase's funding source is set and differs from the employment's own. Both
-                // nullable amounts are read with .Value below, so both must hold a value once this
-                // condition is true.
+                // the increase's funding source is set and differs from the employment's own. A
+                // nullable amount that holds no value counts as zero below.
                 if ((s.Incadrare.MajorareSalarialaOreLucrate > 0 ||
                     s.Incadrare.MajorareSalariala > 0) &&
                     s.Incadrare.IdNomSursaFinantareMajSalariala != null &&
                     s.Incadrare.IdNomSursaFinantareMajSalariala != s.Incadrare.IdNomSursaFinantare)
                 {
-                    ((StatPlataDetaliiRow)(incadrare)).VenitBrut = ((StatPlataDetaliiRow)(incadrare)).VenitBrut - (((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalarialaOreLucrate.Value + ((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalariala.Value);
+                    ((StatPlataDetaliiRow)(incadrare)).VenitBrut = ((StatPlataDetaliiRow)(incadrare)).VenitBrut - (((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalarialaOreLucrate.GetValueOrDefault() + ((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalariala.GetValueOrDefault());
                     // The increase is also taken out of the cumul total, but only for cumul
                     // employments that are not MEN; other entries keep TotalCumul as it is.
                     if (((StatPlataDetaliiRow)(incadrare)).NormaCumul > 0 && !((StatPlataDetaliiRow)(incadrare)).EsteMEN)
                     {
-                        ((StatPlataDetaliiRow)(incadrare)).TotalCumul = ((StatPlataDetaliiRow)(incadrare)).TotalCumul - (((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalarialaOreLucrate.Value + ((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalariala.Value);
+                        ((StatPlataDetaliiRow)(incadrare)).TotalCumul = ((StatPlataDetaliiRow)(incadrare)).TotalCumul - (((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalarialaOreLucrate.GetValueOrDefault() + ((StatPlataDetaliiRow)(s.Incadrare)).MajorareSalariala.GetValueOrDefault());
                     }
 
                     ((StatPlataDetaliiRow)(incadrare)).MajorareSalarialaOreLucrate = 0;
