@@ -90,12 +90,12 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                                     // When the state is not 5, minimal gross applies and the
                                     // salary computer supports other entitlements, the
                                     // unused-leave amount is folded into every assignment instead
-                                    // of being paid separately. The amount is zeroed first, so the
-                                    // additions to VenitBrutDrepturiBaza and VenitBrutTotal below
-                                    // add zero and the detail row also carries zero.
+                                    // of being paid separately. The amount is added to
+                                    // VenitBrutDrepturiBaza and VenitBrutTotal below, and the
+                                    // detail row then carries zero.
+                                    decimal _suma = _i.Suma;
                                     if (CSession.GetCurrentSettings().Stare != 5 && CSession.IsMinimalGross() && CSalary is IComputeAlteDrepturi)
                                     {
-                                        _i.Suma = decimal.Zero;
                                         // The callback reads _detail.Pontaj, which was just
                                         // created as a new PontajRow and is not filled anywhere in
                                         // this method, so the day and hour adjustments use
@@ -126,12 +126,13 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                                                 x.Valoriincadrare.VenitBrutTotal += _i.Suma;
 
                                             });
+                                        _suma = decimal.Zero;
                                     }
                                     // This runs after the possible zeroing above, so under minimal
                                     // gross the row records zero unused-leave pay.
-                                    _detail.SumaCONeefectuatRealizat = _i.Suma;
-                                    _detail.VenitBrut = _i.Suma;
-                                    _detail.TotalDiferente = _i.Suma;
+                                    _detail.SumaCONeefectuatRealizat = _suma;
+                                    _detail.VenitBrut = _suma;
+                                    _detail.TotalDiferente = _suma;
                                     break;
                                 }
                             case DrepturiSalarialeConstraints.PERMISE_CALATORIE:
