@@ -36,13 +36,13 @@ namespace WinSal.Classes.Core.StatePersonal.Init
 
                 itemToCompute.SporTitluDoctorCompensatii =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporTitluDoctor.Value,
+                            itemToCompute.UpdateSporTitluDoctor ?? true,
                             itemToCompute.SporTitluDoctorCompensatii.Value,
                             itemToCompute.SporTitluDoctorCuvenit.Value);
 
                 itemToCompute.SporNoaptePrevizionat =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporNoaptePrevizionat.Value,
+                            itemToCompute.UpdateSporNoaptePrevizionat ?? true,
                             itemToCompute.SporNoaptePrevizionat.Value,
                             itemToCompute.MaxNoaptePrevizionat.Value);
 
@@ -70,13 +70,13 @@ namespace WinSal.Classes.Core.StatePersonal.Init
 
                 itemToCompute.ControlFinanciarPreventivCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateControlFinanciarPreventiv.Value,
+                            itemToCompute.UpdateControlFinanciarPreventiv ?? true,
                             itemToCompute.ControlFinanciarPreventivCuvenit.Value,
                             itemToCompute.MaxControlFinanciarPreventiv.Value);
 
                 itemToCompute.SporNevazatoriCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporNevazatori.Value,
+                            itemToCompute.UpdateSporNevazatori ?? true,
                             itemToCompute.SporNevazatoriCuvenit.Value,
                             itemToCompute.MaxSporNevazatori.Value);
             }            
