@@ -36,13 +36,13 @@ namespace WinSal.Classes.Core.StatePersonal.Init
 
                 itemToCompute.SporTitluDoctorCompensatii =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporTitluDoctor.Value,
+                            itemToCompute.UpdateSporTitluDoctor != false,
                             itemToCompute.SporTitluDoctorCompensatii.Value,
                             itemToCompute.SporTitluDoctorCuvenit.Value);
 
                 itemToCompute.SporNoaptePrevizionat =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporNoaptePrevizionat.Value,
+                            itemToCompute.UpdateSporNoaptePrevizionat != false,
                             itemToCompute.SporNoaptePrevizionat.Value,
                             itemToCompute.MaxNoaptePrevizionat.Value);
 
@@ -71,13 +71,13 @@ namespace WinSal.Classes.Core.StatePersonal.Init
 
                 itemToCompute.ControlFinanciarPreventivCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateControlFinanciarPreventiv.Value,
+                            itemToCompute.UpdateControlFinanciarPreventiv != false,
                             itemToCompute.ControlFinanciarPreventivCuvenit.Value,
                             itemToCompute.MaxControlFinanciarPreventiv.Value);
 
                 itemToCompute.SporNevazatoriCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporNevazatori.Value,
+                            itemToCompute.UpdateSporNevazatori != false,
                             itemToCompute.SporNevazatoriCuvenit.Value,
                             itemToCompute.MaxSporNevazatori.Value);
             }            
