@@ -137,7 +137,7 @@ public partial class StatPlataDetaliiManager
                  }
              }
              // Rows are grouped by CNP, funding source and employment category. A later entry for
-             // the same month overwrites the value rather than adding to it.
+             // the same month is added to the value already there.
              for (int ix = 0; ix < sauret.Count; ix++)
              {
                  if (sauret[ix].CNP == hj.CNP && sauret[ix].IdNomSursaFinantare == hj.IdNomSursaFinantare.Value && sauret[ix].IDNomCategorieAngajare == hj.IDNomCategorieAngajare.Value)
@@ -146,7 +146,7 @@ public partial class StatPlataDetaliiManager
                      {
                          if (property.Name == propName)
                          {
-                             property.SetValue(sauret[ix], Convert.ToInt32(hj.HotarariJudecatorestiRealizat), null);
+                             property.SetValue(sauret[ix], Convert.ToInt32(property.GetValue(sauret[ix], null)) + Convert.ToInt32(hj.HotarariJudecatorestiRealizat), null);
                              break;
                          }
                      }
