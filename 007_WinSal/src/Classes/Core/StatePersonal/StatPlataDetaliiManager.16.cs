@@ -380,10 +380,10 @@ namespace WinSal.Classes.Core.StatePersonal
                                 break;
                             }
                         }
-                        // A person with several placements adds one row to the list per placement,
-                        // but the dictionary keeps only the last row for each PersoanaGuid. The
-                        // monthly values later go only onto that last row, so the earlier rows
-                        // stay blank.
+                        // A person with several placements adds only one row, the first, which is
+                        // kept in the dictionary under their PersoanaGuid and later receives the
+                        // monthly values.
+                        if (zileCOPersonalDateDict.ContainsKey(zileCOPersonalDate.PersoanaGuid)) break;
                         zileCOPersonalDateDict[zileCOPersonalDate.PersoanaGuid] = zileCOPersonalDate;
                         zileCOPersonalDataAn.Add(zileCOPersonalDate);
                         break;
