@@ -121,8 +121,12 @@ namespace WinSal.Classes.Core.StatePersonal
                     {
                         if (statPersonal.LunaAn.Year == lunaCurenta.Year)
                         {
-                            // Throws if the matching personnel list has no payroll.
-                            StatePlataRow plataLunii = plataPeStat[statPersonal.IdStatPersonal];
+                            // Skips the month if the matching personnel list has no payroll.
+                            StatePlataRow plataLunii;
+                            if (!plataPeStat.TryGetValue(statPersonal.IdStatPersonal, out plataLunii))
+                            {
+                                break;
+                            }
                             List<PersoaneRow> persoaneLuna = new PersoaneManager().Search(null, statPersonal.IdStatPersonal, null);
                             ValoriRealizateManager valoriManager = new ValoriRealizateManager();
                             int idStatPlataLuna = plataLunii.IDStatPlata;
