@@ -338,7 +338,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				}
 				// The contributions list is typed as detail rows, so the contribution amounts are
 				// read from the same row type they are written to.
-				Compute.StatPlataDetaliiRow contRow = spcRow.FirstOrDefault(t => t.IDPersoana == plata.IDPersoana);
+				Compute.StatPlataDetaliiRow contRow = spcRow.FirstOrDefault(t => t.IDPersoana == plata.IDPersoana && t.IDStatPlataValoriRealizate == plata.IDStatPlataValoriRealizate);
 				if (contRow != null)
 				{
 					//se copiaza
