@@ -67,8 +67,8 @@ namespace WinSal.Classes.Core.StatePersonal
 				      Join {13} svrInd On (spc.{14} = svrInd.{15}) 
 				      Join {16} sdInd On (sdInd.{17} = svrInd.{18} and sdInd.{19} = svrInd.{20}) 
 				      Join {21} pers On pers.{22} = sdInd.{23} 
-				      WHERE svrInd.{20} = {24} And sdInd.{25} = {26} 
-				      {27} {28}",
+				      WHERE svrInd.{20} = {24} And svrInd.{25} = {26} 
+				      {27}",
                 contributiiSchema.Somaj.ColumnName,
                 contributiiSchema.SomajSumaLegea85.ColumnName,
                 contributiiSchema.SomajHJ2017.ColumnName,
@@ -80,24 +80,26 @@ namespace WinSal.Classes.Core.StatePersonal
                 contributiiSchema.SanatateHJ2017.ColumnName,
                 contributiiSchema.Impozit.ColumnName,
                 persoaneSchema.IDNomPensionar.ColumnName,
-                valIncadrari.TableName,
-                persoaneSchema.TableName,
                 valIncadrari.IDPersoana.ColumnName,
-                persoaneSchema.IDPersoana.ColumnName,
                 contributiiSchema.TableName,
+                valIncadrari.TableName,
                 contributiiSchema.IDStatPlataValoriRealizate.ColumnName,
                 valIncadrari.IDStatPlataValoriRealizate.ColumnName,
-                valIncadrari.IDStatPlataIncadrare.ColumnName,
-                valIncadrari.IDStatPlata.ColumnName,
-                valIncadrari.IdNomSursaFinantare.ColumnName,
-                statPlataId,
-                idSursaFinantare,
-                detaliiSchema.RegularizareImpozit.ColumnName,
                 detaliiSchema.TableName,
                 detaliiSchema.IDPersoana.ColumnName,
+                valIncadrari.IDPersoana.ColumnName,
                 detaliiSchema.IDStatPlata.ColumnName,
-                detaliiSchema.RegularizareImpozitSumaNeta.ColumnName,
-                categorieInvatamantId > 0 ? " and " + valIncadrari.CategorieInvatamantId.ColumnName + " = " + categorieInvatamantId : String.Empty
+                valIncadrari.IDStatPlata.ColumnName,
+                persoaneSchema.TableName,
+                persoaneSchema.IDPersoana.ColumnName,
+                detaliiSchema.IDPersoana.ColumnName,
+                statPlataId,
+                valIncadrari.IdNomSursaFinantare.ColumnName,
+                idSursaFinantare,
+                categorieInvatamantId > 0 ? " and " + valIncadrari.CategorieInvatamantId.ColumnName + " = " + categorieInvatamantId : String.Empty,
+                valIncadrari.IDStatPlataIncadrare.ColumnName,
+                detaliiSchema.RegularizareImpozit.ColumnName,
+                detaliiSchema.RegularizareImpozitSumaNeta.ColumnName
                 );
             // Each call opens its own access with the application connection string, not the
             // IDataAccess used by UpdateModPlata.
@@ -108,11 +110,11 @@ namespace WinSal.Classes.Core.StatePersonal
             // nulls and pass through SqlValueToDecimal.
             if (dt.Rows.Count > 0)
             {
-                taxePrint.ContIndSomaj = DBUtils.SqlValueToDecimal(dt.Rows[0][0]);
-                taxePrint.ContIndPensie = DBUtils.SqlValueToDecimal(dt.Rows[0][1]);
-                taxePrint.ContIndSanatate = DBUtils.SqlValueToDecimal(dt.Rows[0][2]);
-                taxePrint.Impozit = DBUtils.SqlValueToDecimal(dt.Rows[0][3]);
-                taxePrint.NrAsiguratiSomaj = DBUtils.SqlValueToInt(dt.Rows[0][6]);
+                taxePrint.ContIndSomaj = DBUtils.SqlValueToDecimal(dt.Rows[0][0]) + DBUtils.SqlValueToDecimal(dt.Rows[0][1]) + DBUtils.SqlValueToDecimal(dt.Rows[0][2]);
+                taxePrint.ContIndPensie = DBUtils.SqlValueToDecimal(dt.Rows[0][3]) + DBUtils.SqlValueToDecimal(dt.Rows[0][4]) + DBUtils.SqlValueToDecimal(dt.Rows[0][5]);
+                taxePrint.ContIndSanatate = DBUtils.SqlValueToDecimal(dt.Rows[0][6]) + DBUtils.SqlValueToDecimal(dt.Rows[0][7]) + DBUtils.SqlValueToDecimal(dt.Rows[0][8]);
+                taxePrint.Impozit = DBUtils.SqlValueToDecimal(dt.Rows[0][9]);
+                taxePrint.NrAsiguratiSomaj = DBUtils.SqlValueToInt(dt.Rows[0][11]);
             }
 
             // The tax adjustment fields are filled separately, with the same statement, funding
@@ -133,7 +135,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // is above zero. A zero or negative id means no filter on that field.
             var qInd = String.Format(@"Select spd.{0}, spd.{1}
 				       From {2} spd 
-			               Join {3} pers On {4} = {5} 
+			               Join {3} pers On pers.{4} = spd.{5} 
 				       Where spd.{6} = {7}{8}{9}",
                 detaliiSchema.RegularizareImpozit.ColumnName,
                 detaliiSchema.RegularizareImpozitSumaNeta.ColumnName,
