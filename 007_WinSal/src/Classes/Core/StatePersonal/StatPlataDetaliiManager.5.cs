@@ -242,7 +242,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                     }
                                     else if (string.Compare(formValueIn.FieldColName, "FormField" + formValueIn.FormFieldsRow.IdFormField) == 0)
                                     {
-                                        formWithValue.DecimalValue = (decimal)formValueIn.FieldValue;
+                                        formWithValue.DecimalValue = (decimal?)formValueIn.FieldValue;
                                     }
 
                                     break;
