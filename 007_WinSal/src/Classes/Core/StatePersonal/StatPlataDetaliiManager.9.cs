@@ -58,7 +58,7 @@ namespace WinSal.Classes.Core.StatePersonal
             persoaneRow = reader.Search(persoane, lWhere);
 
             lWhere = new List<string>();
-            lWhere.Add(string.Format("{0}={1} AND {2}={3}", statePlataValoriRealizate.IDStatPlataIncadrare.ColumnName, statePlataValoriRealizate.IdNomSursaFinantare.ColumnName, statePlataValoriRealizate.IDStatPlata.ColumnName, idStatPlata));
+            lWhere.Add(string.Format("{0}={1}", statePlataValoriRealizate.IDStatPlata.ColumnName, idStatPlata));
 
             List<DBColumn> lColumns = new List<DBColumn>() { statePlataValoriRealizate.IDStatPlataValoriRealizate };
 
@@ -428,10 +428,10 @@ namespace WinSal.Classes.Core.StatePersonal
                             ((StatPlataDetaliiRow)datavalues).RateBanci = ((StatPlataDetaliiRow)datavalues).RateBanci + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
                         // Unlike the other cases, this one assigns instead of adding, based on
-                        // DedSindicPentruImpozit. Reading .Value throws InvalidOperationException
-                        // when that field is null.
+                        // DedSindicPentruImpozit of the row's contribution record (read here, as the
+                        // contributions are copied onto the row only further down).
                         case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.SindicatMai2012:
-                            ((StatPlataDetaliiRow)datavalues).SindicatMai2012 = (((StatPlataDetaliiRow)datavalues).DedSindicPentruImpozit.Value + (diferente ? form.DiffTotal ?? form.Total : form.Total));
+                            ((StatPlataDetaliiRow)datavalues).SindicatMai2012 = ((statePlataDetaliiData2.Find(c => c.IDStatPlataValoriRealizate == ((StatPlataDetaliiRow)datavalues).IDStatPlataValoriRealizate) ?? (StatPlataDetaliiRow)datavalues).DedSindicPentruImpozit.Value + (diferente ? form.DiffTotal ?? form.Total : form.Total));
                             break;
                         case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.TitluriExecutorii:
                             ((StatPlataDetaliiRow)datavalues).TitluriExecutorii = ((StatPlataDetaliiRow)datavalues).TitluriExecutorii + (diferente ? form.DiffTotal ?? form.Total : form.Total);
