@@ -116,8 +116,8 @@ namespace WinSal.Classes.Core.StatePersonal
 
         /// <summary>
         /// Returns the run with the highest IDStatPlata among the runs of this payroll. Throws
-        /// EDSD_3323 when there are none, and EDSD_3324 when any run other than the first in the
-        /// list is not approved for payment; the first entry's state is never checked.
+        /// EDSD_3323 when there are none, and EDSD_3324 when any run in the list is not approved
+        /// for payment.
         /// </summary>
         private StatePlataRow GetStatPlata(int statPersonalId)
         {
@@ -128,7 +128,7 @@ namespace WinSal.Classes.Core.StatePersonal
             }
 
             StatePlataRow retVal = list[0];
-            for (int i = 1; i < list.Count; i++)
+            for (int i = 0; i < list.Count; i++)
             {
                 if (list[i].Stare != (int)StatusStat.Aprobat)
                 {
@@ -150,9 +150,10 @@ namespace WinSal.Classes.Core.StatePersonal
                 if (userForm.PersoanaId == personId)
                 {
                     var formContainerItem = new FormContainerItem(userForm);
-                    // A new ItemGuid is assigned every time, so each reinsertion of a form gets a
-                    // fresh identity.
+                    // The copy gets a fresh ItemGuid of its own and is tied to the new detail row
+                    // through ParentItemGuid.
                     userForm.ItemGuid = Guid.NewGuid();
+                    userForm.ParentItemGuid = newItemGuid;
                     // Only the first values row matching the form id is taken; a form with no
                     // values row is skipped by ReinsertUserForms.
                     formContainerItem.UserFormValues = formsValuesInitial.FirstOrDefault(b => b.UserFormId == userForm.IdUserForm);
