@@ -651,8 +651,8 @@ namespace WinSal.Classes.Core.StatePersonal
                 bool listPeroaneCountMoreThanZero = _listAllPersoane.Count > 0;
 				
 				// Walks the staff list backwards so RemoveAt(i) after each person does not shift
-				// the indexes still to visit. A person whose LoadHeader throws is not removed, and
-				// the empty catch means the rest of the month still commits without that person.
+				// the indexes still to visit. An exception from LoadHeader is passed on, so the
+				// whole month is rolled back rather than committed without that person.
 				for(int i = _listAllPersoane.Count - 1; i >= 0; i--)
 				    {
 					try
@@ -689,6 +689,7 @@ namespace WinSal.Classes.Core.StatePersonal
 						}
 					catch( Exception)
 						{
+						throw;
 						}
 					}
 				// With no staff the status stays InLucru; the same value is set at the start, so
