@@ -27,9 +27,9 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             StatePersonalVersiuneSchema schema = new StatePersonalVersiuneSchema();
 
-            // The id returned by the insert is written back into the row's IDStatPersonal, so the
+            // The id returned by the insert is written back into the row's IDStatPersonalVersiune, so the
             // caller's row is changed by this call.
-            stare.IDStatPersonal = (int)access.Insert(schema, stare).Value;
+            stare.IDStatPersonalVersiune = (int)access.Insert(schema, stare).Value;
         }
 
         /// <summary>
