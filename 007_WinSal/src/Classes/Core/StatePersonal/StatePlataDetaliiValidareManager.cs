@@ -18,7 +18,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             List<StatePlataVersiuneRow> liRows = ((new StatePlataVersiuneManager()).Search(idStatPlata, version));
 
-            if (liRows.Count > 0)
+            if (liRows.Count == 0)
             {
                 return;
             }
