@@ -421,7 +421,6 @@ namespace WinSal.Classes.Core.StatePersonal
                 userFormValues.PersoanaGuid = row.PersoanaGuid;
                 userFormValues.UserFormId = formContainer.UserForms.IdUserForm;
                 userFormsValuesManager.Insert(userFormValues, dataAccess.SqlWrapper);
-                dataAccess.SqlWrapper.CommitTransaction();
             }
         }
 
