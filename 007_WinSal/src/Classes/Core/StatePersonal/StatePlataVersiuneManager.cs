@@ -15,9 +15,8 @@ namespace WinSal.Classes.Core.StatePersonal
 		internal void Insert(StatePlataVersiuneRow spRow, IDataAccess dAcess)
 		{
 			StatePlataVersiuniSchema schema = new StatePlataVersiuniSchema();
-			// The id returned by the insert is written into IDStatPlata, not into the version's
-			// own id.
-			spRow.IDStatPlata = (int) dAcess.Insert(schema, spRow).Value;
+			// The id returned by the insert is written into the version's own id.
+			spRow.IDStatPlataVersiune = (int) dAcess.Insert(schema, spRow).Value;
 		}
 		internal void Update(StatePlataVersiuneRow spRow)
 		{
