@@ -32,6 +32,7 @@ namespace WinSal.Classes.Core.Taxe
             }
             catch (EduSalException)
             {
+                throw;
             }
         }
 
