@@ -584,9 +584,9 @@ namespace WinSal.Classes.Core.Taxe
                         }
 
                         report.DiferentaContributii += (data.PensieDiferenta.Value + data.SanatateDiferenta.Value);
-                        // Assigned, not added, so only the last matching row's tax difference
-                        // remains.
-                        report.DiferentaImpozit = data.ImpozitDiferenta.Value;
+                        // Added for every matching row, in the same way as the contribution
+                        // difference.
+                        report.DiferentaImpozit += data.ImpozitDiferenta.Value;
 
                         report.IndemnizPredSim += data.SporPredareSimultana.Value;
                         report.SporCondVat += data.SporConditiiPericuloase.Value;
