@@ -47,17 +47,28 @@ namespace WinSal.Classes.Core.UI
                 this.AddError(ctrl, message);
             }
 
+            if (this.errorProviders.ContainsKey(control.Name))
+            {
+                this.errorProviders[control.Name].Clear();
+                this.errorProviders[control.Name].Dispose();
+            }
+
             this.errorProviders[control.Name] = errorProvider;
         }
 
         public void RemoveError(Control control)
         {
-            // Only this control's own entry is removed. Entries added for its children stay.
+            // This control's own entry is removed, then the entries added for its children.
             if (this.errorProviders.ContainsKey(control.Name))
             {
                 this.errorProviders[control.Name].Clear();
                 this.errorProviders[control.Name].Dispose();
                 this.errorProviders.Remove(control.Name);
+            }
+
+            foreach (Control ctrl in control.Controls)
+            {
+                this.RemoveError(ctrl);
             }
         }
 
