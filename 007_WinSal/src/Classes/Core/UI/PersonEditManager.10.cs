@@ -222,7 +222,7 @@ namespace WinSal.Classes.Core.UI {
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected virtual void ValidateDrepturiLunare(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult) {
-			const int MaximumSporConditiiPericuloase = 10;
+			const int MaximumSporConditiiPericuloase = 25;
 
 			// Each check writes into the same dictionary. The order decides which message remains
 			// when two checks report the same field.
