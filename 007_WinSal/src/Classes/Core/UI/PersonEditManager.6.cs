@@ -341,9 +341,8 @@ namespace WinSal.Classes.Core.UI
                         if (((int)Globals.GetUIVersion() >= 79) && (detRow.SalariuGrilaNormaCompletaL250 > minmax[3]))
                         {
                             decimal salariuGrilaAnteriorL250 = GetSalariuGrilaAnteriorL250();
-                            // This stores into minmax[2], which is also read by the OUG20 check
-                            // below.
-                            minmax[2] = Math.Max(salariuGrilaAnteriorL250, minmax[3]);
+                            // The earlier L250 grid salary may raise the L250 upper bound.
+                            minmax[3] = Math.Max(salariuGrilaAnteriorL250, minmax[3]);
                             if (detRow.SalariuGrilaNormaCompletaL250 > minmax[3])
                             {
                                 returnResult[TextConstants.SalariuMetodologie.LSalariuCategoria.NormaCompleta.OUG20] = string.Format(Properties.Resources.EDSD_3416, (int)minmax[3]);
