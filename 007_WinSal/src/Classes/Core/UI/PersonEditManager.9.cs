@@ -189,9 +189,9 @@ namespace WinSal.Classes.Core.UI
                 else
                 {
                     // With no reactivation date, a person suspended since last month but now
-                    // marked active gets a message asking for the date. PersInactiva.Value throws
-                    // if the value is null.
-                    if (!detRow.PersInactiva.Value && detRow.SuspendatDinLunaPrecedenta)
+                    // marked active gets a message asking for the date. An unset PersInactiva
+                    // counts as active.
+                    if (detRow.PersInactiva != true && detRow.SuspendatDinLunaPrecedenta)
                     {
                         returnResult[ResTranslation.EDSD_Co00044] = Mesaje.EDSD_3398;
                     }
