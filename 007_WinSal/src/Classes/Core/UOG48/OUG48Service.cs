@@ -106,12 +106,12 @@ namespace WinSal.Classes.Core.UOG48
             CopySporuriSiDiff(sp, drepturi);
 
             // The inflation index is read for the real month. When the month is not in the table,
-            // it falls back to 1, not 100.
+            // it falls back to 100.
             drepturi.IndiceInflatie = GetInflatie(incadrare.Luna, incadrare.An);
 
             // The index is a percentage. For example, TotalDiff 1000 with an index of 104.5 gives
             // 1045, rounded to a whole number with banker's rounding (Math.Round default). With
-            // the fallback index of 1, the result is 1% of TotalDiff.
+            // the fallback index of 100, the result is TotalDiff.
             drepturi.TotalDiffInflatie = Math.Round(drepturi.TotalDiff * (drepturi.IndiceInflatie / 100M));
         }
 
@@ -903,8 +903,8 @@ namespace WinSal.Classes.Core.UOG48
             }
 
             // The first match is used when several rows share the month. When there is no match,
-            // the result is 1.
-            return cacheInflatie.FirstOrDefault(b => b.Luna == luna && b.An == an)?.Coef ?? 1;
+            // the result is 100.
+            return cacheInflatie.FirstOrDefault(b => b.Luna == luna && b.An == an)?.Coef ?? 100;
         }
 
 
