@@ -68,11 +68,16 @@ namespace WinSal.Classes.Core
             }
 
 
-            // Borrows 30 days per missing day-block, and this can push the months negative again.
+            // Borrows 30 days per missing day-block, and borrows 12 months from the years when the months go negative.
             while (totalZile < 0)
             {
                 totalZile += 30;
                 totalLuni--;
+                if (totalLuni < 0)
+                {
+                    totalLuni += 12;
+                    totalAni--;
+                }
             }
 
 
