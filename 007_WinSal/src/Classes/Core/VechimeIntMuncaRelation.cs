@@ -137,7 +137,10 @@ namespace WinSal.Classes.Core
             {
                 // If CreateWrapper was never reached because a search threw, wrapper is still null
                 // here.
-                wrapper.CloseConnection();
+                if (wrapper != null)
+                {
+                    wrapper.CloseConnection();
+                }
             }
         }
 
