@@ -96,19 +96,18 @@ namespace WinSal.Classes.Core.d_112.v2_30
             int zileSE = (int)asiguratB1.B1_3 == 0 ? Compute.Pontaj.PontajRow.TipContractToOre(null) : (int)asiguratB1.B1_3;
             int aux = 0;
 
-            // The null-coalescing applies to the whole sum, not only ZileFdSalarii, so a null
-            // ZileFdSalarii makes the test false and leaves aux at 0; the cast below would throw
-            // on null, which this guard avoids.
+            // A null ZileFdSalarii counts as zero days, so the other day counts still make up
+            // aux.
             if ((statPlataDetalii.Pontaj.ZileLucrate + statPlataDetalii.Pontaj.ZileInvoiri +
                     statPlataDetalii.Pontaj.ZileLibereMECS + statPlataDetalii.Pontaj.ZileTelemunca +
                     statPlataDetalii.Pontaj.ZileConcediuDeOdihna +
                     statPlataDetalii.Pontaj.ZileConcediuDeOdihnaEvSpec + statPlataDetalii.Pontaj.ZileConcediuDeStudii +
-                    statPlataDetalii.ZileFdSalarii ?? 0) > 0)
+                    (statPlataDetalii.ZileFdSalarii ?? 0)) > 0)
                 aux = (int)((statPlataDetalii.Pontaj.ZileLucrate + statPlataDetalii.Pontaj.ZileInvoiri
                             + statPlataDetalii.Pontaj.ZileLibereMECS + statPlataDetalii.Pontaj.ZileTelemunca +
                             statPlataDetalii.Pontaj.ZileConcediuDeOdihna +
                             statPlataDetalii.Pontaj.ZileConcediuDeOdihnaEvSpec +
-                            statPlataDetalii.Pontaj.ZileConcediuDeStudii + (int)statPlataDetalii.ZileFdSalarii) * zileSE);
+                            statPlataDetalii.Pontaj.ZileConcediuDeStudii + (int)(statPlataDetalii.ZileFdSalarii ?? 0)) * zileSE);
 
             // B1_6 and B1_7 are day counts multiplied by the contract-type value; for example, 20
             // worked days with a multiplier of 8 give 160.
@@ -260,9 +259,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
                                         - value.DifCalculIndemnFNUASS.Value
                                         - value.DifCalculIndemnFAAMBP.Value);
 
-                        // The CAM deduction is subtracted only for employee types 51 and 53; this
-                        // reads Value directly and throws if the deduction is null.
-                        decimal xxxxx2 = ((value.IdNomTipSalariat == 51 || value.IdNomTipSalariat == 53) ? value.Deducere200ContributieCAM.Value : 0.0m);
+                        // The CAM deduction is subtracted only for employee types 51 and 53; a
+                        // null deduction counts as zero.
+                        decimal xxxxx2 = ((value.IdNomTipSalariat == 51 || value.IdNomTipSalariat == 53) ? value.Deducere200ContributieCAM.GetValueOrDefault() : 0.0m);
 
                         // Case 1 also subtracts the L19 indemnity from income, which cases 2 and 3
                         // keep.
