@@ -172,6 +172,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             anexa_1_1_MasterRowRaportList.Add(new Anexa_1_1_MasterRowRaport
             {
                 NrRegCom = d112.angajator.rgCom,
+                CJAS = nomCAS,
                 Adresa = d112.angajator.adrFisc,
                 Telefon = d112.angajator.telFisc,
                 Fax = d112.angajator.faxFisc,
@@ -415,6 +416,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             DataTable dt = CreateDataTable(typeof(Anexa_1_1_Detalii_E2RowRaport), 6);
             DataRow dtr = dt.NewRow();
             dtr[0] = d112.angajator.angajatorE2.E2_11;
+            dtr[1] = d112.angajator.angajatorE2.E2_21;
             dtr[2] = d112.angajator.angajatorE2.E2_31;
             dtr[3] = d112.angajator.angajatorE2.E2_41;
             dtr[4] = d112.angajator.angajatorE2.E2_51;
@@ -427,11 +429,12 @@ namespace WinSal.Classes.Core.d_112.Anexe
             dtr[10] = d112.angajator.angajatorE2.E2_52;
             dtr[11] = "";
 
-            dtr[7] = d112.angajator.angajatorE2.E2_24;
-            dtr[8] = d112.angajator.angajatorE2.E2_34;
-            dtr[9] = d112.angajator.angajatorE2.E2_44;
-            dtr[10] = d112.angajator.angajatorE2.E2_54;
-            dtr[11] = "";
+            dtr[12] = d112.angajator.angajatorE2.E2_14;
+            dtr[13] = d112.angajator.angajatorE2.E2_24;
+            dtr[14] = d112.angajator.angajatorE2.E2_34;
+            dtr[15] = d112.angajator.angajatorE2.E2_44;
+            dtr[16] = d112.angajator.angajatorE2.E2_54;
+            dtr[17] = "";
 
             dtr[18] = d112.angajator.angajatorE2.E2_16;
             dtr[19] = d112.angajator.angajatorE2.E2_26;
