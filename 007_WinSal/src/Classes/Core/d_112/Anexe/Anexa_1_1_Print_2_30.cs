@@ -40,6 +40,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             listReport.Add(new Anexa_1_1_MasterRowRaport()
             {
                 NrRegCom = d112.angajator.rgCom,
+                CJAS = Denumire,
                 Adresa = d112.angajator.adrFisc,
                 Telefon = d112.angajator.telFisc,
                 Fax = d112.angajator.faxFisc,
@@ -336,6 +337,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             DataRow row = result.NewRow(); // create a new row;
 
             row[0] = d112.angajator.angajatorE2.E2_11;
+            row[1] = d112.angajator.angajatorE2.E2_21;
             row[2] = d112.angajator.angajatorE2.E2_31;
             row[3] = d112.angajator.angajatorE2.E2_41;
             row[4] = d112.angajator.angajatorE2.E2_51;
@@ -346,11 +348,12 @@ namespace WinSal.Classes.Core.d_112.Anexe
             row[9] = d112.angajator.angajatorE2.E2_42;
             row[10] = d112.angajator.angajatorE2.E2_52;
             row[11] = string.Empty;
-            row[7] = d112.angajator.angajatorE2.E2_24;
-            row[8] = d112.angajator.angajatorE2.E2_34;
-            row[9] = d112.angajator.angajatorE2.E2_44;
-            row[10] = d112.angajator.angajatorE2.E2_54;
-            row[11] = string.Empty;
+            row[12] = d112.angajator.angajatorE2.E2_14;
+            row[13] = d112.angajator.angajatorE2.E2_24;
+            row[14] = d112.angajator.angajatorE2.E2_34;
+            row[15] = d112.angajator.angajatorE2.E2_44;
+            row[16] = d112.angajator.angajatorE2.E2_54;
+            row[17] = string.Empty;
             row[18] = d112.angajator.angajatorE2.E2_16;
             row[19] = d112.angajator.angajatorE2.E2_26;
             row[20] = d112.angajator.angajatorE2.E2_36;
