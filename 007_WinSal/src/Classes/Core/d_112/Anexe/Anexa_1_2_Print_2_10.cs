@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
         {
             // Only an exact match of this self-closing element text is replaced. Any other
             // spelling or attribute order leaves the XML unchanged. A null xml throws here.
-            xml = xml.Replace(string.Format("<dla_rectificativa v=\"d112ver\" />", d112Version), "<dla_rectificativa v=\"0\" />");
+            xml = xml.Replace(string.Format("<dla_rectificativa v=\"{0}\" />", d112Version), "<dla_rectificativa v=\"0\" />");
             this.xml = xml;
         }
 
