@@ -246,7 +246,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
                         j1_4 += cm.IndemnizatieFNUASS.Value;
                     }
                 }
-                j2_3 += j1_5;
+                j2_3 = j1_5;
             }
 
             //Creaza lista obiecte
