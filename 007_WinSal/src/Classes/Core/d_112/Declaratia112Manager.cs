@@ -402,7 +402,7 @@ namespace WinSal.Classes.Core.d_112
             }
             else
             {
-                oreEfectuate = listaCodUrgentaCUmpensabile.Contains(sectiuneaB1.B1_1) && (int)sectiuneaB1.B1_3 == 0
+                oreEfectuate = !listaCodUrgentaCUmpensabile.Contains(sectiuneaB1.B1_1) || (int)sectiuneaB1.B1_3 == 0
                     ? (acordareConcediu + zileLucratoare) * idNormaMunca
                     : (acordareConcediu + zileLucratoare) * (int)sectiuneaB1.B1_3;
                 sectiuneaB1.B1_7 = "0";
@@ -915,7 +915,7 @@ namespace WinSal.Classes.Core.d_112
             decimal venit;
             string codIndemnizatie;
 
-            foreach (var detaliu in listaDetalii)
+            foreach (var detaliu in listaDetalii.GroupBy(d => d.PersoanaGuid).Select(g => g.First()))
             {
                 asiguratiInConcediu = new List<CertificateMedicaleRow>();
                 foreach (var concediuMedical in concediiMedicale)
@@ -937,42 +937,42 @@ namespace WinSal.Classes.Core.d_112
                     {
                         declaratieUnica.angajator.angajatorC3.C3_11 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_11) + 1).ToString();
                         declaratieUnica.angajator.angajatorC3.C3_12 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_12) + cm.ZileFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_13 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_13)) + venit + cm.IndemnizatieFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_14 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_14)) + cm.IndemnizatieFAMBP).ToString();
+                        declaratieUnica.angajator.angajatorC3.C3_13 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_13) + venit + cm.IndemnizatieFAMBP);
+                        declaratieUnica.angajator.angajatorC3.C3_14 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_14) + cm.IndemnizatieFAMBP);
                     }
                     else if (listaCodIndemnizatieNeplatibileFNUASS11.Contains(codIndemnizatie))
                     {
                         declaratieUnica.angajator.angajatorC3.C3_21 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_21) + 1).ToString();
                         declaratieUnica.angajator.angajatorC3.C3_22 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_22) + cm.ZileFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_23 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_23)) + venit + cm.IndemnizatieFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_24 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_24)) + cm.IndemnizatieFAMBP).ToString();
+                        declaratieUnica.angajator.angajatorC3.C3_23 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_23) + venit + cm.IndemnizatieFAMBP);
+                        declaratieUnica.angajator.angajatorC3.C3_24 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_24) + cm.IndemnizatieFAMBP);
                     }
                     else if (listaCodIndemnizatieNeplatibileFNUASS17.Contains(codIndemnizatie))
                     {
                         declaratieUnica.angajator.angajatorC3.C3_31 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_31) + 1).ToString();
                         declaratieUnica.angajator.angajatorC3.C3_32 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_32) + cm.ZileFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_33 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_33)) + venit + cm.IndemnizatieFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_34 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_34)) + cm.IndemnizatieFAMBP).ToString();
+                        declaratieUnica.angajator.angajatorC3.C3_33 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_33) + venit + cm.IndemnizatieFAMBP);
+                        declaratieUnica.angajator.angajatorC3.C3_34 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_34) + cm.IndemnizatieFAMBP);
                     }
                     else if (listaCodIndemnizatieNeplatibileFNUASS18.Contains(codIndemnizatie))
                     {
                         declaratieUnica.angajator.angajatorC3.C3_41 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_41) + 1).ToString();
                         declaratieUnica.angajator.angajatorC3.C3_42 = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_42) + cm.ZileFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_43 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_43)) + venit + cm.IndemnizatieFAMBP).ToString();
-                        declaratieUnica.angajator.angajatorC3.C3_44 = ((int.Parse(declaratieUnica.angajator.angajatorC3.C3_44)) + cm.IndemnizatieFAMBP).ToString();
+                        declaratieUnica.angajator.angajatorC3.C3_43 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_43) + venit + cm.IndemnizatieFAMBP);
+                        declaratieUnica.angajator.angajatorC3.C3_44 = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_44) + cm.IndemnizatieFAMBP);
                     }
                 }
             }
 
             // C3 totals are recomputed from the per-row sums after all certificates are counted.
-            declaratieUnica.angajator.angajatorC3.C3_total = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_13) +
-                              int.Parse(declaratieUnica.angajator.angajatorC3.C3_23) +
-                              int.Parse(declaratieUnica.angajator.angajatorC3.C3_33) +
-                              int.Parse(declaratieUnica.angajator.angajatorC3.C3_43)).ToString();
-            declaratieUnica.angajator.angajatorC3.C3_suma = (int.Parse(declaratieUnica.angajator.angajatorC3.C3_14) +
-                              int.Parse(declaratieUnica.angajator.angajatorC3.C3_24) +
-                              int.Parse(declaratieUnica.angajator.angajatorC3.C3_34) +
-                              int.Parse(declaratieUnica.angajator.angajatorC3.C3_44)).ToString();
+            declaratieUnica.angajator.angajatorC3.C3_total = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_13) +
+                              decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_23) +
+                              decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_33) +
+                              decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_43));
+            declaratieUnica.angajator.angajatorC3.C3_suma = decManager.DecimalToString10(decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_14) +
+                              decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_24) +
+                              decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_34) +
+                              decManager.DecimalParseExact(declaratieUnica.angajator.angajatorC3.C3_44));
         }
 
         private static void CompleteazaAnexa1(declaratieUnica declaratieUnica, AsiguratDType detail, IntManager intManager)
@@ -1117,7 +1117,7 @@ namespace WinSal.Classes.Core.d_112
 
             // A fresh C2 section is created so the per-certificate sums in CompleteazaAnexa1
             // restart on every run instead of adding to an earlier fill.
-            anexa11.angajator.angajatorC2 = new AngajatorC2Type();
+            anexa11.angajator.angajatorC2 = CompleteazaAngajatorC2();
 
             foreach (var listaAsigurat in decl112.listaAsigurati)
             {
@@ -1231,7 +1231,7 @@ namespace WinSal.Classes.Core.d_112
                 {
                     var b4 = listaAsigurat.B4;
 
-                    nrAsiguratiFCM += decManager.DecimalParseExact(b4.B4_6);
+                    nrAsiguratiFCM += listaAsigurat.B1.Any(b1 => (asiguratCI && b1.B1_1 == 1) || b1.B1_1 == 2 || b1.B1_1 == 3) ? 1 : 0;
                     nrAsiguratiPensie += (decManager.DecimalParseExact(b4.B4_8) > 0 && faraScutire) ? 1 : 0;
 
                     var can13S4B = decManager.DecimalParseExact(b4.B4_5);
@@ -1277,9 +1277,9 @@ namespace WinSal.Classes.Core.d_112
                     totalD3 += ((fondAj.C_1 == 2 || fondAj.C_1 == 13 || fondAj.C_1 == 14)) ? 1 : 0;
                     totalD4 += fondAj.C_1 == 2 ? v : 0;
 
+                    venitE1 += (fondAj.C_1 == 15 || fondAj.C_1 == 17 || fondAj.C_1 == 18) ? decManager.DecimalParseExact(fondAj.C_19) : 0;
                     if (fondAj.C_1 == 2 || fondAj.C_1 == 13 || fondAj.C_1 == 14)
                     {
-                        venitE1 += (fondAj.C_1 == 15 || fondAj.C_1 == 17 || fondAj.C_1 == 18) ? decManager.DecimalParseExact(fondAj.C_19) : 0;
                         bazaE1 += Math.Round((venit * 0.0035M * salarMediu) / Globals.GetStatPlata().NrZileLucratoare);
                     }
 
