@@ -21,11 +21,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // Every C3 counter is stored as a string and must already hold an integer (for example
             // "0") before this runs. Each step parses it, adds to it and writes it back.
             int valoare;
-            foreach (StatPlataDetaliiRow statPlataDetaliiRow in lStatPlataDetalii)
+            foreach (StatPlataDetaliiRow statPlataDetaliiRow in lStatPlataDetalii.GroupBy(r => r.PersoanaGuid).Select(g => g.First()))
             {
-                // Certificates are matched to each payroll row by PersoanaGuid. A person with two
-                // payroll rows has their certificates counted twice, and certificates with no
-                // matching row are never counted.
+                // Certificates are matched to the first payroll row of each person by PersoanaGuid,
+                // so a person with two payroll rows has their certificates counted once, and
+                // certificates with no matching row are never counted.
                 List<CertificateMedicaleRow> certificatePersoana = new List<CertificateMedicaleRow>();
                 foreach (CertificateMedicaleRow certificateMedicaleRow in lCertMedInFLuna)
                 {
@@ -61,17 +61,17 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         angajatorC2.C3_12 = valoare.ToString();
                         AngajatorC3Type angajatorC3 = dUnica.angajator.angajatorC3;
                         // The running total is read back with int.Parse, so the value stored must
-                        // be a whole number. A fractional indemnity written here will make the
-                        // next certificate in this row throw a FormatException.
+                        // be a whole number. The total is rounded to a whole number before it is
+                        // written back.
                         decimal suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_13) + indemnizatieFdSalarii;
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        // Adding a null IndemnizatieFAMBP makes the whole sum null, and the field
-                        // is then set to an empty string, which the next int.Parse rejects.
-                        angajatorC3.C3_13 = (suma + indemnizatieFAMBP).ToString();
+                        // A null IndemnizatieFAMBP is counted as zero, so the field always holds
+                        // a value the next int.Parse accepts.
+                        angajatorC3.C3_13 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                         AngajatorC3Type angajatorC4 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_14);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC4.C3_14 = (suma + indemnizatieFAMBP).ToString();
+                        angajatorC4.C3_14 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                     }
                     else if (_stringTable7.Contains(codIndemnizatie))
                     {
@@ -84,11 +84,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         AngajatorC3Type angajatorC7 = dUnica.angajator.angajatorC3;
                         decimal suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatieFdSalarii;
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC7.C3_23 = (suma + indemnizatieFAMBP).ToString();
+                        angajatorC7.C3_23 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                         AngajatorC3Type angajatorC8 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_24);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC8.C3_24 = (suma + indemnizatieFAMBP).ToString();
+                        angajatorC8.C3_24 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                     }
                     else if (_stringTable8.Contains(codIndemnizatie))
                     {
@@ -101,11 +101,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         AngajatorC3Type angajatorC11 = dUnica.angajator.angajatorC3;
                         decimal suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatieFdSalarii;
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC11.C3_33 = (suma + indemnizatieFAMBP).ToString();
+                        angajatorC11.C3_33 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                         AngajatorC3Type angajatorC12 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_34);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC12.C3_34 = (suma + indemnizatieFAMBP).ToString();
+                        angajatorC12.C3_34 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                     }
                     else if (_stringTable9.Contains(codIndemnizatie))
                     {
@@ -118,11 +118,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         AngajatorC3Type angajatorC15 = dUnica.angajator.angajatorC3;
                         decimal suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_43) + indemnizatieFdSalarii;
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC15.C3_43 = (suma + indemnizatieFAMBP).ToString();
+                        angajatorC15.C3_43 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                         AngajatorC3Type angajatorC16 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_44);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC16.C3_44 = (suma + indemnizatieFAMBP).ToString();
+                        angajatorC16.C3_44 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
                     }
                 }
             }
