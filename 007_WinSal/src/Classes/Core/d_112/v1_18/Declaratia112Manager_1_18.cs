@@ -74,9 +74,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
       foreach (var detail in details)
       {
         // Each row adds its tax plus both regularization amounts. For example, 120.50 + (-10.00) +
-        // 2.25 adds 112.75 to the total. Value is read on each amount, so a row with any of the
-        // three unset throws InvalidOperationException instead of being skipped.
-        totalTax += detail.Impozit.Value + detail.RegularizareImpozit.Value + detail.RegularizareImpozitSumaNeta.Value;
+        // 2.25 adds 112.75 to the total. An unset amount counts as 0.
+        totalTax += detail.Impozit.GetValueOrDefault() + detail.RegularizareImpozit.GetValueOrDefault() + detail.RegularizareImpozitSumaNeta.GetValueOrDefault();
       }
 
       declaration.angajator.angajatorF1 = new AngajatorF1Type
