@@ -21,10 +21,16 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void vvlYWLotfpR(declaratieUnica_2_08 dUnica, IEnumerable<StatPlataDetaliiRow> detalii, IEnumerable<CertificateMedicaleRow>certificate)
         {
+            List<StatPlataDetaliiRow> detaliiTratate = new List<StatPlataDetaliiRow>();
             foreach (StatPlataDetaliiRow detaliu in detalii)
             {
                 // Certificates are matched to a payroll row by PersoanaGuid. A person who appears
-                // in several detail rows has their certificates counted once per row.
+                // in several detail rows has their certificates counted only for the first row.
+                if (detaliiTratate.Any(tratat => tratat.PersoanaGuid == detaliu.PersoanaGuid))
+                {
+                    continue;
+                }
+                detaliiTratate.Add(detaliu);
                 List<CertificateMedicaleRow>certificatePersoana = new List<CertificateMedicaleRow>();
                 foreach (CertificateMedicaleRow certificat in certificate)
                 {
@@ -49,17 +55,17 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     {
                         AngajatorC3Type c3Numar = dUnica.angajator.angajatorC3;
                         // Each C3 field is kept as text and reparsed with int.Parse on every
-                        // certificate. Parsing fails once a field holds a decimal amount, such as
-                        // after adding a non-integral indemnity.
+                        // certificate. Amount sums are rounded to whole numbers before they are
+                        // written back, so the next parse accepts them.
                         c3Numar.C3_11 = (int.Parse(dUnica.angajator.angajatorC3.C3_11) + 1).ToString();
                         AngajatorC3Type c3Zile = dUnica.angajator.angajatorC3;
                         c3Zile.C3_12 = (int.Parse(dUnica.angajator.angajatorC3.C3_12) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
-                        c3Total.C3_13 = (int.Parse(dUnica.angajator.angajatorC3.C3_13) + indemnizatie +
-                                        certificat.IndemnizatieFAMBP).ToString();
+                        c3Total.C3_13 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_13) + indemnizatie +
+                                        certificat.IndemnizatieFAMBP);
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
-                        c3Suma.C3_14 = (int.Parse(dUnica.angajator.angajatorC3.C3_14) +
-                                        certificat.IndemnizatieFAMBP).ToString();
+                        c3Suma.C3_14 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_14) +
+                                        certificat.IndemnizatieFAMBP);
                     }
 
                     else if (_campuri7.Contains(codIndemnizatie))
@@ -69,11 +75,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         AngajatorC3Type c3Zile = dUnica.angajator.angajatorC3;
                         c3Zile.C3_22 = (int.Parse(dUnica.angajator.angajatorC3.C3_22) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
-                        c3Total.C3_23 = (int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatie +
-                                    certificat.IndemnizatieFAMBP).ToString();
+                        c3Total.C3_23 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatie +
+                                    certificat.IndemnizatieFAMBP);
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
-                        c3Suma.C3_24 = (int.Parse(dUnica.angajator.angajatorC3.C3_24) +
-                                    certificat.IndemnizatieFAMBP).ToString();
+                        c3Suma.C3_24 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_24) +
+                                    certificat.IndemnizatieFAMBP);
                     }
 
                     else if (_campuri8.Contains(codIndemnizatie))
@@ -83,11 +89,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         AngajatorC3Type c3Zile = dUnica.angajator.angajatorC3;
                         c3Zile.C3_32 = (int.Parse(dUnica.angajator.angajatorC3.C3_32) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
-                        c3Total.C3_33 = (int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatie +
-                                    certificat.IndemnizatieFAMBP).ToString();
+                        c3Total.C3_33 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatie +
+                                    certificat.IndemnizatieFAMBP);
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
-                        c3Suma.C3_34 = (int.Parse(dUnica.angajator.angajatorC3.C3_34) +
-                                    certificat.IndemnizatieFAMBP).ToString();
+                        c3Suma.C3_34 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_34) +
+                                    certificat.IndemnizatieFAMBP);
                     }
 
                     else if (_campuri9.Contains(codIndemnizatie))
@@ -97,11 +103,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         AngajatorC3Type c3Zile = dUnica.angajator.angajatorC3;
                         c3Zile.C3_42 = (int.Parse(dUnica.angajator.angajatorC3.C3_42) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
-                        c3Total.C3_43 = (int.Parse(dUnica.angajator.angajatorC3.C3_43) + indemnizatie +
-                                    certificat.IndemnizatieFAMBP).ToString();
+                        c3Total.C3_43 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_43) + indemnizatie +
+                                    certificat.IndemnizatieFAMBP);
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
-                        c3Suma.C3_44 = (int.Parse(dUnica.angajator.angajatorC3.C3_44) +
-                                    certificat.IndemnizatieFAMBP).ToString();
+                        c3Suma.C3_44 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_44) +
+                                    certificat.IndemnizatieFAMBP);
                     }
                 }
             }
