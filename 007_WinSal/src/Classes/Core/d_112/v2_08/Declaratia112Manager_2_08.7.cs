@@ -179,10 +179,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             
             decimal sbaseCASTotal = totalVenit;
-            // When the per-source rows already account for the whole gross income (or the gross is
+            // When the per-source rows do not account for the whole gross income (or the gross is
             // zero), the remainder is emitted as an extra principal-contract element; if the gross
             // is zero the block below still runs and replaces everything.
-            if (statDetRow.VenitBrut.Value + statDetRow.PermiseDeCalatorieRealizat.Value ==
+            if (statDetRow.VenitBrut.Value + statDetRow.PermiseDeCalatorieRealizat.Value !=
                 totalVenit || 
                 (statDetRow.VenitBrut.Value + statDetRow.PermiseDeCalatorieRealizat.Value) == 0)
             {
