@@ -187,9 +187,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 {
                     if (psf.IDPersoana == row.PersoanaId)
                     {
-                        // IdNomSursaFinantare is read with .Value, so a funding row for this
-                        // person with a null source throws here.
-                        if (psf.IdNomSursaFinantare.Value == row.IdSursaFinantare)
+                        // A funding row for this person with a null source matches no
+                        // entitlement row.
+                        if (psf.IdNomSursaFinantare == row.IdSursaFinantare)
                         {
                             if (psf.CategorieInvatamantId == row.IdNivelInvatamant)
                             {
