@@ -94,10 +94,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // difference, over all payslip rows.
             foreach (var sp in detaliiStatPlata)
             {
-                // Every line is .Value on a nullable, so a payslip row with any of these four tax
-                // amounts null throws InvalidOperationException. No payslip rows give a total of
+                // Each of these four tax amounts is nullable, and a null amount counts as 0. No
+                // payslip rows give a total of
                 // 0.
-                totalImpozit += sp.Impozit.Value + sp.RegularizareImpozit.Value + sp.RegularizareImpozitSumaNeta.Value + sp.ImpozitDiferenta.Value;
+                totalImpozit += (sp.Impozit ?? 0) + (sp.RegularizareImpozit ?? 0) + (sp.RegularizareImpozitSumaNeta ?? 0) + (sp.ImpozitDiferenta ?? 0);
             }
 
             d112.angajator.angajatorF1 = new()
@@ -241,15 +241,15 @@ namespace WinSal.Classes.Core.d_112.v2_10
         /// </summary>
         private static void FillAngajatorC3_C4(declaratieUnica_2_10 d112, IEnumerable<StatPlataDetaliiRow> statPlataDetalii, IEnumerable<CertificateMedicaleRow> certMedicale)
         {
-            foreach (StatPlataDetaliiRow sp in statPlataDetalii)
+            foreach (var persoanaGuid in statPlataDetalii.Select(s => s.PersoanaGuid).Distinct())
             {
-                // The certificates are filtered again for every payslip row. A person who appears
-                // on two payslip rows has their certificates counted twice, and the cost grows
-                // with payslips times certificates.
+                // The certificates are filtered once for every distinct person on the payslip, so
+                // a person who appears on two payslip rows has their certificates counted once,
+                // and the cost grows with persons times certificates.
                 List<CertificateMedicaleRow> cMPersoana = [];
                 foreach (CertificateMedicaleRow CMItem in certMedicale)
                 {
-                    if (CMItem.PersoanaGuid == sp.PersoanaGuid)
+                    if (CMItem.PersoanaGuid == persoanaGuid)
                     {
                         cMPersoana.Add(CMItem);
                     }
@@ -277,30 +277,30 @@ namespace WinSal.Classes.Core.d_112.v2_10
                         // and written back. The parse throws if a field ever holds a decimal point
                         // or an empty value, so these fields must stay whole-number text before
                         // this loop runs.
-                        d112.angajator.angajatorC3.C3_13 = (int.Parse(d112.angajator.angajatorC3.C3_13) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_14 = (int.Parse(d112.angajator.angajatorC3.C3_14) + CMPItem.IndemnizatieFAMBP).ToString();
+                        d112.angajator.angajatorC3.C3_13 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_13) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_14 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_14) + CMPItem.IndemnizatieFAMBP);
                     }
 
                     else if (_CMCodIndemnizatiiC3C4_2.Contains(indemnizatie_cod))
                     {
                         d112.angajator.angajatorC3.C3_21 = (int.Parse(d112.angajator.angajatorC3.C3_21) + 1).ToString();
                         d112.angajator.angajatorC3.C3_22 = (int.Parse(d112.angajator.angajatorC3.C3_22) + CMPItem.ZileFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_23 = (int.Parse(d112.angajator.angajatorC3.C3_23) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_24 = (int.Parse(d112.angajator.angajatorC3.C3_24) + CMPItem.IndemnizatieFAMBP).ToString();
+                        d112.angajator.angajatorC3.C3_23 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_23) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_24 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_24) + CMPItem.IndemnizatieFAMBP);
                     }
                     else if (_CMCodIndemnizatiiC3C4_3.Contains(indemnizatie_cod))
                     {
                         d112.angajator.angajatorC3.C3_31 = (int.Parse(d112.angajator.angajatorC3.C3_31) + 1).ToString();
                         d112.angajator.angajatorC3.C3_32 = (int.Parse(d112.angajator.angajatorC3.C3_32) + CMPItem.ZileFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_33 = (int.Parse(d112.angajator.angajatorC3.C3_33) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_34 = (int.Parse(d112.angajator.angajatorC3.C3_34) + CMPItem.IndemnizatieFAMBP).ToString();
+                        d112.angajator.angajatorC3.C3_33 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_33) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_34 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_34) + CMPItem.IndemnizatieFAMBP);
                     }
                     else if (_CMCodIndemnizatiiC3C4_4.Contains(indemnizatie_cod))
                     {
                         d112.angajator.angajatorC3.C3_41 = (int.Parse(d112.angajator.angajatorC3.C3_41) + 1).ToString();
                         d112.angajator.angajatorC3.C3_42 = (int.Parse(d112.angajator.angajatorC3.C3_42) + CMPItem.ZileFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_43 = (int.Parse(d112.angajator.angajatorC3.C3_43) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_44 = (int.Parse(d112.angajator.angajatorC3.C3_44) + CMPItem.IndemnizatieFAMBP).ToString();
+                        d112.angajator.angajatorC3.C3_43 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_43) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_44 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_44) + CMPItem.IndemnizatieFAMBP);
                     }
                 }
             }
