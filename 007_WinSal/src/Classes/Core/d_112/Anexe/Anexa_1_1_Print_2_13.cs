@@ -38,9 +38,10 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
             // The list always holds exactly one row, so the loop below yields a one-row table.
             List<Anexa_1_1_Print_2_10.Anexa_1_1_MasterRowRaport> lstRows = new List<Anexa_1_1_Print_2_10.Anexa_1_1_MasterRowRaport>();
-            // CJAS is never assigned here, so its value is left at the default.
+            // CJAS takes the CAS house name looked up above.
             lstRows.Add(new Anexa_1_1_Print_2_10.Anexa_1_1_MasterRowRaport()
             {
+                CJAS = CUIEmployer,
                 NrRegCom = d112.angajator.rgCom,
                 Adresa = d112.angajator.adrFisc,
                 Telefon = d112.angajator.telFisc,
@@ -177,19 +178,19 @@ namespace WinSal.Classes.Core.d_112.Anexe
             row[27] = String.Empty;
             row[28] = String.Empty;
             row[29] = String.Empty;
-            row[24] = d112.angajator.angajatorC2.C2_16;
-            row[25] = d112.angajator.angajatorC2.C2_26;
-            row[26] = d112.angajator.angajatorC2.C2_36;
-            row[27] = d112.angajator.angajatorC2.C2_46;
-            row[28] = d112.angajator.angajatorC2.C2_56;
-            row[29] = d112.angajator.angajatorC2.C2_T6;
-            row[30] = String.Empty;
-            row[31] = String.Empty;
-            row[32] = String.Empty;
-            row[33] = d112.angajator.angajatorC2.C2_10;
-            row[34] = String.Empty;
-            row[35] = String.Empty;
+            row[30] = d112.angajator.angajatorC2.C2_16;
+            row[31] = d112.angajator.angajatorC2.C2_26;
+            row[32] = d112.angajator.angajatorC2.C2_36;
+            row[33] = d112.angajator.angajatorC2.C2_46;
+            row[34] = d112.angajator.angajatorC2.C2_56;
+            row[35] = d112.angajator.angajatorC2.C2_T6;
             row[36] = String.Empty;
+            row[37] = String.Empty;
+            row[38] = String.Empty;
+            row[39] = d112.angajator.angajatorC2.C2_10;
+            row[40] = String.Empty;
+            row[41] = String.Empty;
+            row[42] = String.Empty;
             dt.Rows.Add(row);
 
             return dt;
@@ -206,26 +207,25 @@ namespace WinSal.Classes.Core.d_112.Anexe
             row[3] = d112.angajator.angajatorC3.C3_41;
             row[4] = String.Empty;
             row[5] = d112.angajator.angajatorC3.C3_total;
-            // Each group of assignments writes the same indexes 0–5. Only the last group's values
-            // are left in the row when it is added.
-            row[0] = d112.angajator.angajatorC3.C3_12;
-            row[1] = d112.angajator.angajatorC3.C3_22;
-            row[2] = d112.angajator.angajatorC3.C3_32;
-            row[3] = d112.angajator.angajatorC3.C3_42;
-            row[4] = String.Empty;
-            row[5] = String.Empty;
-            row[0] = d112.angajator.angajatorC3.C3_13;
-            row[1] = d112.angajator.angajatorC3.C3_23;
-            row[2] = d112.angajator.angajatorC3.C3_33;
-            row[3] = d112.angajator.angajatorC3.C3_43;
-            row[4] = String.Empty;
-            row[5] = d112.angajator.angajatorC3.C3_suma;
-            row[0] = d112.angajator.angajatorC3.C3_14;
-            row[1] = d112.angajator.angajatorC3.C3_24;
-            row[2] = d112.angajator.angajatorC3.C3_34;
-            row[3] = d112.angajator.angajatorC3.C3_44;
-            row[4] = String.Empty;
-            row[5] = String.Empty;
+            // Each group of assignments writes its own block of 6 indexes.
+            row[6] = d112.angajator.angajatorC3.C3_12;
+            row[7] = d112.angajator.angajatorC3.C3_22;
+            row[8] = d112.angajator.angajatorC3.C3_32;
+            row[9] = d112.angajator.angajatorC3.C3_42;
+            row[10] = String.Empty;
+            row[11] = String.Empty;
+            row[12] = d112.angajator.angajatorC3.C3_13;
+            row[13] = d112.angajator.angajatorC3.C3_23;
+            row[14] = d112.angajator.angajatorC3.C3_33;
+            row[15] = d112.angajator.angajatorC3.C3_43;
+            row[16] = String.Empty;
+            row[17] = d112.angajator.angajatorC3.C3_suma;
+            row[18] = d112.angajator.angajatorC3.C3_14;
+            row[19] = d112.angajator.angajatorC3.C3_24;
+            row[20] = d112.angajator.angajatorC3.C3_34;
+            row[21] = d112.angajator.angajatorC3.C3_44;
+            row[22] = String.Empty;
+            row[23] = String.Empty;
             dt.Rows.Add(row);
 
             return dt;
@@ -248,14 +248,13 @@ namespace WinSal.Classes.Core.d_112.Anexe
             row[9] = d112.angajator.angajatorE2.E2_42;
             row[10] = d112.angajator.angajatorE2.E2_52;
             row[11] = String.Empty;
-            // These writes reuse indexes 6–11, so the E2_x4 values replace the E2_x2 values
-            // written just above. Indexes 12–17 are never set and stay DBNull.
-            row[6] = d112.angajator.angajatorE2.E2_14;
-            row[7] = d112.angajator.angajatorE2.E2_24;
-            row[8] = d112.angajator.angajatorE2.E2_34;
-            row[9] = d112.angajator.angajatorE2.E2_44;
-            row[10] = d112.angajator.angajatorE2.E2_54;
-            row[11] = String.Empty;
+            // These writes fill indexes 12–17 with the E2_x4 values.
+            row[12] = d112.angajator.angajatorE2.E2_14;
+            row[13] = d112.angajator.angajatorE2.E2_24;
+            row[14] = d112.angajator.angajatorE2.E2_34;
+            row[15] = d112.angajator.angajatorE2.E2_44;
+            row[16] = d112.angajator.angajatorE2.E2_54;
+            row[17] = String.Empty;
             row[18] = d112.angajator.angajatorE2.E2_16;
             row[19] = d112.angajator.angajatorE2.E2_26;
             row[20] = d112.angajator.angajatorE2.E2_36;

@@ -825,6 +825,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
 			list.Add(new Anexa_1_1_MasterRowRaport
 			{
 				NrRegCom = d112.angajator.rgCom,
+				CJAS = denumire,
 				Adresa = d112.angajator.adrFisc,
 				Telefon = d112.angajator.telFisc,
 				Fax = d112.angajator.faxFisc,
@@ -969,22 +970,28 @@ namespace WinSal.Classes.Core.d_112.Anexe
 			dataRow[21] = d112.angajator.angajatorC2.C2_44;
 			dataRow[22] = d112.angajator.angajatorC2.C2_54;
 			dataRow[23] = string.Empty;
-			// Cells 24-29 fill C2_SumaAngajator_0_1..6, ending with the total C2_T6.
-			dataRow[24] = d112.angajator.angajatorC2.C2_16;
-			dataRow[25] = d112.angajator.angajatorC2.C2_26;
-			dataRow[26] = d112.angajator.angajatorC2.C2_36;
-			dataRow[27] = d112.angajator.angajatorC2.C2_46;
-			dataRow[28] = d112.angajator.angajatorC2.C2_56;
-			dataRow[29] = d112.angajator.angajatorC2.C2_T6;
-			// Cells 30-32 are SumaFNUASS columns, set to empty strings. Cell 33 takes C2_10 and
-			// cells 34-35 are empty. Cell 36 is the single column C2_7.
-			dataRow[30] = string.Empty;
-			dataRow[31] = string.Empty;
-			dataRow[32] = string.Empty;
-			dataRow[33] = d112.angajator.angajatorC2.C2_10;
-			dataRow[34] = string.Empty;
-			dataRow[35] = string.Empty;
+			// Cells 24-29 fill C2_SumaAngajator_0_1..6; only the first takes C2_15.
+			dataRow[24] = d112.angajator.angajatorC2.C2_15;
+			dataRow[25] = string.Empty;
+			dataRow[26] = string.Empty;
+			dataRow[27] = string.Empty;
+			dataRow[28] = string.Empty;
+			dataRow[29] = string.Empty;
+			// Cells 30-35 fill C2_SumaFNUASS_0_1..6, ending with the total C2_T6.
+			dataRow[30] = d112.angajator.angajatorC2.C2_16;
+			dataRow[31] = d112.angajator.angajatorC2.C2_26;
+			dataRow[32] = d112.angajator.angajatorC2.C2_36;
+			dataRow[33] = d112.angajator.angajatorC2.C2_46;
+			dataRow[34] = d112.angajator.angajatorC2.C2_56;
+			dataRow[35] = d112.angajator.angajatorC2.C2_T6;
+			// Cells 36 and up are the single columns C2_7 onward; cell 39 (C2_10) takes C2_10.
 			dataRow[36] = string.Empty;
+			dataRow[37] = string.Empty;
+			dataRow[38] = string.Empty;
+			dataRow[39] = d112.angajator.angajatorC2.C2_10;
+			dataRow[40] = string.Empty;
+			dataRow[41] = string.Empty;
+			dataRow[42] = string.Empty;
 			dataTable.Rows.Add(dataRow);
 			return dataTable;
 		}
@@ -1068,14 +1075,13 @@ namespace WinSal.Classes.Core.d_112.Anexe
 			dataRow[9] = d112.angajator.angajatorE2.E2_42;
 			dataRow[10] = d112.angajator.angajatorE2.E2_52;
 			dataRow[11] = string.Empty;
-			// These assignments run after those on the lines just above, so cells 6-11 end up
-			// holding these later values.
-			dataRow[6] = d112.angajator.angajatorE2.E2_21;
-			dataRow[7] = d112.angajator.angajatorE2.E2_24;
-			dataRow[8] = d112.angajator.angajatorE2.E2_34;
-			dataRow[9] = d112.angajator.angajatorE2.E2_44;
-			dataRow[10] = d112.angajator.angajatorE2.E2_54;
-			dataRow[11] = string.Empty;
+			// Cells 12-17 are the ZileFNUASS columns.
+			dataRow[12] = d112.angajator.angajatorE2.E2_14;
+			dataRow[13] = d112.angajator.angajatorE2.E2_24;
+			dataRow[14] = d112.angajator.angajatorE2.E2_34;
+			dataRow[15] = d112.angajator.angajatorE2.E2_44;
+			dataRow[16] = d112.angajator.angajatorE2.E2_54;
+			dataRow[17] = string.Empty;
 			// Cells 18-23 are the SumaFNUASS columns, ending with E2_66.
 			dataRow[18] = d112.angajator.angajatorE2.E2_16;
 			dataRow[19] = d112.angajator.angajatorE2.E2_26;
