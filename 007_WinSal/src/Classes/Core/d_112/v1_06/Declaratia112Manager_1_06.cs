@@ -566,7 +566,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
             int nrAsiguratiPensie = 0;
             // C2 is rebuilt from scratch, so figures left by earlier accumulation are discarded
             // and refilled from the D sections below.
-            declUnicaAnexa11.angajator.angajatorC2 = new AngajatorC2Type();
+            declUnicaAnexa11.angajator.angajatorC2 = PopuleazaAngajatorC2();
             int nrAsigurati = 0;
             // These two counters are never incremented, so the caps built from them below are 0
             // and the deosebite and speciale CAS amounts come out as zero or less.
@@ -725,11 +725,9 @@ namespace WinSal.Classes.Core.d_112.v1_06
 
                     nrD3 += (asigC.C_1 == 2 || asigC.C_1 == 13 || asigC.C_1 == 14) ? 1 : 0;
                     sumaD4 += asigC.C_1 == 2 ? asigC8 : 0;
+                    venitE1 += (asigC.C_1 == 15 || asigC.C_1 == 17 || asigC.C_1 == 18) ? decMgr.DecimalParseExact(asigC.C_19) : 0;
                     if (asigC.C_1 == 2 || asigC.C_1 == 13 || asigC.C_1 == 14)
                     {
-                        // This check is nested inside the test for types 2, 13 and 14, so it can
-                        // never match and venitE1 stays 0.
-                        venitE1 += (asigC.C_1 == 15 || asigC.C_1 == 17 || asigC.C_1 == 18) ? decMgr.DecimalParseExact(asigC.C_19) : 0;
                         bazaE1 += System.Math.Round(outputC5 * 0.0035M * salariuMediu / Globals.GetStatPlata().NrZileLucratoare);
                     }
                     sumaC19Somaj += (asigC.C_1 == 17 || asigC.C_1 == 18) ? decMgr.DecimalParseExact(asigC.C_19) : 0;
