@@ -206,5 +206,33 @@ namespace WinSal.Tests
             };
             typeof(Dialogs).GetMethod("On").MakeGenericMethod(dialogForm).Invoke(dialogs, new object[] { answer });
         }
+
+        // The 2.30 window's annex 1.1 print (RaportAnexa_1_1.OnLoadDataSources) lays the
+        // declaration's section E2 out in blocks of six cells: cases (E2_x1), total days (E2_x2),
+        // FNUASS days (E2_x4), FNUASS amounts (E2_x6). Each value prints in its own block.
+        [Fact]
+        public void TheAnnex11PrintShowsEachE2ColumnInItsOwnBlock()
+        {
+            var d112 = new declaratieUnica_2_30
+            {
+                angajator = new AngajatorType
+                {
+                    angajatorE2 = new AngajatorE2Type
+                    {
+                        E2_11 = "1", E2_21 = "2", E2_31 = "3", E2_41 = "4", E2_51 = "5",
+                        E2_12 = "10", E2_22 = "20", E2_32 = "30", E2_42 = "40", E2_52 = "50",
+                        E2_14 = "8", E2_24 = "16", E2_34 = "24", E2_44 = "32", E2_54 = "40",
+                        E2_16 = "100", E2_26 = "200", E2_36 = "300", E2_46 = "400", E2_56 = "500", E2_66 = "1500",
+                    },
+                },
+            };
+
+            System.Data.DataRow row = WinSal.Classes.Core.d_112.Anexe.Anexa_1_1_Print_2_30.GetRaportAnexa_1_1_Detalii_E2(d112).Rows[0];
+
+            Assert.Equal(new object[] { "1", "2", "3", "4", "5" }, Enumerable.Range(1, 5).Select(i => row["E2_NrCazuri_0_" + i]));
+            Assert.Equal(new object[] { "10", "20", "30", "40", "50" }, Enumerable.Range(1, 5).Select(i => row["E2_ZileTotal_0_" + i]));
+            Assert.Equal(new object[] { "8", "16", "24", "32", "40" }, Enumerable.Range(1, 5).Select(i => row["E2_ZileFNUASS_0_" + i]));
+            Assert.Equal(new object[] { "100", "200", "300", "400", "500", "1500" }, Enumerable.Range(1, 6).Select(i => row["E2_SumaFNUASS_0_" + i]));
+        }
     }
 }
