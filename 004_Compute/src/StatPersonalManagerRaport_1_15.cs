@@ -151,7 +151,7 @@ namespace Compute
                         detaliu.DrepturiCuvenite = detaliu.DrepturiCuvenite - detaliu.MajorareSalariala;
                         detaliu.MajorareSalariala = 0;
 
-                        detaliu.Clasa = string.Empty;
+                        majorare.Clasa = string.Empty;
 
                         //apply filters
                         if (PersonRightCondition(majorare, surseFinantare, categoriiAngajare, persons))

@@ -152,7 +152,7 @@ namespace Compute
 						
 						srow.MajorareSalariala = 0;
 						
-						srow.Clasa = string.Empty;
+						_srow.Clasa = string.Empty;
 						
 						if (DataRowIsInterestingForRaportPersonal(_srow, surseFinantare, niveluriInvatamant, categoriiAngajare, persons))
 						{

@@ -133,9 +133,8 @@ namespace Compute
                         // split the raise a second time.
                         incadrare.DrepturiCuvenite = incadrare.DrepturiCuvenite - incadrare.MajorareSalarialaOUG103;
                         incadrare.MajorareSalarialaOUG103 = 0;
-                        // Clasa is cleared on the original assignment. On the main-person branch
-                        // it is cleared on the new raise row instead.
-                        incadrare.Clasa = string.Empty;
+                        // Clasa is cleared on the new raise row, as on the main-person branch.
+                        incadrareNew.Clasa = string.Empty;
 
                         if (GetSursaFinantare(surseFinantare, niveluriInvatamant, categoriiAngajare, persons, incadrareNew))
                         {
