@@ -394,5 +394,33 @@ namespace WinSal.Tests
             new PersoaneDataMapper().Add(persoana, false);
             persoane.Add(persoana.IDPersoana);
         }
+
+        // The staff statement's detail table (the current layout, 2_39_00), filtered on a workplace:
+        // an other post of class 5 whose L153 raise (300, HG325 supplement 50) is paid from source 2
+        // gets a raise row of 350 on that source, with no class; the post's row keeps its class and
+        // 5000 less 350.
+        [Fact]
+        public void AnOtherPostsRaiseFromAnotherSourceIsSplitIntoItsOwnRow()
+        {
+            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(fixture.IdStatPersonal, DeclarationFixture.LunaAn);
+            persoana.IDPersoana = -1;
+            persoana.Nume = "Vasile";
+            persoana.IDNomCategorieAngajare = 1;
+            persoana.IdNomLocDeMunca = 1;
+            var post = new StatPlataDetaliiRow
+            {
+                IDPersoana = -1, Nume = "Vasile", IDNomCategorieAngajare = 1, IdNomLocDeMunca = 1, Clasa = "5",
+                IdNomSursaFinantare = 1, IdNomSursaFinantareMajSalariala = 2,
+                DrepturiCuvenite = 5000m, MajorareSalarialaL153 = 300m, SporMajorareHG325Cuvenit = 50m
+            };
+            DataTable detalii = StatPersonalManagerRaport_2_39_00.GetRaportPersonalDetalii(new List<PersoaneRow> { persoana }, new List<StatPlataDetaliiRow> { post },
+                Globals.GetSurseFinantare(), new List<int>(), null, new List<int> { 1 }, new List<int> { 1 }, new List<PersoaneRow> { persoana });
+
+            // The post's row, then its raise row (the person's own row carries no amount).
+            object[][] randuri = detalii.Rows.Cast<DataRow>().Where(r => r["DrepturiCuvenite"] is decimal d && d > 0)
+                .OrderBy(r => Convert.ToInt32(r["EsteMajorare"]))
+                .Select(r => new object[] { r["IdSursa"].ToString(), r["Clasa"].ToString(), r["DrepturiCuvenite"] }).ToArray();
+            Assert.Equal(new[] { new object[] { "1", "5", 4650m }, new object[] { "2", "", 350m } }, randuri);
+        }
     }
 }
