@@ -64,9 +64,11 @@ namespace WinSal.Classes.Core.StatPlata
             }
             catch (System.Exception ex)
             {
-                // If Create throws, sqlWrapper is still null here and this call throws in place of
-                // the original error.
-                sqlWrapper.RollBackTransaction();
+                // If GetWrapper throws, sqlWrapper is still null here and there is nothing to roll back.
+                if (sqlWrapper != null)
+                {
+                    sqlWrapper.RollBackTransaction();
+                }
                 throw ex;
             }
             finally
