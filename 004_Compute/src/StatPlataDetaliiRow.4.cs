@@ -26,30 +26,30 @@ namespace Compute
         public string GetPlataInvalidateHash()
         {
             // The leading "" makes every + a string join from the first operand on, so numeric
-            // fields are never summed.
+            // fields are never summed; "|" keeps adjacent values apart in the key.
             return "" +
-                IDNomPensionar +
-                IdNomMotivScutireOG4 +
-                IDNomScutireImpozit +
-                IdTipScutireImpozit +
-                CalculeazaDeducere +
-                PersInactiva +
-                IdNomCategorieInvatamant +
-                DataAngajare +
-                DataPlecare +
-                IdMotivPlecare +
-                DataSuspendarii +
-                DataReactivarii +
-                NumarPersoaneInIntretinere +
-                IdNomTipContract +
-                IdNomTipContractMunca +
-                DataIncetareContract +
-                IdMotivAlertaRS +
-                PersHandicapMediu +
-                EchivalareGradDidactic +
-                NrOrdinAcordareGrad +
-                DataOrdinAcordareGrad +
-                NrOrdinGradatie +
+                IDNomPensionar + "|" +
+                IdNomMotivScutireOG4 + "|" +
+                IDNomScutireImpozit + "|" +
+                IdTipScutireImpozit + "|" +
+                CalculeazaDeducere + "|" +
+                PersInactiva + "|" +
+                IdNomCategorieInvatamant + "|" +
+                DataAngajare + "|" +
+                DataPlecare + "|" +
+                IdMotivPlecare + "|" +
+                DataSuspendarii + "|" +
+                DataReactivarii + "|" +
+                NumarPersoaneInIntretinere + "|" +
+                IdNomTipContract + "|" +
+                IdNomTipContractMunca + "|" +
+                DataIncetareContract + "|" +
+                IdMotivAlertaRS + "|" +
+                PersHandicapMediu + "|" +
+                EchivalareGradDidactic + "|" +
+                NrOrdinAcordareGrad + "|" +
+                DataOrdinAcordareGrad + "|" +
+                NrOrdinGradatie + "|" +
                 DataOrdinGradatie;
         }
     }
