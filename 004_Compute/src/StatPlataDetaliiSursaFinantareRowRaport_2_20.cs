@@ -68,8 +68,8 @@ namespace Compute
 
             // These writes must stay after the base call, because they replace the values it set
             // for these columns.
-            r["SporComplexitateCuvenitPr"] = detaliu.SporComplexitatePr;
-            r["SporComplexitatePr"] = detaliu.SporComplexitateRealizat;
+            r["SporComplexitatePr"] = detaliu.SporComplexitatePr;
+            r["SporComplexitateCuvenitPr"] = detaliu.SporComplexitateRealizat;
             
 
 
