@@ -331,16 +331,15 @@ namespace Compute
             row["IndemnizatieDirigentieCuvenit"] = incadrari.Sum(d => d.IndemnizatieDirigentieCuvenit);
             row["IndemnizatieInvatamentSpecialPr"] = pers.IndemnizatieInvatamentSpecialPr;
             row["IndemnizatieInvatamentSpecialCuvenit"] = incadrari.Sum(d => d.IndemnizatieInvatamentSpecialCuvenit);
-            // From here on the restriction is checked on incadrari[0], not on pers. The category
-            // and tariff salary of the first position decide whether these compensations are
-            // zeroed for all positions together.
-            row["SporTitluDoctorCompensatii"] = AreRestrictie(incadrari[0]) ? 0 : incadrari.Sum(d => d.SporTitluDoctorCompensatii);
-            row["IndemnizatieInvatamentSpecialCompensatii"] = AreRestrictie(incadrari[0]) ? 0 : incadrari.Sum(d => d.IndemnizatieInvatamentSpecialCompensatii);
+            // From here on the restriction is checked on each position, not on pers. A restricted
+            // position adds 0 to these compensations and the other positions keep their amounts.
+            row["SporTitluDoctorCompensatii"] = incadrari.Sum(d => AreRestrictie(d) ? 0 : d.SporTitluDoctorCompensatii);
+            row["IndemnizatieInvatamentSpecialCompensatii"] = incadrari.Sum(d => AreRestrictie(d) ? 0 : d.IndemnizatieInvatamentSpecialCompensatii);
             // Isolated-zone compensation is summed without any restriction check, in both
             // overloads.
             row["IndemnizatieZoneIzolateCompensatii"] = incadrari.Sum(d => d.IndemnizatieZoneIzolateCompensatii);
-            row["ControlFinanciarPreventivCompensatii"] = AreRestrictie(incadrari[0]) ? 0 : incadrari.Sum(d => d.ControlFinanciarPreventivCompensatii);
-            row["AuditCompensatii"] = AreRestrictie(incadrari[0]) ? 0 : incadrari.Sum(d => d.AuditCompensatii);
+            row["ControlFinanciarPreventivCompensatii"] = incadrari.Sum(d => AreRestrictie(d) ? 0 : d.ControlFinanciarPreventivCompensatii);
+            row["AuditCompensatii"] = incadrari.Sum(d => AreRestrictie(d) ? 0 : d.AuditCompensatii);
             row["SporNoaptePrevizionat"] = incadrari.Sum(d => d.SporNoaptePrevizionat);
             row["PlafonatLaSalariulMinim"] = pers.PlafonatLaSalariuMinim.HasValue ? (pers.PlafonatLaSalariuMinim.Value ? "1" : "0") : "0";
             row["IDNomCategorieAngajare"] = pers.IDNomCategorieAngajare;
