@@ -60,7 +60,7 @@ namespace WinSal
             {
                 listaCheckuri.Add(new ItemCheck
                 {
-                    IdPK = _PersoaneTable[i].RaportIDPersoana,
+                    IdPK = _PersoaneTable[i].IDPersoana,
                     Checked = checkListBoxRaport.GetItemChecked(i)
                 });
             }
@@ -201,7 +201,7 @@ namespace WinSal
             {
                 for (int i = 0; i < _PersoaneTable.Count; i++)
                 {
-                    if (listaCheckuri[j].IdPK == _PersoaneTable[i].RaportIDPersoana)
+                    if (listaCheckuri[j].IdPK == _PersoaneTable[i].IDPersoana)
                     {
                         listaCheckuri[j].Checked = checkListBoxRaport.GetItemChecked(i);
                     }

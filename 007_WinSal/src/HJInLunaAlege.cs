@@ -58,7 +58,7 @@ namespace WinSal
             {
                 listaCheckuri.Add(new ItemCheck()
                 {
-                    IdPK = persoane[contor].RaportIDPersoana, Checked = clbPersoane.GetItemChecked(contor)
+                    IdPK = persoane[contor].IDPersoana, Checked = clbPersoane.GetItemChecked(contor)
                 });
             }
         }
@@ -186,7 +186,7 @@ namespace WinSal
         {
             for (int i = 0; i < listaCheckuri.Count; i++)
                 for (int j = 0; j < persoane.Count; j++)
-                    if (listaCheckuri[i].IdPK == persoane[j].RaportIDPersoana)
+                    if (listaCheckuri[i].IdPK == persoane[j].IDPersoana)
                         listaCheckuri[i].Checked = clbPersoane.GetItemChecked(j);
             clbPersoane.Items.Clear();
             clbPersoane_Load(nume, cnp);            
