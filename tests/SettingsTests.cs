@@ -861,5 +861,50 @@ namespace WinSal.Tests
             // Action<Form> is an Action<T> of the window's type (contravariance).
             typeof(Dialogs).GetMethod("On").MakeGenericMethod(formType).Invoke(dialogs, new object[] { answer });
         }
+
+        // A bank's payer account ("Adaugă": FrmConturiPlatitor, as the bank window opens it): a
+        // second payer account for the funding type, level and budget line (one chosen from the
+        // list) of a saved payer is refused with a message, and only the first is stored.
+        [Fact]
+        public void ASecondPayerAccountForTheSameFundingIsRefused()
+        {
+            var banca = new NomBanciRow { NumeBanca = "Banca tset", CodBanca = "TSET" };
+            new NomBanciManager().Insert(banca);
+            try
+            {
+                int sursa = Globals.GetSurseFinantare()[0].Value;
+                string aliniat = new OPAliniatManager().GetAll()[0].Code;
+                new ConturiPlatitorManager().Insert(new ConturiPlatitorRow { BancaId = banca.IdBanca, IdNomSursaFinantare = sursa, CodeAliniat = aliniat, Platitor = true, Cont = "RO89TSET1B31007593840000" });
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.On<FrmConturiPlatitor>(cont =>
+                    {
+                        DeclarationFixture.Field<ComboBox>(cont, "cmbTipFinantare").SelectedIndex = 0;
+                        DeclarationFixture.Field<ComboBox>(cont, "cmbAliniate").SelectedIndex = 0;
+                        DeclarationFixture.Field<CheckBox>(cont, "chkPlatitor").Checked = true;
+                        TextBox iban = DeclarationFixture.Field<TextBox>(cont, "txtCont");
+                        iban.Text = "RO89TSET1B31007593840000";
+                        DeclarationFixture.Field<SalButton>(cont, "adaugaButton").PerformClick();
+                        if (!cont.IsDisposed && cont.Visible)
+                        {
+                            // Refused: the typed IBAN is cleared so closing asks nothing.
+                            iban.Text = string.Empty;
+                            cont.Close();
+                        }
+                    });
+                    using (var frm = new FrmConturiPlatitor(0, banca.IdBanca, null))
+                    {
+                        frm.ShowDialog();
+                    }
+                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                    Assert.True(dialogs.Opened.Contains(typeof(EduSalMessageBox)), dialogs.Report());
+                }
+                Assert.Single(new ConturiPlatitorManager().Search(banca.IdBanca, null, null));
+            }
+            finally
+            {
+                StergeBanci("TSET", 0);
+            }
+        }
     }
 }
