@@ -324,5 +324,46 @@ namespace WinSal.Tests
                 .Concat(new FiseFiscaleDetaliiLunaManager().Search(null, idFisa).Select(r => r.Luna + ":" + r.GetHashAsString()))
                 .Concat(new FiseFiscaleDetaliiPersIntretinereManager().Search(null, idFisa).Select(r => r.GetHashAsString())));
         }
+
+        // Utilitare MS > "Adeverinta CM" on a month of two persons: one person unticked stays
+        // unticked, and the other ticked, after a name search and its clearing (each reads the
+        // list again).
+        [Fact]
+        public void TheMedicalLeaveCertificateChooserKeepsTheTicksAcrossANameSearch()
+        {
+            string[] listate = null;
+            bool[] bifate = null;
+            var dialogs = new DefaultAnswers();
+            try
+            {
+                ReportTests.OnPaidMonth(fixture, () =>
+                {
+                    dialogs.On<AdeverintaCMAlege>(form =>
+                    {
+                        try
+                        {
+                            CheckedListBox lista = DeclarationFixture.Field<CheckedListBox>(form, "CheckedListBoxPersoane");
+                            lista.SetItemChecked(lista.Items.IndexOf("Ionescu Ion"), false);
+                            SalSearchTextBox nume = DeclarationFixture.Field<SalSearchTextBox>(form, "textBoxNumeRaport");
+                            nume.Text = "Pop";
+                            nume.Text = string.Empty;
+                            listate = lista.Items.Cast<string>().ToArray();
+                            bifate = Enumerable.Range(0, lista.Items.Count).Select(i => lista.GetItemChecked(i)).ToArray();
+                        }
+                        finally
+                        {
+                            form.Close();
+                        }
+                    });
+                    DeclarationFixture.CallHandler("AdeverintaCM_Click");
+                });
+            }
+            finally
+            {
+                dialogs.Dispose();
+            }
+            Assert.True(listate != null, dialogs.Report());
+            Assert.Equal(new[] { "Ionescu Ion:False", "Popescu Ion:True" }, listate.Zip(bifate, (n, b) => n + ":" + b).OrderBy(n => n));
+        }
     }
 }
