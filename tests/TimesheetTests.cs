@@ -102,5 +102,26 @@ namespace WinSal.Tests
             Compute.Pontaj.PontajRow pontaj = new StatePlataIncadrariManager().SearchWithNoJoinAndPontaj(IdPersoana(nume), plata.IDStatPlata, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala).Single().Pontaj;
             return pontaj.ZileLucrate + " " + pontaj.ZileConcediuDeOdihna + " " + pontaj.OreLucrate + " " + pontaj.OreConcediuDeOdihna;
         }
+
+        // A third person of the staff statement, suspended on Tuesday 8 and reactivated on Tuesday
+        // 15 December: "Generare stat plată" gives its line the working days from the suspension to
+        // the day before the reactivation (8-11 and 14) as absences, and the rest of the month's 23
+        // as worked days.
+        [Fact]
+        public void ASuspensionEndedInTheMonthIsAbsentFromTheSuspensionToTheDayBeforeTheReactivation()
+        {
+            PersoaneRow persoana = Persoana("Georgescu", "2800101123452", 4650m);
+            persoana.DataSuspendarii = new System.DateTime(2026, 12, 8);
+            persoana.DataReactivarii = new System.DateTime(2026, 12, 15);
+            new PersoaneDataMapper().Add(persoana, false);
+            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
+
+            tab.GenerareStatPlata();
+
+            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
+            Assert.True(plata != null, answers.Report());
+            Compute.Pontaj.PontajRow pontaj = new StatePlataIncadrariManager().SearchWithNoJoinAndPontaj(IdPersoana("Georgescu"), plata.IDStatPlata, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala).Single().Pontaj;
+            Assert.Equal("5 18", pontaj.ZileAbsente + " " + pontaj.ZileLucrate);
+        }
     }
 }
