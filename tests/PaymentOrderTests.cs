@@ -220,5 +220,29 @@ namespace WinSal.Tests
             SelneRia.Cache.RunningCultureName = null;
             Thread.CurrentThread.CurrentCulture = culture;
         }
+
+        // The next month's build reads this month's order details by the staff statement's month
+        // (OPBuildManager: SearchByMonth of the month before) to take their beneficiaries: after
+        // "Generează" on the closed month they are the order's details.
+        [Fact]
+        public void TheOrdersDetailsAreFoundByTheirMonthForTheNextMonthsBuild()
+        {
+            var tab = new UCStatPlata();
+            window.Controls.Add(tab);
+            tab.DataBind();
+            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
+            tab.GenerareStatPlata();
+            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
+            Assert.True(plata != null, answers.Report());
+            new StatePlataManager().UpdateStatus(plata.IDStatPlata, Util.StatusStat.Aprobat, Util.TipTrimitere.File);
+            new StatePersonalManager().UpdateStatus(month.IdStatPersonal, Util.StatusStat.Inchis);
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+
+            Genereaza();
+
+            OPRow ordin = new OPManager().SearchForPlata(plata.IDStatPlata, null).Single();
+            Assert.Equal(new OPDetaliiManager().Search(ordin.IDOPCentralizator).Select(d => d.IDOPDetaliu).OrderBy(id => id),
+                new OPDetaliiManager().SearchByMonth(TipStat.Plata, Luna).Select(d => d.IDOPDetaliu).OrderBy(id => id));
+        }
     }
 }
