@@ -412,5 +412,15 @@ namespace WinSal.Tests
             Assert.Equal(new[] { brut, pensie, sanatate, impozit, net, rest },
                 new[] { valori.VenitBrut, contributii.Pensie, contributii.Sanatate, contributii.Impozit, contributii.SalariuNet, contributii.RestDePlata }.Select(v => v.GetValueOrDefault()));
         }
+
+        // The working days of a month, as Globals and the pay lines count them, leave out the
+        // public holidays of the calendar the updaters store: December 2018 has 21 weekdays, of
+        // which the 25th and 26th are holidays (the 1st is a Saturday), so 19.
+        [Fact]
+        public void TheWorkingDaysOfAMonthLeaveOutItsPublicHolidays()
+        {
+            Assert.Equal(new[] { 1, 25, 26 }, new WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager().Search(2018, 12).Select(zi => zi.DataZiLibera.Day).OrderBy(zi => zi));
+            Assert.Equal(19, WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager.GetNrZileLucratoare(new DateTime(2018, 12, 1)));
+        }
     }
 }
