@@ -17,9 +17,9 @@ namespace WinSal.Classes.DataMapper.Avans
 
     public void Insert(StateAvansVersiuneRow spRow, IDataAccess dAcess)
     {
-      // The value returned by Insert is written into IDStatAvans, not into IDStatAvansVersiune.
+      // The value returned by Insert is written into the version's own id, IDStatAvansVersiune.
       // This line throws if that value is null.
-      spRow.IDStatAvans = (Int32) dAcess.Insert(avansVerSchema, spRow).Value;
+      spRow.IDStatAvansVersiune = (Int32) dAcess.Insert(avansVerSchema, spRow).Value;
     }
     public void Update(StateAvansVersiuneRow rowToUpdate)
     {
