@@ -422,5 +422,18 @@ namespace WinSal.Tests
                 .Select(r => new object[] { r["IdSursa"].ToString(), r["Clasa"].ToString(), r["DrepturiCuvenite"] }).ToArray();
             Assert.Equal(new[] { new object[] { "1", "5", 4650m }, new object[] { "2", "", 350m } }, randuri);
         }
+
+        // The pay statement's report read (GetRaportStatPlataDetalii, Stat plată > Tipărire >
+        // Genereaza; the leave register takes its total rows) gives each person its funding
+        // source's row and its total row, each with its contributions.
+        [Fact]
+        public void ThePayrollReportReadGivesEachPersonsFundingSourceAndTotalWithTheirContributions()
+        {
+            List<StatPlataDetaliiSursaFinantareRow> randuri = null;
+            OnPaidMonth(fixture, () => randuri = new StatPlataDetaliiManager().SearchRaport(Globals.GetStatPlata().IDStatPlata, TipStatPlataDetaliuEnum.IncadrareaPrincipala));
+            Assert.Equal(new[] { "Ionescu", "Ionescu", "Popescu", "Popescu" }, randuri.Select(r => r.Nume).OrderBy(n => n));
+            Assert.All(randuri.GroupBy(r => r.Nume), persoana => Assert.Equal(new[] { 2, 3 }, persoana.Select(r => r.Tip).OrderBy(t => t)));
+            Assert.All(randuri, r => Assert.True(r.Pensie > 0m, r.Nume + ": pension " + r.Pensie));
+        }
     }
 }
