@@ -1,5 +1,15 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Compute;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.Taxe;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Controls.Utilitare.Taxe;
 using WinSal.Controls.WindowsControls;
 using WinSal.Forms.StatePlata;
@@ -84,6 +94,67 @@ namespace WinSal.Tests
 
             Assert.Equal(500m, shownAgain);
             Assert.Equal(500m, new TaxeManager().Search(fixture.IdStatPlata, 0, null)[0].BazaCalculVarsamintePersHandicap);
+        }
+
+        // The recap's print (btnPrint_OnClick) fills its row with the employees' contributions of the
+        // chosen funding source (StatPlataDetaliiManager.FillTaxePrintRow): each total adds its
+        // three parts (ordinary, Law 85, HJ 2017), the tax, and the insured are counted.
+        [Fact]
+        public void TheRecapPrintRowSumsTheContributionsOfTheFundingSource()
+        {
+            fixture.SelectWorkingMonth();
+            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Tudor", Prenume = "Ana", CNP = "2800101123457", CodAngajat = "T01", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
+            new PersoaneDataMapper().Add(persoana, false);
+            WinSalUtils.ISqlWrapper wrapper = new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            try
+            {
+                // The person's line, the funding source's realised values (no contract) and their
+                // contribution row, as the pay statement's computation stores them.
+                var linie = Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 });
+                new StatPlataDetaliiManager().Insert(linie, dataAccess);
+                var sursa = new StatPlataDetaliiSursaFinantareRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataIncadrare = 0, IdNomSursaFinantare = 1, CategorieInvatamantId = 1, VenitBrut = 3000m };
+                new ValoriRealizateManager().Insert(sursa, dataAccess);
+                var contributie = Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataValoriRealizate = sursa.IDStatPlataValoriRealizate });
+                contributie.Somaj = 60m;
+                contributie.SomajSumaLegea85 = 5m;
+                contributie.Pensie = 250m;
+                contributie.PensieSumaLegea85 = 10m;
+                contributie.Sanatate = 100m;
+                contributie.SanatateHJ2017 = 7m;
+                contributie.Impozit = 180m;
+                new StatPlataContributiiManager().Insert(contributie, dataAccess);
+
+                var row = new TaxePrintRow();
+                StatPlataDetaliiManager.FillTaxePrintRow(row, fixture.IdStatPlata, 1, 0);
+
+                Assert.Equal(65m, row.ContIndSomaj);
+                Assert.Equal(260m, row.ContIndPensie);
+                Assert.Equal(107m, row.ContIndSanatate);
+                Assert.Equal(180m, row.Impozit);
+                Assert.Equal(1m, row.NrAsiguratiSomaj);
+            }
+            finally
+            {
+                new StatPlataContributiiManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
+                new ValoriRealizateManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
+                new StatPlataDetaliiManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
+                dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
+                wrapper.CloseConnection();
+            }
+        }
+
+        // A value in each amount left unset, as the computation stores its rows.
+        private static StatPlataDetaliiRow Zeroed(StatPlataDetaliiRow linie)
+        {
+            foreach (PropertyInfo suma in typeof(StatPlataDetaliiRow).GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType == typeof(decimal?) || p.PropertyType == typeof(int?))))
+            {
+                if (suma.GetValue(linie) == null)
+                {
+                    suma.SetValue(linie, suma.PropertyType == typeof(decimal?) ? (object)0m : 0);
+                }
+            }
+            return linie;
         }
     }
 }
