@@ -153,14 +153,7 @@ namespace WinSal.Tests
                 // The person's line as the pay statement's generator and computation store it (a
                 // value in each of its amounts), its main contract, the contract's funding-source
                 // values and its timesheet.
-                var linie = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 };
-                foreach (PropertyInfo suma in typeof(StatPlataDetaliiRow).GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType == typeof(decimal?) || p.PropertyType == typeof(int?))))
-                {
-                    if (suma.GetValue(linie) == null)
-                    {
-                        suma.SetValue(linie, suma.PropertyType == typeof(decimal?) ? (object)0m : 0);
-                    }
-                }
+                var linie = DeclarationFixture.Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 });
                 linie.VenitBrut = 3000m;
                 new StatPlataDetaliiManager().Insert(linie, dataAccess);
                 var incadrare = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, TipIncadrare = 2, IncadrareGuid = Guid.NewGuid() };

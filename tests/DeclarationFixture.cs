@@ -185,6 +185,21 @@ namespace WinSal.Tests
             return persoana;
         }
 
+        /// <summary>
+        /// A value in each amount left unset, as the computation stores its rows.
+        /// </summary>
+        public static StatPlataDetaliiRow Zeroed(StatPlataDetaliiRow linie)
+        {
+            foreach (PropertyInfo suma in typeof(StatPlataDetaliiRow).GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType == typeof(decimal?) || p.PropertyType == typeof(int?))))
+            {
+                if (suma.GetValue(linie) == null)
+                {
+                    suma.SetValue(linie, suma.PropertyType == typeof(decimal?) ? (object)0m : 0);
+                }
+            }
+            return linie;
+        }
+
         public void Dispose()
         {
             Globals.SetStatPlata(null);

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
@@ -111,11 +110,11 @@ namespace WinSal.Tests
             {
                 // The person's line, the funding source's realised values (no contract) and their
                 // contribution row, as the pay statement's computation stores them.
-                var linie = Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 });
+                var linie = DeclarationFixture.Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 });
                 new StatPlataDetaliiManager().Insert(linie, dataAccess);
                 var sursa = new StatPlataDetaliiSursaFinantareRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataIncadrare = 0, IdNomSursaFinantare = 1, CategorieInvatamantId = 1, VenitBrut = 3000m };
                 new ValoriRealizateManager().Insert(sursa, dataAccess);
-                var contributie = Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataValoriRealizate = sursa.IDStatPlataValoriRealizate });
+                var contributie = DeclarationFixture.Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataValoriRealizate = sursa.IDStatPlataValoriRealizate });
                 contributie.Somaj = 60m;
                 contributie.SomajSumaLegea85 = 5m;
                 contributie.Pensie = 250m;
@@ -142,19 +141,6 @@ namespace WinSal.Tests
                 dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
                 wrapper.CloseConnection();
             }
-        }
-
-        // A value in each amount left unset, as the computation stores its rows.
-        private static StatPlataDetaliiRow Zeroed(StatPlataDetaliiRow linie)
-        {
-            foreach (PropertyInfo suma in typeof(StatPlataDetaliiRow).GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType == typeof(decimal?) || p.PropertyType == typeof(int?))))
-            {
-                if (suma.GetValue(linie) == null)
-                {
-                    suma.SetValue(linie, suma.PropertyType == typeof(decimal?) ? (object)0m : 0);
-                }
-            }
-            return linie;
         }
     }
 }

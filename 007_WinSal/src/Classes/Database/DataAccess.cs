@@ -215,12 +215,12 @@ namespace WinSal.Classes.Core
         }
 
         /// <summary>
-        /// Reads the whole result of a select into a table.
+        /// Reads the whole result of a select, with its parameters if any, into a table.
         /// </summary>
-        public DataTable ExecuteQuery(string query)
+        public DataTable ExecuteQuery(string query, Dictionary<string, object> parameters = null)
         {
             DataTable table = new DataTable();
-            IDataReader reader = _sqlWrapper.SelectQuery(query);
+            IDataReader reader = parameters == null ? _sqlWrapper.SelectQuery(query) : _sqlWrapper.SelectQuery(query, parameters);
             try
             {
                 table.Load(reader);

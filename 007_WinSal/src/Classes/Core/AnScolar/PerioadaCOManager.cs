@@ -74,14 +74,14 @@ namespace WinSal.Classes.Core.AnScolar
             };
 
             // With no calendar flag, periods of both kinds covering the month are returned.
-            if (!anScolar.HasValue)
-            {
-                return new[] { Get(pentruLuna, true), Get(pentruLuna, false) }.Where(r => r != null).ToList();
-            }
             if (anScolar.HasValue)
             {
                 int anScolarNumber = anScolar.Value ? 1 : 0;
                 clause.Add(string.Format("{0} = {1}", schema.AnScolar.ColumnName, anScolarNumber));
+            }
+            else
+            {
+                return new[] { Get(pentruLuna, true), Get(pentruLuna, false) }.Where(r => r != null).ToList();
             }
 
             DataAccessReader<PerioadaCORow> da = new DataAccessReader<PerioadaCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());

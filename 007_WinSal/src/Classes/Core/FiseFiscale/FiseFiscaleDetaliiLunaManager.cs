@@ -49,19 +49,8 @@ namespace WinSal.Classes.Core.FiseFiscale
             // not the plain column.
             string sqlQuery = string.Format("select {0} from {1} {2} {4}", fffColumns, fromClause, order, orderColumn, orderColumns);
 
-            WinSalUtils.ISqlWrapper sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
-            DataTable table = new DataTable();
-            IDataReader reader = sqlWrapper.SelectQuery(sqlQuery, new Dictionary<string, object> { { "@idFisaFiscala", idStatPlata } });
-            try
-            {
-                table.Load(reader);
-            }
-            finally
-            {
-                reader.Close();
-                sqlWrapper.TryCloseConnection();
-            }
-            return table;
+            DataAccess dac = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+            return dac.ExecuteQuery(sqlQuery, new Dictionary<string, object> { { "@idFisaFiscala", idStatPlata } });
         }
      
 

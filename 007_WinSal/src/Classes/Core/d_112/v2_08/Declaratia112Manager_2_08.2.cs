@@ -21,16 +21,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void vvlYWLotfpR(declaratieUnica_2_08 dUnica, IEnumerable<StatPlataDetaliiRow> detalii, IEnumerable<CertificateMedicaleRow>certificate)
         {
-            List<StatPlataDetaliiRow> detaliiTratate = new List<StatPlataDetaliiRow>();
-            foreach (StatPlataDetaliiRow detaliu in detalii)
+            foreach (StatPlataDetaliiRow detaliu in detalii.GroupBy(d => d.PersoanaGuid).Select(g => g.First()))
             {
                 // Certificates are matched to a payroll row by PersoanaGuid. A person who appears
                 // in several detail rows has their certificates counted only for the first row.
-                if (detaliiTratate.Any(tratat => tratat.PersoanaGuid == detaliu.PersoanaGuid))
-                {
-                    continue;
-                }
-                detaliiTratate.Add(detaliu);
                 List<CertificateMedicaleRow>certificatePersoana = new List<CertificateMedicaleRow>();
                 foreach (CertificateMedicaleRow certificat in certificate)
                 {
