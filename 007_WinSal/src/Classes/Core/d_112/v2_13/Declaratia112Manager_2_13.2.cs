@@ -11,10 +11,10 @@ namespace WinSal.Classes.Core.d_112.v2_13
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void AdaugaCertificateMedicaleC3(declaratieUnica_2_13 dUnica, IEnumerable<Compute.StatPlataDetaliiRow> detalii, IEnumerable<Compute.Row.StatPlata.CertificateMedicaleRow> certificate) {
             AngajatorC3Type c3 = dUnica.angajator.angajatorC3;
-            foreach (Compute.StatPlataDetaliiRow statPlataDetaliiListRow in detalii)
+            foreach (Compute.StatPlataDetaliiRow statPlataDetaliiListRow in detalii.GroupBy(r => r.PersoanaGuid).Select(g => g.First()))
             {
-                // Collects the certificates of the current person. A person with several pay rows
-                // has their certificates counted once per row.
+                // Collects the certificates of the current person. Each person is visited once,
+                // even with several pay rows.
                 List<Compute.Row.StatPlata.CertificateMedicaleRow> item = new List<Compute.Row.StatPlata.CertificateMedicaleRow>();
                 foreach (Compute.Row.StatPlata.CertificateMedicaleRow certificateMedicaleRow in certificate)
                 {
@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     // The salary-fund part counts only for certificate type 2 with a value. Every
                     // other case contributes zero.
                     decimal indemnizatieFdSalarii = angajatorCmList.TipCM == 2 && angajatorCmList.IndemnnizatieFdSalarii.HasValue ? angajatorCmList.IndemnnizatieFdSalarii.Value : decimal.Zero;
-                    decimal? indemnizatieFambp = angajatorCmList.IndemnizatieFAMBP;
+                    decimal indemnizatieFambp = angajatorCmList.IndemnizatieFAMBP ?? decimal.Zero;
                     // Leading zeros are stripped so that codes such as "01" and "1" match the same
                     // set entry.
                     string codIndemnizatie = angajatorCmList.CodIndemnizatie.TrimStart('0');
@@ -39,31 +39,31 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     {
                         c3.C3_11 = (int.Parse(c3.C3_11) + 1).ToString();
                         c3.C3_12 = (int.Parse(c3.C3_12) + angajatorCmList.ZileFAMBP).ToString();
-                        // A null FAMBP indemnity makes the sum null. ToString of a null decimal?
-                        // gives an empty string, which the next int.Parse rejects.
-                        c3.C3_13 = ((decimal)int.Parse(c3.C3_13) + indemnizatieFdSalarii + indemnizatieFambp).ToString();
-                        c3.C3_14 = ((decimal)int.Parse(c3.C3_14) + indemnizatieFambp).ToString();
+                        // A null FAMBP indemnity counts as zero. Sums are rounded to whole numbers, so the
+                        // next int.Parse accepts them.
+                        c3.C3_13 = decimalManager.DecimalToString10(int.Parse(c3.C3_13) + indemnizatieFdSalarii + indemnizatieFambp);
+                        c3.C3_14 = decimalManager.DecimalToString10(int.Parse(c3.C3_14) + indemnizatieFambp);
                     }
                     else if (Coduri7.Contains(codIndemnizatie))
                     {
                         c3.C3_21 = (int.Parse(c3.C3_21) + 1).ToString();
                         c3.C3_22 = (int.Parse(c3.C3_22) + angajatorCmList.ZileFAMBP).ToString();
-                        c3.C3_23 = ((decimal)int.Parse(c3.C3_23) + indemnizatieFdSalarii + indemnizatieFambp).ToString();
-                        c3.C3_24 = ((decimal)int.Parse(c3.C3_24) + indemnizatieFambp).ToString();
+                        c3.C3_23 = decimalManager.DecimalToString10(int.Parse(c3.C3_23) + indemnizatieFdSalarii + indemnizatieFambp);
+                        c3.C3_24 = decimalManager.DecimalToString10(int.Parse(c3.C3_24) + indemnizatieFambp);
                     }
                     else if (Coduri8.Contains(codIndemnizatie))
                     {
                         c3.C3_31 = (int.Parse(c3.C3_31) + 1).ToString();
                         c3.C3_32 = (int.Parse(c3.C3_32) + angajatorCmList.ZileFAMBP).ToString();
-                        c3.C3_33 = ((decimal)int.Parse(c3.C3_33) + indemnizatieFdSalarii + indemnizatieFambp).ToString();
-                        c3.C3_34 = ((decimal)int.Parse(c3.C3_34) + indemnizatieFambp).ToString();
+                        c3.C3_33 = decimalManager.DecimalToString10(int.Parse(c3.C3_33) + indemnizatieFdSalarii + indemnizatieFambp);
+                        c3.C3_34 = decimalManager.DecimalToString10(int.Parse(c3.C3_34) + indemnizatieFambp);
                     }
                     else if (Coduri9.Contains(codIndemnizatie))
                     {
                         c3.C3_41 = (int.Parse(c3.C3_41) + 1).ToString();
                         c3.C3_42 = (int.Parse(c3.C3_42) + angajatorCmList.ZileFAMBP).ToString();
-                        c3.C3_43 = ((decimal)int.Parse(c3.C3_43) + indemnizatieFdSalarii + indemnizatieFambp).ToString();
-                        c3.C3_44 = ((decimal)int.Parse(c3.C3_44) + indemnizatieFambp).ToString();
+                        c3.C3_43 = decimalManager.DecimalToString10(int.Parse(c3.C3_43) + indemnizatieFdSalarii + indemnizatieFambp);
+                        c3.C3_44 = decimalManager.DecimalToString10(int.Parse(c3.C3_44) + indemnizatieFambp);
                     }
                 }
             }
