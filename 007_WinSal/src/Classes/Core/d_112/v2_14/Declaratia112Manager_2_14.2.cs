@@ -30,11 +30,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
             string codIndemnizatie;
             System.Nullable<decimal> indemnizatie;
             int valoare;
-            foreach (Compute.StatPlataDetaliiRow detalii in detaliiRows)
+            foreach (Compute.StatPlataDetaliiRow detalii in detaliiRows.GroupBy(r => r.PersoanaGuid).Select(g => g.First()))
             {
-                // Certificates are regrouped per person, so a certificate whose PersoanaGuid
-                // matches several detail rows is counted once for each of them; one with no
-                // matching row is never counted.
+                // Certificates are regrouped per person, each person once even with several
+                // detail rows; a certificate with no matching row is never counted.
                 certificatePersoana = new System.Collections.Generic.List<Compute.Row.StatPlata.CertificateMedicaleRow>();
                 foreach (Compute.Row.StatPlata.CertificateMedicaleRow certificat in certificate)
                 {
@@ -89,18 +88,15 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         valoare = int.Parse(declaratie.angajator.angajatorC3.C3_12) + certificat.ZileFAMBP;
                         c3Zile.C3_12 = valoare.ToString();
                         AngajatorC3Type c3Sume = declaratie.angajator.angajatorC3;
-                        // int.Parse on C3_13 fails once a previous certificate wrote a fractional
-                        // sum into it, since rezultat.ToString() keeps decimals; e.g. "150.50"
-                        // makes the next certificate in this group throw.
+                        // Sums are written rounded to whole numbers (DecimalToString10), so the
+                        // next int.Parse of C3_13 accepts them.
                         baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_13) + indemnizatieFdSalarii;
                         indemnizatie = certificat.IndemnizatieFAMBP;
                         System.Nullable<decimal> sumeNoi;
                         if (!indemnizatie.HasValue)
                         {
-                            // A missing IndemnizatieFAMBP yields null, and null.ToString() writes
-                            // an empty string into C3_13; any later int.Parse of this field then
-                            // throws.
-                            rezultat = default(System.Nullable<decimal>);
+                            // A missing IndemnizatieFAMBP adds nothing, so C3_13 keeps the base.
+                            rezultat = new System.Nullable<decimal>(baza);
                             sumeNoi = rezultat;
                         }
                         else
@@ -108,7 +104,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                             sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                         }
                         rezultat = sumeNoi;
-                        c3Sume.C3_13 = rezultat.ToString();
+                        c3Sume.C3_13 = m_decimalManager.DecimalToString10(rezultat);
                         AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                         // C3_14 holds only the FAMBP allowance; the employer-paid part
                         // (indemnizatieFdSalarii) goes into C3_13 alone. Example: 200 from
@@ -118,7 +114,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         System.Nullable<decimal> sumeFambpNoi;
                         if (!indemnizatie.HasValue)
                         {
-                            rezultat = default(System.Nullable<decimal>);
+                            rezultat = new System.Nullable<decimal>(baza);
                             sumeFambpNoi = rezultat;
                         }
                         else
@@ -126,7 +122,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                             sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                         }
                         rezultat = sumeFambpNoi;
-                        c3SumeFambp.C3_14 = rezultat.ToString();
+                        c3SumeFambp.C3_14 = m_decimalManager.DecimalToString10(rezultat);
                     }
                     else
                     {
@@ -144,7 +140,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                             System.Nullable<decimal> sumeNoi;
                             if (!indemnizatie.HasValue)
                             {
-                                rezultat = default(System.Nullable<decimal>);
+                                rezultat = new System.Nullable<decimal>(baza);
                                 sumeNoi = rezultat;
                             }
                             else
@@ -152,14 +148,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                 sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                             }
                             rezultat = sumeNoi;
-                            c3Sume.C3_23 = rezultat.ToString();
+                            c3Sume.C3_23 = m_decimalManager.DecimalToString10(rezultat);
                             AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                             baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_24);
                             indemnizatie = certificat.IndemnizatieFAMBP;
                             System.Nullable<decimal> sumeFambpNoi;
                             if (!indemnizatie.HasValue)
                             {
-                                rezultat = default(System.Nullable<decimal>);
+                                rezultat = new System.Nullable<decimal>(baza);
                                 sumeFambpNoi = rezultat;
                             }
                             else
@@ -167,7 +163,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                 sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                             }
                             rezultat = sumeFambpNoi;
-                            c3SumeFambp.C3_24 = rezultat.ToString();
+                            c3SumeFambp.C3_24 = m_decimalManager.DecimalToString10(rezultat);
                         }
                         else
                         {
@@ -185,7 +181,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                 System.Nullable<decimal> sumeNoi;
                                 if (!indemnizatie.HasValue)
                                 {
-                                    rezultat = default(System.Nullable<decimal>);
+                                    rezultat = new System.Nullable<decimal>(baza);
                                     sumeNoi = rezultat;
                                 }
                                 else
@@ -193,14 +189,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                     sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                                 }
                                 rezultat = sumeNoi;
-                                c3Sume.C3_33 = rezultat.ToString();
+                                c3Sume.C3_33 = m_decimalManager.DecimalToString10(rezultat);
                                 AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                                 baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_34);
                                 indemnizatie = certificat.IndemnizatieFAMBP;
                                 System.Nullable<decimal> sumeFambpNoi;
                                 if (!indemnizatie.HasValue)
                                 {
-                                    rezultat = default(System.Nullable<decimal>);
+                                    rezultat = new System.Nullable<decimal>(baza);
                                     sumeFambpNoi = rezultat;
                                 }
                                 else
@@ -208,7 +204,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                     sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                                 }
                                 rezultat = sumeFambpNoi;
-                                c3SumeFambp.C3_34 = rezultat.ToString();
+                                c3SumeFambp.C3_34 = m_decimalManager.DecimalToString10(rezultat);
                             }
                             else
                             {
@@ -226,7 +222,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                     System.Nullable<decimal> sumeNoi;
                                     if (!indemnizatie.HasValue)
                                     {
-                                        rezultat = default(System.Nullable<decimal>);
+                                        rezultat = new System.Nullable<decimal>(baza);
                                         sumeNoi = rezultat;
                                     }
                                     else
@@ -234,14 +230,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                         sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                                     }
                                     rezultat = sumeNoi;
-                                    c3Sume.C3_43 = rezultat.ToString();
+                                    c3Sume.C3_43 = m_decimalManager.DecimalToString10(rezultat);
                                     AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                                     baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_44);
                                     indemnizatie = certificat.IndemnizatieFAMBP;
                                     System.Nullable<decimal> sumeFambpNoi;
                                     if (!indemnizatie.HasValue)
                                     {
-                                        rezultat = default(System.Nullable<decimal>);
+                                        rezultat = new System.Nullable<decimal>(baza);
                                         sumeFambpNoi = rezultat;
                                     }
                                     else
@@ -249,7 +245,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                         sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
                                     }
                                     rezultat = sumeFambpNoi;
-                                    c3SumeFambp.C3_44 = rezultat.ToString();
+                                    c3SumeFambp.C3_44 = m_decimalManager.DecimalToString10(rezultat);
                                 }
                             }
                         }
