@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
       foreach (int keyOfDrepturiStatPlata in alteDrepturiSortedList.Keys)
       {
         AlteDrepturiRow currentDrepturiStatPlata = alteDrepturiSortedList[keyOfDrepturiStatPlata];
-        if (currentDrepturiStatPlata.Suma != 0)
+        if (alteDrepturiGroupedValues[currentDrepturiStatPlata.IdSursaFinantare][currentDrepturiStatPlata.IdNivelInvatamant] != 0)
         {
           foreach (StatPlataDetaliiSursaFinantareRow istDetStatPlataRow in platiDetaliiSursaFinantareCollection)
           {
