@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             {
                 if (VersiuneProgram >= 107)
                 {
-                    if (obligPlata.CodBugetar == "41" || obligPlata.CodBugetar == "44")
+                    if (obligPlata.CodBugetar == "41" || obligPlata.CodBugetar == "44" || obligPlata.CodBugetar == "45" || obligPlata.CodBugetar == "48")
                     {
                         obligPlata.CodBugetar = "49";
                     }
