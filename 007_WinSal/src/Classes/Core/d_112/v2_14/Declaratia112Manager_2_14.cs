@@ -211,7 +211,12 @@ namespace WinSal.Classes.Core.d_112.v2_14
             angajatorE2Type.E2_34 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_34));
             angajatorE2Type.E2_44 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_44));
             angajatorE2Type.E2_54 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_54));
-            // The sum reads fields 16 to 56 straight from the new object. None of them is
+            angajatorE2Type.E2_16 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_16));
+            angajatorE2Type.E2_26 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_26));
+            angajatorE2Type.E2_36 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_36));
+            angajatorE2Type.E2_46 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_46));
+            angajatorE2Type.E2_56 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_56));
+            // The sum reads fields 16 to 56 from the new object. Each of them is
             // normalised beforehand in this method.
             angajatorE2Type.E2_66 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_16) + Convert.ToDecimal(angajatorE2Type.E2_26) + Convert.ToDecimal(angajatorE2Type.E2_36) + Convert.ToDecimal(angajatorE2Type.E2_46) + Convert.ToDecimal(angajatorE2Type.E2_56));
             angajatorE2Type.E2_10 = m_decimalManager.DecimalToString10(Convert.ToDecimal(angajatorE2Type.E2_10));
