@@ -96,8 +96,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
             List<SumePlataPersoana> sumePlataPeLuna = SumePlataService.GetSumePlataPeLuna(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month);
             for (int index = 0; index < detalii.Count; index++)
             {
-                // Any exception drops only this employee: its slot in dUnica.asigurat stays unset
-                // and nothing is added to listaAsigurati or the exemption-reason map.
+                // Any exception stops the declaration and reaches the caller with the pay-detail
+                // ID of this employee.
                 try
                 {
                     StatPlataDetaliiRow statPlataDetalii = detalii[index];
@@ -130,8 +130,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     NomCASRow nomCASRow = GetCas(statPlataDetalii.IdNomCJAS);
                     if (nomCASRow != null)
                     {
-                        // Enum.Parse throws if CodCasa is not a member name, which skips the
-                        // employee; casaSnSpecified is still set to true below when no CAS row is
+                        // Enum.Parse throws if CodCasa is not a member name, which stops the
+                        // declaration; casaSnSpecified is still set to true below when no CAS row is
                         // found.
                         asiguratType.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), nomCASRow.CodCasa);
                     }
@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                         int zileConcediu = 0;
 
                         // Convert.ToInt16 assumes asigSO holds a numeric string; a non-numeric
-                        // code throws and skips the employee.
+                        // code throws and stops the declaration.
                         AsiguratB1Type value = PrepareAsiguratB1(statPlataDetalii, contractIntindere, list, Convert.ToInt16(asiguratType.asigSO), tipDeclaratie);
                         if (asiguratType.asiguratB1 == null)
                         {
@@ -179,7 +179,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                         {
                             zileConcediu += current2.ZileFAMBP + current2.ZileFNUASS;
                             // Throws if the certificate type is missing from the lookup, which
-                            // skips the employee.
+                            // stops the declaration.
                             TipuriCMRow tipuriCMRow = tipuriCMCache[current2.IdTipCM];
                             // Certificates with these three legislation codes count toward leave
                             // days but get no section D entry.
@@ -219,7 +219,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     declaratie.dUnica.asigurat[index] = asiguratType;
                     List<AsiguratEduSALItem_2_21> listaAsigurati = declaratie.listaAsigurati;
                     AsiguratEduSALItem_2_21 asiguratEduSALItem = new AsiguratEduSALItem_2_21(asiguratType);
-                    // Each .Value throws if that amount is null, which skips the employee.
+                    // Each .Value throws if that amount is null, which stops the declaration.
                     asiguratEduSALItem.Impozit = statPlataDetalii.Impozit.Value + statPlataDetalii.RegularizareImpozit.Value + statPlataDetalii.RegularizareImpozitSumaNeta.Value + detalii[index].ImpozitDiferenta.Value;
                     // Null or 3 and above give 0; 1 and 2 give 1.
                     asiguratEduSALItem.ValPentruBSal = ((statPlataDetalii.IdNomTipSalariat == null || statPlataDetalii.IdNomTipSalariat >= 3) ? 0 : 1);
@@ -231,8 +231,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     // null reason is stored as 0.
                     motiveScutire[iDStatPlataDetalii] = (idNomMotivScutireOG ?? 0);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    throw new InvalidOperationException("IDStatPlataDetalii " + detalii[index].IDStatPlataDetalii, ex);
                 }
             }
         }
