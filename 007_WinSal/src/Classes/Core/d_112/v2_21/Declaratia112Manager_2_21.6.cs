@@ -52,7 +52,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                         if (dicAvansuri[avans.IdSursaFinantare].ContainsKey(avans.IdNivelInvatamant))
                         {
                             dicAvansuri[avans.IdSursaFinantare][avans.IdNivelInvatamant] = dicAvansuri[avans.IdSursaFinantare][avans.IdNivelInvatamant] + avans.Suma;
-                            break;
+                            continue;
                         }
                         else
                             dicAvansuri[avans.IdSursaFinantare].Add(avans.IdNivelInvatamant, avans.Suma);
@@ -87,7 +87,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             {
                 AlteDrepturiRow avans = sortedVouchersAvanse[alteDreperturiId];
                 // A zero amount produces no E3 line and adds nothing to the totals.
-                if (avans.Suma == 0)
+                if (dicAvansuri[avans.IdSursaFinantare][avans.IdNivelInvatamant] == 0)
                     continue;
                 foreach (StatPlataDetaliiSursaFinantareRow sursaFinatarePerLinieStatPlata in k)
                 {
@@ -139,9 +139,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     asigurati.Add(dicE3Avansuri[avans][nivel]);
                 }
 
-            // A remainder line is added when the court lines cover exactly the declared gross plus
+            // A remainder line is added when the court lines do not exactly cover the declared gross plus
             // travel permits and vouchers, or when that gross is zero.
-            if (sumaVenitBrutReal == (b.VenitBrut.Value + b.PermiseDeCalatorieRealizat.Value + b.VouchereVacantaRealizat.Value)
+            if (sumaVenitBrutReal != (b.VenitBrut.Value + b.PermiseDeCalatorieRealizat.Value + b.VouchereVacantaRealizat.Value)
                     || b.VenitBrut.Value + b.PermiseDeCalatorieRealizat.Value + b.VouchereVacantaRealizat.Value == 0)
             {
                 AddUnic(b, m, sumaVenitBrutReal, sumaPensieReal, sumaSanatateReal, sumaSomajReal, sumaImpozitReal, sumaVenitBCReal, sumaVouchers, asigurati, e3_unic, indexe3);
@@ -262,13 +262,13 @@ namespace WinSal.Classes.Core.d_112.v2_21
             decimal venitBCTemp = 0;
             // The 2017 court part has its own taxable base: realized amount minus its own
             // contributions. When the court amount equals the funding row's whole gross, the
-            // deductions difference is also taken off.
+            // sum of the deductions is also taken off.
             if (sursaFinantareLinie.HotarariJudecatoresti2017Realizat.Value > 0)
             {
                 venitBCTemp = sursaFinantareLinie.HotarariJudecatoresti2017Realizat.Value - sursaFinantareLinie.SomajHJ2017.Value - sursaFinantareLinie.SanatateHJ2017.Value - sursaFinantareLinie.PensieHJ2017.Value;
                 if (sursaFinantareLinie.HotarariJudecatorestiRealizat == sursaFinantareLinie.VenitBrut)
                 {
-                    venitBCTemp = venitBCTemp - (sursaFinantareLinie.DeducerePersonala.Value - sursaFinantareLinie.AlteDeduceri.Value);
+                    venitBCTemp = venitBCTemp - (sursaFinantareLinie.DeducerePersonala.Value + sursaFinantareLinie.AlteDeduceri.Value);
                 }
             }
             else
