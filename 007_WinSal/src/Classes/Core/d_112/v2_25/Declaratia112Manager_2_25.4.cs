@@ -165,7 +165,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                         {
                             totalZileIncapacitate += currentCert.ZileFAMBP + currentCert.ZileFNUASS;
                             // Throws when the certificate type id is absent from the lookup, which
-                            // drops the employee through the catch.
+                            // stops the declaration with an error naming the employee.
                             TipuriCMRow tipCm = tipuriCMMap[currentCert.IdTipCM];
                             // Certificates with these three codes are counted in the incapacity
                             // days but get no section D entry.
@@ -209,16 +209,19 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     asigurat.Timp_E3 = asigurat.asiguratE3.Sum(e3 => Convert.ToInt32(e3.E3_8)).ToString();
 
                     // The declaration array is indexed by position in personalStatPlata, so it
-                    // must already be at least that long; a failed employee leaves its slot null.
+                    // must already be at least that long.
                     declaratia.dUnica.asigurat[i] = asigurat;
                     // Impozit, RegularizareImpozit, RegularizareImpozitSumaNeta and
-                    // ImpozitDiferenta are read with .Value, which throws on null and skips the
-                    // employee; tax is the sum of all four, e.g. 100 + 5 + 0 + 2 = 107.
+                    // ImpozitDiferenta are read with .Value, which throws on null and stops the
+                    // declaration; tax is the sum of all four, e.g. 100 + 5 + 0 + 2 = 107.
                     declaratia.listaAsigurati.Add(new AsiguratEduSALItem_2_25(asigurat) { Impozit = personalCrt.Impozit.Value + personalCrt.RegularizareImpozit.Value + personalCrt.RegularizareImpozitSumaNeta.Value + personalStatPlata[i].ImpozitDiferenta.Value, ValPentruBSal = personalCrt.IdNomTipSalariat < 3 ? 1 : 0 });
                     // Stored per pay-detail id, with 0 standing for no exemption reason.
                     intMap2[personalCrt.IDStatPlataDetalii] = personalCrt.IdNomMotivScutireOG4 ?? 0;
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    throw new InvalidOperationException(string.Format(CultureInfo.InvariantCulture, "Insured person with pay detail id {0} could not be completed.", personalStatPlata[i].IDStatPlataDetalii), ex);
+                }
             }
         }
     }
