@@ -283,10 +283,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
 				decimal bivc2017sk = sfRow.HotarariJudecatoresti2017Realizat.Value - sfRow.SomajHJ2017.Value - sfRow.SanatateHJ2017.Value - sfRow.PensieHJ2017.Value;
 				// Deductions are taken only when court-ordered pay is the whole gross income, so
 				// they are not subtracted twice from a run that also has regular salary. Note the
-				// expression subtracts (personal deduction minus other deductions), not their sum.
+				// expression subtracts the sum of personal deduction and other deductions.
 				if (sfRow.HotarariJudecatorestiRealizat == sfRow.VenitBrut)
 				{
-					bivc2017sk -= sfRow.DeducerePersonala.Value - sfRow.AlteDeduceri.Value;
+					bivc2017sk -= sfRow.DeducerePersonala.Value + sfRow.AlteDeduceri.Value;
 				}
 				baseCalcul16Percent = bivc2017sk;
 			}
@@ -395,7 +395,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 				// mirroring the court-ordered case.
 				if (sfRow.SumaLegea85Realizat == sfRow.VenitBrut)
 				{
-					val1 -= sfRow.DeducerePersonala.Value - sfRow.AlteDeduceri.Value;
+					val1 -= sfRow.DeducerePersonala.Value + sfRow.AlteDeduceri.Value;
 				}
 				venitImpozabilSL85 = val1;
 			}
