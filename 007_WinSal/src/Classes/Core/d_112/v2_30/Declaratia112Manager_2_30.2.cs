@@ -24,8 +24,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
         private static void AdaugaCertificateMedicaleC3(declaratieUnica_2_30 decl, IEnumerable<StatPlataDetaliiRow> asigurati, IEnumerable<CertificateMedicaleRow> zileConcSustBolVenCare)
         {
             // Certificates are matched to each insured row by PersoanaGuid. A person listed twice
-            // in asigurati has their certificates counted twice.
-            foreach (StatPlataDetaliiRow item in asigurati)
+            // in asigurati is visited once.
+            foreach (StatPlataDetaliiRow item in asigurati.GroupBy(r => r.PersoanaGuid).Select(g => g.First()))
             {
                 List<CertificateMedicaleRow> cmItem = new List<CertificateMedicaleRow>();
                 foreach (CertificateMedicaleRow item2 in zileConcSustBolVenCare)
@@ -40,6 +40,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     // Only certificates with TipCM 2 add their wage-fund allowance to column 3; a
                     // null value counts as zero. Column 4 always takes only IndemnizatieFAMBP.
                     decimal cons = (item3.TipCM == 2) ? (item3.IndemnnizatieFdSalarii ?? 0M) : 0M;
+                    decimal fambp = item3.IndemnizatieFAMBP ?? 0M;
                     // Leading zeros are stripped, so "08" and "8" fall into the same bucket. A
                     // code that is all zeros becomes an empty string and matches none of the sets.
                     string codInd = item3.CodIndemnizatie.TrimStart('0');
@@ -50,32 +51,31 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     {
                         decl.angajator.angajatorC3.C3_11 = ((int.Parse(decl.angajator.angajatorC3.C3_11) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_12 = ((int.Parse(decl.angajator.angajatorC3.C3_12) + item3.ZileFAMBP)).ToString();
-                        // Adding a decimal to the parsed int gives a decimal, so this field can be
-                        // written with a fractional part. The next int.Parse on the same field
-                        // would then throw. Example: "0" plus cons 12.5 plus 100 gives "112.5".
-                        decl.angajator.angajatorC3.C3_13 = ((int.Parse(decl.angajator.angajatorC3.C3_13) + cons) + item3.IndemnizatieFAMBP).ToString();
-                        decl.angajator.angajatorC3.C3_14 = ((int.Parse(decl.angajator.angajatorC3.C3_14) + item3.IndemnizatieFAMBP)).ToString();
+                        // The sum is written rounded to a whole amount, so this field keeps integer
+                        // text. Example: "0" plus cons 12.5 plus 100 gives "113".
+                        decl.angajator.angajatorC3.C3_13 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_13) + cons + fambp);
+                        decl.angajator.angajatorC3.C3_14 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_14) + fambp);
                     }
                     else if (StringTable7.Contains(codInd))
                     {
                         decl.angajator.angajatorC3.C3_21 = ((int.Parse(decl.angajator.angajatorC3.C3_21) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_22 = ((int.Parse(decl.angajator.angajatorC3.C3_22) + item3.ZileFAMBP)).ToString();
-                        decl.angajator.angajatorC3.C3_23 = ((int.Parse(decl.angajator.angajatorC3.C3_23) + cons) + item3.IndemnizatieFAMBP).ToString();
-                        decl.angajator.angajatorC3.C3_24 = ((int.Parse(decl.angajator.angajatorC3.C3_24) + item3.IndemnizatieFAMBP)).ToString();
+                        decl.angajator.angajatorC3.C3_23 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_23) + cons + fambp);
+                        decl.angajator.angajatorC3.C3_24 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_24) + fambp);
                     }
                     else if (StringTable8.Contains(codInd))
                     {
                         decl.angajator.angajatorC3.C3_31 = ((int.Parse(decl.angajator.angajatorC3.C3_31) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_32 = ((int.Parse(decl.angajator.angajatorC3.C3_32) + item3.ZileFAMBP)).ToString();
-                        decl.angajator.angajatorC3.C3_33 = ((int.Parse(decl.angajator.angajatorC3.C3_33) + cons) + item3.IndemnizatieFAMBP).ToString();
-                        decl.angajator.angajatorC3.C3_34 = ((int.Parse(decl.angajator.angajatorC3.C3_34) + item3.IndemnizatieFAMBP)).ToString();
+                        decl.angajator.angajatorC3.C3_33 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_33) + cons + fambp);
+                        decl.angajator.angajatorC3.C3_34 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_34) + fambp);
                     }
                     else if (StringTable9.Contains(codInd))
                     {
                         decl.angajator.angajatorC3.C3_41 = ((int.Parse(decl.angajator.angajatorC3.C3_41) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_42 = ((int.Parse(decl.angajator.angajatorC3.C3_42) + item3.ZileFAMBP)).ToString();
-                        decl.angajator.angajatorC3.C3_43 = ((int.Parse(decl.angajator.angajatorC3.C3_43) + cons) + item3.IndemnizatieFAMBP).ToString();
-                        decl.angajator.angajatorC3.C3_44 = ((int.Parse(decl.angajator.angajatorC3.C3_44) + item3.IndemnizatieFAMBP)).ToString();
+                        decl.angajator.angajatorC3.C3_43 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_43) + cons + fambp);
+                        decl.angajator.angajatorC3.C3_44 = decimalManager.DecimalToString10(int.Parse(decl.angajator.angajatorC3.C3_44) + fambp);
                     }
                 }
             }
@@ -322,11 +322,11 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 {
                     // Only certificates with a nonzero wage-fund difference plus FNUASS allowance
                     // contribute. Null values in DifCalculIndemnFdSal, IndemnizatieFNUASS or
-                    // DifCalculIndemnFNUASS throw at .Value.
-                    if (item.DifCalculIndemnFdSal.Value + item.IndemnizatieFNUASS.Value != 0)
+                    // DifCalculIndemnFNUASS count as zero.
+                    if (item.DifCalculIndemnFdSal.GetValueOrDefault() + item.IndemnizatieFNUASS.GetValueOrDefault() != 0)
                     {
-                        difFnuass += item.DifCalculIndemnFNUASS.Value;
-                        difFdSal += item.DifCalculIndemnFdSal.Value;
+                        difFnuass += item.DifCalculIndemnFNUASS.GetValueOrDefault();
+                        difFdSal += item.DifCalculIndemnFdSal.GetValueOrDefault();
                     }
                 }
             }
