@@ -267,7 +267,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 private static void CumuleazaSectiuneaB1(ref decimal totalB1_16, ref int nrAsiguratiSO, ref int nrAsiguratiCI, WinSal.Classes.Core.d_112.v2_30.DataMapper.AsiguratEduSALItem_2_30 item, out bool areB1, out bool esteSalariatNormal, out bool nuEsteExceptat)
 {
-	areB1 = true;
+	areB1 = item.B1.Count > 0;
 	esteSalariatNormal = false;
 	nuEsteExceptat = false;
 
