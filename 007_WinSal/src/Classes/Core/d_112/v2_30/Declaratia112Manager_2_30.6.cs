@@ -19,9 +19,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
             decimal? non_service_impl = 0;
 
             int zileFSal = 0;
-            // Only certificates with both period ends set are counted; one starting on a Saturday
-            // or ending on a Sunday is skipped entirely, so its days never reach any B3 day field.
-            foreach (var cm in certificatemedicale.Where(r => r.PerioadaDeLa != null && r.PerioadaPanaLa != null && r.PerioadaDeLa.Value.DayOfWeek != DayOfWeek.Saturday && r.PerioadaPanaLa.Value.DayOfWeek != DayOfWeek.Sunday))
+            // Only certificates with both period ends set are counted.
+            foreach (var cm in certificatemedicale.Where(r => r.PerioadaDeLa != null && r.PerioadaPanaLa != null))
             {
                 int zileFdSal_modificat = 0;
                 int zileFNUASS_modificat = 0;
@@ -100,9 +99,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // B3_10 = indemnizatie FDSal cm cu complicatii
             decimal indemnizatie = 0;
             decimal indemnizatieAngajatorFDS = 0;
-            // Only certificates with both FdSal and FNUASS days enter, so the check before the
-            // first difference below always passes and the second one never does.
-            foreach (var cm in certificatemedicale.Where(r => r.ZileFdSal > 0 && r.ZileFNUASS > 0).ToList())
+            // Only certificates with FdSal days enter; the FNUASS days decide which difference
+            // below applies.
+            foreach (var cm in certificatemedicale.Where(r => r.ZileFdSal > 0).ToList())
             {
                 // TipCM 2 feeds B3_10 and TipCM 1 feeds B3_12; other types add nothing. A missing
                 // IndemnnizatieFdSalarii counts as 0, but the difference values are read with
