@@ -126,7 +126,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             {
                 var venitCamATipPancipal = praw.VenitBrut.Value + praw.OUG48SumaD112 + praw.PermiseDeCalatorieRealizat.Value - praw.IndemnizatieFNUASS.Value - praw.IndemnizatieFdSalarii.Value - praw.IndemnizatieFAAMBP.Value -
                                             praw.DifCalculIndemnFdSal.Value - praw.DifCalculIndemnFNUASS.Value - praw.DifCalculIndemnFAAMBP.Value - praw.HotarariJudecatorestiInflatia -
-                                            praw.OUG48SumePlata2017.Value - praw.OUG48SumePlata20182021.Value;
+                                            praw.OUG48SumePlata2017.GetValueOrDefault() - praw.OUG48SumePlata20182021.GetValueOrDefault();
                 venitBrut900CAM = venitCamATipPancipal - praw.Deducere200ContributieCAM.Value;
             }
 
@@ -361,9 +361,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
                                 bazaCASPlus10Somaj = Math.Round(Convert.ToInt32(venitBrut900SoMplusSoS) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
                             }
 
-                            // For students and pensioners the flag is cleared, so B4_8 is always
-                            // written from the branch at line 347.
-                            rezultCalcNormal = false;
+                            // For students and pensioners the flag is set, so B4_8 is always
+                            // written from the contribution computed just above.
+                            rezultCalcNormal = true;
                         }
 
                         break;
