@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 			var asiguratiCumulate = new Dictionary<int, Dictionary<int, AsiguratE3Type>>();
 			foreach (var drept in drepturiCumulate.Values)
 			{
-				if (drept.Suma == 0)
+				if (sumePeSurse[drept.IdSursaFinantare][drept.IdNivelInvatamant] == 0)
 				{
 					continue;
 				}
@@ -137,7 +137,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 			// differs from the full gross, and only if that gross is nonzero.
 			if (venitBrutCumulate != venitBrut && venitBrut != 0 || venitBrutTip15 != venitBrut && venitBrut != 0)
 			{
-				CompleteazaAsiguratPrincipal(row, parametri, isOriginala, venitBrutCumulate, pensieCumulate, sanatateCumulate, somajCumulate, impozitCumulate + impozitTip15, venitBCCumulate + venitBCTip15, valoareVouchere, listaAsigurati, asiguratPrincipal, cnp, asiguratZileLibere);
+				CompleteazaAsiguratPrincipal(row, parametri, isOriginala, venitBrutCumulate + venitBrutTip15, pensieCumulate + pensieTip15, sanatateCumulate + sanatateTip15, somajCumulate + somajTip15, impozitCumulate + impozitTip15, venitBCCumulate + venitBCTip15, valoareVouchere, listaAsigurati, asiguratPrincipal, cnp, asiguratZileLibere);
 			}
 
 			// When combined rights exceed the full gross, or there is no gross, and there are no
