@@ -184,9 +184,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     ? (statPlata.VenitBrut.Value + statPlata.OUG48SumaD112 +
                        statPlata.PermiseDeCalatorieRealizat.Value
                        - statPlata.IndemnizatieFNUASS.Value - statPlata.IndemnizatieFAAMBP.Value
-                       - statPlata.OUG48SumePlata2017.Value -
+                       - statPlata.OUG48SumePlata2017.GetValueOrDefault() -
                        statPlata.HotarariJudecatorestiInflatia
-                       - statPlata.OUG48SumePlata20182021.Value
+                       - statPlata.OUG48SumePlata20182021.GetValueOrDefault()
                        - (asig.A_1 == "IUjR0Vi6IkrERPrjcD" || asig.A_1 == "12x8fwIXuep6ielzURyPOJH0959568z"
                            ? statPlata.Deducere200ContributieCAM
                            : 0)
