@@ -53,10 +53,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
             declaratie.angajator.angajatorE3 = GetAngajatorE3();
             declaratie.angajator.angajatorE4 = GetAngajatorE4();
             decimal totalImpozit = 0;
-            // Four tax components are added per payroll line; each is read with .Value, so every
-            // one of them must carry a value or the loop throws.
+            // Four tax components are added per payroll line; the base tax is read with .Value and
+            // must carry a value, while a missing regularization or difference counts as zero.
             foreach (StatPlataDetaliiRow detaliu in detalii)
-                totalImpozit += detaliu.Impozit.Value + detaliu.RegularizareImpozit.Value + detaliu.RegularizareImpozitSumaNeta.Value + detaliu.ImpozitDiferenta.Value;
+                totalImpozit += detaliu.Impozit.Value + detaliu.RegularizareImpozit.GetValueOrDefault() + detaliu.RegularizareImpozitSumaNeta.GetValueOrDefault() + detaliu.ImpozitDiferenta.GetValueOrDefault();
             decimal sumaScutita = 0;
             // Exempt amounts come from the insured persons' E3 sections, so this must run after
             // AdaugaCertificateMedicaleC3 has filled declaratie.asigurat; moving it earlier would
