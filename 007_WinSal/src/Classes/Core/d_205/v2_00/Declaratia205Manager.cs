@@ -649,19 +649,19 @@ public static void FillDeclaratie205(SqlCEWrapper _sourceWrapper, Declaratie205E
 		{
 			int an = int.Parse(d205.D205.an);
 
-			// Builds one empty accumulator per existing beneficiary, in the same order, and then
+			// Builds one zeroed accumulator per existing beneficiary, in the same order, and then
 			// adds the monthly amounts month by month.
 			List<benefType> angajatiNew = new List<benefType>();
 
 			foreach (benefType ang in d205.D205.benef)
 			{
-				angajatiNew.Add(new benefType());
+				angajatiNew.Add(new benefType() { cif1 = ang.cif1, den1 = ang.den1, id_inreg = ang.id_inreg, tip_salAB = ang.tip_salAB, tip_functie = ang.tip_functie, tip_venit1 = ang.tip_venit1, vbrut = "0", dedu_pers = "0", dedu_alte = "0", baza1 = "0", imp1 = "0" });
 			}
 
 			for (int luna = 1; luna <= 12; luna++)
 			{
 				List<StatePersonalRow> lSPPer = new WinSal.Classes.Core.StatePersonal.StatePersonalManager().Search(luna, an);
-				if (lSPPer == null)
+				if (lSPPer == null || lSPPer.Count == 0)
 					break;
 
 				StatePlataRow _spRow = new WinSal.Classes.Core.StatePersonal.StatePlataManager().SelectWorkingItemClosed(lSPPer[0].IdStatPersonal);
