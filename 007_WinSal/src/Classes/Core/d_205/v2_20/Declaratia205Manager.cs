@@ -180,14 +180,14 @@ namespace WinSal.Classes.Core.d_205.v2_20
             bool containsKey = false;
 
             // Entries are matched by CNP (cifR). baza1 and imp1 are parsed back with
-            // decimal.Parse, so they must stay in a format the current culture can parse. They are
-            // written with the point separator through DecimalManager.
+            // decimal.Parse and the invariant culture, which matches the point separator they are
+            // written with through DecimalManager.
             foreach (benefType ben in lBen)
             {
                 if (ben.cifR == row.CNP)
                 {
-                    ben.baza1 = decMgr.DecimalToString10(decimal.Parse(ben.baza1) + row.VenitBrut.Value);
-                    ben.imp1 = decMgr.DecimalToString10(decimal.Parse(ben.imp1) + row.Impozit.Value);
+                    ben.baza1 = decMgr.DecimalToString10(decimal.Parse(ben.baza1, CultureInfo.InvariantCulture) + row.VenitBrut.Value);
+                    ben.imp1 = decMgr.DecimalToString10(decimal.Parse(ben.imp1, CultureInfo.InvariantCulture) + row.Impozit.Value + row.RegularizareImpozit.Value);
                     containsKey = true;
                     break;
                 }
@@ -203,9 +203,8 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 newBen.cifR = row.CNP;
 
                 newBen.baza1 = decMgr.DecimalToString10(row.VenitBrut.Value);
-                // Only a new entry adds RegularizareImpozit to the tax. When the person is already
-                // in the list, only Impozit is added, so an adjustment counts only in the first
-                // month it appears for that person.
+                // A new entry adds RegularizareImpozit to the tax. When the person is already
+                // in the list, Impozit and RegularizareImpozit are both added as well.
                 newBen.imp1 = decMgr.DecimalToString10(row.Impozit.Value + row.RegularizareImpozit.Value);
 
                 // Every entry is created with the same payment type, the salary income type and
@@ -302,14 +301,13 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 row.T_GAR = "0";
                 lsect2.Add(row);
 
-                // The running totals are parsed back with int.Parse. Any row value with decimals,
-                // such as "150.50", throws a FormatException, so the total works only while every
-                // amount is a whole number.
-                totalSect2.nrben = dm.DecimalToString10(int.Parse(totalSect2.nrben) + int.Parse(lsect2[lsect2.Count - 1].nrben));
-                totalSect2.Tcastig = dm.DecimalToString10(int.Parse(totalSect2.Tcastig) + int.Parse(lsect2[lsect2.Count - 1].Tcastig));
-                totalSect2.Tpierd = dm.DecimalToString10(int.Parse(totalSect2.Tpierd) + int.Parse(lsect2[lsect2.Count - 1].Tpierd));
-                totalSect2.Tbaza = dm.DecimalToString10(int.Parse(totalSect2.Tbaza) + int.Parse(lsect2[lsect2.Count - 1].Tbaza));
-                totalSect2.Timp = dm.DecimalToString10(int.Parse(totalSect2.Timp) + int.Parse(lsect2[lsect2.Count - 1].Timp));
+                // The running totals are parsed back with decimal.Parse and the invariant culture,
+                // matching the point separator the row values are written with.
+                totalSect2.nrben = dm.DecimalToString10(decimal.Parse(totalSect2.nrben, CultureInfo.InvariantCulture) + decimal.Parse(lsect2[lsect2.Count - 1].nrben, CultureInfo.InvariantCulture));
+                totalSect2.Tcastig = dm.DecimalToString10(decimal.Parse(totalSect2.Tcastig, CultureInfo.InvariantCulture) + decimal.Parse(lsect2[lsect2.Count - 1].Tcastig, CultureInfo.InvariantCulture));
+                totalSect2.Tpierd = dm.DecimalToString10(decimal.Parse(totalSect2.Tpierd, CultureInfo.InvariantCulture) + decimal.Parse(lsect2[lsect2.Count - 1].Tpierd, CultureInfo.InvariantCulture));
+                totalSect2.Tbaza = dm.DecimalToString10(decimal.Parse(totalSect2.Tbaza, CultureInfo.InvariantCulture) + decimal.Parse(lsect2[lsect2.Count - 1].Tbaza, CultureInfo.InvariantCulture));
+                totalSect2.Timp = dm.DecimalToString10(decimal.Parse(totalSect2.Timp, CultureInfo.InvariantCulture) + decimal.Parse(lsect2[lsect2.Count - 1].Timp, CultureInfo.InvariantCulture));
 
                 totalSect2.T_VB = "0";
                 totalSect2.T_GAR = "0";
@@ -702,9 +700,19 @@ namespace WinSal.Classes.Core.d_205.v2_20
             List<benefType> lBen = new List<benefType>();
             foreach (benefType benef in d205.D205.benef)
             {
-                // The new list starts with empty entries, one for each existing beneficiary. The
-                // existing amounts and CNPs are not copied over.
-                lBen.Add(new benefType());
+                // The new list starts with one entry for each existing beneficiary. The identity
+                // fields are copied over and the amounts start at zero, to be rebuilt month by month.
+                lBen.Add(new benefType()
+                {
+                    den1 = benef.den1,
+                    id_inreg = benef.id_inreg,
+                    cifR = benef.cifR,
+                    tip_plata = benef.tip_plata,
+                    tip_venit1 = benef.tip_venit1,
+                    Rezid = benef.Rezid,
+                    baza1 = "0",
+                    imp1 = "0"
+                });
             }
 
             //luam toate lunile si apoi le procesam 
@@ -712,9 +720,8 @@ namespace WinSal.Classes.Core.d_205.v2_20
             {
                 List<StatePersonalRow> spRows = new StatePersonalManager().Search(luna, an); // anul
 
-                // The loop stops at the first month whose search returns null. An empty list is
-                // not null, and spRows[0] then throws.
-                if (spRows == null)
+                // The loop stops at the first month whose search returns null or an empty list.
+                if (spRows == null || spRows.Count == 0)
                 {
                     break;
                 }
@@ -738,8 +745,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
                         }
                     }
 
-                    // Amounts are added up as double and written with the culture's ToString. An
-                    // empty baza1 makes double.Parse throw.
+                    // Amounts are added up as double and written with the culture's ToString.
                     lBen[i].baza1 = (double.Parse(lBen[i].baza1) + baza).ToString();
                     lBen[i].imp1 = (double.Parse(lBen[i].imp1) + imp).ToString();
                 }
