@@ -42,10 +42,10 @@ namespace WinSal.Classes.DataMapper.Avans
   // The dates, send type and reply type are nullable in the row class. A version that was never
   // sent or answered keeps them null.
   DataCreare = new WinSal.Classes.DataMapper.Global.DBColumn("DataCreare", new WinSal.Classes.DataMapper.Global.SqlConvertor.DateTimeToSqlConvertor(false), 0);
-  DataTrimitere = new DBColumn("DataTrimitere", new DateTimeToSqlConvertor(false), 0);
-  TipTrimitere = new DBColumn("TipTrimitere", new IntToSqlConvertor(false), 0);
-  DataRaspuns = new DBColumn("DataRaspuns", new DateTimeToSqlConvertor(false), 0);
-  TipRaspuns = new DBColumn("TipRaspuns", new IntToSqlConvertor(false), 0);
+  DataTrimitere = new DBColumn("DataTrimitere", new DateTimeToSqlConvertor(true), 0);
+  TipTrimitere = new DBColumn("TipTrimitere", new IntToSqlConvertor(true), 0);
+  DataRaspuns = new DBColumn("DataRaspuns", new DateTimeToSqlConvertor(true), 0);
+  TipRaspuns = new DBColumn("TipRaspuns", new IntToSqlConvertor(true), 0);
   
   // Comentarii uses a convertor built with false, unlike the Xml columns in the declaration
   // schemas, which use true.
