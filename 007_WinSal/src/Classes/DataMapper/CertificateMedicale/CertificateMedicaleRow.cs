@@ -257,9 +257,8 @@ namespace WinSal.Classes.DataMapper.CertificateMedicale
 
     public decimal? TotalIndemnizatii
     {
-      // Uses the raw fields, so if any one allowance is null the whole total is null even though
-      // two of the properties read 0 for null. For example 100 + 200 + null gives null, not 300.
-      get { return _indemnnizatieFdSalarii + _indemnizatieFNUASS + _indemnizatieFAMBP; }
+      // Uses the raw fields and counts a null allowance as 0. For example 100 + 200 + null gives 300.
+      get { return (_indemnnizatieFdSalarii ?? 0) + (_indemnizatieFNUASS ?? 0) + (_indemnizatieFAMBP ?? 0); }
     }
 
 
