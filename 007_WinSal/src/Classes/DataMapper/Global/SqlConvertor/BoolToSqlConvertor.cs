@@ -90,17 +90,17 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
         }
 
         /// <summary>
-        /// Emits the literals True and False rather than 1 and 0.
+        /// Emits the bit literals 1 and 0.
         /// </summary>
         private string BoolToSql(bool b)
         {
             if (b)
             {
-                return "True";
+                return "1";
             }
             else
             {
-                return "False";
+                return "0";
             }
         }
 
