@@ -140,7 +140,7 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
 
         /// <summary>
         /// A null guid returns matching rows for all persons. The extra condition keeps only rows
-        /// where DeLa &gt;= PanaLa.
+        /// where DeLa &lt;= PanaLa or PanaLa is null.
         /// </summary>
         public List<ScutireImpozitRow> GetByPersoana(Guid? persoanaGuid)
         {
@@ -149,14 +149,14 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
             {
                 conditions.Add(string.Format("{0} = '{1}'", _schema.PersoanaGuid.ColumnName, persoanaGuid.Value));
             }
-            conditions.Add(string.Format("{0} >= {1}", _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
+            conditions.Add(string.Format("({0} <= {1} or {1} is null)", _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
             DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_schema, null, conditions, null);
         }
 
         /// <summary>
         /// The date is sent as yyyyMMdd, for example 2018-05-03 becomes '20180503', and is tested
-        /// with between DeLa and PanaLa. Null arguments drop their condition.
+        /// against DeLa and PanaLa; a null PanaLa is open-ended. Null arguments drop their condition.
         /// </summary>
         public List<ScutireImpozitRow> GetByPersoanaLaData(Guid? persoanaGuid, DateTime? data)
         {
@@ -167,9 +167,9 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
             }
             if (data.HasValue)
             {
-                conditions.Add(string.Format("'{0}' between {1} and {2}", data.Value.Date.ToString("yyyyMMdd"), _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
+                conditions.Add(string.Format("({1} <= '{0}' and ({2} is null or {2} >= '{0}'))", data.Value.Date.ToString("yyyyMMdd"), _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
             }
-            conditions.Add(string.Format("{0} >= {1}", _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
+            conditions.Add(string.Format("({0} <= {1} or {1} is null)", _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
             DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_schema, null, conditions, null);
         } 
