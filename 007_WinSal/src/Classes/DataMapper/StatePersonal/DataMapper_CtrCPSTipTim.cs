@@ -199,7 +199,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             return string.Format("{0};{1};{2};{3};{4};{5};{6};{7};{8};{9};{10}",
                                                         this._sector == null ? string.Empty : "Sector" + this._sector.ToString()
                                                         , string.IsNullOrEmpty(this._numeJudet) ? string.Empty : "Jud" + this._numeJudet
-                                                        , string.IsNullOrEmpty(this._localitate) ? string.Empty : "Loc" + this._numeJudet
+                                                        , string.IsNullOrEmpty(this._localitate) ? string.Empty : "Loc" + this._localitate
                                                         , string.IsNullOrEmpty(this._strada) ? string.Empty : "Str" + this._strada
                                                         , string.IsNullOrEmpty(this._numar) ? string.Empty : "Nr" + this._numar
                                                         , string.IsNullOrEmpty(this._bloc) ? string.Empty : "Bl" + this._bloc
