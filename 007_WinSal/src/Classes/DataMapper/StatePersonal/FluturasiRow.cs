@@ -2337,7 +2337,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         {
             get
             {
-                return idNomCategorieAngajare.Value.ToString();
+                return idNomCategorieAngajare.ToString();
             }
             set
             {
