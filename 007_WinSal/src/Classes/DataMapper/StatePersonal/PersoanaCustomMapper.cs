@@ -62,7 +62,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             PersoaneSchema ps = new PersoaneSchema();
             List<string> whereClause = new List<string>();
 
-            whereClause.Add("upper(" + ps.PersoanaGuid.ColumnName + ")=N'" + (codAngajat ?? string.Empty).Replace("'", "''") + "' COLLATE SQL_Latin1_General_CP1_CI_AI");
+            whereClause.Add("upper(" + ps.CodAngajat.ColumnName + ")=N'" + (codAngajat ?? string.Empty).Replace("'", "''") + "' COLLATE SQL_Latin1_General_CP1_CI_AI");
             whereClause.Add(ps.IDStatPersonal.ToSqlWhere(idStatPersonal));
             whereClause.Add(ps.PeRectificativ.ToSqlWhere(false));
 
@@ -238,7 +238,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         {
             List<string> whereClauses = new List<string>();
             whereClauses.Add(theSchema.IDStatPersonal.ColumnName + "=" + idStatPersonal);
-            whereClauses.Add(theSchema.CNP.ColumnName + "!=NULL" + " AND " + theSchema.CNP.ColumnName + "!="+" ' '" +
+            whereClauses.Add(theSchema.CNP.ColumnName + " IS NOT NULL" + " AND " + theSchema.CNP.ColumnName + "!="+" ' '" +
                 " AND " + theSchema.TableName + "." + theSchema.IDStatPersonal.ColumnName + "<=" + idStatPersonal);
             List<DBColumn> orderBy = new List<DBColumn>();
             orderBy.Add(theSchema.IDPersoana);
@@ -470,7 +470,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<KeyValuePair<int, DateTime>> GetStatPersPersoanaInfo(Guid persoanaGuid)
         {
-            string query = string.Format("SELECT IDPersoana, StructuraCalculata FROM HJ_StatePersonal WHERE PersoanaGUID={0}", persoanaGuid.ToString());
+            string query = string.Format("SELECT IDPersoana, StructuraCalculata FROM HJ_StatePersonal WHERE PersoanaGUID='{0}'", persoanaGuid.ToString());
             ISqlWrapper sw = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             using (System.Data.IDataReader reader = sw.SelectQuery(query))
             {
