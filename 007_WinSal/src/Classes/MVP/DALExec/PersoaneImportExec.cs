@@ -36,12 +36,12 @@ namespace WinSal.Classes.MVP.DALExec
             wherePers.Add(this.psSchema.PeRectificativ.ToSqlWhere(false));
             if (dataAngajareMax != null)
             {
-                // For 2023-05-01 this gives 2023-05-31, so the strict "<" excludes hires on the
+                // For 2023-05-01 this gives 2023-05-31, so the "<=" includes hires on the
                 // last day itself.
                 var dataLunaAnSelectata = dataAngajareMax.Value.AddMonths(1).AddDays(-1);
                 // Dates are written straight into the SQL text in invariant culture so the format
                 // does not depend on the machine's locale.
-                wherePers.Add(" ( " +  psSchema.DataAngajare.ColumnName + " < " + dataLunaAnSelectata.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + " ) ");
+                wherePers.Add(" ( " +  psSchema.DataAngajare.ColumnName + " <= " + dataLunaAnSelectata.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + " ) ");
                 wherePers.Add("( " + psSchema.DataPlecare.ColumnName + " is null or " + psSchema.DataPlecare.ColumnName + " > " + dataAngajareMax.Value.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + ")");
             }
             
