@@ -55,12 +55,13 @@ namespace WinSal.Classes
         public static SetariTipuriCm GetInstance(DataGridView dgvTipuriCm)
         {
 
-            // Later calls return the existing instance and ignore the grid passed in, so a form
-            // reopened with a new grid keeps showing the first one.
-            if (_currentInstance != null)
+            // Later calls with the same grid return the existing instance; a new grid passed in
+            // is stored, initialized and bound in place of the old one.
+            if (_currentInstance != null && _gvTipuriCm == dgvTipuriCm)
                 return _currentInstance;
 
-            _currentInstance = new SetariTipuriCm();
+            if (_currentInstance == null)
+                _currentInstance = new SetariTipuriCm();
             // The grid is stored before Initialize and DataBind, which both depend on it.
             _gvTipuriCm = dgvTipuriCm;
 
