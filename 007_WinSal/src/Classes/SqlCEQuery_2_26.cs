@@ -127,9 +127,9 @@ tblPersoane.ImpBruTotal = ISNULL(tblPersoane.ImpBruIn, 0) + ISNULL(tblPersoane.I
         {
             get
             {
-                // The parts are joined with GO separators; the last update has no GO before the
-                // closing SELECT.
-                return "GO" + UpdatePersonalCas + "GO" + _UpdatePersonalCas + "GO" + UpdatePersoaneUnoImpozit2_16 + @"SELECT * FROM MDSPlati";
+                // The parts are joined with GO separators, including one before the closing
+                // SELECT.
+                return "GO" + UpdatePersonalCas + "GO" + _UpdatePersonalCas + "GO\n" + UpdatePersoaneUnoImpozit2_16 + "GO\n" + @"SELECT * FROM MDSPlati";
             }
         }
     }
