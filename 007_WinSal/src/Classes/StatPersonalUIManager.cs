@@ -163,7 +163,7 @@ namespace WinSal.Classes
                 // the current version.
                 new StatePersonalManager().UpdateStatus(Globals.GetStatPersonal().IdStatPersonal,
                     (StatusStat)sPersResponse.Personal.Stare,
-                    TipTrimitere.Online,
+                    responseType,
                     versRow.Versiune, sPersResponse.Personal.Comentarii);
 
                 StatPersonalDetaliiValidareManager.Insert(Globals.GetStatPersonal().IdStatPersonal,
