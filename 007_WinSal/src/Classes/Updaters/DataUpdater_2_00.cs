@@ -129,6 +129,8 @@ namespace WinSal.Classes.Updaters
                 var activeStatePersonal = new StatePersonalManager().SelectLastWorkingItem();
                 var personalManager = new PersoaneManager();
                 var allAdrese = new AdresaManager().SearchByPersoanaGuid(null);
+                // A file without a payroll list has no addresses to clean up.
+                if (activeStatePersonal != null)
                 foreach (PersoaneRow pRow in personalManager.Search(activeStatePersonal.IdStatPersonal))
                 {
                     var adreseActive =
@@ -151,6 +153,7 @@ namespace WinSal.Classes.Updaters
             }
             catch
             {
+                throw;
             }
         }
 
