@@ -397,8 +397,7 @@ namespace WinSal.Classes.Updaters
                                             {
                                                 // Only the current version of each payroll is
                                                 // touched, and only its first matching version row:
-                                                // after it is handled, the inner loop breaks and
-                                                // isDone ends the scan.
+                                                // after it is handled, the inner loop breaks.
                                                 if (spPlata.IDStatPlata == sPlata.IDStatPlata && spPlata.Versiune == sPlata.VersiuneCurenta)
                                                 {
                                                     // we simply need to blank that field, thus trigerring a full compute on compute
@@ -422,7 +421,7 @@ namespace WinSal.Classes.Updaters
                                             }
 
                                             if (isDone)
-                                                break;
+                                                continue;
                                         }
                                     }
 
