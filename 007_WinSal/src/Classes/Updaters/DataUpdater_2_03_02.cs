@@ -90,7 +90,9 @@ namespace WinSal.Classes.Updaters
                 // on that copy so it also reaches the person row. The person's differences are
                 // read from the row itself, and the other differences from the copy.
                 StatPlataDetaliiRow sP = pers.ToStatDePlataDetalii();
+                sP.PersoanaHash = string.Empty;
                 sP.OUG_103_2013 = true;
+                cSalary.ComputeSalary(sP, 21);
                 pers.CopyFromStatDePlataDetalii(sP);
 
                 DiferenteAnteriorContainer daCont = new DiferenteAnteriorContainer()
