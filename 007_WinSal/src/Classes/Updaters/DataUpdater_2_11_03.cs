@@ -173,6 +173,8 @@ namespace WinSal.Classes.Updaters
                     }
                     catch (Exception)
                     {
+                        DetaliiIncadrare.PersoanaHash = string.Empty;
+                        dAcessTrans.Update(_incadrariSchema, DetaliiIncadrare);
                     }
                 }
                 else
