@@ -188,6 +188,8 @@ namespace WinSal.Classes.Updaters
                     }
                     catch (Exception)
                     {
+                        DetaliiIncadrare.PersoanaHash = string.Empty;
+                        dAcessTrans.Update(_incadrariSchema, DetaliiIncadrare);
                     }
                 }
                 else
@@ -199,7 +201,7 @@ namespace WinSal.Classes.Updaters
                 }
             }
 
-            // This is skipped if an exception escapes the loop from the else branch, which leaves
+            // This is skipped if an update throws, which leaves
             // the shared schema still writing PersoanaHash.
             _incadrariSchema.PersoanaHash.SkipOnUpdate = true;
         }
