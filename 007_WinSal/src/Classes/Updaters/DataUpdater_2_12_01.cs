@@ -121,7 +121,11 @@ namespace WinSal.Classes.Updaters
                 }
                 catch (Exception ex)
                 {
-
+                    if (detalii.IdMotivAlertaRS == 1)
+                    {
+                        persona.CopyFromStatDePlataDetalii(detalii);
+                        dAcessTrans.Update(_persoaneSchema, persona);
+                    }
                 }
             }
         }
