@@ -24,7 +24,7 @@ namespace WinSal.Classes.Updaters
         /// Month the grid salaries are looked up for; the staff list is chosen separately by the
         /// literal month 5 and year 2018.
         /// </summary>
-        private DateTime lunaAn = new DateTime(2018, 4, 1);
+        private DateTime lunaAn = new DateTime(2018, 5, 1);
 
         public override void RunDataUpdater(IDataAccess dAcessTrans)
         {
