@@ -194,6 +194,8 @@ namespace WinSal.Classes.Updaters
                     }
                     catch (Exception)
                     {
+                        dPlata.PersoanaHash = string.Empty;
+                        dAcessTrans.Update(_incadrariSchema, dPlata);
                     }
                 }
                 else
