@@ -62,8 +62,8 @@ namespace WinSal.Classes.Updaters
         private StatePersonalRow ComputeOctombrie2018(IDataAccess dAcessTrans)
         {
             StatePersonalRow personal = this.GetPersonal(lunaAn.Month, lunaAn.Year, dAcessTrans);
-            // Despite the name, this holds the August statement. It is dereferenced later without
-            // a null check, so a missing August statement throws once October exists.
+            // Despite the name, this holds the August statement. When it is missing, no prior
+            // values are copied into the October rows.
             StatePersonalRow personal_July = this.GetPersonal(lunaAnAnterior.Month, lunaAnAnterior.Year, dAcessTrans);
 
             if (personal != null)
@@ -107,7 +107,9 @@ namespace WinSal.Classes.Updaters
         private void ComputePersoaneOctombrie2018(StatePersonalRow personal, StatePersonalRow personalAugust, IComputeItem cSalary, IDataAccess dAcessTrans)
         {
             List<PersoaneRow> persoane2018 = this.GetPersoane<PersoaneRow>(personal.IdStatPersonal, _persoaneSchema_Anterior,dAcessTrans);
-            List<PersoaneRow> persoane2018August = this.GetPersoane<PersoaneRow>(personalAugust.IdStatPersonal, _persoaneSchema_AnteriorAugust,dAcessTrans);
+            List<PersoaneRow> persoane2018August = personalAugust != null
+                ? this.GetPersoane<PersoaneRow>(personalAugust.IdStatPersonal, _persoaneSchema_AnteriorAugust,dAcessTrans)
+                : new List<PersoaneRow>();
 
             foreach (PersoaneRow persoana in persoane2018)
             {
@@ -151,7 +153,9 @@ namespace WinSal.Classes.Updaters
             // turned off again at the end, so an exception before that leaves it enabled.
             _incadrariSchema.PersoanaHash.SkipOnUpdate = false;
             List<StatPlataDetaliiRow> incadrari2018 = this.GetIncadrariPersonal<StatPlataDetaliiRow>(personal.IdStatPersonal, _incadrariSchema_Anterior,dAcessTrans);
-            List<StatPlataDetaliiRow> incadrariAugust2018 = this.GetIncadrariPersonal<StatPlataDetaliiRow>(personalAugust.IdStatPersonal, _incadrariSchema_AnteriorAugust,dAcessTrans);
+            List<StatPlataDetaliiRow> incadrariAugust2018 = personalAugust != null
+                ? this.GetIncadrariPersonal<StatPlataDetaliiRow>(personalAugust.IdStatPersonal, _incadrariSchema_AnteriorAugust,dAcessTrans)
+                : new List<StatPlataDetaliiRow>();
 
             foreach (StatPlataDetaliiRow incadrare in incadrari2018)
             {
