@@ -58,9 +58,8 @@ namespace WinSal.Classes.Updaters
                         if (((incadrare.IDNomCategorieAngajare.Value == 1) || (incadrare.IDNomCategorieAngajare.Value == 2)) || ((incadrare.IDNomCategorieAngajare.Value == 3) || (incadrare.IDNomCategorieAngajare.Value == 4)))
                         {
                             incadrare.SalariuGrilaNormaCompleta = new decimal?(salariiGrila[0]);
-                            // Index 1 feeds the OUG20 salary here, while the staff pass uses index
-                            // 2.
-                            incadrare.SalariuGrilaNormaCompletaOUG20 = new decimal?(salariiGrila[1]);
+                            // Index 2 feeds the OUG20 salary here, as in the staff pass.
+                            incadrare.SalariuGrilaNormaCompletaOUG20 = new decimal?(salariiGrila[2]);
                             incadrare.SalariuGrilaNormaCompletaL250 = new decimal?(salariiGrila[3]);
                             incadrare.SalariuGrilaNormaCompletaL153 = new decimal?(salariiGrila[4]);
                             incadrare.SalariuGrilaNormaCompletaL2022 = new decimal?(salariiGrila[5]);
@@ -122,7 +121,7 @@ namespace WinSal.Classes.Updaters
                         PersonEditManager.SalariuGrilaObj arg = new PersonEditManager.SalariuGrilaObj(entity.PersoanaGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_, entity.IDNomCategorieAngajare.Value, entity.IDNomFunctie.Value, entity.IDNomFunctie.Value, entity.IDNomStudii.Value, entity.IDNomGradDidactic.Value, entity.IDNomVechimeInvatamant.Value, entity.IDNomVechimeInvatamantOUG20.Value, entity.IDNomVechimeInvatamantL153.Value, entity.IdNomGradatie.HasValue ? entity.IdNomGradatie.GetValueOrDefault() : 0, entity.CoeficientLegea153.Value, (entity.IdNomFunctieConducere.HasValue ? entity.IdNomFunctieConducere.Value : 0), entity.Reincadrare.Value, entity.EsteOIPOSDRU.Value, entity.IDNomScutireImpozit.HasValue ? entity.IDNomScutireImpozit.Value : 2);
                         decimal[] salariiGrila = PersonEditManager.GetSalariuGrila(arg, this.lunaAn);
                         entity.SalariuGrilaNormaCompleta = new decimal?(salariiGrila[0]);
-                        // Index 2 is used here, and index 1 in the assignment pass.
+                        // Index 2 is used here, as in the assignment pass.
                         entity.SalariuGrilaNormaCompletaOUG20 = new decimal?(salariiGrila[2]);
                         entity.SalariuGrilaNormaCompletaL250 = new decimal?(salariiGrila[3]);
                         entity.SalariuGrilaNormaCompletaL153 = new decimal?(salariiGrila[4]);
