@@ -101,7 +101,7 @@ namespace WinSal.Classes.Updaters
 
                         dAcessTrans.Update(_incadrariSchema, item);
                     }
-                    catch (Exception ex) { }
+                    catch (Exception ex) { item.PersoanaHash = string.Empty; dAcessTrans.Update(_incadrariSchema, item); }
                 }
                 else
                 {
