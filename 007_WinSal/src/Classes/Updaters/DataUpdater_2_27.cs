@@ -123,8 +123,9 @@ namespace WinSal.Classes.Updaters
                             item.ControlFinanciarPreventivCompensatiiOUG20 = 0;
                             item.AuditCompensatii = 0;
                             item.AuditCompensatiiOUG20 = 0;
-                            // Unlike the person-level loop, this one does not clear
+                            // Like the person-level loop, this one clears
                             // IndemnizatieInvatamentSpecialCompensatii.
+                            item.IndemnizatieInvatamentSpecialCompensatii = 0;
                             item.IndemnizatieInvatamentSpecialCompensatiiOUG20 = 0;
                             item.PentruInfirmiere = false;
                         }
