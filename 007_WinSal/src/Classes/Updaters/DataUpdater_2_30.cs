@@ -32,9 +32,9 @@ namespace WinSal.Classes.Updaters
 
             foreach (DataRow dr in nr.Tables[0].Rows)
             {
-                // dr[0] is put into the SQL unquoted, so it is read as a number literal.
-                var qry = string.Format("update [CMTab] set NrInreg = {0} where Index1 = {1}", dr[0], dr[1]);
-                dAcessTrans.ExecuteNonQuery(qry);
+                // dr[0] is passed as a text parameter.
+                var qry = string.Format("update [CMTab] set NrInreg = @nrInreg where Index1 = {0}", dr[1]);
+                dAcessTrans.ExecuteNonQuery(qry, new System.Collections.Generic.Dictionary<string, object> { { "@nrInreg", dr[0].ToString() } });
             }
         }
     }
@@ -60,7 +60,7 @@ CREATE VIEW [AllTableView] AS SELECT [CMTab].*,
 (select case when [Mod_Plata]='P' then 'P' else 'S' end from [ModPlata] where [Mod_Cod]=[CM_Codmod]) as Mod_SP,
 [Personal].[IDPost] as Personal_IDPOST,
 [Unitati].[IDJudet] as Unitati_IDJudet,
-[Personal].[IDServiciu] as Personal_IDServiciu,[CMTab].[CM_Reg] || '/' || julianday(SUBSTR([CMTab].[CM_Dayview],7,2) || '.' || SUBSTR([CMTab].[CM_Dayview],5,2) || '.' || SUBSTR([CMTab].[CM_Dayview],1,4)) - julianday('31.12.1899') + 1 || '/' || [CM_doc].[Doc_D] || '/' || [CM_doc].[Cpd_desire] as [NrInreg] FROM [CM_doc]
+[Personal].[IDServiciu] as Personal_IDServiciu,[CMTab].[CM_Reg] || '/' || CAST((julianday(SUBSTR([CMTab].[CM_Dayview],1,4) || '-' || SUBSTR([CMTab].[CM_Dayview],5,2) || '-' || SUBSTR([CMTab].[CM_Dayview],7,2)) - julianday('1899-12-31') + 1) AS INTEGER) || '/' || [CM_doc].[Doc_D] || '/' || [CM_doc].[Cpd_desire] as [NrInreg] FROM [CM_doc]
 INNER JOIN ([Personal] 
 INNER JOIN [Unitati] ON [Unitati].[IDUnitate] = [Personal].[IDUnitate] 
 INNER JOIN ([CMTab] LEFT OUTER JOIN [ModPlata] ON [ModPlata].[Mod_Cod]=[CMTab].[CM_Codmod]) ON [CMTab].[CM_NrFisaInreg] = [Personal].[IDStat] AND [CMTab].[CM_Unitate] = [Unitati].[CodUnitate] AND [CMTab].[CM_DayView] >= [Personal].[DataInceput] AND [CMTab].[CM_DayView] <= [Personal].[DataSfarsit]) ON [CMTab].[CM_IndexDoc] = [CM_doc].[IdDoc] 
