@@ -283,7 +283,7 @@ namespace WinSal.Classes.Updaters
     }
 
     /// <summary>
-    /// Build 6 creates an error log table with an identity key; its definition uses bool, not bit.
+    /// Build 6 creates an error log table with an identity key; its flag column uses bit.
     /// </summary>
     public class SqlCEQuery_2_37_06 : SqlCEQuery
     {
@@ -318,7 +318,7 @@ namespace WinSal.Classes.Updaters
                 return @"
                         create table NomSalariuRegulPersFaraDrepturiDeCatedraErrorsLog (IDNomSalariuRegulPersFaraDrepturiDeCatedraErrorsLog int NOT NULL IDENTITY(1,1) PRIMARY KEY, 
                                                                             IDAngajat int NOT NULL, NomLastName nvarchar (100) NOT NULL, NomFirstName nvarchar(100) NOT NULL, NomCNP nvarchar(250) NOT NULL,
-                                                                            Data datetime NOT NULL, CuleareCardSecundar bool NULL, LoopCounter int NULL, IDNomFunctie int NULL, IDNomCategorieAngajare int NULL);";
+                                                                            Data datetime NOT NULL, CuleareCardSecundar bit NULL, LoopCounter int NULL, IDNomFunctie int NULL, IDNomCategorieAngajare int NULL);";
             }
         }
     }
