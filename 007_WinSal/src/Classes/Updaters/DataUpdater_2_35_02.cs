@@ -66,8 +66,6 @@ namespace WinSal.Classes.Updaters
                 "Director Teatrul Muzical"
             };
 
-            b.ExecuteNonQuery($"Update {NomSalariuGrilaNedidacticSchema.Instance.TableName} set NomCategorieAngajare = 8");
-
             // Only category 4 rows whose function matches a listed name exactly, with case
             // counting, are picked. Repeated names in the list select nothing extra.
             var listaActualizat = actualGrila.Where(
