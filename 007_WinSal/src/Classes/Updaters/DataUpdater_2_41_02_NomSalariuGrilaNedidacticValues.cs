@@ -51,7 +51,7 @@ namespace WinSal.Classes.Updaters
         NomSalariuGrilaNedidacticRow.Init("39" ,3 ,1580 ,1580 ,3 ,new DateTime(2017,02,01) ,null ,2 ,7488).AddGrile(1580 ,0 ,2173 ,3172) ,
         NomSalariuGrilaNedidacticRow.Init("39" ,3 ,1659 ,1659 ,3 ,new DateTime(2017,02,01) ,null ,3 ,7488).AddGrile(1659 ,0 ,2282 ,3331) ,
         NomSalariuGrilaNedidacticRow.Init("39" ,3 ,1742 ,1742 ,3 ,new DateTime(2017,02,01) ,null ,4 ,7488).AddGrile(1742 ,0 ,2396 ,3498) ,
-        NomSalariuGrilaNedidacticRow.Init("39" ,3 ,1929 ,1929 ,3 ,new DateTime(2017,02,01) ,null ,5 ,7488).AddGrile(1929 ,0 ,2516 ,3586) ,
+        NomSalariuGrilaNedidacticRow.Init("39" ,3 ,1829 ,1829 ,3 ,new DateTime(2017,02,01) ,null ,5 ,7488).AddGrile(1829 ,0 ,2516 ,3586) ,
         NomSalariuGrilaNedidacticRow.Init("39" ,3 ,1921 ,1921 ,3 ,new DateTime(2017,02,01) ,null ,6 ,7488).AddGrile(1921 ,0 ,2643 ,3676) ,
 
         NomSalariuGrilaNedidacticRow.Init("33" ,5 ,933 ,3850 ,3 ,new DateTime(2024,01,01) ,null ,1 ,7119).AddGrile(933 ,0 ,2090 ,3850) ,
@@ -68,12 +68,12 @@ namespace WinSal.Classes.Updaters
         NomSalariuGrilaNedidacticRow.Init("33" ,3 ,933 ,4679 ,3 ,new DateTime(2024,01,01) ,null ,5 ,7119).AddGrile(933 ,0 ,2550 ,4679) ,
         NomSalariuGrilaNedidacticRow.Init("33" ,3 ,933 ,4796 ,3 ,new DateTime(2024,01,01) ,null ,6 ,7119).AddGrile(933 ,0 ,2678 ,4796) ,
 
-        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,3850 ,3 ,new DateTime(2024,01,01) ,null ,1 ,7131).AddGrile(933 ,0 ,2090 ,3750) ,
-        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4139 ,3 ,new DateTime(2024,01,01) ,null ,2 ,7131).AddGrile(933 ,0 ,2204 ,4032) ,
-        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4346 ,3 ,new DateTime(2024,01,01) ,null ,3 ,7131).AddGrile(933 ,0 ,2314 ,4234) ,
-        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4564 ,3 ,new DateTime(2024,01,01) ,null ,4 ,7131).AddGrile(933 ,0 ,2429 ,4446) ,
-        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4679 ,3 ,new DateTime(2024,01,01) ,null ,5 ,7131).AddGrile(933 ,0 ,2550 ,4558) ,
-        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4796 ,3 ,new DateTime(2024,01,01) ,null ,6 ,7131).AddGrile(933 ,0 ,2678 ,4672) ,
+        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,3750 ,3 ,new DateTime(2024,01,01) ,null ,1 ,7131).AddGrile(933 ,0 ,2090 ,3750) ,
+        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4032 ,3 ,new DateTime(2024,01,01) ,null ,2 ,7131).AddGrile(933 ,0 ,2204 ,4032) ,
+        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4234 ,3 ,new DateTime(2024,01,01) ,null ,3 ,7131).AddGrile(933 ,0 ,2314 ,4234) ,
+        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4446 ,3 ,new DateTime(2024,01,01) ,null ,4 ,7131).AddGrile(933 ,0 ,2429 ,4446) ,
+        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4558 ,3 ,new DateTime(2024,01,01) ,null ,5 ,7131).AddGrile(933 ,0 ,2550 ,4558) ,
+        NomSalariuGrilaNedidacticRow.Init("36" ,5 ,933 ,4672 ,3 ,new DateTime(2024,01,01) ,null ,6 ,7131).AddGrile(933 ,0 ,2678 ,4672) ,
 
         NomSalariuGrilaNedidacticRow.Init("36" ,3 ,933 ,3750 ,3 ,new DateTime(2024,01,01) ,null ,1 ,7131).AddGrile(933 ,0 ,2090 ,3750) ,
         NomSalariuGrilaNedidacticRow.Init("36" ,3 ,933 ,4032 ,3 ,new DateTime(2024,01,01) ,null ,2 ,7131).AddGrile(933 ,0 ,2204 ,4032) ,
