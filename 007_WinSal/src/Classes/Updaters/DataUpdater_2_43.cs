@@ -215,7 +215,8 @@ PanaLaPVechi = CASE
     WHEN PanaLa LIKE '%[0-9][0-9]-[0-9][0-9]-[0-9][0-9][0-9][0-9]' THEN 
         substr(PanaLa,7,4) || '-' || substr(PanaLa,4,2) || '-' || substr(PanaLa,1,2) || 'T00:00:00'
     ELSE PanaLa
-END,
+END;
+UPDATE NomLegislatie SET
 DeLa = CASE
     WHEN DeLaPVechi LIKE '%T00:00:00' THEN 
         substr(DeLaPVechi,1,10) 
