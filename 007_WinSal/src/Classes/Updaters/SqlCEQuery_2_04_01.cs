@@ -85,7 +85,7 @@ ALTER TABLE EduSal_StatPlataIncadrari ADD IdMotiv INT NULL
 GO
 ALTER TABLE EduSal_StatPlataIncadrari ADD IdSalariatSuplimentar INT NULL 
 GO
-ALTER TABLE EduSal_StatPlataDetalii ADD NumarOrePlataCuOraSuplimentareTotal DECIMAL(5,4) NULL
+ALTER TABLE EduSal_StatPlataDetalii ADD NumarOrePlataCuOraSuplimentareTotal DECIMAL(8,4) NULL
 GO
 ALTER TABLE EduSal_StatPlataValoriRealizate ADD NumarOrePlataCuOraSuplimentareRealizat DECIMAL(8,4) NULL 
 GO"
