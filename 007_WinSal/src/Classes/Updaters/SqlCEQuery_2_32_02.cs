@@ -32,7 +32,7 @@ CREATE VIEW [AllTableView] AS SELECT [CMTab].*,
 (select case when [Mod_Plata]='P' then 'P' else 'S' end from [ModPlata] where [Mod_Cod]=[CM_Codmod]) as Mod_SP,
 [Personal].[IDPost] as Personal_IDPOST,
 [Unitati].[IDJudet] as Unitati_IDJudet,
-[Personal].[IDServiciu] as Personal_IDServiciu,[CMTab].[Nrinreg] from [CMNr]
+[Personal].[IDServiciu] as Personal_IDServiciu,[CMNr].[Nrinreg] from [CMNr]
 INNER JOIN ([Personal] 
 INNER JOIN [Unitati] ON [Unitati].[IDUnitate] = [Personal].[IDUnitate] 
 INNER JOIN ([CMTab] LEFT OUTER JOIN [ModPlata] ON [ModPlata].[Mod_Cod]=[CMTab].[CM_Codmod]) ON [CMTab].[CM_NrFisaInreg] = [Personal].[IDStat] AND [CMTab].[CM_Unitate] = [Unitati].[CodUnitate] AND [CMTab].[CM_DayView] >= [Personal].[DataInceput] AND [CMTab].[CM_DayView] <= [Personal].[DataSfarsit]) ON [CMTab].[CM_IndexDoc] = [CMNr].[IdDoc] 
