@@ -27,7 +27,7 @@ namespace WinSal.Classes.Updaters
             {
                 return @"
 Alter Table [RePlanificare CO] Add
-InsTimeStamp TIMESTAMP DEFAULT('2022-01-01')
+InsTimeStamp DATETIME DEFAULT('2022-01-01')
 ";
             }
         }
