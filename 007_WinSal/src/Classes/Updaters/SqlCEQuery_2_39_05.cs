@@ -33,6 +33,8 @@ ALTER TABLE ismReadonlyLessenLines
 ADD staff_firstnames NVARCHAR ($NVARCHAR_50$) NULL;
 ALTER TABLE ismReadonlyLessenLines
 ADD staff_lastname NVARCHAR ($NVARCHAR_50$) NULL;
+ALTER TABLE ismReadonlyLessenLines
+ADD staff_fullnames NVARCHAR ($NVARCHAR_128$) NULL;
 
 ALTER TABLE ismLessenLines
 ADD staff_logno NVARCHAR ($NVARCHAR_50$) NULL;
