@@ -12,7 +12,7 @@ namespace WinSal.Classes.Updaters
 		{
 			get { 
 				return @"
-update tblCreditePreactStud set ZileInSapt5 = case when ZileInSapt=8 then 2 else ZileInSapt end where ZileInSapt>8;
+update tblCreditePreactStud set ZileInSapt5 = case when ZileInSapt=8 then 2 else ZileInSapt end where ZileInSapt>=8;
 ";
 
 			}
