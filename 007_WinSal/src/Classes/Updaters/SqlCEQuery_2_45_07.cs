@@ -19,7 +19,7 @@ namespace WinSal.Classes.Updaters
                 return "SET LOCK_TIMEOUT 30000" + Environment.NewLine +
                     "START TRANSACTION" + Environment.NewLine +
                     "ALTER TABLE StPl_Incadrari ADD CONSTRAINT FK_StPl_Incadrari_StPl_Personal FOREIGN KEY (IdStPlPersonal) REFERENCES StPl_Personal(IdStPlPersonal)" + Environment.NewLine +
-                    "ALTER TABLE StPl_Incadrari ADD CONSTRAINT CK_StPl_Incadrari_IdPersonalOficiu CHECK (IdPersonalOficiu IS NOT NULL),(IdPersonalUnitate IS NOT NULL)" + Environment.NewLine +
+                    "ALTER TABLE StPl_Incadrari ADD CONSTRAINT CK_StPl_Incadrari_IdPersonalOficiu CHECK (IdPersonalOficiu IS NOT NULL)" + Environment.NewLine +
                     "COMMIT";
             }
         }
