@@ -108,9 +108,8 @@ namespace WinSal.Classes.Updaters
                         PersoaneRow per = persoaneDictionary[luna - 1].FirstOrDefault(p => p.PersoanaGuid == persoana.PersoanaGuid);
                         if (per != null)
                         {
-                            // .Value throws when the previous month's flag is null; the empty
-                            // catch then skips this person silently.
-                            salComp = per.SalariuDeComparat.Value;
+                            // A null flag on the previous month counts as not comparable.
+                            salComp = per.SalariuDeComparat.GetValueOrDefault();
                             idNomFunctieConducere = per.IdNomFunctieConducere;
                             idNomGradDidactic = per.IDNomGradDidactic;
                         }
@@ -139,8 +138,11 @@ namespace WinSal.Classes.Updaters
                     }
                     else
                     {
-                        // This writes the persoana row's own values, not the stat copy computed
-                        // above, so values computed only on stat are not saved on this path.
+                        // The comparison values computed on stat are copied onto the persoana row,
+                        // which is then written.
+                        persoana.SalariuDeComparat = stat.SalariuDeComparat;
+                        persoana.IdNomFunctieConducereAnterioara = stat.IdNomFunctieConducereAnterioara;
+                        persoana.IDNomGradDidacticAnterior = stat.IDNomGradDidacticAnterior;
                         string temp = string.Format(UpdateTemplate, _persoaneSchema.TableName,
                                                            _persoaneSchema.SalariuDeComparat.ColumnName, persoana.SalariuDeComparat,
                                                            _persoaneSchema.IdNomFunctieConducereAnterioara.ColumnName, persoana.IdNomFunctieConducereAnterioara,
@@ -273,10 +275,10 @@ namespace WinSal.Classes.Updaters
                         PersoaneRow persoana = persoane.FirstOrDefault(p => p.IDPersoana == incadrare.IDPersoana);
                         if (persoana != null)
                         {
-                            // The previous grade is taken from the person's current
-                            // IDNomGradDidactic, not from IDNomGradDidacticAnterior.
+                            // The previous grade is taken from the person's
+                            // IDNomGradDidacticAnterior.
                             incadrare.SalariuDeComparat = persoana.SalariuDeComparat;
-                            incadrare.IDNomGradDidacticAnterior = persoana.IDNomGradDidactic;
+                            incadrare.IDNomGradDidacticAnterior = persoana.IDNomGradDidacticAnterior;
                             incadrare.IdNomFunctieConducereAnterioara = persoana.IdNomFunctieConducereAnterioara;
                         }
 
