@@ -158,7 +158,7 @@ namespace WinSal.Classes.Updaters
             // Each lookup list is read without a filter, and the full set replaces the matching
             // list in Globals.
             Globals.SetSurseFinantare(NomSursaFinantareManager.ToINomRows(DataAccessReader2.Search<NomSursaFinantareRow>("NomSursaFinantareRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
-            list = DataAccessReader2.MapDBTableToType<NomSursaFinantareRow>("NomCategorieAngajareRow", sqlWrapper);
+            list = DataAccessReader2.MapDBTableToType<NomCategorieAngajareRow>("NomCategorieAngajareRow", sqlWrapper);
             Globals.SetCategoriiAngajare(NomCategorieAngajareManager.ToINomRows(DataAccessReader2.Search<NomCategorieAngajareRow>("NomCategorieAngajareRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
             list = DataAccessReader2.MapDBTableToType<NomCategorieInvatamantRow>("NomCategorieInvatamantRow", sqlWrapper);
             Globals.SetCategoriiInvatamant(NomCategorieInvatamantManager.ToINomRows(DataAccessReader2.Search<NomCategorieInvatamantRow>("NomCategorieInvatamantRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
@@ -176,7 +176,7 @@ namespace WinSal.Classes.Updaters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ParametriCalculRow SelectParametriDeCalcul(List<DBColumn> dbCols, ParametriCalculFilter paramFilter, ISqlWrapper sqlWrapper)
         {
-            List<ParametriCalculRow> list = DataAccessReader2.Search<ParametriCalculRow>("ParametriCalculRow", dbCols, null, default(int?), null, null, null, false, sqlWrapper);
+            List<ParametriCalculRow> list = DataAccessReader2.Search<ParametriCalculRow>("ParametriCalculRow", dbCols, null, default(int?), paramFilter, null, null, false, sqlWrapper);
             // Only a single matching row is returned as is. Zero rows or several rows both give a
             // new default ParametriCalculRow, so callers never receive null.
             if (list.Count == 1)
