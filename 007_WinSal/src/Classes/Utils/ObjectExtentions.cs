@@ -43,8 +43,14 @@ namespace WinSal.Classes.Utils {
                 if (If()) {
                     System.Threading.Monitor.Enter(parent);
                     locked = true;
-                    if (If()) {
-                        Then();
+                    try {
+                        if (If()) {
+                            Then();
+                        }
+                    } catch {
+                        locked = false;
+                        System.Threading.Monitor.Exit(parent);
+                        throw;
                     }
                 }
             }
