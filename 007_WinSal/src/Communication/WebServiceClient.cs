@@ -219,6 +219,7 @@ namespace WinSal.Communication
                 iRet.TextMessage = Texts.EDSD_3206;
                 WSAuthentication.UserName = string.Empty;
                 WSAuthentication.AuthenticationToken = string.Empty;
+                throw new WinSal.Classes.EduSalException(iRet.TextMessage);
             }
             catch (WinSal.Classes.EduSalException)
             {
@@ -528,9 +529,14 @@ namespace WinSal.Communication
             }
             catch (Exception ex)
             {
-                // Any other exception is only logged. The thrown value is then decided by whatever
-                // error code iRet holds at that point.
+                // Any other exception is logged and, if iRet still reports success, marks the
+                // result as failed.
                 Util.LogMessage(ex);
+                if (iRet.ErrorCode == ErrorCodes.OK)
+                {
+                    iRet.ErrorCode = ErrorCodes.Unknown;
+                    iRet.TextMessage = ex.Message;
+                }
             }
             // OK and Disabled are returned to the caller; every other code becomes an
             // EduSalException with the server text.
@@ -571,6 +577,11 @@ namespace WinSal.Communication
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
+                if (iRet.ErrorCode == ErrorCodes.OK)
+                {
+                    iRet.ErrorCode = ErrorCodes.Unknown;
+                    iRet.TextMessage = ex.Message;
+                }
             }
             if (iRet.ErrorCode != ErrorCodes.OK && iRet.ErrorCode != ErrorCodes.Disabled)
             {
@@ -842,8 +853,8 @@ namespace WinSal.Communication
                             row.Versiune = item.ServerSideVersion.GetValueOrDefault();
                             versiuniNomenclatoareManager.UpSert(row, unitOfWork);
                         }
-                        // Set before the day rows are written, so it reports a change even if
-                        // later writes fail and the transaction is rolled back.
+                        // Set before the day rows are written; it is cleared again if later
+                        // writes fail and the transaction is rolled back.
                         modified = true;
                         var zileLibereNomenclatorForYear = calednarZileLibereNomManager.Search(item.An.GetValueOrDefault(), null);
                         // Days are matched on year, day and month. Matching days keep their row
@@ -911,9 +922,11 @@ namespace WinSal.Communication
                     // unchanged.
                     dbSql.CommitTransaction();
                 }
-                catch 
+                catch (Exception ex)
                 {
                     dbSql.RollBackTransaction();
+                    modified = false;
+                    Util.LogMessage(ex);
                 }
             }
         }
@@ -1584,10 +1597,14 @@ namespace WinSal.Communication
             catch (System.Runtime.Serialization.SerializationException sex)
             {
                 Util.LogMessage(sex);
+                iRet.ErrorCode = ErrorCodes.Unknown;
+                iRet.TextMessage = Texts.EDSD_3207;
             }
             catch (System.Xml.XmlException xex)
             {
                 Util.LogMessage(xex);
+                iRet.ErrorCode = ErrorCodes.Unknown;
+                iRet.TextMessage = Texts.EDSD_3207;
             }
             catch (WinSal.Classes.EduSalException eex)
             {
