@@ -77,9 +77,8 @@ namespace WinSal.Controls.Forms.FormFields
 
         public override void ReadFormData(UserFormsRow userRow, UserFormValuesRow formValues)
         {
-            // Always saves a plain bool under the empty suffix; an indeterminate box saves the
-            // result of Checked.
-            FormValuesManager.AddFieldValue(formValues, this.FormFieldId, string.Empty, chkField.Checked, this.FormField);
+            // Always saves a plain bool under the empty suffix; an indeterminate box saves false.
+            FormValuesManager.AddFieldValue(formValues, this.FormFieldId, string.Empty, chkField.CheckState == CheckState.Checked, this.FormField);
 
         }
 
@@ -90,7 +89,9 @@ namespace WinSal.Controls.Forms.FormFields
         /// </summary>
         public void Reset()
         {
+            chkField.CheckedChanged -= chboxCheckedChanged;
             chkField.CheckState = CheckState.Indeterminate;
+            chkField.CheckedChanged += chboxCheckedChanged;
         }
 
 
