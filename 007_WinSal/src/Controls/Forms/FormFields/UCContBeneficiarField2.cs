@@ -157,6 +157,7 @@ namespace WinSal.Controls.Forms.FormFields
         public override void SetFormData(UserFormValuesRow formValues)
         {
             base.SetFormData(formValues);
+            _userFormId = formValues.UserFormId;
             // The flag stops txtNume_TextChanged from looking up and overwriting the saved IBAN
             // and bank account while the stored values are loaded; it must be set before txtNume
             // is filled and cleared only after all three boxes are set.
