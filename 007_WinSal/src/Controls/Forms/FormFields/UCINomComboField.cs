@@ -44,6 +44,9 @@ namespace WinSal.Controls.Forms.FormFields
 		{
 			InitializeComponent();
 
+		    this.cbINom.DisplayMember = ReflectionHelper.GetPropertyName<INomRow>(n => n.Text);
+		    this.cbINom.ValueMember = ReflectionHelper.GetPropertyName<INomRow>(n => n.Value);
+
             // A MaxLength of zero keeps the designer width of 220; any other value is used as the
             // width in pixels.
             if (formField.MaxLength != 0)
