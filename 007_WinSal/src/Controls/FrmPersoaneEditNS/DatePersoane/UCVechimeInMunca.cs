@@ -167,8 +167,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS.DatePersoane
         {
             // Unlike the exemption panel, only a normal pay statement in work allows edits; a
             // corrective statement keeps the panel read-only.
-            _enableActions = frmPersoaneState == default(FrmPersoanaState)
-                || (!EduSalSession.IsReadOnly() && frmPersoaneState == FrmPersoanaState.StatPlataInLucru);
+            _enableActions = !EduSalSession.IsReadOnly()
+                && (frmPersoaneState == default(FrmPersoanaState) || frmPersoaneState == FrmPersoanaState.StatPlataInLucru);
 
             this.SalButtonAdaugare.Enabled = _enableActions;
             this.SalButtonModificare.Enabled = _enableActions;
