@@ -317,11 +317,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 string hotJud781 = row.Cells[5].Value.ToString();
                 string permisCalatorie = row.Cells[6].Value.ToString();
 
-                UInt32 val = 0;
-                int val2 = 0;
-                int val3 = 0;
+                Decimal val = 0m;
+                Decimal val2 = 0m;
+                Decimal val3 = 0m;
 
-                if (!UInt32.TryParse(diferteValue, out val))
+                if (!Compute.DecimalManager.TryParse(diferteValue, out val, SelneRia.Cache.RunningCulture) || val < 0)
                 {
                     row.Cells[1].ErrorText = "Valoarea campul nu este valida; Treceti doar numere";
                     isValid = false;
@@ -332,7 +332,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     isValid = false;
                 }
 
-                if (!Int32.TryParse(diminuariValue, out val2))
+                if (!Compute.DecimalManager.TryParse(diminuariValue, out val2, SelneRia.Cache.RunningCulture))
                 {
                     row.Cells[2].ErrorText = WinSal.Resources.Mesaje.EDSD_0069;
                     isValid = false;
@@ -343,21 +343,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     isValid = false;
                 }
 
-                // The court order and travel pass fields are only checked for being whole numbers,
+                // The court order and travel pass fields are only checked for being numbers,
                 // with no range limit.
-                if (!Int32.TryParse(hotJud1320, out val3))
+                if (!Compute.DecimalManager.TryParse(hotJud1320, out val3, SelneRia.Cache.RunningCulture))
                 {
                     row.Cells[3].ErrorText = "Valoarea trecuta nu este valida. Trebuie introduse doar cifre";
                     isValid = false;
                 }
 
-                if (!Int32.TryParse(hotJud781, out val3))
+                if (!Compute.DecimalManager.TryParse(hotJud781, out val3, SelneRia.Cache.RunningCulture))
                 {
                     row.Cells[5].ErrorText = "Valoarea trecuta nu este valida. Trebuie introduse doar cifre";
                     isValid = false;
                 }
 
-                if (!Int32.TryParse(permisCalatorie, out val3))
+                if (!Compute.DecimalManager.TryParse(permisCalatorie, out val3, SelneRia.Cache.RunningCulture))
                 {
                     row.Cells[6].ErrorText = "Valoarea trecuta pentru permisul de calatorie nu este valida. Trebuie introduse doar cifre";
                     isValid = false;
