@@ -161,7 +161,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            PerformDialog(e.RowIndex, e.ColumnIndex);
+            if (e.RowIndex > -1 && e.ColumnIndex > 0)
+            {
+                PerformDialog(e.RowIndex, e.ColumnIndex);
+            }
         }
 
         private void adaugaButton_Click(object sender, EventArgs e)
