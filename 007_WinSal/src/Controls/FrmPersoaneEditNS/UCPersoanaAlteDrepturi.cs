@@ -515,14 +515,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                         {
                             Tip = TipAlteDrepturi.SumaCorectii,
                             IdSursaFinantare = item.NomSursaFinantareId,
-                            Suma = Convert.ToInt32(item.Diferente.Value)
+                            Suma = Convert.ToInt32(Math.Round(item.Diferente.Value, MidpointRounding.AwayFromZero))
                         };
                         row.Cells[2].Value = decimalManager.DecimalToString10(item.DiminuariBrute);
                         row.Cells[2].Tag = new AlteDrepturiObj
                         {
                             Tip = TipAlteDrepturi.DiminuariBrute,
                             IdSursaFinantare = item.NomSursaFinantareId,
-                            Suma = Convert.ToInt32(item.DiminuariBrute.Value)
+                            Suma = Convert.ToInt32(Math.Round(item.DiminuariBrute.Value, MidpointRounding.AwayFromZero))
                         };
                         row.Cells[3].Value = decimalManager.DecimalToString10(item.HotarariJudecatoresti);
                         row.Cells[3].Tag = new AlteDrepturiObj
@@ -531,21 +531,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                             IdSursaFinantare = item.NomSursaFinantareId,
                             DeLa = item.HJValabilDeLa,
                             PanaLa = item.HJValabilPanaLa,
-                            Suma = Convert.ToInt32(item.HotarariJudecatoresti.Value)
+                            Suma = Convert.ToInt32(Math.Round(item.HotarariJudecatoresti.Value, MidpointRounding.AwayFromZero))
                         };
                         row.Cells[5].Value = decimalManager.DecimalToString10(item.PermiseDeCalatorie);
                         row.Cells[5].Tag = new AlteDrepturiObj
                         {
                             Tip = TipAlteDrepturi.PermiseDeCalatorie,
                             IdSursaFinantare = item.NomSursaFinantareId,
-                            Suma = Convert.ToInt32(item.PermiseDeCalatorie.Value)
+                            Suma = Convert.ToInt32(Math.Round(item.PermiseDeCalatorie.Value, MidpointRounding.AwayFromZero))
                         };
                         row.Cells[6].Value = decimalManager.DecimalToString10(item.SumaCONeefectuat);
                         row.Cells[6].Tag = new AlteDrepturiObj
                         {
                             Tip = TipAlteDrepturi.SumaCONeefectuat,
                             IdSursaFinantare = item.NomSursaFinantareId,
-                            Suma = Convert.ToInt32(item.SumaCONeefectuat.Value)
+                            Suma = Convert.ToInt32(Math.Round(item.SumaCONeefectuat.Value, MidpointRounding.AwayFromZero))
                         };
                         // The row Tag keeps the record id, so later add, modify or delete actions
                         // can tell which stored record the row belongs to.
