@@ -31,9 +31,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void SetFormData_2_21(StatPlataDetaliiRow spdRow)
         {
             this.SetFormData_2_20(spdRow);
-            // Uses .Value directly, so a row whose Diferenta1Pe4 is null fails here instead of
-            // showing an empty box.
-            auTdM6ZQu0.DecimalValue = spdRow.Diferenta1Pe4.Value;
+            // A row whose Diferenta1Pe4 is null loads the control's default value.
+            auTdM6ZQu0.DecimalValue = spdRow.Diferenta1Pe4.GetValueOrDefault();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
