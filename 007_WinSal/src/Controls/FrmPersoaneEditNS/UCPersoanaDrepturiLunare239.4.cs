@@ -233,9 +233,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 				this.KOtUYthAKEA.Visible = true;
 				this.WMmUtVHuLKv.ReadOnly = !flag;
 				this.TrvUt7p4EpF.ReadOnly = !flag;
-				// The tag holds the copied flag that OnGradatieChanged reads later. Copiat must
-				// have a value here, or reading .Value throws.
-				this.qVrUtJ82PTM.Tag = spdRow.Copiat.Value;
+				// The tag holds the copied flag that OnGradatieChanged reads later. A missing
+				// Copiat value is stored as false.
+				this.qVrUtJ82PTM.Tag = spdRow.Copiat.GetValueOrDefault();
 				if (spdRow.IdNomGradatie.HasValue)
 				{
 					for (int num = 0; num < this.PJGUYv2h0NT.Items.Count; num++)
