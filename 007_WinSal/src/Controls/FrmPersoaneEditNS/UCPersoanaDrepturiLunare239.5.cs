@@ -200,7 +200,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                         this.editState == FrmPersoanaState.PersoanaRectificativInLucru ||
                         this.editState == FrmPersoanaState.PostVacantInLucru ||
                         this.editState == FrmPersoanaState.PostRezervatInLucru ||
-                        this.editState == FrmPersoanaState.StatPersonalInchis)
+                        this.editState == FrmPersoanaState.StatPlataRectificativInLucru)
                     {
                         this.guiSporTitluDoctorCompensatii.ReadOnly = false;
                         this.guiSporTitluDoctorCuvenitText153.ReadOnly = false;
@@ -535,16 +535,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.guiSporIzolareCuvenitText153.DecimalValue = currentSPDetalii.IndemnizatieZoneIzolateCuvenitL153.Value;
                 // For medical staff, complexity and the art. 16 bonus exclude each other:
                 // whichever was changed last with a positive percentage zeroes the other; it
-                // relies on the art. 16 selector existing, which line 418 does not guarantee here.
+                // skips the art. 16 selector when it is absent or holds no selection.
                 if (currentSPDetalii.IDNomCategorieAngajare == (int)AngajatCategoryEnum.PersonalAuxiliarMedicalSuperior
                     || currentSPDetalii.IDNomCategorieAngajare == (int)AngajatCategoryEnum.PersonalMedical)
                 {
                     if (this.ComplexitateChanged && this.guiSporComplexitate != null && (int)this.guiSporComplexitate.SelectedItem > 0)
                     {
                         this.guiSporArt16L153_2022_cuvenit.DecimalValue = 0;
-                        this.guiSporArt16L153_2022Pr.SelectedItem = 0;
+                        if (this.guiSporArt16L153_2022Pr != null)
+                            this.guiSporArt16L153_2022Pr.SelectedItem = 0;
                     }
-                    if (this.Art16Changed && (int)this.guiSporArt16L153_2022Pr.SelectedItem > 0)
+                    if (this.Art16Changed && this.guiSporArt16L153_2022Pr != null
+                        && this.guiSporArt16L153_2022Pr.SelectedItem is int
+                        && (int)this.guiSporArt16L153_2022Pr.SelectedItem > 0)
                     {
                         this.guiSporComplexitateCuvenitText153.DecimalValue = 0;
                         this.guiSporComplexitate.SelectedItem = 0;
