@@ -91,9 +91,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.chkNormaRedusa.Enabled = false;
                 this.cmbluna.Enabled = false;
                 this.chkPlafonatLaSalariuMinim.Enabled = false;
-                // Both checkboxes are set again below, and only the last assignment counts. The
-                // logoped box ends up enabled and the documentarist box disabled.
-                this.chkProfesorLogoped.Enabled = true;
+                // The documentarist box is set again below, and only the last assignment counts.
+                // Both boxes end up disabled.
+                this.chkProfesorLogoped.Enabled = false;
                 this.chkEsteDocumentarist.Enabled = true;
                 this.cmbFunctieConducere.Enabled = false;
                 this.cmbCategInvatamant.Enabled = false;
@@ -139,7 +139,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 }
                 if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
                 {
-                    this.checkBoxLiderSindicatORED.Enabled = true;
+                    this.checkBoxLiderSindicatORED.Enabled = false;
                 }
             }
 
