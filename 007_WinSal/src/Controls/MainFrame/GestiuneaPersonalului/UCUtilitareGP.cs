@@ -474,6 +474,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                 && ((int)Globals.GetUIVersion() < 71);
 
             XMLPontajeButton.Enabled = AreStatPersAles;
+            LegitimatiiVenitDomiciliuButton.Enabled = AreStatPersAles;
             CodulFiscalButton.Enabled = AreStatPersAles;
             StatPlataComenziButton.Enabled = AreStatPersAles;
             ConcediuMedicalImportXMLButton.Enabled = AreStatPersAles;
