@@ -19,6 +19,7 @@ namespace WinSal.Controls.Persoana.Contracte
         [Browsable(false)]
         public int PersoanaId { get; set; }
         public event EventHandler RecalculareValoriEventHandler;
+        private bool reloadContracte;
 
         /// <summary>
         /// The control's strings (column headers, messages); the names it reads are not in UCContracte.resx, so each
@@ -207,6 +208,12 @@ namespace WinSal.Controls.Persoana.Contracte
         {
             // Back on the UI thread, so binding here is allowed. A null result from a failed
             // search leaves the grid empty, not stale.
+            if (reloadContracte)
+            {
+                reloadContracte = false;
+                bwContracte.RunWorkerAsync();
+                return;
+            }
             dgvContracte.DataSource = e.Result;
         }
 
@@ -216,8 +223,11 @@ namespace WinSal.Controls.Persoana.Contracte
         {
             PersoanaGuid = persoanaGuid;
             PersoanaId = persoanaId;
-            // RunWorkerAsync throws if a load is still running, so two quick calls here or in
-            // SetFormData will fail on the second.
+            if (bwContracte.IsBusy)
+            {
+                reloadContracte = true;
+                return;
+            }
             bwContracte.RunWorkerAsync();
         }
 
@@ -232,6 +242,11 @@ namespace WinSal.Controls.Persoana.Contracte
         {
             PersoanaGuid = editDate.PersoanaGuid;
             PersoanaId = editDate.PersoanaId;
+            if (bwContracte.IsBusy)
+            {
+                reloadContracte = true;
+                return;
+            }
             bwContracte.RunWorkerAsync();
         }
 
