@@ -28,7 +28,7 @@ namespace WinSal.Controls.Persoana.Contracte
         /// <param name="contractRow"></param>
         public override void SetContractStarePrincipala(PersoaneContracteRow contractRow)
         {
-            base.SetContractStarePrecedenta(contractRow);
+            base.SetContractStarePrincipala(contractRow);
             txtAngajatorCui.Text = contractRow.CStareDetasareAngajatorCui;
             txtAngajatorNume.Text = contractRow.CStareDetasareAngajatorNume;
             calDataInceput.Value = contractRow.CStareDataInceput;
