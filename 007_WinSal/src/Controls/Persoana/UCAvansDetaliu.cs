@@ -201,10 +201,10 @@ namespace WinSal.Controls.Persoana
             // when nobody has subscribed. An empty list comes back instead, and callers then leave
             // the screen as it is.
             if (nrZile > 0
-                && _zileCO != null)
+                && _zileCO != null
+                && UCCalendarLunaAn.Value.HasValue)
             {
-                // This line reads Value.Value without a check. It throws if the month calendar is
-                // empty when days are entered and someone handles ZileCOChanged.
+                // This line reads Value.Value; the condition above ensures a month is picked.
                 ZileCOEventArgs args = new ZileCOEventArgs(nrZile, UCCalendarLunaAn.Value.Value);
                 _zileCO(this, args);
                 return args.DetaliiAvans;
