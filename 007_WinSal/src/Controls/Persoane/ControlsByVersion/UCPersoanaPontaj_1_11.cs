@@ -8,7 +8,7 @@ namespace WinSal.Controls.Persoane.ControlsByVersion
 {
     /// <summary>
     /// Timesheet input panel for one data-format version: nine label and numeric text box pairs
-    /// inside a group box. This class only creates the controls.
+    /// inside a group box. This class creates the controls and stacks them in the group box.
     /// </summary>
     public class UCPersoanaPontaj_1_11 : UserControl
     {
@@ -50,8 +50,8 @@ namespace WinSal.Controls.Persoane.ControlsByVersion
         }
         
         /// <summary>
-        /// This creates the controls but does not size, place or parent them. They show up only
-        /// once other code adds them to a container.
+        /// This creates the controls, stacks them in the group box and adds the group box to this
+        /// control.
         /// </summary>
         private void InitializeComponent() {
             components = new System.ComponentModel.Container();
@@ -75,6 +75,16 @@ namespace WinSal.Controls.Persoane.ControlsByVersion
             this.label9 = new System.Windows.Forms.Label();
             this.decimalTextBox9 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             
+            this.groupBoxPontaj.Controls.AddRange(new System.Windows.Forms.Control[] {
+                this.decimalTextBox9, this.label9, this.decimalTextBox8, this.label8,
+                this.decimalTextBox7, this.label7, this.decimalTextBox6, this.label6,
+                this.decimalTextBox5, this.label5, this.decimalTextBox4, this.label4,
+                this.decimalTextBox3, this.label3, this.decimalTextBox2, this.label2,
+                this.decimalTextBox1, this.label1 });
+            foreach (System.Windows.Forms.Control control in this.groupBoxPontaj.Controls)
+                control.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBoxPontaj.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.groupBoxPontaj);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         }
         
