@@ -112,12 +112,12 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
                             var selectedRow = this.GrdAlteDrepturi.Selected;
                             var manager = new Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager();
                             // An entry of type key "5" cannot be removed while the statement and
-                            // person still have entries of type "5" or "6". The search reads
-                            // stored rows, so the row being deleted counts too, which means this
-                            // check rejects whenever that row is stored.
+                            // person still have other entries of type "5" or "6". The search reads
+                            // stored rows, so the row being deleted counts too and only a further
+                            // matching entry rejects.
                             if (selectedRow.TipAlteDrepturiKey == "5")
                             {
-                                if (manager.Search(new Int32?(selectedRow.StatPlataId), new Int32?(selectedRow.PersoanaId)).Where(x => x.TipAlteDrepturiKey == "5" || (x.TipAlteDrepturiKey) == "6").Count() > 0)
+                                if (manager.Search(new Int32?(selectedRow.StatPlataId), new Int32?(selectedRow.PersoanaId)).Where(x => x.TipAlteDrepturiKey == "5" || (x.TipAlteDrepturiKey) == "6").Count() > 1)
                                 {
                                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Aten\x021ionare", "Serviciul este unic dar exista si alte drepturi.");
                                     return;
@@ -272,11 +272,11 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
             this.personEditManager.DetaliiPersoana.AlteDrepturi = new Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager().Search(new Int32?(this.personEditManager.IDStatPlata), new Int32?(this.personEditManager.PersoanaId));
             // The dialog edits a clone, so cancelling leaves the grid row unchanged.
             var editedRow = (row != null) ? ((AlteDrepturiRow)row.Clone()) : ((AlteDrepturiRow)null);
-            // Editing an entry of type key "5" is refused when stored entries of type "5" or "6"
-            // exist for this statement and person.
+            // Editing an entry of type key "5" is refused when other stored entries of type "5" or
+            // "6" exist for this statement and person; the edited row itself is counted once.
             if (row != null && row.TipAlteDrepturiKey == "5")
             {
-                if (this.personEditManager.DetaliiPersoana.AlteDrepturi.Where(x => x.TipAlteDrepturiKey == "5" || x.TipAlteDrepturiKey == "6").Count() > 0)
+                if (this.personEditManager.DetaliiPersoana.AlteDrepturi.Where(x => x.TipAlteDrepturiKey == "5" || x.TipAlteDrepturiKey == "6").Count() > 1)
                 {
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Aten\x021ionare", "Serviciul este unic dar exista si alte drepturi.");
                     return;
