@@ -499,7 +499,7 @@ namespace WinSal.Controls.Pontaj
             pStatPlataDetaliiRow.OreLucrate = decimalManager.DecimalParseExact(tbZileLucrate.Text);
             pStatPlataDetaliiRow.OreNoapte = decimalManager.DecimalParseExact(tbOreNoapte.Text);
             pStatPlataDetaliiRow.OrePracticaPedagogica = decimalManager.DecimalParseExact(tbOrePracticaPedagogica.Text);
-            pStatPlataDetaliiRow.NormaLunara = decimalManager.DecimalParseExact(tbOrePracticaPedagogica.Text);
+            pStatPlataDetaliiRow.NormaLunara = decimalManager.DecimalParseExact(tbNormaLunara.Text);
             // Absence days are parsed as an integer; the other day fields are parsed as decimals.
             pStatPlataDetaliiRow.ZileAbsente = IntManager.IntParseExact(tbZileAbsent.Text, SelneRia.Cache.RunningCulture);
             pStatPlataDetaliiRow.ZileConcediuOdihna = decimalManager.DecimalParseExact(cbZileCO.Text);
@@ -549,9 +549,8 @@ namespace WinSal.Controls.Pontaj
             _suma_FNUASS = pontajRow.IndemnizatieFdSalariiFNUASS;
             _suma_FAAMBP = pontajRow.IndemnizatieFdSalariiFAAMBP;
             // Sick-leave days are the sum of the three fund day counts. For example, 2 + 3 + 0
-            // gives 5. Because the sum uses nullable decimals, a null in any one of them makes the
-            // whole sum null.
-            SetZileCM(pontajRow.ZileFdSalarii + pontajRow.ZileFNUASS + pontajRow.ZileFAAMBP);
+            // gives 5. A null count is taken as 0, so the other funds' days still count.
+            SetZileCM((pontajRow.ZileFdSalarii ?? 0) + (pontajRow.ZileFNUASS ?? 0) + (pontajRow.ZileFAAMBP ?? 0));
             // .Value throws InvalidOperationException when TotalZileFNUASS is null, so callers
             // must supply it.
             _totalZileFNUASS = pontajRow.TotalZileFNUASS.Value;
