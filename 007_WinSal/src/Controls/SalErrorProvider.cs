@@ -33,7 +33,7 @@ namespace WinSal.Controls
             base.SetError(control, value);
             // Only the first control set in error is kept, so focus can go to the earliest invalid
             // field.
-            if(FirstControl == null)
+            if(FirstControl == null && !string.IsNullOrEmpty(value))
                 FirstControl = control;
         }//end SetError
 
