@@ -102,7 +102,7 @@ namespace WinSal.Controls.Setari
             {
                 return;
             }
-            if (gridSabloane.CurrentRow != null)
+            if (gridSabloane.CurrentRow != null && !(bool)gridSabloane.CurrentRow.Cells[2].Value)
             {
                 // The id comes from cell 0 and is cast straight to Int32, so that cell must always
                 // be filled with an Int32 id.
@@ -134,15 +134,15 @@ namespace WinSal.Controls.Setari
 
                 using (XmlReader xreader = XmlReader.Create(new StringReader(sr.ReadToEnd())))
                 {
-                    // The "as" cast yields null when the file's root is not an ExportTemplateRow,
-                    // and Deserialize itself throws on malformed XML; both happen outside the try
-                    // below.
-                    ExportTemplateRow rowT = deserializer.Deserialize(xreader) as ExportTemplateRow;
-                    // Resetting the key to 0 makes UpSert store the imported template as a new
-                    // entry instead of overwriting the one whose id travelled in the file.
-                    rowT.IdTemplate = 0;
                     try
                     {
+                        // The "as" cast yields null when the file's root is not an ExportTemplateRow,
+                        // and Deserialize itself throws on malformed XML; both are reported by the
+                        // handlers below.
+                        ExportTemplateRow rowT = deserializer.Deserialize(xreader) as ExportTemplateRow;
+                        // Resetting the key to 0 makes UpSert store the imported template as a new
+                        // entry instead of overwriting the one whose id travelled in the file.
+                        rowT.IdTemplate = 0;
                         ExportTemplateManager l_manager = new ExportTemplateManager();
                         l_manager.UpSert(rowT);
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informare,
