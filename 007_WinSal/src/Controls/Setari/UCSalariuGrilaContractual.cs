@@ -243,12 +243,18 @@ namespace WinSal.Controls.Setari
                 salariuMax = valoareMax;
             }
 
+            int categorieID = 5;
+            if (CategorieAngajareComboBox.SelectedIndex != -1)
+            {
+                categorieID = Convert.ToInt32(CategorieAngajareComboBox.SelectedValue);
+            }
+
             // The filter text boxes and the studies and category lists raise SearchEvent on every
-            // change, so this query runs again on each keystroke; the category selection is never
-            // passed here, so changing it reloads the same rows.
+            // change, so this query runs again on each keystroke; with no category selected the
+            // previous default category is used.
             _grid.DataSource = new NomSalariuGrilaNedidacticValuesManager().SearchWithJoin(null,
                 numiredat, studiiID,
-                5,
+                categorieID,
                 "1",
                 salariuMin, salariuMax,
                 _dataInceputCalendar.Value, _dataSfarsitCalendar.Value);
