@@ -53,7 +53,7 @@ namespace WinSal.Controls.StatePLata
             InitializeComponent();
             ButtonsLock();
             btnGenerare.Click += new EventHandler(btnGenerare_Click);
-            btnAdauga.Click += new EventHandler(btnStergeStatPlata_Click);
+            btnAdauga.Click += new EventHandler(btnAdauga_Click);
             btnInchide.Click += new EventHandler(btnInchide_Click);
             btnDeschide.Click += new EventHandler(btnDeschide_Click);
         }
