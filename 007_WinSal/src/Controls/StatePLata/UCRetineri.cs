@@ -1036,9 +1036,8 @@ namespace WinSal.Controls.StatePLata
          this.lblPopriri.TabIndex = 127;
          this.lblPopriri.Text = "Popriri : ";
           
-         // Same 6x13 scale base as the other layout. This method does not attach Load. In this
-         // layout UCRetineri_Load runs only if it is wired somewhere else, and the union-row
-         // hiding depends on that.
+         // Same 6x13 scale base as the other layout. Load is attached below, as in the other
+         // layout, so the union-row hiding runs here too.
          this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
          this.Controls.Add(this.tbDebite);
          this.Controls.Add(this.tbTitluriExecutorii);
@@ -1049,6 +1048,7 @@ namespace WinSal.Controls.StatePLata
          this.Controls.Add(this.groupBox5);
          this.Name = "UCRetineri";
          this.Size = new System.Drawing.Size(658, 269);
+         Load += new System.EventHandler(this.UCRetineri_Load);
          this.groupBox5.ResumeLayout(false);
          this.groupBox5.PerformLayout(); 
 
