@@ -273,7 +273,11 @@ namespace WinSal.Controls
 
 		protected virtual void OnSetariChanged()
 		{
-			SetariGeneraleSaved(this);
+			SetariGeneraleEventHandler handler = SetariGeneraleSaved;
+			if (handler != null)
+			{
+				handler(this);
+			}
 		}
 	}
 
