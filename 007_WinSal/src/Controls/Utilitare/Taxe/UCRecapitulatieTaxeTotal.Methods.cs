@@ -76,10 +76,9 @@ namespace WinSal.Controls.Utilitare.Taxe
                         row = new TaxePrintRow();
                         foreach (var itemTaxe in taxe)
                         {
-                            // The matching row is chosen by category alone, without checking the
-                            // funding source again. If several tax rows share the category, the
-                            // first one wins.
-                            if (itemTaxe.CategorieInvatamantId.Value == item.Value)
+                            // The matching row is chosen by the selected funding source and the
+                            // category. If several tax rows share both, the first one wins.
+                            if (itemTaxe.IdNomSursaFinantare == idNomSurseFinantare_CCF && itemTaxe.CategorieInvatamantId.Value == item.Value)
                             {
                                 row = TaxePrintRow.FromTaxeRow(itemTaxe);
                                 row.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199026));
