@@ -150,7 +150,7 @@ namespace WinSal.Controls.WindowsControls
 			{
 				sb.Insert(0, s[0][i]);
 				// A comma goes before every third digit from the right, but never at the front or
-				// right after a leading minus, so -1234.00 becomes -1,234.00.
+				// right after a leading minus, so -1234.50 becomes -1,234.50.
 				if (!this.skipThousandsPlaces && i != 0 
 					&& !(i==1 && s[0][0]=='-') 
 					&& count/3==1)
@@ -161,6 +161,11 @@ namespace WinSal.Controls.WindowsControls
 				}
 				count++;
 			}
+
+			// The decimals are shown only when there are any, so whole amounts keep their plain
+			// form and length.
+			if (s[1] != "00")
+				sb.Append('.').Append(s[1]);
 
 			// Setting Text raises OnTextChanged again; this flag stops that call from reformatting
 			// a second time.
