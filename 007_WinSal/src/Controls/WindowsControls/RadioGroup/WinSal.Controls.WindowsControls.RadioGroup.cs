@@ -90,8 +90,8 @@ namespace WinSal.Controls.WindowsControls.RadioGroup
         }
 
         /// <summary>
-        /// Keeps the buttons in step with the list without a full redraw; a button is matched to
-        /// its item by reference through Tag.
+        /// Keeps the buttons in step with the list, redrawing in full only on a reset; a button is
+        /// matched to its item by reference through Tag.
         /// </summary>
         private void handle_BindingListChanged(object sender, ListChangedEventArgs e)
         {
@@ -146,6 +146,10 @@ namespace WinSal.Controls.WindowsControls.RadioGroup
                     this.gr_radioGroup.Controls.Remove(ctrl);
                 }
                 this.gr_radioGroup.ResumeLayout();
+            }
+            else if (e.ListChangedType == ListChangedType.Reset)
+            {
+                this.RenderData();
             }
         }
 
