@@ -81,9 +81,11 @@ namespace WinSal.Controls.WindowsControls {
                          e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) &&
                          !(e.Modifiers == Keys.Shift);
 
-            // Compares the whole KeyData, so the period is accepted only with no modifiers, and
-            // only while the text has no separator yet.
-            bool virgulaZecimala = e.KeyData == Keys.OemPeriod && !Text.Contains(currencyDesimalSeperator.ToString());
+            // Compares the whole KeyData, so the period is accepted only with no modifiers, only
+            // where it is the culture's separator (elsewhere OnTextChanged would reset the entry),
+            // and only while the text has no separator yet.
+            bool virgulaZecimala = e.KeyData == Keys.OemPeriod && currencyDesimalSeperator == '.' &&
+                                   !Text.Contains(currencyDesimalSeperator.ToString());
 
             // Undo, cut, copy, paste, Delete and Backspace pass through. The pasted content is
             // checked separately in WndProc.
