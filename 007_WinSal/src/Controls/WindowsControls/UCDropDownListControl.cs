@@ -184,12 +184,13 @@ namespace WinSal.Controls.WindowsControls
                     return;
                 // FindString matches by prefix. Typing "Ab" selects the first item starting with
                 // "Ab", and the selection leaves the cursor after the typed text.
+                int typedLength = SelectionStart;
                 int index = FindString(Text);
                 if (index > -1)
                 {
                     SelectedIndex = index;
-                    SelectionStart = Text.Length;
-                    SelectionLength = Text.Length;
+                    SelectionStart = typedLength;
+                    SelectionLength = Text.Length - typedLength;
                 }
                 else
                     SelectedIndex = -1;
@@ -312,7 +313,7 @@ namespace WinSal.Controls.WindowsControls
             {
                 // Text and node names are not escaped, so a quote or '<' in an item yields
                 // malformed XML.
-                sbXml.Append("\t<ItemI" + i + " Value='" + _sourceIdentifier[i] + "' Text='" + Items[i] + "'>");
+                sbXml.Append("\t<ItemI" + i + " Value='" + _sourceIdentifier[i] + "' Text='" + Items[i] + "'/>");
             }
             sbXml.Append("</" + nodeName + ">");
         }
