@@ -135,7 +135,7 @@ namespace WinSal.Controls._112
             this.SalButtonSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.SalButtonSave.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("SalButtonSave.BackgroundImage")));
             this.SalButtonSave.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.SalButtonSave.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.SalButtonSave.DialogResult = System.Windows.Forms.DialogResult.None;
             this.SalButtonSave.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SalButtonSave.ImagineClicked = global::WinSal.Properties.Resources.ButonSalvare;
             this.SalButtonSave.ImagineDisable = global::WinSal.Properties.Resources.ButonSalvare;
