@@ -71,9 +71,9 @@ namespace WinSal.Controls.d_100
 				gWk.Rows.Add(ot.cod_bugetar, obligatie.Valoare, obligatie.Explicatie, ot.suma_dat, ot.suma_ded, ot.suma_plata);
 				gWk.Rows[gWk.Rows.Count - 1].Tag = ot;
 
-				// The total adds due, deducted and payable sums together, in the same way
+				// The total adds only the payable sums, in the same way
 				// SetTotalSumaPlata does after an edit.
-				sumaTotalaPlata += System.Convert.ToDecimal(ot.suma_dat) + System.Convert.ToDecimal(ot.suma_ded) + System.Convert.ToDecimal(ot.suma_plata);
+				sumaTotalaPlata += System.Convert.ToDecimal(ot.suma_plata);
 			}
 
 			lTotalSumaPlataValue.Text = sumaTotalaPlata.ToString();
@@ -81,11 +81,9 @@ namespace WinSal.Controls.d_100
 
 		public void SetTotalSumaPlata()
 		{
-			// Cells are read with Convert.ToInt32, so an empty cell counts as zero, and a value
-			// with decimals is rounded or fails to convert.
-			int sumaTotala = gWk.Rows.Cast<DataGridViewRow>().Sum(r => System.Convert.ToInt32(r.Cells["suma_datorata"].Value)) +
-			gWk.Rows.Cast<DataGridViewRow>().Sum(r => System.Convert.ToInt32(r.Cells["suma_dedusa"].Value)) +
-			gWk.Rows.Cast<DataGridViewRow>().Sum(r => System.Convert.ToInt32(r.Cells["suma_plata"].Value));
+			// Cells are read with Convert.ToDecimal, so an empty cell counts as zero and
+			// decimals are kept.
+			decimal sumaTotala = gWk.Rows.Cast<DataGridViewRow>().Sum(r => System.Convert.ToDecimal(r.Cells["suma_plata"].Value));
 
 			lTotalSumaPlataValue.Text = sumaTotala.ToString();
 		}
