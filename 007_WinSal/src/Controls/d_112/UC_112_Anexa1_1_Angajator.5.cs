@@ -210,7 +210,7 @@ namespace WinSal.Controls.d_112
                     WinSalUtils.Util.CurataTextBox(tbCauta);
                     break;
                 }
-                else if (row.Selected == false)
+                else if (row.Index == dataGridView1.Rows.Count - 1)
                 {
                     MessageBox.Show("Nu exista angajator cu " + coloana + " = " + numar + " !",
                     "Atentie!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
