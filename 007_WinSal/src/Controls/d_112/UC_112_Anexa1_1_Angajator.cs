@@ -446,6 +446,42 @@ namespace WinSal.Controls.d_112
                 txte315.Text = angajator.angajatorE3.E3_43;
                 txte316.Text = angajator.angajatorE3.E3_44;
             }
+            //E2
+            if (angajator.angajatorE2 != null)
+            {
+                txte211.Text = angajator.angajatorE2.E2_11;
+                txte221.Text = angajator.angajatorE2.E2_21;
+                txte231.Text = angajator.angajatorE2.E2_31;
+                txte241.Text = angajator.angajatorE2.E2_41;
+                txte251.Text = angajator.angajatorE2.E2_51;
+
+                txte212.Text = angajator.angajatorE2.E2_12;
+                txte222.Text = angajator.angajatorE2.E2_22;
+                txte232.Text = angajator.angajatorE2.E2_32;
+                txte242.Text = angajator.angajatorE2.E2_42;
+                txte252.Text = angajator.angajatorE2.E2_52;
+
+                txte214.Text = angajator.angajatorE2.E2_14;
+                txte224.Text = angajator.angajatorE2.E2_24;
+                txte234.Text = angajator.angajatorE2.E2_34;
+                txte244.Text = angajator.angajatorE2.E2_44;
+                txte254.Text = angajator.angajatorE2.E2_54;
+
+                txte216.Text = angajator.angajatorE2.E2_16;
+                txte226.Text = angajator.angajatorE2.E2_26;
+                txte236.Text = angajator.angajatorE2.E2_36;
+                txte246.Text = angajator.angajatorE2.E2_46;
+                txte256.Text = angajator.angajatorE2.E2_56;
+                txte266.Text = angajator.angajatorE2.E2_66;
+
+                txte27.Text = angajator.angajatorE2.E2_7;
+                txte28.Text = angajator.angajatorE2.E2_8;
+                txte29.Text = angajator.angajatorE2.E2_9;
+                txte210.Text = angajator.angajatorE2.E2_10;
+                txte211_.Text = angajator.angajatorE2.E2_110;
+                txte212_.Text = angajator.angajatorE2.E2_120;
+                txte213.Text = angajator.angajatorE2.E2_130;
+            }
             //E4
             if (angajator.angajatorE4 != null)
             {
