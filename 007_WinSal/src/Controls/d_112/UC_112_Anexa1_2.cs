@@ -100,6 +100,8 @@ namespace WinSal.Controls.d_112
                     if (frmAsig.ShowDialog() == DialogResult.OK)
                     {
                         dataGridView1.CurrentRow.Tag = frmAsig.Tag;
+                        AsiguratEduSALItem asiguratModificat = (AsiguratEduSALItem)frmAsig.Tag;
+                        dataGridView1.CurrentRow.SetValues(asiguratModificat.Asigurat.numeAsig, asiguratModificat.Asigurat.prenAsig, asiguratModificat.Asigurat.cnpAsig);
 
                         // Raises the event even though the count has not changed after an edit, so
                         // listeners refresh on every change.
