@@ -329,9 +329,13 @@ namespace WinSal.Controls.d_112.v1_18
                 = new FrmAsigurat_1_18((AsiguratEduSALItem_1_18)dataGridViewSalariati.CurrentRow.Tag);
           if (frm.ShowDialog() == DialogResult.OK)
           {
-            // Only the Tag is replaced, so the Cod, Nume, Prenume and CNP cells keep their old
-            // text even when the dialog changed them.
+            // The Tag is replaced and the Cod, Nume, Prenume and CNP cells are refreshed from it.
             dataGridViewSalariati.CurrentRow.Tag = frm.Tag;
+            AsiguratEduSALItem_1_18 asigurat = (AsiguratEduSALItem_1_18)frm.Tag;
+            dataGridViewSalariati.CurrentRow.Cells[0].Value = asigurat.Asigurat.idAsig;
+            dataGridViewSalariati.CurrentRow.Cells[1].Value = asigurat.Asigurat.numeAsig;
+            dataGridViewSalariati.CurrentRow.Cells[2].Value = asigurat.Asigurat.prenAsig;
+            dataGridViewSalariati.CurrentRow.Cells[3].Value = asigurat.Asigurat.cnpAsig;
 
             if (NumarSalariatiEvent != null)
             {
