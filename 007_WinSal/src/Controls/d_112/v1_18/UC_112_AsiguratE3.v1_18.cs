@@ -109,6 +109,8 @@ namespace WinSal.Controls.d_112.v1_18
                 // The handlers are attached here, not in the constructor. Text set before the
                 // control loads does not trigger a recalculation, which is why SetFormData calls
                 // it directly.
+                this.txtE3_8.TextChanged += new EventHandler(this.RecalculeazaImpozit);
+                this.txtE3_9.TextChanged += new EventHandler(this.RecalculeazaImpozit);
                 this.txtE3_12.TextChanged += new EventHandler(this.RecalculeazaImpozit);
                 this.txtE3_13.TextChanged += new EventHandler(this.RecalculeazaImpozit);
                 this.txtE3_14.TextChanged += new EventHandler(this.RecalculeazaImpozit);
@@ -174,10 +176,10 @@ namespace WinSal.Controls.d_112.v1_18
             }
             if (item.E3_4 == Str_E4.S)
             {
-                // The enum name loses its "N" so it matches the Cod values in the list. Only
+                // The enum name loses its "Item" so it matches the Cod values in the list. Only
                 // variant S keeps a justification; every other variant shows the blank first
                 // entry.
-                this.ddlE3_7.SelectedValue = item.E3_7.ToString().Replace("N", "");
+                this.ddlE3_7.SelectedValue = item.E3_7.ToString().Replace("Item", "");
             }
             else
             {
@@ -247,7 +249,7 @@ namespace WinSal.Controls.d_112.v1_18
             // With the blank entry selected, E3_7 keeps its default value.
             if (this.ddlE3_7.SelectedIndex > 0)
             {
-                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), this.ddlE3_7.SelectedValue.ToString());
+                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), "Item" + this.ddlE3_7.SelectedValue.ToString());
             }
             item.E3_8 = this.txtE3_8.Text;
             item.E3_9 = this.txtE3_9.Text;
