@@ -167,7 +167,7 @@ namespace WinSal.Controls.d_112.v1_18
         private WinSal.Classes.Core.d_112.v1_18.AngajatorAType ReadFormData()
         {
             WinSal.Classes.Core.d_112.v1_18.AngajatorAType ang = new WinSal.Classes.Core.d_112.v1_18.AngajatorAType();
-            // The enum member names begin with an underscore, so a bare code gets "_" prepended
+            // The enum member names begin with "Item", so a bare code gets "Item" prepended
             // before Enum.Parse. A value that already contains one is parsed as is. An empty or
             // unknown code throws, which SaveData reports as a generic error.
             if (tipOblig.Text.Contains("_"))
@@ -176,7 +176,7 @@ namespace WinSal.Controls.d_112.v1_18
             }
             else
             {
-                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "_" + tipOblig.Text);
+                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + tipOblig.Text);
             }
             if (txtCodBugetar.Text.Contains("_"))
             {
@@ -184,7 +184,7 @@ namespace WinSal.Controls.d_112.v1_18
             }
             else
             {
-                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "_" + txtCodBugetar.Text);
+                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "Item" + txtCodBugetar.Text);
             }
             ang.A_datorat = txtDatorat.Text;
             ang.A_deductibil = txtDeductibil.Text;
@@ -355,7 +355,7 @@ namespace WinSal.Controls.d_112.v1_18
             this.btnSalveaza.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.btnSalveaza.BackgroundImage = (Image)resources.GetObject("btnSalveaza.BackgroundImage");
             this.btnSalveaza.BackgroundImageLayout = ImageLayout.Stretch;
-            this.btnSalveaza.DialogResult = DialogResult.OK;
+            this.btnSalveaza.DialogResult = DialogResult.None;
             this.btnSalveaza.Font = new Font(FontFamily.GenericSansSerif, 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.btnSalveaza.ImagineClicked = WinSal.Properties.Resources.icon_salveaza_02;
             this.btnSalveaza.ImagineDisable = WinSal.Properties.Resources.icon_salveaza_02;
@@ -377,7 +377,7 @@ namespace WinSal.Controls.d_112.v1_18
             this.btnAnuleaza.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.btnAnuleaza.BackgroundImage = (Image)resources.GetObject("btnAnuleaza.BackgroundImage");
             this.btnAnuleaza.BackgroundImageLayout = ImageLayout.Stretch;
-            this.btnAnuleaza.DialogResult = DialogResult.Cancel;
+            this.btnAnuleaza.DialogResult = DialogResult.None;
             this.btnAnuleaza.Font = new Font(FontFamily.GenericSansSerif, 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.btnAnuleaza.ImagineClicked = WinSal.Properties.Resources.icon_anuleaza_02;
             this.btnAnuleaza.ImagineDisable = WinSal.Properties.Resources.icon_anuleaza_02;
