@@ -72,12 +72,15 @@ namespace WinSal.Controls.d_112.v1_18
                 try
                 {
                     // The prefix is added back to rebuild the member name. Text that names no
-                    // member makes the parse throw, and the throw is swallowed, leaving caen at
-                    // its default.
+                    // member makes the parse throw; the field is then marked with an error and
+                    // caen stays at its default.
                     declaratieUnica.dUnica.angajator.caen =
                         (Str_caenListSType) Enum.Parse(typeof (Str_caenListSType), "Item" + txt_cod_caen.Text);
                 }
-                catch{}
+                catch
+                {
+                    DisplayControlError(txt_cod_caen, "Cod CAEN invalid!");
+                }
             }
         }
 
