@@ -36,7 +36,7 @@ namespace WinSal.Controls.d_112.v1_18
             lblPerReferinta.Visible = false;
             cmbSoldPARef.Visible = false;
 
-            if (cmbTipDeclaratieCorectie.SelectedIndex == 1)
+            if (cmbTipDeclaratieCorectie.SelectedIndex == 0)
             {
                 lblNrDeCorectie.Visible = false;
                 txtNrDeCorectie.Visible = false;
@@ -74,10 +74,10 @@ namespace WinSal.Controls.d_112.v1_18
             txtLunaDeRaportare.Text = ((Months)lunaDeRaportare).ToString();
 
             nrRectificare = short.Parse(declaratieUnica.d_rec);
-            // A d_rec of zero selects index 1 and any other value selects index 0, which raises
+            // A d_rec of zero selects index 0 and any other value selects index 1, which raises
             // SelectedIndexChanged and refills txtNrDeCorectie from the manager; line 76 then
             // overwrites that with the stored d_rec.
-            cmbTipDeclaratieCorectie.SelectedIndex = short.Parse(declaratieUnica.d_rec) == 0 ? 1 : 0;
+            cmbTipDeclaratieCorectie.SelectedIndex = short.Parse(declaratieUnica.d_rec) == 0 ? 0 : 1;
             txtNrDeCorectie.Text = declaratieUnica.d_rec.ToString();
             cmbSoldPARef.SelectedIndex = 0;
             // An empty, zero or out-of-range tip_rec leaves the advance-payment type at index 0.
