@@ -352,9 +352,14 @@ namespace WinSal.Controls.d_112.v2_08
                     FrmAsigurat_2_08 frmAsigurat = new FrmAsigurat_2_08((AsiguratEduSALItem_2_08)dataGridViewAsigurati.CurrentRow.Tag);
                     if (frmAsigurat.ShowDialog() == DialogResult.OK)
                     {
-                        // Only the Tag is replaced. Saving and printing read the Tag, not the cell
-                        // values.
+                        // The Tag is replaced and the text cells are refreshed from it. Saving and
+                        // printing read the Tag, not the cell values.
                         dataGridViewAsigurati.CurrentRow.Tag = frmAsigurat.Tag;
+                        AsiguratEduSALItem_2_08 asEditat = (AsiguratEduSALItem_2_08)frmAsigurat.Tag;
+                        dataGridViewAsigurati.CurrentRow.Cells[0].Value = asEditat.Asigurat.idAsig;
+                        dataGridViewAsigurati.CurrentRow.Cells[1].Value = asEditat.Asigurat.numeAsig;
+                        dataGridViewAsigurati.CurrentRow.Cells[2].Value = asEditat.Asigurat.prenAsig;
+                        dataGridViewAsigurati.CurrentRow.Cells[3].Value = asEditat.Asigurat.cnpAsig;
                         if (dtaEvent != null)
                             dtaEvent(this, new Declaratia112EventArgs(dataGridViewAsigurati.Rows.Count));
                         // Recalcul sume anexa 1
