@@ -104,8 +104,10 @@ namespace WinSal.Controls.d_112.v2_08
                     lblTitlu.Visible = true;
                 }
 
-                // Only these four boxes trigger a recalculation, and the handlers exist only after
+                // Only these six boxes trigger a recalculation, and the handlers exist only after
                 // OnLoad, so SetFormData calls eventUpdate itself.
+                txtVenitNet.TextChanged += new EventHandler(eventUpdate);
+                txtVenitNetBaza.TextChanged += new EventHandler(eventUpdate);
                 txtZileBoalaAccidentMunca.TextChanged += new EventHandler(eventUpdate);
                 txtZileMaternitate.TextChanged += new EventHandler(eventUpdate);
                 txtSanatate.TextChanged += new EventHandler(eventUpdate);
@@ -169,13 +171,13 @@ namespace WinSal.Controls.d_112.v2_08
                 dteCalendar2.Value = DateTime.Parse(item.E3_6);
             }
 
-            // The cause is restored only for type P. Any other type resets it to the empty first
+            // The cause is restored for every type except P. Type P resets it to the empty first
             // entry.
-            if (item.E3_4 == Str_E4.P)
+            if (item.E3_4 != Str_E4.P)
             {
-                // The first three characters of the enum name are dropped so the rest matches the
+                // The "Item" prefix of the enum name is dropped so the rest matches the
                 // Cod value each item was added with.
-                cboCauza.SelectedValue = item.E3_7.ToString().Substring(3);
+                cboCauza.SelectedValue = item.E3_7.ToString().Substring(4);
             }
             else
             {
@@ -235,7 +237,7 @@ namespace WinSal.Controls.d_112.v2_08
             // With the empty first entry selected, E3_7 keeps its default value.
             if (cboCauza.SelectedIndex > 0)
             {
-                vItem.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), cboCauza.SelectedValue.ToString());
+                vItem.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), "Item" + cboCauza.SelectedValue.ToString());
             }
 
             vItem.E3_8 = txtVenitNet.Text;
