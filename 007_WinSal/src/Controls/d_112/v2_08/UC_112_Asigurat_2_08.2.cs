@@ -343,7 +343,7 @@ namespace WinSal.Controls.d_112.v2_08
             ucE3_.Size = this.ucSectiuneaE3.Size;
             // The name is what ucE3_EventSterge matches on to find the control, so names in the
             // list must differ.
-            ucE3_.Name = string.Format("sectiuneaE{0}", this.m_listSectiuneaE.Count + 1);
+            ucE3_.Name = string.Format("sectiuneaE{0}", Guid.NewGuid().ToString("N"));
             // Marks the control as an added row, as opposed to the fixed template.
             ucE3_.Default = false;
             ucE3_.AreSectiuneaA = this.m_areE3SectiuneaA;
