@@ -425,12 +425,16 @@ namespace WinSal.Controls.d_112.v2_08
 
         /// <summary>
         /// The calculation base and the health base are kept equal. Each KeyUp handler copies one
-        /// into the other and then recomputes the health contribution from the health base. Unlike
-        /// the unemployment handler, an empty box is not replaced with "0", so clearing the field
-        /// makes Convert.ToInt32 throw.
+        /// into the other and then recomputes the health contribution from the health base. As in
+        /// the unemployment handler, an empty box is replaced with "0", so clearing the field
+        /// does not make Convert.ToInt32 throw.
         /// </summary>
         private void BazaCalcul_KeyUp(object sender, KeyEventArgs e)
         {
+            if (this.txtBazaCalcul.Text.Length == 0)
+            {
+                this.txtBazaCalcul.Text = "0";
+            }
             this.txtBazaSanatate.Text = this.txtBazaCalcul.Text;
             // Rounded the same way as the unemployment contribution. For example, a base of 3000
             // at 0.055 gives 165.
@@ -443,6 +447,10 @@ namespace WinSal.Controls.d_112.v2_08
         /// </summary>
         private void BazaSanatate_KeyUp(object sender, KeyEventArgs e)
         {
+            if (this.txtBazaSanatate.Text.Length == 0)
+            {
+                this.txtBazaSanatate.Text = "0";
+            }
             this.txtBazaCalcul.Text = this.txtBazaSanatate.Text;
             this.txtContributieSanatate.Text = Math.Round(Convert.ToInt32(this.txtBazaSanatate.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
@@ -539,7 +547,7 @@ namespace WinSal.Controls.d_112.v2_08
                     this.btnStergeB1.Enabled = false;
                     this.btnModificaB1.Enabled = false;
                 }
-                this.ToggleSectiuneaB1Controls(this.gridSectiuneaB1.Rows.Count > 0);
+                this.ToggleSectiuneaB1Controls(this.gridSectiuneaB1.Rows.Count == 0);
                 this.gridSectiuneaB1.Refresh();
                 this.gridSectiuneaB1.Focus();
             }
