@@ -348,7 +348,7 @@ namespace WinSal.Controls.d_112.v2_08
             this.SalveazaBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.SalveazaBtn.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("SalveazaBtn.BackgroundImage")));
             this.SalveazaBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.SalveazaBtn.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.SalveazaBtn.DialogResult = System.Windows.Forms.DialogResult.None;
             this.SalveazaBtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SalveazaBtn.ImagineClicked = global::WinSal.Properties.Resources.icon_salveaza_02;
             this.SalveazaBtn.ImagineDisable = global::WinSal.Properties.Resources.icon_salveaza_02;
@@ -370,7 +370,7 @@ namespace WinSal.Controls.d_112.v2_08
             this.AnuleazaBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.AnuleazaBtn.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("AnuleazaBtn.BackgroundImage")));
             this.AnuleazaBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.AnuleazaBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.AnuleazaBtn.DialogResult = System.Windows.Forms.DialogResult.None;
             this.AnuleazaBtn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.AnuleazaBtn.ImagineClicked = global::WinSal.Properties.Resources.icon_anuleaza_02;
             this.AnuleazaBtn.ImagineDisable = global::WinSal.Properties.Resources.icon_anuleaza_02;
