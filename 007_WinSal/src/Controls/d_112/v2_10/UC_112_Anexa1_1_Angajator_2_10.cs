@@ -529,9 +529,11 @@ namespace WinSal.Controls.d_112.v2_10
             // This uses the same question keys as the subsidy delete, so both lists show the same
             // confirmation. A null current row skips the question.
             if (dgvSediiSecundare.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.AvertIntrebare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112932)) == DialogResult.Yes) {
-                // The remaining rows keep the numbers in their first column. Only an edit rewrites
-                // a row's number from its index.
+                // The remaining rows get their first column rewritten from their index, 1-based.
                 dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
+                foreach (DataGridViewRow row in dgvSediiSecundare.Rows) {
+                    row.Cells[0].Value = row.Index + 1;
+                }
                 dgvSediiSecundare.Refresh();
 
                 // Edit and delete are turned off once the list is empty, because the edit handler
