@@ -215,12 +215,12 @@ namespace WinSal.Controls.d_112.v2_10
         }
 
         /// <summary>
-        /// Builds the report XML: a nomenclators block of reference lists, then the ticked
-        /// employees sorted by last name, then opens the print preview modally.
+        /// Builds the report XML inside one data element: a nomenclators block of reference lists,
+        /// then the ticked employees sorted by last name, then opens the print preview modally.
         /// </summary>
         private void buttonTiparire_Click(object sender, EventArgs e)
         {
-            System.Text.StringBuilder xmlString = new System.Text.StringBuilder("<nomenclators>");
+            System.Text.StringBuilder xmlString = new System.Text.StringBuilder("<data><nomenclators>");
             xmlString.Append(WinSalUtils.Util.NomenclatureToXml("CAS", new NomCASManager().CodDenumire()));
             xmlString.Append(WinSalUtils.Util.NomenclatureToXml("SalariatTipSalariat", new NomTipSalariatManager()));
             xmlString.Append(WinSalUtils.Util.NomenclatureToXml("SalariatCoduriBenefPensionari", new NomPensionarManager().SearchByValue()));
@@ -240,6 +240,7 @@ namespace WinSal.Controls.d_112.v2_10
             }
             xmlString.Append("</distributie_casa_medicala>");
             xmlString.Append("</nomenclators>");
+            xmlString.Append("<asigurati>");
 
             List<AsiguratType> assigured_list = new List<AsiguratType>();
 
@@ -271,7 +272,7 @@ namespace WinSal.Controls.d_112.v2_10
                 xmlString.Append(asigurat.ToXml());
             }
 
-            xmlString.Append("</asigurati>");
+            xmlString.Append("</asigurati></data>");
 
             FrmAnexaPrint frm = new FrmAnexaPrint(new Anexa_1_2_Print_2_10(3, xmlString.ToString()));
             frm.ShowDialog(this.ParentForm);
@@ -396,6 +397,12 @@ namespace WinSal.Controls.d_112.v2_10
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         this.dataGridViewSalariat.CurrentRow.Tag = frm.Tag;
+                        AsiguratEduSALItem_2_10 item = (AsiguratEduSALItem_2_10)frm.Tag;
+                        DataGridViewRow row = this.dataGridViewSalariat.Rows[rowIndex];
+                        row.Cells[0].Value = item.Asigurat.idAsig;
+                        row.Cells[1].Value = item.Asigurat.numeAsig;
+                        row.Cells[2].Value = item.Asigurat.prenAsig;
+                        row.Cells[3].Value = item.Asigurat.cnpAsig;
 
                         if (NumarSalariatiEvent != null)
                             NumarSalariatiEvent.Invoke(this, new Declaratia112EventArgs(this.dataGridViewSalariat.Rows.Count));
