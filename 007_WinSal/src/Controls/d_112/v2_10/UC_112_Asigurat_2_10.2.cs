@@ -207,7 +207,7 @@ namespace WinSal.Controls.d_112.v2_10
             // The new panel stacks directly under the template and any earlier extras: slot n+1
             // with n panels already in the list. It takes the template size and the current
             // section A flag.
-            UC_112_AsiguratE3_2_10 pn = new UC_112_AsiguratE3_2_10{AutoScaleMode = AutoScaleMode.None, Location = new Point(pnSectiuneaE3.Location.X, pnSectiuneaE3.Location.Y + pnSectiuneaE3.Size.Height * (lstControllE3.Count + 1) + 10), Size = this.pnSectiuneaE3.Size, Name = "pn" + (lstControllE3.Count + 1).ToString(), Default = false, AreSectiuneaA = areSectiuneaA};
+            UC_112_AsiguratE3_2_10 pn = new UC_112_AsiguratE3_2_10{AutoScaleMode = AutoScaleMode.None, Location = new Point(pnSectiuneaE3.Location.X, pnSectiuneaE3.Location.Y + pnSectiuneaE3.Size.Height * (lstControllE3.Count + 1) + 10), Size = this.pnSectiuneaE3.Size, Name = "pn" + Guid.NewGuid().ToString("N"), Default = false, AreSectiuneaA = areSectiuneaA};
             pn.EventSterge += new SectiuneaE3StergeEventHandler(pn_EventSterge);
 
             pnSectiuneaE3.Parent.Controls.Add(pn);
