@@ -618,7 +618,7 @@ namespace WinSal.Controls.d_112.v2_10
                 }
 
                 // scoate checkboxurile sectiuni ABCB1 in cazul stergerii sectiunii B1
-                SetSectionCheckBoxes(dgSectB1.Rows.Count > 0);
+                SetSectionCheckBoxes(dgSectB1.Rows.Count == 0);
 
                 dgSectB1.Refresh();
                 dgSectB1.Focus();
