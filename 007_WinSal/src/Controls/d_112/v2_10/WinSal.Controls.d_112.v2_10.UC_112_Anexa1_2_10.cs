@@ -82,6 +82,7 @@ namespace WinSal.Controls.d_112.v2_10
                 this.gridObligatii.Rows.Add(item.CodBugetar,
                                 item.Valoare,
                                 item.Explicatie,
+                                null,
                                 angajatorA.A_datorat,
                                 angajatorA.A_deductibil,
                                 angajatorA.A_plata);
