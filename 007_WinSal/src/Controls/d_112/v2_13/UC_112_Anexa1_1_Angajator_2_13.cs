@@ -489,6 +489,10 @@ namespace WinSal.Controls.d_112.v2_13
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Farsi.Text.X6rr9Nv6Sw7(112890), Farsi.Text.X6rr9Nv6Sw7(112932)) == DialogResult.Yes)
                 {
                     sediiSecundareGrid.Rows.Remove(sediiSecundareGrid.CurrentRow);
+                    foreach (DataGridViewRow row in sediiSecundareGrid.Rows)
+                    {
+                        row.Cells[0].Value = row.Index + 1;
+                    }
                     sediiSecundareGrid.Refresh();
                     // Edit and delete stay enabled as long as at least one site remains.
                     if (sediiSecundareGrid.Rows.Count == 0)
