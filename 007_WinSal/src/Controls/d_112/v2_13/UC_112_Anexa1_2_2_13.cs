@@ -320,6 +320,8 @@ namespace WinSal.Controls.d_112.v2_13
                         // The head count does not change here. The event is still raised so the
                         // parent refreshes the same way as after add and delete.
                         this.dataGridTabel.CurrentRow.Tag = frmAsigurat.Tag;
+                        AsiguratEduSALItem_2_13 item = (AsiguratEduSALItem_2_13) frmAsigurat.Tag;
+                        this.dataGridTabel.CurrentRow.SetValues(item.Asigurat.idAsig, item.Asigurat.numeAsig, item.Asigurat.prenAsig, item.Asigurat.cnpAsig);
                         if (this.NumarSalariatiEvent != null)
                         {
                             this.NumarSalariatiEvent(this, new Declaratia112EventArgs(this.dataGridTabel.Rows.Count));
