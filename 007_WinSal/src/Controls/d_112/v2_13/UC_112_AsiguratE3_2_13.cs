@@ -63,6 +63,8 @@ namespace WinSal.Controls.d_112.v2_13
 
                 // The handlers are attached only after the lists are filled and only outside the
                 // designer. Text set earlier therefore does not trigger a recalculation.
+                txtE3_8.TextChanged += new EventHandler(CalculImpozit);
+                txtE3_9.TextChanged += new EventHandler(CalculImpozit);
                 txtE3_12.TextChanged += new EventHandler(CalculImpozit);
                 txtE3_13.TextChanged += new EventHandler(CalculImpozit);
                 txtE3_14.TextChanged += new EventHandler(CalculImpozit);
@@ -73,18 +75,17 @@ namespace WinSal.Controls.d_112.v2_13
         private void CalculImpozit(object sender, EventArgs e)
         {
               int asiguratorii = 0;
-              // An empty box counts as 0. Any other text must be a plain integer, or int.Parse
-              // throws.
+              // An empty box, or text that is not a plain integer, counts as 0.
               if (!String.IsNullOrEmpty(txtE3_8.Text))
-                  asiguratorii = int.Parse(txtE3_8.Text);
+                  int.TryParse(txtE3_8.Text, out asiguratorii);
 
               int deductibila = 0;
               if (!String.IsNullOrEmpty(txtE3_9.Text))
-                  deductibila = int.Parse(txtE3_9.Text);
+                  int.TryParse(txtE3_9.Text, out deductibila);
 
               int impozit = 0;
               if (!String.IsNullOrEmpty(txtE3_15.Text))
-                  impozit = int.Parse(txtE3_15.Text);
+                  int.TryParse(txtE3_15.Text, out impozit);
               
               // Negative results are clamped to zero. For example, 1000 - 300 - 200 gives 500,
               // while 100 - 300 - 0 gives 0 rather than -200.
@@ -121,10 +122,10 @@ namespace WinSal.Controls.d_112.v2_13
                 calE3_6.Value = DateTime.Parse(item.E3_6);
 
             // A justification is shown only when E3_4 is A. In every other case the blank first
-            // entry is selected. Every "N" in the enum's text is removed before matching against
+            // entry is selected. The enum's "Item" prefix is removed before matching against
             // the list values.
             if (((Str_E4)item.E3_4) == Str_E4.A)
-                ddlE3_7.SelectedValue = item.E3_7.ToString().Replace("N", "");
+                ddlE3_7.SelectedValue = item.E3_7.ToString().Replace("Item", "");
             else
                 ddlE3_7.SelectedIndex = 0;
 
@@ -177,7 +178,7 @@ namespace WinSal.Controls.d_112.v2_13
              // Index 0 is the blank entry added in OnLoad. Leaving it selected means E3_7 is not
              // set.
              if (ddlE3_7.SelectedIndex > 0)
-                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), ddlE3_7.SelectedValue.ToString());
+                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), "Item" + ddlE3_7.SelectedValue.ToString());
 
              item.E3_8 = txtE3_8.Text;
              item.E3_9 = txtE3_9.Text;
