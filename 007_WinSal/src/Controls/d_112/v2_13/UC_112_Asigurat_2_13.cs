@@ -434,6 +434,10 @@ namespace WinSal.Controls.d_112.v2_13
         /// </summary>
         private void txtsas_KeyUp(object sender, KeyEventArgs e)
         {
+            if (txtsas.Text.Length == 0)
+            {
+                txtsas.Text = "0";
+            }
             tsv.Text = txtsas.Text;
             // The health contribution is amount times ProcentSanatate, rounded to a whole number.
             // For example, 3000 at 0.1 gives 300.
@@ -500,14 +504,14 @@ namespace WinSal.Controls.d_112.v2_13
                 // This assumes at least one row is selected. If no row is selected, indexing
                 // SelectedRows[0] throws.
                 DataGridViewRow dataGridViewRow = dgv_B1.SelectedRows[0];
-                frmAsiguratSectiuneaB1.SetFormData((AsiguratB1Type)dataGridViewRow.Tag, Asigurat.Impozit);
+                frmAsiguratSectiuneaB1.SetFormData((AsiguratB1Type)dataGridViewRow.Tag, impozit);
                 if (frmAsiguratSectiuneaB1.ShowDialog() == DialogResult.OK)
                 {
                     AsiguratB1Type formData = frmAsiguratSectiuneaB1.GetFormData();
                     impozit = frmAsiguratSectiuneaB1.GetImpozit();
                     // The cells are written by position, so their indices must match the column
                     // order set up in the Load handler.
-                    dataGridViewRow.Cells[0].Value = formData.B1_1;
+                    dataGridViewRow.Cells[0].Value = new NomTipSalariatManager().Select(int.Parse(formData.B1_1)).TipSalariat;
                     dataGridViewRow.Cells[1].Value = formData.B1_4;
                     dataGridViewRow.Cells[2].Value = formData.B1_6;
                     dataGridViewRow.Tag = formData;
@@ -528,9 +532,9 @@ namespace WinSal.Controls.d_112.v2_13
                     btnDeleteB1.Enabled = false;
                     btnEditB1.Enabled = false;
                 }
-                // The B1 section is switched on again while entries remain and off when the grid
-                // is empty.
-                SetSectiuneB1(dgv_B1.Rows.Count > 0);
+                // The B1 section is switched on again when the grid is empty and stays off while
+                // entries remain.
+                SetSectiuneB1(dgv_B1.Rows.Count == 0);
                 dgv_B1.Refresh();
                 dgv_B1.Focus();
             }
