@@ -363,7 +363,7 @@ namespace WinSal.Controls.d_112.v2_13
             this.btnSalveaza.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.btnSalveaza.BackgroundImage = (Image)resources.GetObject("btnSalveaza.BackgroundImage");
             this.btnSalveaza.BackgroundImageLayout = ImageLayout.Stretch;
-            this.btnSalveaza.DialogResult = DialogResult.OK;
+            this.btnSalveaza.DialogResult = DialogResult.None;
             this.btnSalveaza.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.btnSalveaza.ImagineClicked = Properties.Resources.icon_salveaza_02;
             this.btnSalveaza.ImagineDisable = Properties.Resources.icon_salveaza_02;
@@ -385,7 +385,7 @@ namespace WinSal.Controls.d_112.v2_13
             this.btnAnuleaza.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.btnAnuleaza.BackgroundImage = (Image)resources.GetObject("btnAnuleaza.BackgroundImage");
             this.btnAnuleaza.BackgroundImageLayout = ImageLayout.Stretch;
-            this.btnAnuleaza.DialogResult = DialogResult.Cancel;
+            this.btnAnuleaza.DialogResult = DialogResult.None;
             this.btnAnuleaza.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.btnAnuleaza.ImagineClicked = Properties.Resources.icon_anuleaza_02;
             this.btnAnuleaza.ImagineDisable = Properties.Resources.icon_anuleaza_02;
