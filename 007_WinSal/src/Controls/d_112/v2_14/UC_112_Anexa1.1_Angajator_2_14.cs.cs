@@ -304,13 +304,12 @@ namespace WinSal.Controls.d_112.v2_14
             {
                 foreach (DataGridViewRow row in l81AfOwGOT8.Rows)
                 {
-                    // Every row must have all three cells filled, because a null Value throws
-                    // NullReferenceException on ToString.
+                    // An empty cell is stored as null.
                     b.angajator.angajatorF2[row.Index] = new AngajatorF2Type
                     {
-                        F2_id = row.Cells[0].Value.ToString(),
-                        F2_cif = row.Cells[1].Value.ToString(),
-                        F2_suma = row.Cells[2].Value.ToString()
+                        F2_id = row.Cells[0].Value?.ToString(),
+                        F2_cif = row.Cells[1].Value?.ToString(),
+                        F2_suma = row.Cells[2].Value?.ToString()
                     };
                 }
             }
@@ -323,21 +322,21 @@ namespace WinSal.Controls.d_112.v2_14
             b.angajator.angajatorG = null;
 
             // Section G is written only when the first row's first cell has a value. Only row 0 is
-            // read, so any further rows never reach the model. Once that first cell is filled, a
-            // null in cells 1–6 makes ToString throw.
+            // read, so any further rows never reach the model. An empty cell among cells 1–6 is
+            // stored as null.
             if (xGTAfTZVDYd.Rows.Count > 0 && xGTAfTZVDYd.Rows[0].Cells[0].Value != null)
             {
                 b.angajator.angajatorG = new AngajatorGType();
                 b.angajator.angajatorG.cnp_d = xGTAfTZVDYd.Rows[0].Cells[0].Value.ToString();
-                b.angajator.angajatorG.den_d = xGTAfTZVDYd.Rows[0].Cells[1].Value.ToString();
-                b.angajator.angajatorG.nr_act_d = xGTAfTZVDYd.Rows[0].Cells[2].Value.ToString();
+                b.angajator.angajatorG.den_d = xGTAfTZVDYd.Rows[0].Cells[1].Value?.ToString();
+                b.angajator.angajatorG.nr_act_d = xGTAfTZVDYd.Rows[0].Cells[2].Value?.ToString();
                 // The entered date is parsed with the current culture and rewritten as ddMMyyyy.
                 // For example, 15.03.2024 becomes "15032024". Text that cannot be parsed throws
                 // FormatException.
-                b.angajator.angajatorG.data_d = DateTime.Parse(xGTAfTZVDYd.Rows[0].Cells[3].Value.ToString()).ToString("ddMMyyyy");
-                b.angajator.angajatorG.cnp_b = xGTAfTZVDYd.Rows[0].Cells[4].Value.ToString();
-                b.angajator.angajatorG.den_b = xGTAfTZVDYd.Rows[0].Cells[5].Value.ToString();
-                b.angajator.angajatorG.cuantum_d = xGTAfTZVDYd.Rows[0].Cells[6].Value.ToString();
+                b.angajator.angajatorG.data_d = xGTAfTZVDYd.Rows[0].Cells[3].Value == null ? null : DateTime.Parse(xGTAfTZVDYd.Rows[0].Cells[3].Value.ToString()).ToString("ddMMyyyy");
+                b.angajator.angajatorG.cnp_b = xGTAfTZVDYd.Rows[0].Cells[4].Value?.ToString();
+                b.angajator.angajatorG.den_b = xGTAfTZVDYd.Rows[0].Cells[5].Value?.ToString();
+                b.angajator.angajatorG.cuantum_d = xGTAfTZVDYd.Rows[0].Cells[6].Value?.ToString();
             }
         }
 
@@ -372,7 +371,8 @@ namespace WinSal.Controls.d_112.v2_14
                 // Decimal? would keep the total null.
                 Decimal? total = 0;
                 foreach (DataGridViewRow row in xGTAfTZVDYd.Rows)
-                    total += Decimal.Parse(row.Cells[6].Value.ToString());
+                    if (row.Cells[6].Value != null)
+                        total += Decimal.Parse(row.Cells[6].Value.ToString());
                 XT8ACi2Tu7O.Text = xGTAfTZVDYd.Rows.Count.ToString();
                 xxgACP2aome.Text = total.ToString();
             }
