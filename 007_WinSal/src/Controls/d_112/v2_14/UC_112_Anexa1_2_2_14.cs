@@ -363,8 +363,13 @@ namespace WinSal.Controls.d_112.v2_14
                     var frmAsigurat = new FrmAsigurat_2_14((AsiguratEduSALItem_2_13)this.gridAsigurati.CurrentRow.Tag);
                     if (frmAsigurat.ShowDialog() == DialogResult.OK)
                     {
-                        // Only the Tag is replaced; the displayed cells are not rewritten here.
+                        // The Tag is replaced and the displayed cells are rewritten from it.
                         this.gridAsigurati.CurrentRow.Tag = frmAsigurat.Tag;
+                        AsiguratEduSALItem_2_13 item = (AsiguratEduSALItem_2_13)frmAsigurat.Tag;
+                        this.gridAsigurati.CurrentRow.Cells[0].Value = item.Asigurat.idAsig;
+                        this.gridAsigurati.CurrentRow.Cells[1].Value = item.Asigurat.numeAsig;
+                        this.gridAsigurati.CurrentRow.Cells[2].Value = item.Asigurat.prenAsig;
+                        this.gridAsigurati.CurrentRow.Cells[3].Value = item.Asigurat.cnpAsig;
 
                         if (this.NumarSalariatiEvent != null)
                         {
