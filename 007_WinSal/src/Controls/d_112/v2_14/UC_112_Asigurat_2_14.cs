@@ -397,15 +397,22 @@ namespace WinSal.Controls.d_112.v2_14
         {
             // The calculation base and the health base mirror each other. Editing either copies
             // its text into the other, so both always show the same value after a key-up.
+            if (txtBazaCalcul.Text.Length == 0)
+            {
+                txtBazaCalcul.Text = "0";
+            }
             txtBazaSanatate.Text = txtBazaCalcul.Text;
-            // Unlike the unemployment handler, there is no empty-text guard here. Clearing the box
-            // leaves "" in txtBazaSanatate and Convert.ToInt32 throws. Math.Round on a decimal
-            // uses banker's rounding: 2.5 becomes 2 and 3.5 becomes 4.
+            // As in the unemployment handler, an empty box is reset to "0" before parsing.
+            // Math.Round on a decimal uses banker's rounding: 2.5 becomes 2 and 3.5 becomes 4.
             txtContributieSanatate.Text = Math.Round(Convert.ToInt32(txtBazaSanatate.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         private void BazaSanatate_KeyUp(object sender, KeyEventArgs e)
         {
+            if (txtBazaSanatate.Text.Length == 0)
+            {
+                txtBazaSanatate.Text = "0";
+            }
             txtBazaCalcul.Text = txtBazaSanatate.Text;
             txtContributieSanatate.Text = Math.Round(Convert.ToInt32(txtBazaSanatate.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
@@ -469,10 +476,9 @@ namespace WinSal.Controls.d_112.v2_14
                 // handler has no try/catch.
                 DataGridViewRow row = dgvSectiuneaB1.SelectedRows[0];
 
-                // The dialog gets the stored row object plus the insured person's Impozit. This
-                // reads Asigurat directly, so it throws if the control was built without an
-                // AsiguratEduSALItem_2_13.
-                frmSectiuneaB1.SetFormData((AsiguratB1Type)row.Tag, this.Asigurat.Impozit);
+                // The dialog gets the stored row object plus the insured person's Impozit, kept
+                // in _impozit, so a control built without an AsiguratEduSALItem_2_13 works too.
+                frmSectiuneaB1.SetFormData((AsiguratB1Type)row.Tag, _impozit);
                 DialogResult res = frmSectiuneaB1.ShowDialog();
 
                 if (res == DialogResult.OK)
