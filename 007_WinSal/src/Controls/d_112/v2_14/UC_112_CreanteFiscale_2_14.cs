@@ -154,8 +154,8 @@ namespace WinSal.Controls.d_112.v2_14
 
         void FillForm(AngajatorAType a)
         {
-            // Drops the first four characters of the enum name to get the nomenclature key; the
-            // inverse of this is the "_" prefix added back in ReadFormData.
+            // Drops the "Item" prefix of the enum name to get the nomenclature key; the
+            // inverse of this is the "Item" prefix added back in ReadFormData.
             String selecData = a.A_codOblig.ToString().Remove(0, 4);
             codObligatieDropDown.SelectedValue = new Classes.Core.Nomenclatures.NomObligatiiPlata112Manager().SelectVal(selecData).IDNom;
             string selecData2 = a.A_codBugetar.ToString().Remove(0, 4);
@@ -178,10 +178,10 @@ namespace WinSal.Controls.d_112.v2_14
             }
             else
             {
-                // Enum member names carry a leading "_", so a bare code is prefixed before
+                // Enum member names carry an "Item" prefix, so a bare code is prefixed before
                 // parsing; Enum.Parse throws on an empty or unknown code, and SaveData's generic
                 // catch then reports it.
-                a.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "_" + codObligatieLabel.Text);
+                a.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + codObligatieLabel.Text);
             }
 
             if (codBugetarTextBox.Text.Contains("_"))
@@ -190,7 +190,7 @@ namespace WinSal.Controls.d_112.v2_14
             }
             else
             {
-                a.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "_" + codBugetarTextBox.Text);
+                a.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "Item" + codBugetarTextBox.Text);
             }
 
             a.A_datorat = datoratTextBox.Text;
@@ -360,7 +360,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.saveButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.saveButton.BackgroundImage = (Image)resources.GetObject("saveButton.BackgroundImage");
             this.saveButton.BackgroundImageLayout = ImageLayout.Stretch;
-            this.saveButton.DialogResult = DialogResult.OK;
+            this.saveButton.DialogResult = DialogResult.None;
             this.saveButton.Font = new Font("", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.saveButton.ImagineClicked = WinSal.Properties.Resources.icon_salveaza_02;
             this.saveButton.ImagineDisable = WinSal.Properties.Resources.icon_salveaza_02;
@@ -382,7 +382,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.cancelButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.cancelButton.BackgroundImage = (Image)resources.GetObject("cancelButton.BackgroundImage");
             this.cancelButton.BackgroundImageLayout = ImageLayout.Stretch;
-            this.cancelButton.DialogResult = DialogResult.Cancel;
+            this.cancelButton.DialogResult = DialogResult.None;
             this.cancelButton.Font = new Font("", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.cancelButton.ImagineClicked = WinSal.Properties.Resources.icon_anuleaza_02;
             this.cancelButton.ImagineDisable = WinSal.Properties.Resources.icon_anuleaza_02;
