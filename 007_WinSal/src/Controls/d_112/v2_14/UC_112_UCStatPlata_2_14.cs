@@ -63,13 +63,13 @@ namespace WinSal.Controls.d_112.v2_14
 
         private void ucDDLTipDeclaratie_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 1 hides the correction-number field. ReadFormData then writes d_rec as "0" and
+            // Index 0 hides the correction-number field. ReadFormData then writes d_rec as "0" and
             // FormIsValid skips the number check.
-            if (ucDDLTipDeclaratie.SelectedIndex == 1)
+            if (ucDDLTipDeclaratie.SelectedIndex == 0)
             {
                 lblTipDeclaratie.Visible = false;
                 ucTBNrRectificatieDeclaratie.Visible = false;
-                // The text is filled even while the field is hidden, so switching back to index 0
+                // The text is filled even while the field is hidden, so switching back to index 1
                 // shows a number already filled in.
                 ucTBNrRectificatieDeclaratie.Text = new Declaratia112Manager_2_14().GetNextRectificativNumber().ToString();
                 ucDDLTipRectificativ.SelectedIndex = 0;
@@ -93,11 +93,11 @@ namespace WinSal.Controls.d_112.v2_14
             ucTBLuna.Text = ((Months)_luna).ToString();
 
             _rect = short.Parse(dUnica.d_rec);
-            // A stored correction number of 0 selects index 1 in the filing-type combo, and any
-            // other number selects index 0. The index change runs the SelectedIndexChanged
+            // A stored correction number of 0 selects index 0 in the filing-type combo, and any
+            // other number selects index 1. The index change runs the SelectedIndexChanged
             // handler, which sets the number text and the corrective type, so the two lines after
             // it must stay after it.
-            ucDDLTipDeclaratie.SelectedIndex = short.Parse(dUnica.d_rec) == 0 ? 1 : 0;
+            ucDDLTipDeclaratie.SelectedIndex = short.Parse(dUnica.d_rec) == 0 ? 0 : 1;
             ucTBNrRectificatieDeclaratie.Text = dUnica.d_rec.ToString();
             ucDDLTipRectificativ.SelectedIndex = 0;
             // The value is applied only when it is above 0 and its value minus 1 is under the item
