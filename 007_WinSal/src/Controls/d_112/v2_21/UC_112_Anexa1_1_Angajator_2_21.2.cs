@@ -39,11 +39,10 @@ namespace WinSal.Controls.d_112.v2_21
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void modifica_ajutorDeces_Click(object sender, EventArgs e)
         {
-            // The check is on CurrentRow, but the row used is SelectedRows[0]; if a current row
-            // exists with no selection, indexing SelectedRows throws.
+            // The row checked and the row used are both CurrentRow.
             if (dgvAjutorDeces.CurrentRow != null)
             {
-                DataGridViewRow currentRow = dgvAjutorDeces.SelectedRows[0];
+                DataGridViewRow currentRow = dgvAjutorDeces.CurrentRow;
                 // Cell 4 is the beneficiary CNP, passed so the dialog knows which beneficiary is
                 // being edited.
                 using (WinSal.Forms.FrmAjutorDeces fAjutorDeces = new WinSal.Forms.FrmAjutorDeces(true, currentRow.Cells[4].Value.ToString()))
@@ -91,8 +90,8 @@ namespace WinSal.Controls.d_112.v2_21
         {
             if (dgvAjutorDeces.CurrentRow != null)
             {
-                // Same CurrentRow versus SelectedRows mismatch as in the edit handler.
-                DataGridViewRow currentRow = dgvAjutorDeces.SelectedRows[0];
+                // Same CurrentRow use as in the edit handler.
+                DataGridViewRow currentRow = dgvAjutorDeces.CurrentRow;
                 dgvAjutorDeces.Rows.RemoveAt(currentRow.Index);
                 // Edit and delete stay enabled only while at least one row is left, so neither can
                 // run on an empty grid.
