@@ -312,13 +312,12 @@ namespace WinSal.Controls.d_112.v2_21
             {
                 foreach (var row in QxSAnywleOG.Rows.Cast<DataGridViewRow>())
                 {
-                    // All three cells are read with ToString, so each row is expected to have a
-                    // value in every cell.
+                    // An empty cell is stored as null.
                     _dUnica.angajator.angajatorF2[row.Index] = new AngajatorF2Type
                     {
-                        F2_id = row.Cells[0].Value.ToString(),
-                        F2_cif = row.Cells[1].Value.ToString(),
-                        F2_suma = row.Cells[2].Value.ToString()
+                        F2_id = CellTextOrNull(row.Cells[0]),
+                        F2_cif = CellTextOrNull(row.Cells[1]),
+                        F2_suma = CellTextOrNull(row.Cells[2])
                     };
                 }
             }
@@ -345,14 +344,14 @@ namespace WinSal.Controls.d_112.v2_21
                 _dUnica.angajator.angajatorG = new AngajatorGType();
 
                 _dUnica.angajator.angajatorG.cnp_d = nxNAnWmaLlo.Rows[0].Cells[0].Value.ToString();
-                _dUnica.angajator.angajatorG.den_d = nxNAnWmaLlo.Rows[0].Cells[1].Value.ToString();
-                _dUnica.angajator.angajatorG.nr_act_d = nxNAnWmaLlo.Rows[0].Cells[2].Value.ToString();
+                _dUnica.angajator.angajatorG.den_d = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[1]);
+                _dUnica.angajator.angajatorG.nr_act_d = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[2]);
                 // The date cell's text is parsed with the current culture and written back in
                 // yyyy-MM-dd form, with a four-digit year and two-digit month and day.
-                _dUnica.angajator.angajatorG.data_d = DateTime.Parse(nxNAnWmaLlo.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
-                _dUnica.angajator.angajatorG.cnp_b = nxNAnWmaLlo.Rows[0].Cells[4].Value.ToString();
-                _dUnica.angajator.angajatorG.den_b = nxNAnWmaLlo.Rows[0].Cells[5].Value.ToString();
-                _dUnica.angajator.angajatorG.cuantum_d = nxNAnWmaLlo.Rows[0].Cells[6].Value.ToString();
+                _dUnica.angajator.angajatorG.data_d = nxNAnWmaLlo.Rows[0].Cells[3].Value == null ? null : DateTime.Parse(nxNAnWmaLlo.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
+                _dUnica.angajator.angajatorG.cnp_b = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[4]);
+                _dUnica.angajator.angajatorG.den_b = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[5]);
+                _dUnica.angajator.angajatorG.cuantum_d = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[6]);
             }
         }
         #endregion
@@ -379,6 +378,11 @@ namespace WinSal.Controls.d_112.v2_21
             return !string.IsNullOrEmpty(b.Text) ? b.Text : null;
         }
 
+        private static string CellTextOrNull(DataGridViewCell c)
+        {
+            return c.Value == null ? null : c.Value.ToString();
+        }
+
         void ComputeTotalsG()
         {
             // With no rows nothing is recomputed, and the count and total boxes keep their earlier
@@ -389,8 +393,9 @@ namespace WinSal.Controls.d_112.v2_21
                 foreach (var row in nxNAnWmaLlo.Rows.Cast<DataGridViewRow>())
                 {
                     // Column 6 of every row is summed as decimal. For example, amounts 150.50 and
-                    // 200 give 350.50. A null or non-numeric cell makes the parse throw.
-                    suma = suma + decimal.Parse(row.Cells[6].Value.ToString());
+                    // 200 give 350.50. An empty cell is skipped; a non-numeric cell makes the parse throw.
+                    if (row.Cells[6].Value != null)
+                        suma = suma + decimal.Parse(row.Cells[6].Value.ToString());
                 }
 
                 // The count is every row in the grid, including a row whose amount is zero.
