@@ -174,24 +174,24 @@ namespace WinSal.Controls.d_112.v2_21
 		private AngajatorAType ReadFormData()
 		{
 			AngajatorAType ang = new AngajatorAType();
-			// Enum member names start with an underscore, so "_" is added when the visible code
-			// lacks one; Enum.Parse throws for an empty or unknown code, and SaveData catches that
+			// Enum member names start with "Item", so "Item" is added when the visible code
+			// lacks it; Enum.Parse throws for an empty or unknown code, and SaveData catches that
 			// and reports it.
-			if (lblCodOblig.Text.Contains("_"))
+			if (lblCodOblig.Text.Contains("Item"))
 			{
 				ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), lblCodOblig.Text);
 			}
 			else
 			{
-				ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "_" + lblCodOblig.Text);
+				ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + lblCodOblig.Text);
 			}
-			if (txtCodBugetar.Text.Contains("_"))
+			if (txtCodBugetar.Text.Contains("Item"))
 			{
 				ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), txtCodBugetar.Text);
 			}
 			else
 			{
-				ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "_" + txtCodBugetar.Text);
+				ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "Item" + txtCodBugetar.Text);
 			}
 			ang.A_datorat = txtDatorat.Text;
 			ang.A_deductibil = txtDeductibil.Text;
@@ -358,7 +358,7 @@ namespace WinSal.Controls.d_112.v2_21
             cmdSave.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmdSave.BackgroundImage = (Image)resources.GetObject("cmdSave.BackgroundImage");
             cmdSave.BackgroundImageLayout = ImageLayout.Stretch;
-            cmdSave.DialogResult = DialogResult.OK;
+            cmdSave.DialogResult = DialogResult.None;
             cmdSave.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             cmdSave.ImagineClicked = WinSal.Properties.Resources.icon_salveaza_02;
             cmdSave.ImagineDisable = WinSal.Properties.Resources.icon_salveaza_02;
@@ -380,7 +380,7 @@ namespace WinSal.Controls.d_112.v2_21
             cmdCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmdCancel.BackgroundImage = (Image)resources.GetObject("cmdCancel.BackgroundImage");
             cmdCancel.BackgroundImageLayout = ImageLayout.Stretch;
-            cmdCancel.DialogResult = DialogResult.Cancel;
+            cmdCancel.DialogResult = DialogResult.None;
             cmdCancel.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             cmdCancel.ImagineClicked = WinSal.Properties.Resources.icon_anuleaza_02;
             cmdCancel.ImagineDisable = WinSal.Properties.Resources.icon_anuleaza_02;
