@@ -241,7 +241,7 @@ namespace WinSal.Controls.d_112.v2_21
 			this.lblFunctie.Name = "CaenCodeLabel";
 			this.lblFunctie.Size = new Size(107, 15);
 			this.lblFunctie.TabIndex = 18;
-			this.lblFunctie.Text = "Cod CAEN (optional) :";
+			this.lblFunctie.Text = "Functie echipa(*) :";
 			this.txtPrenume.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.txtPrenume.Location = new Point(204, 179);
 			this.txtPrenume.Name = "SurnameTB";
@@ -255,7 +255,7 @@ namespace WinSal.Controls.d_112.v2_21
 			this.lblPrenume.Name = "SurnameLbl";
 			this.lblPrenume.Size = new Size(118, 15);
 			this.lblPrenume.TabIndex = 16;
-			this.lblPrenume.Text = "Functie echipa(*) :";
+			this.lblPrenume.Text = "Prenume echipa(*) :";
 			this.txtNume.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.txtNume.Location = new Point(204, 152);
 			this.txtNume.Name = "NameTB";
@@ -283,7 +283,7 @@ namespace WinSal.Controls.d_112.v2_21
 			this.lblCaen.Name = "DDLbl";
 			this.lblCaen.Size = new Size(46, 15);
 			this.lblCaen.TabIndex = 12;
-			this.lblCaen.Text = "Stradă :";
+			this.lblCaen.Text = "Cod CAEN (optional) :";
 			this.txtEmail.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.txtEmail.Location = new Point(480, 97);
 			this.txtEmail.Name = "CompanyEmailTB";
