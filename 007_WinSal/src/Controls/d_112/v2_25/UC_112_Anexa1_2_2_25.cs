@@ -310,6 +310,12 @@ namespace WinSal.Controls.d_112.v2_25
                     if (frmEdit.ShowDialog() == DialogResult.OK)
                     {
                         this.dataGrid_Asigurati.CurrentRow.Tag = frmEdit.Tag;
+                        AsiguratEduSALItem_2_25 asigurat = (AsiguratEduSALItem_2_25)frmEdit.Tag;
+                        DataGridViewRow dataRow = this.dataGrid_Asigurati.Rows[currentRow];
+                        dataRow.Cells[0].Value = asigurat.Asigurat.idAsig;
+                        dataRow.Cells[1].Value = asigurat.Asigurat.numeAsig;
+                        dataRow.Cells[2].Value = asigurat.Asigurat.prenAsig;
+                        dataRow.Cells[3].Value = asigurat.Asigurat.cnpAsig;
 
                         // anuntam ca s-a modificat numarul de salariati pe declaratie
                         if (NumarSalariatiEvent != null)
