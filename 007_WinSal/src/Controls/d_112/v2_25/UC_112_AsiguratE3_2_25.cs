@@ -133,9 +133,9 @@ namespace WinSal.Controls.d_112.v2_25
 
             if (item.E3_4 == Str_E4.A)
             {
-                // The list values are the Cod values from the lookup, so the "N" is removed from
+                // The list values are the Cod values from the lookup, so the "Item" is removed from
                 // the enum name before matching.
-                cmbN1.SelectedValue = item.E3_7.ToString().Replace("N", "");
+                cmbN1.SelectedValue = item.E3_7.ToString().Replace("Item", "");
             }
             else
             {
@@ -207,7 +207,7 @@ namespace WinSal.Controls.d_112.v2_25
             // Index 0 is the blank entry, so E3_7 stays unset when nothing is chosen.
             if (cmbN1.SelectedIndex > 0)
             {
-                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), cmbN1.SelectedValue.ToString());
+                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), "Item" + cmbN1.SelectedValue.ToString());
             }
 
             item.E3_8 = txtE3_08.Text;
