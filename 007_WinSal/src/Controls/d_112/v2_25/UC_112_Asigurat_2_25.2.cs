@@ -271,15 +271,23 @@ namespace WinSal.Controls.d_112.v2_25
             _uc_4walls.RemoveAt(index);
         }       
 
+        private Dictionary<UC_112_AsiguratE3_2_25, decimal> impozitE3Anterior = new Dictionary<UC_112_AsiguratE3_2_25, decimal>();
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void sectiuneE3_ImpozitModificat(object obj, EventArgs e)
         {
             decimal result;
-            // The subsection's tax is added to the current total each time it fires, so the total
-            // follows the sum of the reported values, not a fresh recount of the subsections.
+            // The change in the subsection's tax since its last report is added to the current
+            // total each time it fires, so the total follows the reported values, not a fresh
+            // recount of the subsections.
             if (decimal.TryParse(txtImpozitDatorE_3.Text, out result))
             {
-                result += (decimal)(obj as UC_112_AsiguratE3_2_25).Impozit;
+                UC_112_AsiguratE3_2_25 sectiune = obj as UC_112_AsiguratE3_2_25;
+                decimal anterior;
+                impozitE3Anterior.TryGetValue(sectiune, out anterior);
+                decimal curent = (decimal)sectiune.Impozit;
+                impozitE3Anterior[sectiune] = curent;
+                result += curent - anterior;
                 txtImpozitDatorE_3.Text = result.ToString();
             }
         }
@@ -392,6 +400,7 @@ namespace WinSal.Controls.d_112.v2_25
             // The E3 total is loaded after the subsections, so it shows the stored value and not a
             // sum built while they were being set.
             txtImpozitDatorE_3.Text = asigurat.Timp_E3;
+            impozitE3Anterior[ucAsiguratE3] = ucAsiguratE3.Impozit;
         }
 
 #region SetAsiguratA
