@@ -441,7 +441,7 @@ namespace WinSal.Controls.d_112.v2_25
             lstAsiguratE3.Add(this.ucAsiguratE3.ReadFormData());
             foreach (Control c in this.ucAsiguratE3.Parent.Controls)
             {
-                if (c is UC_112_AsiguratE3_2_25 && c.Name != "uC_112_AsiguratE3_2_25")
+                if (c is UC_112_AsiguratE3_2_25 && c != this.ucAsiguratE3)
                 {
                     lstAsiguratE3.Add((c as UC_112_AsiguratE3_2_25).ReadFormData());
                 }
