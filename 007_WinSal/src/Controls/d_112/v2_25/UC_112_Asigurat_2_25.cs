@@ -452,7 +452,7 @@ namespace WinSal.Controls.d_112.v2_25
         {
             txtasigcoresanat2.Text = txtasigcoresanat.Text;
             txtasigasigsanatate2.Text =
-                Math.Round(Convert.ToInt32(txtasigcoresanat2.Text)*
+                Math.Round((txtasigcoresanat2.Text.Length == 0 ? 0 : Convert.ToInt32(txtasigcoresanat2.Text))*
                            WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
@@ -460,7 +460,7 @@ namespace WinSal.Controls.d_112.v2_25
         {
             txtasigcoresanat.Text = txtasigcoresanat2.Text;
             txtasigasigsanatate2.Text =
-                Math.Round(Convert.ToInt32(txtasigcoresanat2.Text)*
+                Math.Round((txtasigcoresanat2.Text.Length == 0 ? 0 : Convert.ToInt32(txtasigcoresanat2.Text))*
                            WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
