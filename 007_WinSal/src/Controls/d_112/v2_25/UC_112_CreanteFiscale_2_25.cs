@@ -145,7 +145,7 @@ namespace WinSal.Controls.d_112.v2_25
         {
             string cod_oblig;
             string cod_bugetar;
-            // Remove(0, 4) drops the first four characters of the enum name, so the value must be
+            // Remove(0, 4) drops the "Item" prefix of the enum name, so the value must be
             // at least four characters long or this throws. The result is the code looked up in
             // the nomenclature.
             cod_oblig = ang.A_codOblig.ToString().Remove(0, 4);
@@ -161,27 +161,27 @@ namespace WinSal.Controls.d_112.v2_25
         private AngajatorAType ReadFormData()
         {
             AngajatorAType ang = new AngajatorAType();
-            // The hidden label holds the obligation code, with or without the "A_" prefix.
+            // The hidden label holds the obligation code, with or without the "Item" prefix.
             // Enum.Parse needs the prefixed member name, so the prefix is added only when missing.
             // An empty or unknown code makes Enum.Parse throw, and SaveData reports that as a save
             // error.
-            if (lblDiferentiere.Text.Contains("A_"))
+            if (lblDiferentiere.Text.Contains("Item"))
             {
                 ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), lblDiferentiere.Text);
             }
             else
             {
-                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "A_" + lblDiferentiere.Text);
+                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + lblDiferentiere.Text);
             }
             // This follows the same rule for the budget code: Enum.Parse needs the name with the
-            // "A_" prefix. An empty box, for example when no category was picked, throws here.
-            if (txt_AngajatorA_codBugetar.Text.Contains("A_"))
+            // "Item" prefix. An empty box, for example when no category was picked, throws here.
+            if (txt_AngajatorA_codBugetar.Text.Contains("Item"))
             {
                 ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), txt_AngajatorA_codBugetar.Text);
             }
             else
             {
-                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "A_" + txt_AngajatorA_codBugetar.Text);
+                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "Item" + txt_AngajatorA_codBugetar.Text);
             }
             ang.A_datorat = txt_AngajatorA_datorat.Text;
             ang.A_deductibil = txt_AngajatorA_deductibil.Text;
@@ -348,7 +348,7 @@ namespace WinSal.Controls.d_112.v2_25
             this.btnSalveaza.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnSalveaza.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSalveaza.BackgroundImage")));
             this.btnSalveaza.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnSalveaza.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnSalveaza.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnSalveaza.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnSalveaza.ImagineClicked = WinSal.Properties.Resources.icon_salveaza_02;
             this.btnSalveaza.ImagineDisable = WinSal.Properties.Resources.icon_salveaza_02;
@@ -370,7 +370,7 @@ namespace WinSal.Controls.d_112.v2_25
             this.btnAnuleaza.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnAnuleaza.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAnuleaza.BackgroundImage")));
             this.btnAnuleaza.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnAnuleaza.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnAnuleaza.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnAnuleaza.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAnuleaza.ImagineClicked = WinSal.Properties.Resources.icon_anuleaza_02;
             this.btnAnuleaza.ImagineDisable = WinSal.Properties.Resources.icon_anuleaza_02;
