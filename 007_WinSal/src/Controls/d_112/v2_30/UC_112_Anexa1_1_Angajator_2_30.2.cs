@@ -568,7 +568,6 @@ namespace WinSal.Controls.d_112.v2_30
 
             // The cell indexes read in GetAngajatorG and UpdateAnexa1_3Totals depend on this
             // column order. Adding, removing or reordering a column shifts every index.
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Id", "Id", 30, true, true);
 
             WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "CNP Depunator", "CNP Depunator", 250, true, true);
 
@@ -578,7 +577,9 @@ namespace WinSal.Controls.d_112.v2_30
 
             WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Data emiterii", "Data emiterii", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "CNP Beneficiar", "CNP Depunator", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "CNP Beneficiar", "CNP Beneficiar", 250, true, true);
+
+            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Nume Beneficiar", "Nume Beneficiar", 250, true, true);
 
             WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Cuantum somelor depuse", "Cuantum somelor depuse", 250, true, true);
 
