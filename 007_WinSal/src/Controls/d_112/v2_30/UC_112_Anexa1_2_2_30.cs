@@ -297,9 +297,14 @@ namespace WinSal.Controls.d_112.v2_30
                     FrmAsigurat_2_30 f = new FrmAsigurat_2_30((AsiguratEduSALItem_2_30)dataGridViewAsigurati.CurrentRow.Tag);
                     if (f.ShowDialog() == DialogResult.OK)
                     {
-                        // Only the Tag is replaced. The visible cells keep the values from before
-                        // the edit, while save and print use the edited item.
+                        // The Tag is replaced and the visible cells are refreshed from the edited
+                        // item, so the grid shows what save and print use.
                         dataGridViewAsigurati.CurrentRow.Tag = f.Tag;
+                        AsiguratEduSALItem_2_30 item = (AsiguratEduSALItem_2_30)f.Tag;
+                        dataGridViewAsigurati.CurrentRow.Cells[0].Value = item.Asigurat.idAsig;
+                        dataGridViewAsigurati.CurrentRow.Cells[1].Value = item.Asigurat.numeAsig;
+                        dataGridViewAsigurati.CurrentRow.Cells[2].Value = item.Asigurat.prenAsig;
+                        dataGridViewAsigurati.CurrentRow.Cells[3].Value = item.Asigurat.cnpAsig;
                         // The row count does not change on edit, but the event is still raised so
                         // the listener and the totals run the same path as for add and delete.
                         if (NumarSalariatiEvent != null)
