@@ -77,15 +77,13 @@ namespace WinSal.Controls.d_112.v2_30
                 this.ucCalendar2.Value = DateTime.Parse(item.dataD2);
             }
 
-            // A checkbox is only ticked when its value is exactly 1, and other values leave it as
-            // it is. A value that is not numeric makes int.Parse throw.
-            if (!string.IsNullOrEmpty(item.bifa_stat) && int.Parse(item.bifa_stat) == 1) {
-                this.chbInfractor.Checked = true;
-            }
+            // A checkbox is only ticked when its value is exactly 1. Other values clear the two
+            // state checkboxes and leave the payment checkboxes as they are. A value that is not
+            // numeric makes int.Parse throw.
+            this.chbInfractor.Checked = !string.IsNullOrEmpty(item.bifa_stat) && int.Parse(item.bifa_stat) == 1;
 
-            if (!string.IsNullOrEmpty(item.acord_stat) && int.Parse(item.acord_stat) == 1) {
-                this.chbAcordResponsabilitateBugetulConsolidatStatului.Checked = true;
-            }
+            this.chbAcordResponsabilitateBugetulConsolidatStatului.Checked =
+                !string.IsNullOrEmpty(item.acord_stat) && int.Parse(item.acord_stat) == 1;
 
             if (!string.IsNullOrEmpty(item.plata_CAS) && int.Parse(item.plata_CAS) == 1) {
                 this.chbPlataCAS.Checked = true;
