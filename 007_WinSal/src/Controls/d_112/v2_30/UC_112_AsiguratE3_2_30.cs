@@ -206,7 +206,7 @@ namespace WinSal.Controls.d_112.v2_30
             // default when nothing is chosen.
             if (cmbCategorieJustificare.SelectedIndex > 0)
             {
-                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), cmbCategorieJustificare.SelectedValue.ToString());
+                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), "Item" + cmbCategorieJustificare.SelectedValue.ToString());
             }
             item.E3_8 = txtCSMPG3.Text;
             item.E3_9 = txtAsiguratE3_11.Text;
@@ -245,6 +245,8 @@ namespace WinSal.Controls.d_112.v2_30
             item.E3_21 = "0";
             // An empty box is sent as "0" rather than as empty text.
             item.E3_23 = string.IsNullOrEmpty(txtSumaAjutorSomOmajo.Text) ? "0" : txtSumaAjutorSomOmajo.Text;
+            item.E3_41 = valoareE3_41;
+            item.E3_42 = valoareE3_42;
             return item;
         }
 
