@@ -172,19 +172,19 @@ namespace WinSal.Controls.d_112.v2_30
         private AngajatorAType ReadFormData()
         {
             AngajatorAType ang = new AngajatorAType();
-            // Enum member names begin with an underscore, so a bare numeric code gets "_"
+            // Enum member names begin with "Item", so a bare numeric code gets "Item"
             // prepended before parsing; an empty or unknown code makes Enum.Parse throw, which
             // SaveData reports as a generic error.
-            if (Cod_oblig1.Text.Contains("_"))
+            if (Cod_oblig1.Text.Contains("Item"))
                 ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), Cod_oblig1.Text);
             else
-                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "_" + Cod_oblig1.Text);
-            // The same underscore rule applies to the budget code; with no obligation selected the
+                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + Cod_oblig1.Text);
+            // The same prefix rule applies to the budget code; with no obligation selected the
             // text is empty and parsing fails.
-            if (txtIDBugetar2.Text.Contains("_"))
+            if (txtIDBugetar2.Text.Contains("Item"))
                 ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), txtIDBugetar2.Text);
             else
-                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "_" + txtIDBugetar2.Text);
+                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "Item" + txtIDBugetar2.Text);
             ang.A_datorat = txtDatorat.Text;
             ang.A_deductibil = txtDeductibil.Text;
             ang.A_plata = txtPlata.Text;
@@ -349,7 +349,7 @@ namespace WinSal.Controls.d_112.v2_30
             btnOK2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             btnOK2.BackgroundImage = (Image)resources.GetObject("btnOK2.BackgroundImage");
             btnOK2.BackgroundImageLayout = ImageLayout.Stretch;
-            btnOK2.DialogResult = DialogResult.OK;
+            btnOK2.DialogResult = DialogResult.None;
             btnOK2.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             btnOK2.ImagineClicked = Properties.Resources.icon_salveaza_02;
             btnOK2.ImagineDisable = Properties.Resources.icon_salveaza_02;
@@ -371,7 +371,7 @@ namespace WinSal.Controls.d_112.v2_30
             btnCancel2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             btnCancel2.BackgroundImage = (Image)resources.GetObject("btnCancel2.BackgroundImage");
             btnCancel2.BackgroundImageLayout = ImageLayout.Stretch;
-            btnCancel2.DialogResult = DialogResult.Cancel;
+            btnCancel2.DialogResult = DialogResult.None;
             btnCancel2.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             btnCancel2.ImagineClicked = Properties.Resources.icon_anuleaza_02;
             btnCancel2.ImagineDisable = Properties.Resources.icon_anuleaza_02;
