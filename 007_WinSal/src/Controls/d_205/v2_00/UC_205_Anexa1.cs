@@ -97,9 +97,9 @@ namespace WinSal.Controls.d_205.v2_00
             {
                 id_inreg = NullableCell(row.Cells[1].Value),
                 tip_salAB = cbTipSalariuToString(NullableCell(row.Cells[2].Value)),
-                tip_functie = StringToFunctieDeBaza(NullableCell(row.Cells[3].Value)),
-                den1 = NullableCell(row.Cells[4].Value),
-                cif1 = NullableCell(row.Cells[5].Value),
+                tip_functie = StringToFunctieDeBaza(NullableCell(row.Cells[5].Value)),
+                den1 = NullableCell(row.Cells[3].Value),
+                cif1 = NullableCell(row.Cells[4].Value),
                 vbrut = NullableCell(row.Cells[6].Value),
                 dedu_pers = NullableCell(row.Cells[7].Value),
                 dedu_alte = NullableCell(row.Cells[8].Value),
@@ -188,10 +188,9 @@ namespace WinSal.Controls.d_205.v2_00
         private void AdaugarigridlistaValori_Click(object sender, EventArgs e)
         {
             Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>();
-            foreach (DataGridViewRow dRow in dgListaValori.Rows)
+            foreach (int key in benef1s.Keys)
             {
-                benef1sFromGrid.Add(int.Parse(dRow.Cells[0].Value.ToString()),
-                                    GridBenefTypeToBenefType(dRow));
+                benef1sFromGrid.Add(key, benef1s[key]);
             }
 
             int idNumber = 0;
@@ -232,10 +231,9 @@ namespace WinSal.Controls.d_205.v2_00
             benefType benefS = benef1s[id];
 
             Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>();
-            foreach (DataGridViewRow dRow in dgListaValori.Rows)
+            foreach (int index in benef1s.Keys)
             {
-                int index = int.Parse(dRow.Cells[0].Value.ToString());
-                benef1sFromGrid.Add(int.Parse(dRow.Cells[0].Value.ToString()), benef1s[index]);
+                benef1sFromGrid.Add(index, benef1s[index]);
             }
             Frm205Sectiunea5 f = new Frm205Sectiunea5(den1);
             f.AnD205 = AnD205;
