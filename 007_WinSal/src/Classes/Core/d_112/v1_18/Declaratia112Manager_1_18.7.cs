@@ -331,7 +331,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 var alteDrepturiRow = sortedListAlteDrepturi[alteDrepturiKey];
 
                 // A zero amount produces no income line and adds nothing to the calculation bases.
-                if (alteDrepturiRow.Suma == 0)
+                if (dictAlteDrepturiSrcFinNivInv[alteDrepturiRow.IdSursaFinantare][alteDrepturiRow.IdNivelInvatamant] == 0)
                 {
                     continue;
                 }

@@ -181,7 +181,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 AlteDrepturiRow row = sortedAlteDrepturi[keyAdr];
                 // A zero-amount entitlement adds no E3 line and adds nothing to the running
                 // totals.
-                if (row.Suma == 0)
+                if (dicSum[row.IdSursaFinantare][row.IdNivelInvatamant] == 0)
                     continue;
                 foreach (StatPlataDetaliiSursaFinantareRow psf in persoaneSursaFinantare)
                 {

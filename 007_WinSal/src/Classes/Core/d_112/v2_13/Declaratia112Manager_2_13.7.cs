@@ -183,7 +183,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                             {
                                 asAlteDrepturi[alteDrepturi.IdSursaFinantare][alteDrepturi.IdNivelInvatamant] =
                                     asAlteDrepturi[alteDrepturi.IdSursaFinantare][alteDrepturi.IdNivelInvatamant] + alteDrepturi.Suma;
-                                break;
+                                continue;
                             }
                             else
                             {
@@ -225,7 +225,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 AlteDrepturiRow alteDrepturiRow = alteDrepturiRowsSeialize[key];
                 // Entries with a zero amount produce no group and add nothing to the running
                 // totals.
-                if (alteDrepturiRow.Suma == 0)
+                if (asAlteDrepturi[alteDrepturiRow.IdSursaFinantare][alteDrepturiRow.IdNivelInvatamant] == 0)
                 {
                     continue;
                 }

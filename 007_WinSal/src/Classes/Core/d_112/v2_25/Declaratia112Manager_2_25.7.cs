@@ -53,10 +53,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                             {
                                 alteDrepturiPerSursaFinantare[altDrept.IdSursaFinantare][altDrept.IdNivelInvatamant] = alteDrepturiPerSursaFinantare[altDrept.IdSursaFinantare][altDrept.IdNivelInvatamant] +
                                                                                                                      altDrept.Suma;
-                                // Leaving the loop here stops processing every later entry of this
-                                // person, not just the current one. Later amounts for other
-                                // funding sources are then neither summed nor listed.
-                                break;
+                                continue;
                             }
                             else
                             {
@@ -97,7 +94,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             {
                 AlteDrepturiRow altDrept = alteDrepturiDictinct[key];
                 // daca e 0 , nu il declaram
-                if (altDrept.Suma == 0m)
+                if (alteDrepturiPerSursaFinantare[altDrept.IdSursaFinantare][altDrept.IdNivelInvatamant] == 0m)
                 {
                     continue;
                 }
@@ -363,7 +360,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             decimal diferentaCalculataCeDetrasaDinRestituireOrganulFiscal = 0;
             // For this court-ordered amount, the base is increased by the amount net of its three
             // contributions. When the court-ordered amount equals gross pay, the deductions
-            // difference is also taken off. For example, 1000 - 50 - 100 - 250 = 600.
+            // sum is also taken off. For example, 1000 - 50 - 100 - 250 = 600.
             if (statPlataDetaliiSursaFinantareRow.HotarariJudecatoresti2017Realizat.Value > 0)
             {
                 diferentaCalculataCeDetrasaDinRestituireOrganulFiscal = statPlataDetaliiSursaFinantareRow.HotarariJudecatoresti2017Realizat.Value -
@@ -371,7 +368,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
                 // Both sides are compared as nullable values, so two nulls also count as equal.
                 if (statPlataDetaliiSursaFinantareRow.HotarariJudecatorestiRealizat == statPlataDetaliiSursaFinantareRow.VenitBrut)
-                    diferentaCalculataCeDetrasaDinRestituireOrganulFiscal -= (statPlataDetaliiSursaFinantareRow.DeducerePersonala.Value - statPlataDetaliiSursaFinantareRow.AlteDeduceri.Value);
+                    diferentaCalculataCeDetrasaDinRestituireOrganulFiscal -= (statPlataDetaliiSursaFinantareRow.DeducerePersonala.Value + statPlataDetaliiSursaFinantareRow.AlteDeduceri.Value);
 
             }
             else
