@@ -50,16 +50,17 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         AngajatorC3Type c3Numar = dUnica.angajator.angajatorC3;
                         // Each C3 field is kept as text and reparsed with int.Parse on every
                         // certificate. Amount sums are rounded to whole numbers before they are
-                        // written back, so the next parse accepts them.
+                        // written back, so the next parse accepts them. A null FAMBP amount counts
+                        // as zero.
                         c3Numar.C3_11 = (int.Parse(dUnica.angajator.angajatorC3.C3_11) + 1).ToString();
                         AngajatorC3Type c3Zile = dUnica.angajator.angajatorC3;
                         c3Zile.C3_12 = (int.Parse(dUnica.angajator.angajatorC3.C3_12) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
                         c3Total.C3_13 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_13) + indemnizatie +
-                                        certificat.IndemnizatieFAMBP);
+                                        (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
                         c3Suma.C3_14 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_14) +
-                                        certificat.IndemnizatieFAMBP);
+                                        (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                     }
 
                     else if (_campuri7.Contains(codIndemnizatie))
@@ -70,10 +71,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         c3Zile.C3_22 = (int.Parse(dUnica.angajator.angajatorC3.C3_22) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
                         c3Total.C3_23 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatie +
-                                    certificat.IndemnizatieFAMBP);
+                                    (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
                         c3Suma.C3_24 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_24) +
-                                    certificat.IndemnizatieFAMBP);
+                                    (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                     }
 
                     else if (_campuri8.Contains(codIndemnizatie))
@@ -84,10 +85,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         c3Zile.C3_32 = (int.Parse(dUnica.angajator.angajatorC3.C3_32) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
                         c3Total.C3_33 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatie +
-                                    certificat.IndemnizatieFAMBP);
+                                    (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
                         c3Suma.C3_34 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_34) +
-                                    certificat.IndemnizatieFAMBP);
+                                    (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                     }
 
                     else if (_campuri9.Contains(codIndemnizatie))
@@ -98,10 +99,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         c3Zile.C3_42 = (int.Parse(dUnica.angajator.angajatorC3.C3_42) + certificat.ZileFAMBP).ToString();
                         AngajatorC3Type c3Total = dUnica.angajator.angajatorC3;
                         c3Total.C3_43 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_43) + indemnizatie +
-                                    certificat.IndemnizatieFAMBP);
+                                    (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type c3Suma = dUnica.angajator.angajatorC3;
                         c3Suma.C3_44 = _DecimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_44) +
-                                    certificat.IndemnizatieFAMBP);
+                                    (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                     }
                 }
             }

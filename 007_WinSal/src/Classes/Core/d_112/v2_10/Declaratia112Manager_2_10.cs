@@ -277,30 +277,30 @@ namespace WinSal.Classes.Core.d_112.v2_10
                         // and written back. The parse throws if a field ever holds a decimal point
                         // or an empty value, so these fields must stay whole-number text before
                         // this loop runs.
-                        d112.angajator.angajatorC3.C3_13 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_13) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
-                        d112.angajator.angajatorC3.C3_14 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_14) + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_13 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_13) + indemnizatie_FdSalarii + (CMPItem.IndemnizatieFAMBP ?? 0));
+                        d112.angajator.angajatorC3.C3_14 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_14) + (CMPItem.IndemnizatieFAMBP ?? 0));
                     }
 
                     else if (_CMCodIndemnizatiiC3C4_2.Contains(indemnizatie_cod))
                     {
                         d112.angajator.angajatorC3.C3_21 = (int.Parse(d112.angajator.angajatorC3.C3_21) + 1).ToString();
                         d112.angajator.angajatorC3.C3_22 = (int.Parse(d112.angajator.angajatorC3.C3_22) + CMPItem.ZileFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_23 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_23) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
-                        d112.angajator.angajatorC3.C3_24 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_24) + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_23 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_23) + indemnizatie_FdSalarii + (CMPItem.IndemnizatieFAMBP ?? 0));
+                        d112.angajator.angajatorC3.C3_24 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_24) + (CMPItem.IndemnizatieFAMBP ?? 0));
                     }
                     else if (_CMCodIndemnizatiiC3C4_3.Contains(indemnizatie_cod))
                     {
                         d112.angajator.angajatorC3.C3_31 = (int.Parse(d112.angajator.angajatorC3.C3_31) + 1).ToString();
                         d112.angajator.angajatorC3.C3_32 = (int.Parse(d112.angajator.angajatorC3.C3_32) + CMPItem.ZileFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_33 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_33) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
-                        d112.angajator.angajatorC3.C3_34 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_34) + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_33 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_33) + indemnizatie_FdSalarii + (CMPItem.IndemnizatieFAMBP ?? 0));
+                        d112.angajator.angajatorC3.C3_34 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_34) + (CMPItem.IndemnizatieFAMBP ?? 0));
                     }
                     else if (_CMCodIndemnizatiiC3C4_4.Contains(indemnizatie_cod))
                     {
                         d112.angajator.angajatorC3.C3_41 = (int.Parse(d112.angajator.angajatorC3.C3_41) + 1).ToString();
                         d112.angajator.angajatorC3.C3_42 = (int.Parse(d112.angajator.angajatorC3.C3_42) + CMPItem.ZileFAMBP).ToString();
-                        d112.angajator.angajatorC3.C3_43 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_43) + indemnizatie_FdSalarii + CMPItem.IndemnizatieFAMBP);
-                        d112.angajator.angajatorC3.C3_44 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_44) + CMPItem.IndemnizatieFAMBP);
+                        d112.angajator.angajatorC3.C3_43 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_43) + indemnizatie_FdSalarii + (CMPItem.IndemnizatieFAMBP ?? 0));
+                        d112.angajator.angajatorC3.C3_44 = _decimalManager.DecimalToString10(int.Parse(d112.angajator.angajatorC3.C3_44) + (CMPItem.IndemnizatieFAMBP ?? 0));
                     }
                 }
             }

@@ -13,11 +13,11 @@ namespace WinSal.Classes.Core.d_112.v2_21
     {
         private static void FillAnexa11FromCertificateConcediu(declaratieUnica_2_21 dUnica, IEnumerable<StatPlataDetaliiRow> listaAngajati, IEnumerable<Compute.Row.StatPlata.CertificateMedicaleRow> listaCertificate)
         {
-            foreach (var angajat in listaAngajati)
+            foreach (var angajat in listaAngajati.GroupBy(r => r.PersoanaGuid).Select(g => g.First()))
             {
                 // Certificates are matched to employees by PersoanaGuid. Certificates of persons
-                // not in the list are never counted, and an employee listed twice has their
-                // certificates counted twice.
+                // not in the list are never counted, and an employee listed twice is visited
+                // once.
                 List<Compute.Row.StatPlata.CertificateMedicaleRow> listaCertificateConcediuMedical = new List<Compute.Row.StatPlata.CertificateMedicaleRow>();
                 foreach (var certificat in listaCertificate)
                 {
@@ -39,32 +39,33 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     if (stringTable6.Contains(codCurat))
                     {
                         // Every C3 counter is kept as text and reparsed with int.Parse on each
-                        // certificate, so each one must start as integer text.
+                        // certificate, so each one must start as integer text; amounts are written
+                        // rounded to whole numbers, with a null FAMBP indemnity as 0.
                         dUnica.angajator.angajatorC3.C3_11 = (int.Parse(dUnica.angajator.angajatorC3.C3_11) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_12 = (int.Parse(dUnica.angajator.angajatorC3.C3_12) + certificat.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_13 = (int.Parse(dUnica.angajator.angajatorC3.C3_13) + pentruSal + certificat.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_14 = (int.Parse(dUnica.angajator.angajatorC3.C3_14) + certificat.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3_13 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_13) + pentruSal + (certificat.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_14 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_14) + (certificat.IndemnizatieFAMBP ?? 0));
                     }
                     else if (stringTable7.Contains(codCurat))
                     {
                         dUnica.angajator.angajatorC3.C3_21 = (int.Parse(dUnica.angajator.angajatorC3.C3_21) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_22 = (int.Parse(dUnica.angajator.angajatorC3.C3_22) + certificat.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_23 = (int.Parse(dUnica.angajator.angajatorC3.C3_23) + pentruSal + certificat.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_24 = (int.Parse(dUnica.angajator.angajatorC3.C3_24) + certificat.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3_23 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_23) + pentruSal + (certificat.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_24 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_24) + (certificat.IndemnizatieFAMBP ?? 0));
                     }
                     else if (stringTable8.Contains(codCurat))
                     {
                         dUnica.angajator.angajatorC3.C3_31 = (int.Parse(dUnica.angajator.angajatorC3.C3_31) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_32 = (int.Parse(dUnica.angajator.angajatorC3.C3_32) + certificat.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_33 = (int.Parse(dUnica.angajator.angajatorC3.C3_33) + pentruSal + certificat.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_34 = (int.Parse(dUnica.angajator.angajatorC3.C3_34) + certificat.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3_33 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_33) + pentruSal + (certificat.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_34 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_34) + (certificat.IndemnizatieFAMBP ?? 0));
                     }
                     else if (stringTable9.Contains(codCurat))
                     {
                         dUnica.angajator.angajatorC3.C3_41 = (int.Parse(dUnica.angajator.angajatorC3.C3_41) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_42 = (int.Parse(dUnica.angajator.angajatorC3.C3_42) + certificat.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_43 = (int.Parse(dUnica.angajator.angajatorC3.C3_43) + pentruSal + certificat.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_44 = (int.Parse(dUnica.angajator.angajatorC3.C3_44) + certificat.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3_43 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_43) + pentruSal + (certificat.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_44 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_44) + (certificat.IndemnizatieFAMBP ?? 0));
                     }
                 }
             }

@@ -31,14 +31,13 @@ private static void CompleteazaC3DinCertificateMedicale(
         {
             List<CertificateMedicaleRow> certificatePersoana;
 
-            foreach (StatPlataDetaliiRow persoana in persoane)
+            foreach (StatPlataDetaliiRow persoana in persoane.GroupBy(r => r.PersoanaGuid).Select(g => g.First()))
             {
                 certificatePersoana = new List<CertificateMedicaleRow>();
 
                 
                 // Certificates are matched by PersoanaGuid for each person, so a certificate whose
-                // person is not in persoane is never counted. A person listed twice counts their
-                // certificates twice.
+                // person is not in persoane is never counted. A person listed twice is visited once.
                 foreach (CertificateMedicaleRow cm in certificate)
                 {
                     if (cm.PersoanaGuid == persoana.PersoanaGuid)
@@ -67,32 +66,31 @@ private static void CompleteazaC3DinCertificateMedicale(
                         // decimal string like "12.50", makes int.Parse throw.
                         dUnica.angajator.angajatorC3.C3_11 = (int.Parse(dUnica.angajator.angajatorC3.C3_11) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_12 = (int.Parse(dUnica.angajator.angajatorC3.C3_12) + cm.ZileFAMBP).ToString();
-                        // The sum is stored with ToString, so a fractional indemnity leaves a
-                        // decimal string. The next int.Parse on this field, here or in the totals,
-                        // will then throw.
-                        dUnica.angajator.angajatorC3.C3_13 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_13) + indemnizatieFdSalarii + cm.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_14 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_14) + cm.IndemnizatieFAMBP).ToString();
+                        // The sum is stored rounded to a whole number, with a null FAMBP indemnity
+                        // as 0, so the next int.Parse on this field accepts it.
+                        dUnica.angajator.angajatorC3.C3_13 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_13) + indemnizatieFdSalarii + (cm.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_14 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_14) + (cm.IndemnizatieFAMBP ?? 0));
                     }
                     else if (stringTable7.Contains(codIndemnizatie))
                     {
                         dUnica.angajator.angajatorC3.C3_21 = (int.Parse(dUnica.angajator.angajatorC3.C3_21) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_22 = (int.Parse(dUnica.angajator.angajatorC3.C3_22) + cm.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_23 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatieFdSalarii + cm.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_24 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_24) + cm.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3_23 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatieFdSalarii + (cm.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_24 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_24) + (cm.IndemnizatieFAMBP ?? 0));
                     }
                     else if (stringTable8.Contains(codIndemnizatie))
                     {
                         dUnica.angajator.angajatorC3.C3_31 = (int.Parse(dUnica.angajator.angajatorC3.C3_31) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_32 = (int.Parse(dUnica.angajator.angajatorC3.C3_32) + cm.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_33 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatieFdSalarii + cm.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_34 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_34) + cm.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3_33 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatieFdSalarii + (cm.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_34 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_34) + (cm.IndemnizatieFAMBP ?? 0));
                     }
                     else if (stringTable9.Contains(codIndemnizatie))
                     {
                         dUnica.angajator.angajatorC3.C3_41 = (int.Parse(dUnica.angajator.angajatorC3.C3_41) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_42 = (int.Parse(dUnica.angajator.angajatorC3.C3_42) + cm.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_43 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_43) + indemnizatieFdSalarii + cm.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_44 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_44) + cm.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3_43 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_43) + indemnizatieFdSalarii + (cm.IndemnizatieFAMBP ?? 0));
+                        dUnica.angajator.angajatorC3.C3_44 = decimalManager.DecimalToString10(int.Parse(dUnica.angajator.angajatorC3.C3_44) + (cm.IndemnizatieFAMBP ?? 0));
                     }   
                 }
             }
