@@ -487,9 +487,12 @@ namespace WinSal.Controls.d_112.v1_18
             if (dgvSediiSecundare.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFORMATIE, WinSal.Resources.Mesaje.StergeSubventii, WinSal.Resources.Mesaje.StergeMesajConfirmare) == DialogResult.Yes)
             {
                 dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
+                // The remaining rows get their ordinals rewritten from their index, 1-based.
+                foreach (DataGridViewRow row in dgvSediiSecundare.Rows)
+                {
+                    row.Cells[0].Value = row.Index + 1;
+                }
                 dgvSediiSecundare.Refresh();
-                // Remaining office rows keep their ordinals after a removal. An ordinal is
-                // recomputed only when that row is edited.
                 if (dgvSediiSecundare.Rows.Count == 0)
                 {
                     btnModificaSediu.Enabled = btnStergeSediu.Enabled = false;

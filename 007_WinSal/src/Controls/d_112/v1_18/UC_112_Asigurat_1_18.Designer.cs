@@ -169,7 +169,7 @@ namespace WinSal.Controls.d_112.v1_18
             sect.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             sect.Location = new System.Drawing.Point(this.uc_112_AsiguratE3_1_18.Location.X, this.uc_112_AsiguratE3_1_18.Location.Y + this.uc_112_AsiguratE3_1_18.Size.Height * (this.asigE3List.Count + 1) + 10);
             sect.Size = this.uc_112_AsiguratE3_1_18.Size;
-            sect.Name = String.Format("UC_112_AsiguratE3_1_18_{0}", asigE3List.Count + 1);
+            sect.Name = String.Format("UC_112_AsiguratE3_1_18_{0}", Guid.NewGuid().ToString("N"));
             sect.Default = false;
             sect.AreSectiuneaA = this.areSectiuneaA;
             sect.EventSterge += new SectiuneaE3StergeEventHandler(this.SectiuneaE3_EventSterge);

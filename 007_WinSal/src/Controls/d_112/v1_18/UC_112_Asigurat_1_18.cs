@@ -596,7 +596,7 @@ using WinSal.Classes.UI;
                     btnEditSec_B.Enabled = false;
                 }
 
-                GroupBoxSectiuneaB1EnabledState(dataGridB1.Rows.Count > 0);
+                GroupBoxSectiuneaB1EnabledState(dataGridB1.Rows.Count == 0);
 
                 dataGridB1.Refresh();
                 dataGridB1.Focus();

@@ -210,9 +210,8 @@ namespace WinSal.Controls.d_112.v2_14
             // measured from the add button, with the same 10 px margin used for the panel height.
             ucAsigurat.Location = new Point(this.ucAsiguratE3.Location.X, this.ucAsiguratE3.Location.Y + this.ucAsiguratE3.Size.Height * (this.listaSectiuniE3.Count + 1) + 10);
             ucAsigurat.Size = this.ucAsiguratE3.Size;
-            // The name is numbered from the list count before the add, so the first entry is
-            // "Asigurat 1". The delete handler finds the entry by this name.
-            ucAsigurat.Name = "Asigurat " + (this.listaSectiuniE3.Count + 1);
+            // The name is unique per entry. The delete handler finds the entry by this name.
+            ucAsigurat.Name = "Asigurat " + Guid.NewGuid().ToString("N");
             ucAsigurat.Default = false;
             // A supplementary entry knows whether the main insured has section A, which
             // initSectiuneaA decides when the data is loaded.

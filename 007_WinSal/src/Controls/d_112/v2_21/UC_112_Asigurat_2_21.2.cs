@@ -226,9 +226,9 @@ namespace WinSal.Controls.d_112.v2_21
             uc.Location = new System.Drawing.Point(ucAsiguratE3.Location.X,
                                                     ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (E3s.Count + 1) + 10);
             uc.Size = ucAsiguratE3.Size;
-            // The name carries the list position at creation and is what uc_EventSterge matches
-            // on, so it has to stay distinct among the blocks currently in the list.
-            uc.Name = "ucAsigE3" + (E3s.Count + 1);
+            // The name is what uc_EventSterge matches on, so it has to stay distinct among the
+            // blocks currently in the list.
+            uc.Name = "ucAsigE3" + Guid.NewGuid().ToString("N");
             uc.Default = false;
             // New blocks inherit whether the loaded entry had a section A, as set by
             // IncarcaSectiuneaA.
