@@ -58,6 +58,8 @@ namespace WinSal.Controls.d_112.v2_10
                     E3StergeButton.Visible = false;
                     lblEroareImpozit.Visible = true;
                 }
+                E3_8TBox.TextChanged += new EventHandler(E3_13TBox_TextChanged);
+                E3_9TBox.TextChanged += new EventHandler(E3_13TBox_TextChanged);
                 E3_12TBox.TextChanged += new EventHandler(E3_13TBox_TextChanged);
                 E3_13TBox.TextChanged += new EventHandler(E3_13TBox_TextChanged);
                 E3_14TBox.TextChanged += new EventHandler(E3_13TBox_TextChanged);
@@ -66,26 +68,23 @@ namespace WinSal.Controls.d_112.v2_10
         }
 
         /// <summary>
-        /// Recomputes E3_16 from E3_8, E3_9 and E3_15, although it is subscribed to E3_12, E3_13,
-        /// E3_14 and E3_15. Only edits to E3_15 change an input, so edits to E3_8 or E3_9 leave
-        /// E3_16 stale until one of the subscribed boxes changes or SetFormData runs.
+        /// Recomputes E3_16 from E3_8, E3_9 and E3_15 whenever one of them, or E3_12 to E3_14,
+        /// changes.
         /// </summary>
         void E3_13TBox_TextChanged(object sender, EventArgs e)
         {
             int venitScutit = 0;
-            // int.Parse throws on text that is not a whole number, including a value too large for
-            // Int32, so the handler relies on the box holding only digits; an empty box counts as
-            // zero.
+            // An empty box, or text that is not a whole number, counts as zero.
             if (!string.IsNullOrEmpty(E3_8TBox.Text))
-                venitScutit = int.Parse(E3_8TBox.Text);
+                int.TryParse(E3_8TBox.Text, out venitScutit);
 
             int ven_netSalarii = 0;
             if (!string.IsNullOrEmpty(E3_9TBox.Text))
-                ven_netSalarii = int.Parse(E3_9TBox.Text);
+                int.TryParse(E3_9TBox.Text, out ven_netSalarii);
 
             int impozit = 0;
             if (!string.IsNullOrEmpty(E3_15TBox.Text))
-                impozit = int.Parse(E3_15TBox.Text);
+                int.TryParse(E3_15TBox.Text, out impozit);
 
             // The derived value is E3_8 minus E3_9 minus E3_15, floored at zero, written to E3_16;
             // e.g. 5000 - 3000 - 400 gives 1600, while 1000 - 3000 - 0 gives 0 instead of -2000.
@@ -117,11 +116,11 @@ namespace WinSal.Controls.d_112.v2_10
                 E3_5Calendar.Value = DateTime.Parse(item.E3_5);
             if (!string.IsNullOrEmpty(item.E3_6))
                 E3_6Calendar.Value = DateTime.Parse(item.E3_6);
-            // E3_7 is only shown for absence type A; the stored enum name carries an "N_" prefix
+            // E3_7 is only shown for absence type A; the stored enum name carries an "Item" prefix
             // that the combo values lack, so it is stripped before lookup. For P the blank first
             // entry is selected.
             if (item.E3_4 == Str_E4.A)
-                E3_7CBox.SelectedValue = item.E3_7.ToString().Replace("N_", "");
+                E3_7CBox.SelectedValue = item.E3_7.ToString().Replace("Item", "");
             else
                 E3_7CBox.SelectedIndex = 0;
 
@@ -169,7 +168,7 @@ namespace WinSal.Controls.d_112.v2_10
             // Index 0 is the blank entry added in OnLoad, so E3_7 is left unset unless a real
             // justification is chosen.
             if (E3_7CBox.SelectedIndex > 0)
-                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), E3_7CBox.SelectedValue.ToString());
+                item.E3_7 = (Str_N1)Enum.Parse(typeof(Str_N1), "Item" + E3_7CBox.SelectedValue.ToString());
 
             item.E3_8 = E3_8TBox.Text;
             item.E3_9 = E3_9TBox.Text;

@@ -66,6 +66,8 @@ namespace WinSal.Controls.d_112.v2_14
                 }
 
                 // These fields trigger the tax recalculation whenever their text changes.
+                this.uctxtBrNetRlizDEXIEDI.TextChanged += new EventHandler(uctxtImpozitCalculat_TextChanged);
+                this.uctxtREdWrfFIfct.TextChanged += new EventHandler(uctxtImpozitCalculat_TextChanged);
                 this.uctxtPlatitorDIN.TextChanged += new EventHandler(uctxtImpozitCalculat_TextChanged);
                 this.uctxtREdusetc.TextChanged += new EventHandler(uctxtImpozitCalculat_TextChanged);
                 this.uctxtReprFiscEDI.TextChanged += new EventHandler(uctxtImpozitCalculat_TextChanged);
@@ -77,22 +79,22 @@ namespace WinSal.Controls.d_112.v2_14
         #region Handle Events
         /// <summary>
         /// Recomputes the withheld tax as gross minus deductions minus exemptions, floored at zero.
-        /// For example, 1000 - 200 - 300 gives 500, and 100 - 200 - 0 gives 0. An empty field
-        /// counts as 0, but non-numeric text makes int.Parse throw.
+        /// For example, 1000 - 200 - 300 gives 500, and 100 - 200 - 0 gives 0. An empty field,
+        /// or text that is not a whole number, counts as 0.
         /// </summary>
         private void uctxtImpozitCalculat_TextChanged(object sender, EventArgs e)
         {
             int brut = 0;
             if (!string.IsNullOrEmpty(uctxtBrNetRlizDEXIEDI.Text))
-                brut = int.Parse(uctxtBrNetRlizDEXIEDI.Text);
+                int.TryParse(uctxtBrNetRlizDEXIEDI.Text, out brut);
 
             int reduceri = 0;
             if (!string.IsNullOrEmpty(uctxtREdWrfFIfct.Text))
-                reduceri = int.Parse(uctxtREdWrfFIfct.Text);
+                int.TryParse(uctxtREdWrfFIfct.Text, out reduceri);
 
             int scutit = 0;
             if (!string.IsNullOrEmpty(uctxtScutit.Text))
-                scutit = int.Parse(uctxtScutit.Text);
+                int.TryParse(uctxtScutit.Text, out scutit);
 
             int rezultat = brut - reduceri - scutit;
             if (rezultat < 0)
@@ -140,7 +142,7 @@ namespace WinSal.Controls.d_112.v2_14
 
             // Daca se completeaza locul munc cu A, atci Justificarea e obligatorie
             if (item.E3_4 == Str_E4.A)
-                ddlJustificare.SelectedValue = item.E3_7.ToString().Replace("Str_N1_", "");
+                ddlJustificare.SelectedValue = item.E3_7.ToString().Replace("Item", "");
             else
                 ddlJustificare.SelectedIndex = 0;
 
@@ -194,10 +196,10 @@ namespace WinSal.Controls.d_112.v2_14
             if (this.uctxtDetasare.Value != null)
                 item.E3_6 = uctxtDetasare.Value.Value.ToString("dd-MM-yyyy");
 
-            // E3_7 is left unset when the blank entry is selected. Otherwise the selected code
-            // must parse as a Str_N1 name, or Enum.Parse throws.
+            // E3_7 is left unset when the blank entry is selected. Otherwise the selected code,
+            // with the "Item" prefix, must parse as a Str_N1 name, or Enum.Parse throws.
             if (ddlJustificare.SelectedIndex > 0)
-                item.E3_7 = (Str_N1)System.Enum.Parse(typeof(Str_N1), this.ddlJustificare.SelectedValue.ToString());
+                item.E3_7 = (Str_N1)System.Enum.Parse(typeof(Str_N1), "Item" + this.ddlJustificare.SelectedValue.ToString());
 
             item.E3_8 = uctxtBrNetRlizDEXIEDI.Text;
             item.E3_9 = uctxtREdWrfFIfct.Text;
