@@ -76,11 +76,10 @@ namespace WinSal.Controls.d_112.v2_13
 
         void UC_112_Anexa1_1_Angajator_2_13_DeleteRow(object sender, EventArgs e)
         {
-            // Nothing is deleted when the grid has no current row. The next line assumes that a
-            // current row means at least one row is selected.
+            // Nothing is deleted when the grid has no current row; the row deleted is the current row.
             if (datagrid_Beneficiari_2022.CurrentRow == null) return;
 
-            DataGridViewRow selectedRow = datagrid_Beneficiari_2022.SelectedRows[0];
+            DataGridViewRow selectedRow = datagrid_Beneficiari_2022.CurrentRow;
             datagrid_Beneficiari_2022.Rows.RemoveAt(selectedRow.Index);
             // The edit and delete buttons stay enabled only while the beneficiaries list still has
             // rows. Removing the last row disables both.
@@ -129,7 +128,7 @@ namespace WinSal.Controls.d_112.v2_13
 
             // Cell values are read with ToString(), so an empty cell (null Value) in any of
             // columns 0–6 throws before the dialog opens.
-            DataGridViewRow selectedRow = datagrid_Beneficiari_2022.SelectedRows[0];
+            DataGridViewRow selectedRow = datagrid_Beneficiari_2022.CurrentRow;
             using (FrmAjutorDeces frm = new FrmAjutorDeces(true, selectedRow.Cells[4].Value.ToString()))
             {
                 // The date cell holds text written as dd.MM.yyyy and the amount text comes from

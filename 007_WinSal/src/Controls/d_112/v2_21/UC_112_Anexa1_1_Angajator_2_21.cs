@@ -526,9 +526,12 @@ namespace WinSal.Controls.d_112.v2_21
         {
             if (dtSediiSec.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Stergeti randul?", "Sterge subventie") == DialogResult.Yes)
             {
-                // Remaining rows keep their stored numbers. Only an edit recomputes a row's number
-                // from its index.
+                // Remaining rows are renumbered from their index, 1-based.
                 dtSediiSec.Rows.Remove(dtSediiSec.CurrentRow);
+                foreach (DataGridViewRow row in dtSediiSec.Rows)
+                {
+                    row.Cells[0].Value = row.Index + 1;
+                }
                 dtSediiSec.Refresh();
                 // An empty office grid turns off both annex 1.6 buttons.
                 if (dtSediiSec.Rows.Count == 0)

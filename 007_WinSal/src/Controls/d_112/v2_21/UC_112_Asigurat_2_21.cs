@@ -496,7 +496,7 @@ namespace WinSal.Controls.d_112.v2_21
                 DataGridViewRow row = gridSectiuneaB1.SelectedRows[0];
                 // The dialog gets a copy of the stored entry from the row Tag, plus the person's
                 // tax value, so it opens with the current data.
-                form.SetFormData((AsiguratB1Type) row.Tag, Asigurat.Impozit);
+                form.SetFormData((AsiguratB1Type) row.Tag, impozit);
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     AsiguratB1Type asiguratB1 = form.GetFormData();
