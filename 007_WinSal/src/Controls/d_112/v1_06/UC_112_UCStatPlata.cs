@@ -118,6 +118,12 @@ namespace WinSal.Controls.d_112.v1_06
         public bool FormIsValid()
         {
             var formValid = true;
+            foreach (ErrorProvider provider in winSalErrorProvider.Values)
+            {
+                provider.Clear();
+                provider.Dispose();
+            }
+            winSalErrorProvider.Clear();
 
             if (txtNrDeCorectie.Visible)
             {

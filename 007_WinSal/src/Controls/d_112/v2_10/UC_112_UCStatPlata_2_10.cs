@@ -135,6 +135,12 @@ namespace WinSal.Controls.d_112.v2_10
 		public bool FormIsValid()
 		{
 			bool result = true;
+			foreach (ErrorProvider provider in _errors.Values)
+			{
+				provider.Clear();
+				provider.Dispose();
+			}
+			_errors.Clear();
 
 			if (IDRectificativJTextBox.Visible)
 			{

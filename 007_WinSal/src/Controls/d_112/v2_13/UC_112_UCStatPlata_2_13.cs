@@ -131,6 +131,12 @@ namespace WinSal.Controls.d_112.v2_13
         public bool FormIsValid()
         {
             var isValid = true;
+            foreach (ErrorProvider provider in errorProvidersControls.Values)
+            {
+                provider.Clear();
+                provider.Dispose();
+            }
+            errorProvidersControls.Clear();
 
             if (d_recTxb.Visible)
             {

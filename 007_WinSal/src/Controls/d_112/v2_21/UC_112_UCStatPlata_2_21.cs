@@ -145,6 +145,12 @@ namespace WinSal.Controls.d_112.v2_21
 		public bool FormIsValid()
 		{
 			bool result = true;
+			foreach (ErrorProvider provider in errorProviders.Values)
+			{
+				provider.Clear();
+				provider.Dispose();
+			}
+			errorProviders.Clear();
 			if (txtNrRectificativa.Visible)
 			{
 				int result2;

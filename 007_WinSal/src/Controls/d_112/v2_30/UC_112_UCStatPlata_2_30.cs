@@ -127,6 +127,12 @@ namespace WinSal.Controls.d_112.v2_30
         public bool FormIsValid()
         {
             bool flag = true;
+            foreach (ErrorProvider provider in this.errorProviders.Values)
+            {
+                provider.Clear();
+                provider.Dispose();
+            }
+            this.errorProviders.Clear();
             if (this.txtNumarRectificativ.Visible)
             {
                 int num;
