@@ -167,17 +167,17 @@ namespace WinSal.Controls.d_112.v2_08
         {
             AngajatorAType ang = new AngajatorAType();
             // The hidden label carries the obligation code between selection and save. Enum member
-            // names get a leading "_" here when the text lacks an underscore; an empty or unknown
+            // names begin with "Item", so a code that lacks an underscore gets it; an empty or unknown
             // code makes Enum.Parse throw, which SaveData reports as a generic error.
             if (lObligatiePlata.Text.Contains("_"))
                 ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), lObligatiePlata.Text);
             else
-                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "_" + lObligatiePlata.Text);
+                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + lObligatiePlata.Text);
 
             if (txt_CodBugetar.Text.Contains("_"))
                 ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), txt_CodBugetar.Text);
             else
-                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "_" + txt_CodBugetar.Text);
+                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "Item" + txt_CodBugetar.Text);
 
             ang.A_datorat = mtb_Datorata.Text;
             ang.A_deductibil = mtb_Deductibila.Text;
