@@ -160,9 +160,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                 WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem;
                 row.IdNomGradatie = nomGradatieRow.IdGradatie;
                 row.CoeficientGradatie = nomGradatieRow.CoeficientGradatie;
-                // Copiat.Value throws if Copiat is null, so rows in categories 3, 4 and 8 must
-                // carry a value here.
-                if (row.Copiat.Value)
+                // A missing Copiat value counts as not copied.
+                if (row.Copiat.GetValueOrDefault())
                 {
                     // Copied rows keep the earlier grade id captured in SetFormData_1_14 instead
                     // of taking it from the current selection.
@@ -213,10 +212,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                 txtSporConditiiPericuloaseCuvenit.ReadOnly = !flag;
                 // The seniority picker can be edited only for rows that are not copied and are in
                 // one of the listed edit states.
-                decSporVechimeInMunca.Enabled = (!spdRow.Copiat.Value && (frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru));
+                decSporVechimeInMunca.Enabled = (!spdRow.Copiat.GetValueOrDefault() && (frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru));
                 // OnGradatieSelectedIndexChanged reads this Tag to decide whether a grade change
-                // drives the seniority bonus.
-                decSporVechimeInMunca.Tag = spdRow.Copiat.Value;
+                // drives the seniority bonus. A missing Copiat value is stored as false.
+                decSporVechimeInMunca.Tag = spdRow.Copiat.GetValueOrDefault();
                 // When the stored grade is null, or matches no item, the picker keeps its current
                 // selection.
                 if (spdRow.IdNomGradatie.HasValue)

@@ -24,9 +24,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public void SetFormData_2_20(Compute.StatPlataDetaliiRow spdRow)
 		{
 			SetFormData_2_19(spdRow);
-					// The row value is unwrapped with .Value, so the row must already hold a
-					// one-quarter difference before this runs.
-					auTdM6ZQu0.DecimalValue=spdRow.Diferenta1Pe4.Value;			
+					// A row whose one-quarter difference is null loads the control's default value.
+					auTdM6ZQu0.DecimalValue=spdRow.Diferenta1Pe4.GetValueOrDefault();			
 		}
 
 		public void SetVersionSettings_2_20()

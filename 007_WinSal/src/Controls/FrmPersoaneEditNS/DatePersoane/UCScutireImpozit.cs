@@ -161,13 +161,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS.DatePersoane
 
         public void SetControlState(FrmPersoanaState frmPersoaneState)
         {
-            // The panel is editable when the state is the enum default, or when the session is not
-            // read-only and the pay statement (normal or corrective) is still in work; any other
+            // When the session is not read-only, the panel is editable in the enum default state
+            // or while the pay statement (normal or corrective) is still in work; any other
             // state locks all four buttons.
-            _enableActions = frmPersoaneState == default(FrmPersoanaState)
-                || (!EduSalSession.IsReadOnly()
-                    && (frmPersoaneState == FrmPersoanaState.StatPlataInLucru
-                        || frmPersoaneState == FrmPersoanaState.StatPlataRectificativInLucru));
+            _enableActions = !EduSalSession.IsReadOnly()
+                && (frmPersoaneState == default(FrmPersoanaState)
+                    || frmPersoaneState == FrmPersoanaState.StatPlataInLucru
+                    || frmPersoaneState == FrmPersoanaState.StatPlataRectificativInLucru);
 
             this.SalButtonAdaugare.Enabled = _enableActions;
             this.SalButtonModificare.Enabled = _enableActions;
