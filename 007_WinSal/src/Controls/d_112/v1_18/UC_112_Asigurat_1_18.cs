@@ -560,7 +560,7 @@ using WinSal.Classes.UI;
                 // This takes the first selected row without checking; if nothing is selected, the
                 // index throws. There is no try/catch here, unlike in the add handler.
                 DataGridViewRow dr = dataGridB1.SelectedRows[0];
-                frm.SetFormData((AsiguratB1Type)dr.Tag, Asigurat.Impozit);
+                frm.SetFormData((AsiguratB1Type)dr.Tag, impozit);
 
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

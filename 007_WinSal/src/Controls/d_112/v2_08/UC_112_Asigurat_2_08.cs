@@ -515,9 +515,8 @@ namespace WinSal.Controls.d_112.v2_08
                 // SelectedRows[0] throws when nothing is selected. This handler has no try/catch,
                 // and the edit button is only enabled after a row has been added.
                 DataGridViewRow currentRow = this.gridSectiuneaB1.SelectedRows[0];
-                // The dialog is seeded with the tax stored on Asigurat, not with _impozit from the
-                // last dialog. This throws when Asigurat is null.
-                frm.SetFormData((AsiguratB1Type)currentRow.Tag, this.Asigurat.Impozit);
+                // The dialog is seeded with _impozit, the tax loaded or set by the last dialog.
+                frm.SetFormData((AsiguratB1Type)currentRow.Tag, this._impozit);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     AsiguratB1Type type = frm.GetFormData();

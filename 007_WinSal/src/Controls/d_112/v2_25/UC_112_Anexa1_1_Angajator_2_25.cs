@@ -830,14 +830,18 @@ namespace WinSal.Controls.d_112.v2_25
         }
 
         /// <summary>
-        /// Same delete flow as for subsidies. It acts on CurrentRow after a Yes answer and leaves
-        /// the other rows' numbers unchanged.
+        /// Same delete flow as for subsidies. It acts on CurrentRow after a Yes answer and numbers
+        /// the other rows again.
         /// </summary>
         private void btnStergeSediu_Click(object sender, System.EventArgs e)
         {
             if (employeeGrid.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, "Atentie", "Sunteti sigur ca vreti sa " + "stergeti randul?") == DialogResult.Yes)
             {
                 employeeGrid.Rows.Remove(employeeGrid.CurrentRow);
+                foreach (DataGridViewRow row in employeeGrid.Rows)
+                {
+                    row.Cells[0].Value = row.Index + 1;
+                }
                 employeeGrid.Refresh();
                 // Disabling only happens at zero rows. With any row left, edit still relies on a
                 // selection being present.

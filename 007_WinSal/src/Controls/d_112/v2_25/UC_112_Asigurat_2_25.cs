@@ -510,15 +510,15 @@ namespace WinSal.Controls.d_112.v2_25
         }
 
         /// <summary>
-        /// Needs a selected row and a loaded Asigurat. The dialog is seeded with the tax from the
-        /// record, not with _impozit.
+        /// Needs a selected row. The dialog is seeded with _impozit, the tax loaded or set by the
+        /// last dialog.
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
             using (var frm = new FrmAsiguratSectiuneaB1_2_25())
             {
                 DataGridViewRow sel = dg_WAll.SelectedRows[0];
-                frm.SetFormData((AsiguratB1Type) sel.Tag, Asigurat.Impozit);
+                frm.SetFormData((AsiguratB1Type) sel.Tag, _impozit);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     AsiguratB1Type asigB1 = frm.GetFormData();
