@@ -173,8 +173,8 @@ namespace WinSal.Controls.Pontaj
 
         public void UpdateMaster(StatPlataDetaliiRow rowStatPlataDetalii)
         {
-            // If any of the three day counts is null, the sum is null.
-            decimal? zileCM = (rowStatPlataDetalii.ZileFdSalarii + rowStatPlataDetalii.ZileFNUASS) + rowStatPlataDetalii.ZileFAAMBP;
+            // A null day count is taken as 0, so the other funds' days still count.
+            decimal? zileCM = (rowStatPlataDetalii.ZileFdSalarii ?? 0) + (rowStatPlataDetalii.ZileFNUASS ?? 0) + (rowStatPlataDetalii.ZileFAAMBP ?? 0);
             foreach (TabPage currTab in this.tabControlPontaje.TabPages)
             {
                 UCPontaj currUC = (UCPontaj)currTab.Controls[0];
