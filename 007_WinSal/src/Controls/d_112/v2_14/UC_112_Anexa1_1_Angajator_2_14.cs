@@ -570,6 +570,10 @@ namespace WinSal.Controls.d_112.v2_14
                     sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112932)) == DialogResult.Yes)
             {
                 dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
+                foreach (DataGridViewRow row in dgvSediiSecundare.Rows)
+                {
+                    row.Cells[0].Value = row.Index + 1;
+                }
                 dgvSediiSecundare.Refresh();
 
                 // This mirrors the subsidy grid: the buttons are turned off when no rows are left,
