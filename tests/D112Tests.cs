@@ -227,5 +227,18 @@ namespace WinSal.Tests
             Assert.Equal(new object[] { "8", "16", "24", "32", "40" }, Enumerable.Range(1, 5).Select(i => row["E2_ZileFNUASS_0_" + i]));
             Assert.Equal(new object[] { "100", "200", "300", "400", "500", "1500" }, Enumerable.Range(1, 6).Select(i => row["E2_SumaFNUASS_0_" + i]));
         }
+
+        // The 2.21 format's section E3 of a plain employee (no court-ordered rights,
+        // Declaratia112Manager_2_21.ApplyHJOnLine) is one line that declares the whole gross.
+        [Fact]
+        public void The221E3OfAPlainEmployeeDeclaresTheGross()
+        {
+            var linie = DeclarationFixture.Zeroed(new StatPlataDetaliiRow { IDPersoana = 1, IdNomTipSalariat = 3, IDNomEsteFunctieDeBaza = 1 });
+            linie.VenitBrut = 3000m;
+            var e3 = (List<WinSal.Classes.Core.d_112.v2_21.AsiguratE3Type>)typeof(WinSal.Classes.Core.d_112.v2_21.Declaratia112Manager_2_21).GetMethod("ApplyHJOnLine", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { linie, new List<Compute.Row.StatPlata.AlteDrepturiRow>(), new List<StatPlataDetaliiSursaFinantareRow>(), true });
+
+            Assert.Equal("3000", e3.Single().E3_8);
+        }
     }
 }
