@@ -292,6 +292,41 @@ namespace WinSal.Tests
             Assert.True(faults.Count == 0, string.Join(" | ", faults));
         }
 
+        [Fact]
+        public void TheFormat118ObligationDialogReadsTheCodesItShows()
+        {
+            // The 1.18 obligation dialog shows bare codes; saving turns them back into the enum members.
+            using (var creanta = new WinSal.Controls.d_112.v1_18.UC_112_CreanteFiscale_1_18())
+            {
+                DeclarationFixture.Field<Label>(creanta, "tipOblig").Text = "602";
+                DeclarationFixture.Field<TextBox>(creanta, "txtCodBugetar").Text = "20470101XX";
+                var read = (WinSal.Classes.Core.d_112.v1_18.AngajatorAType)creanta.GetType()
+                    .GetMethod("ReadFormData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(creanta, null);
+                Assert.Equal(WinSal.Classes.Core.d_112.v2_21.Str_A_cod_obligListSType.Item602, read.A_codOblig);
+                Assert.Equal(WinSal.Classes.Core.d_112.v2_21.Str_A_codBugetarListSType.Item20470101XX, read.A_codBugetar);
+            }
+        }
+
+        [Fact]
+        public void The214InitialFilingCarriesNoCorrectionNumber()
+        {
+            using (var host = new Form())
+            {
+                var statement = new WinSal.Controls.d_112.v2_14.UC_112_UCStatPlata_2_14();
+                host.Controls.Add(statement);
+                host.Show();
+                // The filing-type box lists "Inițială" (initial) first, then "Rectificativă".
+                var filing = DeclarationFixture.Field<ComboBox>(statement, "ucDDLTipDeclaratie");
+                var read = new WinSal.Classes.Core.d_112.v2_14.DataMapper.Declaratie112Edusal_2_14(new WinSal.Classes.Core.d_112.v2_14.declaratieUnica_2_14());
+                filing.SelectedIndex = 0;
+                statement.ReadFormData(read);
+                Assert.Equal("0", read.dUnica.d_rec);
+                filing.SelectedIndex = 1;
+                statement.ReadFormData(read);
+                Assert.NotEqual("0", read.dUnica.d_rec);
+            }
+        }
+
         /// <summary>
         /// The boxes at the head of an employer annex's panel, each after its caption (the boxes a
         /// rule switches after their check box), that carry an error mark; those whose caption
