@@ -707,5 +707,27 @@ namespace WinSal.Tests
                 System.Threading.Thread.Sleep(20);
             }
         }
+
+        // A closed month opens the editor read-only: the Încadrare tab's logoped and union leader boxes are locked too.
+        [Fact]
+        public void AClosedMonthsEditorLocksTheLogopedAndUnionLeaderBoxes()
+        {
+            Person("Popa", "Andrei", "1790202400022", 1);
+            month.Stare = (int)WinSalUtils.Util.StatusStat.Inchis;
+            tab.UpdateControls(true);
+            Grid().CurrentCell = Grid().Rows[0].Cells[0];
+            bool? logoped = null, lider = null;
+            dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+            {
+                Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
+                logoped = DeclarationFixture.Field<CheckBox>(incadrare, "chkProfesorLogoped").Enabled;
+                lider = DeclarationFixture.Field<CheckBox>(incadrare, "checkBoxLiderSindicatORED").Enabled;
+                form.Close();
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
+
+            Assert.True(logoped == false && lider == false, dialogs.Report() + " logoped=" + logoped + " lider=" + lider);
+        }
     }
 }
