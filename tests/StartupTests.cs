@@ -96,6 +96,8 @@ namespace WinSal.Tests
                 }
                 // The 2.44.01 step empties the teaching grid, then fails: it is rolled back.
                 Assert.NotEqual(0, Convert.ToInt32(wrapper.ExecuteScalar("SELECT COUNT(*) FROM NomSalariuGrilaNormaCompleta")));
+                // The 2.35.02 step moves only the listed artistic functions to category 8.
+                Assert.NotEqual(0, Convert.ToInt32(wrapper.ExecuteScalar("SELECT COUNT(*) FROM NomSalariuGrilaNedidactic WHERE NomCategorieAngajare <> 8")));
                 Assert.Equal(CodScoala, Convert.ToString(wrapper.ExecuteScalar("SELECT CodScoala FROM SetareGenerala")));
                 Assert.Equal("2", new AppConfigManager().Select(Constants.APPCONFIG_VERSION_MAJ, wrapper).AppConfigValue);
                 Assert.Equal("48", new AppConfigManager().Select(Constants.APPCONFIG_VERSION_MIN, wrapper).AppConfigValue);
