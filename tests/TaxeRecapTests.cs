@@ -142,5 +142,40 @@ namespace WinSal.Tests
                 wrapper.CloseConnection();
             }
         }
+
+        // A disability base with bani, shown in the recap as it was stored, is saved again with its
+        // bani, not cut to the whole amount.
+        [Fact]
+        public void TheDisabilityBaseKeepsItsBaniWhenTheRecapIsSavedAgain()
+        {
+            fixture.SelectWorkingMonth();
+            using var utilitare = DeclarationFixture.Utilitare();
+            decimal shownAgain = -1;
+            for (int opening = 0; opening < 2; opening++)
+            {
+                using (var dialogs = new Dialogs())
+                {
+                    dialogs.On<FrmRecapitulatieTaxeTotal>(form =>
+                    {
+                        var recap = DeclarationFixture.Field<UCRecapitulatieTaxeTotal>(form, "ucRecapitulatie");
+                        var baza = DeclarationFixture.Field<DecimalTextBox>(recap, "txtBazaCalculVarsamintePersHandicap");
+                        if (opening == 0)
+                        {
+                            baza.DecimalValue = 500.5m;
+                        }
+                        else
+                        {
+                            shownAgain = baza.DecimalValue;
+                        }
+                        DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
+                    });
+                    UtilitareMSTests.Button(utilitare, "Calculeaza toate taxele precedent").PerformClick();
+                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                }
+            }
+
+            Assert.Equal(500.5m, shownAgain);
+            Assert.Equal(500.5m, new TaxeManager().Search(fixture.IdStatPlata, 0, null)[0].BazaCalculVarsamintePersHandicap);
+        }
     }
 }
