@@ -273,11 +273,7 @@ namespace WinSal.Controls
 
 		protected virtual void OnSetariChanged()
 		{
-			SetariGeneraleEventHandler handler = SetariGeneraleSaved;
-			if (handler != null)
-			{
-				handler(this);
-			}
+			SetariGeneraleSaved?.Invoke(this);
 		}
 	}
 

@@ -137,10 +137,7 @@ namespace WinSal.Classes.Core
             {
                 // If CreateWrapper was never reached because a search threw, wrapper is still null
                 // here.
-                if (wrapper != null)
-                {
-                    wrapper.CloseConnection();
-                }
+                wrapper?.CloseConnection();
             }
         }
 

@@ -220,7 +220,7 @@ namespace WinSal.Classes.Core
         public DataTable ExecuteQuery(string query, Dictionary<string, object> parameters = null)
         {
             DataTable table = new DataTable();
-            IDataReader reader = parameters == null ? _sqlWrapper.SelectQuery(query) : _sqlWrapper.SelectQuery(query, parameters);
+            IDataReader reader = _sqlWrapper.SelectQuery(query, parameters);
             try
             {
                 table.Load(reader);

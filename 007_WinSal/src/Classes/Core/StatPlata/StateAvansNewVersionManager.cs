@@ -59,11 +59,9 @@ namespace WinSal.Classes.Core.StatPlata
             }
             catch (System.Exception ex)
             {
-                // If GetWrapper throws, sqlWrapper is still null here and there is nothing to roll back.
-                if (sqlWrapper != null)
-                {
-                    sqlWrapper.RollBackTransaction();
-                }
+                // If GetWrapper throws, sqlWrapper is still null here and there is nothing to roll
+                // back.
+                sqlWrapper?.RollBackTransaction();
                 // Rethrowing with throw ex resets the stack trace to this line.
                 throw ex;
 

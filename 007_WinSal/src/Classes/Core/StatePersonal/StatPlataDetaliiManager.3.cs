@@ -336,10 +336,9 @@ namespace WinSal.Classes.Core.StatePersonal
 
         public void UpdateComment(int idStatPlataDetalii, string comment, IDataAccess dAcess)
         {
-            // ToSqlUpdate gives the whole ", column=value" assignment; the SET takes it without
-            // the leading comma. The row is matched by its own id only.
-            string sqlCmd = "update " + _statePlataDetaliiSchema.TableName + " set "
-            + _statePlataDetaliiSchema.ObservatiiDetaliiInspector.ToSqlUpdate(comment).Substring(2) +
+            // ToSqlInsert gives the value alone. The row is matched by its own id only.
+            string sqlCmd = "update " + _statePlataDetaliiSchema.TableName + " set [ObservatiiDetaliiInspector] = "
+            + _statePlataDetaliiSchema.ObservatiiDetaliiInspector.ToSqlInsert(comment) +
             " WHERE " + _statePlataDetaliiSchema.IDStatPlataDetalii.ColumnName + "=" + idStatPlataDetalii;
 
             dAcess.ExecuteNonQuery(sqlCmd);

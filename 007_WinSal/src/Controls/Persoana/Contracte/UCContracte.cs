@@ -206,14 +206,14 @@ namespace WinSal.Controls.Persoana.Contracte
 
         private void bwContracte_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Back on the UI thread, so binding here is allowed. A null result from a failed
-            // search leaves the grid empty, not stale.
             if (reloadContracte)
             {
                 reloadContracte = false;
                 bwContracte.RunWorkerAsync();
                 return;
             }
+            // Back on the UI thread, so binding here is allowed. A null result from a failed
+            // search leaves the grid empty, not stale.
             dgvContracte.DataSource = e.Result;
         }
 
@@ -240,14 +240,7 @@ namespace WinSal.Controls.Persoana.Contracte
 
         public void SetFormData(PersonEditManager editDate)
         {
-            PersoanaGuid = editDate.PersoanaGuid;
-            PersoanaId = editDate.PersoanaId;
-            if (bwContracte.IsBusy)
-            {
-                reloadContracte = true;
-                return;
-            }
-            bwContracte.RunWorkerAsync();
+            UpdateControlState(editDate.PersoanaId, editDate.PersoanaGuid);
         }
 
         /// <summary>

@@ -332,10 +332,7 @@ namespace WinSal.Controls.d_112.v1_18
             // The Tag is replaced and the Cod, Nume, Prenume and CNP cells are refreshed from it.
             dataGridViewSalariati.CurrentRow.Tag = frm.Tag;
             AsiguratEduSALItem_1_18 asigurat = (AsiguratEduSALItem_1_18)frm.Tag;
-            dataGridViewSalariati.CurrentRow.Cells[0].Value = asigurat.Asigurat.idAsig;
-            dataGridViewSalariati.CurrentRow.Cells[1].Value = asigurat.Asigurat.numeAsig;
-            dataGridViewSalariati.CurrentRow.Cells[2].Value = asigurat.Asigurat.prenAsig;
-            dataGridViewSalariati.CurrentRow.Cells[3].Value = asigurat.Asigurat.cnpAsig;
+            dataGridViewSalariati.CurrentRow.SetValues(asigurat.Asigurat.idAsig, asigurat.Asigurat.numeAsig, asigurat.Asigurat.prenAsig, asigurat.Asigurat.cnpAsig);
 
             if (NumarSalariatiEvent != null)
             {

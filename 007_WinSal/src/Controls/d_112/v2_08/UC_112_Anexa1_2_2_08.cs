@@ -356,10 +356,7 @@ namespace WinSal.Controls.d_112.v2_08
                         // printing read the Tag, not the cell values.
                         dataGridViewAsigurati.CurrentRow.Tag = frmAsigurat.Tag;
                         AsiguratEduSALItem_2_08 asEditat = (AsiguratEduSALItem_2_08)frmAsigurat.Tag;
-                        dataGridViewAsigurati.CurrentRow.Cells[0].Value = asEditat.Asigurat.idAsig;
-                        dataGridViewAsigurati.CurrentRow.Cells[1].Value = asEditat.Asigurat.numeAsig;
-                        dataGridViewAsigurati.CurrentRow.Cells[2].Value = asEditat.Asigurat.prenAsig;
-                        dataGridViewAsigurati.CurrentRow.Cells[3].Value = asEditat.Asigurat.cnpAsig;
+                        dataGridViewAsigurati.CurrentRow.SetValues(asEditat.Asigurat.idAsig, asEditat.Asigurat.numeAsig, asEditat.Asigurat.prenAsig, asEditat.Asigurat.cnpAsig);
                         if (dtaEvent != null)
                             dtaEvent(this, new Declaratia112EventArgs(dataGridViewAsigurati.Rows.Count));
                         // Recalcul sume anexa 1

@@ -398,11 +398,7 @@ namespace WinSal.Controls.d_112.v2_10
                     {
                         this.dataGridViewSalariat.CurrentRow.Tag = frm.Tag;
                         AsiguratEduSALItem_2_10 item = (AsiguratEduSALItem_2_10)frm.Tag;
-                        DataGridViewRow row = this.dataGridViewSalariat.Rows[rowIndex];
-                        row.Cells[0].Value = item.Asigurat.idAsig;
-                        row.Cells[1].Value = item.Asigurat.numeAsig;
-                        row.Cells[2].Value = item.Asigurat.prenAsig;
-                        row.Cells[3].Value = item.Asigurat.cnpAsig;
+                        this.dataGridViewSalariat.Rows[rowIndex].SetValues(item.Asigurat.idAsig, item.Asigurat.numeAsig, item.Asigurat.prenAsig, item.Asigurat.cnpAsig);
 
                         if (NumarSalariatiEvent != null)
                             NumarSalariatiEvent.Invoke(this, new Declaratia112EventArgs(this.dataGridViewSalariat.Rows.Count));

@@ -75,16 +75,12 @@ namespace WinSal.Controls.d_112.v2_10
         {
             int venitScutit = 0;
             // An empty box, or text that is not a whole number, counts as zero.
-            if (!string.IsNullOrEmpty(E3_8TBox.Text))
-                int.TryParse(E3_8TBox.Text, out venitScutit);
+            int.TryParse(E3_8TBox.Text, out venitScutit);
 
             int ven_netSalarii = 0;
-            if (!string.IsNullOrEmpty(E3_9TBox.Text))
-                int.TryParse(E3_9TBox.Text, out ven_netSalarii);
+            int.TryParse(E3_9TBox.Text, out ven_netSalarii);
 
-            int impozit = 0;
-            if (!string.IsNullOrEmpty(E3_15TBox.Text))
-                int.TryParse(E3_15TBox.Text, out impozit);
+            int impozit = Impozit;
 
             // The derived value is E3_8 minus E3_9 minus E3_15, floored at zero, written to E3_16;
             // e.g. 5000 - 3000 - 400 gives 1600, while 1000 - 3000 - 0 gives 0 instead of -2000.
@@ -319,8 +315,8 @@ namespace WinSal.Controls.d_112.v2_10
         }
 
         /// <summary>
-        /// Returns 0 when E3_15 is empty or not a valid integer, unlike the recalculation handler,
-        /// which throws.
+        /// Returns 0 when E3_15 is empty or not a valid integer, as the recalculation handler takes
+        /// it.
         /// </summary>
         public int Impozit
         {

@@ -76,16 +76,12 @@ namespace WinSal.Controls.d_112.v2_13
         {
               int asiguratorii = 0;
               // An empty box, or text that is not a plain integer, counts as 0.
-              if (!String.IsNullOrEmpty(txtE3_8.Text))
-                  int.TryParse(txtE3_8.Text, out asiguratorii);
+              int.TryParse(txtE3_8.Text, out asiguratorii);
 
               int deductibila = 0;
-              if (!String.IsNullOrEmpty(txtE3_9.Text))
-                  int.TryParse(txtE3_9.Text, out deductibila);
+              int.TryParse(txtE3_9.Text, out deductibila);
 
-              int impozit = 0;
-              if (!String.IsNullOrEmpty(txtE3_15.Text))
-                  int.TryParse(txtE3_15.Text, out impozit);
+              int impozit = Impozit;
               
               // Negative results are clamped to zero. For example, 1000 - 300 - 200 gives 500,
               // while 100 - 300 - 0 gives 0 rather than -200.

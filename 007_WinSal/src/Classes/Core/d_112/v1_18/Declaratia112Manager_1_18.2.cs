@@ -67,11 +67,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
                         // A null IndemnizatieFAMBP is counted as zero, so the field always holds
                         // a value the next int.Parse accepts.
-                        angajatorC3.C3_13 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC3.C3_13 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type angajatorC4 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_14);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC4.C3_14 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC4.C3_14 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                     }
                     else if (_stringTable7.Contains(codIndemnizatie))
                     {
@@ -84,11 +84,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         AngajatorC3Type angajatorC7 = dUnica.angajator.angajatorC3;
                         decimal suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatieFdSalarii;
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC7.C3_23 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC7.C3_23 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type angajatorC8 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_24);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC8.C3_24 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC8.C3_24 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                     }
                     else if (_stringTable8.Contains(codIndemnizatie))
                     {
@@ -101,11 +101,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         AngajatorC3Type angajatorC11 = dUnica.angajator.angajatorC3;
                         decimal suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatieFdSalarii;
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC11.C3_33 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC11.C3_33 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type angajatorC12 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_34);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC12.C3_34 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC12.C3_34 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                     }
                     else if (_stringTable9.Contains(codIndemnizatie))
                     {
@@ -118,11 +118,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         AngajatorC3Type angajatorC15 = dUnica.angajator.angajatorC3;
                         decimal suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_43) + indemnizatieFdSalarii;
                         decimal? indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC15.C3_43 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC15.C3_43 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type angajatorC16 = dUnica.angajator.angajatorC3;
                         suma = (decimal)int.Parse(dUnica.angajator.angajatorC3.C3_44);
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
-                        angajatorC16.C3_44 = Math.Round(suma + (indemnizatieFAMBP ?? decimal.Zero), MidpointRounding.AwayFromZero).ToString();
+                        angajatorC16.C3_44 = _decimalManager.DecimalToString10(suma + (indemnizatieFAMBP ?? decimal.Zero));
                     }
                 }
             }
