@@ -39,7 +39,7 @@ namespace Compute
                     dataTable.Rows.Add(row);
                 }
             }
-            string filterExpression = string.Format("IdNomFunctieDmsR");
+            string filterExpression = "IdNomFunctieDmsR";
             // The empty first argument is the filter and keeps every row. The second argument is
             // the sort expression applied to the returned array, so array holds all rows in that
             // order.

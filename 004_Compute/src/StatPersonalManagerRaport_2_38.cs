@@ -298,8 +298,7 @@ namespace Compute
           }
         }
       }
-      string sort = string.Empty;
-      Dt::DataRow[] selectedRows = table.Select("", sort);
+      Dt::DataRow[] selectedRows = table.Select();
       // The returned table is separate from the work table, with the same columns and the numbered
       // rows.
       Dt::DataTable result = new Dt::DataTable();

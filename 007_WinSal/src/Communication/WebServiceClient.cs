@@ -215,7 +215,6 @@ namespace WinSal.Communication
             catch (System.Net.WebException wex)
             {
                 Util.LogMessage(wex);
-                iRet.ErrorCode = ErrorCodes.Unknown;
                 iRet.TextMessage = Texts.EDSD_3206;
                 WSAuthentication.UserName = string.Empty;
                 WSAuthentication.AuthenticationToken = string.Empty;

@@ -60,24 +60,19 @@ namespace WinSal.Classes.Core
             }
 
 
+            // Borrows 30 days per missing day-block, which can push the months negative.
+            while (totalZile < 0)
+            {
+                totalZile += 30;
+                totalLuni--;
+            }
+
+
             // daca lunile au ajuns negative, le compensam din ani
             while (totalLuni < 0)
             {
                 totalLuni += 12;
                 totalAni--;
-            }
-
-
-            // Borrows 30 days per missing day-block, and borrows 12 months from the years when the months go negative.
-            while (totalZile < 0)
-            {
-                totalZile += 30;
-                totalLuni--;
-                if (totalLuni < 0)
-                {
-                    totalLuni += 12;
-                    totalAni--;
-                }
             }
 
 
@@ -87,20 +82,9 @@ namespace WinSal.Classes.Core
             int luniTemp = (totalLuni + (totalZile / 30)) % 12;
             int aniTemp = totalAni + ((totalLuni + (totalZile / 30)) / 12);
 
-            // Months that are still negative after day borrowing make the whole result 0/0/0
-            // instead of a partial value.
-            if (totalLuni < 0)
-            {
-                item.Ani = 0;
-                item.Luni = 0;
-                item.Zile = 0;
-            }
-            else
-            {
-                item.Ani = aniTemp;
-                item.Luni = luniTemp;
-                item.Zile = zileTemp;
-            }
+            item.Ani = aniTemp;
+            item.Luni = luniTemp;
+            item.Zile = zileTemp;
 
             return item;
         }

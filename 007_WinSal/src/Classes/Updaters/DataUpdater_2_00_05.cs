@@ -389,8 +389,6 @@ namespace WinSal.Classes.Updaters
                                     // invalidate payments based on this StatPersonal
                                     foreach(StatePlataRow sPlata in allPlati)
                                     {
-                                        bool isDone = false;
-
                                         if (sPlata.IDStatPersonal == sp.IdStatPersonal)
                                         {
                                             foreach (StatePlataVersiuneRow spPlata in allPv)
@@ -415,13 +413,9 @@ namespace WinSal.Classes.Updaters
                                                     
                                                     dAcessTrans.Update(plataVersiuneSchema, spPlata);
 
-                                                    isDone = true;
                                                     break;
                                                 }
                                             }
-
-                                            if (isDone)
-                                                continue;
                                         }
                                     }
 

@@ -220,11 +220,9 @@ namespace WinSal.Classes.Core.DataExport
 
             if (exista)
             {
-                var erMessage = (nrBanci > 1) ? "sunt" : "este";
-
                 // trim last ', '
                 denumireBanci = denumireBanci.Substring(0, denumireBanci.Length - 2);
-                throw new EduSalException(string.Format("Nu se poate sterge!\nExista banci pe template: {1}", erMessage, denumireBanci));
+                throw new EduSalException(string.Format("Nu se poate sterge!\nExista banci pe template: {0}", denumireBanci));
             }
 
             // delete template

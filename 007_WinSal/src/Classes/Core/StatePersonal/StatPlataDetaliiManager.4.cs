@@ -96,10 +96,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 statPlataId,
                 valIncadrari.IdNomSursaFinantare.ColumnName,
                 idSursaFinantare,
-                categorieInvatamantId > 0 ? " and " + valIncadrari.CategorieInvatamantId.ColumnName + " = " + categorieInvatamantId : String.Empty,
-                valIncadrari.IDStatPlataIncadrare.ColumnName,
-                detaliiSchema.RegularizareImpozit.ColumnName,
-                detaliiSchema.RegularizareImpozitSumaNeta.ColumnName
+                categorieInvatamantId > 0 ? " and " + valIncadrari.CategorieInvatamantId.ColumnName + " = " + categorieInvatamantId : String.Empty
                 );
             // Each call opens its own access with the application connection string, not the
             // IDataAccess used by UpdateModPlata.

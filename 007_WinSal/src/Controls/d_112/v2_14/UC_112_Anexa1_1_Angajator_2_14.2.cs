@@ -38,10 +38,10 @@ namespace WinSal.Controls.d_112.v2_14 {
       }
       void buEdit_Click(object sender, EventArgs e) 
       {
-          if (dgvAjutorDeces.CurrentRow != null && dgvAjutorDeces.SelectedRows.Count > 0) 
+          if (dgvAjutorDeces.SelectedRows.Count > 0) 
           {
-              // Edit and Delete act on the first selected row, not on CurrentRow; the check
-              // guards against an empty grid or a grid with no selected row.
+              // Edit and Delete act on the first selected row; the check guards against an empty
+              // grid or a grid with no selected row.
               DataGridViewRow r = dgvAjutorDeces.SelectedRows[0];
 
               // The beneficiary CNP of the row (cell 4) is passed to the dialog along with the row
@@ -83,7 +83,7 @@ namespace WinSal.Controls.d_112.v2_14 {
       }
 
       void buDelete_Click(object sender, EventArgs e) {
-            if (dgvAjutorDeces.CurrentRow != null && dgvAjutorDeces.SelectedRows.Count > 0) {
+            if (dgvAjutorDeces.SelectedRows.Count > 0) {
                 DataGridViewRow r = dgvAjutorDeces.SelectedRows[0];
                 dgvAjutorDeces.Rows.RemoveAt(r.Index);
 

@@ -85,16 +85,13 @@ namespace WinSal.Controls.d_112.v2_14
         private void uctxtImpozitCalculat_TextChanged(object sender, EventArgs e)
         {
             int brut = 0;
-            if (!string.IsNullOrEmpty(uctxtBrNetRlizDEXIEDI.Text))
-                int.TryParse(uctxtBrNetRlizDEXIEDI.Text, out brut);
+            int.TryParse(uctxtBrNetRlizDEXIEDI.Text, out brut);
 
             int reduceri = 0;
-            if (!string.IsNullOrEmpty(uctxtREdWrfFIfct.Text))
-                int.TryParse(uctxtREdWrfFIfct.Text, out reduceri);
+            int.TryParse(uctxtREdWrfFIfct.Text, out reduceri);
 
             int scutit = 0;
-            if (!string.IsNullOrEmpty(uctxtScutit.Text))
-                int.TryParse(uctxtScutit.Text, out scutit);
+            int.TryParse(uctxtScutit.Text, out scutit);
 
             int rezultat = brut - reduceri - scutit;
             if (rezultat < 0)

@@ -91,24 +91,6 @@ namespace WinSal.Controls.d_205.v2_00
         }
 
         #region Private Functions
-        private static benefType GridBenefTypeToBenefType(DataGridViewRow row)
-        {
-            return new benefType
-            {
-                id_inreg = NullableCell(row.Cells[1].Value),
-                tip_salAB = cbTipSalariuToString(NullableCell(row.Cells[2].Value)),
-                tip_functie = StringToFunctieDeBaza(NullableCell(row.Cells[5].Value)),
-                den1 = NullableCell(row.Cells[3].Value),
-                cif1 = NullableCell(row.Cells[4].Value),
-                vbrut = NullableCell(row.Cells[6].Value),
-                dedu_pers = NullableCell(row.Cells[7].Value),
-                dedu_alte = NullableCell(row.Cells[8].Value),
-                tip_plata = "0",
-                baza1 = NullableCell(row.Cells[9].Value),
-                imp1 = NullableCell(row.Cells[10].Value),
-                tip_venit1 = (tip_venitSType)Enum.Parse(typeof(tip_venitSType), NullableCell(row.Cells[11].Value))
-            };
-        }
         public static string NullableCell(Object value)
         {
             if (value != null)
@@ -147,14 +129,6 @@ namespace WinSal.Controls.d_205.v2_00
                 return "Alte activitati";
             return "";
         }
-        private static string cbTipSalariuToString(string cbTipSalariu)
-        {
-            if (cbTipSalariu == "Functie de baza")
-                return "DA";
-            if (cbTipSalariu == "Alte activitati")
-                return "NU";
-            return "";
-        }
         #endregion
 
         #region Control events
@@ -187,11 +161,7 @@ namespace WinSal.Controls.d_205.v2_00
         /// <date>19.06.2006</date>
         private void AdaugarigridlistaValori_Click(object sender, EventArgs e)
         {
-            Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>();
-            foreach (int key in benef1s.Keys)
-            {
-                benef1sFromGrid.Add(key, benef1s[key]);
-            }
+            Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>(benef1s);
 
             int idNumber = 0;
             if (benef1sFromGrid.Count > 0)
@@ -230,11 +200,7 @@ namespace WinSal.Controls.d_205.v2_00
             string den1 = dgListaValori.SelectedRows[0].Cells[1].Value.ToString();
             benefType benefS = benef1s[id];
 
-            Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>();
-            foreach (int index in benef1s.Keys)
-            {
-                benef1sFromGrid.Add(index, benef1s[index]);
-            }
+            Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>(benef1s);
             Frm205Sectiunea5 f = new Frm205Sectiunea5(den1);
             f.AnD205 = AnD205;
             f.ExistingBenef = benef1sFromGrid;

@@ -1,6 +1,6 @@
 // The salary-beneficiary dialog that UC_205_Anexa1 (2.00) opens stands in no file; written from its callers (ctor(string),
 // AnD205, ExistingBenef, TipVenit, SetFormData(benefType, int), Item, ShowDialog) and the 2.00 XSD type benefType, in the style
-// of Frm205Sectiunea4. Labels take the captions of the UC_205_Anexa1 grid columns each field fills (GridBenefTypeToBenefType).
+// of Frm205Sectiunea4. Labels take the captions of the UC_205_Anexa1 grid columns each field fills.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

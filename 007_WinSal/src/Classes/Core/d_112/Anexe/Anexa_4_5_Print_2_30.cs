@@ -204,7 +204,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             // the last day of the declaration month, e.g. the 1st of a 30-day month gives the
             // 30th.
             DateTime ll = nn.AddDays(-1);
-            decimal j1_2 = 0, j1_3 = 0, j1_4 = 0, j1_5 = 0, j2_3 = 0;
+            decimal j1_2 = 0, j1_3 = 0, j1_4 = 0, j1_5 = 0;
             // Only certificates for the configured payer that fall between d112Date and ll are
             // summed into the J1 totals.
             List<CertificateMedicaleRow> ls = new CertificateMedicaleManager().Search2(null, Globals.GetStatPlata().IDStatPlata, null, d112Date, ll, null);
@@ -246,7 +246,6 @@ namespace WinSal.Classes.Core.d_112.Anexe
                         j1_4 += cm.IndemnizatieFNUASS.Value;
                     }
                 }
-                j2_3 = j1_5;
             }
 
             //Creaza lista obiecte
@@ -332,7 +331,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             lstObj[0].J1_2 = j1_2.ToString();
             lstObj[0].J1_3 = j1_3.ToString();
             lstObj[0].J1_4 = j1_4.ToString();
-            lstObj[0].J1_5 = j2_3.ToString();
+            lstObj[0].J1_5 = j1_5.ToString();
 
             //Create report table
             DataTable report = ReportEngine.CreateDataTable(typeof(Anexa_4_5DetaliiRowRaport));
