@@ -115,6 +115,12 @@ namespace WinSal.Controls.d_112.v1_18
         public bool FormIsValid()
         {
             var formValid = true;
+            foreach (ErrorProvider provider in winSalErrorProvider.Values)
+            {
+                provider.Clear();
+                provider.Dispose();
+            }
+            winSalErrorProvider.Clear();
 
             if (txtNrDeCorectie.Visible)
             {

@@ -97,7 +97,7 @@ namespace WinSal.Controls.d_112.v2_14
             // other number selects index 1. The index change runs the SelectedIndexChanged
             // handler, which sets the number text and the corrective type, so the two lines after
             // it must stay after it.
-            ucDDLTipDeclaratie.SelectedIndex = short.Parse(dUnica.d_rec) == 0 ? 0 : 1;
+            ucDDLTipDeclaratie.SelectedIndex = _rect == 0 ? 0 : 1;
             ucTBNrRectificatieDeclaratie.Text = dUnica.d_rec.ToString();
             ucDDLTipRectificativ.SelectedIndex = 0;
             // The value is applied only when it is above 0 and its value minus 1 is under the item
@@ -142,6 +142,12 @@ namespace WinSal.Controls.d_112.v2_14
         public bool FormIsValid()
         {
             bool formIsCorrect = true;
+            foreach (ErrorProvider provider in _errors.Values)
+            {
+                provider.Clear();
+                provider.Dispose();
+            }
+            _errors.Clear();
 
             //Validate d_rec
             if (ucTBNrRectificatieDeclaratie.Visible)
@@ -182,7 +188,7 @@ namespace WinSal.Controls.d_112.v2_14
             var err = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
             err.SetError(control, errMsg);
             // Keyed by control name, so a second error on the same control replaces the stored
-            // provider in the dictionary. The earlier provider is not disposed or cleared.
+            // provider in the dictionary; FormIsValid clears them all before it checks again.
             _errors[control.Name] = err;
         }
 
