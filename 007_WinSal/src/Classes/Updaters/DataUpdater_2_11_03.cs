@@ -186,7 +186,7 @@ namespace WinSal.Classes.Updaters
                 }
             }
 
-            // This is not reached if an update in the else branch throws.
+            // This is not reached if an update throws.
             _incadrariSchema.PersoanaHash.SkipOnUpdate = true;
         }
         StatePlataValoriRealizateSchema vRealizSchema = new StatePlataValoriRealizateSchema();        

@@ -201,8 +201,8 @@ namespace WinSal.Classes.Updaters
                 }
             }
 
-            // This is skipped if an update throws, which leaves
-            // the shared schema still writing PersoanaHash.
+            // This is skipped if an update throws, which leaves the shared schema still writing
+            // PersoanaHash.
             _incadrariSchema.PersoanaHash.SkipOnUpdate = true;
         }
         StatePlataValoriRealizateSchema vRealizSchema = new StatePlataValoriRealizateSchema();

@@ -170,7 +170,7 @@ namespace WinSal.Controls.d_112.v1_18
             // The enum member names begin with "Item", so a bare code gets "Item" prepended
             // before Enum.Parse. A value that already contains one is parsed as is. An empty or
             // unknown code throws, which SaveData reports as a generic error.
-            if (tipOblig.Text.Contains("_"))
+            if (tipOblig.Text.Contains("Item"))
             {
                 ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), tipOblig.Text);
             }
@@ -178,7 +178,7 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + tipOblig.Text);
             }
-            if (txtCodBugetar.Text.Contains("_"))
+            if (txtCodBugetar.Text.Contains("Item"))
             {
                 ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), txtCodBugetar.Text);
             }

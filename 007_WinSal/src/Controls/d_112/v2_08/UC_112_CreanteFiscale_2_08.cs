@@ -167,14 +167,14 @@ namespace WinSal.Controls.d_112.v2_08
         {
             AngajatorAType ang = new AngajatorAType();
             // The hidden label carries the obligation code between selection and save. Enum member
-            // names begin with "Item", so a code that lacks an underscore gets it; an empty or unknown
+            // names begin with "Item", so a code that lacks it gets it; an empty or unknown
             // code makes Enum.Parse throw, which SaveData reports as a generic error.
-            if (lObligatiePlata.Text.Contains("_"))
+            if (lObligatiePlata.Text.Contains("Item"))
                 ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), lObligatiePlata.Text);
             else
                 ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + lObligatiePlata.Text);
 
-            if (txt_CodBugetar.Text.Contains("_"))
+            if (txt_CodBugetar.Text.Contains("Item"))
                 ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), txt_CodBugetar.Text);
             else
                 ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "Item" + txt_CodBugetar.Text);

@@ -549,9 +549,7 @@ namespace WinSal.Controls.d_112.v2_14
                         return;
                     }
 
-                    // Only the edited row is renumbered, from its own index (index 2 becomes 3).
-                    // After a deletion, the remaining rows keep their old numbers until each one
-                    // is edited.
+                    // The edited row is renumbered from its own index (index 2 becomes 3).
                     selectedRow.Cells[0].Value = selectedRow.Index + 1;
                     selectedRow.Cells[1].Value = formSediiData[0];
                     selectedRow.Cells[2].Value = formSediiData[1];

@@ -171,9 +171,9 @@ namespace WinSal.Controls.d_112.v2_14
         {
             AngajatorAType a = new AngajatorAType();
 
-            if (codObligatieLabel.Text.Contains("_"))
+            if (codObligatieLabel.Text.Contains("Item"))
             {
-                // A label that already contains "_" is parsed as it stands.
+                // A label that already carries the "Item" prefix is parsed as it stands.
                 a.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), codObligatieLabel.Text);
             }
             else
@@ -184,7 +184,7 @@ namespace WinSal.Controls.d_112.v2_14
                 a.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "Item" + codObligatieLabel.Text);
             }
 
-            if (codBugetarTextBox.Text.Contains("_"))
+            if (codBugetarTextBox.Text.Contains("Item"))
             {
                 a.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), codBugetarTextBox.Text);
             }

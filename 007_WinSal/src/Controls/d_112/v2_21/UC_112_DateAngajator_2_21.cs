@@ -279,9 +279,9 @@ namespace WinSal.Controls.d_112.v2_21
 			this.lblCaen.AutoSize = true;
 			this.lblCaen.BackColor = Color.Transparent;
 			this.lblCaen.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.lblCaen.Location = new Point(428, 128);
+			this.lblCaen.Location = new Point(367, 128);
 			this.lblCaen.Name = "DDLbl";
-			this.lblCaen.Size = new Size(46, 15);
+			this.lblCaen.Size = new Size(107, 15);
 			this.lblCaen.TabIndex = 12;
 			this.lblCaen.Text = "Cod CAEN (optional) :";
 			this.txtEmail.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);

@@ -766,8 +766,7 @@ namespace WinSal.Controls.d_112.v2_25
                             return;
                         }
                         // The running number is the row count before the add, plus one. With two
-                        // rows present, the new row gets 3. Deletions do not renumber, so after
-                        // deleting row 1 of 3 and adding a row, the numbers are 2, 3, 3.
+                        // rows present, the new row gets 3.
                         employeeGrid.Rows.Add(new object[]{employeeGrid.Rows.Count + 1, scope.RYuQkPssm4q[0], scope.RYuQkPssm4q[1]});
                         editButton2.Enabled = true;
                         closeButton.Enabled = true;
@@ -818,9 +817,7 @@ namespace WinSal.Controls.d_112.v2_25
                                        );
                         return;
                     }
-                    // The edited row is renumbered from its position. The row at index 1 gets 2,
-                    // which can differ from the number given when it was added if earlier rows
-                    // have since been deleted.
+                    // The edited row is renumbered from its position. The row at index 1 gets 2.
                     rowScope.K6WQkKtKBAZ.Cells[0].Value = rowScope.K6WQkKtKBAZ.Index + 1;
                     rowScope.K6WQkKtKBAZ.Cells[1].Value = dataScope.YwRQkHgQ5IP[0];
                     rowScope.K6WQkKtKBAZ.Cells[2].Value = dataScope.YwRQkHgQ5IP[1];

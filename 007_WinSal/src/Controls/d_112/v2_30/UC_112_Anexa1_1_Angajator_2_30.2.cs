@@ -568,7 +568,6 @@ namespace WinSal.Controls.d_112.v2_30
 
             // The cell indexes read in GetAngajatorG and UpdateAnexa1_3Totals depend on this
             // column order. Adding, removing or reordering a column shifts every index.
-
             WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "CNP Depunator", "CNP Depunator", 250, true, true);
 
             WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Nume Depunator", "Nume Depunator", 250, true, true);

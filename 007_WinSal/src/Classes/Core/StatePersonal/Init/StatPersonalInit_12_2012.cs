@@ -36,13 +36,13 @@ namespace WinSal.Classes.Core.StatePersonal.Init
 
                 itemToCompute.SporTitluDoctorCompensatii =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporTitluDoctor != false,
+                            itemToCompute.UpdateSporTitluDoctor ?? true,
                             itemToCompute.SporTitluDoctorCompensatii.Value,
                             itemToCompute.SporTitluDoctorCuvenit.Value);
 
                 itemToCompute.SporNoaptePrevizionat =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporNoaptePrevizionat != false,
+                            itemToCompute.UpdateSporNoaptePrevizionat ?? true,
                             itemToCompute.SporNoaptePrevizionat.Value,
                             itemToCompute.MaxNoaptePrevizionat.Value);
 
@@ -71,13 +71,13 @@ namespace WinSal.Classes.Core.StatePersonal.Init
 
                 itemToCompute.ControlFinanciarPreventivCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateControlFinanciarPreventiv != false,
+                            itemToCompute.UpdateControlFinanciarPreventiv ?? true,
                             itemToCompute.ControlFinanciarPreventivCuvenit.Value,
                             itemToCompute.MaxControlFinanciarPreventiv.Value);
 
                 itemToCompute.SporNevazatoriCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(
-                            itemToCompute.UpdateSporNevazatori != false,
+                            itemToCompute.UpdateSporNevazatori ?? true,
                             itemToCompute.SporNevazatoriCuvenit.Value,
                             itemToCompute.MaxSporNevazatori.Value);
             }            

@@ -330,7 +330,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
             {
                 var alteDrepturiRow = sortedListAlteDrepturi[alteDrepturiKey];
 
-                // A zero amount produces no income line and adds nothing to the calculation bases.
+                // A zero source/level total produces no income line and adds nothing to the
+                // calculation bases.
                 if (dictAlteDrepturiSrcFinNivInv[alteDrepturiRow.IdSursaFinantare][alteDrepturiRow.IdNivelInvatamant] == 0)
                 {
                     continue;

@@ -179,8 +179,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
             foreach (var keyAdr in sortedAlteDrepturi.Keys)
             {
                 AlteDrepturiRow row = sortedAlteDrepturi[keyAdr];
-                // A zero-amount entitlement adds no E3 line and adds nothing to the running
-                // totals.
+                // A source/level group whose total is zero adds no E3 line and adds nothing to the
+                // running totals.
                 if (dicSum[row.IdSursaFinantare][row.IdNivelInvatamant] == 0)
                     continue;
                 foreach (StatPlataDetaliiSursaFinantareRow psf in persoaneSursaFinantare)

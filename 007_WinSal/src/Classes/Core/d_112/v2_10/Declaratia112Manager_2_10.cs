@@ -95,8 +95,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             foreach (var sp in detaliiStatPlata)
             {
                 // Each of these four tax amounts is nullable, and a null amount counts as 0. No
-                // payslip rows give a total of
-                // 0.
+                // payslip rows give a total of 0.
                 totalImpozit += (sp.Impozit ?? 0) + (sp.RegularizareImpozit ?? 0) + (sp.RegularizareImpozitSumaNeta ?? 0) + (sp.ImpozitDiferenta ?? 0);
             }
 

@@ -39,8 +39,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     {
                         c3.C3_11 = (int.Parse(c3.C3_11) + 1).ToString();
                         c3.C3_12 = (int.Parse(c3.C3_12) + angajatorCmList.ZileFAMBP).ToString();
-                        // A null FAMBP indemnity counts as zero. Sums are rounded to whole numbers, so the
-                        // next int.Parse accepts them.
+                        // A null FAMBP indemnity counts as zero. Sums are rounded to whole numbers, so
+                        // the next int.Parse accepts them.
                         c3.C3_13 = decimalManager.DecimalToString10(int.Parse(c3.C3_13) + indemnizatieFdSalarii + indemnizatieFambp);
                         c3.C3_14 = decimalManager.DecimalToString10(int.Parse(c3.C3_14) + indemnizatieFambp);
                     }

@@ -223,8 +223,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
             foreach (int key in alteDrepturiRowsSeialize.Keys)
             {
                 AlteDrepturiRow alteDrepturiRow = alteDrepturiRowsSeialize[key];
-                // Entries with a zero amount produce no group and add nothing to the running
-                // totals.
+                // Entries whose source/level total is zero produce no group and add nothing to the
+                // running totals.
                 if (asAlteDrepturi[alteDrepturiRow.IdSursaFinantare][alteDrepturiRow.IdNivelInvatamant] == 0)
                 {
                     continue;

@@ -86,7 +86,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             foreach (int alteDreperturiId in sortedVouchersAvanse.Keys)
             {
                 AlteDrepturiRow avans = sortedVouchersAvanse[alteDreperturiId];
-                // A zero amount produces no E3 line and adds nothing to the totals.
+                // A zero source/level total produces no E3 line and adds nothing to the totals.
                 if (dicAvansuri[avans.IdSursaFinantare][avans.IdNivelInvatamant] == 0)
                     continue;
                 foreach (StatPlataDetaliiSursaFinantareRow sursaFinatarePerLinieStatPlata in k)
