@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
@@ -60,8 +59,8 @@ namespace WinSal.Tests
             Assert.Equal(1, statusChanged);
         }
 
-        // The disability base typed into the recap is shown again when the recap is opened anew,
-        // so saving it once more keeps it.
+        // The disability base typed into the recap, bani included, is shown again when the recap is
+        // opened anew, so saving it once more keeps it.
         [Fact]
         public void TheDisabilityBaseOfTheTaxRecapStaysWhenTheRecapIsSavedAgain()
         {
@@ -78,7 +77,7 @@ namespace WinSal.Tests
                         var baza = DeclarationFixture.Field<DecimalTextBox>(recap, "txtBazaCalculVarsamintePersHandicap");
                         if (opening == 0)
                         {
-                            baza.DecimalValue = 500m;
+                            baza.DecimalValue = 500.5m;
                         }
                         else
                         {
@@ -91,8 +90,8 @@ namespace WinSal.Tests
                 }
             }
 
-            Assert.Equal(500m, shownAgain);
-            Assert.Equal(500m, new TaxeManager().Search(fixture.IdStatPlata, 0, null)[0].BazaCalculVarsamintePersHandicap);
+            Assert.Equal(500.5m, shownAgain);
+            Assert.Equal(500.5m, new TaxeManager().Search(fixture.IdStatPlata, 0, null)[0].BazaCalculVarsamintePersHandicap);
         }
 
         // The recap's print (btnPrint_OnClick) fills its row with the employees' contributions of the
@@ -141,41 +140,6 @@ namespace WinSal.Tests
                 dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
                 wrapper.CloseConnection();
             }
-        }
-
-        // A disability base with bani, shown in the recap as it was stored, is saved again with its
-        // bani, not cut to the whole amount.
-        [Fact]
-        public void TheDisabilityBaseKeepsItsBaniWhenTheRecapIsSavedAgain()
-        {
-            fixture.SelectWorkingMonth();
-            using var utilitare = DeclarationFixture.Utilitare();
-            decimal shownAgain = -1;
-            for (int opening = 0; opening < 2; opening++)
-            {
-                using (var dialogs = new Dialogs())
-                {
-                    dialogs.On<FrmRecapitulatieTaxeTotal>(form =>
-                    {
-                        var recap = DeclarationFixture.Field<UCRecapitulatieTaxeTotal>(form, "ucRecapitulatie");
-                        var baza = DeclarationFixture.Field<DecimalTextBox>(recap, "txtBazaCalculVarsamintePersHandicap");
-                        if (opening == 0)
-                        {
-                            baza.DecimalValue = 500.5m;
-                        }
-                        else
-                        {
-                            shownAgain = baza.DecimalValue;
-                        }
-                        DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();
-                    });
-                    UtilitareMSTests.Button(utilitare, "Calculeaza toate taxele precedent").PerformClick();
-                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
-                }
-            }
-
-            Assert.Equal(500.5m, shownAgain);
-            Assert.Equal(500.5m, new TaxeManager().Search(fixture.IdStatPlata, 0, null)[0].BazaCalculVarsamintePersHandicap);
         }
     }
 }
