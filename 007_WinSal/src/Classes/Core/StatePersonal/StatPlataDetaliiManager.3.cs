@@ -336,8 +336,9 @@ namespace WinSal.Classes.Core.StatePersonal
 
         public void UpdateComment(int idStatPlataDetalii, string comment, IDataAccess dAcess)
         {
-            // ToSqlInsert gives the value alone. The row is matched by its own id only.
-            string sqlCmd = "update " + _statePlataDetaliiSchema.TableName + " set [ObservatiiDetaliiInspector] = "
+            // The column is named by the schema, and ToSqlInsert gives the value alone. The row is
+            // matched by its own id only.
+            string sqlCmd = "update " + _statePlataDetaliiSchema.TableName + " set " + _statePlataDetaliiSchema.ObservatiiDetaliiInspector.ColumnName + " = "
             + _statePlataDetaliiSchema.ObservatiiDetaliiInspector.ToSqlInsert(comment) +
             " WHERE " + _statePlataDetaliiSchema.IDStatPlataDetalii.ColumnName + "=" + idStatPlataDetalii;
 
