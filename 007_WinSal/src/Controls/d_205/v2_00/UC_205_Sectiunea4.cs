@@ -21,7 +21,7 @@ namespace WinSal.Controls.d_205.v2_00
         private tip_venitSType tipVenit;
         public event EventHandler RecalculSectiunea2;
         /// <summary>
-        /// Base for record ids of new entries: an empty or unselected grid starts at TipVenit times
+        /// Base for record ids of new entries: an empty grid starts at TipVenit times
         /// this value, so each income type gets its own id block.
         /// </summary>
         public int OffsetIdUnic = 10000;
@@ -63,15 +63,15 @@ namespace WinSal.Controls.d_205.v2_00
         {
             int offsetId= 0;
             //pentru inregistrarile ce nu vin de la CAS
-            if (dgBeneficiari.SelectedRows.Count > 0)
+            if (dgBeneficiari.Rows.Count > 0)
             {
-                // With a row selected, the new id is the last row's id plus one, whichever row is
+                // With rows present, the new id is the last row's id plus one, whichever row is
                 // selected. For example, a last id of 30004 gives 30005.
                 offsetId = int.Parse(dgBeneficiari.Rows[dgBeneficiari.Rows.Count - 1].Cells[1].Value.ToString())+1;
             }
             else
             {
-                // With no selection, the id starts the income type's block. For example, a type
+                // With an empty grid, the id starts the income type's block. For example, a type
                 // value of 3 gives 3 * 10000 = 30000.
                 offsetId =((int) TipVenit * OffsetIdUnic);
             }
