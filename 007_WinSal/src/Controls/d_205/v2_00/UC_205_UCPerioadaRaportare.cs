@@ -125,7 +125,7 @@ namespace WinSal.Controls.d_205.v2_00
             Declaratie205Type d205T = d205.D205;
 
             //perioada raportare
-            this.cbAn.SelectedItem = string.IsNullOrEmpty(d205T.an) ? 2013 : int.Parse(d205T.an);
+            this.cbAn.SelectedItem = string.IsNullOrEmpty(d205T.an) ? this.cbAn.Items[this.cbAn.Items.Count - 1] : int.Parse(d205T.an);
             // Empty or "0" d_rec selects index 1 ("Nu"); any other value selects index 0 ("Da"),
             // the mirror of the mapping in ReadFormData.
             this.cbRectificativa.SelectedIndex = string.IsNullOrEmpty(d205T.d_rec) || d205T.d_rec == "0" ? 1 : 0;
