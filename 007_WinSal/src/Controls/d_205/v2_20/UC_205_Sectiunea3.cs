@@ -179,7 +179,7 @@ namespace WinSal.Controls.d_205.v2_20
 			// The first group is tested before the second, so a tick in it decides the result even
 			// if boxes in the second group are also ticked. The method returns empty when nothing
 			// is ticked.
-			if (checkBox23.Checked || checkBox24.Checked || checkBox25.Checked || checkBox26.Checked || checkBox27.Checked || checkBox7.Checked)
+			if (checkBox23.Checked || checkBox24.Checked || checkBox25.Checked || checkBox26.Checked || checkBox27.Checked || checkBox28.Checked)
 			{
 				return a.b("PMÞlÌC¢MqL*Ñ$lgdcá¥H%");
 			}
@@ -313,6 +313,7 @@ namespace WinSal.Controls.d_205.v2_20
 					chk.CheckedChanged -= CheckedChanged;
 					chk.Checked = true;
 					chk.CheckedChanged += CheckedChanged;
+					return;
 				}
 			}
 			foreach (Control control2 in PanelSectiunea4.Controls)
