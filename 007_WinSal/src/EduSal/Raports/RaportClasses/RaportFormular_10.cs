@@ -90,15 +90,15 @@ namespace EduSAL.Raports.RaportClasses
             {
                 for (int i = 0; i < lstPersRws.Count; i++)
                 {
-                    if (lstPersRws[i].PersInactiva.HasValue)
+                    if (lstPersRws[i].PersInactiva != true)
                     {
-                        if (lstPersRws[i].PersInactiva.Value)
+                        if (!lstPersRws[i].PersInactiva.GetValueOrDefault())
                         {
                             continue;
                         }
 
                     }
-                    // The loop keeps only rows whose PersInactiva is set and true; every other row
+                    // The loop keeps only rows whose PersInactiva is not true; every other row
                     // is removed in place. Stepping i back after RemoveAt keeps the next row, now
                     // shifted into slot i, from being skipped.
                     lstPersRws.RemoveAt(i);
