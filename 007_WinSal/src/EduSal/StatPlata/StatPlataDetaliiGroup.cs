@@ -128,10 +128,10 @@ namespace EduSAL.StatPlata {
 		public void AddAllRows(List<StatPlataDetaliiRow> b, List<StatPlataDetaliiRow> e) {
 			var k = AddNewRows(b, e);
 
-			// Saved rows whose contract has no new row are kept with a null NewRow. Throws if e is
+			// Saved rows not paired with a new row are kept with a null NewRow. Throws if e is
 			// null.
 			foreach (var j in e) {
-				if (!k.Contains(j.IncadrareGuid)) {
+				if (!k.Contains(j.IncadrareGuid) || !Pairs.Any(p => ReferenceEquals(p.ExistingRow, j))) {
 					StatPlataDetaliiPair m = new StatPlataDetaliiPair();
 					m.ExistingRow = j;
 					Pairs.Add(m);
