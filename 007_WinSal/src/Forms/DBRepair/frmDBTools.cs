@@ -156,19 +156,22 @@ namespace WinSal.Forms.DBRepair
             this.Cursor = Cursors.WaitCursor;
             try
             {
-                // This runs the same Repair call and messages as the Repair button.
-                if (sqlBase.Repair(DBFilename, DBPassword, DBPassword))
+                // Only checks the database; nothing is rewritten.
+                using (SqlCeEngine engine = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", DBFilename, DBPassword)))
                 {
-                    MessageBox.Show("DBToolsUI.Repair.Succeeded");
-                }
-                else
-                {
-                    MessageBox.Show("DBToolsUI.Repair.Failed", sqlBase.LastError);
+                    if (engine.Verify())
+                    {
+                        MessageBox.Show("DBToolsUI.Verify.Succeeded");
+                    }
+                    else
+                    {
+                        MessageBox.Show("DBToolsUI.Verify.Failed");
+                    }
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show("DBToolsUI.Repair.Failed", ex.Message);
+                MessageBox.Show("DBToolsUI.Verify.Failed", ex.Message);
             }
 
             updateDBInfo();
