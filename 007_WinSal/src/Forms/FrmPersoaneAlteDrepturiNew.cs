@@ -156,7 +156,7 @@ namespace WinSal.Forms
                 {
                     lblSumaRecuperata.Visible = true;
                     txtSumaRecuperata.Visible = true;
-                    txtSumaRecuperata.DecimalValue = Entity.SumaRecuperata.Value;
+                    txtSumaRecuperata.DecimalValue = Entity.SumaRecuperata ?? 0;
                     chkInStatDePlataCurent.Visible = false;
                     chkInStatDePlataCurent.Checked = Entity.InStatDePlataCurent.Value;
                 }
@@ -303,7 +303,7 @@ namespace WinSal.Forms
                                 var dataCalcul = _persOldStatPlataDetalii.DataAngajare.Value < data01092018 ? data01092018 : _persOldStatPlataDetalii.DataAngajare.Value;
                                 // The + 1 counts both ends of the window. 1 Sep to 31 Dec gives
                                 // 121 + 1 = 122 days.
-                                var zile = (data31122018 - dataCalcul).Days + 1;
+                                var zile = Math.Max(0, (data31122018 - dataCalcul).Days + 1);
 
                                 Decimal compDecAn =0;
                                 compDecAn = ((Decimal)this._entityCalcul.ZileCOAnCurentCfContract / new Decimal(365)) * zile;
@@ -542,6 +542,7 @@ namespace WinSal.Forms
         /// </summary>
         private bool KalculdeLaLimitDeAniSiVechime(bool isValid)
         {
+            _entityCalcul = _entityCalcul ?? PersoaneCOManager.CalculCoNeefectuat(Entity.PersoanaId, Globals.GetStatPlata());
             if (!_entityCalcul.DataPlecare.HasValue)
             {
                 errorProvider.SetError(ddlTipAlteDrepturi, "Nu poate fi determinata data plecării angajatului.");
@@ -716,13 +717,13 @@ namespace WinSal.Forms
 
         private bool DiferentaCOnSiCO(bool isvalid)
         {
-            // The incoming flag is discarded, so errors found before this call do not carry
-            // through for CO.
+            // The incoming flag is discarded here. SaveFormData combines the result with errors
+            // found before this call.
             isvalid = true;
 
             // The recoverable total is forced negative. Suma must then lie in [sumDeRecuperat, 0),
             // with 0 excluded. Example: recoverable 500 accepts -500 to -0.01.
-            decimal sumDeRecuperat = Math.Abs(CompleteAditionalWithReturn().Sum(p => p.SumeDeRecuperat)) * -1;
+            decimal sumDeRecuperat = Math.Abs(CompleteAditionalWithReturn()?.Sum(p => p.SumeDeRecuperat) ?? 0) * -1;
 
             decimal difararendcs = Math.Abs(txtSuma.DecimalValue);
 
@@ -989,7 +990,7 @@ namespace WinSal.Forms
                             isvalid = AdaugareIndemnizatie(isvalid, false);
                             break;
                         case @"CO":
-                            isvalid = DiferentaCOnSiCO(isvalid);
+                            isvalid = DiferentaCOnSiCO(isvalid) && isvalid;
                             break;
                         case @"AC_ACT_ADITIONAL":
                             isvalid = AdaugareOtherIndemn(isvalid, false);
