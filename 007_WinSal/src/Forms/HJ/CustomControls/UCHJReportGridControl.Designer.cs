@@ -120,12 +120,12 @@ namespace WinSal.Forms.HJ.CustomControls
 
             AddColumn("HJ_50p_Total_YTD_2021",
                       "HJ_50p_Total_YTD_2021",
-                      "Cercetări HJ\nTotal " + GetCurrentYear() + "\n(ruperi)",
+                      "Cercetări HJ\nTotal 2021\n(ruperi)",
                       100);
 
             AddColumn("HJ_1p25p_Total_YTD_2021",
                       "HJ_1p25p_Total_YTD_2021",
-                      "Cercetări HJ\nTotal " + GetCurrentYear() + "\n(1-25%)",
+                      "Cercetări HJ\nTotal 2021\n(1-25%)",
                       150);
 
             AddColumn("HJ_Oct_Dec_2022_20p",
