@@ -63,7 +63,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
             BtnPreluarePlata.Click += (sender, e) =>
             {
-                if (Luna == null)
+                if (!Luna.Value.HasValue)
                 {
                     ModelExtentions.Failed(Luna, "Luna null");
                     return;
@@ -78,10 +78,10 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 // dosarRow comes from FirstOrDefault and is dereferenced here without a null
                 // check, so an id with no matching case throws.
                 HJ_PersoanaRow hjPersona = new HJ_PersoanaManager().Search().FirstOrDefault(b => b.Id == dosarRow.IDHJPersoana);
-                // The range runs from the selected date to the day before the same date next
-                // month, so it covers a whole calendar month only when the selected date is the
-                // first of the month.
-                List<StatePlataRow> plata = new StatePlataManager().SearchUnique(lunaSelectata,lunaSelectata.AddMonths(1).AddDays(-1));
+                // The range runs from the first day of the selected month to its last day, so it
+                // always covers one whole calendar month.
+                DateTime inceputLuna = new DateTime(lunaSelectata.Year, lunaSelectata.Month, 1);
+                List<StatePlataRow> plata = new StatePlataManager().SearchUnique(inceputLuna,inceputLuna.AddMonths(1).AddDays(-1));
                 if (plata == null || plata.Count == 0)
                 {
                     InvokeSendInfoMessage(
@@ -372,7 +372,10 @@ namespace WinSal.Forms.HJ.PresentationLogic
             Item.SumaTitlu = SumaTitlu.Value.Value;
             Item.Transa = Transa.Selected.Value;
             Item.D112 = D112.Selected.Id;
-            Item.IDStatPlataAlteDrepturi = _idStatPlataAlteDrepturi;
+            if (_idStatPlataAlteDrepturi != 0)
+            {
+                Item.IDStatPlataAlteDrepturi = _idStatPlataAlteDrepturi;
+            }
         }
 
         private void ValidateComboBoxes(params IComboModel[] comboBoxes)
