@@ -167,9 +167,9 @@ namespace WinSal.Forms.HJ.Reports
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Rectangle GetSpanRect(CellSpan span)
         {
-            // Width runs from the first to the last visible column of the span. Scrolled-off
-            // columns yield empty display rectangles from GetCellDisplayRectangle, which can make
-            // a partly scrolled span narrow or misplaced.
+            // Width runs across the displayed columns of the span. Scrolled-off columns yield
+            // empty display rectangles from GetCellDisplayRectangle and are left out, so a partly
+            // scrolled span is clipped to its displayed part.
             var visible = Columns.Cast<DataGridViewColumn>()
                 .Where(c => c.Visible && c.Index >= span.FirstCol && c.Index <= span.LastCol)
                 .OrderBy(c => c.Index)
@@ -177,11 +177,17 @@ namespace WinSal.Forms.HJ.Reports
 
             if (!visible.Any()) return Rectangle.Empty;
 
-            Rectangle first = GetCellDisplayRectangle(visible.First().Index, -1, true);
-            Rectangle last  = GetCellDisplayRectangle(visible.Last().Index,  -1, true);
+            var shown = visible
+                .Select(c => GetCellDisplayRectangle(c.Index, -1, true))
+                .Where(rc => rc.Width > 0 && rc.Height > 0)
+                .ToList();
 
-            int x = first.X;
-            int w = last.Right - first.Left;
+            if (shown.Count == 0) return Rectangle.Empty;
+
+            Rectangle first = shown[0];
+
+            int x = shown.Min(rc => rc.Left);
+            int w = shown.Max(rc => rc.Right) - x;
             // The vertical position comes from the row heights, not from the cell rectangle, using
             // the header top as base. With default heights, row 2 starts at 34+38 = 72 px below it
             // and row 3 ends at 34+38+120 = 192 px.
