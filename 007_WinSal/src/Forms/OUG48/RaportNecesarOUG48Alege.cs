@@ -81,6 +81,11 @@ namespace WinSal.Forms.OUG48
                 }
             }
 
+            if (backgroundWorker.IsBusy)
+            {
+                return;
+            }
+
             backgroundWorker.RunWorkerAsync(listSelected);
         }
 
@@ -277,8 +282,13 @@ namespace WinSal.Forms.OUG48
 
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // e.Result is read without checking e.Error, so an exception in DoWork surfaces here
-            // when Result is accessed.
+            // An exception in DoWork is reported here instead of reading Result.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+
             using (var report = new RaportNecesarOUG48((List<NecesarReportRow>)e.Result))
             {
 
