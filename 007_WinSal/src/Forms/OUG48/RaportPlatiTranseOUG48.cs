@@ -110,7 +110,8 @@ namespace WinSal.Forms.OUG48
                     SourceDetalii.Rows.Add(b.CNP, b.NumePrenume, b.SumaPlata2017, b.SumaPlata2017Brut, b.SumaPlata2017Inflatie,
                         b.SumaPlata2018_2019, b.SumaPlata2018_2019Brut, b.SumaPlata2018_2019Inflatie, b.SumaPlata2017_4,
                         b.SumaPlata2017Brut_4, b.SumaPlata2017Inflatie_4, b.SumaPlata2018_2019_4, b.SumaPlata2018_2019Brut_4,
-                        b.SumaPlata2018_2019Inflatie_4, b.TotalNecesar, b.PlataTransa1, b.PlataTransa2, b.SumeDeRecuperat);
+                        b.SumaPlata2018_2019Inflatie_4, b.TotalNecesar, b.PlataTransa1, b.PlataTransa2, b.PlataTransa3,
+                        b.PlataTransa4, b.SumeDeRecuperat);
                 });
             }
             else
