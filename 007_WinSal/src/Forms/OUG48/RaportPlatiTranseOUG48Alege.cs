@@ -195,7 +195,7 @@ namespace WinSal.Forms.OUG48
             }
 
             _listaTemp.Clear();
-            _listaTemp = _lista.Where(b => FilterRow(b, second, first)).ToList();
+            _listaTemp = _lista.Where(b => FilterRow(b, first, second)).ToList();
             clbCalculatie.Items.Clear();
             // New items take their checked state from "Select all", so a search keeps the
             // select-all choice.
@@ -233,9 +233,9 @@ namespace WinSal.Forms.OUG48
             var list = (List<NecesarDetaliatEntity>)e.Argument;
             var lista = new List<PlatiReportRow>();
 
-            // Only rows matching both the tranche and the month below are reported. All other
-            // ticked rows are dropped.
-            foreach (var row in list.FindAll(b => b.Transa == 6 && b.LunaPlata == new DateTime(2026, 5, 1)))
+            // Only rows of tranche 6 (the one the import stores) in the dialog's month are
+            // reported. All other ticked rows are dropped.
+            foreach (var row in list.FindAll(b => b.Transa == 6 && b.LunaPlata == _lunaPlata))
             {
                 // Each value is cast to int separately before subtracting. For example, 100.9 and
                 // 90.5 give 100 - 90 = 10. A positive SumeDeRecuperat is negated (150 becomes
