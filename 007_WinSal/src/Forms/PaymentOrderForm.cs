@@ -96,7 +96,7 @@ namespace WinSal.Forms
                     NumeIp = RemoveDiacritics(txtInstitutie.Text),
                     AdresaIp = RemoveDiacritics(WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial),
                     CuiIp = WinSal.Classes.Globals.GetSetariScoala().CodFiscal,
-                    SumaControl = (int)SumaTotala
+                    SumaControl = l.Sum(d => (int)d.Suma)
                 };
 
                 // With no treasury chosen this walks every bank. A line whose beneficiary account
