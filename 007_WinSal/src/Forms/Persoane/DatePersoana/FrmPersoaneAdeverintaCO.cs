@@ -202,12 +202,12 @@ namespace WinSal.Forms.Persoane.DatePersoana
 		private void dataGridView_SelectionChanged(object sender, EventArgs e)
 		{
 			// The CurrentRow.DataBoundItem cast is only evaluated when CurrentRow is non-null, and
-			// its result is not used by the enable logic below, so Modify and Delete are gated on
-			// the same conditions as Add without regard to TipAdeverinta.
+			// its result drives the enable logic below, so Modify and Delete need the same
+			// conditions as Add plus a TipAdeverinta of 1.
 			bool isLunaCurenta = ((this.dataGridView.CurrentRow != null) && !(this.StatInchis) && this.AngajatInLunaCurenta) ? ((this.dataGridView.CurrentRow.DataBoundItem as AdeverinteCORow).TipAdeverinta == 1) : false;
 
-			this.btnModify.Enabled = (this.dataGridView.CurrentRow != null && (!this.StatInchis) && this.AngajatInLunaCurenta);
-			this.btnDelete.Enabled = (this.dataGridView.CurrentRow != null && (!this.StatInchis) && this.AngajatInLunaCurenta);
+			this.btnModify.Enabled = isLunaCurenta;
+			this.btnDelete.Enabled = isLunaCurenta;
 		}
 		#endregion Form Events
 		#region Procedures
