@@ -225,10 +225,12 @@ namespace WinSal.Forms.Persoane.DatePersoana
 			catch (WinSal.Classes.EduSalException eDuba)
 			{
 				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ResUlm.EroareOperatieAnulata, (Exception)eDuba);
+				btnSalveaza.Enabled = true;
 			}
 			catch (Exception ex)
 			{
 				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ResUlm.EroareOperatieAnulata, new Exception("EROARE: " , ex));
+				btnSalveaza.Enabled = true;
 			    WinSalUtils.Util.LogMessage(ex);
 			}
 		}
