@@ -159,7 +159,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 DtPanLa.Failed(Resource.RequiredFieldHasNoValue);
                 hasErrorDate = true;
             }
-            else
+            else if (!hasErrorDate)
             {
                 DateTime dateFirstDateOfMonth = DtDeLa.Value.Value;
                 DateTime firstDateOfMonth = new DateTime(dateFirstDateOfMonth.Year, dateFirstDateOfMonth.Month, 1);
