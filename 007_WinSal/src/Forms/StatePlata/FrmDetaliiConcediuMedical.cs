@@ -371,7 +371,6 @@ namespace WinSal.Forms.StatePlata
 
         private void FrmConcediuMedical_Shown(object sender, EventArgs e)
         {
-            HandleExit();
         }
 
         private void FrmConcediuMedical_Activated(object sender, EventArgs e)
