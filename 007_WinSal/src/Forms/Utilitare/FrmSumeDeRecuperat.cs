@@ -114,7 +114,7 @@ namespace WinSal.Forms.Utilitare
 
 		private void SaveButton_Click(object sender, EventArgs e)
 		{
-			DialogResult = DialogResult.OK;
+			DialogResult = DialogResult.Cancel;
 		}
 		#endregion Event handlers
 
