@@ -237,7 +237,7 @@ namespace WinSal.Forms.d_100
         private void CalcO_Plata()
         {
             // An emptied field is refilled with "0" before conversion, so
-            // Convert.ToDecimal gets that text instead of an empty string.
+            // the parse gets that text instead of an empty string.
             if (txtOblig_Credit.Text.Length==0)
             {
                 txtOblig_Credit.Text = "0";
@@ -249,7 +249,12 @@ namespace WinSal.Forms.d_100
 
             // The amount to pay is owed minus deductible and may be negative: 1500 - 2000 gives
             // -500.
-            Decimal info = Convert.ToDecimal(txtOblig_Credit.Text) - Convert.ToDecimal(txtOblig_Debit.Text);
+            Decimal credit, debit;
+            if (!Decimal.TryParse(txtOblig_Credit.Text, out credit) || !Decimal.TryParse(txtOblig_Debit.Text, out debit))
+            {
+                return;
+            }
+            Decimal info = credit - debit;
             txtOblig_Plata.Text = info.ToString();
         }
 
