@@ -275,6 +275,12 @@ namespace WinSal.Forms.d_112
                     int rowIndex = this.dgvSectiuneB11.Rows.Add(new NomMotivScutireManager().Select(B11.B11_1).NomMotivScutireValue);
                     this.dgvSectiuneB11.Rows[rowIndex].Tag = B11;
                 }
+
+                if (this.dgvSectiuneB11.Rows.Count > 0)
+                {
+                    this.SalButtonModificareB11.Enabled = true;
+                    this.SalButtonStergeB11.Enabled = true;
+                }
             }
 
             // Baseline is taken after every field and grid row is filled, so an untouched form
