@@ -409,12 +409,18 @@ namespace WinSal.Forms.d_112
         {
             // Empty fields are written back as "0" so the subtraction never parses an empty
             // string; this also changes what the user sees.
-            if (this.txtSumaDatorata.Text.Length == 0) this.txtSumaDatorata.Text = "0";
-            if (this.txtSumaDeductibila.Text.Length == 0) this.txtSumaDeductibila.Text = "0";
+            if (this.txtSumaDatorata.Text.Length == 0) { this.txtSumaDatorata.Text = "0"; this.txtSumaDatorata.SelectAll(); }
+            if (this.txtSumaDeductibila.Text.Length == 0) { this.txtSumaDeductibila.Text = "0"; this.txtSumaDeductibila.SelectAll(); }
 
             // Payable = owed - deductible, for example 1500 - 200 = 1300; a larger deductible
             // produces a negative value that DoSave rejects.
-            decimal dif = Convert.ToDecimal(this.txtSumaDatorata.Text) - Convert.ToDecimal(this.txtSumaDeductibila.Text);
+            decimal datorat, deductibil;
+            if (!decimal.TryParse(this.txtSumaDatorata.Text, out datorat) || !decimal.TryParse(this.txtSumaDeductibila.Text, out deductibil))
+            {
+                this.txtSumaPlata.Text = string.Empty;
+                return;
+            }
+            decimal dif = datorat - deductibil;
             this.txtSumaPlata.Text = dif.ToString();
         }
 
