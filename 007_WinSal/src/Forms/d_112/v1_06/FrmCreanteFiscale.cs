@@ -170,13 +170,13 @@ namespace WinSal.Forms.d_112.v1_06
             
             // The deductible amount can be edited only for these obligation codes. For every other
             // code it stays disabled and keeps the value loaded from the entity.
-            if (angajator.A_codOblig.ToString() == "270" ||
-                angajator.A_codOblig.ToString() == "280" ||
-                angajator.A_codOblig.ToString() == "290" ||
-                angajator.A_codOblig.ToString() == "300" ||
-                angajator.A_codOblig.ToString() == "310" ||
-                angajator.A_codOblig.ToString() == "320" ||
-                angajator.A_codOblig.ToString() == "330")
+            if (tagCO == "270" ||
+                tagCO == "280" ||
+                tagCO == "290" ||
+                tagCO == "300" ||
+                tagCO == "310" ||
+                tagCO == "320" ||
+                tagCO == "330")
                 this.A_deductibil.Enabled = true;
             else
                 this.A_deductibil.Enabled = false;
@@ -224,7 +224,10 @@ namespace WinSal.Forms.d_112.v1_06
             // Amount to pay is owed minus deductible. For example, owed "1500" and deductible
             // "200" give "1300"; owed "100" and deductible "250" give "-150", which saving then
             // refuses.
-            System.Decimal rez = System.Convert.ToDecimal(this.A_datorat.Text) - System.Convert.ToDecimal(this.A_deductibil.Text);
+            System.Decimal datorat, deductibil;
+            if (!System.Decimal.TryParse(this.A_datorat.Text, out datorat) || !System.Decimal.TryParse(this.A_deductibil.Text, out deductibil))
+                return;
+            System.Decimal rez = datorat - deductibil;
 
             this.A_plata.Text = rez.ToString();
 
