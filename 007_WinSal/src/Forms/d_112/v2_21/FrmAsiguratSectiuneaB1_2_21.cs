@@ -174,7 +174,7 @@ namespace WinSal.Forms.d_112.v2_21
             }
 
             // An empty selected value means no daily-hours option was picked.
-            if (ucDailyWork.SelectedValue.ToString().Equals(string.Empty))
+            if (Convert.ToString(ucDailyWork.SelectedValue).Equals(string.Empty))
             {
                 errorProvider.SetError(ucDailyWork, WinSal.Resources.Mesaje.EDSD_0264);
                 errorProvider.Tag = "1";
@@ -322,8 +322,13 @@ namespace WinSal.Forms.d_112.v2_21
             asiguratB1.B1_2 = ucPensionarDelegationType.SelectedValue.ToString();
             // The selected value must be a member name of Str_contractTypeSType, or Enum.Parse
             // throws.
-            asiguratB1.B1_3 = (Str_contractTypeSType) Enum.Parse(typeof(Str_contractTypeSType), ucContractType.SelectedValue.ToString());
-            asiguratB1.B1_4 = ucDailyWork.SelectedValue.ToString();
+            // An empty selection leaves the default value.
+            string contractType = Convert.ToString(ucContractType.SelectedValue);
+            if (!string.IsNullOrEmpty(contractType))
+            {
+                asiguratB1.B1_3 = (Str_contractTypeSType) Enum.Parse(typeof(Str_contractTypeSType), contractType);
+            }
+            asiguratB1.B1_4 = Convert.ToString(ucDailyWork.SelectedValue);
             asiguratB1.B1_5 = ucSalaryWorkCAS_IP.Text;
             asiguratB1.B1_6 = ucSalaryGrossExemptedCAS.Text;
             asiguratB1.B1_7 = ucSalaryGrossNetCAS.Text;
@@ -410,6 +415,10 @@ namespace WinSal.Forms.d_112.v2_21
                     dgExemptionMotive.Rows[rowIndex].Tag = item;
                 }
             }
+
+            // Edit and Delete are available whenever the grid holds rows.
+            btnEdit.Enabled = dgExemptionMotive.Rows.Count > 0;
+            btnDelete.Enabled = dgExemptionMotive.Rows.Count > 0;
 
             // Take the baseline after all fields and rows are filled, so an untouched form
             // compares equal when it closes.
