@@ -201,9 +201,12 @@ namespace WinSal.Forms.d_112.v2_21
             }
 
             // Payable = owed - deductible, e.g. 1500 - 200 gives 1300. Blank fields are first set
-            // to "0" so Convert.ToDecimal does not throw on an empty string. A deduction larger
+            // to "0" so they parse as zero. A deduction larger
             // than the amount owed yields a negative value, which ValidateFormData then refuses.
-            decimal plata = Convert.ToDecimal(txtDatorat.Text) - Convert.ToDecimal(txtDeductibil.Text);
+            decimal datorat, deductibil;
+            if (!decimal.TryParse(txtDatorat.Text, out datorat) || !decimal.TryParse(txtDeductibil.Text, out deductibil))
+                return;
+            decimal plata = datorat - deductibil;
             txtPlata.Text = plata.ToString();
         }
         #endregion
