@@ -77,6 +77,7 @@ namespace WinSal.Forms.d_112.v2_21
         private void ValidateForm()
         {
             errorProvider1.Clear();
+            errorProvider1.Tag = null;
             if (tbNumeSediu.Text.Length == 0)
             {
                 errorProvider1.SetError(tbNumeSediu, "*");
