@@ -126,6 +126,7 @@ namespace WinSal.Forms.d_112.v2_25
             return new AsiguratB11Type
                    {
                        B11_1 = this.ddlB11_1.SelectedValue.ToString(),
+                       B11_3 = this.txtB11_3.Text,
                        B11_42 = this.txtB11_42.Text,
                        B11_43 = this.txtB11_43.Text,
                        B11_6 = this.txtB11_6.Text,
