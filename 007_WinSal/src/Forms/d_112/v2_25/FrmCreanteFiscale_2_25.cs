@@ -149,7 +149,7 @@ namespace WinSal.Forms.d_112.v2_25
         private void _txtDatorat_KeyUp(object sender, KeyEventArgs e)
         {
             // Empty boxes are rewritten to "0" before parsing, so clearing a field shows a zero
-            // instead of throwing from Convert.ToDecimal.
+            // instead of an empty amount.
             if (this._txtDatorat.Text.Length == 0)
             {
                 this._txtDatorat.Text = "0";
@@ -161,7 +161,13 @@ namespace WinSal.Forms.d_112.v2_25
             // The payment is owed minus deductible, for example 1000 - 250 gives 250. The text
             // boxes are parsed with the current culture, and a negative result is not blocked
             // here, only at save.
-            decimal num = Convert.ToDecimal(this._txtDatorat.Text) - Convert.ToDecimal(this._txtDeductibil.Text);
+            decimal datorat;
+            decimal deductibil;
+            if (!decimal.TryParse(this._txtDatorat.Text, out datorat) || !decimal.TryParse(this._txtDeductibil.Text, out deductibil))
+            {
+                return;
+            }
+            decimal num = datorat - deductibil;
             this._txtPlata.Text = num.ToString();
         }
         private bool SupSalButton_Click()
