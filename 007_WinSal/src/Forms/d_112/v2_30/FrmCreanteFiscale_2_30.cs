@@ -187,10 +187,16 @@ namespace WinSal.Forms.d_112.v2_30
             // Empty fields become "00" so Convert.ToDecimal has a number to parse. For example,
             // datorat "500" with an empty deductible gives plata 500.
             if (txtDatorat.Text.Length == 0)
+            {
                 txtDatorat.Text = "00";
+                txtDatorat.SelectionStart = txtDatorat.Text.Length;
+            }
 
             if (txtDeductibil.Text.Length == 0)
+            {
                 txtDeductibil.Text = "00";
+                txtDeductibil.SelectionStart = txtDeductibil.Text.Length;
+            }
 
             // A deductible larger than the amount owed gives a negative result here. SalveazaDate
             // rejects that at save time.
