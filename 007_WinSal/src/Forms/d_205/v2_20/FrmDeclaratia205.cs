@@ -167,7 +167,15 @@ namespace WinSal.Forms.d_205.v2_20
 
                 // ValidateFormData throws on invalid data, so the declaration cannot be closed
                 // until it validates. The status is left unchanged.
-                ValidateFormData();
+                try
+                {
+                    ValidateFormData();
+                }
+                catch (EduSalException edusalException)
+                {
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, edusalException);
+                    return;
+                }
 
                 // SetButtons must run before SaveFormData. It sets _status, which SaveFormData
                 // writes into Stare; reversing the order would store the previous state.
