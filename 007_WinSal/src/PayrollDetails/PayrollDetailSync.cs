@@ -352,9 +352,9 @@ namespace PayrollDetails
                                 }
                                 else if (string.Compare(formValueTemp.FieldColName, "IdFormField" + formValueTemp.FormFieldsRow.IdFormField) == 0)
                                 {
-                                    // This cast is non-nullable, so a null plain value for this
-                                    // type throws.
-                                    tempRow.DecimalValue = (Decimal)formValueTemp.FieldValue;
+                                    // This cast is nullable, so a null plain value for this
+                                    // type stays null.
+                                    tempRow.DecimalValue = (Decimal?)formValueTemp.FieldValue;
                                 }
                                 break;
                         }
