@@ -178,7 +178,7 @@ namespace PersonQueries
                 conditions = new List<string>();
             // Rows from statements of the same month, other than this one. The month value is
             // bound through the @2 parameter.
-            conditions.Add(statePersonalSchema.LunaAn.ColumnName + " = @2 AND IDStatPersonal <> " + idStatPersonal);
+            conditions.Add(statePersonalSchema.LunaAn.ColumnName + " = @2 AND tbl0." + personSchema.IDStatPersonal.ColumnName + " <> " + idStatPersonal);
             List<JoinContainer>
                 joins = new List<JoinContainer>();
             JoinContainer
