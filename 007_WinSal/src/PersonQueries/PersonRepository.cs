@@ -91,8 +91,8 @@ namespace PersonQueries
             where.Add(s.PeRectificativ.ToSqlWhere(false));
             if (toLastDayFromMonth != null)
             {
-                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("G", CultureInfo.InvariantCulture) + "',103))");
-                where.Add("(" + s.DataPlecare.ColumnName + "IS NULL AND " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("G", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataPlecare.ColumnName + " IS NULL OR " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
             }
             where.Add("(" + s.DataAngajare.ColumnName + " IS NOT NULL)");
 
@@ -127,8 +127,8 @@ namespace PersonQueries
                 // The end of the range is one month later minus one day. For example, 1 March
                 // gives 31 March and 15 March gives 14 April.
                 DateTime fd = ((DateTime)toLastDayFromMonth).AddMonths(1).AddDays(-1);
-                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + fd.ToString("G", CultureInfo.InvariantCulture) + "',103))");
-                where.Add("(" + s.DataPlecare.ColumnName + "IS NULL AND " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("G", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + fd.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataPlecare.ColumnName + " IS NULL OR " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
             }
 
             // All addresses are loaded once, unfiltered, before the person query. Each person is
@@ -193,8 +193,8 @@ namespace PersonQueries
             if (toLastDayFromMonth != null)
             {
                 DateTime fd = ((DateTime)toLastDayFromMonth).AddMonths(1).AddDays(-1);
-                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + fd.ToString("G", CultureInfo.InvariantCulture) + "',103))");
-                where.Add("(" + s.DataPlecare.ColumnName + "IS NULL AND " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("G", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + fd.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataPlecare.ColumnName + " IS NULL OR " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
             }
             DataAccessReader<Compute.PersoaneRow> dal = new DataAccessReader<Compute.PersoaneRow>(DbConnectionHost.Instance.GetSqlWrapper());
             return dal.Search(s, null, where, columnList, (int)loadType);
@@ -219,8 +219,8 @@ namespace PersonQueries
             if (toLastDayFromMonth != null)
             {
                 DateTime fd = ((DateTime)toLastDayFromMonth).AddMonths(1).AddDays(-1);
-                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + fd.ToString("G", CultureInfo.InvariantCulture) + "',103))");
-                where.Add("(" + s.DataPlecare.ColumnName + "IS NULL AND " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("G", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataAngajare.ColumnName + "<= Convert(DateTime,'" + fd.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
+                where.Add("(" + s.DataPlecare.ColumnName + " IS NULL OR " + s.DataPlecare.ColumnName + ">= Convert(DateTime,'" + ((DateTime)toLastDayFromMonth).ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',103))");
             }
             DataAccessReader<Compute.PersoaneRow> dal = new DataAccessReader<Compute.PersoaneRow>(DbConnectionHost.Instance.GetSqlWrapper());
             return dal.Search(s, null, where, columnList, (int)loadType);
