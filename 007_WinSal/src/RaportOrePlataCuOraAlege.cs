@@ -126,7 +126,7 @@ namespace WinSal
                 return false;
             }
 
-            var start = DateTimePickerSStart.Value;
+            var start = new DateTime(DateTimePickerSStart.Value.Year, DateTimePickerSStart.Value.Month, 1);
 
             var luniLista = new List<String>();
 
