@@ -246,9 +246,9 @@ namespace WinSal
 			InitLocuriDeMunca();
 			InitCategoriiAngajari();
 			InitCategoriiInvatamant();
-			// Only the first workplace starts checked. The items are added as checked in
-			// InitLocuriDeMunca, but that Add does not raise ItemCheck, so the single-choice
-			// handler has not cleared them.
+			// Only the first workplace starts checked. The items are added unchecked in
+			// InitLocuriDeMunca, and checking the first one here goes through the single-choice
+			// handler.
 			if (rchk_lstBx_locMunca.Items.Count > 0)
 				rchk_lstBx_locMunca.SetItemChecked(0, true);
 			for (int i = 0; i < rchk_lstC_categAngajari.Items.Count; i++)
@@ -369,6 +369,7 @@ namespace WinSal
 				return;
 			TRap rStat = new TRap();
 			rStat.OnSetRDLC(Version);
+			rStat.PentruLuna = dtp_luna_de_raportat.Checked ? PentruLunaData : DateTime.MinValue;
 			rStat.OnSetParameters(string.Empty, GetIDByCheck, CheckBoxDiferente.Checked, CheckBoxVacant.Checked, listaControale, categoriiAngajare, categoriiInvatamant, locuriDeMunca,
 				persoane, fontSize, dtSemnaturi);
 			((RaportTemplate)rStat).OnLoadDataSources();
@@ -549,7 +550,7 @@ namespace WinSal
 			listaLocuriDeMunca = mgr.SearchAllActive(Globals.GetStatPersonal()?.LunaAn ?? DateTime.Today);
 			foreach (var locDeMunca in listaLocuriDeMunca)
 			{
-				rchk_lstBx_locMunca.Items.Add(locDeMunca.Nume, true);
+				rchk_lstBx_locMunca.Items.Add(locDeMunca.Nume, false);
 			}
 		}
 		private void InitCategoriiAngajari()
@@ -854,6 +855,7 @@ namespace WinSal
 			rchk_lstBx_locMunca.ScrollAlwaysVisible = true;
 			rchk_lstBx_locMunca.Size = new System.Drawing.Size(378, 94);
 			rchk_lstBx_locMunca.TabIndex = 2;
+			rchk_lstBx_locMunca.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(rchk_lstBx_locMunca_ItemCheck);
 			// 
 			// rchk_lstC_categAngajari
 			// 
