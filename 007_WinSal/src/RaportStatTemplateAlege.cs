@@ -446,6 +446,7 @@ namespace WinSal
             if (!DataSource(out persoane, out surseFinantare, out categoriiAngajare, out categoriiInvatamant, out fontSize, out tbParametri)) return;
             var t = new TRap();
             t.OnSetRDLC(Version);
+            t.PentruLuna = checkBoxPentruLuna.Checked ? this.PentruLunaData : DateTime.MinValue;
 
             t.OnSetParameters(string.Empty, GetIDByCheck, CheckBoxDiferente.Checked, CheckBoxVacant.Checked,
                 surseFinantare, categoriiAngajare, categoriiInvatamant, null, persoane, fontSize, tbParametri);
