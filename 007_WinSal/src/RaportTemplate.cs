@@ -176,7 +176,7 @@ namespace WinSal
             // On cancel, the loading dialog is not force-closed here, because it was the dialog's
             // own close that triggered the cancel.
             if (e.Cancelled) { return; }
-            if (e.Result is object[] && (e.Result as object[])[0] is ReportViewer)
+            if (e.Error == null && e.Result is object[] && (e.Result as object[])[0] is ReportViewer)
             {
                 ReportViewerRaport = (e.Result as object[])[0] as ReportViewer;
                 ReportViewerRaport.RefreshReport();
