@@ -13,7 +13,7 @@ namespace WinSal.Classes.Core.Global
     /// </summary>
     public sealed class EntityManagerFactory
     {
-        private static Dictionary<Type, List<Type>> _Managers;
+        private static volatile Dictionary<Type, List<Type>> _Managers;
         private static readonly object _Lock = new object();
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace WinSal.Classes.Core.Global
                 {
                     if (_Managers == null)
                     {
-                        // The map is published before it is filled, so a thread passing the outer
-                        // test meanwhile can read a partial map.
-                        _Managers = new Dictionary<Type, List<Type>>();
+                        // The map is filled locally and published only when complete, so a thread
+                        // passing the outer test never reads a partial map.
+                        Dictionary<Type, List<Type>> managers = new Dictionary<Type, List<Type>>();
 
                         // Only assemblies already loaded into the domain are scanned; one loaded
                         // later is never added to the map.
@@ -87,15 +87,17 @@ namespace WinSal.Classes.Core.Global
                                     Type rowType = manager.GetGenericArguments()[0];
                                     List<Type> listOfType;
 
-                                    if (!_Managers.TryGetValue(rowType, out listOfType))
+                                    if (!managers.TryGetValue(rowType, out listOfType))
                                     {
-                                        _Managers[rowType] = listOfType = new List<Type>();
+                                        managers[rowType] = listOfType = new List<Type>();
                                     }
 
                                     listOfType.Add(cls);
                                 }
                             }
                         }
+
+                        _Managers = managers;
                     }
                 }
             }
