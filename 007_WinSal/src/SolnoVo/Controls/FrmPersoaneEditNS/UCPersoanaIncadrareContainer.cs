@@ -16,7 +16,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     {
         public event System.EventHandler RecalculareValoriEventHandler;
 
-        public SalErrorProvider CurrentErrorProvider { get; set; }
+        private SalErrorProvider currentErrorProvider;
+
+        public SalErrorProvider CurrentErrorProvider
+        {
+            get { return currentErrorProvider; }
+            set
+            {
+                currentErrorProvider = value;
+                this.ucIncadrari1.CurrentErrorProvider = value;
+                this.ucPersAlteIncadrari1.CurrentErrorProvider = value;
+            }
+        }
 
         private System.ComponentModel.IContainer components = null;
         private UCPersoanaIncadrare ucIncadrari1;
