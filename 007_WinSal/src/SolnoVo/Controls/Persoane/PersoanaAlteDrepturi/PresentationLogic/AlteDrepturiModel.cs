@@ -142,7 +142,8 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 				args.InvalidatePlata = false;
 				// Gives listeners a chance to save or veto before the delete. If they set Cancel,
 				// the row stays in place both in the grid and in storage.
-				BeforeSave(this, args);
+				if (BeforeSave != null)
+					BeforeSave(this, args);
 				if (args.Cancel)
 					return;
 				// The grid is changed only after the manager reports a successful delete. The
@@ -340,10 +341,10 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 				// reference. The grid is rebuilt only when either list holds a row the other
 				// lacks. For example, 3 stored rows and 3 grid rows with 3 in common keep the grid
 				// and its selection as they are.
-				int common = (from a in alteDrepturi
+				int common = alteDrepturi == null ? 0 : (from a in alteDrepturi
 			 join g in GrdAlteDrepturi.DataSource on a equals g
 			 select a).Count();
-				if (common != alteDrepturi.Count || common != GrdAlteDrepturi.DataSource.Count) {
+				if (alteDrepturi == null || common != alteDrepturi.Count || common != GrdAlteDrepturi.DataSource.Count) {
 					GrdAlteDrepturi.DataSource.Clear();
 					if (alteDrepturi != null) {
 						Dictionary<int, string> niveluri = Globals.GetCategoriiInvatamant().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
