@@ -32,7 +32,7 @@ namespace WinSalUtils
 			// found.
 			if (ytmf.Length <= 0) ytmf.Length = 10;
 
-			int ii = 0;
+			int ii = 2;
 			ytmf.FormatAsString = "0.00";
 			if (LOOKUPS.TYPES_FORMATS != null)
 			{
@@ -43,9 +43,9 @@ namespace WinSalUtils
 						ytmf.FormatAsString = nfr.Format;
 
 						ii = 0;
-						// Counts every '0' in the format, including those before the point, so
-						// "0.00" yields 3, not 2.
-						for (int f = 0; f < nfr.Format.Length; f++)
+						// Counts the '0' digits after the point, so "0.00" yields 2.
+						int p = nfr.Format.IndexOf('.');
+						for (int f = p + 1; p >= 0 && f < nfr.Format.Length; f++)
 						{
 							if (nfr.Format[f] == '0') ++ii;
 						}
@@ -54,7 +54,7 @@ namespace WinSalUtils
 				}
 			}
 
-			// Stays 0 when no lookup format matches, even though "0.00" is still used for the
+			// Stays 2 when no lookup format matches, in line with the "0.00" format used for the
 			// values.
 			return ii;
 		}
@@ -115,8 +115,8 @@ namespace WinSalUtils
 						case (int)ExportTemplateFieldType.DateTime:
 						case (int)ExportTemplateFieldType.Date:
 							data.AddRange(Encoding.ASCII.GetBytes("D"));
-							ytf.Length = 10;
-							ytf.FormatAsString = "yyyy-MM-dd";
+							ytf.Length = 8;
+							ytf.FormatAsString = "yyyyMMdd";
 							break;
 						case (int)ExportTemplateFieldType.Decimal:
 							temp = AddDecimalFieldType(ytf, data);
@@ -170,7 +170,8 @@ namespace WinSalUtils
 		private void PadLeft(List<byte> data, int length)
 		{
 			// Inserting at the front shifts the list once per pad byte; values longer than length
-			// are not trimmed.
+			// are written as asterisks, as dBase writes a number that does not fit its width.
+			if (data.Count > length) { data.Clear(); for (int i = 0; i < length; i++) data.Add(Convert.ToByte('*')); }
 			for (int i = data.Count; i < length; i++)
 			{
 				data.Insert(0,Convert.ToByte(' '));
