@@ -280,7 +280,7 @@ namespace WinSalUtils
                 }
             }
 
-            if (line.Length >= 1 && !String.IsNullOrEmpty(line[1]))
+            if (line.Length > 1 && !String.IsNullOrEmpty(line[1]))
             {
                 NomJudetRow judet = new NomJudeteManager().Select(line[1]);
                 if (judet == null)
@@ -293,17 +293,15 @@ namespace WinSalUtils
                 }
             }
 
-            // These columns are read by position with no length check, so a line with fewer than 9
-            // fields throws here. That exception is caught by the outer import loop and aborts the
-            // rest of the file.
-            adresa.Localitate = line[COL_AdresaLocalitate];
-            adresa.Strada = line[COL_AdresaStrada];
-            adresa.Numar = line[COL_AdresaNumar];
-            adresa.Bloc = line[COL_AdresaBloc];
-            adresa.Scara = line[COL_AdresaScara];
-            adresa.Etaj = line[COL_AdresaEtaj];
-            adresa.Apartament = line[COL_AdresaAp];
-            adresa.CodPostal = line[COL_AdresaCodPostal];
+            // These columns are read by position and set only when present on the line.
+            if (line.Length > COL_AdresaLocalitate) adresa.Localitate = line[COL_AdresaLocalitate];
+            if (line.Length > COL_AdresaStrada) adresa.Strada = line[COL_AdresaStrada];
+            if (line.Length > COL_AdresaNumar) adresa.Numar = line[COL_AdresaNumar];
+            if (line.Length > COL_AdresaBloc) adresa.Bloc = line[COL_AdresaBloc];
+            if (line.Length > COL_AdresaScara) adresa.Scara = line[COL_AdresaScara];
+            if (line.Length > COL_AdresaEtaj) adresa.Etaj = line[COL_AdresaEtaj];
+            if (line.Length > COL_AdresaAp) adresa.Apartament = line[COL_AdresaAp];
+            if (line.Length > COL_AdresaCodPostal) adresa.CodPostal = line[COL_AdresaCodPostal];
             // Sector and SIRUTA code are optional. They are set only when present and numeric, and
             // a non-numeric value is reported as an error.
             if (line.Length > COL_AdresaSector && !string.IsNullOrEmpty(line[COL_AdresaSector]))
@@ -543,7 +541,7 @@ namespace WinSalUtils
             }
 
 
-            if (line.Length >= 5 && !String.IsNullOrEmpty(line[5]))
+            if (line.Length > 5 && !String.IsNullOrEmpty(line[5]))
             {
                 DateTime val;
                 if (!DateTime.TryParse(line[5], out val))
@@ -555,9 +553,9 @@ namespace WinSalUtils
                     newCont.DataSfarsit = val;
                 }
             }
-            // Column 6 is read without a length check, so a line with fewer than 7 fields throws
-            // and ends the whole import.
-            newCont.AlteInformatiiCont = line[6];
+            // Column 6 is optional and is read only when present on the line.
+            if (line.Length > COL_ContAlteInformatii)
+                newCont.AlteInformatiiCont = line[6];
             #endregion
 
             #region - Validate Employee: Salariat & Incadrari
@@ -761,9 +759,9 @@ namespace WinSalUtils
             }
             else
             {
-                // int.Parse throws on non-numeric text. The exception is not caught here, so it
-                // ends the whole import through the outer handler.
-                NomTipAsiguratRow nomTipAsigurat = new NomTipAsiguratManager().Select(int.Parse(line[4]));
+                // Non-numeric text is treated like an unknown insured type and rejects only this row.
+                int idTipAsigurat;
+                NomTipAsiguratRow nomTipAsigurat = int.TryParse(line[4], out idTipAsigurat) ? new NomTipAsiguratManager().Select(idTipAsigurat) : null;
                 if (nomTipAsigurat == null)
                 {
                     ErrorLog(Object.PersoanaIntretinere, log, nrCrt, "Campul Cod tip asigurat nu este unul corect!\n");
