@@ -89,7 +89,7 @@ namespace WinSal.Classes.Core.StatePersonal
             conditii.Add(_persoaneSchema.CodAngajat.ToSqlWhere(codAngajat));
             // The current record is excluded so it is not compared against itself.
             conditii.Add(" AND " + _persoaneSchema.IDPersoana.ColumnName + " <> " + idPersoana + "");
-            conditii.Add(" AND " + _persoaneSchema.PersoanaGuid.ColumnName + " = '" + persoanaGuid + "'");
+            conditii.Add(" AND " + _persoaneSchema.PersoanaGuid.ColumnName + " <> '" + persoanaGuid + "'");
             var reader = new WinSal.Classes.Core.DataAccessReader<Compute.PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             foreach (Compute.PersoaneRow persoana in reader.Search(_persoaneSchema, null, conditii, null, 0))
                 if (string.Compare(persoana.CNP, cnp) != 0)
