@@ -109,9 +109,8 @@ namespace WinSal.Controls.d_205.v2_00
 
         public string GetTipPlataImpozitAnticipat()
         {
-            // The tests run in order, so the first group wins. chkb_Venit17 appears in both groups
-            // and so always gives "54". With nothing ticked the code is empty.
-            if (chkb_Venit01.Checked || chkb_Venit02.Checked || chkb_Venit03.Checked || chkb_Venit04.Checked || chkb_Venit05.Checked || chkb_Venit17.Checked)
+            // The tests run in order, so the first group wins. With nothing ticked the code is empty.
+            if (chkb_Venit01.Checked || chkb_Venit02.Checked || chkb_Venit03.Checked || chkb_Venit04.Checked || chkb_Venit05.Checked || chkb_Venit06.Checked)
                 return "54";
             else if (chkb_Venit17.Checked || chkb_Venit07.Checked || chkb_Venit08.Checked || chkb_Venit09.Checked || chkb_Venit10.Checked || chkb_Venit11.Checked || chkb_Venit12.Checked || chkb_Venit18.Checked || chkb_Venit13.Checked || chkb_Venit14.Checked || chkb_Venit15.Checked || chkb_Venit16.Checked || chkb_Venit18.Checked)
                 return "55";
