@@ -52,7 +52,7 @@ namespace WinSal.Controls.d_205.v2_20
         private void btnAdaug_Click(object sender, EventArgs e)
         {
             int id;
-            if (dgvList.SelectedRows.Count > 0)
+            if (dgvList.Rows.Count > 0)
             {
                 // The next id is the last row's id plus one, taken from the last row rather than
                 // the selected one, so ids keep increasing.
