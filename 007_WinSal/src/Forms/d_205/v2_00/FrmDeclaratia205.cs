@@ -203,7 +203,15 @@ namespace WinSal.Forms.d_205.v2_00
             {
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare,"Informaţie setare stare declaraţie", "Declaraţia va fi setată în starea înregistrată. Confirmaţi modificarea?") == DialogResult.No) return;
 
-                Validari();
+                try
+                {
+                    Validari();
+                }
+                catch (EduSalException exc)
+                {
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare,Mesaje.EDSD_0126_HEADER,exc);
+                    return;
+                }
                 BlockControls(true);
                 anRaportareUC205.EnableGenRectificativa(true);
                 SalveazaDeclaratie();
