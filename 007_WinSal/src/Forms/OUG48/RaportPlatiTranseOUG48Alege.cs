@@ -98,8 +98,11 @@ namespace WinSal.Forms.OUG48
                     lista.Add(_listaTemp[i]);
                 }
             }
-            // RunWorkerAsync throws InvalidOperationException if the worker is still busy from an
-            // earlier click.
+            if (backgroundWorker.IsBusy)
+            {
+                return;
+            }
+
             backgroundWorker.RunWorkerAsync(lista);
         }
 
@@ -265,7 +268,13 @@ namespace WinSal.Forms.OUG48
 
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // If DoWork threw, reading e.Result throws TargetInvocationException here.
+            // An exception in DoWork is reported here instead of reading Result.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+
             using (var frm = new RaportPlatiTranseOUG48((List<PlatiReportRow>)e.Result, _lunaPlata, _transa))
             {
                 frm.ShowDialog();
