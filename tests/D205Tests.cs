@@ -1,3 +1,4 @@
+using System.Linq;
 using WinSal.Classes.Core.d_205.v2_20;
 using WinSal.Classes.DataMapper.d_205;
 using WinSal.Forms.d_205.v2_20;
@@ -55,6 +56,43 @@ namespace WinSal.Tests
             Assert.Equal(DeclarationFixture.CodFiscal, read.D205.cui);
             Assert.Equal(DeclarationFixture.DenumireScoala, read.D205.den);
             Assert.Equal("2026", read.D205.an);
+        }
+
+        // The close-declaration button on a declaration that does not validate (no declarant
+        // function) shows the validation message and leaves it open and stored as it was.
+        [Fact]
+        public void ClosingADeclarationThatDoesNotValidateIsRefusedWithAMessage()
+        {
+            fixture.SelectWorkingMonth();
+            var manager = new Declaratia205Manager();
+            foreach (Declaratia205Row old in manager.Search(2026, fixture.IdStatPersonal))
+            {
+                manager.Delete(old.IdDeclaratie);
+            }
+            var declaratie = new Declaratie205Type { an = "2026" };
+            Declaratia205Manager.FillDateGenerale(declaratie);
+            declaratie.functie_declar = null;
+            var saved = new Declaratia205Row { An = 2026, IdStatPersonal = fixture.IdStatPersonal, Version = 1, Stare = 1, Xml = declaratie.ToXml() };
+            manager.Insert(saved);
+
+            using (var dialogs = new Dialogs())
+            {
+                dialogs.On<FrmDeclaratia205>(form =>
+                {
+                    try
+                    {
+                        DeclarationFixture.Field<WinSal.Controls.SalButton>(form, "btnPornire").PerformClick();
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                });
+                UtilitareMSTests.Click("D205 precedent");
+                Assert.True(dialogs.Errors.All(x => !x.Contains("btnPornire_Click")) && dialogs.Messages.Any(m => m.Contains("EDSD_0005")), dialogs.Report());
+            }
+            Assert.Equal(saved.Xml, manager.Search(2026, fixture.IdStatPersonal).Single().Xml);
+            manager.Delete(saved.IdDeclaratie);
         }
     }
 }
