@@ -105,6 +105,32 @@ namespace WinSal.Tests
             }
         }
 
+        // The payment report chooser (RaportPlatiTranseOUG48Alege, as OUG48Service.ShowRaportPlati
+        // opens it for the month the import stores) lists the imported lines, and a CNP typed in
+        // its CNP box keeps that person's line.
+        [Fact]
+        public void ThePaymentReportChooserFindsAnImportedLineByItsCnp()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "oug48-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var server = new ServerStandIn();
+            var luna = new DateTime(2026, 5, 1);
+            server.Sume.Add(new global::EduPayOUG48.Entities.NecesarDetaliatEntity { LunaPlata = luna, Transa = 6, CNP = Cnp, Nume = "Popescu", Prenume = "Ion" });
+            server.Sume.Add(new global::EduPayOUG48.Entities.NecesarDetaliatEntity { LunaPlata = luna, Transa = 6, CNP = "2800101123456", Nume = "Ionescu", Prenume = "Ana" });
+            Assert.True(global::EduPayOUG48.AppConfig.Configure(folder, CodScoala, server));
+            var imported = global::EduPayOUG48.Services.SumePlataService.Import(new global::EduPayOUG48.Entities.DomainEntities.ImportSumePlataArgs { CodScoala = CodScoala, LunaPlata = luna, FormTitle = "Import", Transa = 6 });
+            Assert.True(imported.IsSuccess(), imported.Message + " " + imported.Exception);
+
+            using (var chooser = new global::WinSal.Forms.OUG48.RaportPlatiTranseOUG48Alege(default(global::Compute.UIVersion), luna, global::EduPayOUG48.StatPlataTipLuna.DecembrieNecesar))
+            {
+                chooser.Show();
+                var lines = Field<CheckedListBox>(chooser, "clbCalculatie");
+                Assert.Equal(2, lines.Items.Count);
+                Field<global::WinSal.Controls.SalSearchTextBox>(chooser, "tbCNP").Text = Cnp;
+                Assert.Equal(new[] { "Popescu Ion" }, lines.Items.Cast<object>().Select(i => i.ToString()));
+            }
+        }
+
         private static List<global::EduPayOUG48.Entities.PersoanaEntity> Search(Form main, string cnp, string nume)
         {
             var grid = Field<DataGridView>(main, "dgvPersoana");
@@ -142,6 +168,8 @@ namespace WinSal.Tests
             public string AskedCnp;
             public DateTime AskedFrom;
             public DateTime AskedTo;
+            // The payment lines the server answers for a month's import.
+            public readonly List<global::EduPayOUG48.Entities.NecesarDetaliatEntity> Sume = new List<global::EduPayOUG48.Entities.NecesarDetaliatEntity>();
 
             public global::DorleDor.Common.DomainEntities.ParameterizedActionResult<List<string>> GetPersonData(string cnp, string codScoala, DateTime from, DateTime to)
             {
@@ -161,7 +189,9 @@ namespace WinSal.Tests
 
             public global::DorleDor.Common.DomainEntities.ParameterizedActionResult<List<global::EduPayOUG48.Entities.NecesarDetaliatEntity>> GetSumePlata(DateTime lunaPlata, int transa)
             {
-                return global::DorleDor.Common.DomainEntities.ParameterizedActionResult<List<global::EduPayOUG48.Entities.NecesarDetaliatEntity>>.Success("", "");
+                var result = global::DorleDor.Common.DomainEntities.ParameterizedActionResult<List<global::EduPayOUG48.Entities.NecesarDetaliatEntity>>.Success("", "");
+                result.Args = Sume;
+                return result;
             }
 
             public global::DorleDor.Common.DomainEntities.ParameterizedActionResult<List<global::EduPayOUG48.Entities.NecesarCorectieReportRow>> GetSumePlata3(DateTime lunaPlata, int transa)
