@@ -195,6 +195,54 @@ namespace WinSal.Tests
             Assert.Equal(1, detalii.Rows.Count);
         }
 
+        // The sheet of a staff person's file lists its payments in month order, each starting
+        // from the title left after the payments before it: 1 000 less 200.60 leaves 799.40,
+        // shown as 799.
+        [Fact]
+        public void ACaseFileSheetTakesOffTheWholePayment()
+        {
+            angajat = PersoaneRow.CreateEmptyPerson(fixture.IdStatPersonal, new DateTime(2010, 9, 1));
+            angajat.Nume = persoana.Nume;
+            angajat.Prenume = persoana.Prenume;
+            angajat.CNP = persoana.CNP;
+            new PersoaneDataMapper().Add(angajat, false);
+            persoana.PersoanaGUID = angajat.PersoanaGuid;
+            new HJ_PersoanaManager().UpSert(persoana);
+            AddCaseFile(FillRequired);
+            HJ_DosarRow dosar = new HJ_DosarManager().GetByIDHJPersoana(persoana.Id).Single();
+            new HJ_Dosar_PerioadaSumaManager().UpSert(new HJ_Dosar_PerioadaSumaRow { IDDosar = dosar.Id, DosarGUID = dosar.UniqueIdentifier.ToString(), LunaAn = new DateTime(2025, 1, 1), TitluExecutoriu = 1000m });
+            var plati = new[] { new HJ_Dosar_PlatiEfectuateRow { IDDosar = dosar.Id, Luna = new DateTime(2026, 1, 1), SumaTitlu = 200.6m, SumaStatPlata = 200.6m },
+                                new HJ_Dosar_PlatiEfectuateRow { IDDosar = dosar.Id, Luna = new DateTime(2026, 2, 1), SumaTitlu = 100m, SumaStatPlata = 100m } };
+            System.Data.DataTable detalii = null;
+            try
+            {
+                foreach (var plata in plati) new HJ_Dosar_PlatiEfectuateManager().UpSert(plata);
+                dialogs.On<FisaSentinta>(form =>
+                {
+                    detalii = (System.Data.DataTable)DeclarationFixture.Field<Microsoft.Reporting.WinForms.ReportViewer>(form, "ReportViewerRaport").LocalReport.DataSources["dsDtl"].Value;
+                    form.Close();
+                });
+                dialogs.On<FrmEditDosar>(form =>
+                {
+                    DeclarationFixture.Field<SalButton>(form, "btnTipareste").PerformClick();
+                    form.FormClosing += (sender, e) => e.Cancel = false;
+                    form.Close();
+                });
+                OpenPerson(form =>
+                {
+                    DataGridView dosare = DeclarationFixture.Field<DataGridView>(form, "dataGridView1");
+                    dosare.CurrentCell = dosare.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    DeclarationFixture.Field<SalButton>(form, "btnEditDosar").PerformClick();
+                });
+            }
+            finally
+            {
+                foreach (var plata in new HJ_Dosar_PlatiEfectuateManager().GetByIDDosar(dosar.Id)) new HJ_Dosar_PlatiEfectuateManager().Delete(plata);
+            }
+            Assert.True(detalii != null && detalii.Rows.Count == 2, dialogs.Report());
+            Assert.Equal(new[] { "1000", "799" }, detalii.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["TitluDeAchitat"])));
+        }
+
         // What a file owes in a month (the arrears line of the file editor and the person's list):
         // the title falls due when payment starts, the file's own date or, with none, the ruling's
         // communication; payments made before the month are taken off; a file with neither date
