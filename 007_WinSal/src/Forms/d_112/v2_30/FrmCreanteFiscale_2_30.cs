@@ -184,7 +184,7 @@ namespace WinSal.Forms.d_112.v2_30
         }
         private void CalcPlata()
         {
-            // Empty fields become "00" so Convert.ToDecimal has a number to parse. For example,
+            // Empty fields become "00" so there is a number to parse. For example,
             // datorat "500" with an empty deductible gives plata 500.
             if (txtDatorat.Text.Length == 0)
             {
@@ -200,7 +200,10 @@ namespace WinSal.Forms.d_112.v2_30
 
             // A deductible larger than the amount owed gives a negative result here. SalveazaDate
             // rejects that at save time.
-            decimal plata = Convert.ToDecimal(txtDatorat.Text) - Convert.ToDecimal(txtDeductibil.Text);
+            decimal datorat, deductibil;
+            if (!decimal.TryParse(txtDatorat.Text, out datorat) || !decimal.TryParse(txtDeductibil.Text, out deductibil))
+                return;
+            decimal plata = datorat - deductibil;
             txtPlata.Text = plata.ToString();
         }
         #endregion Functii comune
