@@ -241,10 +241,12 @@ namespace WinSal.Forms.d_100
             if (txtOblig_Credit.Text.Length==0)
             {
                 txtOblig_Credit.Text = "0";
+                txtOblig_Credit.SelectAll();
             }
             if (txtOblig_Debit.Text.Length == 0)
             {
                 txtOblig_Debit.Text = "0";
+                txtOblig_Debit.SelectAll();
             }
 
             // The amount to pay is owed minus deductible and may be negative: 1500 - 2000 gives
