@@ -216,10 +216,16 @@ namespace WinSal.Forms.d_112.v1_06
             // An emptied box is written back as "0", so an empty field counts as zero and the user
             // sees the zero appear.
             if (this.A_datorat.Text.Length == 0)
+            {
                 this.A_datorat.Text = "0";
+                this.A_datorat.SelectAll();
+            }
 
             if (this.A_deductibil.Text.Length == 0)
+            {
                 this.A_deductibil.Text = "0";
+                this.A_deductibil.SelectAll();
+            }
 
             // Amount to pay is owed minus deductible. For example, owed "1500" and deductible
             // "200" give "1300"; owed "100" and deductible "250" give "-150", which saving then
