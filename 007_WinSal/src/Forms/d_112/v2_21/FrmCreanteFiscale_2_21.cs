@@ -193,11 +193,13 @@ namespace WinSal.Forms.d_112.v2_21
             if (txtDatorat.Text.Length == 0)
             {
                 txtDatorat.Text = "0";
+                txtDatorat.SelectAll();
             }
 
             if (txtDeductibil.Text.Length == 0)
             {
                 txtDeductibil.Text = "0";
+                txtDeductibil.SelectAll();
             }
 
             // Payable = owed - deductible, e.g. 1500 - 200 gives 1300. Blank fields are first set
