@@ -153,10 +153,12 @@ namespace WinSal.Forms.d_112.v2_25
             if (this._txtDatorat.Text.Length == 0)
             {
                 this._txtDatorat.Text = "0";
+                this._txtDatorat.SelectAll();
             }
             if (this._txtDeductibil.Text.Length == 0)
             {
                 this._txtDeductibil.Text = "0";
+                this._txtDeductibil.SelectAll();
             }
             // The payment is owed minus deductible, for example 1000 - 250 gives 250. The text
             // boxes are parsed with the current culture, and a negative result is not blocked
