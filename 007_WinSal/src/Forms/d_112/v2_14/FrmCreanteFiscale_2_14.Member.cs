@@ -167,16 +167,23 @@ namespace WinSal.Forms.d_112.v2_14
             if (suma_bazaTxt.Text.Length == 0)
             {
                 suma_bazaTxt.Text = "0";
+                suma_bazaTxt.SelectAll();
             }
 
             if (suma_deductibilaTxt.Text.Length == 0)
             {
                 suma_deductibilaTxt.Text = "0";
+                suma_deductibilaTxt.SelectAll();
             }
 
             // Example: datorat "1500" minus deductibil "200" gives "1300". Text that is not a
-            // number, such as a lone minus sign, makes Convert.ToDecimal throw.
-            decimal diferentaText = Convert.ToDecimal(suma_bazaTxt.Text) - Convert.ToDecimal(suma_deductibilaTxt.Text);
+            // number leaves the difference as it was.
+            decimal datorat, deductibil;
+            if (!decimal.TryParse(suma_bazaTxt.Text, out datorat) || !decimal.TryParse(suma_deductibilaTxt.Text, out deductibil))
+            {
+                return;
+            }
+            decimal diferentaText = datorat - deductibil;
             diferentaTxt.Text = diferentaText.ToString();
         }
 
