@@ -308,6 +308,22 @@ namespace WinSal.Tests
         }
 
         [Fact]
+        public void TheObligationDialogTakesADigitTypedAfterBackspaceEmptiedTheAmount()
+        {
+            // 2.30: the user erases the amount owed with Backspace, then types 5.
+            using (var creanta = new WinSal.Forms.d_112.v2_30.FrmCreanteFiscale_2_30())
+            {
+                var owed = DeclarationFixture.Field<TextBox>(creanta, "txtDatorat");
+                MethodInfo keyUp = creanta.GetType().GetMethod("txtDatorat_KeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
+                owed.Text = "";
+                keyUp.Invoke(creanta, new object[] { owed, new KeyEventArgs(Keys.Back) });
+                owed.SelectedText = "5";
+                keyUp.Invoke(creanta, new object[] { owed, new KeyEventArgs(Keys.D5) });
+                Assert.Equal("5", DeclarationFixture.Field<TextBox>(creanta, "txtPlata").Text);
+            }
+        }
+
+        [Fact]
         public void The214InitialFilingCarriesNoCorrectionNumber()
         {
             using (var host = new Form())
