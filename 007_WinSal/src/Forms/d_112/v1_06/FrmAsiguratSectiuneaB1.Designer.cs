@@ -302,6 +302,9 @@ namespace WinSal.Forms.d_112.v1_06
                 }
             }
 
+            this.buttonscopoimodifica.Enabled = this.gridMotiveScutiri.Rows.Count > 0;
+            this.buttonadauga.Enabled = this.gridMotiveScutiri.Rows.Count > 0;
+
             this.originalState = this.GetFormData().ToXml();
         }
 
