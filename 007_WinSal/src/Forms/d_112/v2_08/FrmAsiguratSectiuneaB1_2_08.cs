@@ -285,6 +285,10 @@ namespace WinSal.Forms.d_112.v2_08
                 }
             }
 
+            // Edit and Delete are available whenever the grid holds rows.
+            btnModificare.Enabled = DGVAsiguratB11.Rows.Count > 0;
+            btnStergere.Enabled = DGVAsiguratB11.Rows.Count > 0;
+
             // Snapshot after filling, so that loading data does not count as an unsaved change.
             formData = GetFormData().ToXml();
         }
