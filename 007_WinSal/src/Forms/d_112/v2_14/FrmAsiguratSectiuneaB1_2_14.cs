@@ -342,6 +342,10 @@ namespace WinSal.Forms.d_112.v2_14
                 }
             }
 
+            // Edit and Delete are available whenever the grid holds rows.
+            btnModifica.Enabled = dgvScutiri.Rows.Count > 0;
+            btnSterge.Enabled = dgvScutiri.Rows.Count > 0;
+
             // Take the baseline only after every field and row is filled, so a form opened for
             // editing starts with no pending changes.
             ptrFormInitData = GetFormData().ToXml();
