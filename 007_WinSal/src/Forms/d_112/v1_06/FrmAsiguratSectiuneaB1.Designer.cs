@@ -228,7 +228,8 @@ namespace WinSal.Forms.d_112.v1_06
             data.B1_10 = this.UCIBANBeneficiar.Text;
             data.B1_15 = this.UCCIFColaborare.Text;
             data.B1_2 = System.Convert.ToInt16(this.UCPensionar.SelectedValue);
-            data.B1_3 = (WinSal.Classes.Core.d_112.TipContractSType)System.Enum.Parse(typeof(WinSal.Classes.Core.d_112.TipContractSType), this.UCTipContract.SelectedValue.ToString());
+            if (this.UCTipContract.SelectedIndex >= 0)
+                data.B1_3 = (WinSal.Classes.Core.d_112.TipContractSType)System.Enum.Parse(typeof(WinSal.Classes.Core.d_112.TipContractSType), this.UCTipContract.SelectedValue.ToString());
             data.B1_4 = System.Convert.ToInt16(this.UCOreZi.SelectedValue);
             data.B1_5 = this.UCCNPAdeverintaMed.Text;
             data.B1_6 = this.UCCodRecunFiscala.Text;
