@@ -210,9 +210,10 @@ namespace WinSal.Forms.d_112.v2_08
             Row.B1_15 = textBoxConcediiMaternitate.Text;
             Row.B1_2 = UCStatutPensionar.SelectedValue.ToString() ;
             // Enum.Parse throws when the selected value is neither a name nor a number of
-            // Str_contractTypeSType, for example when nothing is selected.
-            Row.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType),(string)UCTipContract.SelectedValue.ToString());
-            Row.B1_4 = UCOre.SelectedValue.ToString();
+            // Str_contractTypeSType, so it runs only while a contract type is selected.
+            if (UCTipContract.SelectedIndex >= 0)
+                Row.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType),(string)UCTipContract.SelectedValue.ToString());
+            Row.B1_4 = Convert.ToString(UCOre.SelectedValue);
             Row.B1_5 = textBoxIndemIt.Text;            
             Row.B1_6 = textBoxNumarOre.Text;
             Row.B1_7 = textBoxNumarContract.Text;
