@@ -257,9 +257,10 @@ namespace WinSal.Forms.d_112.v2_14
             asiguratB1Type.B1_15 = txtB1_15.Text;
             asiguratB1Type.B1_2 = ddlPensionar.SelectedValue.ToString();
             // Enum.Parse throws unless the selected value is exactly the name of a
-            // Str_contractTypeSType member.
-            asiguratB1Type.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), ddlTipContract.SelectedValue.ToString());
-            asiguratB1Type.B1_4 = ddlOreNorma.SelectedValue.ToString();
+            // Str_contractTypeSType member, so it runs only while a contract type is selected.
+            if (ddlTipContract.SelectedIndex >= 0)
+                asiguratB1Type.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), ddlTipContract.SelectedValue.ToString());
+            asiguratB1Type.B1_4 = Convert.ToString(ddlOreNorma.SelectedValue);
             asiguratB1Type.B1_5 = txtB1_5.Text;
             asiguratB1Type.B1_6 = txtB1_6.Text;
             asiguratB1Type.B1_7 = txtB1_7.Text;
