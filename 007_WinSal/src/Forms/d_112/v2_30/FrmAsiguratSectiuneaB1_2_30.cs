@@ -134,7 +134,7 @@ namespace WinSal.Forms.d_112.v2_30
                 errorProvider1.Tag = "1";
             }
 
-            if (nwjDropDown.SelectedValue.ToString() == String.Empty)
+            if (Convert.ToString(nwjDropDown.SelectedValue) == String.Empty)
             {
                 errorProvider1.SetError(nwjDropDown, "Selectati programul de lucru");
                 errorProvider1.Tag = "1";
@@ -192,8 +192,9 @@ namespace WinSal.Forms.d_112.v2_30
             // The selected value text must be a member name of Str_contractTypeSType, or
             // Enum.Parse throws. SetFormData selects using the enum's ToString, so loaded data
             // round-trips.
-            data.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), rlgDropDown.SelectedValue.ToString());
-            data.B1_4 = nwjDropDown.SelectedValue.ToString();
+            if (rlgDropDown.SelectedIndex >= 0)
+                data.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), rlgDropDown.SelectedValue.ToString());
+            data.B1_4 = Convert.ToString(nwjDropDown.SelectedValue);
             data.B1_5 = mskCadruDidacticData.Text;
             data.B1_6 = tbxIndemnizatieLuna.Text;
             data.B1_7 = tbxZileCas.Text;
