@@ -107,7 +107,7 @@ namespace WinSal.Forms.d_112.v2_14
 
         #region Public methods
         /// <summary>
-        /// Copies only the exemption reason and four amounts. The remaining boxes are not read
+        /// Copies only the exemption reason and five amounts. The remaining boxes are not read
         /// back.
         /// </summary>
         public AsiguratB11Type GetFormData()
@@ -115,6 +115,7 @@ namespace WinSal.Forms.d_112.v2_14
             return new AsiguratB11Type
             {
                 B11_1 = uiCboTipMotivScutire.SelectedValue.ToString(),
+                B11_3 = uiTxtSalariiNetExecutorNecasa.Text,
                 B11_42 = uiTxtVenitAltaTara.Text,
                 B11_43 = uiTxtValoareCalculata.Text,
                 B11_6 = uiTxtValoareImpozit.Text,
