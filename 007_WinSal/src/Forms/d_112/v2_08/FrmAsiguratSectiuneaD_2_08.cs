@@ -217,8 +217,8 @@ namespace WinSal.Forms.d_112.v2_08
                     this.errorProvider.SetError(this.txtD21, "Nr Decizie Invaliditate eronat!");
                 }
 
-                // Contains matches any code value with a 4 in it, not only a value equal to "4".
-                if (!string.IsNullOrEmpty(this.txtD12.Text) && !string.IsNullOrEmpty(this.txtD12.Text) && this.ddlD9.SelectedValue.ToString().Contains("4"))
+                // The values end in the two-digit code, so only code 04 matches.
+                if (!string.IsNullOrEmpty(this.txtD12.Text) && !string.IsNullOrEmpty(this.txtD12.Text) && this.ddlD9.SelectedValue.ToString().EndsWith("04"))
                 {
                     errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD12, "Punctul 12 nu se completează pentru cod evenimentelor 4!");
