@@ -172,11 +172,10 @@ namespace WinSal.Forms.d_112.v2_30
                 errorProvider.SetError(txtD21, CF.RgX27jSlLGKrp(CF.zcx8WxbQiRT));
             }
 
-            // This check applies only when the selected indemnity code contains the digits of code
-            // 004 as text; it is a substring match on the string value, not an equality test.
+            // This check applies only to indemnity code 04; the values end in the two-digit code.
             if(!String.IsNullOrEmpty(txtD12.Text)
                 && !String.IsNullOrEmpty(txtD12.Text)
-                && ddlCodIndemnizatie.SelectedValue.ToString().Contains(4.ToString()))
+                && ddlCodIndemnizatie.SelectedValue.ToString().EndsWith("04"))
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
                 errorProvider.SetError(txtD12, CF.RgX27jSlLGKrp(CF.P7A2UgaGNvVjJAUp));
