@@ -133,7 +133,8 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
                             saveArgs.SkipPersonalNewVersion = true;
                             saveArgs.SkipPlataNewVersion = false;
                             saveArgs.InvalidatePlata = false;
-                            this.BeforeSave((object)this, saveArgs);
+                            if (this.BeforeSave != null)
+                                this.BeforeSave((object)this, saveArgs);
                             if (saveArgs.Cancel)
                             {
                                 return;
