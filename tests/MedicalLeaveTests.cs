@@ -238,6 +238,24 @@ namespace WinSal.Tests
             Assert.Equal("77", cm.NrAvizMedicExpert);
         }
 
+        // A certificate with its end date but no start date is refused at "De la" as a required
+        // field, and nothing is stored.
+        [Fact]
+        public void SavingWithoutTheStartDateAsksForIt()
+        {
+            string eroare = null;
+            Editor(tab => Certificate(tab, (form, model) =>
+            {
+                Fill(model, "01", new DateTime(2026, 12, 7), new DateTime(2026, 12, 11));
+                model.DtDeLa.Value = null;
+                Save(form);
+                eroare = Error(form, "dtDeLa");
+            }));
+
+            Assert.Equal("[RequiredFieldHasNoValue]", eroare);
+            Assert.Empty(Certificates());
+        }
+
         // A continuation: with "CM Continuare" the window lists the person's earlier initial
         // certificates for the code, the chosen one gives the initial series and number, and the
         // percentage counts the days of the whole series (7 days at 55 % and 4 more: 65 %).
