@@ -64,7 +64,7 @@ namespace WinSal.Classes
         public const string NewUniqueIdentifierSQL = "NEWID()";
 
         /// <summary>Date and time format of the dates written into the persons' search text (as PersonalSearcher).</summary>
-        public const string FullDateFormat = "yyyy-MM-dd hh:mm:ss";
+        public const string FullDateFormat = "yyyy-MM-dd HH:mm:ss";
 
         /// <summary>The D112 yes/no flags ("1" yes, "0" no), as the posted-worker section reads them back.</summary>
         public const string strDA_1mesaj = "1";

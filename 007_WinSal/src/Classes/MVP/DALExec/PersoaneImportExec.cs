@@ -41,8 +41,8 @@ namespace WinSal.Classes.MVP.DALExec
                 var dataLunaAnSelectata = dataAngajareMax.Value.AddMonths(1).AddDays(-1);
                 // Dates are written straight into the SQL text in invariant culture so the format
                 // does not depend on the machine's locale.
-                wherePers.Add(" ( " +  psSchema.DataAngajare.ColumnName + " <= " + dataLunaAnSelectata.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + " ) ");
-                wherePers.Add("( " + psSchema.DataPlecare.ColumnName + " is null or " + psSchema.DataPlecare.ColumnName + " > " + dataAngajareMax.Value.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + ")");
+                wherePers.Add(" ( " +  psSchema.DataAngajare.ColumnName + " <= '" + dataLunaAnSelectata.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + "' ) ");
+                wherePers.Add("( " + psSchema.DataPlecare.ColumnName + " is null or " + psSchema.DataPlecare.ColumnName + " > '" + dataAngajareMax.Value.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + "')");
             }
             
             DataAccessReader<PersoaneRow> da = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
