@@ -391,6 +391,7 @@ namespace WinSal
             TRap raport;
             raport = new TRap();
             raport.OnSetRDLC(Version);
+            raport.PentruLuna = dateTimePickerPeriodSalariu.Checked ? PentruLunaData : DateTime.MinValue;
             raport.OnSetParameters(string.Empty,
                                    GetIDByCheck,
                                    CheckBoxDiferente.Checked,
