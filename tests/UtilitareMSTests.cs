@@ -365,5 +365,45 @@ namespace WinSal.Tests
             Assert.True(listate != null, dialogs.Report());
             Assert.Equal(new[] { "Ionescu Ion:False", "Popescu Ion:True" }, listate.Zip(bifate, (n, b) => n + ":" + b).OrderBy(n => n));
         }
+
+        // Utilitare MS > "Raport ore plata cu ora" from the 20th of one month to the 10th of the
+        // next heads both months of the period, the rest of the twelve left blank.
+        [Fact]
+        public void TheHourlyPayReportHeadsEachMonthOfItsPeriod()
+        {
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            DataTable luni = null;
+            var dialogs = new DefaultAnswers();
+            try
+            {
+                ReportTests.OnPaidMonth(fixture, () =>
+                {
+                    dialogs.On<RaportOrePlataCuOraAlege>(form =>
+                    {
+                        try
+                        {
+                            DeclarationFixture.Field<DateTimePicker>(form, "DateTimePickerSStart").Value = new DateTime(2026, 11, 20);
+                            DeclarationFixture.Field<DateTimePicker>(form, "DateTimePickerSEnd").Value = new DateTime(2026, 12, 10);
+                            DeclarationFixture.Field<SalButton>(form, "SalButtonGenereaza").PerformClick();
+                            luni = DeclarationFixture.Field<DataTable>(form, "sourceLuni");
+                        }
+                        finally
+                        {
+                            form.Close();
+                        }
+                    });
+                    dialogs.On<RaportOrePlataCuOra>(form => form.Close());
+                    DeclarationFixture.CallHandler("RaportOrePlataCuOra_Click");
+                });
+            }
+            finally
+            {
+                dialogs.Dispose();
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+            Assert.True(luni != null, dialogs.Report());
+            Assert.Equal(new object[] { "Noi 2026", "Dec 2026", string.Empty }, luni.Rows[0].ItemArray.Take(3));
+        }
     }
 }
