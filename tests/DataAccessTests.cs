@@ -2,9 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Taxe;
+using WinSal.Forms.DBRepair;
 using WinSal.Classes.Updaters;
 using WinSalUtils;
 using Xunit;
@@ -122,6 +125,49 @@ namespace WinSal.Tests
                     wrapper.ExecuteNonQuery("UPDATE " + table + " SET SalariuGrilaOUG57 = 1213");
                 }
             });
+        }
+
+        // The database tools' "Verify" (Utilitare, recovery of the data file) checks the file and
+        // says so; it neither repairs nor compacts it.
+        [Fact]
+        public void VerifyOnTheDatabaseToolsChecksTheFileWithoutRewritingIt()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
+            try
+            {
+                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
+                {
+                    engine.CreateDatabase();
+                }
+                new SqlCEWrapper(file, Password, true, true).ExecuteNonQuery("CREATE TABLE Personal (IDPersoana int)");
+                byte[] before = File.ReadAllBytes(file);
+
+                var boxes = new List<string>();
+                Type boxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+                using (var tools = new frmDBTools { DBFilename = file, DBPassword = Password })
+                using (var dialogs = new Dialogs())
+                {
+                    typeof(Dialogs).GetMethod("On").MakeGenericMethod(boxForm).Invoke(dialogs, new object[] { (Action<Form>)(form =>
+                    {
+                        boxes.Add((string)boxForm.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                        form.Close();
+                    }) });
+                    tools.Show();
+                    DeclarationFixture.Field<TextBox>(tools, "txtDBPassword").Text = Password;
+                    DeclarationFixture.Field<Button>(tools, "cmdVerify").PerformClick();
+                    Assert.True(dialogs.Errors.Count == 0, dialogs.Report());
+                }
+
+                Assert.Equal(new[] { "DBToolsUI.Verify.Succeeded" }, boxes);
+                Assert.Equal(before, File.ReadAllBytes(file));
+            }
+            finally
+            {
+                foreach (string copy in Directory.GetFiles(Path.GetTempPath(), Path.GetFileNameWithoutExtension(file) + "*"))
+                {
+                    File.Delete(copy);
+                }
+            }
         }
 
         // A new database file made as the program makes one, opened through the program's SQL CE
