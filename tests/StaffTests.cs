@@ -205,6 +205,35 @@ namespace WinSal.Tests
             Assert.True(saveEnabled == false, dialogs.Report());
         }
 
+        // "Modifică" with the employee code of another person of the month (another CNP) is
+        // refused with the warning that names that person, and the code stays as it was.
+        [Fact]
+        public void AnotherPersonsEmployeeCodeIsRefused()
+        {
+            Person("Ionescu", "Maria", "2800101400011", 1, null, p => p.CodAngajat = "101");
+            int popa = Person("Popa", "Andrei", "1790202400028", 2, null, p => p.CodAngajat = "102");
+            tab.UpdateControls(true);
+            Grid().CurrentCell = Grid().Rows.Cast<DataGridViewRow>().Single(r => Id(r) == popa).Cells[0];
+            dialogs.On<FrmPersoaneEditStatPersonal>(form =>
+            {
+                Control persoana = Tab(form, 0);
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp0").Text = "101";
+                DeclarationFixture.Field<TextBox>(persoana, "txtCamp3").Text = "1790202400028";
+                DeclarationFixture.Field<UCDropDownList>(persoana, "cmbCamp14").SelectedValue = 2;
+                Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategAngajare").SelectedValue = 1;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbFunctieDidactica").SelectedValue = 1;
+                DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbCategInvatamant").SelectedValue = 14;
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces>(incadrare, "dcmNormaDeBaza").DecimalValue = 1m;
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces>(incadrare, "txtCoeficientNormare").DecimalValue = 1m;
+                DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, "dcmSalariuGrilaOUG57").Text = "4000";
+                Save(form);
+            });
+            DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
+            Assert.True(dialogs.Messages.Any(m => m.Contains("EDSD_3303")), dialogs.Report());
+            Assert.Equal("102", new PersoaneManager().Select(popa).CodAngajat);
+        }
+
         [Fact]
         public void APersonIsAddedAndEditedThroughTheEditor()
         {
