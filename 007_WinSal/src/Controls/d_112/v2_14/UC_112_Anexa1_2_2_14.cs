@@ -366,10 +366,7 @@ namespace WinSal.Controls.d_112.v2_14
                         // The Tag is replaced and the displayed cells are rewritten from it.
                         this.gridAsigurati.CurrentRow.Tag = frmAsigurat.Tag;
                         AsiguratEduSALItem_2_13 item = (AsiguratEduSALItem_2_13)frmAsigurat.Tag;
-                        this.gridAsigurati.CurrentRow.Cells[0].Value = item.Asigurat.idAsig;
-                        this.gridAsigurati.CurrentRow.Cells[1].Value = item.Asigurat.numeAsig;
-                        this.gridAsigurati.CurrentRow.Cells[2].Value = item.Asigurat.prenAsig;
-                        this.gridAsigurati.CurrentRow.Cells[3].Value = item.Asigurat.cnpAsig;
+                        this.gridAsigurati.CurrentRow.SetValues(item.Asigurat.idAsig, item.Asigurat.numeAsig, item.Asigurat.prenAsig, item.Asigurat.cnpAsig);
 
                         if (this.NumarSalariatiEvent != null)
                         {

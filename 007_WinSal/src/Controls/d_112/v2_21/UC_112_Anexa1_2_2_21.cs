@@ -267,10 +267,7 @@ public class UC_112_Anexa1_2_2_21 : UserControl
                     // refreshed from frmAsig.Tag, so they match what is saved and printed.
                     dataGrid_Asiguratii.CurrentRow.Tag = frmAsig.Tag;
                     AsiguratEduSALItem_2_21 myAsig = (AsiguratEduSALItem_2_21)frmAsig.Tag;
-                    dataGrid_Asiguratii.Rows[curRow].Cells[0].Value = myAsig.Asigurat.idAsig;
-                    dataGrid_Asiguratii.Rows[curRow].Cells[1].Value = myAsig.Asigurat.numeAsig;
-                    dataGrid_Asiguratii.Rows[curRow].Cells[2].Value = myAsig.Asigurat.prenAsig;
-                    dataGrid_Asiguratii.Rows[curRow].Cells[3].Value = myAsig.Asigurat.cnpAsig;
+                    dataGrid_Asiguratii.Rows[curRow].SetValues(myAsig.Asigurat.idAsig, myAsig.Asigurat.numeAsig, myAsig.Asigurat.prenAsig, myAsig.Asigurat.cnpAsig);
                     if (NumarSalariatiEvent != null)
                         NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGrid_Asiguratii.Rows.Count));
 

@@ -311,11 +311,7 @@ namespace WinSal.Controls.d_112.v2_25
                     {
                         this.dataGrid_Asigurati.CurrentRow.Tag = frmEdit.Tag;
                         AsiguratEduSALItem_2_25 asigurat = (AsiguratEduSALItem_2_25)frmEdit.Tag;
-                        DataGridViewRow dataRow = this.dataGrid_Asigurati.Rows[currentRow];
-                        dataRow.Cells[0].Value = asigurat.Asigurat.idAsig;
-                        dataRow.Cells[1].Value = asigurat.Asigurat.numeAsig;
-                        dataRow.Cells[2].Value = asigurat.Asigurat.prenAsig;
-                        dataRow.Cells[3].Value = asigurat.Asigurat.cnpAsig;
+                        this.dataGrid_Asigurati.Rows[currentRow].SetValues(asigurat.Asigurat.idAsig, asigurat.Asigurat.numeAsig, asigurat.Asigurat.prenAsig, asigurat.Asigurat.cnpAsig);
 
                         // anuntam ca s-a modificat numarul de salariati pe declaratie
                         if (NumarSalariatiEvent != null)

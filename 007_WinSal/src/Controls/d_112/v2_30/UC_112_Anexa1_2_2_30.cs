@@ -301,10 +301,7 @@ namespace WinSal.Controls.d_112.v2_30
                         // item, so the grid shows what save and print use.
                         dataGridViewAsigurati.CurrentRow.Tag = f.Tag;
                         AsiguratEduSALItem_2_30 item = (AsiguratEduSALItem_2_30)f.Tag;
-                        dataGridViewAsigurati.CurrentRow.Cells[0].Value = item.Asigurat.idAsig;
-                        dataGridViewAsigurati.CurrentRow.Cells[1].Value = item.Asigurat.numeAsig;
-                        dataGridViewAsigurati.CurrentRow.Cells[2].Value = item.Asigurat.prenAsig;
-                        dataGridViewAsigurati.CurrentRow.Cells[3].Value = item.Asigurat.cnpAsig;
+                        dataGridViewAsigurati.CurrentRow.SetValues(item.Asigurat.idAsig, item.Asigurat.numeAsig, item.Asigurat.prenAsig, item.Asigurat.cnpAsig);
                         // The row count does not change on edit, but the event is still raised so
                         // the listener and the totals run the same path as for add and delete.
                         if (NumarSalariatiEvent != null)
