@@ -315,9 +315,9 @@ namespace WinSal.Controls.d_112.v2_21
                     // An empty cell is stored as null.
                     _dUnica.angajator.angajatorF2[row.Index] = new AngajatorF2Type
                     {
-                        F2_id = CellTextOrNull(row.Cells[0]),
-                        F2_cif = CellTextOrNull(row.Cells[1]),
-                        F2_suma = CellTextOrNull(row.Cells[2])
+                        F2_id = row.Cells[0].Value?.ToString(),
+                        F2_cif = row.Cells[1].Value?.ToString(),
+                        F2_suma = row.Cells[2].Value?.ToString()
                     };
                 }
             }
@@ -344,14 +344,14 @@ namespace WinSal.Controls.d_112.v2_21
                 _dUnica.angajator.angajatorG = new AngajatorGType();
 
                 _dUnica.angajator.angajatorG.cnp_d = nxNAnWmaLlo.Rows[0].Cells[0].Value.ToString();
-                _dUnica.angajator.angajatorG.den_d = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[1]);
-                _dUnica.angajator.angajatorG.nr_act_d = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[2]);
+                _dUnica.angajator.angajatorG.den_d = nxNAnWmaLlo.Rows[0].Cells[1].Value?.ToString();
+                _dUnica.angajator.angajatorG.nr_act_d = nxNAnWmaLlo.Rows[0].Cells[2].Value?.ToString();
                 // The date cell's text is parsed with the current culture and written back in
                 // yyyy-MM-dd form, with a four-digit year and two-digit month and day.
                 _dUnica.angajator.angajatorG.data_d = nxNAnWmaLlo.Rows[0].Cells[3].Value == null ? null : DateTime.Parse(nxNAnWmaLlo.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
-                _dUnica.angajator.angajatorG.cnp_b = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[4]);
-                _dUnica.angajator.angajatorG.den_b = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[5]);
-                _dUnica.angajator.angajatorG.cuantum_d = CellTextOrNull(nxNAnWmaLlo.Rows[0].Cells[6]);
+                _dUnica.angajator.angajatorG.cnp_b = nxNAnWmaLlo.Rows[0].Cells[4].Value?.ToString();
+                _dUnica.angajator.angajatorG.den_b = nxNAnWmaLlo.Rows[0].Cells[5].Value?.ToString();
+                _dUnica.angajator.angajatorG.cuantum_d = nxNAnWmaLlo.Rows[0].Cells[6].Value?.ToString();
             }
         }
         #endregion
@@ -376,11 +376,6 @@ namespace WinSal.Controls.d_112.v2_21
         {
             // Same rule as the numeric overload, for plain text boxes.
             return !string.IsNullOrEmpty(b.Text) ? b.Text : null;
-        }
-
-        private static string CellTextOrNull(DataGridViewCell c)
-        {
-            return c.Value == null ? null : c.Value.ToString();
         }
 
         void ComputeTotalsG()
