@@ -149,9 +149,8 @@ namespace WinSal.Controls.d_112.v2_08
 
         private void FillFormWithItem(AngajatorAType b)
         {
-            // Remove(0, 4) drops the first four characters of the enum name, leaving the bare code
-            // that SelectVal looks up in the nomenclature; ReadFormData puts back only a "_"
-            // prefix, so both sides must agree on this prefix length.
+            // Remove(0, 4) drops the "Item" prefix of the enum name, leaving the bare code that
+            // SelectVal looks up in the nomenclature; ReadFormData puts the same prefix back.
             string p_tempCodOblig = b.A_codOblig.ToString().Remove(0, 4);
             ddl_ObligatiePlata.SelectedValue = new NomObligatiiPlata112Manager().SelectVal(p_tempCodOblig).IDNom;
             string p_tempCodBugetar = b.A_codBugetar.ToString().Remove(0, 4);
