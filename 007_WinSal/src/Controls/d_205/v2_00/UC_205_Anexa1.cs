@@ -161,12 +161,10 @@ namespace WinSal.Controls.d_205.v2_00
         /// <date>19.06.2006</date>
         private void AdaugarigridlistaValori_Click(object sender, EventArgs e)
         {
-            Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>(benef1s);
-
             int idNumber = 0;
-            if (benef1sFromGrid.Count > 0)
+            if (benef1s.Count > 0)
             {
-                if (!int.TryParse(benef1sFromGrid[benef1sFromGrid.Keys.Max()].id_inreg, out idNumber))
+                if (!int.TryParse(benef1s[benef1s.Keys.Max()].id_inreg, out idNumber))
                 {
                     idNumber = 0;
                 }
@@ -177,7 +175,7 @@ namespace WinSal.Controls.d_205.v2_00
             }
             Frm205Sectiunea5 f = new Frm205Sectiunea5(idNumber.ToString());
 			f.AnD205 = AnD205;
-            f.ExistingBenef = benef1sFromGrid;
+            f.ExistingBenef = benef1s;
             f.TipVenit = tip_venitSType.Item07;
             if (f.ShowDialog() == DialogResult.OK)
             {
@@ -200,10 +198,9 @@ namespace WinSal.Controls.d_205.v2_00
             string den1 = dgListaValori.SelectedRows[0].Cells[1].Value.ToString();
             benefType benefS = benef1s[id];
 
-            Dictionary<int, benefType> benef1sFromGrid = new Dictionary<int, benefType>(benef1s);
             Frm205Sectiunea5 f = new Frm205Sectiunea5(den1);
             f.AnD205 = AnD205;
-            f.ExistingBenef = benef1sFromGrid;
+            f.ExistingBenef = benef1s;
             f.TipVenit = tip_venitSType.Item07;           
             f.SetFormData(benefS, id);
             if (f.ShowDialog() == DialogResult.OK)
