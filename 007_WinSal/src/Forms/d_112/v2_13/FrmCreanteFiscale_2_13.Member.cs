@@ -164,7 +164,7 @@ namespace WinSal.Forms.d_112.v2_13
 
         private void PreviewClick(object b, EventArgs e)
         {
-            // An empty box is treated as zero so the conversion below does not throw on an empty
+            // An empty box is treated as zero so the parse below gets a number instead of an empty
             // string.
             if (suma_bazaTxt.Text.Length == 0)
             {
