@@ -153,7 +153,8 @@ namespace WinSal.Forms.d_112
         {
             using (var baseForm = new FrmAsiguratSectiuneaB11())
             {
-                // Assumes a selected row exists. Edit is enabled only after a row has been added.
+                // Assumes a selected row exists. Edit is enabled only after a row has been added or
+                // loaded.
                 DataGridViewRow row = this.dgvSectiuneB11.SelectedRows[0];
                 baseForm.SetFormData((AsiguratB11Type)row.Tag);
 
