@@ -72,7 +72,6 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         '0',
                     });
                     decimal baza;
-                    System.Nullable<decimal> rezultat;
                     // The four code lists are checked in order and a certificate lands in the
                     // first group that contains its code; a code in none of them is not counted
                     // anywhere.
@@ -91,38 +90,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         // Sums are written rounded to whole numbers (DecimalToString10), so the
                         // next int.Parse of C3_13 accepts them.
                         baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_13) + indemnizatieFdSalarii;
-                        indemnizatie = certificat.IndemnizatieFAMBP;
-                        System.Nullable<decimal> sumeNoi;
-                        if (!indemnizatie.HasValue)
-                        {
-                            // A missing IndemnizatieFAMBP adds nothing, so C3_13 keeps the base.
-                            rezultat = new System.Nullable<decimal>(baza);
-                            sumeNoi = rezultat;
-                        }
-                        else
-                        {
-                            sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                        }
-                        rezultat = sumeNoi;
-                        c3Sume.C3_13 = m_decimalManager.DecimalToString10(rezultat);
+                        // A missing IndemnizatieFAMBP adds nothing, so C3_13 keeps the base.
+                        c3Sume.C3_13 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                         AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                         // C3_14 holds only the FAMBP allowance; the employer-paid part
                         // (indemnizatieFdSalarii) goes into C3_13 alone. Example: 200 from
                         // salaries and 300 FAMBP add 500 to C3_13 and 300 to C3_14.
                         baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_14);
-                        indemnizatie = certificat.IndemnizatieFAMBP;
-                        System.Nullable<decimal> sumeFambpNoi;
-                        if (!indemnizatie.HasValue)
-                        {
-                            rezultat = new System.Nullable<decimal>(baza);
-                            sumeFambpNoi = rezultat;
-                        }
-                        else
-                        {
-                            sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                        }
-                        rezultat = sumeFambpNoi;
-                        c3SumeFambp.C3_14 = m_decimalManager.DecimalToString10(rezultat);
+                        c3SumeFambp.C3_14 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                     }
                     else
                     {
@@ -136,34 +111,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
                             c3Zile.C3_22 = valoare.ToString();
                             AngajatorC3Type c3Sume = declaratie.angajator.angajatorC3;
                             baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_23) + indemnizatieFdSalarii;
-                            indemnizatie = certificat.IndemnizatieFAMBP;
-                            System.Nullable<decimal> sumeNoi;
-                            if (!indemnizatie.HasValue)
-                            {
-                                rezultat = new System.Nullable<decimal>(baza);
-                                sumeNoi = rezultat;
-                            }
-                            else
-                            {
-                                sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                            }
-                            rezultat = sumeNoi;
-                            c3Sume.C3_23 = m_decimalManager.DecimalToString10(rezultat);
+                            c3Sume.C3_23 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                             AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                             baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_24);
-                            indemnizatie = certificat.IndemnizatieFAMBP;
-                            System.Nullable<decimal> sumeFambpNoi;
-                            if (!indemnizatie.HasValue)
-                            {
-                                rezultat = new System.Nullable<decimal>(baza);
-                                sumeFambpNoi = rezultat;
-                            }
-                            else
-                            {
-                                sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                            }
-                            rezultat = sumeFambpNoi;
-                            c3SumeFambp.C3_24 = m_decimalManager.DecimalToString10(rezultat);
+                            c3SumeFambp.C3_24 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                         }
                         else
                         {
@@ -177,34 +128,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                 c3Zile.C3_32 = valoare.ToString();
                                 AngajatorC3Type c3Sume = declaratie.angajator.angajatorC3;
                                 baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_33) + indemnizatieFdSalarii;
-                                indemnizatie = certificat.IndemnizatieFAMBP;
-                                System.Nullable<decimal> sumeNoi;
-                                if (!indemnizatie.HasValue)
-                                {
-                                    rezultat = new System.Nullable<decimal>(baza);
-                                    sumeNoi = rezultat;
-                                }
-                                else
-                                {
-                                    sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                                }
-                                rezultat = sumeNoi;
-                                c3Sume.C3_33 = m_decimalManager.DecimalToString10(rezultat);
+                                c3Sume.C3_33 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                                 AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                                 baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_34);
-                                indemnizatie = certificat.IndemnizatieFAMBP;
-                                System.Nullable<decimal> sumeFambpNoi;
-                                if (!indemnizatie.HasValue)
-                                {
-                                    rezultat = new System.Nullable<decimal>(baza);
-                                    sumeFambpNoi = rezultat;
-                                }
-                                else
-                                {
-                                    sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                                }
-                                rezultat = sumeFambpNoi;
-                                c3SumeFambp.C3_34 = m_decimalManager.DecimalToString10(rezultat);
+                                c3SumeFambp.C3_34 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                             }
                             else
                             {
@@ -218,34 +145,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                     c3Zile.C3_42 = valoare.ToString();
                                     AngajatorC3Type c3Sume = declaratie.angajator.angajatorC3;
                                     baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_43) + indemnizatieFdSalarii;
-                                    indemnizatie = certificat.IndemnizatieFAMBP;
-                                    System.Nullable<decimal> sumeNoi;
-                                    if (!indemnizatie.HasValue)
-                                    {
-                                        rezultat = new System.Nullable<decimal>(baza);
-                                        sumeNoi = rezultat;
-                                    }
-                                    else
-                                    {
-                                        sumeNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                                    }
-                                    rezultat = sumeNoi;
-                                    c3Sume.C3_43 = m_decimalManager.DecimalToString10(rezultat);
+                                    c3Sume.C3_43 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                                     AngajatorC3Type c3SumeFambp = declaratie.angajator.angajatorC3;
                                     baza = (decimal)int.Parse(declaratie.angajator.angajatorC3.C3_44);
-                                    indemnizatie = certificat.IndemnizatieFAMBP;
-                                    System.Nullable<decimal> sumeFambpNoi;
-                                    if (!indemnizatie.HasValue)
-                                    {
-                                        rezultat = new System.Nullable<decimal>(baza);
-                                        sumeFambpNoi = rezultat;
-                                    }
-                                    else
-                                    {
-                                        sumeFambpNoi = new System.Nullable<decimal>(baza + indemnizatie.GetValueOrDefault());
-                                    }
-                                    rezultat = sumeFambpNoi;
-                                    c3SumeFambp.C3_44 = m_decimalManager.DecimalToString10(rezultat);
+                                    c3SumeFambp.C3_44 = m_decimalManager.DecimalToString10(baza + (certificat.IndemnizatieFAMBP ?? decimal.Zero));
                                 }
                             }
                         }
