@@ -205,7 +205,6 @@ namespace WinSal.Classes.Core.DataExport
             bool exista = false;
             var denumireBanci = string.Empty;
 
-            int nrBanci = 0;
             // Scans every bank and collects the names of those linked to this template, each
             // followed by ", ".
             foreach (var item in allBanci)
@@ -214,7 +213,6 @@ namespace WinSal.Classes.Core.DataExport
                 {
                     denumireBanci += string.Format("{0}, ", item.NumeBanca);
                     exista = true;
-                    nrBanci++;
                 }
             }
 
