@@ -32,8 +32,8 @@ namespace WinSal.Classes
         #endregion
 
        /// <summary>
-       /// Reads the grid captured by the first GetInstance call; touching it before then fails on a
-       /// null grid.
+       /// Reads the grid of the latest GetInstance call; touching it before the first call fails on
+       /// a null grid.
        /// </summary>
        public int Count
         {
