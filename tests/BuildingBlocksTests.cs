@@ -13,13 +13,6 @@ namespace WinSal.Tests
     [Collection("Declarations")]
     public class BuildingBlocksTests
     {
-        private readonly DeclarationFixture fixture;
-
-        public BuildingBlocksTests(DeclarationFixture fixture)
-        {
-            this.fixture = fixture;
-        }
-
         private static T Field<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
