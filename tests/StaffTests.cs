@@ -189,20 +189,25 @@ namespace WinSal.Tests
             Assert.True(dialogs.Messages.Count == 2 && dialogs.Messages[0].Contains("EDSD_0269") && dialogs.Messages[1].Contains("EDSD_0272"), dialogs.Report());
             Assert.Equal(2, new PersoaneManager().Search(month.IdStatPersonal).Count);
 
-            // A closed month: "Modifică" becomes "Detalii", nothing is added or deleted, the editor cannot save.
+            // A closed month: "Modifică" becomes "Detalii", nothing is added or deleted, the editor cannot save
+            // and the Încadrare tab's logoped and union leader boxes are locked too.
             month.Stare = (int)WinSalUtils.Util.StatusStat.Inchis;
             tab.UpdateControls(true);
             Assert.False(DeclarationFixture.Field<SalButton>(tab, "m_ButtonSterge").Enabled);
             Assert.Equal("&Detalii", DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").Text);
             Assert.False(DeclarationFixture.Field<SalButton>(tab, "m_ButtonAdaugare").Enabled);
-            bool? saveEnabled = null;
+            bool? saveEnabled = null, logoped = null, lider = null;
             dialogs.On<FrmPersoaneEditStatPersonal>(form =>
             {
                 saveEnabled = DeclarationFixture.Field<Button>(form, "btnSalveaza").Enabled;
+                Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
+                logoped = DeclarationFixture.Field<CheckBox>(incadrare, "chkProfesorLogoped").Enabled;
+                lider = DeclarationFixture.Field<CheckBox>(incadrare, "checkBoxLiderSindicatORED").Enabled;
                 form.Close();
             });
             DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
             Assert.True(saveEnabled == false, dialogs.Report());
+            Assert.True(logoped == false && lider == false, dialogs.Report() + " logoped=" + logoped + " lider=" + lider);
         }
 
         // "Modifică" with the employee code of another person of the month (another CNP) is
@@ -735,28 +740,6 @@ namespace WinSal.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
-        }
-
-        // A closed month opens the editor read-only: the Încadrare tab's logoped and union leader boxes are locked too.
-        [Fact]
-        public void AClosedMonthsEditorLocksTheLogopedAndUnionLeaderBoxes()
-        {
-            Person("Popa", "Andrei", "1790202400022", 1);
-            month.Stare = (int)WinSalUtils.Util.StatusStat.Inchis;
-            tab.UpdateControls(true);
-            Grid().CurrentCell = Grid().Rows[0].Cells[0];
-            bool? logoped = null, lider = null;
-            dialogs.On<FrmPersoaneEditStatPersonal>(form =>
-            {
-                Control incadrare = DeclarationFixture.Field<Control>(Tab(form, 4), "ucIncadrari1");
-                logoped = DeclarationFixture.Field<CheckBox>(incadrare, "chkProfesorLogoped").Enabled;
-                lider = DeclarationFixture.Field<CheckBox>(incadrare, "checkBoxLiderSindicatORED").Enabled;
-                form.Close();
-            });
-
-            DeclarationFixture.Field<SalButton>(tab, "m_ButtonModifica").PerformClick();
-
-            Assert.True(logoped == false && lider == false, dialogs.Report() + " logoped=" + logoped + " lider=" + lider);
         }
     }
 }
