@@ -92,11 +92,7 @@ namespace EduSAL.Raports.RaportClasses
                 {
                     if (lstPersRws[i].PersInactiva != true)
                     {
-                        if (!lstPersRws[i].PersInactiva.GetValueOrDefault())
-                        {
-                            continue;
-                        }
-
+                        continue;
                     }
                     // The loop keeps only rows whose PersInactiva is not true; every other row
                     // is removed in place. Stepping i back after RemoveAt keeps the next row, now
