@@ -257,7 +257,7 @@ namespace EduSal.DataAccessLayer
                             // Only SumaTitlu reduces the balance; Platit and Inflatie are shown
                             // but never subtracted. The running balance depends on iterating in
                             // the same Luna order used below.
-                            decimal soldCurentTemp = (soldCurent - (decimal)plata.SumaTitlu);
+                            decimal soldCurentTemp = (soldCurent - plata.SumaTitlu);
                             // Balance is truncated to a whole number before subtracting, while
                             // soldCurent carries any fraction forward. Example: soldCurent 1000.7
                             // with SumaTitlu 200.9 shows 800, but 799.8 becomes the next row's
