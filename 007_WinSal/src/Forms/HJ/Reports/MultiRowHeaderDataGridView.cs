@@ -175,8 +175,6 @@ namespace WinSal.Forms.HJ.Reports
                 .OrderBy(c => c.Index)
                 .ToList();
 
-            if (!visible.Any()) return Rectangle.Empty;
-
             var shown = visible
                 .Select(c => GetCellDisplayRectangle(c.Index, -1, true))
                 .Where(rc => rc.Width > 0 && rc.Height > 0)
