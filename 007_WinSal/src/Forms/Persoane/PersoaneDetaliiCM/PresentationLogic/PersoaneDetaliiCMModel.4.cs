@@ -166,7 +166,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
                 // Only the month of DtDeLa is compared, truncated to day 1. Any start date in a
                 // month after GetBaseLunaAn() is rejected, whatever its day.
-                if (!hasErrorDate && firstDateOfMonth > editManager.GetBaseLunaAn())
+                if (firstDateOfMonth > editManager.GetBaseLunaAn())
                 {
                     DtDeLa.Failed(Resource.DateValidationConcediuMedicalAllowedMonth);
                 }
