@@ -215,10 +215,9 @@ namespace WinSal.Communication
             catch (System.Net.WebException wex)
             {
                 Util.LogMessage(wex);
-                iRet.TextMessage = Texts.EDSD_3206;
                 WSAuthentication.UserName = string.Empty;
                 WSAuthentication.AuthenticationToken = string.Empty;
-                throw new WinSal.Classes.EduSalException(iRet.TextMessage);
+                throw new WinSal.Classes.EduSalException(Texts.EDSD_3206);
             }
             catch (WinSal.Classes.EduSalException)
             {
