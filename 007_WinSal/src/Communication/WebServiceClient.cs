@@ -1592,18 +1592,6 @@ namespace WinSal.Communication
             {
                 HandleCryptographicException(iRet, cex);
             }
-            catch (System.Runtime.Serialization.SerializationException sex)
-            {
-                Util.LogMessage(sex);
-                iRet.ErrorCode = ErrorCodes.Unknown;
-                iRet.TextMessage = Texts.EDSD_3207;
-            }
-            catch (System.Xml.XmlException xex)
-            {
-                Util.LogMessage(xex);
-                iRet.ErrorCode = ErrorCodes.Unknown;
-                iRet.TextMessage = Texts.EDSD_3207;
-            }
             catch (WinSal.Classes.EduSalException eex)
             {
                 Util.LogMessage(eex);
