@@ -352,8 +352,6 @@ namespace PayrollDetails
                                 }
                                 else if (string.Compare(formValueTemp.FieldColName, "IdFormField" + formValueTemp.FormFieldsRow.IdFormField) == 0)
                                 {
-                                    // This cast is nullable, so a null plain value for this
-                                    // type stays null.
                                     tempRow.DecimalValue = (Decimal?)formValueTemp.FieldValue;
                                 }
                                 break;
