@@ -11,7 +11,7 @@ namespace WinSal.Forms.DBRepair
     {
         public string LastError { get; private set; }
 
-        private static string ConnectionString(string dbFilename, string password)
+        internal static string ConnectionString(string dbFilename, string password)
         {
             return string.Format(@"Data Source = {0}; Password = '{1}'", dbFilename, password);
         }

@@ -157,7 +157,7 @@ namespace WinSal.Forms.DBRepair
             try
             {
                 // Only checks the database; nothing is rewritten.
-                using (SqlCeEngine engine = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", DBFilename, DBPassword)))
+                using (SqlCeEngine engine = new SqlCeEngine(SqlCeBase.ConnectionString(DBFilename, DBPassword)))
                 {
                     if (engine.Verify())
                     {
