@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core;
@@ -143,15 +142,10 @@ namespace WinSal.Tests
                 byte[] before = File.ReadAllBytes(file);
 
                 var boxes = new List<string>();
-                Type boxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
                 using (var tools = new frmDBTools { DBFilename = file, DBPassword = Password })
                 using (var dialogs = new Dialogs())
                 {
-                    typeof(Dialogs).GetMethod("On").MakeGenericMethod(boxForm).Invoke(dialogs, new object[] { (Action<Form>)(form =>
-                    {
-                        boxes.Add((string)boxForm.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
-                        form.Close();
-                    }) });
+                    SettingsTests.AnswerMessageBox(dialogs, boxes);
                     tools.Show();
                     DeclarationFixture.Field<TextBox>(tools, "txtDBPassword").Text = Password;
                     DeclarationFixture.Field<Button>(tools, "cmdVerify").PerformClick();

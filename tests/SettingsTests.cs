@@ -845,7 +845,7 @@ namespace WinSal.Tests
         /// MessageBox.Show's windows (Mono's MessageBox.MessageBoxForm): the text is recorded and
         /// the box closed.
         /// </summary>
-        private static void AnswerMessageBox(Dialogs dialogs, List<string> boxes)
+        internal static void AnswerMessageBox(Dialogs dialogs, List<string> boxes)
         {
             Type boxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
             Action<Form> answer = form =>
