@@ -252,8 +252,8 @@ namespace Compute.Sender
         {
             // This overload decodes the bytes as text and passes that text to the string overload,
             // which parses it as XML.
-            string xmlString = Encoding.UTF8.GetString(requestBinary);
-            return FromBinaryUncrypted(xmlString);
+            string requestFromB64 = new StreamReader(new MemoryStream(requestBinary), true).ReadToEnd();
+            return FromBinaryUncrypted(requestFromB64);
         }
 
         /// <summary>
