@@ -4,7 +4,7 @@ using WinSal.Classes.Core.d_112.v1_18.DataMapper;
 
 #pragma warning disable CS1591,CS0108,CS0109,CS0162,CS0219,CS0414,CS0618,VSX1000
 
-namespace MlcheZrSsLED66rkGf6
+namespace Converters.InsuredV118
 {
     /// <summary>
     /// Builds one display item per insured person in a payroll tax declaration, keeping the

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
-namespace T6kJ9T8Y5iDPCQZxGIX
+namespace WinSal.Classes.Core
 {
     internal class FileNameRule
     {

@@ -1,7 +1,7 @@
 using System;
 using Compute;
 
-namespace M8oas9mcT13G82VgPNt {
+namespace WinSal.Classes.UI.FrmPersoaneEditNS {
     /// <summary>
     /// Contract for a person-edit panel holding salary grade settings; it raises events so the host
     /// can read pay slip details and refresh the grid salary.

@@ -3,7 +3,7 @@ using Compute;
 using WinSal.Classes.Core.StatePersonal.Init;
 using WinSal.Classes.Core.UI;
 
-namespace xa0HyG1xOSXBQLQCeMA
+namespace EduSAL.BS.StatPlati.StatPersonalCustomInit
 {
 	class GrilaSalariiMartie2019Init : IStatPersonalCustomInit
 	{

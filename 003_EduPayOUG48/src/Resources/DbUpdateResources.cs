@@ -5,18 +5,18 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using MuxAOosT4bI4dFyjtN;
 
-namespace PB3FusDNWBMXkhyL5F
+namespace Localization
 {
     [DebuggerNonUserCode]
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
-    internal class c982fibmgth5FLogsR
+    internal class DbUpdateResources
     {
         private static global::System.Resources.ResourceManager resourceMan;
 
         private static global::System.Globalization.CultureInfo resourceCulture;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal c982fibmgth5FLogsR()
+        internal DbUpdateResources()
         {
         }
 
@@ -28,7 +28,7 @@ namespace PB3FusDNWBMXkhyL5F
             {
                 if (resourceMan == null)
                 {
-                    resourceMan = new global::System.Resources.ResourceManager("PB3FusDNWBMXkhyL5F.c982fibmgth5FLogsR", typeof(c982fibmgth5FLogsR).Assembly);
+                    resourceMan = new global::System.Resources.ResourceManager("PB3FusDNWBMXkhyL5F.c982fibmgth5FLogsR", typeof(DbUpdateResources).Assembly);
                 }
                 return resourceMan;
             }
