@@ -1,8 +1,8 @@
 // Layout piece of UC_112_Asigurat_2_08 (LAYOUT.md). No designer piece of this control is in any file (the .cs calls an
 // InitializeComponent that no file holds); the .cs declares its controls under generic names, the set side (.2.cs) and the
-// read side (.3.cs, obfuscated names) use names that no piece declares. This piece declares the set-side names (types
-// from their uses) and joins each read-side name to the set-side one that carries the same XSD field (get-only
-// properties), and both to the .cs fields where the .cs fills the same list/grid. InitializeLayout() creates every field
+// read side (.3.cs) use names that no piece declares. This piece declares the set-side names (types from their uses),
+// which the read side now uses too where it reads the same XSD field, and joins the remaining names to the .cs fields
+// where the .cs fills the same list/grid (get-only properties). InitializeLayout() creates every field
 // the pieces use and nothing creates, in one plain FlowLayoutPanel. No captions: the labels are in no file.
 using System;
 using System.Collections.Generic;
@@ -103,115 +103,24 @@ namespace WinSal.Controls.d_112.v2_08
         private TextBox cbLUeScM770;
         private TextBox xUtUevTSlFv;
         private TextBox zbIUeADDsfN;
-        private SalButton XGFU4lDMIWp;
+        private SalButton btnSalveaza;
         private FlowLayoutPanel pnlLayout;
         private Panel pnlSectiuneaE3; // the E3 panel .2 grows by one section height per extra E3 section
         private List<UC_112_AsiguratE3_2_08> m_listSectiuneaE = new List<UC_112_AsiguratE3_2_08>();
         private bool m_areE3SectiuneaA;
         private decimal m_impoz;
 
-        // read-side (.3.cs) names -> set-side names, joined by the XSD field (noted per line)
+        // other names of the pieces -> the .cs fields (noted per line)
         private UCDropDownListMultiLine cmbA1 { get { return ddlTipSalariat; } } // A_1 list the .cs Load fills (NomTipSalariat), as in 2.14
-        private UCDropDownListMultiLine xriUet1sVaL { get { return ddlTipSalariat; } } // A_1
-        private TextBox gR9Ukm48k29 { get { return txtA10; } } // A_10
-        private TextBox ciOUk6271xo { get { return txtA11; } } // A_11
-        private TextBox KASUkGum8Cr { get { return txtA12; } } // A_12
-        private TextBox yxXUkCA6k9T { get { return txtA13; } } // A_13
-        private TextBox BmVUklWl3mJ { get { return txtA14; } } // A_14
         private UCObjectDropDownList cmbA2 { get { return ddlPensionar; } } // A_2 list (pensioner), as in 2.14
-        private UCObjectDropDownList GQLU4rb2lM1 { get { return ddlPensionar; } } // A_2
         private UCObjectDropDownList cmbA3 { get { return ddlTipContract; } } // A_3 list (contract type, parsed as Str_contractTypeSType)
-        private UCObjectDropDownList A0nU4YMJZ0j { get { return ddlTipContract; } } // A_3
         private UCObjectDropDownList cmbA4 { get { return ddlOreNorma; } } // A_4 list (daily hours norm), as in 2.14
-        private UCObjectDropDownList NY7U4hEXjZx { get { return ddlOreNorma; } } // A_4
-        private TextBox VZgUkxqEEDZ { get { return txtA5; } } // A_5
-        private TextBox Ku7UkyAR40l { get { return txtA6; } } // A_6
-        private TextBox oMbUkNnyPd8 { get { return txtA7; } } // A_7
-        private TextBox KKNUkV9wGLa { get { return txtA8; } } // A_8
-        private TextBox AjLUkBMNgBt { get { return txtA9; } } // A_9
-        private UCDropDownList qy6U4J3UCV2 { get { return cmbB2_1; } } // B2_1
-        private TextBox f5PUkZT4egi { get { return txtB2_2; } } // B2_2
-        private TextBox RTfUkueAopC { get { return txtB2_3; } } // B2_3
-        private TextBox kNFUkjoAud0 { get { return txtB2_4; } } // B2_4
-        private TextBox Y0MUkgp7YUN { get { return txtB2_5; } } // B2_5
-        private TextBox s1rUkTlIulV { get { return txtB2_6; } } // B2_6
-        private TextBox JHeUkoumqvt { get { return txtB2_7; } } // B2_7
-        private TextBox RVmUIlburWO { get { return txtB3_1; } } // B3_1
-        private TextBox BTRUIQojXHM { get { return txtB3_10; } } // B3_10
-        private TextBox HrbUItjCX7E { get { return txtB3_11; } } // B3_11
-        private TextBox EoyUIvKSZqo { get { return txtB3_12; } } // B3_12
-        private TextBox iO5UI86Ej3R { get { return txtB3_13; } } // B3_13
-        private TextBox poEUIEfZjOZ { get { return txtB3_2; } } // B3_2
-        private TextBox fQ1UIOdwr1e { get { return txtB3_3; } } // B3_3
-        private TextBox m1DUI20YWYk { get { return txtB3_4; } } // B3_4
-        private TextBox jgBUIacTgCm { get { return txtB3_5; } } // B3_5
-        private TextBox wL6UIJTiaX8 { get { return txtB3_6; } } // B3_6
-        private TextBox SpmUIrNA65G { get { return txtB3_7; } } // B3_7
-        private TextBox NG9UIhqUmGp { get { return txtB3_8; } } // B3_8
-        private TextBox ivSUIYwojmA { get { return txtB3_9; } } // B3_9
-        private TextBox JyTUIiXe0Ye { get { return txtB4_1; } } // B4_1
-        private TextBox GguUIqEuRrE { get { return txtB4_14; } } // B4_14
-        private TextBox sZgUIPUclNc { get { return txtB4_2; } } // B4_2
-        private TextBox Ce0UI380tCf { get { return txtB4_3; } } // B4_3
-        private TextBox LXhUIcTBEA3 { get { return txtB4_4; } } // B4_4
-        private TextBox YeHUI7pmhuP { get { return txtB4_5; } } // B4_5
-        private TextBox IgJUIX7rlxu { get { return txtB4_6; } } // B4_6
-        private TextBox FhBUI1XijYe { get { return txtB4_7; } } // B4_7
-        private TextBox n4XUIL9ioyh { get { return txtB4_8; } } // B4_8
-        private UCDropDownList S8VU4OtfTIv { get { return cmbC1; } } // C_1
-        private TextBox sBuUITrf986 { get { return txtC10; } } // C_10
-        private TextBox QlbUIodYpxJ { get { return txtC11; } } // C_11
-        private TextBox gycUIwaHR5g { get { return txtC17; } } // C_17
-        private TextBox DF1UIWcjsPT { get { return txtC18; } } // C_18
-        private TextBox RykUI0X1QHC { get { return txtC19; } } // C_19
-        private TextBox vIkU4Sq3aes { get { return txtC2; } } // C_2
-        private TextBox hm3UIdCnQLO { get { return txtC3; } } // C_3
-        private TextBox uhhUI5YXEWY { get { return txtC4; } } // C_4
-        private TextBox Ci6UIzF1IwX { get { return txtC5; } } // C_5
-        private TextBox jf7UIeyoIoA { get { return txtC6; } } // C_6
-        private TextBox fpEUIubo0ra { get { return txtC7; } } // C_7
-        private TextBox mifUIjOmTo2 { get { return txtC8; } } // C_8
-        private TextBox YpWUIgF1KqV { get { return txtC9; } } // C_9
-        private TextBox p8GU4ZDOrva { get { return txtE1_1; } } // E1_1
-        private TextBox ALLU4o7kYWw { get { return txtE1_2; } } // E1_2
-        private TextBox lauU4bwuaNe { get { return txtE1_3; } } // E1_3
-        private TextBox JL9U4D43bps { get { return txtE1_4; } } // E1_4
-        private TextBox YgOU4MPI5rX { get { return txtE1_5; } } // E1_5
-        private TextBox Qw6U499WGnl { get { return txtE1_6; } } // E1_6
-        private TextBox a7kU4pBTSBb { get { return txtE1_7; } } // E1_7
-        private TextBox p6nU4sVy3nq { get { return txtE2_1; } } // E2_1
-        private TextBox HbGU452UrF6 { get { return txtE2_2; } } // E2_2
-        private TextBox NjYU4WG1DUy { get { return txtE2_3; } } // E2_3
-        private TextBox xf0U4erIEjZ { get { return txtE2_4; } } // E2_4
-        private CheckBox cfIU4aFg1bP { get { return chkCI; } } // asigCI
-        private CheckBox rM5U42RmdW2 { get { return chkSO; } } // asigSO
-        private CheckBox IshUeQdpqZW { get { return chkSCU; } } // asigScu
         private UCObjectDropDownList cmbCasaSanatate { get { return ddlCAS; } } // casaSn list (the CAS list the .cs Load fills)
-        private UCObjectDropDownList kFKUse0ZgdD { get { return ddlCAS; } } // casaSn
-        private TextBox e2dUk8wZrDY { get { return txtCNP_Ant; } } // cnpAnt
-        private TextBox DQLUkax3S8M { get { return txtCNP; } } // cnpAsig
-        private TextBox XXBUswrd6BZ { get { return txtDataAng; } } // dataAng
-        private TextBox mxIUs5K5vvo { get { return txtDataSf; } } // dataSf
-        private TextBox WxAUkhg8g2t { get { return txtID_Asig; } } // idAsig
-        private TextBox Ts0UkUENBRK { get { return txtNume_Ant; } } // numeAnt
-        private TextBox YJ0UkQFeKkg { get { return txtNume; } } // numeAsig
-        private TextBox vQ3UszAjOiG { get { return txtPrenume_Ant; } } // prenAnt
-        private TextBox KVCUktldQ2y { get { return txtPrenume; } } // prenAsig
-        private TextBox wi2U4LR2Tnw { get { return txtImpozit; } } // the item's Impozit (.2 shows it, .3 parses it back)
-        private DataGridView ps6U4RETOQ7 { get { return dgvAsigD; } } // D grid (rows carry AsiguratDType in Tag)
         private DataGridView dgvAsigA { get { return gridSectiuneaB1; } } // B1 grid (.2 fills it, rows carry AsiguratB1Type)
-        private DataGridView NbbU4VHvfms { get { return gridSectiuneaB1; } } // B1 grid (.3 reads AsiguratB1Type from Tag)
         private DataGridView dgvCoas { get { return gridPersoaneIntretinere; } } // co-insured grid (.2 fills 5 cells)
-        private DataGridView KyyU4QLUNDs { get { return gridPersoaneIntretinere; } } // co-insured grid (.3 reads cells 0,2,3,4)
         private UC_112_AsiguratE3_2_08 ucSectiuneaE3 { get { return ucAsiguratE3; } } // the primary E3 section (only control of its type)
-        private UC_112_AsiguratE3_2_08 NFNUerK2Wef { get { return ucAsiguratE3; } }
         private SalButton adaugaRandE3Buton { get { return btnAdaugaE3; } } // the E3 add button
-        private List<UC_112_AsiguratE3_2_08> KrYUsgYcqhS { get { return m_listSectiuneaE; } } // extra E3 sections
         private ErrorManager m_errorProvider { get { return _erManager; } } // the .cs ErrorManager (RemoveErrors)
-        private ErrorManager TqgUsTRhH7t { get { return _erManager; } } // the .cs ErrorManager (AddError/ErrorCount)
-        private decimal UxyUskqi0QF { get { return m_impoz; } set { m_impoz = value; } } // the item's Impozit (.2 loads it into m_impoz, .3 saves it)
-        private string guQUssvsZik { get { return _asigToRemen; } set { _asigToRemen = value; } } // saved XML snapshot
-        private System.ComponentModel.IContainer iSqUsIQGKqE { get { return components; } }
 
         private void InitializeComponent()
         {
@@ -557,13 +466,13 @@ namespace WinSal.Controls.d_112.v2_08
             zbIUeADDsfN = new TextBox();
             zbIUeADDsfN.Name = "zbIUeADDsfN";
             pnlLayout.Controls.Add(zbIUeADDsfN);
-            XGFU4lDMIWp = new SalButton();
-            XGFU4lDMIWp.Name = "XGFU4lDMIWp";
-            pnlLayout.Controls.Add(XGFU4lDMIWp);
+            btnSalveaza = new SalButton();
+            btnSalveaza.Name = "XGFU4lDMIWp";
+            pnlLayout.Controls.Add(btnSalveaza);
             pnlSectiuneaE3 = new Panel();
             pnlSectiuneaE3.Name = "pnlSectiuneaE3";
             pnlLayout.Controls.Add(pnlSectiuneaE3);
-            XGFU4lDMIWp.Click += new EventHandler(Salveaza_Click); // the save button FormWasModified reads (2.10: "Salveaza")
+            btnSalveaza.Click += new EventHandler(Salveaza_Click); // the save button FormWasModified reads (2.10: "Salveaza")
             btnCoas_Sterge.Click += new EventHandler(btnCoas_Sterge_Click); // handler named <control>_<Event>, wired by the lost layout
             this.Load += new EventHandler(UC_Asigurat_Load); // the control's Load handler, wired by the lost layout
             this.Controls.Add(pnlLayout);
