@@ -26,7 +26,7 @@ namespace WinSal.Controls.d_112.v1_06
     {
         private void btnStergePersoana_Click(object sender, EventArgs e)
         {
-            if (VOy8GacsZkW.CurrentRow == null)
+            if (dgvCoAsigurati.CurrentRow == null)
             {
                 return;
             }
@@ -35,11 +35,11 @@ namespace WinSal.Controls.d_112.v1_06
 
             // The cast to int throws if the id cell holds DBNull or another type. This happens
             // before the try block, so the handlers below do not catch it.
-            int IdPersoanaIntretinere = (int)VOy8GacsZkW.SelectedRows[0].Cells[pi.IdPersoanaIntretinere.ColumnName].Value;
+            int IdPersoanaIntretinere = (int)dgvCoAsigurati.SelectedRows[0].Cells[pi.IdPersoanaIntretinere.ColumnName].Value;
 
             string numePersoana = string.Format("{0} {1}",
-                VOy8GacsZkW.SelectedRows[0].Cells[pi.Nume.ColumnName].Value,
-                VOy8GacsZkW.SelectedRows[0].Cells[pi.Prenume.ColumnName].Value);
+                dgvCoAsigurati.SelectedRows[0].Cells[pi.Nume.ColumnName].Value,
+                dgvCoAsigurati.SelectedRows[0].Cells[pi.Prenume.ColumnName].Value);
 
             string mesaj = string.Format("Esti sigur ca vrei sa stergi persoana {0}?", numePersoana);
 
@@ -55,11 +55,11 @@ namespace WinSal.Controls.d_112.v1_06
                 // The removed row is the current row, and the id and name in the prompt came from
                 // SelectedRows[0]. The two match only while the grid's selection follows the
                 // current row.
-                VOy8GacsZkW.Rows.RemoveAt(VOy8GacsZkW.CurrentRow.Index);
+                dgvCoAsigurati.Rows.RemoveAt(dgvCoAsigurati.CurrentRow.Index);
 
                 // MJU8GcLIRYG stays enabled only while a current row remains. Removing the last
                 // row disables it.
-                MJU8GcLIRYG.Enabled = (VOy8GacsZkW.CurrentRow != null);
+                MJU8GcLIRYG.Enabled = (dgvCoAsigurati.CurrentRow != null);
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, "Intrebare", "Stergerea înregistrării s-a făcut cu success.");
             }
@@ -77,13 +77,13 @@ namespace WinSal.Controls.d_112.v1_06
         private void btnPrint_Click(object sender, EventArgs e)
         {
             StringBuilder xml = new StringBuilder("<PRINT_XML>");
-            eWN8Ghbug7h.RenderAsXml(xml, "DongleSerie");
-            XFX8G2i4Z9f.RenderAsXml(xml, "IFSerie");
-            sdH8Grcshjd.RenderAsXml(xml, "IFNumar");
-            iqb8GEYZiXg.RenderAsXml(xml, "IFEliberatDe");
-            R528GlWBwuH.RenderAsXml(xml, "TipIdentificare");
-            LVI8GGfaTd2.RenderAsXml(xml, "Prenotare");
-            mv28OeGNN7q.RenderAsXml(xml, "DepartamentID");
+            ddlA_1.RenderAsXml(xml, "DongleSerie");
+            ddlA_2.RenderAsXml(xml, "IFSerie");
+            ddlA_3.RenderAsXml(xml, "IFNumar");
+            ddlA_4.RenderAsXml(xml, "IFEliberatDe");
+            ddlB2_1.RenderAsXml(xml, "TipIdentificare");
+            ddlC_1.RenderAsXml(xml, "Prenotare");
+            ddlCasaSn.RenderAsXml(xml, "DepartamentID");
 
             xml.Append(Util.NomenclatureToXml("NomTipuriSalariat", new NomTipSalariatManager()));
             xml.Append(Util.NomenclatureToXml("NomLocPrescriere", new NomLocPrescriereCMManager()));
@@ -131,7 +131,7 @@ namespace WinSal.Controls.d_112.v1_06
                 this.Tag = data;
                 // Resets the baseline used by FormWasModified, so the saved state counts as
                 // unmodified.
-                this.eyH8Os5iHNU = data.Asigurat.ToXml();
+                this.xmlAsiguratSalvat = data.Asigurat.ToXml();
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, "Salvare", "Datele au fost salvate.");
 
@@ -162,7 +162,7 @@ namespace WinSal.Controls.d_112.v1_06
             if (HU38Gmkmrlv.Enabled == true)
             {
                 string xmlSCU = ReadFormData().Asigurat.ToXml();
-                if (String.Compare(eyH8Os5iHNU, xmlSCU) != 0)
+                if (String.Compare(xmlAsiguratSalvat, xmlSCU) != 0)
                 {
                     return true;
                 }

@@ -20,113 +20,113 @@ namespace WinSal.Controls.d_112.v1_06
     {
         private void EnableControls(bool enable)
         {
-            SetDropDownEnabled(eWN8Ghbug7h, enable);
-            snc8EBdWJOJ.ReadOnly = !enable;
-            j0X8EmAgy7M.ReadOnly = !enable;
-            Ynx8E6ACfED.ReadOnly = !enable;
-            m7m8EGwhi0p.ReadOnly = !enable;
-            Jhw8ElIanOP.ReadOnly = !enable;
-            SetObjectDropDownEnabled(XFX8G2i4Z9f, enable);
+            SetDropDownEnabled(ddlA_1, enable);
+            txtA_10.ReadOnly = !enable;
+            txtA_11.ReadOnly = !enable;
+            txtA_12.ReadOnly = !enable;
+            txtA_13.ReadOnly = !enable;
+            txtA_14.ReadOnly = !enable;
+            SetObjectDropDownEnabled(ddlA_2, enable);
 
-            O558EVPIh97.ReadOnly = !enable;
-            SetObjectDropDownEnabled(sdH8Grcshjd, enable);
-            SetObjectDropDownEnabled(iqb8GEYZiXg, enable);
+            txtA_20.ReadOnly = !enable;
+            SetObjectDropDownEnabled(ddlA_3, enable);
+            SetObjectDropDownEnabled(ddlA_4, enable);
 
-            jXr8Epv3k7l.ReadOnly = !enable;
-            g238EfhOo2L.ReadOnly = !enable;
+            txtA_5.ReadOnly = !enable;
+            txtA_6.ReadOnly = !enable;
 
-            Xe18EyKOAdS.ReadOnly = !enable;
-            k5D8ENGW5oB.ReadOnly = !enable;
-            Pya8ECxiHKH.ReadOnly = !enable;
-            Eks8G79eX4P.ReadOnly = !enable;
+            txtA_7.ReadOnly = !enable;
+            txtA_8.ReadOnly = !enable;
+            txtA_9.ReadOnly = !enable;
+            txtImpozit.ReadOnly = !enable;
 
-            snc8EBdWJOJ.Enabled = enable;
-            j0X8EmAgy7M.Enabled = enable;
-            Ynx8E6ACfED.Enabled = enable;
-            m7m8EGwhi0p.Enabled = enable;
-            Jhw8ElIanOP.Enabled = enable;
+            txtA_10.Enabled = enable;
+            txtA_11.Enabled = enable;
+            txtA_12.Enabled = enable;
+            txtA_13.Enabled = enable;
+            txtA_14.Enabled = enable;
 
-            O558EVPIh97.Enabled = enable;
+            txtA_20.Enabled = enable;
 
-            jXr8Epv3k7l.Enabled = enable;
-            g238EfhOo2L.Enabled = enable;
+            txtA_5.Enabled = enable;
+            txtA_6.Enabled = enable;
 
-            Xe18EyKOAdS.Enabled = enable;
-            k5D8ENGW5oB.Enabled = enable;
-            Pya8ECxiHKH.Enabled = enable;
-            Eks8G79eX4P.Enabled = enable;
+            txtA_7.Enabled = enable;
+            txtA_8.Enabled = enable;
+            txtA_9.Enabled = enable;
+            txtImpozit.Enabled = enable;
         }
 
         private void EnableC2(bool enable)
         {
-            dy08lnmbOI8.ReadOnly = !enable;
-            w5N8l16r4Te.ReadOnly = !enable;
-            viF8lKewK95.ReadOnly = !enable;
-            OT98liT5flQ.ReadOnly = !enable;
-            m5Q8lPAoHnw.ReadOnly = !enable;
-            Jim8l3rf7J8.ReadOnly = !enable;
-            H8B8lcmw4N3.ReadOnly = !enable;
-            siE8l7mfeM8.ReadOnly = !enable;
-            K8q8lXiBI7g.ReadOnly = !enable;
+            txtB4_1.ReadOnly = !enable;
+            txtB4_14.ReadOnly = !enable;
+            txtB4_2.ReadOnly = !enable;
+            txtB4_3.ReadOnly = !enable;
+            txtB4_4.ReadOnly = !enable;
+            txtB4_5.ReadOnly = !enable;
+            txtB4_6.ReadOnly = !enable;
+            txtB4_7.ReadOnly = !enable;
+            txtB4_8.ReadOnly = !enable;
 
-            dy08lnmbOI8.Enabled = enable;
-            w5N8l16r4Te.Enabled = enable;
-            viF8lKewK95.Enabled = enable;
-            OT98liT5flQ.Enabled = enable;
-            m5Q8lPAoHnw.Enabled = enable;
-            Jim8l3rf7J8.Enabled = enable;
-            H8B8lcmw4N3.Enabled = enable;
-            siE8l7mfeM8.Enabled = enable;
-            K8q8lXiBI7g.Enabled = enable;
+            txtB4_1.Enabled = enable;
+            txtB4_14.Enabled = enable;
+            txtB4_2.Enabled = enable;
+            txtB4_3.Enabled = enable;
+            txtB4_4.Enabled = enable;
+            txtB4_5.Enabled = enable;
+            txtB4_6.Enabled = enable;
+            txtB4_7.Enabled = enable;
+            txtB4_8.Enabled = enable;
         }
 
         private void EnableC3(bool enable)
         {
-            Jrs8l63L4iD.ReadOnly = !enable;
-            jqo8lahjb5N.ReadOnly = !enable;
-            dsn8lQk7qEo.ReadOnly = !enable;
-            Tfm8lYZ4k6N.ReadOnly = !enable;
-            wiS8ltmQaPM.ReadOnly = !enable;
-            Xyw8lGPuve4.ReadOnly = !enable;
-            AOE8llWmbcq.ReadOnly = !enable;
-            sTF8lJcfPcW.ReadOnly = !enable;
-            USO8lhx1N10.ReadOnly = !enable;
-            S8i8lEYKmlU.ReadOnly = !enable;
-            VUL8l2eT65W.ReadOnly = !enable;
-            ueI8lO2oQAj.ReadOnly = !enable;
-            d4O8lrvBIBA.ReadOnly = !enable;
+            txtB3_1.ReadOnly = !enable;
+            txtB3_10.ReadOnly = !enable;
+            txtB3_11.ReadOnly = !enable;
+            txtB3_12.ReadOnly = !enable;
+            txtB3_13.ReadOnly = !enable;
+            txtB3_2.ReadOnly = !enable;
+            txtB3_3.ReadOnly = !enable;
+            txtB3_4.ReadOnly = !enable;
+            txtB3_5.ReadOnly = !enable;
+            txtB3_6.ReadOnly = !enable;
+            txtB3_7.ReadOnly = !enable;
+            txtB3_8.ReadOnly = !enable;
+            txtB3_9.ReadOnly = !enable;
 
-            Jrs8l63L4iD.Enabled = enable;
-            jqo8lahjb5N.Enabled = enable;
-            dsn8lQk7qEo.Enabled = enable;
-            Tfm8lYZ4k6N.Enabled = enable;
-            wiS8ltmQaPM.Enabled = enable;
-            Xyw8lGPuve4.Enabled = enable;
-            AOE8llWmbcq.Enabled = enable;
-            sTF8lJcfPcW.Enabled = enable;
-            USO8lhx1N10.Enabled = enable;
-            S8i8lEYKmlU.Enabled = enable;
-            VUL8l2eT65W.Enabled = enable;
-            ueI8lO2oQAj.Enabled = enable;
-            d4O8lrvBIBA.Enabled = enable;
+            txtB3_1.Enabled = enable;
+            txtB3_10.Enabled = enable;
+            txtB3_11.Enabled = enable;
+            txtB3_12.Enabled = enable;
+            txtB3_13.Enabled = enable;
+            txtB3_2.Enabled = enable;
+            txtB3_3.Enabled = enable;
+            txtB3_4.Enabled = enable;
+            txtB3_5.Enabled = enable;
+            txtB3_6.Enabled = enable;
+            txtB3_7.Enabled = enable;
+            txtB3_8.Enabled = enable;
+            txtB3_9.Enabled = enable;
         }
 
         private void EnableB2(bool enable)
         {
-            SetDropDownEnabled(R528GlWBwuH, enable);
-            rKi8Ek0Y34r.ReadOnly = !enable;
-            HYD8EsGAUIi.ReadOnly = !enable;
-            iFY8EZlKOZ8.ReadOnly = !enable;
-            N9Q8EuRRNJT.ReadOnly = !enable;
-            M7k8EjU7sV7.ReadOnly = !enable;
-            D8s8EgRetjx.ReadOnly = !enable;
+            SetDropDownEnabled(ddlB2_1, enable);
+            txtB2_2.ReadOnly = !enable;
+            txtB2_3.ReadOnly = !enable;
+            txtB2_4.ReadOnly = !enable;
+            txtB2_5.ReadOnly = !enable;
+            txtB2_6.ReadOnly = !enable;
+            txtB2_7.ReadOnly = !enable;
 
-            rKi8Ek0Y34r.Enabled = enable;
-            HYD8EsGAUIi.Enabled = enable;
-            iFY8EZlKOZ8.Enabled = enable;
-            N9Q8EuRRNJT.Enabled = enable;
-            M7k8EjU7sV7.Enabled = enable;
-            D8s8EgRetjx.Enabled = enable;
+            txtB2_2.Enabled = enable;
+            txtB2_3.Enabled = enable;
+            txtB2_4.Enabled = enable;
+            txtB2_5.Enabled = enable;
+            txtB2_6.Enabled = enable;
+            txtB2_7.Enabled = enable;
         }
 
         /// <summary>
@@ -138,33 +138,33 @@ namespace WinSal.Controls.d_112.v1_06
         private AsiguratEduSALItem_1_6 ReadFormData()
         {
             AsiguratType typeT = new AsiguratType();
-            typeT.idAsig = aBP8Ehbk6Pn.Text;
-            typeT.cnpAsig = zQH8EaQDlv6.Text;
-            typeT.numeAsig = wNA8EQdNVl6.Text;
-            typeT.prenAsig = sci8EtHSWox.Text;
+            typeT.idAsig = txtIdAsig.Text;
+            typeT.cnpAsig = txtCnpAsig.Text;
+            typeT.numeAsig = txtNumeAsig.Text;
+            typeT.prenAsig = txtPrenAsig.Text;
 
-            if (!string.IsNullOrEmpty(zvZ8E850FYE.Text))
-                typeT.cnpAnt = zvZ8E850FYE.Text;
+            if (!string.IsNullOrEmpty(txtCnpAnt.Text))
+                typeT.cnpAnt = txtCnpAnt.Text;
 
-            if (!string.IsNullOrEmpty(ThT8EUDhjYu.Text))
-                typeT.numeAnt = ThT8EUDhjYu.Text;
+            if (!string.IsNullOrEmpty(txtNumeAnt.Text))
+                typeT.numeAnt = txtNumeAnt.Text;
 
-            if (!string.IsNullOrEmpty(fZg8OzpNGDs.Text))
-                typeT.prenAnt = fZg8OzpNGDs.Text;
+            if (!string.IsNullOrEmpty(txtPrenAnt.Text))
+                typeT.prenAnt = txtPrenAnt.Text;
 
-            typeT.dataAng = h3l8OwuPMmq.Text;
+            typeT.dataAng = txtDataAng.Text;
 
-            if (!string.IsNullOrEmpty(xAj8O5l5WWa.Text))
-                typeT.dataSf = xAj8O5l5WWa.Text;
+            if (!string.IsNullOrEmpty(txtDataSf.Text))
+                typeT.dataSf = txtDataSf.Text;
 
-            if (mv28OeGNN7q.SelectedIndex > -1)
+            if (ddlCasaSn.SelectedIndex > -1)
             {
-                typeT.casaSn = (CasaSType)Enum.Parse(typeof(CasaSType), mv28OeGNN7q.SelectedValue.ToString());
+                typeT.casaSn = (CasaSType)Enum.Parse(typeof(CasaSType), ddlCasaSn.SelectedValue.ToString());
                 typeT.casaSnSpecified = true;
             }
 
-            typeT.asigCI = (short)(yT78GJC01Kj.Checked ? 1 : 2);
-            typeT.asigSO = (short)(aGQ8GOwFCAm.Checked ? 1 : 2);
+            typeT.asigCI = (short)(chkAsigCI.Checked ? 1 : 2);
+            typeT.asigSO = (short)(chkAsigSO.Checked ? 1 : 2);
 
 
 
@@ -175,39 +175,39 @@ namespace WinSal.Controls.d_112.v1_06
             List<object> l = new List<object>();
             // The dropdown's Enabled flag selects the branch. Adding a B1 or D row disables it, so
             // a form that has detail rows always takes the B path.
-            if (eWN8Ghbug7h.Enabled)
+            if (ddlA_1.Enabled)
             {
                 AsiguratAType A = new AsiguratAType();
-                A.A_1 = (short)eWN8Ghbug7h.SelectedValue;
-                A.A_10 = snc8EBdWJOJ.Text;
-                A.A_11 = j0X8EmAgy7M.Text;
-                A.A_12 = Ynx8E6ACfED.Text;
-                A.A_13 = m7m8EGwhi0p.Text;
-                A.A_14 = Jhw8ElIanOP.Text;
+                A.A_1 = (short)ddlA_1.SelectedValue;
+                A.A_10 = txtA_10.Text;
+                A.A_11 = txtA_11.Text;
+                A.A_12 = txtA_12.Text;
+                A.A_13 = txtA_13.Text;
+                A.A_14 = txtA_14.Text;
                 // The index is stored here, not the selected value, so the position of items in
                 // this list decides what gets written.
-                A.A_2 = Convert.ToInt16(XFX8G2i4Z9f.SelectedIndex);
-                A.A_20 = O558EVPIh97.Text;
-                A.A_3 = (WinSal.Classes.Core.d_112.TipContractSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.TipContractSType), sdH8Grcshjd.SelectedValue.ToString());
-                A.A_4 = Convert.ToInt16(iqb8GEYZiXg.SelectedValue);
-                A.A_5 = jXr8Epv3k7l.Text;
-                A.A_6 = g238EfhOo2L.Text;
-                A.A_7 = Xe18EyKOAdS.Text;
+                A.A_2 = Convert.ToInt16(ddlA_2.SelectedIndex);
+                A.A_20 = txtA_20.Text;
+                A.A_3 = (WinSal.Classes.Core.d_112.TipContractSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.TipContractSType), ddlA_3.SelectedValue.ToString());
+                A.A_4 = Convert.ToInt16(ddlA_4.SelectedValue);
+                A.A_5 = txtA_5.Text;
+                A.A_6 = txtA_6.Text;
+                A.A_7 = txtA_7.Text;
 
-                A.A_8 = k5D8ENGW5oB.Text;
-                A.A_9 = Pya8ECxiHKH.Text;
+                A.A_8 = txtA_8.Text;
+                A.A_9 = txtA_9.Text;
                 l.Add(A);
                 // The tax amount is only parsed from the text box in the A branch. In the B branch
                 // it keeps whatever the B1 dialog last returned.
-                uw58OkQa3t0 = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(Eks8G79eX4P.Text);
+                impozit = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(txtImpozit.Text);
             }
             else
             {
                 // Each grid row carries its section object in Tag, and that object is emitted as
                 // is. The visible cells are only a summary of it.
-                if (na38GfcCWrn.Rows.Count > 0)
+                if (dgvB1.Rows.Count > 0)
                 {
-                    foreach (DataGridViewRow r in na38GfcCWrn.Rows)
+                    foreach (DataGridViewRow r in dgvB1.Rows)
                     {
                         l.Add(r.Tag);
                     }
@@ -216,47 +216,47 @@ namespace WinSal.Controls.d_112.v1_06
                 AsiguratB2Type B2 = new AsiguratB2Type();
                 // The value is cast before the Specified flag is checked, so B2_1Specified records
                 // whether an item was chosen, not whether the value is valid.
-                B2.B2_1 = (short)R528GlWBwuH.SelectedValue;
-                B2.B2_1Specified = R528GlWBwuH.SelectedIndex > -1;
-                B2.B2_2 = rKi8Ek0Y34r.Text;
-                B2.B2_3 = HYD8EsGAUIi.Text;
-                B2.B2_4 = iFY8EZlKOZ8.Text;
-                B2.B2_5 = N9Q8EuRRNJT.Text;
-                B2.B2_6 = M7k8EjU7sV7.Text;
-                B2.B2_7 = D8s8EgRetjx.Text;
+                B2.B2_1 = (short)ddlB2_1.SelectedValue;
+                B2.B2_1Specified = ddlB2_1.SelectedIndex > -1;
+                B2.B2_2 = txtB2_2.Text;
+                B2.B2_3 = txtB2_3.Text;
+                B2.B2_4 = txtB2_4.Text;
+                B2.B2_5 = txtB2_5.Text;
+                B2.B2_6 = txtB2_6.Text;
+                B2.B2_7 = txtB2_7.Text;
                 l.Add(B2);
 
                 AsiguratB3Type B3 = new AsiguratB3Type();
-                B3.B3_1 = Jrs8l63L4iD.Text;
-                B3.B3_10 = jqo8lahjb5N.Text;
-                B3.B3_11 = dsn8lQk7qEo.Text;
-                B3.B3_12 = Tfm8lYZ4k6N.Text;
-                B3.B3_13 = wiS8ltmQaPM.Text;
-                B3.B3_2 = Xyw8lGPuve4.Text;
-                B3.B3_3 = AOE8llWmbcq.Text;
-                B3.B3_4 = sTF8lJcfPcW.Text;
-                B3.B3_5 = USO8lhx1N10.Text;
-                B3.B3_6 = S8i8lEYKmlU.Text;
-                B3.B3_7 = VUL8l2eT65W.Text;
-                B3.B3_8 = ueI8lO2oQAj.Text;
-                B3.B3_9 = d4O8lrvBIBA.Text;
+                B3.B3_1 = txtB3_1.Text;
+                B3.B3_10 = txtB3_10.Text;
+                B3.B3_11 = txtB3_11.Text;
+                B3.B3_12 = txtB3_12.Text;
+                B3.B3_13 = txtB3_13.Text;
+                B3.B3_2 = txtB3_2.Text;
+                B3.B3_3 = txtB3_3.Text;
+                B3.B3_4 = txtB3_4.Text;
+                B3.B3_5 = txtB3_5.Text;
+                B3.B3_6 = txtB3_6.Text;
+                B3.B3_7 = txtB3_7.Text;
+                B3.B3_8 = txtB3_8.Text;
+                B3.B3_9 = txtB3_9.Text;
                 l.Add(B3);
 
                 AsiguratB4Type B4 = new AsiguratB4Type();
-                B4.B4_1 = dy08lnmbOI8.Text;
-                B4.B4_14 = w5N8l16r4Te.Text;
-                B4.B4_2 = viF8lKewK95.Text;
-                B4.B4_3 = OT98liT5flQ.Text;
-                B4.B4_4 = m5Q8lPAoHnw.Text;
-                B4.B4_5 = Jim8l3rf7J8.Text;
-                B4.B4_6 = H8B8lcmw4N3.Text;
-                B4.B4_7 = siE8l7mfeM8.Text;
-                B4.B4_8 = K8q8lXiBI7g.Text;
+                B4.B4_1 = txtB4_1.Text;
+                B4.B4_14 = txtB4_14.Text;
+                B4.B4_2 = txtB4_2.Text;
+                B4.B4_3 = txtB4_3.Text;
+                B4.B4_4 = txtB4_4.Text;
+                B4.B4_5 = txtB4_5.Text;
+                B4.B4_6 = txtB4_6.Text;
+                B4.B4_7 = txtB4_7.Text;
+                B4.B4_8 = txtB4_8.Text;
                 l.Add(B4);
 
-                if (EW08G15D3mu.Rows.Count > 0)
+                if (dgvD.Rows.Count > 0)
                 {
-                    foreach (DataGridViewRow r in EW08G15D3mu.Rows)
+                    foreach (DataGridViewRow r in dgvD.Rows)
                     {
                         l.Add(r.Tag);
                     }
@@ -265,23 +265,23 @@ namespace WinSal.Controls.d_112.v1_06
 
             // This test is "greater than zero", so the first entry of the list counts as no
             // section C.
-            if (LVI8GGfaTd2.SelectedIndex > 0)
+            if (ddlC_1.SelectedIndex > 0)
             {
                 AsiguratCType C = new AsiguratCType();
-                C.C_1 = (short)LVI8GGfaTd2.SelectedValue;
-                C.C_10 = A318ljD81Hv.Text;
-                C.C_11 = YjP8lgop33e.Text;
-                C.C_17 = RCH8lz10Fum.Text;
-                C.C_18 = xqC8l07Za0r.Text;
-                C.C_19 = xaa8ld55r7R.Text;
-                C.C_2 = xqL8GAuMf6l.Text;
-                C.C_3 = DoX8GSjGq4O.Text;
-                C.C_4 = Ij98lwO4sGO.Text;
-                C.C_5 = nNA8GUax0DZ.Text;
-                C.C_6 = LeP8l5ooG6o.Text;
-                C.C_7 = qEP8lswK1yW.Text;
-                C.C_8 = A6A8lZg6E6f.Text;
-                C.C_9 = rEo8luD6k98.Text;
+                C.C_1 = (short)ddlC_1.SelectedValue;
+                C.C_10 = txtC_10.Text;
+                C.C_11 = txtC_11.Text;
+                C.C_17 = txtC_17.Text;
+                C.C_18 = txtC_18.Text;
+                C.C_19 = txtC_19.Text;
+                C.C_2 = txtC_2.Text;
+                C.C_3 = txtC_3.Text;
+                C.C_4 = txtC_4.Text;
+                C.C_5 = txtC_5.Text;
+                C.C_6 = txtC_6.Text;
+                C.C_7 = txtC_7.Text;
+                C.C_8 = txtC_8.Text;
+                C.C_9 = txtC_9.Text;
                 l.Add(C);
             }
 
@@ -291,15 +291,15 @@ namespace WinSal.Controls.d_112.v1_06
 
             // The cells are read by position, with the type in 0 and the identity data in 2 to 4.
             // Cell 1 is not read. Reordering the grid columns breaks these casts.
-            typeT.coAsigurati = new CoAsiguratiType[VOy8GacsZkW.Rows.Count];
-            for (int k = 0; k < VOy8GacsZkW.Rows.Count; k++)
+            typeT.coAsigurati = new CoAsiguratiType[dgvCoAsigurati.Rows.Count];
+            for (int k = 0; k < dgvCoAsigurati.Rows.Count; k++)
             {
                 typeT.coAsigurati[k] = new CoAsiguratiType()
                 {
-                    tip = (WinSal.Classes.Core.d_112.TipCoAsiguratSType)VOy8GacsZkW.Rows[k].Cells[0].Value,
-                    cnp = (string)VOy8GacsZkW.Rows[k].Cells[2].Value,
-                    nume = (string)VOy8GacsZkW.Rows[k].Cells[3].Value,
-                    prenume = (string)VOy8GacsZkW.Rows[k].Cells[4].Value
+                    tip = (WinSal.Classes.Core.d_112.TipCoAsiguratSType)dgvCoAsigurati.Rows[k].Cells[0].Value,
+                    cnp = (string)dgvCoAsigurati.Rows[k].Cells[2].Value,
+                    nume = (string)dgvCoAsigurati.Rows[k].Cells[3].Value,
+                    prenume = (string)dgvCoAsigurati.Rows[k].Cells[4].Value
                 };
             }
 
@@ -307,7 +307,7 @@ namespace WinSal.Controls.d_112.v1_06
             // its Impozit from there.
             Asigurat = new AsiguratEduSALItem_1_6(typeT);
 
-            Asigurat.Impozit = uw58OkQa3t0;
+            Asigurat.Impozit = impozit;
             return Asigurat;
         }
 
@@ -317,62 +317,62 @@ namespace WinSal.Controls.d_112.v1_06
         /// </summary>
         private void ValidateFormData()
         {
-            lqO8OjrgiqK.RemoveErrors();
+            errorManager.RemoveErrors();
 
             // Empty-field checks apply only to enabled controls, so fields the form has disabled
             // are never required.
-            if (aBP8Ehbk6Pn.Enabled && string.IsNullOrEmpty(aBP8Ehbk6Pn.Text))
-                lqO8OjrgiqK.AddError(aBP8Ehbk6Pn, WinSal.Resources.Mesaje.EDSD_0004);
+            if (txtIdAsig.Enabled && string.IsNullOrEmpty(txtIdAsig.Text))
+                errorManager.AddError(txtIdAsig, WinSal.Resources.Mesaje.EDSD_0004);
 
-            if (zQH8EaQDlv6.Enabled && string.IsNullOrEmpty(zQH8EaQDlv6.Text))
-                lqO8OjrgiqK.AddError(zQH8EaQDlv6, WinSal.Resources.Mesaje.EDSD_0004);
+            if (txtCnpAsig.Enabled && string.IsNullOrEmpty(txtCnpAsig.Text))
+                errorManager.AddError(txtCnpAsig, WinSal.Resources.Mesaje.EDSD_0004);
 
-            if (wNA8EQdNVl6.Enabled && string.IsNullOrEmpty(wNA8EQdNVl6.Text))
-                lqO8OjrgiqK.AddError(wNA8EQdNVl6, WinSal.Resources.Mesaje.EDSD_0004);
+            if (txtNumeAsig.Enabled && string.IsNullOrEmpty(txtNumeAsig.Text))
+                errorManager.AddError(txtNumeAsig, WinSal.Resources.Mesaje.EDSD_0004);
 
-            if (sci8EtHSWox.Enabled && string.IsNullOrEmpty(sci8EtHSWox.Text))
-                lqO8OjrgiqK.AddError(sci8EtHSWox, WinSal.Resources.Mesaje.EDSD_0004);
+            if (txtPrenAsig.Enabled && string.IsNullOrEmpty(txtPrenAsig.Text))
+                errorManager.AddError(txtPrenAsig, WinSal.Resources.Mesaje.EDSD_0004);
 
 
-            if (h3l8OwuPMmq.Enabled && string.IsNullOrEmpty(h3l8OwuPMmq.Text))
-                lqO8OjrgiqK.AddError(h3l8OwuPMmq, WinSal.Resources.Mesaje.EDSD_0004);
+            if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text))
+                errorManager.AddError(txtDataAng, WinSal.Resources.Mesaje.EDSD_0004);
 
-            if (eWN8Ghbug7h.Enabled)
+            if (ddlA_1.Enabled)
             {
-                if (eWN8Ghbug7h.SelectedValue == 0)
-                    lqO8OjrgiqK.AddError(eWN8Ghbug7h, WinSal.Resources.Mesaje.EDSD_0046);
+                if (ddlA_1.SelectedValue == 0)
+                    errorManager.AddError(ddlA_1, WinSal.Resources.Mesaje.EDSD_0046);
 
-                if (XFX8G2i4Z9f.SelectedIndex < 0)
-                    lqO8OjrgiqK.AddError(XFX8G2i4Z9f, WinSal.Resources.Mesaje.EDSD_0054);
+                if (ddlA_2.SelectedIndex < 0)
+                    errorManager.AddError(ddlA_2, WinSal.Resources.Mesaje.EDSD_0054);
 
-                if (sdH8Grcshjd.SelectedIndex < 0)
-                    lqO8OjrgiqK.AddError(sdH8Grcshjd, WinSal.Resources.Mesaje.EDSD_0070);
+                if (ddlA_3.SelectedIndex < 0)
+                    errorManager.AddError(ddlA_3, WinSal.Resources.Mesaje.EDSD_0070);
 
                 // This compares the selected value's text with a shared resource string and treats
                 // a match as no selection.
-                if (iqb8GEYZiXg.SelectedValue.ToString() == Y94pvqWvgwE0)
-                    lqO8OjrgiqK.AddError(iqb8GEYZiXg, WinSal.Resources.MesajeValidare.EDSD_0086);
+                if (ddlA_4.SelectedValue.ToString() == Y94pvqWvgwE0)
+                    errorManager.AddError(ddlA_4, WinSal.Resources.MesajeValidare.EDSD_0086);
 
-                if (j0X8EmAgy7M.Text == "")
-                    lqO8OjrgiqK.AddError(j0X8EmAgy7M, WinSal.Resources.MesajeValidare.EDSD_0094);
+                if (txtA_11.Text == "")
+                    errorManager.AddError(txtA_11, WinSal.Resources.MesajeValidare.EDSD_0094);
             }
             else
             {
                 // In the B path, at least one B1 row and at least one D row are required. Focus
                 // moves to the empty grid before the throw.
-                if (na38GfcCWrn.Rows.Count == 0)
+                if (dgvB1.Rows.Count == 0)
                 {
-                    na38GfcCWrn.Focus();
+                    dgvB1.Focus();
                     throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0102);
                 }
-                if (EW08G15D3mu.Rows.Count == 0)
+                if (dgvD.Rows.Count == 0)
                 {
-                    EW08G15D3mu.Focus();
+                    dgvD.Focus();
                     throw new EduSalException(WinSal.Resources.MesajeValidare.EDSD_0110);
                 }
             }
 
-            if (lqO8OjrgiqK.ErrorCount > 0)
+            if (errorManager.ErrorCount > 0)
                 throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
 
@@ -416,24 +416,24 @@ namespace WinSal.Controls.d_112.v1_06
         /// </summary>
         private void NumericOnly_KeyDown(object sender, KeyEventArgs e)
         {
-            EuE8OudAWTY = false;
+            nonNumberEntered = false;
             if (e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9)
             {
                 if (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9)
                 {
                     if (e.KeyCode != Keys.Back)
-                        EuE8OudAWTY = true;
+                        nonNumberEntered = true;
                 }
             }
             if (Control.ModifierKeys == Keys.Shift)
             {
-                EuE8OudAWTY = true;
+                nonNumberEntered = true;
             }
         }
 
         private void NumericOnly_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (EuE8OudAWTY)
+            if (nonNumberEntered)
                 e.Handled = true;
         }
 
@@ -444,14 +444,14 @@ namespace WinSal.Controls.d_112.v1_06
         /// </summary>
         private void BazaSomaj_KeyUp(object sender, KeyEventArgs e)
         {
-            if (Pya8ECxiHKH.Text.Length == 0)
-                Pya8ECxiHKH.Text = Y94pvqWvgwE0;
+            if (txtA_9.Text.Length == 0)
+                txtA_9.Text = Y94pvqWvgwE0;
 
             decimal contributie = 0;
-            if (aGQ8GOwFCAm.Checked)
-                contributie = Math.Round((Convert.ToInt32(Pya8ECxiHKH.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj));
+            if (chkAsigSO.Checked)
+                contributie = Math.Round((Convert.ToInt32(txtA_9.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj));
 
-            snc8EBdWJOJ.Text = contributie.ToString();
+            txtA_10.Text = contributie.ToString();
         }
 
         /// <summary>
@@ -460,14 +460,14 @@ namespace WinSal.Controls.d_112.v1_06
         /// </summary>
         private void BazaA20_KeyUp(object sender, KeyEventArgs e)
         {
-            j0X8EmAgy7M.Text = O558EVPIh97.Text;
-            Ynx8E6ACfED.Text = Math.Round((Convert.ToInt32(j0X8EmAgy7M.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
+            txtA_11.Text = txtA_20.Text;
+            txtA_12.Text = Math.Round((Convert.ToInt32(txtA_11.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
 
         private void BazaSanatate_KeyUp(object sender, KeyEventArgs e)
         {
-            O558EVPIh97.Text = j0X8EmAgy7M.Text;
-            Ynx8E6ACfED.Text = Math.Round((Convert.ToInt32(j0X8EmAgy7M.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
+            txtA_20.Text = txtA_11.Text;
+            txtA_12.Text = Math.Round((Convert.ToInt32(txtA_11.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
 
         private void btnAddB1_Click(object sender, EventArgs e)
@@ -481,20 +481,20 @@ namespace WinSal.Controls.d_112.v1_06
                         var data = frm.GetFormData();
                         // Each successful B1 dialog overwrites the single tax field, so the most
                         // recent add or edit sets the value that ReadFormData stores.
-                        uw58OkQa3t0 = frm.GetImpozit();
+                        impozit = frm.GetImpozit();
                         var row = new DataGridViewRow() { Tag = data };
                         row.Cells.AddRange(
                             new DataGridViewCell[] { 
                             new DataGridViewTextBoxCell(){Value = new NomTipSalariatManager().Select(data.B1_1).TipSalariat}, 
                        new DataGridViewTextBoxCell(){Value = data.B1_4},new DataGridViewTextBoxCell(){Value = data.B1_6}});
-                        na38GfcCWrn.Rows.Add(row);
+                        dgvB1.Rows.Add(row);
                         // The first B1 row enables the edit and delete buttons and locks section
                         // A. Locking section A switches ReadFormData and ValidateFormData to the B
                         // path.
                         lml8GVtY9UL.Enabled = iii8GNliTrO.Enabled = true;
                         EnableControls(false);
-                        na38GfcCWrn.Focus();
-                        lqO8OjrgiqK.RemoveErrors();
+                        dgvB1.Focus();
+                        errorManager.RemoveErrors();
                     }
                 }
             }
@@ -513,37 +513,37 @@ namespace WinSal.Controls.d_112.v1_06
             {
                 // This assumes a row is selected. With none selected, SelectedRows[0] throws, and
                 // no handler catches it here.
-                var row = na38GfcCWrn.SelectedRows[0];
+                var row = dgvB1.SelectedRows[0];
                 // Asigurat is set only by ReadFormData, so it must have run or been set
                 // beforehand, or this dereference fails.
                 frm.SetFormData((AsiguratB1Type)row.Tag, Asigurat.Impozit);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     var data = frm.GetFormData();
-                    uw58OkQa3t0 = frm.GetImpozit();
+                    impozit = frm.GetImpozit();
                     row.Cells[0].Value = new NomTipSalariatManager().Select(data.B1_1).TipSalariat;
                     row.Cells[1].Value = data.B1_4;
                     row.Cells[2].Value = data.B1_6;
                     row.Tag = data;
-                    na38GfcCWrn.Focus();
+                    dgvB1.Focus();
                 }
             }
         }
 
         private void btnDeleteB1_Click(object sender, EventArgs e)
         {
-            if (na38GfcCWrn.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0040, WinSal.Resources.Mesaje.EDSD_0045)==DialogResult.Yes)
+            if (dgvB1.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0040, WinSal.Resources.Mesaje.EDSD_0045)==DialogResult.Yes)
             {
-                na38GfcCWrn.Rows.Remove(na38GfcCWrn.CurrentRow);
-                if (na38GfcCWrn.Rows.Count == 0)
+                dgvB1.Rows.Remove(dgvB1.CurrentRow);
+                if (dgvB1.Rows.Count == 0)
                     iii8GNliTrO.Enabled = lml8GVtY9UL.Enabled = false;
                 // Section A is enabled again only while B1 rows remain. When the last row is
                 // deleted, Section A stays locked. That follows from this argument, so change it
                 // with care.
-                EnableControls(na38GfcCWrn.Rows.Count > 0);
-                lqO8OjrgiqK.RemoveErrors();
-                na38GfcCWrn.Refresh();
-                na38GfcCWrn.Focus();
+                EnableControls(dgvB1.Rows.Count > 0);
+                errorManager.RemoveErrors();
+                dgvB1.Refresh();
+                dgvB1.Focus();
             }
         }
 
@@ -559,12 +559,12 @@ namespace WinSal.Controls.d_112.v1_06
                         var row = new DataGridViewRow() { Tag = data };
                         row.Cells.AddRange(new DataGridViewCell[] { 
                         new DataGridViewTextBoxCell(){Value = data.D_1}, new DataGridViewTextBoxCell(){Value = data.D_2}, new DataGridViewTextBoxCell(){Value = data.D_5}, new DataGridViewTextBoxCell(){Value = data.D_9}, });
-                        EW08G15D3mu.Rows.Add(row);
+                        dgvD.Rows.Add(row);
                         TKE8GRC5fwP.Enabled = IZo8Gqaf3KB.Enabled = true;
                         frm.Close();
-                        EW08G15D3mu.Focus();
+                        dgvD.Focus();
                         EnableControls(false);
-                        lqO8OjrgiqK.RemoveErrors();
+                        errorManager.RemoveErrors();
                     }
                 }
             }
@@ -579,7 +579,7 @@ namespace WinSal.Controls.d_112.v1_06
         {
             using (FrmAsiguratSectiuneaD frm = new FrmAsiguratSectiuneaD())
             {
-                var row = EW08G15D3mu.SelectedRows[0];
+                var row = dgvD.SelectedRows[0];
                 frm.SetFormData((AsiguratDType)row.Tag);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -589,7 +589,7 @@ namespace WinSal.Controls.d_112.v1_06
                     row.Cells[2].Value = data.D_5;
                     row.Cells[3].Value = data.D_9;
                     row.Tag = data;
-                    EW08G15D3mu.Focus();
+                    dgvD.Focus();
                     frm.Close();
                 }
             }
@@ -597,16 +597,16 @@ namespace WinSal.Controls.d_112.v1_06
 
         private void btnDeleteD_Click(object sender, EventArgs e)
         {
-            if (EW08G15D3mu.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0040, WinSal.Resources.Mesaje.EDSD_0045)==DialogResult.Yes)
+            if (dgvD.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0040, WinSal.Resources.Mesaje.EDSD_0045)==DialogResult.Yes)
             {
-                EW08G15D3mu.Rows.Remove(EW08G15D3mu.CurrentRow);
-                EW08G15D3mu.Refresh();
-                if (EW08G15D3mu.Rows.Count == 0)
+                dgvD.Rows.Remove(dgvD.CurrentRow);
+                dgvD.Refresh();
+                if (dgvD.Rows.Count == 0)
                     IZo8Gqaf3KB.Enabled = TKE8GRC5fwP.Enabled = false;
                 // This is based on the B1 grid, not the D grid. Deleting D rows leaves the lock
                 // state as the B1 rows dictate.
-                EnableControls(na38GfcCWrn.Rows.Count > 0);
-                lqO8OjrgiqK.RemoveErrors();
+                EnableControls(dgvB1.Rows.Count > 0);
+                errorManager.RemoveErrors();
             }
         }
     }
