@@ -16,26 +16,26 @@ namespace WinSal.Controls.d_112.v2_08
         {
             int x;
             int TotalSume = 0;
-            if (int.TryParse(VlfUgwIfAHy.Text.Trim(), out x))//salariati
+            if (int.TryParse(txtC3_13.Text.Trim(), out x))//salariati
             {
                 // Parses the same trimmed text again; TryParse already succeeded, so this cannot
                 // fail and x holds the same value.
-                TotalSume += int.Parse(VlfUgwIfAHy.Text.Trim());
+                TotalSume += int.Parse(txtC3_13.Text.Trim());
             }
 
-            if (int.TryParse(fq1Ug4Gqk6w.Text.Trim(), out x))//castigatori de concurs
+            if (int.TryParse(txtC3_23.Text.Trim(), out x))//castigatori de concurs
             {
-                TotalSume += int.Parse(fq1Ug4Gqk6w.Text.Trim());
+                TotalSume += int.Parse(txtC3_23.Text.Trim());
             }
 
-            if (int.TryParse(yoSUgu6gJL6.Text.Trim(), out x))//persoane cu CAS individual optional
+            if (int.TryParse(txtC3_33.Text.Trim(), out x))//persoane cu CAS individual optional
             {
-                TotalSume += int.Parse(yoSUgu6gJL6.Text.Trim());
+                TotalSume += int.Parse(txtC3_33.Text.Trim());
             }
 
-            if (int.TryParse(DsWUjt6Ftex.Text.Trim(), out x))//persoane asimilate salariatilor
+            if (int.TryParse(txtC3_43.Text.Trim(), out x))//persoane asimilate salariatilor
             {
-                TotalSume += int.Parse(DsWUjt6Ftex.Text.Trim());
+                TotalSume += int.Parse(txtC3_43.Text.Trim());
             }
 
             // Addition is unchecked by default, so sums past int.MaxValue wrap to a negative total
@@ -51,24 +51,24 @@ namespace WinSal.Controls.d_112.v2_08
         {
             int x;
             int TotalSume = 0;
-            if (int.TryParse(re8Ug0ZoigJ.Text.Trim(), out x))//baza de calcul cas
+            if (int.TryParse(txtC3_14.Text.Trim(), out x))//baza de calcul cas
             {
-                TotalSume += int.Parse(re8Ug0ZoigJ.Text.Trim());
+                TotalSume += int.Parse(txtC3_14.Text.Trim());
             }
             
-            if (int.TryParse(SukUgIOwbxq.Text.Trim(), out x))//sume dif de salarizare
+            if (int.TryParse(txtC3_24.Text.Trim(), out x))//sume dif de salarizare
             {
-                TotalSume += int.Parse(SukUgIOwbxq.Text.Trim());
+                TotalSume += int.Parse(txtC3_24.Text.Trim());
             }
 
-            if (int.TryParse(D8qUgjCen7a.Text.Trim(), out x))//baza de calcul optional CAS
+            if (int.TryParse(txtC3_34.Text.Trim(), out x))//baza de calcul optional CAS
             {
-                TotalSume += int.Parse(D8qUgjCen7a.Text.Trim());
+                TotalSume += int.Parse(txtC3_34.Text.Trim());
             }
 
-            if (int.TryParse(ODlUjvy8etb.Text.Trim(), out x))//baza angaj asimilati
+            if (int.TryParse(txtC3_44.Text.Trim(), out x))//baza angaj asimilati
             {
-                TotalSume += int.Parse(ODlUjvy8etb.Text.Trim());
+                TotalSume += int.Parse(txtC3_44.Text.Trim());
             }
 
             return TotalSume.ToString();
@@ -81,24 +81,24 @@ namespace WinSal.Controls.d_112.v2_08
         {
             int x;
             int TotalSume = 0;
-            if (int.TryParse(QofUuDbkNOn.Text.Trim(), out x))//ssacc
+            if (int.TryParse(txtE3_13.Text.Trim(), out x))//ssacc
             {
-                TotalSume += int.Parse(QofUuDbkNOn.Text.Trim());
+                TotalSume += int.Parse(txtE3_13.Text.Trim());
             }
 
-            if (int.TryParse(d3NUuxiOBdu.Text.Trim(), out x))//somaj
+            if (int.TryParse(txtE3_23.Text.Trim(), out x))//somaj
             {
-                TotalSume += int.Parse(d3NUuxiOBdu.Text.Trim());
+                TotalSume += int.Parse(txtE3_23.Text.Trim());
             }
 
-            if (int.TryParse(P1mUuPYggsp.Text.Trim(), out x))//sanatate
+            if (int.TryParse(txtE3_33.Text.Trim(), out x))//sanatate
             {
-                TotalSume += int.Parse(P1mUuPYggsp.Text.Trim());
+                TotalSume += int.Parse(txtE3_33.Text.Trim());
             }
 
-            if (int.TryParse(aPqUu1SQnlh.Text.Trim(), out x))//fond garantare
+            if (int.TryParse(txtE3_43.Text.Trim(), out x))//fond garantare
             {
-                TotalSume += int.Parse(aPqUu1SQnlh.Text.Trim());
+                TotalSume += int.Parse(txtE3_43.Text.Trim());
             }
 
             return TotalSume.ToString();
@@ -111,24 +111,24 @@ namespace WinSal.Controls.d_112.v2_08
         {
             int x;
             int TotalSume = 0;
-            if (int.TryParse(qFeUuMRvgcp.Text.Trim(), out x))//ssacc
+            if (int.TryParse(txtE3_14.Text.Trim(), out x))//ssacc
             {
-                TotalSume += int.Parse(qFeUuMRvgcp.Text.Trim());
+                TotalSume += int.Parse(txtE3_14.Text.Trim());
             }
 
-            if (int.TryParse(WUyUuHGt3r8.Text.Trim(), out x))//somaj
+            if (int.TryParse(txtE3_24.Text.Trim(), out x))//somaj
             {
-                TotalSume += int.Parse(WUyUuHGt3r8.Text.Trim());
+                TotalSume += int.Parse(txtE3_24.Text.Trim());
             }
 
-            if (int.TryParse(QOAUu3pY7Q5.Text.Trim(), out x))//sanatate
+            if (int.TryParse(txtE3_34.Text.Trim(), out x))//sanatate
             {
-                TotalSume += int.Parse(QOAUu3pY7Q5.Text.Trim());
+                TotalSume += int.Parse(txtE3_34.Text.Trim());
             }
 
-            if (int.TryParse(NG1UuLqoX1T.Text.Trim(), out x))//fond garantare
+            if (int.TryParse(txtE3_44.Text.Trim(), out x))//fond garantare
             {
-                TotalSume += int.Parse(NG1UuLqoX1T.Text.Trim());
+                TotalSume += int.Parse(txtE3_44.Text.Trim());
             }
 
             return TotalSume.ToString();
@@ -141,9 +141,9 @@ namespace WinSal.Controls.d_112.v2_08
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (Qy3UT8iBfjm != null))
+            if (disposing && (components != null))
             {
-                Qy3UT8iBfjm.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

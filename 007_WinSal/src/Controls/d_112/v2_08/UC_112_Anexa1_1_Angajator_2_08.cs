@@ -32,25 +32,25 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorC1 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC1Type
             {
-                C1_11 = GetNumericText(fveUT4aMY3S),
-                C1_12 = GetNumericText(ztvUTZ4Rm1g),
-                C1_13 = GetNumericText(RVBUTTuStAQ),
-                C1_21 = GetNumericText(v6XUTIxo4Km),
-                C1_22 = GetNumericText(c8cUTuPB7PI),
-                C1_23 = GetNumericText(rBrUToxMxgY),
-                C1_31 = GetNumericText(goTUTkL5S0G),
-                C1_32 = GetNumericText(J5GUTj4L0Pc),
-                C1_33 = GetNumericText(nqTUTbOYUvW),
-                C1_41 = GetNumericText(z0HUZyjL8s5),
-                C1_42 = GetNumericText(pK6UZNZorx1),
-                C1_43 = GetNumericText(WOEUZVfXtIb),
-                C1_T1 = GetNumericText(NFxUTsCyDNC),
-                C1_T2 = GetNumericText(XLsUTgFEpaA),
-                C1_T3 = GetNumericText(L1rUTMKbBvm),
-                C1_T = GetNumericText(Nu1UTDjGyNi),
-                C1_5 = GetNumericText(GRqUTxSPbAo),
-                C1_6 = GetNumericText(VkfUTHZEDYs),
-                C1_7 = GetNumericText(LnOUTnTXf0O)
+                C1_11 = GetNumericText(txtC1_11),
+                C1_12 = GetNumericText(txtC1_12),
+                C1_13 = GetNumericText(txtC1_13),
+                C1_21 = GetNumericText(txtC1_21),
+                C1_22 = GetNumericText(txtC1_22),
+                C1_23 = GetNumericText(txtC1_23),
+                C1_31 = GetNumericText(txtC1_31),
+                C1_32 = GetNumericText(txtC1_32),
+                C1_33 = GetNumericText(txtC1_33),
+                C1_41 = GetNumericText(txtC1_41),
+                C1_42 = GetNumericText(txtC1_42),
+                C1_43 = GetNumericText(txtC1_43),
+                C1_T1 = GetNumericText(txtC1_T1),
+                C1_T2 = GetNumericText(txtC1_T2),
+                C1_T3 = GetNumericText(txtC1_T3),
+                C1_T = GetNumericText(txtC1_T),
+                C1_5 = GetNumericText(txtC1_5),
+                C1_6 = GetNumericText(txtC1_6),
+                C1_7 = GetNumericText(txtC1_7)
             };
         }
 
@@ -59,36 +59,36 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorC2 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC2Type
             {
-                C2_11 = GetNumericText(yOPUgvMEftJ),
-                C2_21 = GetNumericText(nO1Ug2Ovc9A),
-                C2_31 = GetNumericText(gyjUgP6ANii),
-                C2_41 = GetNumericText(X55Ug1EP9wY),
-                C2_51 = GetNumericText(mcCUgyL1jVd),
-                C2_12 = GetNumericText(afNUg8ZhMsC),
-                C2_22 = GetNumericText(InZUga0vi2o),
-                C2_32 = GetNumericText(GnMUg3OZ2o4),
-                C2_42 = GetNumericText(VhnUgLIbwv1),
-                C2_52 = GetNumericText(gx3UgN4fQQQ),
-                C2_13 = GetNumericText(pCIUgAv9Uib),
-                C2_14 = GetNumericText(VyrUgUT5N6O),
-                C2_24 = GetNumericText(UovUgrHNcFy),
-                C2_34 = GetNumericText(MdhUgcHSCvv),
-                C2_44 = GetNumericText(ptDUgqfU36Y),
-                C2_54 = GetNumericText(BHrUgV8bCqS),
-                C2_15 = GetNumericText(GGLUgS96SbQ),
-                C2_16 = GetNumericText(ACtUTz953GV),
-                C2_26 = GetNumericText(JatUgQ85nnQ),
-                C2_36 = GetNumericText(MouUg7fb0SQ),
-                C2_46 = GetNumericText(tvjUgRe9SXV),
-                C2_56 = GetNumericText(sdHUgC5jqY5),
-                C2_T6 = GetNumericText(BxfUgmn93uX),
-                C2_7 = GetNumericText(m0yUgEfVPO0),
-                C2_8 = GetNumericText(GrlUgOYSSjS),
-                C2_9 = GetNumericText(wIMUgJMa0Ts),
-                C2_10 = GetNumericText(MV8UgFBhLS9),
-                C2_110 = GetNumericText(YmiUgxeSCbH),
-                C2_120 = GetNumericText(wgiUgHJd4IN),
-                C2_130 = GetNumericText(MNlUgK0n8S2)
+                C2_11 = GetNumericText(txtC2_11),
+                C2_21 = GetNumericText(txtC2_21),
+                C2_31 = GetNumericText(txtC2_31),
+                C2_41 = GetNumericText(txtC2_41),
+                C2_51 = GetNumericText(txtC2_51),
+                C2_12 = GetNumericText(txtC2_12),
+                C2_22 = GetNumericText(txtC2_22),
+                C2_32 = GetNumericText(txtC2_32),
+                C2_42 = GetNumericText(txtC2_42),
+                C2_52 = GetNumericText(txtC2_52),
+                C2_13 = GetNumericText(txtC2_13),
+                C2_14 = GetNumericText(txtC2_14),
+                C2_24 = GetNumericText(txtC2_24),
+                C2_34 = GetNumericText(txtC2_34),
+                C2_44 = GetNumericText(txtC2_44),
+                C2_54 = GetNumericText(txtC2_54),
+                C2_15 = GetNumericText(txtC2_15),
+                C2_16 = GetNumericText(txtC2_16),
+                C2_26 = GetNumericText(txtC2_26),
+                C2_36 = GetNumericText(txtC2_36),
+                C2_46 = GetNumericText(txtC2_46),
+                C2_56 = GetNumericText(txtC2_56),
+                C2_T6 = GetNumericText(txtC2_T6),
+                C2_7 = GetNumericText(txtC2_7),
+                C2_8 = GetNumericText(txtC2_8),
+                C2_9 = GetNumericText(txtC2_9),
+                C2_10 = GetNumericText(txtC2_10),
+                C2_110 = GetNumericText(txtC2_110),
+                C2_120 = GetNumericText(txtC2_120),
+                C2_130 = GetNumericText(txtC2_130)
             };
         }
 
@@ -97,26 +97,26 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorC3 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC3Type
             {
-                C3_11 = GetNumericText(jPBUgzpeO1d),
-                C3_12 = GetNumericText(WgHUgdb11Tn),
-                C3_13 = GetNumericText(VlfUgwIfAHy),
-                C3_14 = GetNumericText(re8Ug0ZoigJ),
-                C3_21 = GetNumericText(E73UgWwqsCd),
-                C3_22 = GetNumericText(BDKUgeURltP),
-                C3_23 = GetNumericText(fq1Ug4Gqk6w),
-                C3_24 = GetNumericText(SukUgIOwbxq),
-                C3_31 = GetNumericText(dMkUgs8VvrA),
-                C3_32 = GetNumericText(iteUgZ5u07O),
-                C3_33 = GetNumericText(yoSUgu6gJL6),
-                C3_34 = GetNumericText(D8qUgjCen7a),
-                C3_41 = GetNumericText(AgGUjQK54ZE),
-                C3_42 = GetNumericText(HjUUjYF0rrv),
-                C3_43 = GetNumericText(DsWUjt6Ftex),
-                C3_44 = GetNumericText(ODlUjvy8etb),
-                C3_total = GetNumericText(VUvUjArnpq3),
-                C3_suma = GetNumericText(ax4UjUQTOic),
-                C3_aj_nr = GetNumericText(jX7UTC5KULB),
-                C3_aj_suma = GetNumericText(QgjUTBymavr)
+                C3_11 = GetNumericText(txtC3_11),
+                C3_12 = GetNumericText(txtC3_12),
+                C3_13 = GetNumericText(txtC3_13),
+                C3_14 = GetNumericText(txtC3_14),
+                C3_21 = GetNumericText(txtC3_21),
+                C3_22 = GetNumericText(txtC3_22),
+                C3_23 = GetNumericText(txtC3_23),
+                C3_24 = GetNumericText(txtC3_24),
+                C3_31 = GetNumericText(txtC3_31),
+                C3_32 = GetNumericText(txtC3_32),
+                C3_33 = GetNumericText(txtC3_33),
+                C3_34 = GetNumericText(txtC3_34),
+                C3_41 = GetNumericText(txtC3_41),
+                C3_42 = GetNumericText(txtC3_42),
+                C3_43 = GetNumericText(txtC3_43),
+                C3_44 = GetNumericText(txtC3_44),
+                C3_total = GetNumericText(txtC3_total),
+                C3_suma = GetNumericText(txtC3_suma),
+                C3_aj_nr = GetNumericText(txtC3_aj_nr),
+                C3_aj_suma = GetNumericText(txtC3_aj_suma)
 
             };
         }
@@ -126,7 +126,7 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorC4 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC4Type
             {
-                C4_scutitaSo = GetNumericText(zkWUT6AoyKO)
+                C4_scutitaSo = GetNumericText(txtC4_scutitaSo)
 
             };
         }
@@ -137,11 +137,11 @@ namespace WinSal.Controls.d_112.v2_08
             // The array length equals the grid's row count, and each row is written at its own
             // Index, so the array order follows the grid's display order. An empty grid yields a
             // zero-length array, not null.
-            b.angajator.angajatorC5 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC5Type[J6eUu4m2cW4.Rows.Count];
+            b.angajator.angajatorC5 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC5Type[dgvC5.Rows.Count];
             
-            if (J6eUu4m2cW4.Rows.Count > 0)
+            if (dgvC5.Rows.Count > 0)
             {
-                foreach (DataGridViewRow item in J6eUu4m2cW4.Rows)
+                foreach (DataGridViewRow item in dgvC5.Rows)
                 {
                     b.angajator.angajatorC5[item.Index] = new WinSal.Classes.Core.d_112.v2_08.AngajatorC5Type();
                     // Cell positions follow the column order set up in SetFormData: 0 is the
@@ -162,8 +162,8 @@ namespace WinSal.Controls.d_112.v2_08
             // than null, unlike the fields read through GetNumericText.
             b.angajator.angajatorC6 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC6Type
             {
-                C6_baza = okZUjJTpn60.Text,
-                C6_ct = cqHUjhcr7x3.Text
+                C6_baza = txtC6_baza.Text,
+                C6_ct = txtC6_ct.Text
 
             };
         }
@@ -173,8 +173,8 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorC7 = new WinSal.Classes.Core.d_112.AngajatorC7Type
             {
-                C7_baza = GetNumericText(UD9Uj2S1btJ),
-                C7_ct = GetNumericText(YesUja3a0Ju)
+                C7_baza = GetNumericText(txtC7_baza),
+                C7_ct = GetNumericText(txtC7_ct)
 
             };
         }
@@ -184,10 +184,10 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorD = new WinSal.Classes.Core.d_112.AngajatorDType
             {
-                D1 = GetNumericText(rRSUjKmMjh2),
-                D2 = GetNumericText(IxyUjPlCsHH),
-                D3 = System.Xml.XmlConvert.ToString(string.IsNullOrEmpty(GetNumericText(JaWUjc2a7Ze)) ? 0 : double.Parse(GetNumericText(JaWUjc2a7Ze))),
-                D4 = GetNumericText(sivUjX3phue)
+                D1 = GetNumericText(txtD1),
+                D2 = GetNumericText(txtD2),
+                D3 = System.Xml.XmlConvert.ToString(string.IsNullOrEmpty(GetNumericText(txtD3)) ? 0 : double.Parse(GetNumericText(txtD3))),
+                D4 = GetNumericText(txtD4)
             };
         }
 
@@ -206,9 +206,9 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorE1 = new WinSal.Classes.Core.d_112.AngajatorE1Type
             {
-                E1_baza = GetNumericText(yLOUjMBNFvl),
-                E1_ct = GetNumericText(uV0Uj9DaWeI),
-                E1_venit = GetNumericText(maQUjDT79ek)
+                E1_baza = GetNumericText(txtE1_baza),
+                E1_ct = GetNumericText(txtE1_ct),
+                E1_venit = GetNumericText(txtE1_venit)
             };
         }
 
@@ -218,34 +218,34 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorE2 = new WinSal.Classes.Core.d_112.AngajatorE2Type
             {
-                E2_11 = GetNumericText(bMtUurDhwv2),
-                E2_21 = GetNumericText(TAbUu866ka7),
-                E2_31 = GetNumericText(jcJUjdUwMls),
-                E2_41 = GetNumericText(tTsUjeBZ87M),
-                E2_51 = GetNumericText(BfkUjZk4JhJ),
-                E2_12 = GetNumericText(NHoUuQx0QhP),
-                E2_22 = GetNumericText(QyRUuA9McP0),
-                E2_32 = GetNumericText(G9bUjwiF1IP),
-                E2_42 = GetNumericText(JOuUj4vUhxQ),
-                E2_52 = GetNumericText(AFdUju6HlFR),
-                E2_14 = GetNumericText(QyKUuY5xYL9),
-                E2_24 = GetNumericText(VCeUuUK5P2G),
-                E2_34 = GetNumericText(RHpUj0UdQMu),
-                E2_44 = GetNumericText(pT2UjI7Bp7B),
-                E2_54 = GetNumericText(Uc1Ujjummyc),
-                E2_16 = GetNumericText(QdGUutcdFJV),
-                E2_26 = GetNumericText(V2pUuSBsG0b),
-                E2_36 = GetNumericText(zQuUj5nmR3P),
-                E2_46 = GetNumericText(GhoUjkVFY5h),
-                E2_56 = GetNumericText(Jc8UjggN4Xo),
-                E2_66 = GetNumericText(HmsUjoRb0SA),
-                E2_7 = GetNumericText(RU9UuCrUeH4),
-                E2_8 = GetNumericText(eiVUuBb6Tsn),
-                E2_9 = GetNumericText(ilMUumK0gCF),
-                E2_10 = GetNumericText(xllUuEeWQIV),
-                E2_110 = GetNumericText(CRcUuOMtM32),
-                E2_120 = GetNumericText(QGYUuJxr6tP),
-                E2_130 = GetNumericText(yFlUu2tTTcN)
+                E2_11 = GetNumericText(txtE2_11),
+                E2_21 = GetNumericText(txtE2_21),
+                E2_31 = GetNumericText(txtE2_31),
+                E2_41 = GetNumericText(txtE2_41),
+                E2_51 = GetNumericText(txtE2_51),
+                E2_12 = GetNumericText(txtE2_12),
+                E2_22 = GetNumericText(txtE2_22),
+                E2_32 = GetNumericText(txtE2_32),
+                E2_42 = GetNumericText(txtE2_42),
+                E2_52 = GetNumericText(txtE2_52),
+                E2_14 = GetNumericText(txtE2_14),
+                E2_24 = GetNumericText(txtE2_24),
+                E2_34 = GetNumericText(txtE2_34),
+                E2_44 = GetNumericText(txtE2_44),
+                E2_54 = GetNumericText(txtE2_54),
+                E2_16 = GetNumericText(txtE2_16),
+                E2_26 = GetNumericText(txtE2_26),
+                E2_36 = GetNumericText(txtE2_36),
+                E2_46 = GetNumericText(txtE2_46),
+                E2_56 = GetNumericText(txtE2_56),
+                E2_66 = GetNumericText(txtE2_66),
+                E2_7 = GetNumericText(txtE2_7),
+                E2_8 = GetNumericText(txtE2_8),
+                E2_9 = GetNumericText(txtE2_9),
+                E2_10 = GetNumericText(txtE2_10),
+                E2_110 = GetNumericText(txtE2_110),
+                E2_120 = GetNumericText(txtE2_120),
+                E2_130 = GetNumericText(txtE2_130)
             };
         }
 
@@ -254,24 +254,24 @@ namespace WinSal.Controls.d_112.v2_08
         {
             b.angajator.angajatorE3 = new WinSal.Classes.Core.d_112.AngajatorE3Type
             {
-                E3_11 = GetNumericText(BGnUuobV6y5),
-                E3_12 = GetNumericText(MvXUubG9Edo),
-                E3_13 = GetNumericText(QofUuDbkNOn),
-                E3_14 = GetNumericText(qFeUuMRvgcp),
-                E3_21 = GetNumericText(rocUupSAH98),
-                E3_22 = GetNumericText(TJRUuFewINA),
-                E3_23 = GetNumericText(d3NUuxiOBdu),
-                E3_24 = GetNumericText(WUyUuHGt3r8),
-                E3_31 = GetNumericText(ySHUuKnOcGX),
-                E3_32 = GetNumericText(gPNUuijln9Z),
-                E3_33 = GetNumericText(P1mUuPYggsp),
-                E3_34 = GetNumericText(QOAUu3pY7Q5),
-                E3_41 = GetNumericText(InxUu7mcTV4),
-                E3_42 = GetNumericText(DSwUuXuEEOM),
-                E3_43 = GetNumericText(aPqUu1SQnlh),
-                E3_44 = GetNumericText(NG1UuLqoX1T),
-                E3_total = GetNumericText(NHqUuqSuaEo),
-                E3_suma = GetNumericText(LiIUuRpcfp6),
+                E3_11 = GetNumericText(txtE3_11),
+                E3_12 = GetNumericText(txtE3_12),
+                E3_13 = GetNumericText(txtE3_13),
+                E3_14 = GetNumericText(txtE3_14),
+                E3_21 = GetNumericText(txtE3_21),
+                E3_22 = GetNumericText(txtE3_22),
+                E3_23 = GetNumericText(txtE3_23),
+                E3_24 = GetNumericText(txtE3_24),
+                E3_31 = GetNumericText(txtE3_31),
+                E3_32 = GetNumericText(txtE3_32),
+                E3_33 = GetNumericText(txtE3_33),
+                E3_34 = GetNumericText(txtE3_34),
+                E3_41 = GetNumericText(txtE3_41),
+                E3_42 = GetNumericText(txtE3_42),
+                E3_43 = GetNumericText(txtE3_43),
+                E3_44 = GetNumericText(txtE3_44),
+                E3_total = GetNumericText(txtE3_total),
+                E3_suma = GetNumericText(txtE3_suma),
 
             };
         }
@@ -290,17 +290,17 @@ namespace WinSal.Controls.d_112.v2_08
             // F1 is a single value, while F2 below is a variable-length list taken from the grid.
             b.angajator.angajatorF1 = new WinSal.Classes.Core.d_112.v2_08.AngajatorF1Type
             {
-                F1_suma = GetNumericText(E9CUuk10Iga)
+                F1_suma = GetNumericText(txtF1_suma)
             };
 
             // Same pattern as section C5: the array is sized by the row count and indexed by row
             // Index. Cells 0, 1 and 2 map to the id, cif and suma columns in the order SetFormData
             // created them.
-            b.angajator.angajatorF2 = new WinSal.Classes.Core.d_112.v2_08.AngajatorF2Type[GiVUuzddLZO.Rows.Count];
+            b.angajator.angajatorF2 = new WinSal.Classes.Core.d_112.v2_08.AngajatorF2Type[dgvF2.Rows.Count];
 
-            if (GiVUuzddLZO.Rows.Count > 0)
+            if (dgvF2.Rows.Count > 0)
             {
-                foreach (DataGridViewRow item in GiVUuzddLZO.Rows)
+                foreach (DataGridViewRow item in dgvF2.Rows)
                 {
                     b.angajator.angajatorF2[item.Index] = new WinSal.Classes.Core.d_112.v2_08.AngajatorF2Type();
                     b.angajator.angajatorF2[item.Index].F2_id = item.Cells[0].Value.ToString();
@@ -315,11 +315,11 @@ namespace WinSal.Controls.d_112.v2_08
         {
             // One debtor record per grid row, indexed by row Index. The cell positions 0 to 6 must
             // stay aligned with the seven columns added in SetFormData.
-            b.angajator.angajatorG = new WinSal.Classes.Core.d_112.v2_08.AngajatorGType[srjUZ35xXD7.Rows.Count];
+            b.angajator.angajatorG = new WinSal.Classes.Core.d_112.v2_08.AngajatorGType[dgvG.Rows.Count];
 
-            if (srjUZ35xXD7.Rows.Count > 0)
+            if (dgvG.Rows.Count > 0)
             {
-                foreach (DataGridViewRow item in srjUZ35xXD7.Rows)
+                foreach (DataGridViewRow item in dgvG.Rows)
                 {
                     b.angajator.angajatorG[item.Index] = new WinSal.Classes.Core.d_112.v2_08.AngajatorGType();
                     b.angajator.angajatorG[item.Index].cnp_d = item.Cells[0].Value.ToString();
@@ -374,19 +374,19 @@ namespace WinSal.Controls.d_112.v2_08
         {
             // When the grid is empty, neither box is touched, so the previous count and sum stay
             // on screen.
-            if (srjUZ35xXD7.Rows.Count > 0)
+            if (dgvG.Rows.Count > 0)
             {
                 decimal num;
                 num = 0m;
-                foreach (DataGridViewRow item in srjUZ35xXD7.Rows)
+                foreach (DataGridViewRow item in dgvG.Rows)
                 {
                     // Every amount cell must hold text that decimal.Parse accepts in the current
                     // culture, otherwise the whole total throws. Decimal is used so the sum of
                     // money amounts does not pick up binary rounding errors.
                     num += decimal.Parse(item.Cells[6].Value.ToString());
                 }
-                jX7UTC5KULB.Text = srjUZ35xXD7.Rows.Count.ToString();
-                QgjUTBymavr.Text = num.ToString();
+                txtC3_aj_nr.Text = dgvG.Rows.Count.ToString();
+                txtC3_aj_suma.Text = num.ToString();
             }
         }
 
@@ -399,45 +399,45 @@ namespace WinSal.Controls.d_112.v2_08
             WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 b = dUnicaEdusal.dUnica;
             // The id is stored before any grid is built, so it is already set when
             // SetFormData(b.angajator) runs below.
-            zeFUTAe4VkU = statPlataId;
+            _statPlataId = statPlataId;
             // All three grids are restyled and their columns are cleared and added again on every
             // call, so calling this method more than once does not duplicate columns. Any existing
             // rows are dropped along with the columns.
-            DataGridViewManager.ApplyGridStyle(this.J6eUu4m2cW4);
-            this.J6eUu4m2cW4.ReadOnly = false;
-            this.J6eUu4m2cW4.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.J6eUu4m2cW4.Columns.Clear();
+            DataGridViewManager.ApplyGridStyle(this.dgvC5);
+            this.dgvC5.ReadOnly = false;
+            this.dgvC5.EditMode = DataGridViewEditMode.EditOnEnter;
+            this.dgvC5.Columns.Clear();
             // Column order here fixes the cell indexes used in ReadSectionC5. Inserting or
             // reordering a column shifts those indexes.
-            Util.AddColumn(this.J6eUu4m2cW4, "Suma Prevazuta de Legea", "Taxa_Risc", new Nullable<int>(250), false, true);
-            Util.AddColumn(this.J6eUu4m2cW4, "Suma Recuperata", "SumaRecuperata", new Nullable<int>(250), true, true);
-            Util.AddColumn(this.J6eUu4m2cW4, "Diferenta", "SumaRestituibila", new Nullable<int>(250), true, false);
-            Util.AddColumn(this.J6eUu4m2cW4, "Ordonantarea de Plata", "OrdPlata", new Nullable<int>(250), true, false);
+            Util.AddColumn(this.dgvC5, "Suma Prevazuta de Legea", "Taxa_Risc", new Nullable<int>(250), false, true);
+            Util.AddColumn(this.dgvC5, "Suma Recuperata", "SumaRecuperata", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvC5, "Diferenta", "SumaRestituibila", new Nullable<int>(250), true, false);
+            Util.AddColumn(this.dgvC5, "Ordonantarea de Plata", "OrdPlata", new Nullable<int>(250), true, false);
 
 
-            DataGridViewManager.ApplyGridStyle(this.GiVUuzddLZO);
-            this.GiVUuzddLZO.ReadOnly = false;
-            this.GiVUuzddLZO.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.GiVUuzddLZO.Columns.Clear();
+            DataGridViewManager.ApplyGridStyle(this.dgvF2);
+            this.dgvF2.ReadOnly = false;
+            this.dgvF2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvF2.Columns.Clear();
             // The order of these three columns is what ReadSectionF reads as cells 0, 1 and 2.
-            Util.AddColumn(this.GiVUuzddLZO, "Cod titlu de creanta", "id", new Nullable<int>(30), true, true);
-            Util.AddColumn(this.GiVUuzddLZO, "CIF Executor  titlu de credite", "cif", new Nullable<int>(250), true, true);
-            Util.AddColumn(this.GiVUuzddLZO, "OPerator local executor titlu credite", "suma", new Nullable<int>(250), true, false);
+            Util.AddColumn(this.dgvF2, "Cod titlu de creanta", "id", new Nullable<int>(30), true, true);
+            Util.AddColumn(this.dgvF2, "CIF Executor  titlu de credite", "cif", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvF2, "OPerator local executor titlu credite", "suma", new Nullable<int>(250), true, false);
 
 
-            DataGridViewManager.ApplyGridStyle(this.srjUZ35xXD7);
-            this.srjUZ35xXD7.ReadOnly = false;
-            this.srjUZ35xXD7.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.srjUZ35xXD7.Columns.Clear();
+            DataGridViewManager.ApplyGridStyle(this.dgvG);
+            this.dgvG.ReadOnly = false;
+            this.dgvG.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvG.Columns.Clear();
             // The order of these seven columns is what ReadSectionG reads as cells 0 to 6.
             // UpdateSectionGTotals sums cell 6.
-            Util.AddColumn(this.srjUZ35xXD7, "CNP Debitor", "cnp_d", new Nullable<int>(30), true, true);
-            Util.AddColumn(this.srjUZ35xXD7, "Denumire Debitor", "den_d", new Nullable<int>(250), true, true);
-            Util.AddColumn(this.srjUZ35xXD7, "Numar act debit", "nr_act_d", new Nullable<int>(250), true, true);
-            Util.AddColumn(this.srjUZ35xXD7, "Data act debit", "data_d", new Nullable<int>(250), true, true);
-            Util.AddColumn(this.srjUZ35xXD7, "CNP Beneficiar", "cnp_b", new Nullable<int>(250), true, true);
-            Util.AddColumn(this.srjUZ35xXD7, "Denumire beneficiar", "den_d", new Nullable<int>(250), true, true);
-            Util.AddColumn(this.srjUZ35xXD7, "Cuantam debit", "cuantum_d", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvG, "CNP Debitor", "cnp_d", new Nullable<int>(30), true, true);
+            Util.AddColumn(this.dgvG, "Denumire Debitor", "den_d", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvG, "Numar act debit", "nr_act_d", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvG, "Data act debit", "data_d", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvG, "CNP Beneficiar", "cnp_b", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvG, "Denumire beneficiar", "den_d", new Nullable<int>(250), true, true);
+            Util.AddColumn(this.dgvG, "Cuantam debit", "cuantum_d", new Nullable<int>(250), true, true);
 
             // The grids are set up even when there is no employer data. Loading values is skipped
             // only when angajator is null.
@@ -453,30 +453,30 @@ namespace WinSal.Controls.d_112.v2_08
         {
             // Every write below goes through dUnica.angajator, so that object must already exist.
             // Blank contact fields are stored as null, not as an empty string.
-            declaratieUnica.dUnica.angajator.adrSoc = this.GetText(this.A0DUZYYiCth);
-            declaratieUnica.dUnica.angajator.telSoc = this.GetText(this.CLBUZvnlMgo);
-            declaratieUnica.dUnica.angajator.rgCom = this.GetText(this.ocSUZlCNsD5);
-            declaratieUnica.dUnica.angajator.faxSoc = this.GetText(this.HqZUZAt7Mvj);
-            declaratieUnica.dUnica.angajator.mailSoc = this.GetText(this.fbhUZrcNmx0);
+            declaratieUnica.dUnica.angajator.adrSoc = this.GetText(this.txtAdrSoc);
+            declaratieUnica.dUnica.angajator.telSoc = this.GetText(this.txtTelSoc);
+            declaratieUnica.dUnica.angajator.rgCom = this.GetText(this.txtRgCom);
+            declaratieUnica.dUnica.angajator.faxSoc = this.GetText(this.txtFaxSoc);
+            declaratieUnica.dUnica.angajator.mailSoc = this.GetText(this.txtMailSoc);
             // tRisc is assigned only when the box has text, and tRiscSpecified is set to true
             // together with it. With an empty box both keep their previous values. Surrounding
             // spaces are trimmed before parsing. The parse uses the current culture, so "1,5" and
             // "1.5" are read differently depending on the machine's regional settings.
-            if (!string.IsNullOrEmpty(this.niaUZOaTVYD.Text))
+            if (!string.IsNullOrEmpty(this.txtTRisc.Text))
             {
                 declaratieUnica.dUnica.angajator.tRiscSpecified = true;
-                declaratieUnica.dUnica.angajator.tRisc = double.Parse(this.niaUZOaTVYD.Text.Trim());
+                declaratieUnica.dUnica.angajator.tRisc = double.Parse(this.txtTRisc.Text.Trim());
             }
 
             // With no selection, casaAng keeps its previous value. The selected value's text must
             // exactly match a member name of Str_casaAngListSType, or Enum.Parse throws.
-            if (this.S8NUZhBPQ9H.SelectedIndex > -1)
+            if (this.cmbCasaAng.SelectedIndex > -1)
             {
-                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), S8NUZhBPQ9H.SelectedValue.ToString());
+                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cmbCasaAng.SelectedValue.ToString());
             }
 
             // Converts the checkbox into the text "1" when checked and "0" when unchecked.
-            declaratieUnica.dUnica.angajator.dat = System.Convert.ToInt16(AQcUZ284VfG.Checked).ToString();
+            declaratieUnica.dUnica.angajator.dat = System.Convert.ToInt16(chkDat.Checked).ToString();
 
             // Run this helper before the section readers, so the section objects are built only
             // after it has worked on the same return.
