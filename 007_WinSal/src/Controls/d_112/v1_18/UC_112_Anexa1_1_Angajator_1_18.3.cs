@@ -43,7 +43,7 @@ namespace WinSal.Controls.d_112.v1_18
         public void SetFormData(Declaratie112Edusal_1_18 dUnicaEdusal, int statPlataId)
         {
             declaratieUnica_1_18 d = dUnicaEdusal.dUnica;
-            dUKUPzTHSZA = statPlataId;
+            _statPlataId = statPlataId;
             DataGridViewManager.ApplyGridStyle(VjOUHWdIIii);
             VjOUHWdIIii.ReadOnly = false;
             VjOUHWdIIii.EditMode = DataGridViewEditMode.EditOnEnter;
@@ -131,41 +131,41 @@ namespace WinSal.Controls.d_112.v1_18
         {
             b.angajator.angajatorE2 = new AngajatorE2Type
             {
-                E2_11 = TextBoxStr(BJVUH2AEMi7),
-                E2_21 = TextBoxStr(wSAUHtmscLK),
-                E2_31 = TextBoxStr(sRZUHSP6YXT),
-                E2_41 = TextBoxStr(ocnUn5uBkdY),
-                E2_51 = TextBoxStr(Rp7UnkBlcUg),
+                E2_11 = TextBoxStr(E2_11_TextBox),
+                E2_21 = TextBoxStr(E2_21_TextBox),
+                E2_31 = TextBoxStr(E2_31_TextBox),
+                E2_41 = TextBoxStr(E2_41_TextBox),
+                E2_51 = TextBoxStr(E2_51_TextBox),
 
-                E2_12 = TextBoxStr(aP9UHaK309d),
-                E2_22 = TextBoxStr(FjVUHv0xxYH),
-                E2_32 = TextBoxStr(lLeUnzGkbB1),
-                E2_42 = TextBoxStr(A9cUnWgrhmg),
-                E2_52 = TextBoxStr(G9DUnsZ8kfL),
+                E2_12 = TextBoxStr(E2_12_TextBox),
+                E2_22 = TextBoxStr(E2_22_TextBox),
+                E2_32 = TextBoxStr(E2_32_TextBox),
+                E2_42 = TextBoxStr(E2_42_TextBox),
+                E2_52 = TextBoxStr(E2_52_TextBox),
 
-                E2_14 = TextBoxStr(is8UHrG70oE),
-                E2_24 = TextBoxStr(ir6UH8hCCXm),
-                E2_34 = TextBoxStr(m0UUndKoKej),
-                E2_44 = TextBoxStr(fycUneerIs1),
-                E2_54 = TextBoxStr(SgAUnZleRPf),
+                E2_14 = TextBoxStr(E2_14_TextBox),
+                E2_24 = TextBoxStr(E2_24_TextBox),
+                E2_34 = TextBoxStr(E2_34_TextBox),
+                E2_44 = TextBoxStr(E2_44_TextBox),
+                E2_54 = TextBoxStr(E2_54_TextBox),
 
-                E2_16 = TextBoxStr(LIxUHQdb9Ci),
-                E2_26 = TextBoxStr(opLUHAZfAk0),
-                E2_36 = TextBoxStr(iZEUnwumOtT),
-                E2_46 = TextBoxStr(F9JUn4ImQMY),
-                E2_56 = TextBoxStr(e4qUnuDmdpO),
+                E2_16 = TextBoxStr(E2_16_TextBox),
+                E2_26 = TextBoxStr(E2_26_TextBox),
+                E2_36 = TextBoxStr(E2_36_TextBox),
+                E2_46 = TextBoxStr(E2_46_TextBox),
+                E2_56 = TextBoxStr(E2_56_TextBox),
 
-                E2_66 = TextBoxStr(aBKUngi3tgv),
+                E2_66 = TextBoxStr(E2_66_TextBox),
 
-                E2_7 = TextBoxStr(okqUHNoxH1U),
+                E2_7 = TextBoxStr(E2_7_TextBox),
 
-                E2_8 = TextBoxStr(LISUHV5vHGG),
-                E2_9 = TextBoxStr(KU1UHCaqNd9),
-                E2_10 = TextBoxStr(fylUHGdIG0c),
+                E2_8 = TextBoxStr(E2_8_TextBox),
+                E2_9 = TextBoxStr(E2_9_TextBox),
+                E2_10 = TextBoxStr(E2_10_TextBox),
 
-                E2_110 = TextBoxStr(FenUHlnUeZx),
-                E2_120 = TextBoxStr(leEUHEaBmBs),
-                E2_130 = TextBoxStr(WiPUHJUHOc7)
+                E2_110 = TextBoxStr(E2_110_TextBox),
+                E2_120 = TextBoxStr(E2_120_TextBox),
+                E2_130 = TextBoxStr(E2_130_TextBox)
             };
         }
 
