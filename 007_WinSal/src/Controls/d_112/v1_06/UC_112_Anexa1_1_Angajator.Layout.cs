@@ -238,19 +238,19 @@ namespace WinSal.Controls.d_112.v1_06
         private WinSal.Controls.SalButton btnStergerSedii;
         private WinSal.Controls.SalButton btnPrint;
         private System.Windows.Forms.FlowLayoutPanel pnlLayout;
-        // State the logic pieces use and no piece declares: the pay-statement id SetFormData keeps, the key filter flag of .3,
-        // the designer container Dispose (.3) releases.
+        // State the logic pieces use and no piece declares: the pay-statement id SetFormData keeps, the key filter flag of .Handlers,
+        // the designer container Dispose (.Handlers) releases.
         private int statPlataId;
         private bool _denied;
         private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// Raised by the print button (.3) with the annex report; FrmDeclaratia112_1_06 subscribes it. Declared in no piece.
+        /// Raised by the print button (.Handlers) with the annex report; FrmDeclaratia112_1_06 subscribes it. Declared in no piece.
         /// </summary>
         public event WinSal.Classes.Core.d_112.Events.Report112EventHandler OnShowReport;
 
         /// <summary>
-        /// The constructor is in no file of the program, and the InitializeComponent of this control (.4) builds none of the
+        /// The constructor is in no file of the program, and the InitializeComponent of this control (.InitializeComponent) builds none of the
         /// controls the logic reads (its parts are left out); the control is built by InitializeLayout.
         /// </summary>
         public UC_112_Anexa1_1_Angajator()
@@ -259,7 +259,7 @@ namespace WinSal.Controls.d_112.v1_06
         }
 
         /// <summary>
-        /// Called by FormIsValid (.2) for every failed rule and declared in no piece: it marks the control and records the
+        /// Called by FormIsValid (.Validation) for every failed rule and declared in no piece: it marks the control and records the
         /// failure in errorProvider.Tag, which FormIsValid reads at its end (as SetError of the 1.18 control does).
         /// </summary>
         private void SetError(Control control, string message)
@@ -269,7 +269,7 @@ namespace WinSal.Controls.d_112.v1_06
             errorProvider.Tag = "112_ERROR";
         }
 
-        /// <summary>The boxes FormIsValid (.2.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// <summary>The boxes FormIsValid (.Validation.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
         /// after the message of its rule, first in the panel.</summary>
         private void CaptionValidatedBoxes()
         {

@@ -87,7 +87,7 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox C3_Suma_TextBox;
         private System.Windows.Forms.TextBox C3_Total_TextBox;
         private System.Windows.Forms.TextBox C4_ScutitaEchilibrata_TextBox;
-        // The subsidy grid the add/modify/delete handlers (.cs) fill; SetFormData and GetC5FormData (.2) name it so.
+        // The subsidy grid the add/modify/delete handlers (.cs) fill; SetFormData and GetC5FormData (.FormData) name it so.
         private System.Windows.Forms.DataGridView C5_Scutiri_DataGridView { get { return dgvSubventiiGranterAP; } }
         private System.Windows.Forms.TextBox C6_Baza_TextBox;
         private System.Windows.Forms.TextBox C6_CT_TextBox;
@@ -122,7 +122,7 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox E4_Aj_Nr_TextBox;
         private System.Windows.Forms.TextBox E4_Aj_Suma_TextBox;
         private System.Windows.Forms.TextBox F1_Suma_TextBox;
-        // The secondary-office grid the add/modify/delete handlers (.cs) fill; SetFormData and ReadFormDataF (.2, .3) name it so.
+        // The secondary-office grid the add/modify/delete handlers (.cs) fill; SetFormData and ReadFormDataF (.FormData, .ReadFormData) name it so.
         private System.Windows.Forms.DataGridView F2_DataGridView { get { return dgvSediiSecundare; } }
         private System.Windows.Forms.TextBox E2_46_TextBox;
         private System.Windows.Forms.TextBox FaxSoc_TextBox;
@@ -158,7 +158,7 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox E2_26_TextBox;
         private System.Windows.Forms.TextBox E2_31_TextBox;
         private System.Windows.Forms.TextBox E2_21_TextBox;
-        // Controls FormIsValid (.4) checks; no rendering of the screen declares, fills or reads them (notes/d112a.md).
+        // Controls FormIsValid (.Validation) checks; no rendering of the screen declares, fills or reads them (notes/d112a.md).
         private System.Windows.Forms.DateTimePicker dtpCertif_DataEmiterii_anexa2;
         private System.Windows.Forms.DateTimePicker dtpCertif_DataExpirarii_anexa2;
         private System.Windows.Forms.RadioButton radBtn2;
@@ -219,10 +219,10 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox txtBox_anexa2_N3Total_grupa4;
         private System.Windows.Forms.TextBox txtBox_anexa2_N_Grupa_A;
         private System.Windows.Forms.FlowLayoutPanel pnlLayout;
-        // The return's pay-statement id, set by SetFormData (.3); no piece declared it.
+        // The return's pay-statement id, set by SetFormData (.ReadFormData); no piece declared it.
         private int _statPlataId;
 
-        /// <summary>The boxes FormIsValid (.4.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// <summary>The boxes FormIsValid (.Validation.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
         /// after the message of its rule, first in the panel.</summary>
         private void CaptionValidatedBoxes()
         {
@@ -914,7 +914,7 @@ namespace WinSal.Controls.d_112.v1_18
         }
 
         /// <summary>
-        /// Called by the C-section readers of .2 (70 calls) and declared in no file; its rule is its name: an empty or
+        /// Called by the C-section readers of .FormData (70 calls) and declared in no file; its rule is its name: an empty or
         /// missing text gives an empty string, any other text is passed as it stands.
         /// </summary>
         private string EmptyStringIfEmptyOrNull(Control control)

@@ -107,11 +107,11 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox txtPrenAnt;
         private System.Windows.Forms.TextBox txtPrenAsig;
         private System.Windows.Forms.FlowLayoutPanel pnlLayout;
-        // The item's tax, read by ReadFormData (.2, as _impozit) and shown by PrintOnForm (.Designer); no piece declared it.
+        // The item's tax, read by ReadFormData (.ReadFormData, as _impozit) and shown by PrintOnForm (.Designer); no piece declared it.
         private decimal impozit;
         // Whether the insured has section A (PrintOnForm clears it; the E3 sections copy it); no piece declared it.
         private bool areSectiuneaA;
-        // ReadAsiguratE3 (.2) reads the main E3 control first and then every other E3 sibling: the main one is the designer's
+        // ReadAsiguratE3 (.ReadFormData) reads the main E3 control first and then every other E3 sibling: the main one is the designer's
         // uc_112_AsiguratE3_1_18, so its Name is the one to skip.
         private string _sForma1 = "uc_112_AsiguratE3_1_18";
         // asigCI/asigSO flags: Declaratia112Manager_1_18 counts an insured when the flag equals "da".
@@ -122,7 +122,7 @@ namespace WinSal.Controls.d_112.v1_18
         private string _sN = string.Empty;
         // Int_asigTypeCSType members are named Item1, Item2 ... (XmlEnum "1", "2" ...), so the C_1 code is parsed with this prefix.
         private string _sCPlus = "Item";
-        // lost: the title of the save error boxes (.2) is in no file; neutral value.
+        // lost: the title of the save error boxes (.ReadFormData) is in no file; neutral value.
         private string _generalErrorMessageBoxTitle = string.Empty;
 
         private void InitializeLayout()

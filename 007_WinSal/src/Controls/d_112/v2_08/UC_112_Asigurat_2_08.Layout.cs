@@ -1,6 +1,6 @@
 // Layout piece of UC_112_Asigurat_2_08 (LAYOUT.md). No designer piece of this control is in any file (the .cs calls an
-// InitializeComponent that no file holds); the .cs declares its controls under generic names, the set side (.2.cs) and the
-// read side (.3.cs) use names that no piece declares. This piece declares the set-side names (types from their uses),
+// InitializeComponent that no file holds); the .cs declares its controls under generic names, the set side (.FillSections.cs) and the
+// read side (.ReadFormData.cs) use names that no piece declares. This piece declares the set-side names (types from their uses),
 // which the read side now uses too where it reads the same XSD field, and joins the remaining names to the .cs fields
 // where the .cs fills the same list/grid (get-only properties). InitializeLayout() creates every field
 // the pieces use and nothing creates, in one plain FlowLayoutPanel. No captions: the labels are in no file.
@@ -105,7 +105,7 @@ namespace WinSal.Controls.d_112.v2_08
         private TextBox zbIUeADDsfN;
         private SalButton btnSalveaza;
         private FlowLayoutPanel pnlLayout;
-        private Panel pnlSectiuneaE3; // the E3 panel .2 grows by one section height per extra E3 section
+        private Panel pnlSectiuneaE3; // the E3 panel .FillSections grows by one section height per extra E3 section
         private List<UC_112_AsiguratE3_2_08> m_listSectiuneaE = new List<UC_112_AsiguratE3_2_08>();
         private bool m_areE3SectiuneaA;
         private decimal m_impoz;
@@ -116,8 +116,8 @@ namespace WinSal.Controls.d_112.v2_08
         private UCObjectDropDownList cmbA3 { get { return ddlTipContract; } } // A_3 list (contract type, parsed as Str_contractTypeSType)
         private UCObjectDropDownList cmbA4 { get { return ddlOreNorma; } } // A_4 list (daily hours norm), as in 2.14
         private UCObjectDropDownList cmbCasaSanatate { get { return ddlCAS; } } // casaSn list (the CAS list the .cs Load fills)
-        private DataGridView dgvAsigA { get { return gridSectiuneaB1; } } // B1 grid (.2 fills it, rows carry AsiguratB1Type)
-        private DataGridView dgvCoas { get { return gridPersoaneIntretinere; } } // co-insured grid (.2 fills 5 cells)
+        private DataGridView dgvAsigA { get { return gridSectiuneaB1; } } // B1 grid (.FillSections fills it, rows carry AsiguratB1Type)
+        private DataGridView dgvCoas { get { return gridPersoaneIntretinere; } } // co-insured grid (.FillSections fills 5 cells)
         private UC_112_AsiguratE3_2_08 ucSectiuneaE3 { get { return ucAsiguratE3; } } // the primary E3 section (only control of its type)
         private SalButton adaugaRandE3Buton { get { return btnAdaugaE3; } } // the E3 add button
         private ErrorManager m_errorProvider { get { return _erManager; } } // the .cs ErrorManager (RemoveErrors)
