@@ -14,28 +14,28 @@ namespace WinSal.Controls.d_112.v1_18
         public string C3_Total()
         {
             int num;
-            int num2 = 0;
+            int totalSume = 0;
             if (int.TryParse(this.C3_13_TextBox.Text.Trim(), out num))
             {
                 // Parse cannot throw here because it gets the same trimmed text that TryParse
                 // accepted.
-                num2 += int.Parse(this.C3_13_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_13_TextBox.Text.Trim());
             }
             if (int.TryParse(this.C3_23_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.C3_23_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_23_TextBox.Text.Trim());
             }
             if (int.TryParse(this.C3_33_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.C3_33_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_33_TextBox.Text.Trim());
             }
             if (int.TryParse(this.C3_43_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.C3_43_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_43_TextBox.Text.Trim());
             }
             // An all-empty group returns "0", never an empty string. Sums beyond the int range
             // wrap around in the default unchecked context.
-            return num2.ToString();
+            return totalSume.ToString();
         }
 
         /// <summary>
@@ -44,24 +44,24 @@ namespace WinSal.Controls.d_112.v1_18
         public string C3_Suma()
         {
             int num;
-            int num2 = 0;
+            int totalSume = 0;
             if (int.TryParse(this.C3_14_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.C3_14_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_14_TextBox.Text.Trim());
             }
             if (int.TryParse(this.C3_24_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.C3_24_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_24_TextBox.Text.Trim());
             }
             if (int.TryParse(this.C3_34_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.C3_34_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_34_TextBox.Text.Trim());
             }
             if (int.TryParse(this.C3_44_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.C3_44_TextBox.Text.Trim());
+                totalSume += int.Parse(this.C3_44_TextBox.Text.Trim());
             }
-            return num2.ToString();
+            return totalSume.ToString();
         }
 
         /// <summary>
@@ -70,24 +70,24 @@ namespace WinSal.Controls.d_112.v1_18
         public string E3_Total()
         {
             int num;
-            int num2 = 0;
+            int totalSume = 0;
             if (int.TryParse(this.E3_13_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_13_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_13_TextBox.Text.Trim());
             }
             if (int.TryParse(this.E3_23_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_23_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_23_TextBox.Text.Trim());
             }
             if (int.TryParse(this.E3_33_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_33_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_33_TextBox.Text.Trim());
             }
             if (int.TryParse(this.E3_43_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_43_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_43_TextBox.Text.Trim());
             }
-            return num2.ToString();
+            return totalSume.ToString();
         }
 
         /// <summary>
@@ -96,24 +96,24 @@ namespace WinSal.Controls.d_112.v1_18
         public string E3_Suma()
         {
             int num;
-            int num2 = 0;
+            int totalSume = 0;
             if (int.TryParse(this.E3_14_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_14_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_14_TextBox.Text.Trim());
             }
             if (int.TryParse(this.E3_24_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_24_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_24_TextBox.Text.Trim());
             }
             if (int.TryParse(this.E3_34_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_34_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_34_TextBox.Text.Trim());
             }
             if (int.TryParse(this.E3_44_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E3_44_TextBox.Text.Trim());
+                totalSume += int.Parse(this.E3_44_TextBox.Text.Trim());
             }
-            return num2.ToString();
+            return totalSume.ToString();
         }
 
         protected override void Dispose(bool disposing)

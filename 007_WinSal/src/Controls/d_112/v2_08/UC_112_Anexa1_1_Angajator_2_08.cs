@@ -376,17 +376,17 @@ namespace WinSal.Controls.d_112.v2_08
             // on screen.
             if (dgvG.Rows.Count > 0)
             {
-                decimal num;
-                num = 0m;
+                decimal suma;
+                suma = 0m;
                 foreach (DataGridViewRow item in dgvG.Rows)
                 {
                     // Every amount cell must hold text that decimal.Parse accepts in the current
                     // culture, otherwise the whole total throws. Decimal is used so the sum of
                     // money amounts does not pick up binary rounding errors.
-                    num += decimal.Parse(item.Cells[6].Value.ToString());
+                    suma += decimal.Parse(item.Cells[6].Value.ToString());
                 }
                 txtC3_aj_nr.Text = dgvG.Rows.Count.ToString();
-                txtC3_aj_suma.Text = num.ToString();
+                txtC3_aj_suma.Text = suma.ToString();
             }
         }
 
