@@ -45,15 +45,15 @@ public partial class UC_112_Asigurat_2_08 : UserControl
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void SetSectionBEnabled(bool b)
     {
-        fc5U4BeRjXf.Enabled = b;
-        g8WU4mAy40a.Enabled = b;
+        btnAddB1.Enabled = b;
+        btnRemoveB1.Enabled = b;
         // The sub-sections are switched together with their group controls so that section B is
         // always fully on or fully off.
         SetSectionB2Enabled(b);
         SetSectionB3Enabled(b);
         SetSectionB4Enabled(b);
-        g1kU4y6P3Ab.Enabled = b;
-        TdFU4NKtcxB.Enabled = b;
+        btnAddD.Enabled = b;
+        btnRemoveD.Enabled = b;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -63,19 +63,19 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         txtB2_2.ReadOnly = !b;
         txtB2_3.ReadOnly = !b;
         txtB2_4.ReadOnly = !b;
-        xUtUevTSlFv.ReadOnly = !b;
+        txtB2Aux1.ReadOnly = !b;
         txtB2_5.ReadOnly = !b;
         txtB2_6.ReadOnly = !b;
         txtB2_7.ReadOnly = !b;
-        zbIUeADDsfN.ReadOnly = !b;
+        txtB2Aux2.ReadOnly = !b;
         txtB2_2.Enabled = b;
         txtB2_3.Enabled = b;
         txtB2_4.Enabled = b;
-        xUtUevTSlFv.Enabled = b;
+        txtB2Aux1.Enabled = b;
         txtB2_5.Enabled = b;
         txtB2_6.Enabled = b;
         txtB2_7.Enabled = b;
-        zbIUeADDsfN.Enabled = b;
+        txtB2Aux2.Enabled = b;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -86,7 +86,7 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         txtB3_11.ReadOnly = !b;
         txtB3_12.ReadOnly = !b;
         txtB3_13.ReadOnly = !b;
-        cbLUeScM770.ReadOnly = !b;
+        txtB3Aux.ReadOnly = !b;
         txtB3_2.ReadOnly = !b;
         txtB3_3.ReadOnly = !b;
         txtB3_4.ReadOnly = !b;
@@ -100,7 +100,7 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         txtB3_11.Enabled = b;
         txtB3_12.Enabled = b;
         txtB3_13.Enabled = b;
-        cbLUeScM770.Enabled = b;
+        txtB3Aux.Enabled = b;
         txtB3_2.Enabled = b;
         txtB3_3.Enabled = b;
         txtB3_4.Enabled = b;
