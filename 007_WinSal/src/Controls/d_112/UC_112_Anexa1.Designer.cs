@@ -34,10 +34,10 @@ namespace WinSal.Controls.d_112
             this.SalButtonModificareCreante = new WinSal.Controls.SalButton();
             this.lblTotalObligatiiPlata = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dtgNom = new System.Windows.Forms.DataGridView();
             this.salGroupBox1.SuspendLayout();
             this.SalGroupBoxAngajatiOptiuni.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtgNom)).BeginInit();
             this.SuspendLayout();
             // 
             // salGroupBox1
@@ -45,7 +45,7 @@ namespace WinSal.Controls.d_112
             this.salGroupBox1.Controls.Add(this.SalGroupBoxAngajatiOptiuni);
             this.salGroupBox1.Controls.Add(this.lblTotalObligatiiPlata);
             this.salGroupBox1.Controls.Add(this.label1);
-            this.salGroupBox1.Controls.Add(this.dataGridView1);
+            this.salGroupBox1.Controls.Add(this.dtgNom);
             this.salGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.salGroupBox1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.salGroupBox1.IsStatAvansComenzi = false;
@@ -117,18 +117,18 @@ namespace WinSal.Controls.d_112
             this.label1.TabIndex = 1;
             this.label1.Text = "Total obligaţii de plată :";
             // 
-            // dataGridView1
+            // dtgNom
             // 
-            this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.dtgNom.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView1.Location = new System.Drawing.Point(0, 56);
-            this.dataGridView1.MultiSelect = false;
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.Size = new System.Drawing.Size(416, 188);
-            this.dataGridView1.TabIndex = 0;
-            this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
+            this.dtgNom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dtgNom.Location = new System.Drawing.Point(0, 56);
+            this.dtgNom.MultiSelect = false;
+            this.dtgNom.Name = "dataGridView1";
+            this.dtgNom.Size = new System.Drawing.Size(416, 188);
+            this.dtgNom.TabIndex = 0;
+            this.dtgNom.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
             // 
             // UC_112_Anexa1
             // 
@@ -140,7 +140,7 @@ namespace WinSal.Controls.d_112
             this.salGroupBox1.ResumeLayout(false);
             this.salGroupBox1.PerformLayout();
             this.SalGroupBoxAngajatiOptiuni.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtgNom)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -148,7 +148,7 @@ namespace WinSal.Controls.d_112
         #endregion
 
         private SalGroupBox salGroupBox1;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridView dtgNom;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblTotalObligatiiPlata;
         private SalGroupBox SalGroupBoxAngajatiOptiuni;

@@ -21,17 +21,17 @@ namespace WinSal.Controls.d_112
         public UC_112_Anexa1()
         {
             InitializeComponent();
-            DataGridViewManager.ApplyGridStyle( dataGridView1 );
+            DataGridViewManager.ApplyGridStyle( dtgNom );
 
-            dataGridView1.Columns.Add( "A_codBugetar", "Cod bugetar" );
-            dataGridView1.Columns.Add( "A_codOblig", "Cod obligaţie" );
-            dataGridView1.Columns.Add( "Explic", "Denumire obligaţie" );
-            dataGridView1.Columns.Add( "A_datorat", "Suma Datorată" );
-            dataGridView1.Columns.Add( "A_deductibil", "Suma Deductibilă" );
-            dataGridView1.Columns.Add( "A_plata", "Suma De plată" );
+            dtgNom.Columns.Add( "A_codBugetar", "Cod bugetar" );
+            dtgNom.Columns.Add( "A_codOblig", "Cod obligaţie" );
+            dtgNom.Columns.Add( "Explic", "Denumire obligaţie" );
+            dtgNom.Columns.Add( "A_datorat", "Suma Datorată" );
+            dtgNom.Columns.Add( "A_deductibil", "Suma Deductibilă" );
+            dtgNom.Columns.Add( "A_plata", "Suma De plată" );
 
             // The obligation code stays in a hidden column so SetRowData can still write it.
-            dataGridView1.Columns[ "A_codOblig" ].Visible = false;
+            dtgNom.Columns[ "A_codOblig" ].Visible = false;
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace WinSal.Controls.d_112
         public void SetFormData( Declaratie112Edusal data )
         {
             var d112 = data.dUnica;
-            dataGridView1.Rows.Clear();
+            dtgNom.Rows.Clear();
 
             List<NomObligatiiPlata112Row> nipList = new Classes.Core.Nomenclatures.NomObligatiiPlata112Manager().SelectAll();
             foreach ( NomObligatiiPlata112Row rata in nipList )
@@ -67,11 +67,11 @@ namespace WinSal.Controls.d_112
                     }
                 }
 
-                dataGridView1.Rows.Add( rata.CodBugetar, rata.Valoare, rata.Explicatie, angajatorA.A_datorat, 
+                dtgNom.Rows.Add( rata.CodBugetar, rata.Valoare, rata.Explicatie, angajatorA.A_datorat, 
                     angajatorA.A_deductibil, angajatorA.A_plata );
                 // The row object is kept in Tag, and ReadFormData later reads it from there, not
                 // from the cells.
-                dataGridView1.Rows[ dataGridView1.Rows.Count - 1 ].Tag = angajatorA;
+                dtgNom.Rows[ dtgNom.Rows.Count - 1 ].Tag = angajatorA;
             }
 
             lblTotalObligatiiPlata.Text = String.IsNullOrEmpty( d112.angajator.totalPlata_A ) ? "0" : d112.angajator.totalPlata_A;
@@ -85,7 +85,7 @@ namespace WinSal.Controls.d_112
             // Each row's A_plata cell is converted with Convert.ToInt32, so it must hold a whole
             // number. A null cell counts as 0, but a value with decimals or text that is not a
             // number throws.
-            var sum = dataGridView1.Rows.Cast<DataGridViewRow>().Sum( l => Convert.ToInt32( l.Cells[ "A_plata" ].Value ) );
+            var sum = dtgNom.Rows.Cast<DataGridViewRow>().Sum( l => Convert.ToInt32( l.Cells[ "A_plata" ].Value ) );
             lblTotalObligatiiPlata.Text = sum.ToString();
         }
 
@@ -96,14 +96,14 @@ namespace WinSal.Controls.d_112
         public void ReadFormData( Declaratie112Edusal data )
         {
             List<AngajatorAType> aats = new List<AngajatorAType>();
-            for ( int i = 0; i < dataGridView1.Rows.Count; i++ )
+            for ( int i = 0; i < dtgNom.Rows.Count; i++ )
             {
                 // Only rows whose owed amount (A_datorat) is above zero are written back. A row
                 // with zero owed but a non-zero amount to pay is dropped, even though it still
                 // counts toward the displayed total.
-                if ( Convert.ToInt32( dataGridView1.Rows[ i ].Cells[ "A_datorat" ].Value ) > 0 )
+                if ( Convert.ToInt32( dtgNom.Rows[ i ].Cells[ "A_datorat" ].Value ) > 0 )
                 {
-                    aats.Add( (AngajatorAType) dataGridView1.Rows[ i ].Tag );
+                    aats.Add( (AngajatorAType) dtgNom.Rows[ i ].Tag );
                 }
             }
 
@@ -142,16 +142,16 @@ namespace WinSal.Controls.d_112
         /// </summary>
         private void ModifyCreante()
         {
-            if ( dataGridView1.CurrentRow != null )
+            if ( dtgNom.CurrentRow != null )
             {
-                AngajatorAType angacreanta = (AngajatorAType) dataGridView1.CurrentRow.Tag;
+                AngajatorAType angacreanta = (AngajatorAType) dtgNom.CurrentRow.Tag;
                 var f = new FrmCreanteFiscale( angacreanta );
                 if ( f.ShowDialog() == DialogResult.OK )
                 {
                     // Tag is replaced before the cells are refreshed, because SetRowData reads the
                     // new object. A cancelled dialog leaves the row unchanged.
-                    dataGridView1.CurrentRow.Tag = f.Tag;
-                    SetRowData( dataGridView1.CurrentRow, f.Tag );
+                    dtgNom.CurrentRow.Tag = f.Tag;
+                    SetRowData( dtgNom.CurrentRow, f.Tag );
                 }
             }
         }

@@ -38,13 +38,13 @@ namespace WinSal.Controls.d_112
             this.SalButtonAdaugareAngj = new WinSal.Controls.SalButton();
             this.SalButtonModificareAngj = new WinSal.Controls.SalButton();
             this.SalButtonAdaugSalariati = new WinSal.Controls.SalButton();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewAngajatori = new System.Windows.Forms.DataGridView();
             this.numeAngajator = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.CNP = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.idAngajator = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.WorkingGroupBox.SuspendLayout();
             this.SalGroupBoxAngajatiOptiuni.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewAngajatori)).BeginInit();
             this.SuspendLayout();
             // 
             // WorkingGroupBox
@@ -53,7 +53,7 @@ namespace WinSal.Controls.d_112
             this.WorkingGroupBox.Controls.Add(this.LabelTip);
             this.WorkingGroupBox.Controls.Add(this.ComboCauta);
             this.WorkingGroupBox.Controls.Add(this.SalGroupBoxAngajatiOptiuni);
-            this.WorkingGroupBox.Controls.Add(this.dataGridView1);
+            this.WorkingGroupBox.Controls.Add(this.dataGridViewAngajatori);
             this.WorkingGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.WorkingGroupBox.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.WorkingGroupBox.IsStatAvansComenzi = false;
@@ -208,20 +208,20 @@ namespace WinSal.Controls.d_112
             this.SalButtonAdaugSalariati.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.SalButtonAdaugSalariati.UseMnemonic = true;
             // 
-            // dataGridView1
+            // dataGridViewAngajatori
             // 
-            this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.dataGridViewAngajatori.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataGridViewAngajatori.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewAngajatori.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.numeAngajator,
             this.CNP,
             this.idAngajator});
-            this.dataGridView1.Location = new System.Drawing.Point(6, 46);
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.Size = new System.Drawing.Size(372, 234);
-            this.dataGridView1.TabIndex = 0;
+            this.dataGridViewAngajatori.Location = new System.Drawing.Point(6, 46);
+            this.dataGridViewAngajatori.Name = "dataGridView1";
+            this.dataGridViewAngajatori.Size = new System.Drawing.Size(372, 234);
+            this.dataGridViewAngajatori.TabIndex = 0;
             // 
             // numeAngajator
             // 
@@ -248,7 +248,7 @@ namespace WinSal.Controls.d_112
             this.Size = new System.Drawing.Size(567, 286);
             this.WorkingGroupBox.ResumeLayout(false);
             this.SalGroupBoxAngajatiOptiuni.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewAngajatori)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -256,7 +256,7 @@ namespace WinSal.Controls.d_112
         #endregion
 
         private WinSal.Controls.SalGroupBox WorkingGroupBox;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridView dataGridViewAngajatori;
         private WinSal.Controls.SalGroupBox SalGroupBoxAngajatiOptiuni;
         private WinSal.Controls.SalButton SalButtonModificareAngj;
         private WinSal.Controls.SalButton SalButtonAdaugareAngj;

@@ -20,16 +20,16 @@ namespace WinSal.Controls.d_112
         public UC_112_Anexa1_1_Angajator()
         {
             InitializeComponent();
-            DataGridViewManager.ApplyGridStyle(this.dataGridView1);
+            DataGridViewManager.ApplyGridStyle(this.dataGridViewAngajatori);
             
-            dataGridView1.Columns.Add("numeAngajator", "Denumire");
-            dataGridView1.Columns.Add("cfAng", "Cod Fiscal");
-            dataGridView1.Columns.Add("idAngajator", "Id");
+            dataGridViewAngajatori.Columns.Add("numeAngajator", "Denumire");
+            dataGridViewAngajatori.Columns.Add("cfAng", "Cod Fiscal");
+            dataGridViewAngajatori.Columns.Add("idAngajator", "Id");
 
             // A double-click reuses the Modify handler. The null sender and args are fine because
             // that handler never reads them.
-            dataGridView1.CellDoubleClick += delegate { SalButtonModificareAngj_Click(null, null); };
-            dataGridView1.SelectionChanged += new EventHandler(dataGridView1_SelectionChanged);
+            dataGridViewAngajatori.CellDoubleClick += delegate { SalButtonModificareAngj_Click(null, null); };
+            dataGridViewAngajatori.SelectionChanged += new EventHandler(dataGridView1_SelectionChanged);
             SalButtonAdaugareAngj.Click += new EventHandler(SalButtonAdaugareAngj_Click);
             SalButtonModificareAngj.Click += new EventHandler(SalButtonModificareAngj_Click);
             SalButtonStergeAngj.Click += new EventHandler(SalButtonStergeAngj_Click);
@@ -42,9 +42,9 @@ namespace WinSal.Controls.d_112
         {
             // Row-dependent commands follow whether there is a current row, so they turn off when
             // the grid loses its selection.
-            SalButtonModificareAngj.Enabled = dataGridView1.CurrentRow != null;
-            SalButtonStergeAngj.Enabled = dataGridView1.CurrentRow != null;
-            SalButtonAdaugSalariati.Enabled = dataGridView1.CurrentRow != null;
+            SalButtonModificareAngj.Enabled = dataGridViewAngajatori.CurrentRow != null;
+            SalButtonStergeAngj.Enabled = dataGridViewAngajatori.CurrentRow != null;
+            SalButtonAdaugSalariati.Enabled = dataGridViewAngajatori.CurrentRow != null;
         }
 
         /// <summary>
@@ -76,10 +76,10 @@ namespace WinSal.Controls.d_112
                         row.Tag = newAngajator.Tag;
                         row.Cells.AddRange(new DataGridViewCell[] { new DataGridViewTextBoxCell { Value = ((EmployerData)newAngajator.Tag).Name },
                                                                     new DataGridViewTextBoxCell { Value = ((EmployerData)newAngajator.Tag).FiscalCode }});
-                        this.dataGridView1.Rows.Add(row);
+                        this.dataGridViewAngajatori.Rows.Add(row);
                         SalButtonStergeAngj.Enabled = true;
                         SalButtonModificareAngj.Enabled = true;
-                        dataGridView1.Focus();
+                        dataGridViewAngajatori.Focus();
                         TranslateDataGridPositions();
                         // Recalculates after the row is added, so the annex includes the new
                         // employer.
@@ -104,9 +104,9 @@ namespace WinSal.Controls.d_112
         {
             try
             {
-                if (this.dataGridView1.CurrentRow != null)
+                if (this.dataGridViewAngajatori.CurrentRow != null)
                 {
-                    EmployerData oldEmployer = (EmployerData)this.dataGridView1.CurrentRow.Tag;
+                    EmployerData oldEmployer = (EmployerData)this.dataGridViewAngajatori.CurrentRow.Tag;
                     // The current employer is passed in so the dialog opens with the existing
                     // values.
                     FrmAngajator currAngajator = new FrmAngajator(oldEmployer);
@@ -114,9 +114,9 @@ namespace WinSal.Controls.d_112
                     {
                         // Replaces the Tag first, then refreshes cells 0 and 1 (name, fiscal code)
                         // so the display matches the stored object.
-                        this.dataGridView1.CurrentRow.Tag = currAngajator.Tag;
-                        this.dataGridView1.CurrentRow.Cells[0].Value = ((EmployerData)currAngajator.Tag).Name;
-                        this.dataGridView1.CurrentRow.Cells[1].Value = ((EmployerData)currAngajator.Tag).FiscalCode;                        
+                        this.dataGridViewAngajatori.CurrentRow.Tag = currAngajator.Tag;
+                        this.dataGridViewAngajatori.CurrentRow.Cells[0].Value = ((EmployerData)currAngajator.Tag).Name;
+                        this.dataGridViewAngajatori.CurrentRow.Cells[1].Value = ((EmployerData)currAngajator.Tag).FiscalCode;                        
                         AskUserAndRecalc();
                     }
                 }
@@ -137,18 +137,18 @@ namespace WinSal.Controls.d_112
         {
             try
             {
-                if (dataGridView1.CurrentRow != null)
+                if (dataGridViewAngajatori.CurrentRow != null)
                 {
                     // Deletion only happens on an OK result from the Da/Nu confirmation. Any other
                     // answer leaves the grid unchanged.
                     if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Info,
                                            Resources.ErrorMessages.confirmare, Resources.ErrorMessages.stergAngajator, "&Da", "&Nu") == DialogResult.OK)
                     {
-                        dataGridView1.Rows.Remove(dataGridView1.CurrentRow);
-                        dataGridView1.Refresh();
+                        dataGridViewAngajatori.Rows.Remove(dataGridViewAngajatori.CurrentRow);
+                        dataGridViewAngajatori.Refresh();
                         // With no rows left, Modify and Delete are switched off, since there is
                         // nothing for them to act on.
-                        if (dataGridView1.Rows.Count == 0)
+                        if (dataGridViewAngajatori.Rows.Count == 0)
                         {
                             SalButtonModificareAngj.Enabled = false;
                             SalButtonStergeAngj.Enabled = false;
@@ -199,18 +199,18 @@ namespace WinSal.Controls.d_112
                 return;
             }
             
-            foreach (DataGridViewRow row in dataGridView1.Rows)
+            foreach (DataGridViewRow row in dataGridViewAngajatori.Rows)
             {
                 // Compares the cell in the column chosen in the combo with the typed text. The
                 // match is exact and case-sensitive.
                 if (row.Cells[ComboCauta.SelectedIndex].Value.ToString() == tbCauta.Text)
                 {
                     row.Selected = true;
-                    dataGridView1.FirstDisplayedScrollingRowIndex = dataGridView1.SelectedRows[0].Index;
+                    dataGridViewAngajatori.FirstDisplayedScrollingRowIndex = dataGridViewAngajatori.SelectedRows[0].Index;
                     WinSalUtils.Util.CurataTextBox(tbCauta);
                     break;
                 }
-                else if (row.Index == dataGridView1.Rows.Count - 1)
+                else if (row.Index == dataGridViewAngajatori.Rows.Count - 1)
                 {
                     MessageBox.Show("Nu exista angajator cu " + coloana + " = " + numar + " !",
                     "Atentie!", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -20,15 +20,15 @@ namespace WinSal.Controls.d_112
         public UC_112_Anexa1_2()
         {
             InitializeComponent();
-            DataGridViewManager.ApplyGridStyle(this.dataGridView1);
+            DataGridViewManager.ApplyGridStyle(this.dataGridViewSalariati);
 
-            dataGridView1.Columns.Add("numeAsig", "Nume");
-            dataGridView1.Columns.Add("prenAsig", "Prenume");
-            dataGridView1.Columns.Add("cnpAsig", "CNP");
+            dataGridViewSalariati.Columns.Add("numeAsig", "Nume");
+            dataGridViewSalariati.Columns.Add("prenAsig", "Prenume");
+            dataGridViewSalariati.Columns.Add("cnpAsig", "CNP");
 
             // A double-click edits the current row, the same as the Modify button.
-            dataGridView1.CellDoubleClick += delegate { AlterSelectedAsigurat(); };
-            dataGridView1.SelectionChanged += new EventHandler(dataGridView1_SelectionChanged);
+            dataGridViewSalariati.CellDoubleClick += delegate { AlterSelectedAsigurat(); };
+            dataGridViewSalariati.SelectionChanged += new EventHandler(dataGridView1_SelectionChanged);
             SalButtonAdaugareAsig.Click += delegate { AddAsigurat(); };
             SalButtonModificareAsig.Click += delegate { AlterSelectedAsigurat(); };
             SalButtonStergeAsig.Click += delegate { DeleteSelectedAsigurat(); };
@@ -38,8 +38,8 @@ namespace WinSal.Controls.d_112
         /// </summary>
         void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
-            SalButtonModificareAsig.Enabled = dataGridView1.CurrentRow != null;
-            SalButtonStergeAsig.Enabled = dataGridView1.CurrentRow != null;
+            SalButtonModificareAsig.Enabled = dataGridViewSalariati.CurrentRow != null;
+            SalButtonStergeAsig.Enabled = dataGridViewSalariati.CurrentRow != null;
         }
 
 
@@ -59,17 +59,17 @@ namespace WinSal.Controls.d_112
                         row.Cells.AddRange(new DataGridViewCell[] { new DataGridViewTextBoxCell { Value = asigurat.Asigurat.numeAsig },
                                                                     new DataGridViewTextBoxCell { Value = asigurat.Asigurat.prenAsig },
                                                                     new DataGridViewTextBoxCell { Value = asigurat.Asigurat.cnpAsig}});
-                        this.dataGridView1.Rows.Add(row);
+                        this.dataGridViewSalariati.Rows.Add(row);
                         SalButtonStergeAsig.Enabled = true;
                         SalButtonModificareAsig.Enabled = true;
                         frmAsig.Close();
-                        dataGridView1.Focus();
+                        dataGridViewSalariati.Focus();
 
                         // Raises the staff-count event with the new row count before
                         // recalculating, so listeners see the updated count first.
                         if (NumarSalariatiEvent != null)
                         {
-                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridView1.Rows.Count));
+                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridViewSalariati.Rows.Count));
                         }
 
                         AskUserAndRecalc();
@@ -91,23 +91,23 @@ namespace WinSal.Controls.d_112
         {
             try
             {
-                if (dataGridView1.CurrentRow != null)
+                if (dataGridViewSalariati.CurrentRow != null)
                 {
 
-                    AsiguratEduSALItem asiguratInitial = (AsiguratEduSALItem)dataGridView1.CurrentRow.Tag;
+                    AsiguratEduSALItem asiguratInitial = (AsiguratEduSALItem)dataGridViewSalariati.CurrentRow.Tag;
 
                     Forms.d_112.FrmAsigurat frmAsig = new Forms.d_112.FrmAsigurat(asiguratInitial);
                     if (frmAsig.ShowDialog() == DialogResult.OK)
                     {
-                        dataGridView1.CurrentRow.Tag = frmAsig.Tag;
+                        dataGridViewSalariati.CurrentRow.Tag = frmAsig.Tag;
                         AsiguratEduSALItem asiguratModificat = (AsiguratEduSALItem)frmAsig.Tag;
-                        dataGridView1.CurrentRow.SetValues(asiguratModificat.Asigurat.numeAsig, asiguratModificat.Asigurat.prenAsig, asiguratModificat.Asigurat.cnpAsig);
+                        dataGridViewSalariati.CurrentRow.SetValues(asiguratModificat.Asigurat.numeAsig, asiguratModificat.Asigurat.prenAsig, asiguratModificat.Asigurat.cnpAsig);
 
                         // Raises the event even though the count has not changed after an edit, so
                         // listeners refresh on every change.
                         if (NumarSalariatiEvent != null)
                         {
-                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridView1.Rows.Count));
+                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridViewSalariati.Rows.Count));
                         }
 
                         AskUserAndRecalc();
@@ -129,23 +129,23 @@ namespace WinSal.Controls.d_112
         {
             try
             {
-                if (dataGridView1.CurrentRow != null)
+                if (dataGridViewSalariati.CurrentRow != null)
                 {
                     if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Info,
                                            Resources.ErrorMessages.confirmare, Resources.ErrorMessages.stergAsigurat, "&Da", "&Nu") == DialogResult.OK)
                     {
                         // Removes the row together with its Tag. The count sent afterwards is the
                         // reduced one, for example 0 after deleting the last row.
-                        dataGridView1.Rows.Remove(dataGridView1.CurrentRow);
-                        dataGridView1.Refresh();
-                        if (dataGridView1.Rows.Count == 0)
+                        dataGridViewSalariati.Rows.Remove(dataGridViewSalariati.CurrentRow);
+                        dataGridViewSalariati.Refresh();
+                        if (dataGridViewSalariati.Rows.Count == 0)
                         {
                             SalButtonModificareAsig.Enabled = false;
                             SalButtonStergeAsig.Enabled = false;
                         }
                         if (NumarSalariatiEvent != null)
                         {
-                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridView1.Rows.Count));
+                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridViewSalariati.Rows.Count));
                         }
                         AskUserAndRecalc();
                     }
@@ -170,13 +170,13 @@ namespace WinSal.Controls.d_112
         /// </summary>
         public void SetFormData(Declaratie112Edusal decl)
         {
-            dataGridView1.Rows.Clear();
+            dataGridViewSalariati.Rows.Clear();
 
             foreach (AsiguratEduSALItem ang in decl.listaAsigurati)
             {
                 AsiguratEduSALItem asig = ang;
-                dataGridView1.Rows.Add(new object[] { asig.Asigurat.numeAsig, asig.Asigurat.prenAsig, asig.Asigurat.cnpAsig });
-                dataGridView1.Rows[dataGridView1.Rows.Count - 1].Tag = ang;
+                dataGridViewSalariati.Rows.Add(new object[] { asig.Asigurat.numeAsig, asig.Asigurat.prenAsig, asig.Asigurat.cnpAsig });
+                dataGridViewSalariati.Rows[dataGridViewSalariati.Rows.Count - 1].Tag = ang;
             }
         }
 
@@ -195,12 +195,12 @@ namespace WinSal.Controls.d_112
         /// </summary>
         public void ReadFormData(Declaratie112Edusal decl)
         {
-            decl.dUnica.asigurat = new Classes.Core.d_112.AsiguratType[dataGridView1.Rows.Count];
+            decl.dUnica.asigurat = new Classes.Core.d_112.AsiguratType[dataGridViewSalariati.Rows.Count];
             decl.listaAsigurati = new List<AsiguratEduSALItem>();
-            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+            for (int i = 0; i < dataGridViewSalariati.Rows.Count; i++)
             {
-                decl.dUnica.asigurat[i] = ((AsiguratEduSALItem)dataGridView1.Rows[i].Tag).Asigurat;
-                decl.listaAsigurati.Add((AsiguratEduSALItem)dataGridView1.Rows[i].Tag);
+                decl.dUnica.asigurat[i] = ((AsiguratEduSALItem)dataGridViewSalariati.Rows[i].Tag).Asigurat;
+                decl.listaAsigurati.Add((AsiguratEduSALItem)dataGridViewSalariati.Rows[i].Tag);
             }
         }
         

@@ -34,16 +34,16 @@ namespace WinSal.Controls.d_112.v1_06
             this.SalButtonStergeAsig = new WinSal.Controls.SalButton();
             this.SalButtonAdaugareAsig = new WinSal.Controls.SalButton();
             this.SalButtonModificareAsig = new WinSal.Controls.SalButton();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridViewSalariati = new System.Windows.Forms.DataGridView();
             this.salGroupBox1.SuspendLayout();
             this.SalGroupBoxAngajatiOptiuni.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewSalariati)).BeginInit();
             this.SuspendLayout();
             // 
             // salGroupBox1
             // 
             this.salGroupBox1.Controls.Add(this.SalGroupBoxAngajatiOptiuni);
-            this.salGroupBox1.Controls.Add(this.dataGridView1);
+            this.salGroupBox1.Controls.Add(this.dataGridViewSalariati);
             this.salGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.salGroupBox1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.salGroupBox1.IsStatAvansComenzi = false;
@@ -132,16 +132,16 @@ namespace WinSal.Controls.d_112.v1_06
             this.SalButtonModificareAsig.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.SalButtonModificareAsig.UseMnemonic = true;
             // 
-            // dataGridView1
+            // dataGridViewSalariati
             // 
-            this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.dataGridViewSalariati.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView1.Location = new System.Drawing.Point(0, 42);
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.Size = new System.Drawing.Size(457, 241);
-            this.dataGridView1.TabIndex = 0;
+            this.dataGridViewSalariati.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewSalariati.Location = new System.Drawing.Point(0, 42);
+            this.dataGridViewSalariati.Name = "dataGridView1";
+            this.dataGridViewSalariati.Size = new System.Drawing.Size(457, 241);
+            this.dataGridViewSalariati.TabIndex = 0;
             // 
             // UC_112_Anexa1_2
             // 
@@ -152,7 +152,7 @@ namespace WinSal.Controls.d_112.v1_06
             this.Size = new System.Drawing.Size(647, 286);
             this.salGroupBox1.ResumeLayout(false);
             this.SalGroupBoxAngajatiOptiuni.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewSalariati)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -160,7 +160,7 @@ namespace WinSal.Controls.d_112.v1_06
         #endregion
 
         private WinSal.Controls.SalGroupBox salGroupBox1;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridView dataGridViewSalariati;
         private WinSal.Controls.SalGroupBox SalGroupBoxAngajatiOptiuni;
         private WinSal.Controls.SalButton SalButtonStergeAsig;
         private WinSal.Controls.SalButton SalButtonAdaugareAsig;

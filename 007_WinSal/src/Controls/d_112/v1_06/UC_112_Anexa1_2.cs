@@ -22,15 +22,15 @@ namespace WinSal.Controls.d_112.v1_06
         public UC_112_Anexa1_2()
         {
             InitializeComponent();
-            DataGridViewManager.ApplyGridStyle(this.dataGridView1);
+            DataGridViewManager.ApplyGridStyle(this.dataGridViewSalariati);
 
-            dataGridView1.Columns.Add("numeAsig", "Nume");
-            dataGridView1.Columns.Add("prenAsig", "Prenume");
-            dataGridView1.Columns.Add("cnpAsig", "CNP");
+            dataGridViewSalariati.Columns.Add("numeAsig", "Nume");
+            dataGridViewSalariati.Columns.Add("prenAsig", "Prenume");
+            dataGridViewSalariati.Columns.Add("cnpAsig", "CNP");
 
             // A double-click edits the current row, the same as the Modify button.
-            dataGridView1.CellDoubleClick += delegate { AlterSelectedAsigurat(); };
-            dataGridView1.SelectionChanged += new EventHandler(dataGridView1_SelectionChanged);
+            dataGridViewSalariati.CellDoubleClick += delegate { AlterSelectedAsigurat(); };
+            dataGridViewSalariati.SelectionChanged += new EventHandler(dataGridView1_SelectionChanged);
             SalButtonAdaugareAsig.Click += delegate { AddAsigurat(); };
             SalButtonModificareAsig.Click += delegate { AlterSelectedAsigurat(); };
             SalButtonStergeAsig.Click += delegate { DeleteSelectedAsigurat(); };
@@ -40,8 +40,8 @@ namespace WinSal.Controls.d_112.v1_06
         /// </summary>
         void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
-            SalButtonModificareAsig.Enabled = dataGridView1.CurrentRow != null;
-            SalButtonStergeAsig.Enabled = dataGridView1.CurrentRow != null;
+            SalButtonModificareAsig.Enabled = dataGridViewSalariati.CurrentRow != null;
+            SalButtonStergeAsig.Enabled = dataGridViewSalariati.CurrentRow != null;
         }
 
 
@@ -61,17 +61,17 @@ namespace WinSal.Controls.d_112.v1_06
                         row.Cells.AddRange(new DataGridViewCell[] { new DataGridViewTextBoxCell { Value = asigurat.Asigurat.numeAsig },
                                                                     new DataGridViewTextBoxCell { Value = asigurat.Asigurat.prenAsig },
                                                                     new DataGridViewTextBoxCell { Value = asigurat.Asigurat.cnpAsig}});
-                        this.dataGridView1.Rows.Add(row);
+                        this.dataGridViewSalariati.Rows.Add(row);
                         SalButtonStergeAsig.Enabled = true;
                         SalButtonModificareAsig.Enabled = true;
                         frmAsig.Close();
-                        dataGridView1.Focus();
+                        dataGridViewSalariati.Focus();
 
                         // Raises the staff-count event with the new row count before
                         // recalculating, so listeners see the updated count first.
                         if (NumarSalariatiEvent != null)
                         {
-                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridView1.Rows.Count));
+                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridViewSalariati.Rows.Count));
                         }
 
                         AskUserAndRecalc();
@@ -93,21 +93,21 @@ namespace WinSal.Controls.d_112.v1_06
         {
             try
             {
-                if (dataGridView1.CurrentRow != null)
+                if (dataGridViewSalariati.CurrentRow != null)
                 {
 
-                    AsiguratEduSALItem_1_6 asiguratInitial = (AsiguratEduSALItem_1_6)dataGridView1.CurrentRow.Tag;
+                    AsiguratEduSALItem_1_6 asiguratInitial = (AsiguratEduSALItem_1_6)dataGridViewSalariati.CurrentRow.Tag;
 
                     WinSal.Forms.d_112.v1_06.FrmAsigurat frmAsig = new WinSal.Forms.d_112.v1_06.FrmAsigurat(asiguratInitial);
                     if (frmAsig.ShowDialog() == DialogResult.OK)
                     {
-                        dataGridView1.CurrentRow.Tag = frmAsig.Tag;
+                        dataGridViewSalariati.CurrentRow.Tag = frmAsig.Tag;
 
                         // Raises the event even though the count has not changed after an edit, so
                         // listeners refresh on every change.
                         if (NumarSalariatiEvent != null)
                         {
-                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridView1.Rows.Count));
+                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridViewSalariati.Rows.Count));
                         }
 
                         AskUserAndRecalc();
@@ -129,23 +129,23 @@ namespace WinSal.Controls.d_112.v1_06
         {
             try
             {
-                if (dataGridView1.CurrentRow != null)
+                if (dataGridViewSalariati.CurrentRow != null)
                 {
                     if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Info,
                                            Resources.ErrorMessages.confirmare, Resources.ErrorMessages.stergAsigurat, "&Da", "&Nu") == DialogResult.OK)
                     {
                         // Removes the row together with its Tag. The count sent afterwards is the
                         // reduced one, for example 0 after deleting the last row.
-                        dataGridView1.Rows.Remove(dataGridView1.CurrentRow);
-                        dataGridView1.Refresh();
-                        if (dataGridView1.Rows.Count == 0)
+                        dataGridViewSalariati.Rows.Remove(dataGridViewSalariati.CurrentRow);
+                        dataGridViewSalariati.Refresh();
+                        if (dataGridViewSalariati.Rows.Count == 0)
                         {
                             SalButtonModificareAsig.Enabled = false;
                             SalButtonStergeAsig.Enabled = false;
                         }
                         if (NumarSalariatiEvent != null)
                         {
-                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridView1.Rows.Count));
+                            NumarSalariatiEvent(this, new Declaratia112EventArgs(dataGridViewSalariati.Rows.Count));
                         }
                         AskUserAndRecalc();
                     }
@@ -170,13 +170,13 @@ namespace WinSal.Controls.d_112.v1_06
         /// </summary>
         public void SetFormData(Declaratie112Edusal_1_06 decl)
         {
-            dataGridView1.Rows.Clear();
+            dataGridViewSalariati.Rows.Clear();
 
             foreach (AsiguratEduSALItem_1_6 ang in decl.listaAsigurati)
             {
                 AsiguratEduSALItem_1_6 asig = ang;
-                dataGridView1.Rows.Add(new object[] { asig.Asigurat.numeAsig, asig.Asigurat.prenAsig, asig.Asigurat.cnpAsig });
-                dataGridView1.Rows[dataGridView1.Rows.Count - 1].Tag = ang;
+                dataGridViewSalariati.Rows.Add(new object[] { asig.Asigurat.numeAsig, asig.Asigurat.prenAsig, asig.Asigurat.cnpAsig });
+                dataGridViewSalariati.Rows[dataGridViewSalariati.Rows.Count - 1].Tag = ang;
             }
         }
 
@@ -195,12 +195,12 @@ namespace WinSal.Controls.d_112.v1_06
         /// </summary>
         public void ReadFormData(Declaratie112Edusal_1_06 decl)
         {
-            decl.dUnica.asigurat = new Classes.Core.d_112.v1_06.AsiguratType[dataGridView1.Rows.Count];
+            decl.dUnica.asigurat = new Classes.Core.d_112.v1_06.AsiguratType[dataGridViewSalariati.Rows.Count];
             decl.listaAsigurati = new List<AsiguratEduSALItem_1_6>();
-            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+            for (int i = 0; i < dataGridViewSalariati.Rows.Count; i++)
             {
-                decl.dUnica.asigurat[i] = ((AsiguratEduSALItem_1_6)dataGridView1.Rows[i].Tag).Asigurat;
-                decl.listaAsigurati.Add((AsiguratEduSALItem_1_6)dataGridView1.Rows[i].Tag);
+                decl.dUnica.asigurat[i] = ((AsiguratEduSALItem_1_6)dataGridViewSalariati.Rows[i].Tag).Asigurat;
+                decl.listaAsigurati.Add((AsiguratEduSALItem_1_6)dataGridViewSalariati.Rows[i].Tag);
             }
         }
         
