@@ -43,7 +43,7 @@ namespace WinSal.Controls.d_112.v2_08
         private System.ComponentModel.IContainer components = null;
         private SalGroupBox gbGrid;
         private System.Windows.Forms.DataGridView dataGridViewAsigurati;
-        private SalGroupBox salGroupBox1;
+        private SalGroupBox gbOptiuni;
         private SalButton buttonEdit;
         private SalButton buttonRemove;
         private SalButton buttonAdd;
@@ -497,7 +497,7 @@ namespace WinSal.Controls.d_112.v2_08
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UC_112_Anexa1_2_2_08));
             this.gbGrid = new SalGroupBox();
-            this.salGroupBox1 = new SalGroupBox();
+            this.gbOptiuni = new SalGroupBox();
             this.chkNimic = new System.Windows.Forms.CheckBox();
             this.chkTotal = new System.Windows.Forms.CheckBox();
             this.buttonPrint = new SalButton();
@@ -506,13 +506,13 @@ namespace WinSal.Controls.d_112.v2_08
             this.buttonEdit = new SalButton();
             this.dataGridViewAsigurati = new System.Windows.Forms.DataGridView();
             this.gbGrid.SuspendLayout();
-            this.salGroupBox1.SuspendLayout();
+            this.gbOptiuni.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewAsigurati)).BeginInit();
             this.SuspendLayout();
             // 
             // gbGrid
             // 
-            this.gbGrid.Controls.Add(this.salGroupBox1);
+            this.gbGrid.Controls.Add(this.gbOptiuni);
             this.gbGrid.Controls.Add(this.dataGridViewAsigurati);
             this.gbGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbGrid.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
@@ -526,26 +526,26 @@ namespace WinSal.Controls.d_112.v2_08
             this.gbGrid.TabStop = false;
             this.gbGrid.Text = "Lista Asiguratilor la Declaratia Unica";
             // 
-            // salGroupBox1
+            // gbOptiuni
             // 
-            this.salGroupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.salGroupBox1.BackColor = System.Drawing.Color.Transparent;
-            this.salGroupBox1.Controls.Add(this.chkNimic);
-            this.salGroupBox1.Controls.Add(this.chkTotal);
-            this.salGroupBox1.Controls.Add(this.buttonPrint);
-            this.salGroupBox1.Controls.Add(this.buttonRemove);
-            this.salGroupBox1.Controls.Add(this.buttonAdd);
-            this.salGroupBox1.Controls.Add(this.buttonEdit);
-            this.salGroupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.salGroupBox1.IsStatAvansComenzi = false;
-            this.salGroupBox1.IsStatPersonalComenzi = false;
-            this.salGroupBox1.IsStatPlataComenzi = false;
-            this.salGroupBox1.Location = new System.Drawing.Point(463, 42);
-            this.salGroupBox1.Name = "salGroupBox1";
-            this.salGroupBox1.Size = new System.Drawing.Size(178, 241);
-            this.salGroupBox1.TabIndex = 15;
-            this.salGroupBox1.TabStop = false;
-            this.salGroupBox1.Text = "Optiuni";
+            this.gbOptiuni.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbOptiuni.BackColor = System.Drawing.Color.Transparent;
+            this.gbOptiuni.Controls.Add(this.chkNimic);
+            this.gbOptiuni.Controls.Add(this.chkTotal);
+            this.gbOptiuni.Controls.Add(this.buttonPrint);
+            this.gbOptiuni.Controls.Add(this.buttonRemove);
+            this.gbOptiuni.Controls.Add(this.buttonAdd);
+            this.gbOptiuni.Controls.Add(this.buttonEdit);
+            this.gbOptiuni.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gbOptiuni.IsStatAvansComenzi = false;
+            this.gbOptiuni.IsStatPersonalComenzi = false;
+            this.gbOptiuni.IsStatPlataComenzi = false;
+            this.gbOptiuni.Location = new System.Drawing.Point(463, 42);
+            this.gbOptiuni.Name = "salGroupBox1";
+            this.gbOptiuni.Size = new System.Drawing.Size(178, 241);
+            this.gbOptiuni.TabIndex = 15;
+            this.gbOptiuni.TabStop = false;
+            this.gbOptiuni.Text = "Optiuni";
             // 
             // chkNimic
             // 
@@ -672,8 +672,8 @@ namespace WinSal.Controls.d_112.v2_08
             this.Name = "UC_112_Anexa1_1_18_2";
             this.Size = new System.Drawing.Size(647, 286);
             this.gbGrid.ResumeLayout(false);
-            this.salGroupBox1.ResumeLayout(false);
-            this.salGroupBox1.PerformLayout();
+            this.gbOptiuni.ResumeLayout(false);
+            this.gbOptiuni.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewAsigurati)).EndInit();
             this.ResumeLayout(false);
 
