@@ -37,8 +37,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             spdRow.SporCondPericCuvenitL153 = txtSporConditiiPericuloaseCuvenitL153.DecimalValue;
             spdRow.ControlFinanciarPreventivCuvenitL153 = txtControlFinPrevCuvenitL153.DecimalValue;
             spdRow.SporPracticaPedagogicaCuvenitL153 = txtSporPracticaPedagogicaCuvenitL153.DecimalValue;
-            spdRow.SporNoaptePrevizionatL153 = aScdC8Xr16.DecimalValue;
-            spdRow.SalBazaL153 = K1jdXQYifQ.DecimalValue;
+            spdRow.SporNoaptePrevizionatL153 = txtSporNoaptePrevizionatL153.DecimalValue;
+            spdRow.SalBazaL153 = txtSalBazaL153.DecimalValue;
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             txtSporConditiiPericuloaseCuvenitL153.DecimalValue = spdRow.SporCondPericCuvenitL153.Value;
             txtControlFinPrevCuvenitL153.DecimalValue = spdRow.ControlFinanciarPreventivCuvenitL153.Value;
             txtSporPracticaPedagogicaCuvenitL153.DecimalValue = spdRow.SporPracticaPedagogicaCuvenitL153.Value;
-            aScdC8Xr16.DecimalValue = spdRow.SporNoaptePrevizionatL153.Value;
-            K1jdXQYifQ.DecimalValue = spdRow.SalBazaL153.Value;
+            txtSporNoaptePrevizionatL153.DecimalValue = spdRow.SporNoaptePrevizionatL153.Value;
+            txtSalBazaL153.DecimalValue = spdRow.SalBazaL153.Value;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Earlier versions read their fields first; this version then adds only the base
             // salary, so the row ends up with every field the older rules wrote.
             this.ReadFormData_2_04_01(spdRow);
-            spdRow.SalariuBazaOUG20 = new decimal?(this.hU2dAP6FYE.DecimalValue);
+            spdRow.SalariuBazaOUG20 = new decimal?(this.txtSalariuBazaOUG20.DecimalValue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -26,7 +26,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // SalariuBazaOUG20 is a nullable decimal and .Value throws InvalidOperationException
             // when the row holds null, so a row must carry this salary before it is shown under
             // this version.
-            this.hU2dAP6FYE.DecimalValue = spdRow.SalariuBazaOUG20.Value;
+            this.txtSalariuBazaOUG20.DecimalValue = spdRow.SalariuBazaOUG20.Value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -36,7 +36,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Hidden only after the older settings run, since a call made later could make them
             // visible again.
             this.ckbIsDirector.Visible = false;
-            this.H7VwUQEqKV.Visible = false;
+            this.chkDirigentieNormaIntreaga.Visible = false;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,41 +2,41 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
     public partial class UCPersoanaDrepturiLunare : System.Windows.Forms.UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl {
 
         public void InitializeComponent_1_14() {
-            this.Osfwvqqxp1 = new System.Windows.Forms.Label();
+            this.lblSporNeuropsihic = new System.Windows.Forms.Label();
             this.decSporGradNeuropsihicPrimit = new System.Windows.Forms.ComboBox();
             this.txtSporGradNeuropsihicCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtL490Pe2004 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.hySwYIdBPg = new System.Windows.Forms.Label();
+            this.lblSporLeg490Pe2004 = new System.Windows.Forms.Label();
             this.txtL490Pe2004Pr = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
-            this.SUN0zhZKpa = new System.Windows.Forms.ComboBox();
-            this.SmDwSmkg0Y = new System.Windows.Forms.Label();
+            this.cbGradatie = new System.Windows.Forms.ComboBox();
+            this.lblGradatie = new System.Windows.Forms.Label();
 
-            // SUN0zhZKpa
-            this.SUN0zhZKpa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.SUN0zhZKpa.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.SUN0zhZKpa.FormattingEnabled = true;
-            this.SUN0zhZKpa.Location = new System.Drawing.Point(185, 250);
-            this.SUN0zhZKpa.Name = "SUN0zhZKpa";
-            this.SUN0zhZKpa.Size = new System.Drawing.Size(192, 23);
-            this.SUN0zhZKpa.TabIndex = 139;
+            // cbGradatie
+            this.cbGradatie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbGradatie.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbGradatie.FormattingEnabled = true;
+            this.cbGradatie.Location = new System.Drawing.Point(185, 250);
+            this.cbGradatie.Name = "cbGradatie";
+            this.cbGradatie.Size = new System.Drawing.Size(192, 23);
+            this.cbGradatie.TabIndex = 139;
 
-            // SmDwSmkg0Y
-            this.SmDwSmkg0Y.AutoSize = true;
-            this.SmDwSmkg0Y.BackColor = System.Drawing.Color.Transparent;
-            this.SmDwSmkg0Y.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.SmDwSmkg0Y.Location = new System.Drawing.Point(121, 254);
-            this.SmDwSmkg0Y.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.SmDwSmkg0Y.Name = "SmDwSmkg0Y";
-            this.SmDwSmkg0Y.Size = new System.Drawing.Size(60, 16);
-            this.SmDwSmkg0Y.TabIndex = 140;
-            this.SmDwSmkg0Y.Text = "Gradatie:";
+            // lblGradatie
+            this.lblGradatie.AutoSize = true;
+            this.lblGradatie.BackColor = System.Drawing.Color.Transparent;
+            this.lblGradatie.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblGradatie.Location = new System.Drawing.Point(121, 254);
+            this.lblGradatie.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblGradatie.Name = "lblGradatie";
+            this.lblGradatie.Size = new System.Drawing.Size(60, 16);
+            this.lblGradatie.TabIndex = 140;
+            this.lblGradatie.Text = "Gradatie:";
 
             // uYc5DyeiF9
-            this.uYc5DyeiF9.Controls.Add(this.SUN0zhZKpa);
-            this.uYc5DyeiF9.Controls.Add(this.SmDwSmkg0Y);
+            this.uYc5DyeiF9.Controls.Add(this.cbGradatie);
+            this.uYc5DyeiF9.Controls.Add(this.lblGradatie);
 
-            // SUN0zhZKpa
-            this.SUN0zhZKpa.SelectedIndexChanged += new System.EventHandler(this.OnGradatieSelectedIndexChanged);
+            // cbGradatie
+            this.cbGradatie.SelectedIndexChanged += new System.EventHandler(this.OnGradatieSelectedIndexChanged);
 
             this.txtSporNevazatoriCuvenit.Tag = 1;
             this.txtSporConditiiPericuloaseCuvenit.Tag = 1;
@@ -61,13 +61,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             this.txtGradareMeritCuvenit.TabIndex = 10;
             this.txtSporConditiiPericuloaseCuvenit.TabIndex = 11;
             this.textSporVecCuvenit.TabIndex = 12;
-            this.SUN0zhZKpa.TabIndex = 13;
+            this.cbGradatie.TabIndex = 13;
             this.txtSporDirigentieCuvenit.TabIndex = 1;
             this.decIndemnizatieZoneIzolate.TabIndex = 2;
             this.txtIndemnizatieZoneIzoleCuvenit.TabIndex = 3;
             this.txtIndemnizatieZoneIzoleCompensatii.TabIndex = 4;
             this.decSporTitluDoctor.TabIndex = 5;
-            this.w2w0VZjJ4m.TabIndex = 6;
+            this.txtSporTitluDoctorCuvenit.TabIndex = 6;
             this.txtSporComplexitateTD.TabIndex = 7;
             this.decSporPracticaPedagogica.TabIndex = 8;
             this.txtSporPracticaPedagogicaCuvenit.TabIndex = 9;
@@ -91,7 +91,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             this.decDepozitCarte.TabIndex = 27;
             this.txtDepozitDeCarteCuvenit.TabIndex = 28;
             this.textStTSpec.TabIndex = 0;
-            this.EVv0KuaY66.TabIndex = 2;
+            this.txtDrepturiCuvenitePlataCuOra.TabIndex = 2;
             this.textCategAsim.TabIndex = 3;
             this.decSourceFund.TabIndex = 4;
             this.ivF0eUZtlJ.TabIndex = 5;
@@ -109,29 +109,29 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void OnGradatieSelectedIndexChanged(object sender, System.EventArgs e) {
-            // VhE58SlREe guards against re-entry. Setting decSporVechimeInMunca.SelectedItem below can raise
+            // _skipUpdate guards against re-entry. Setting decSporVechimeInMunca.SelectedItem below can raise
             // change handlers that would otherwise write the grade back while this handler is
             // still running.
-            if (!VhE58SlREe) {
+            if (!_skipUpdate) {
                 // The Tag holds the boxed Copiat value stored by SetFormData_1_14. Unboxing a null
                 // Tag throws, so this handler must not fire before SetFormData_1_14 has run for
                 // category 3, 4 or 8.
                 bool flag = (bool)decSporVechimeInMunca.Tag;
                 // Rows not marked as copied always get their seniority bonus synced to the grade.
-                // Copied rows are synced only when EvT5AmNV9i is 4 or 8.
-                if (!flag || EvT5AmNV9i == 4 || EvT5AmNV9i == 8) {
-                    VhE58SlREe = true;
+                // Copied rows are synced only when _mode is 4 or 8.
+                if (!flag || _mode == 4 || _mode == 8) {
+                    _skipUpdate = true;
                     // Items come from the DataSource set in SetVersionSettings_1_14, so
                     // SelectedItem is expected to be a NomGradatieRow.
-                    WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem;
+                    WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)cbGradatie.SelectedItem;
                     int sporVechimeInMuncaEchivalent = nomGradatieRow.SporVechimeInMuncaEchivalent;
                     decSporVechimeInMunca.SelectedItem = sporVechimeInMuncaEchivalent;
-                    VhE58SlREe = false;
+                    _skipUpdate = false;
                 }
-                IdGradatie = IdGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem).IdGradatie;
+                IdGradatie = IdGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)cbGradatie.SelectedItem).IdGradatie;
                 // Listeners are told about the new grade first, and Cx9WFOXPkg runs after them.
-                if (qe35hvxlFM != null) {
-                    qe35hvxlFM(this, e);
+                if (onSalariuGrila != null) {
+                    onSalariuGrila(this, e);
                 }
                 Cx9WFOXPkg();
             }
@@ -141,23 +141,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         {
             // The earlier bonus values kept by SetFormData_1_14 are written back unchanged, so the
             // row keeps them for the record even though no control edits them.
-            row.SporNevazatoriPr2011 = bwa5XmU03l;
-            row.SporNevazatoriCuvenit2011 = c2f57LaJQC;
-            row.UpdateSporNevazatori = iSq5ctwIrA;
-            row.MaxSporNevazatori = mEL5300kvl;
-            row.SporConditiiPericuloasePr2011 = Xf75Hx8MoT;
-            row.SporConditiiPericuloaseCuvenit2011 = uup5xJ1kjT;
+            row.SporNevazatoriPr2011 = _sporNevazatoriPr2011;
+            row.SporNevazatoriCuvenit2011 = _sporNevazatoriCuvenit2011;
+            row.UpdateSporNevazatori = _updateSporNevazatori;
+            row.MaxSporNevazatori = _maxSporNevazatori;
+            row.SporConditiiPericuloasePr2011 = _sporConditiiPericuloasePr2011;
+            row.SporConditiiPericuloaseCuvenit2011 = _sporConditiiPericuloaseCuvenit2011;
             row.UpdateSporConditiiPericuloase = OkToUpdateSporConditiiPericuloase;
-            row.MaxSporConditiiPericuloase = PEo5p2rfkT;
-            row.ControlFinanciarPreventivPr2011 = pFH5PkpSlt;
-            row.ControlFinanciarPreventivCuvenit2011 = nVd5iVnbuv;
-            row.UpdateControlFinanciarPreventiv = JcE5KZYTeo;
-            row.MaxControlFinanciarPreventiv = V6Q5nMKVUQ;
+            row.MaxSporConditiiPericuloase = _maxSporConditiiPericuloase;
+            row.ControlFinanciarPreventivPr2011 = _controlFinanciarPreventivPr2011;
+            row.ControlFinanciarPreventivCuvenit2011 = _controlFinanciarPreventivCuvenit2011;
+            row.UpdateControlFinanciarPreventiv = _updateControlFinanciarPreventiv;
+            row.MaxControlFinanciarPreventiv = _maxControlFinanciarPreventiv;
             // The grade is read only for employment categories 3, 4 and 8, the same categories for
             // which SetFormData_1_14 shows the picker.
             if (row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8)
             {
-                WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem;
+                WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)cbGradatie.SelectedItem;
                 row.IdNomGradatie = nomGradatieRow.IdGradatie;
                 row.CoeficientGradatie = nomGradatieRow.CoeficientGradatie;
                 // A missing Copiat value counts as not copied.
@@ -165,7 +165,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                 {
                     // Copied rows keep the earlier grade id captured in SetFormData_1_14 instead
                     // of taking it from the current selection.
-                    row.IdNomGradatie2011 = M7U59aqNJT;
+                    row.IdNomGradatie2011 = _idNomGradatie2011;
                 }
                 else
                 {
@@ -189,24 +189,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // SetVersionSettings_1_14: it does not include PersoanaRectificativInLucru.
             bool flag = frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
             // These fields are kept only so that ReadFormData_1_14 can write them back.
-            bwa5XmU03l = spdRow.SporNevazatoriPr2011;
-            c2f57LaJQC = spdRow.SporNevazatoriCuvenit2011;
-            iSq5ctwIrA = spdRow.UpdateSporNevazatori;
-            mEL5300kvl = spdRow.MaxSporNevazatori;
-            Xf75Hx8MoT = spdRow.SporConditiiPericuloasePr2011;
-            uup5xJ1kjT = spdRow.SporConditiiPericuloaseCuvenit2011;
+            _sporNevazatoriPr2011 = spdRow.SporNevazatoriPr2011;
+            _sporNevazatoriCuvenit2011 = spdRow.SporNevazatoriCuvenit2011;
+            _updateSporNevazatori = spdRow.UpdateSporNevazatori;
+            _maxSporNevazatori = spdRow.MaxSporNevazatori;
+            _sporConditiiPericuloasePr2011 = spdRow.SporConditiiPericuloasePr2011;
+            _sporConditiiPericuloaseCuvenit2011 = spdRow.SporConditiiPericuloaseCuvenit2011;
             OkToUpdateSporConditiiPericuloase = spdRow.UpdateSporConditiiPericuloase;
-            PEo5p2rfkT = spdRow.MaxSporConditiiPericuloase;
-            pFH5PkpSlt = spdRow.ControlFinanciarPreventivPr2011;
-            nVd5iVnbuv = spdRow.ControlFinanciarPreventivCuvenit2011;
-            JcE5KZYTeo = spdRow.UpdateControlFinanciarPreventiv;
-            V6Q5nMKVUQ = spdRow.MaxControlFinanciarPreventiv;
-            M7U59aqNJT = spdRow.IdNomGradatie2011;
+            _maxSporConditiiPericuloase = spdRow.MaxSporConditiiPericuloase;
+            _controlFinanciarPreventivPr2011 = spdRow.ControlFinanciarPreventivPr2011;
+            _controlFinanciarPreventivCuvenit2011 = spdRow.ControlFinanciarPreventivCuvenit2011;
+            _updateControlFinanciarPreventiv = spdRow.UpdateControlFinanciarPreventiv;
+            _maxControlFinanciarPreventiv = spdRow.MaxControlFinanciarPreventiv;
+            _idNomGradatie2011 = spdRow.IdNomGradatie2011;
             OkToUpdateSporConditiiPericuloase = spdRow.UpdateSporConditiiPericuloase;
             if (spdRow.IDNomCategorieAngajare == 3 || spdRow.IDNomCategorieAngajare == 4 || spdRow.IDNomCategorieAngajare == 8)
             {
-                SUN0zhZKpa.Visible = true;
-                SmDwSmkg0Y.Visible = true;
+                cbGradatie.Visible = true;
+                lblGradatie.Visible = true;
                 txtSporNevazatoriCuvenit.ReadOnly = !flag;
                 txtControlFinPrevCuvenit.ReadOnly = !flag;
                 txtSporConditiiPericuloaseCuvenit.ReadOnly = !flag;
@@ -220,16 +220,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                 // selection.
                 if (spdRow.IdNomGradatie.HasValue)
                 {
-                    for (int num = 0; num < SUN0zhZKpa.Items.Count; num++)
+                    for (int num = 0; num < cbGradatie.Items.Count; num++)
                     {
-                        int idGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.Items[num]).IdGradatie;
+                        int idGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)cbGradatie.Items[num]).IdGradatie;
                         int? idNomGradatie = spdRow.IdNomGradatie;
                         if (idGradatie == idNomGradatie.GetValueOrDefault() & idNomGradatie != null)
                         {
                             // Setting SelectedIndex raises OnGradatieSelectedIndexChanged, which
                             // can overwrite the seniority bonus from the grade and notify
                             // listeners.
-                            SUN0zhZKpa.SelectedIndex = num;
+                            cbGradatie.SelectedIndex = num;
                             return;
                         }
                     }
@@ -237,8 +237,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             }
             else
             {
-                SUN0zhZKpa.Visible = false;
-                SmDwSmkg0Y.Visible = false;
+                cbGradatie.Visible = false;
+                lblGradatie.Visible = false;
                 // A null PeRectificativ counts as false.
                 if (spdRow.PeRectificativ.GetValueOrDefault())
                 {
@@ -255,20 +255,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         {
             // Binding here fills the picker with the grade list that the grade handlers and the
             // read method cast to NomGradatieRow.
-            SUN0zhZKpa.DataSource = bgq518sSQM;
+            cbGradatie.DataSource = gradatii;
             // The picker starts out hidden. SetFormData_1_14 shows it only for categories 3, 4 and
             // 8.
-            SUN0zhZKpa.Visible = false;
-            SmDwSmkg0Y.Visible = false;
+            cbGradatie.Visible = false;
+            lblGradatie.Visible = false;
             // Outside these states the grade picker and its label stay disabled.
             bool flag = frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
             if (flag) {
-                SUN0zhZKpa.Enabled = true;
-                SmDwSmkg0Y.Enabled = true;
+                cbGradatie.Enabled = true;
+                lblGradatie.Enabled = true;
                 return;
             }
-            SUN0zhZKpa.Enabled = false;
-            SmDwSmkg0Y.Enabled = false;
+            cbGradatie.Enabled = false;
+            lblGradatie.Enabled = false;
         }
 
         /// <summary>
@@ -357,29 +357,29 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             rCx0qfvbyA.Location = new System.Drawing.Point(47, 86);
             decIndemnizatieDirigentie.Location = new System.Drawing.Point(277, 83);
             txtSporDirigentieCuvenit.Location = new System.Drawing.Point(337, 83);
-            H7VwUQEqKV = new System.Windows.Forms.CheckBox();
-            H7VwUQEqKV.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
-            H7VwUQEqKV.Location = new System.Drawing.Point(402, 79);
-            H7VwUQEqKV.Name = "H7VwUQEqKV";
-            H7VwUQEqKV.Size = new System.Drawing.Size(88, 34);
-            H7VwUQEqKV.TabIndex = 141;
+            chkDirigentieNormaIntreaga = new System.Windows.Forms.CheckBox();
+            chkDirigentieNormaIntreaga.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
+            chkDirigentieNormaIntreaga.Location = new System.Drawing.Point(402, 79);
+            chkDirigentieNormaIntreaga.Name = "chkDirigentieNormaIntreaga";
+            chkDirigentieNormaIntreaga.Size = new System.Drawing.Size(88, 34);
+            chkDirigentieNormaIntreaga.TabIndex = 141;
             // The line break splits the caption over two lines, which is why the box is 34 pixels
             // tall.
-            H7VwUQEqKV.Text = "Dirigentie" +
+            chkDirigentieNormaIntreaga.Text = "Dirigentie" +
             "\n" +
             "full";
-            H7VwUQEqKV.UseVisualStyleBackColor = true;
-            H7VwUQEqKV.Visible = true;
-            H7VwUQEqKV.Checked = false;
-            H7VwUQEqKV.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
-            IOk08msNmY.Controls.Add(H7VwUQEqKV);
+            chkDirigentieNormaIntreaga.UseVisualStyleBackColor = true;
+            chkDirigentieNormaIntreaga.Visible = true;
+            chkDirigentieNormaIntreaga.Checked = false;
+            chkDirigentieNormaIntreaga.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+            IOk08msNmY.Controls.Add(chkDirigentieNormaIntreaga);
             nop0LeqPoR.Location = new System.Drawing.Point(139, 115);
             decIndemnizatieZoneIzolate.Location = new System.Drawing.Point(277, 112);
             txtIndemnizatieZoneIzoleCuvenit.Location = new System.Drawing.Point(337, 112);
             txtIndemnizatieZoneIzoleCompensatii.Location = new System.Drawing.Point(409, 113);
             zco0XlNSqj.Location = new System.Drawing.Point(150, 139);
             decSporTitluDoctor.Location = new System.Drawing.Point(277, 137);
-            w2w0VZjJ4m.Location = new System.Drawing.Point(337, 137);
+            txtSporTitluDoctorCuvenit.Location = new System.Drawing.Point(337, 137);
             txtSporComplexitateTD.Location = new System.Drawing.Point(409, 138);
             inu0ff9nec.Location = new System.Drawing.Point(85, 165);
             decSporPracticaPedagogica.Location = new System.Drawing.Point(277, 162);
@@ -417,24 +417,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         /// outcome still raises the recalculation event.
         /// </summary>
         private void OnDirigentieNormaIntreagaCheckedChanged(object sender, System.EventArgs e) {
-            if (H7VwUQEqKV.Checked) {
+            if (chkDirigentieNormaIntreaga.Checked) {
                 // If nobody supplies the current row, checking the box triggers neither the check
                 // nor a recalculation.
-                if (hPO5aARCHx != null) {
+                if (onReadStatPlataDetaliu != null) {
                     WinSal.Classes.UI.ReadStatPlataDetaliuEventArgs readStatPlataDetaliuEventArgs = new WinSal.Classes.UI.ReadStatPlataDetaliuEventArgs();
                     // This stays at 0 for categories other than 1, so those rows always reach the
                     // confirmation prompt.
                     decimal num = default(decimal);
                     // Subscribers fill StatPlataDetaliu with the row being edited.
-                    hPO5aARCHx(this, readStatPlataDetaliuEventArgs);
+                    onReadStatPlataDetaliu(this, readStatPlataDetaliuEventArgs);
                     if (readStatPlataDetaliuEventArgs.StatPlataDetaliu.IDNomCategorieAngajare == 1) {
                         num = readStatPlataDetaliuEventArgs.StatPlataDetaliu.NormaDeBaza;
                     }
                     // The boundary is inclusive. For example, 0.5 passes without a question, while
                     // 0.25 asks first.
                     if (num >= 0.5m) {
-                        if (cE352CoflK != null) {
-                            cE352CoflK(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
+                        if (onRecalculareValori != null) {
+                            onRecalculareValori(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
                         }
                     } else {
                         System.Windows.Forms.DialogResult dialogResult = EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Norma intrega se poate aplica doar pentru norme de baza cu proportia mai mare de 50%.",
@@ -442,19 +442,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                         if (dialogResult == System.Windows.Forms.DialogResult.No) {
                             // The handler is detached while the box is unchecked, so this change
                             // does not call it again.
-                            H7VwUQEqKV.CheckedChanged -= new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
-                            H7VwUQEqKV.Checked = false;
-                            H7VwUQEqKV.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+                            chkDirigentieNormaIntreaga.CheckedChanged -= new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+                            chkDirigentieNormaIntreaga.Checked = false;
+                            chkDirigentieNormaIntreaga.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
                         }
                         // The recalculation runs whichever answer was given, so the totals follow
                         // the final checkbox state.
-                        if (cE352CoflK != null) {
-                            cE352CoflK(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
+                        if (onRecalculareValori != null) {
+                            onRecalculareValori(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
                         }
                     }
                 }
-            } else if (cE352CoflK != null) {
-                cE352CoflK(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
+            } else if (onRecalculareValori != null) {
+                onRecalculareValori(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
             }
         }
         
@@ -466,7 +466,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         public void ReadFormData_1_15_10(Compute.StatPlataDetaliiRow row) {
             ReadFormData_1_15_8(row);
             // Always writes true or false, never null.
-            row.DirigentieNormaIntreaga = new bool?(H7VwUQEqKV.Checked);
+            row.DirigentieNormaIntreaga = new bool?(chkDirigentieNormaIntreaga.Checked);
         }
         
         /// <summary>
@@ -478,14 +478,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         {
             // The handler is detached while loading, so restoring the saved state neither prompts
             // nor recalculates.
-            H7VwUQEqKV.CheckedChanged -= new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+            chkDirigentieNormaIntreaga.CheckedChanged -= new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
             SetFormData_1_15_8(spdRow);
             // Value throws if DirigentieNormaIntreaga is null, so loaded rows must carry a value.
             bool flag = spdRow.DirigentieNormaIntreaga.Value;
-            H7VwUQEqKV.Checked = flag;
+            chkDirigentieNormaIntreaga.Checked = flag;
             // The loaded row is kept for later use by the control.
-            TvP5U2y1uA = spdRow;
-            H7VwUQEqKV.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+            _loadedRow = spdRow;
+            chkDirigentieNormaIntreaga.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
         }
         
         public void SetVersionSettings_1_15_10()

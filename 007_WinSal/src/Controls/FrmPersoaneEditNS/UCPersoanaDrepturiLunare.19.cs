@@ -111,17 +111,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.txtSporGradNeuropsihicCuvenit.TextAlign = HorizontalAlignment.Right;
 
 			//
-			// Osfwvqqxp1
+			// lblSporNeuropsihic
 			//
-			this.Osfwvqqxp1.AutoSize = true;
-			this.Osfwvqqxp1.BackColor = Color.Transparent;
-			this.Osfwvqqxp1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
-			this.Osfwvqqxp1.Location = new Point(49, 179);
-			this.Osfwvqqxp1.Margin = new Padding(2, 0, 2, 0);
-			this.Osfwvqqxp1.Name = "Osfwvqqxp1";
-			this.Osfwvqqxp1.Size = new Size(132, 16);
-			this.Osfwvqqxp1.TabIndex = 144;
-			this.Osfwvqqxp1.Text = "Spor neuropsihic";
+			this.lblSporNeuropsihic.AutoSize = true;
+			this.lblSporNeuropsihic.BackColor = Color.Transparent;
+			this.lblSporNeuropsihic.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
+			this.lblSporNeuropsihic.Location = new Point(49, 179);
+			this.lblSporNeuropsihic.Margin = new Padding(2, 0, 2, 0);
+			this.lblSporNeuropsihic.Name = "lblSporNeuropsihic";
+			this.lblSporNeuropsihic.Size = new Size(132, 16);
+			this.lblSporNeuropsihic.TabIndex = 144;
+			this.lblSporNeuropsihic.Text = "Spor neuropsihic";
 
 			//
 			// txtL490Pe2004
@@ -157,17 +157,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.txtL490Pe2004.TextAlign = HorizontalAlignment.Right;
 
 			//
-			// hySwYIdBPg
+			// lblSporLeg490Pe2004
 			//
-			this.hySwYIdBPg.AutoSize = true;
-			this.hySwYIdBPg.BackColor = Color.Transparent;
-			this.hySwYIdBPg.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
-			this.hySwYIdBPg.Location = new Point(23, 312);
-			this.hySwYIdBPg.Margin = new Padding(2, 0, 2, 0);
-			this.hySwYIdBPg.Name = "hySwYIdBPg";
-			this.hySwYIdBPg.Size = new Size(158, 16);
-			this.hySwYIdBPg.TabIndex = 147;
-			this.hySwYIdBPg.Text = "Spor leg.490/04 incadr.";
+			this.lblSporLeg490Pe2004.AutoSize = true;
+			this.lblSporLeg490Pe2004.BackColor = Color.Transparent;
+			this.lblSporLeg490Pe2004.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
+			this.lblSporLeg490Pe2004.Location = new Point(23, 312);
+			this.lblSporLeg490Pe2004.Margin = new Padding(2, 0, 2, 0);
+			this.lblSporLeg490Pe2004.Name = "lblSporLeg490Pe2004";
+			this.lblSporLeg490Pe2004.Size = new Size(158, 16);
+			this.lblSporLeg490Pe2004.TabIndex = 147;
+			this.lblSporLeg490Pe2004.Text = "Spor leg.490/04 incadr.";
 
 			//
 			// txtL490Pe2004Pr
@@ -252,27 +252,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.textSporVecCuvenit.TabIndex = 14;
 
 			//
-			// SmDwSmkg0Y
+			// lblGradatie
 			//
-			this.SmDwSmkg0Y.Location = new Point(121, 283);
+			this.lblGradatie.Location = new Point(121, 283);
 
 			//
-			// SUN0zhZKpa
+			// cbGradatie
 			//
-			this.SUN0zhZKpa.Location = new Point(187, 281);
+			this.cbGradatie.Location = new Point(187, 281);
 			// The tab index borrows the value of MaximumSporNevazPercentage, so changing that
 			// constant also changes the tab order.
-			this.SUN0zhZKpa.TabIndex = MaximumSporNevazPercentage;
+			this.cbGradatie.TabIndex = MaximumSporNevazPercentage;
 
 			//
 			// uYc5DyeiF9
 			//
-			this.uYc5DyeiF9.Controls.Add(this.Osfwvqqxp1);
+			this.uYc5DyeiF9.Controls.Add(this.lblSporNeuropsihic);
 			this.uYc5DyeiF9.Controls.Add(this.decSporGradNeuropsihicPrimit);
 			this.uYc5DyeiF9.Controls.Add(this.txtSporGradNeuropsihicCuvenit);
 			this.uYc5DyeiF9.Controls.Add(this.txtL490Pe2004Pr);
 			this.uYc5DyeiF9.Controls.Add(this.txtL490Pe2004);
-			this.uYc5DyeiF9.Controls.Add(this.hySwYIdBPg);
+			this.uYc5DyeiF9.Controls.Add(this.lblSporLeg490Pe2004);
 		}
 		#region IPersonControl Members
 
@@ -283,49 +283,49 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public bool OkToUpdateSporDoctor
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.HdG5JGKg8Y; }
+			get { return this._okToUpdateSporDoctor; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { this.HdG5JGKg8Y = value; }
+			set { this._okToUpdateSporDoctor = value; }
 		}
 
 		public bool OkToUpdateSporInvSpecial
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.OSM5OcaLyt; }
+			get { return this._okToUpdateSporInvSpecial; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { this.OSM5OcaLyt = value; }
+			set { this._okToUpdateSporInvSpecial = value; }
 		}
 
 		public bool OkToUpdateSporPracticaPedagogica
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.QWK5E1fPUR; }
+			get { return this._okToUpdateSporPracticaPedagogica; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { this.QWK5E1fPUR = value; }
+			set { this._okToUpdateSporPracticaPedagogica = value; }
 		}
 
 		public bool SkipUpdate
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.VhE58SlREe; }
+			get { return this._skipUpdate; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { this.VhE58SlREe = value; }
+			set { this._skipUpdate = value; }
 		}
 
 		public bool AlteIncadrari
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.elB56xLxSy; }
+			get { return this._alteIncadrari; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { this.elB56xLxSy = value; }
+			set { this._alteIncadrari = value; }
 		}
 
 		public int IdGradatie
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.Ktl5mG5oTF; }
+			get { return this._idGradatie; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { this.Ktl5mG5oTF = value; }
+			set { this._idGradatie = value; }
 		}
 
 		/// <summary>
@@ -335,25 +335,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public event ReadStatPlataDetaliuEventHandler ReadStatPlataDetaliu
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			add { this.hPO5aARCHx += value; }
+			add { this.onReadStatPlataDetaliu += value; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			remove { this.hPO5aARCHx -= value; }
+			remove { this.onReadStatPlataDetaliu -= value; }
 		}
 
 		public event EventHandler RecalculareValoriEventHandler
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			add { this.cE352CoflK += value; }
+			add { this.onRecalculareValori += value; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			remove { this.cE352CoflK -= value; }
+			remove { this.onRecalculareValori -= value; }
 		}
 
 		public event EventHandler SalariuGrilaEventHandler
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			add { this.qe35hvxlFM += value; }
+			add { this.onSalariuGrila += value; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			remove { this.qe35hvxlFM -= value; }
+			remove { this.onSalariuGrila -= value; }
 		}
 
 		public SalErrorProvider CurrentErrorProvider

@@ -18,14 +18,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public void ReadFormData_2_20(Compute.StatPlataDetaliiRow spdRow)
 		{
             ReadFormData_2_19(spdRow);
-			spdRow.Diferenta1Pe4=auTdM6ZQu0.DecimalValue;
+			spdRow.Diferenta1Pe4=txtDiferenta1Pe4.DecimalValue;
 		}
 
 		public void SetFormData_2_20(Compute.StatPlataDetaliiRow spdRow)
 		{
 			SetFormData_2_19(spdRow);
 					// A row whose one-quarter difference is null loads the control's default value.
-					auTdM6ZQu0.DecimalValue=spdRow.Diferenta1Pe4.GetValueOrDefault();			
+					txtDiferenta1Pe4.DecimalValue=spdRow.Diferenta1Pe4.GetValueOrDefault();			
 		}
 
 		public void SetVersionSettings_2_20()

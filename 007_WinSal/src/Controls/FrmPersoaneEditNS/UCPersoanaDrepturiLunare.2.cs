@@ -31,34 +31,34 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 if (spdRow.IndemnizatieInvatamentSpecialPr > 0m)
                 {
                     // The cast to int drops any fraction toward zero, so 2.9 is stored as 2.
-                    spdRow.ClasaInvSpec = (int)dJwwVhjENr.DecimalValue;
+                    spdRow.ClasaInvSpec = (int)txtClasaInvSpec.DecimalValue;
                 }
                 if (spdRow.IndemnizatieDirigentiePr > 0m)
                 {
-                    spdRow.ClasaDirig = (int)cSpwyMnKXc.DecimalValue;
+                    spdRow.ClasaDirig = (int)txtClasaDirig.DecimalValue;
                 }
                 if (spdRow.SporPredareSimultanaPr > 0m)
                 {
-                    spdRow.ClasaPredSimult = (int)Rm7wfi9A3E.DecimalValue;
+                    spdRow.ClasaPredSimult = (int)txtClasaPredSimult.DecimalValue;
                 }
-                spdRow.SporPredSimultCuvenitOUG103 = Ig1w2VIZRO.DecimalValue;
-                spdRow.IndemnZoneIzolateCuvenitOUG103 = jW2wCiqLJ5.DecimalValue;
-                spdRow.SporPractPedagCuvenitOUG103 = MoEwBawfSj.DecimalValue;
-                spdRow.SporCondPericCuvenitOUG103 = dwWwmTXwZt.DecimalValue;
-                spdRow.SporNevazatoriCuvenitOUG103 = jOJw6Trj7k.DecimalValue;
-                spdRow.MajorareSalarialaOUG103 = vsTwGHo4Yr.DecimalValue;
-                spdRow.SporLeg490Pe2004CuvenitOUG103 = wHawrFxMdN.DecimalValue;
-                spdRow.SalBazaOUG103 = D5gwlU6Pq2.DecimalValue;
-                spdRow.SalBaza284 = Vo0wRcAIS0.DecimalValue;
-                spdRow.SalBazaPrMajorare = PfdwE57xuv.DecimalValue;
-                spdRow.SalBazaMajorat = MVGwq6v2F8.DecimalValue;
-                spdRow.SalBazaMajoratAnterior = UpgwhxbIC3.DecimalValue;
+                spdRow.SporPredSimultCuvenitOUG103 = txtSporPredSimultCuvenitOUG103.DecimalValue;
+                spdRow.IndemnZoneIzolateCuvenitOUG103 = txtIndemnZoneIzolateCuvenitOUG103.DecimalValue;
+                spdRow.SporPractPedagCuvenitOUG103 = txtSporPractPedagCuvenitOUG103.DecimalValue;
+                spdRow.SporCondPericCuvenitOUG103 = txtSporCondPericCuvenitOUG103.DecimalValue;
+                spdRow.SporNevazatoriCuvenitOUG103 = txtSporNevazatoriCuvenitOUG103.DecimalValue;
+                spdRow.MajorareSalarialaOUG103 = txtMajorareSalarialaOUG103.DecimalValue;
+                spdRow.SporLeg490Pe2004CuvenitOUG103 = txtSporLeg490Pe2004CuvenitOUG103.DecimalValue;
+                spdRow.SalBazaOUG103 = txtSalBazaOUG103.DecimalValue;
+                spdRow.SalBaza284 = txtSalBaza284.DecimalValue;
+                spdRow.SalBazaPrMajorare = txtSalBazaPrMajorare.DecimalValue;
+                spdRow.SalBazaMajorat = txtSalBazaMajorat.DecimalValue;
+                spdRow.SalBazaMajoratAnterior = txtSalBazaMajoratAnterior.DecimalValue;
                 // These previous-period values come from fields, not controls, so they round-trip
                 // unchanged through SetFormData_1_18 without being shown or edited.
-                spdRow.SalBazaNeplafAnterior = Y05Wu2G3xv;
-                spdRow.SporPredSimultanaAnterior = bNIWZkmrsS;
-                spdRow.SalBazaCuvenitNeplafonat = ciBWsUseiU;
-                spdRow.SalBazaCuvenitAnterior = SDrWkGAtc5;
+                spdRow.SalBazaNeplafAnterior = _salBazaNeplafAnterior;
+                spdRow.SporPredSimultanaAnterior = _sporPredSimultanaAnterior;
+                spdRow.SalBazaCuvenitNeplafonat = _salBazaCuvenitNeplafonat;
+                spdRow.SalBazaCuvenitAnterior = _salBazaCuvenitAnterior;
             }
         }
 
@@ -70,42 +70,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void SetFormData_1_18(Compute.StatPlataDetaliiRow spdRow)
         {
             SetFormData_1_17(spdRow);
-            dJwwVhjENr.DecimalValue = spdRow.ClasaInvSpec.Value;
-            cSpwyMnKXc.DecimalValue = spdRow.ClasaDirig.Value;
-            Rm7wfi9A3E.DecimalValue = spdRow.ClasaPredSimult.Value;
-            Ig1w2VIZRO.DecimalValue = spdRow.SporPredSimultCuvenitOUG103.Value;
-            jW2wCiqLJ5.DecimalValue = spdRow.IndemnZoneIzolateCuvenitOUG103.Value;
-            MoEwBawfSj.DecimalValue = spdRow.SporPractPedagCuvenitOUG103.Value;
-            dwWwmTXwZt.DecimalValue = spdRow.SporCondPericCuvenitOUG103.Value;
-            jOJw6Trj7k.DecimalValue = spdRow.SporNevazatoriCuvenitOUG103.Value;
+            txtClasaInvSpec.DecimalValue = spdRow.ClasaInvSpec.Value;
+            txtClasaDirig.DecimalValue = spdRow.ClasaDirig.Value;
+            txtClasaPredSimult.DecimalValue = spdRow.ClasaPredSimult.Value;
+            txtSporPredSimultCuvenitOUG103.DecimalValue = spdRow.SporPredSimultCuvenitOUG103.Value;
+            txtIndemnZoneIzolateCuvenitOUG103.DecimalValue = spdRow.IndemnZoneIzolateCuvenitOUG103.Value;
+            txtSporPractPedagCuvenitOUG103.DecimalValue = spdRow.SporPractPedagCuvenitOUG103.Value;
+            txtSporCondPericCuvenitOUG103.DecimalValue = spdRow.SporCondPericCuvenitOUG103.Value;
+            txtSporNevazatoriCuvenitOUG103.DecimalValue = spdRow.SporNevazatoriCuvenitOUG103.Value;
             // Only category 1 has this field cleared. Other categories keep whatever the earlier
             // setter left in it.
             if (spdRow.IDNomCategorieAngajare == 1)
             {
                 txtSporNevazatoriCuvenit.DecimalValue = 0m;
             }
-            vsTwGHo4Yr.DecimalValue = spdRow.MajorareSalarialaOUG103.Value;
-            wHawrFxMdN.DecimalValue = spdRow.SporLeg490Pe2004CuvenitOUG103.Value;
-            D5gwlU6Pq2.DecimalValue = spdRow.SalBazaOUG103.Value;
-            Vo0wRcAIS0.DecimalValue = spdRow.SalBaza284.Value;
-            PfdwE57xuv.DecimalValue = spdRow.SalBazaPrMajorare.Value;
-            MVGwq6v2F8.DecimalValue = spdRow.SalBazaMajorat.Value;
-            UpgwhxbIC3.DecimalValue = spdRow.SalBazaMajoratAnterior.Value;
-            Y05Wu2G3xv = spdRow.SalBazaNeplafAnterior;
-            bNIWZkmrsS = spdRow.SporPredSimultanaAnterior;
-            ciBWsUseiU = spdRow.SalBazaCuvenitNeplafonat;
-            SDrWkGAtc5 = spdRow.SalBazaCuvenitAnterior;
+            txtMajorareSalarialaOUG103.DecimalValue = spdRow.MajorareSalarialaOUG103.Value;
+            txtSporLeg490Pe2004CuvenitOUG103.DecimalValue = spdRow.SporLeg490Pe2004CuvenitOUG103.Value;
+            txtSalBazaOUG103.DecimalValue = spdRow.SalBazaOUG103.Value;
+            txtSalBaza284.DecimalValue = spdRow.SalBaza284.Value;
+            txtSalBazaPrMajorare.DecimalValue = spdRow.SalBazaPrMajorare.Value;
+            txtSalBazaMajorat.DecimalValue = spdRow.SalBazaMajorat.Value;
+            txtSalBazaMajoratAnterior.DecimalValue = spdRow.SalBazaMajoratAnterior.Value;
+            _salBazaNeplafAnterior = spdRow.SalBazaNeplafAnterior;
+            _sporPredSimultanaAnterior = spdRow.SporPredSimultanaAnterior;
+            _salBazaCuvenitNeplafonat = spdRow.SalBazaCuvenitNeplafonat;
+            _salBazaCuvenitAnterior = spdRow.SalBazaCuvenitAnterior;
             // Both controls are shown only for category 1, matching the category the reader writes
             // for.
             qXvwJrlLdq.Visible = spdRow.IDNomCategorieAngajare == 1;
-            UpgwhxbIC3.Visible = spdRow.IDNomCategorieAngajare == 1;
+            txtSalBazaMajoratAnterior.Visible = spdRow.IDNomCategorieAngajare == 1;
         }
 
         public void SetVersionSettings_1_18()
         {
             SetVersionSettings_1_17();
             // Shows this amount with three decimal places.
-            PfdwE57xuv.PlacesLength = 3;
+            txtSalBazaPrMajorare.PlacesLength = 3;
             decPrevSupla.Tag = 1;
         }
 
@@ -137,16 +137,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             ReadFormData_1_18(spdRow);
             if (spdRow.IDNomCategorieAngajare == 1)
             {
-                spdRow.SporStabilitatePrAnterior = aLGWI77w5o;
-                spdRow.IndemnizatieConducerePrAnterior = zwcW4GCNAx;
-                spdRow.SporNeuropsihicPrAnterior = CJQWexcpRP;
-                spdRow.IndemnizatieInvatamentSpecialPrAnterior = Gd8WWCjY9b;
-                spdRow.IdNomGradatieAnterior = poVW58XpDR;
-                spdRow.IndemnizatieDirigentiePrAnterior = xOVW0YJy90;
-                spdRow.SporVechimeInMuncaPrAnterior = lgaWwFyo94;
-                spdRow.GradatieMeritPrAnterior = IVWWdm898y;
-                spdRow.IndemnizatieZoneIzolateCompensatiiAnterior = qPJWzLpB3y;
-                spdRow.SporTitluDoctorPrAnterior = Ie65S5q32U;
+                spdRow.SporStabilitatePrAnterior = _sporStabilitatePrAnterior;
+                spdRow.IndemnizatieConducerePrAnterior = _indemnizatieConducerePrAnterior;
+                spdRow.SporNeuropsihicPrAnterior = _sporNeuropsihicPrAnterior;
+                spdRow.IndemnizatieInvatamentSpecialPrAnterior = _indemnizatieInvatamentSpecialPrAnterior;
+                spdRow.IdNomGradatieAnterior = _idNomGradatieAnterior;
+                spdRow.IndemnizatieDirigentiePrAnterior = _indemnizatieDirigentiePrAnterior;
+                spdRow.SporVechimeInMuncaPrAnterior = _sporVechimeInMuncaPrAnterior;
+                spdRow.GradatieMeritPrAnterior = _gradatieMeritPrAnterior;
+                spdRow.IndemnizatieZoneIzolateCompensatiiAnterior = _indemnizatieZoneIzolateCompensatiiAnterior;
+                spdRow.SporTitluDoctorPrAnterior = _sporTitluDoctorPrAnterior;
             }
         }
 
@@ -157,16 +157,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void SetFormData_1_18_04(Compute.StatPlataDetaliiRow spdRow)
         {
             SetFormData_1_18(spdRow);
-            aLGWI77w5o = spdRow.SporStabilitatePrAnterior;
-            zwcW4GCNAx = spdRow.IndemnizatieConducerePrAnterior;
-            CJQWexcpRP = spdRow.SporNeuropsihicPrAnterior;
-            Gd8WWCjY9b = spdRow.IndemnizatieInvatamentSpecialPrAnterior;
-            poVW58XpDR = spdRow.IdNomGradatieAnterior;
-            xOVW0YJy90 = spdRow.IndemnizatieDirigentiePrAnterior;
-            lgaWwFyo94 = spdRow.SporVechimeInMuncaPrAnterior;
-            IVWWdm898y = spdRow.GradatieMeritPrAnterior;
-            qPJWzLpB3y = spdRow.IndemnizatieZoneIzolateCompensatiiAnterior;
-            Ie65S5q32U = spdRow.SporTitluDoctorPrAnterior;
+            _sporStabilitatePrAnterior = spdRow.SporStabilitatePrAnterior;
+            _indemnizatieConducerePrAnterior = spdRow.IndemnizatieConducerePrAnterior;
+            _sporNeuropsihicPrAnterior = spdRow.SporNeuropsihicPrAnterior;
+            _indemnizatieInvatamentSpecialPrAnterior = spdRow.IndemnizatieInvatamentSpecialPrAnterior;
+            _idNomGradatieAnterior = spdRow.IdNomGradatieAnterior;
+            _indemnizatieDirigentiePrAnterior = spdRow.IndemnizatieDirigentiePrAnterior;
+            _sporVechimeInMuncaPrAnterior = spdRow.SporVechimeInMuncaPrAnterior;
+            _gradatieMeritPrAnterior = spdRow.GradatieMeritPrAnterior;
+            _indemnizatieZoneIzolateCompensatiiAnterior = spdRow.IndemnizatieZoneIzolateCompensatiiAnterior;
+            _sporTitluDoctorPrAnterior = spdRow.SporTitluDoctorPrAnterior;
         }
 
         /// <summary>

@@ -472,9 +472,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Integer division, so a percentage that is not a multiple of 5 is rounded down before
             // adding 1.
             IdGradatie = ((int)decSporVechimeInMunca.SelectedItem / 5) + 1;
-            if (qe35hvxlFM != null)
+            if (onSalariuGrila != null)
             {
-                qe35hvxlFM(this, e);
+                onSalariuGrila(this, e);
             }
         }
 
@@ -485,9 +485,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         void OnGradatieSelectata(object b, EventArgs e)
         {
             IdGradatie = (cmbGradatie.SelectedItem as NomGradatieRow).IdGradatie;
-            if (qe35hvxlFM != null)
+            if (onSalariuGrila != null)
             {
-                qe35hvxlFM(this, e);
+                onSalariuGrila(this, e);
             }
         }
 
@@ -687,7 +687,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             RecalculeazaValori();
         }
         /// <summary>
-        /// Re-entrancy guard around the recalculation. Subscribers to cE352CoflK write
+        /// Re-entrancy guard around the recalculation. Subscribers to onRecalculareValori write
         /// computed amounts back into the text boxes, which raises TextChanged again. With the flag
         /// set, those nested events return at once. That stops the recursion and also keeps the
         /// hand-edit flags below from being cleared by values the program wrote itself.
@@ -702,9 +702,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // so that every nested TextChanged or SelectedIndexChanged it triggers falls into the
             // early return.
             _suspendaRecalculare = true;
-            if (cE352CoflK != null)
+            if (onRecalculareValori != null)
             {
-                cE352CoflK(this, new RecalculareValoriEventArgs());
+                onRecalculareValori(this, new RecalculareValoriEventArgs());
             }
             _suspendaRecalculare = false;
         }

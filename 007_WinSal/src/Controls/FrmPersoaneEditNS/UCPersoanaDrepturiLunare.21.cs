@@ -8,7 +8,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SetMode(int mode)
         {
-            EvT5AmNV9i = mode;
+            _mode = mode;
             // Each mode switch starts from an unchecked box, so no selection carries over from the
             // previous mode.
             cbSporNpL153.Checked = false;
@@ -17,8 +17,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 cbSporNpL153.Enabled = false;
                 decPrevSimpla.ReadOnly = true;
-                aScdC8Xr16.ReadOnly = true;
-                if (H7VwUQEqKV != null) H7VwUQEqKV.Visible = true;
+                txtSporNoaptePrevizionatL153.ReadOnly = true;
+                if (chkDirigentieNormaIntreaga != null) chkDirigentieNormaIntreaga.Visible = true;
             }
             else
             {
@@ -27,28 +27,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 if (mode == 3 && (int)WinSal.Classes.Globals.GetUIVersion() < 82 || mode == 4 || mode == 8) textStTSpec_OUG116.Visible = false;
                 // Focus is read before the fields below are hidden, because a hidden control loses
                 // focus.
-                Ehn5vPifVB = decPrevSimpla.Focused;
+                _decPrevSimplaFocused = decPrevSimpla.Focused;
                 cbSporNpL153.Enabled = true;
                 cbSporNpL153.Visible = true;
                 decPrevSupla.Visible = true;
                 decPrevSimpla.ReadOnly = false;
-                aScdC8Xr16.ReadOnly = false;
+                txtSporNoaptePrevizionatL153.ReadOnly = false;
                 // Checked was cleared at the top of this method, so unless a change handler sets
                 // it again, the amount fields end up hidden whenever mode is not 1.
                 if (cbSporNpL153.Checked)
                 {
                     decPrevSimpla.Visible = true;
-                    aScdC8Xr16.Visible = true;
+                    txtSporNoaptePrevizionatL153.Visible = true;
                 }
                 else
                 {
                     decPrevSimpla.Visible = false;
-                    aScdC8Xr16.Visible = false;
+                    txtSporNoaptePrevizionatL153.Visible = false;
                 }
-                if (H7VwUQEqKV != null)
+                if (chkDirigentieNormaIntreaga != null)
                 {
-                    H7VwUQEqKV.Checked = false;
-                    H7VwUQEqKV.Visible = false;
+                    chkDirigentieNormaIntreaga.Checked = false;
+                    chkDirigentieNormaIntreaga.Visible = false;
                 }
             }
             if (mode == 3)

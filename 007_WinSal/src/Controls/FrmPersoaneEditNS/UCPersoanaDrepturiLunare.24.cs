@@ -83,7 +83,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			{
 				sp.SporArt16L153_2022Pr =(int)cbSporArticol16Start2022Pr.SelectedItem;
 				sp.SporArt16L153_2022_cuvenit = this.txtSporArticol16Start2022cuvenit.DecimalValue;
-				sp.SporArt16L153_2022_L153_cuvenit = this.Ikwzyio4rk.DecimalValue;
+				sp.SporArt16L153_2022_L153_cuvenit = this.txtSporArt16L153Cuvenit.DecimalValue;
 			}
 			//   Majorar. sal.angajat
 			sp.MajorareSalariala = this.decMajorareSalariala.DecimalValue;
@@ -194,7 +194,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			sp.IndemnizatieZoneIzolateCuvenitL153 = this.txtIndemnizatieZoneIzoleCuvenitL153.DecimalValue;
 
 			// Taken from the control's Tag rather than its value, so this field can become null.
-			sp.SporTitluDoctorCuvenit = (Decimal?)w2w0VZjJ4m.Tag;
+			sp.SporTitluDoctorCuvenit = (Decimal?)txtSporTitluDoctorCuvenit.Tag;
 			sp.SporConditiiPericuloaseCuvenit = this.txtSporConditiiPericuloaseCuvenit.DecimalValue;
 			sp.SporCondPericCuvenitL153 = this.txtSporConditiiPericuloaseCuvenitL153.DecimalValue;
 			sp.UpdateSporConditiiPericuloase = OkToUpdateSporConditiiPericuloase;
@@ -218,11 +218,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// before.
 			if ((int)WinSal.Classes.Globals.GetUIVersion() < 71)
 			{
-				sp.DrepturiCuvenitePlataCuOra = this.EVv0KuaY66.DecimalValue;
+				sp.DrepturiCuvenitePlataCuOra = this.txtDrepturiCuvenitePlataCuOra.DecimalValue;
 			}
 			else
 			{
-				sp.DrepturiCuvenitePlataCuOraOUG20 = this.EVv0KuaY66.DecimalValue;
+				sp.DrepturiCuvenitePlataCuOraOUG20 = this.txtDrepturiCuvenitePlataCuOra.DecimalValue;
 			}
 			sp.SalariuTarifarNormat = this.textStTSpec.DecimalValue;
 			sp.SalariuTarifarNormatOUG20 = this.textStTSpec_OUG116.DecimalValue;
@@ -237,7 +237,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             sp.UpdatePracticaPedagogicaCuvenit = OkToUpdateSporPracticaPedagogica;
 
             sp.SporNoaptePrevizionat = this.decPrevSimpla.DecimalValue;
-			sp.SporNoaptePrevizionatL153 = this.aScdC8Xr16.DecimalValue;
+			sp.SporNoaptePrevizionatL153 = this.txtSporNoaptePrevizionatL153.DecimalValue;
 			sp.SporNoapte2010 = this.decPrevSupla.DecimalValue;
 			sp.UpdateSporNoaptePrevizionat = OkToUpdateSporNoaptePrevizionat;
 			sp.HasSporNoaptePrevizionat = cbSporNpL153.Checked;
@@ -317,7 +317,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// a selection, so an empty combo matches on the previously stored percentage. The
 			// first matching row wins. If no row matches, IdNomGradatie, IdNomGradatie2011 and
 			// CoeficientGradatie keep their earlier values.
-			foreach (NomGradatieRow grRow in bgq518sSQM)
+			foreach (NomGradatieRow grRow in gradatii)
 			{
 				if (sp.SporVechimeInMuncaPr == (decimal)grRow.SporVechimeInMuncaEchivalent)
 				{

@@ -15,8 +15,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // so the chain order is kept.
             ReadFormData_2_00(spdRow);
 
-            spdRow.SalBazaOUG83 = gS6wM7OweD.DecimalValue;
-            spdRow.DiferentaOUGCuvenit = Tn1wuIw6qg.DecimalValue;
+            spdRow.SalBazaOUG83 = txtSalBazaOUG83.DecimalValue;
+            spdRow.DiferentaOUGCuvenit = txtDiferentaOUGCuvenit.DecimalValue;
 
             // Stimulente are read back only for categories 4 and 8; for any other category the row
             // keeps whatever value it already had, since the hidden field is not read.
@@ -30,8 +30,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // .Value throws if the row holds no value, so SalBazaOUG83 and DiferentaOUGCuvenit
             // must be set before this runs.
-            gS6wM7OweD.DecimalValue = spdRow.SalBazaOUG83.Value;
-            Tn1wuIw6qg.DecimalValue = spdRow.DiferentaOUGCuvenit.Value;
+            txtSalBazaOUG83.DecimalValue = spdRow.SalBazaOUG83.Value;
+            txtDiferentaOUGCuvenit.DecimalValue = spdRow.DiferentaOUGCuvenit.Value;
 
             // Must match the category test in ReadFormData_2_02, so the field is shown exactly
             // when its value will be saved.

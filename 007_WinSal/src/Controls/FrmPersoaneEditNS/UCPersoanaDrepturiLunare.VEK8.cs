@@ -24,7 +24,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ReadFormData_2_20(spdRow);
             // Always writes a value, so an empty box is stored as the control's decimal value and
             // never left unset.
-            spdRow.Diferenta1Pe4 = auTdM6ZQu0.DecimalValue;
+            spdRow.Diferenta1Pe4 = txtDiferenta1Pe4.DecimalValue;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -32,7 +32,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             this.SetFormData_2_20(spdRow);
             // A row whose Diferenta1Pe4 is null loads the control's default value.
-            auTdM6ZQu0.DecimalValue = spdRow.Diferenta1Pe4.GetValueOrDefault();
+            txtDiferenta1Pe4.DecimalValue = spdRow.Diferenta1Pe4.GetValueOrDefault();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

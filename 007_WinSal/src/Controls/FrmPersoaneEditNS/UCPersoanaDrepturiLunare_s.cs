@@ -28,7 +28,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.textStTSpec_2020_2022.ReadOnly = readOnly;
             this.textStTSpec_OUG20Executie.ReadOnly = readOnly;
             this.decSalariuTarifarBaza.ReadOnly = readOnly;
-            this.UpgwhxbIC3.ReadOnly = readOnly;
+            this.txtSalBazaMajoratAnterior.ReadOnly = readOnly;
             this.II50MWjE3l.ReadOnly = readOnly;
             this.textCompTotal.ReadOnly = readOnly;
             this.txtTotalDrepturiAnterior.ReadOnly = readOnly;
@@ -36,17 +36,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.TarifOrarMajorat.ReadOnly = readOnly;
             this.TarifOrarMajorat31072016.ReadOnly = readOnly;
             this.TarifOrarMajoratOUG20.ReadOnly = readOnly;
-            this.EVv0KuaY66.ReadOnly = readOnly;
+            this.txtDrepturiCuvenitePlataCuOra.ReadOnly = readOnly;
             this.textCategAsim.ReadOnly = readOnly;
-            this.D5gwlU6Pq2.ReadOnly = readOnly;
-            this.gS6wM7OweD.ReadOnly = readOnly;
-            this.auTdM6ZQu0.ReadOnly = readOnly;
-            this.hU2dAP6FYE.ReadOnly = readOnly;
-            this.K1jdXQYifQ.ReadOnly = readOnly;
-            this.Tn1wuIw6qg.ReadOnly = readOnly;
-            this.Vo0wRcAIS0.ReadOnly = readOnly;
-            this.PfdwE57xuv.ReadOnly = readOnly;
-            this.MVGwq6v2F8.ReadOnly = readOnly;
+            this.txtSalBazaOUG103.ReadOnly = readOnly;
+            this.txtSalBazaOUG83.ReadOnly = readOnly;
+            this.txtDiferenta1Pe4.ReadOnly = readOnly;
+            this.txtSalariuBazaOUG20.ReadOnly = readOnly;
+            this.txtSalBazaL153.ReadOnly = readOnly;
+            this.txtDiferentaOUGCuvenit.ReadOnly = readOnly;
+            this.txtSalBaza284.ReadOnly = readOnly;
+            this.txtSalBazaPrMajorare.ReadOnly = readOnly;
+            this.txtSalBazaMajorat.ReadOnly = readOnly;
             this.txtSporStabilitateCuvenit.ReadOnly = readOnly;
             this.txtSporStabilitateCuvenitOUG20.ReadOnly = readOnly;
             this.txtSporConducereCuvenit.ReadOnly = readOnly;
@@ -64,34 +64,34 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtSporDirigentieCuvenitL153.ReadOnly = readOnly;
             this.textSporVecCuvenit.ReadOnly = readOnly;
             this.textSporVecCuvenitOUG20.ReadOnly = readOnly;
-            this.dJwwVhjENr.ReadOnly = readOnly;
+            this.txtClasaInvSpec.ReadOnly = readOnly;
             this.txtGradareMeritCuvenitOUG10.ReadOnly = readOnly;
-            this.cSpwyMnKXc.ReadOnly = readOnly;
+            this.txtClasaDirig.ReadOnly = readOnly;
             this.txtSporPredareCuvenit.ReadOnly = readOnly;
             this.txtSporPredareCuvenitL153.ReadOnly = readOnly;
-            this.Rm7wfi9A3E.ReadOnly = readOnly;
-            this.Ig1w2VIZRO.ReadOnly = readOnly;
+            this.txtClasaPredSimult.ReadOnly = readOnly;
+            this.txtSporPredSimultCuvenitOUG103.ReadOnly = readOnly;
             this.txtIndemnizatieZoneIzoleCuvenit.ReadOnly = readOnly;
-            this.jW2wCiqLJ5.ReadOnly = readOnly;
+            this.txtIndemnZoneIzolateCuvenitOUG103.ReadOnly = readOnly;
             this.txtIndemnizatieZoneIzoleCuvenitL153.ReadOnly = readOnly;
-            this.MoEwBawfSj.ReadOnly = readOnly;
+            this.txtSporPractPedagCuvenitOUG103.ReadOnly = readOnly;
             this.txtSporConditiiPericuloaseCuvenit.ReadOnly = readOnly;
             this.txtSporConditiiPericuloaseCuvenitL153.ReadOnly = readOnly;
-            this.dwWwmTXwZt.ReadOnly = readOnly;
+            this.txtSporCondPericCuvenitOUG103.ReadOnly = readOnly;
             this.txtControlFinPrevCuvenit.ReadOnly = readOnly;
             this.txtControlFinPrevCuvenitL153.ReadOnly = readOnly;
             this.txtIndemnizatieStimulenteOIPOSDRUCuvenit.ReadOnly = readOnly;
             this.txtL490Pe2004.ReadOnly = readOnly;
-            this.wHawrFxMdN.ReadOnly = readOnly;
+            this.txtSporLeg490Pe2004CuvenitOUG103.ReadOnly = readOnly;
             this.txtL490Pe2004L153.ReadOnly = readOnly;
-            this.jOJw6Trj7k.ReadOnly = readOnly;
+            this.txtSporNevazatoriCuvenitOUG103.ReadOnly = readOnly;
             this.txtSporNevazatoriCuvenit.ReadOnly = readOnly;
             this.txtSporNevazatoriCuvenitL153.ReadOnly = readOnly;
             this.txtMajorareModelCuvenit.ReadOnly = readOnly;
             this.txtSporSuprasolicitareNeuropsihicaCuvenit.ReadOnly = readOnly;
             this.txtSporPenitenciarCuvenit.ReadOnly = readOnly;
             this.txtSporPenitenciarCuvenitL153.ReadOnly = readOnly;
-            this.vsTwGHo4Yr.ReadOnly = readOnly;
+            this.txtMajorareSalarialaOUG103.ReadOnly = readOnly;
             this.txtSporHG325MajorareHG.ReadOnly = readOnly;
             this.txtIndemnizatieHranaCuvenit.ReadOnly = readOnly;
         }
@@ -193,9 +193,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.txtL490Pe2004.ReadOnly = true;
                 this.txtL490Pe2004L153.ReadOnly = true;
                 this.txtIndemnizatieStimulenteOIPOSDRUCuvenit.ReadOnly = true;
-                if (this.PfdwE57xuv != null)
+                if (this.txtSalBazaPrMajorare != null)
                 {
-                    this.PfdwE57xuv.Enabled = false;
+                    this.txtSalBazaPrMajorare.Enabled = false;
                 }
                 if (this.TarifOrarMajorat != null)
                 {
@@ -230,9 +230,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.decSporNevazatori.Enabled = false;
                 this.decSporPracticaPedagogica.Enabled = false;
                 this.decAuditPrim.ReadOnly = true;
-                if (this.H7VwUQEqKV != null)
+                if (this.chkDirigentieNormaIntreaga != null)
                 {
-                    this.H7VwUQEqKV.Enabled = false;
+                    this.chkDirigentieNormaIntreaga.Enabled = false;
                 }
                 this.txtSporNevazatoriCuvenit.ReadOnly = true;
                 this.txtSporNevazatoriCuvenitL153.ReadOnly = true;
@@ -240,7 +240,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.decDepozitCarte.ReadOnly = true;
                 this.decSporPenitenciar.ReadOnly = true;
                 this.decPrevSimpla.ReadOnly = true;
-                this.aScdC8Xr16.ReadOnly = true;
+                this.txtSporNoaptePrevizionatL153.ReadOnly = true;
                 this.decSporStabilitate.Enabled = false;
                 this.txtIndemnizatieZoneIzoleCompensatii.ReadOnly = true;
                 this.txtIndemnizatieZoneIzoleCompensatiiOUG20.ReadOnly = true;
@@ -260,7 +260,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 }
                 this.cbSporNpL153.Enabled = false;
                 this.decPrevSimpla.ReadOnly = true;
-                this.aScdC8Xr16.ReadOnly = true;
+                this.txtSporNoaptePrevizionatL153.ReadOnly = true;
                 this.decPrevSupla.ReadOnly = true;
                 this.decSourceFundsMajorSalariala.Enabled = false;
                 if (this.decSporStresPersMedicalPr != null)
@@ -299,9 +299,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 this.TarifOrarMajoratAnterior.Enabled = false;
             }
-            if (this.PfdwE57xuv != null)
+            if (this.txtSalBazaPrMajorare != null)
             {
-                this.PfdwE57xuv.Enabled = false;
+                this.txtSalBazaPrMajorare.Enabled = false;
             }
             if (this.TarifOrarMajorat != null)
             {
@@ -318,7 +318,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Grades are reloaded from the nomenclature on every state change before ApplyGradatii
             // runs. ApplyGradatii therefore always sees the current list, not one cached from an
             // earlier call.
-            this.bgq518sSQM = new NomGradatieManager().Search();
+            this.gradatii = new NomGradatieManager().Search();
             this.ApplyGradatii();
             // Simulation fields are reopened only after every lock above has run, so they stay
             // editable only in the in-work states and only when the current database is a
