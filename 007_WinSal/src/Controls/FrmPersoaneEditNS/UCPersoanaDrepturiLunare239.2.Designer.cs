@@ -13,83 +13,83 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.UJ3UtQIwYy4 = new System.ComponentModel.Container();
 			this.ps7UYSSI7QH = new SalGroupBox();
 			this.gcSUQvdVEAe = new System.Windows.Forms.Label();
-			this.hEqUYLfPyv3 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decMajorareSalariala = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.JkQUQtQ8lex = new System.Windows.Forms.Label();
 			this.VMHUYEhomV1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.ajtUYUplNsF = new WinSal.Controls.UCObjectDropDownList();
+			this.cmbSursaFinantareMajSalariala = new WinSal.Controls.UCObjectDropDownList();
 			this.vtDUtLbkex9 = new System.Windows.Forms.Label();
 			this.tlwUYAARFA8 = new System.Windows.Forms.Label();
 			this.xPCUtqt19t8 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.R1tUtdZHSP1 = new SalGroupBox();
-			this.EsBUQgxPwps = new System.Windows.Forms.Label();
+			this.lblAjutorPSS = new System.Windows.Forms.Label();
 			this.sBTUQjGDWl0 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.YqIUQuXM4Fc = new System.Windows.Forms.Label();
 			this.LjOUQZh7Thx = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.EeMUtgyGOZW = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decDrepturiCuvenite = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.d7yUtT8QmH1 = new System.Windows.Forms.Label();
-			this.FtKUtoSRDro = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.MZyUtbvwgYG = new System.Windows.Forms.Label();
+			this.decDrepturiCuvenitePlataCuOra = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.lblVenitRealizatInLuna = new System.Windows.Forms.Label();
 			this.fqRUtMLs92t = new System.Windows.Forms.Label();
-			this.PGNUtDBgldI = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decTotalDrepturiPlataCuOra = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.AeGUtBiSR7E = new SalGroupBox();
-			this.imrUQso5QCO = new System.Windows.Forms.CheckBox();
-			this.NhnUQ1iNA1W = new System.Windows.Forms.ComboBox();
-			this.hfKUQm5Pkju = new System.Windows.Forms.ComboBox();
-			this.IV3UQ6OHBM7 = new System.Windows.Forms.ComboBox();
-			this.M5oUQYE8be0 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.pyAUQQkr93N = new System.Windows.Forms.ComboBox();
+			this.chbIndemnizatieHranaAutomat = new System.Windows.Forms.CheckBox();
+			this.cmbSporPracticaPedagogicaPr = new System.Windows.Forms.ComboBox();
+			this.cmbSporNevazatoriPr = new System.Windows.Forms.ComboBox();
+			this.cmbSporSuprasNeuroPr = new System.Windows.Forms.ComboBox();
+			this.decSporStresPersMedicalCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.cmbSporStresPersMedicalPr = new System.Windows.Forms.ComboBox();
 			this.EqDUQrW8LOo = new System.Windows.Forms.Label();
 			this.Wc6UYItuGJr = new System.Windows.Forms.Label();
-			this.jb7UYH41jyd = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.JDZUY4dMb4X = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.NCkUYkHJGQa = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.gUsUYZPyeCO = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.jrqUYg70fb9 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.DRCUYjJ6GW2 = new System.Windows.Forms.ComboBox();
+			this.decSporNeuropsihicCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decIndemnizatieHranaCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporSuprasNeuroCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporSuprasNeuroCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporMajorareHG325Cuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.cmbSporMajorareHG325Pr = new System.Windows.Forms.ComboBox();
 			this.wwFUYsyf9A1 = new System.Windows.Forms.Label();
 			this.TcOUYuYu3DH = new System.Windows.Forms.Label();
 			this.fnsUYbm7ONZ = new System.Windows.Forms.Label();
-			this.ey6UYoLE1Jx = new System.Windows.Forms.TextBox();
-			this.SvXUYMTZ0iT = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.uBFUY1X8OU1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.Ya4UYnDXnjm = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.MonUYXkZ6kO = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.jYhUYcr92WB = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.VZkUY3Tkqke = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.pfWUYPmGOUf = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.hMOUYfkbbu4 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.txtConditiiPericuloaseBazaLegala = new System.Windows.Forms.TextBox();
+			this.decSporPenitenciarCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporNevazatoriCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporNoaptePrevizionatL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporLegea490Pe2004CuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporCondPericCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporPracticaPedagogicaCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decIndemnizatieZoneIzolateCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporPenitenciarCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.EXTUYi1rRWJ = new System.Windows.Forms.Label();
-			this.TtkUYRDYW4x = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporPenitenciarPr = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.NIDUYq0MZ2L = new System.Windows.Forms.Label();
 			this.VXeUYOiNGdP = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.zV6UYhZppUd = new System.Windows.Forms.Label();
 			this.bA9UYCKtLF0 = new System.Windows.Forms.Label();
-			this.vBwUYJPa9oq = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
-			this.p7wUY2Y9bQb = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporLegea490Pe2004Pr = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
+			this.decSporLegea490Pe2004Cuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.ySIUYVrEEIf = new System.Windows.Forms.Label();
 			this.npbUYaWfXf4 = new System.Windows.Forms.Label();
-			this.ODwUYlnEl40 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.DqYUYQVv1bl = new System.Windows.Forms.ComboBox();
+			this.decSporNevazatoriCuvenitOUG103 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.cmbSporNeuropsihicPr = new System.Windows.Forms.ComboBox();
 			this.xtFUYG2FOX5 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.AN7UYrID6Cn = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.UFOUY6jQVbP = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporNeuropsihicCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporPractPedagCuvenitOUG103 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.PE6UYm7Oubs = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.VflUtztkGwI = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.yNGUY8gVbCA = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.V89UteqbGdV = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.BDAUtWr7FBd = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporConditiiPericuloasePr = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporNoapte2010 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporModelCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporModelPr = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.RZDUt5Ot1ji = new System.Windows.Forms.Label();
-			this.WMmUtVHuLKv = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.rCIUtsXudCe = new System.Windows.Forms.CheckBox();
-			this.O90UtCSJ8YR = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporNevazatoriCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.chbHasSporNoaptePrevizionat = new System.Windows.Forms.CheckBox();
+			this.decSporNoaptePrevizionat = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.JSYUtNLqDxT = new System.Windows.Forms.Label();
-			this.TrvUt7p4EpF = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.PEpUtcFc07B = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporConditiiPericuloaseCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporPracticaPedagogicaCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.LItUtiQbbrl = new System.Windows.Forms.Label();
 			this.XDbUt9QV943 = new System.Windows.Forms.Label();
-			this.fZEUtyokNY1 = new System.Windows.Forms.ComboBox();
+			this.cmbIndemnizatieZoneIzolatePr = new System.Windows.Forms.ComboBox();
 			this.s3yUtHGWGB0 = new System.Windows.Forms.Label();
-			this.dLUUtP33VnR = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decIndemnizatieZoneIzolateCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.ic6UtrbDffY = new SalGroupBox();
 			this.xO3UQT1nWnP = new System.Windows.Forms.Label();
 			this.Ci4UQoYCMPs = new WinSal.Controls.WindowsControls.DecimalTextBox();
@@ -106,69 +106,69 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.TqkUQPR75u3 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.UxBUQibAqtO = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.YDEUQK3u039 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.FVMUQcR4NGN = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.mbxUQXQSlIR = new System.Windows.Forms.ComboBox();
+			this.decSporArt16L153_2022Cuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.cmbSporArt16L153_2022Pr = new System.Windows.Forms.ComboBox();
 			this.UmDUQ7VaP73 = new System.Windows.Forms.Label();
-			this.P5yUQCU8DoY = new SalGroupBox();
-			this.QCoUQVWUenI = new WinSal.Controls.Utilitare.UCCalendar();
+			this.gbOrdinGradatie = new SalGroupBox();
+			this.dtDataOrdinGradatie = new WinSal.Controls.Utilitare.UCCalendar();
 			this.VMgUQN0qBUi = new System.Windows.Forms.Label();
 			this.w2JUQyj80Tn = new System.Windows.Forms.Label();
 			this.cxXUQf4p2Qs = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.ziUUQRKipof = new System.Windows.Forms.Label();
 			this.hjkUQqfoyYw = new System.Windows.Forms.Label();
-			this.opSUQLmDOhJ = new System.Windows.Forms.TextBox();
+			this.txtNrOrdinGradatie = new System.Windows.Forms.TextBox();
 			this.fTLUQB4GHaS = new System.Windows.Forms.Label();
-			this.HyHUQGnRRVv = new System.Windows.Forms.ComboBox();
-			this.gyTUQlHcGYU = new System.Windows.Forms.ComboBox();
-			this.iqbUQECNvjF = new System.Windows.Forms.ComboBox();
-			this.DKgUQO3ZndZ = new System.Windows.Forms.ComboBox();
-			this.m2oUQajUdZ3 = new SalGroupBox();
-			this.IV8UQ819J47 = new WinSal.Controls.Utilitare.UCCalendar();
+			this.cmbIndemnizatieInvatamentSpecialPr = new System.Windows.Forms.ComboBox();
+			this.cmbSporComplexitatePr = new System.Windows.Forms.ComboBox();
+			this.cmbControlFinanciarPreventivPr = new System.Windows.Forms.ComboBox();
+			this.cmbGradatieMeritPr = new System.Windows.Forms.ComboBox();
+			this.gbEchivalareGradDidactic = new SalGroupBox();
+			this.dtDataOrdinAcordareGrad = new WinSal.Controls.Utilitare.UCCalendar();
 			this.nnWUQ2iU2rf = new System.Windows.Forms.Label();
 			this.OrBUQAEgtWB = new System.Windows.Forms.Label();
 			this.ACNUQhExwPP = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.D9MUQJianie = new System.Windows.Forms.Label();
-			this.SofUQUcAiyB = new System.Windows.Forms.ComboBox();
+			this.cmbEchivalareGradDidactic = new System.Windows.Forms.ComboBox();
 			this.pnlUYdqA3Yq = new System.Windows.Forms.Label();
 			this.UsTUYzfN0X0 = new System.Windows.Forms.Label();
-			this.p8vUQSqOLTc = new System.Windows.Forms.TextBox();
+			this.txtNrOrdinAcordareGrad = new System.Windows.Forms.TextBox();
 			this.Og3UYwNlK6b = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.zLyUY0B8juE = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.VfsUYedtxLe = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporComplexitateCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.L5hUY5V2y26 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.MAfUYWmdV47 = new System.Windows.Forms.Label();
 			this.rtQUYTO68NV = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.gd7UYDt39RS = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.qm9UYKr7KGf = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.lg9UYxsNMZq = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.pYBUYFtMqdL = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.Co5UYpU0UAH = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.qbOUY9tU4Q7 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporTitluDoctorCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporPredareSimultanaCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decIndemnizatieDirigentieCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decGradatieMeritCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decIndemnizatieInvatamentSpecialCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.EjKUYydbFWq = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.QZMUY7I0SFL = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decControlFinanciarPreventivCuvenitL153 = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.zZCUYNCKRoX = new System.Windows.Forms.Label();
-			this.P1UUtISA5LY = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.CJWUtkiK9uT = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporDepozitDeCartePr = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporDepozitDeCarteCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.s01Ut4arOev = new System.Windows.Forms.Label();
-			this.B8tUtwI5j5u = new System.Windows.Forms.ComboBox();
+			this.cmbSporPredareSimultanaPr = new System.Windows.Forms.ComboBox();
 			this.lrxUtKiMjo2 = new System.Windows.Forms.Label();
-			this.QvvUt3EU9kw = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.IQSUtuyHaDg = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.G71UtZ94G8N = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.sf3Ut0cjkd8 = new System.Windows.Forms.ComboBox();
+			this.decSporTitluDoctor = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decAuditCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decAuditPr = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.cmbIndemnizatieDirigentiePr = new System.Windows.Forms.ComboBox();
 			this.xM1Ut1U4fK9 = new System.Windows.Forms.Label();
 			this.rPDUtxZDZO4 = new System.Windows.Forms.Label();
 			this.urlUt6SFnBC = new System.Windows.Forms.Label();
-			this.UknUtOT35nv = new WinSal.Controls.WindowsControls.DecimalTextBox();
-			this.qVrUtJ82PTM = new System.Windows.Forms.ComboBox();
+			this.decSporVechimeInMuncaCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.cmbSporVechimeInMuncaPr = new System.Windows.Forms.ComboBox();
 			this.K0cUtRfsnQh = new System.Windows.Forms.Label();
-			this.JmtUYYMU7b6 = new System.Windows.Forms.CheckBox();
+			this.chbDirigentieNormaIntreaga = new System.Windows.Forms.CheckBox();
 			this.Se0UtpnMWND = new System.Windows.Forms.Label();
-			this.PJGUYv2h0NT = new System.Windows.Forms.ComboBox();
+			this.cmbGradatie = new System.Windows.Forms.ComboBox();
 			this.KOtUYthAKEA = new System.Windows.Forms.Label();
-			this.BgdUtXCRZKK = new WinSal.Controls.WindowsControls.DecimalTextBox();
+			this.decSporTitluDoctorCompensatii = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.mJ2UtFpIAse = new System.Windows.Forms.Label();
-			this.WwOUtf0XCrY = new System.Windows.Forms.ComboBox();
+			this.cmbSporTitluDoctorPr = new System.Windows.Forms.ComboBox();
 			this.ckuUtElvxFT = new System.Windows.Forms.Label();
 			this.HePUtlsYqLe = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.pobUtnEGx81 = new System.Windows.Forms.Label();
@@ -179,18 +179,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.R1tUtdZHSP1.SuspendLayout();
 			this.AeGUtBiSR7E.SuspendLayout();
 			this.ic6UtrbDffY.SuspendLayout();
-			this.P5yUQCU8DoY.SuspendLayout();
-			this.m2oUQajUdZ3.SuspendLayout();
+			this.gbOrdinGradatie.SuspendLayout();
+			this.gbEchivalareGradDidactic.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.KXAUtjwfixx)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// ps7UYSSI7QH
 			// 
 			this.ps7UYSSI7QH.Controls.Add(this.gcSUQvdVEAe);
-			this.ps7UYSSI7QH.Controls.Add(this.hEqUYLfPyv3);
+			this.ps7UYSSI7QH.Controls.Add(this.decMajorareSalariala);
 			this.ps7UYSSI7QH.Controls.Add(this.JkQUQtQ8lex);
 			this.ps7UYSSI7QH.Controls.Add(this.VMHUYEhomV1);
-			this.ps7UYSSI7QH.Controls.Add(this.ajtUYUplNsF);
+			this.ps7UYSSI7QH.Controls.Add(this.cmbSursaFinantareMajSalariala);
 			this.ps7UYSSI7QH.Controls.Add(this.vtDUtLbkex9);
 			this.ps7UYSSI7QH.Controls.Add(this.tlwUYAARFA8);
 			this.ps7UYSSI7QH.Controls.Add(this.xPCUtqt19t8);
@@ -218,29 +218,29 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.gcSUQvdVEAe.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.gcSUQvdVEAe.Visible = false;
 			// 
-			// hEqUYLfPyv3
+			// decMajorareSalariala
 			// 
-			this.hEqUYLfPyv3.DecimalValue = new decimal(new int[] {
+			this.decMajorareSalariala.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.hEqUYLfPyv3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.hEqUYLfPyv3.Location = new System.Drawing.Point(447, 7);
-			this.hEqUYLfPyv3.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.hEqUYLfPyv3.MaxLength = 9;
-			this.hEqUYLfPyv3.MaxTextLength = 0;
-			this.hEqUYLfPyv3.MaxValue = new decimal(new int[] {
+			this.decMajorareSalariala.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decMajorareSalariala.Location = new System.Drawing.Point(447, 7);
+			this.decMajorareSalariala.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decMajorareSalariala.MaxLength = 9;
+			this.decMajorareSalariala.MaxTextLength = 0;
+			this.decMajorareSalariala.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.hEqUYLfPyv3.Name = "hEqUYLfPyv3";
-			this.hEqUYLfPyv3.Size = new System.Drawing.Size(45, 26);
-			this.hEqUYLfPyv3.SkipThousandsPlaces = false;
-			this.hEqUYLfPyv3.TabIndex = 200;
-			this.hEqUYLfPyv3.Text = "0";
-			this.hEqUYLfPyv3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decMajorareSalariala.Name = "decMajorareSalariala";
+			this.decMajorareSalariala.Size = new System.Drawing.Size(45, 26);
+			this.decMajorareSalariala.SkipThousandsPlaces = false;
+			this.decMajorareSalariala.TabIndex = 200;
+			this.decMajorareSalariala.Text = "0";
+			this.decMajorareSalariala.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// JkQUQtQ8lex
 			// 
@@ -279,17 +279,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.VMHUYEhomV1.Text = "0";
 			this.VMHUYEhomV1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// ajtUYUplNsF
+			// cmbSursaFinantareMajSalariala
 			// 
-			this.ajtUYUplNsF.BackColor = System.Drawing.Color.Transparent;
-			this.ajtUYUplNsF.DisableMessagePopup = false;
-			this.ajtUYUplNsF.DropDownWidth = 300;
-			this.ajtUYUplNsF.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.ajtUYUplNsF.Location = new System.Drawing.Point(147, 38);
-			this.ajtUYUplNsF.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
-			this.ajtUYUplNsF.Name = "ajtUYUplNsF";
-			this.ajtUYUplNsF.Size = new System.Drawing.Size(349, 25);
-			this.ajtUYUplNsF.TabIndex = 1;
+			this.cmbSursaFinantareMajSalariala.BackColor = System.Drawing.Color.Transparent;
+			this.cmbSursaFinantareMajSalariala.DisableMessagePopup = false;
+			this.cmbSursaFinantareMajSalariala.DropDownWidth = 300;
+			this.cmbSursaFinantareMajSalariala.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSursaFinantareMajSalariala.Location = new System.Drawing.Point(147, 38);
+			this.cmbSursaFinantareMajSalariala.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
+			this.cmbSursaFinantareMajSalariala.Name = "cmbSursaFinantareMajSalariala";
+			this.cmbSursaFinantareMajSalariala.Size = new System.Drawing.Size(349, 25);
+			this.cmbSursaFinantareMajSalariala.TabIndex = 1;
 			// 
 			// vtDUtLbkex9
 			// 
@@ -340,16 +340,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// 
 			// R1tUtdZHSP1
 			// 
-			this.R1tUtdZHSP1.Controls.Add(this.EsBUQgxPwps);
+			this.R1tUtdZHSP1.Controls.Add(this.lblAjutorPSS);
 			this.R1tUtdZHSP1.Controls.Add(this.sBTUQjGDWl0);
 			this.R1tUtdZHSP1.Controls.Add(this.YqIUQuXM4Fc);
 			this.R1tUtdZHSP1.Controls.Add(this.LjOUQZh7Thx);
-			this.R1tUtdZHSP1.Controls.Add(this.EeMUtgyGOZW);
+			this.R1tUtdZHSP1.Controls.Add(this.decDrepturiCuvenite);
 			this.R1tUtdZHSP1.Controls.Add(this.d7yUtT8QmH1);
-			this.R1tUtdZHSP1.Controls.Add(this.FtKUtoSRDro);
-			this.R1tUtdZHSP1.Controls.Add(this.MZyUtbvwgYG);
+			this.R1tUtdZHSP1.Controls.Add(this.decDrepturiCuvenitePlataCuOra);
+			this.R1tUtdZHSP1.Controls.Add(this.lblVenitRealizatInLuna);
 			this.R1tUtdZHSP1.Controls.Add(this.fqRUtMLs92t);
-			this.R1tUtdZHSP1.Controls.Add(this.PGNUtDBgldI);
+			this.R1tUtdZHSP1.Controls.Add(this.decTotalDrepturiPlataCuOra);
 			this.R1tUtdZHSP1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
 			this.R1tUtdZHSP1.IsStatAvansComenzi = false;
 			this.R1tUtdZHSP1.IsStatPersonalComenzi = false;
@@ -362,17 +362,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.R1tUtdZHSP1.TabIndex = 2;
 			this.R1tUtdZHSP1.TabStop = false;
 			// 
-			// EsBUQgxPwps
+			// lblAjutorPSS
 			// 
-			this.EsBUQgxPwps.AutoSize = true;
-			this.EsBUQgxPwps.BackColor = System.Drawing.Color.Transparent;
-			this.EsBUQgxPwps.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.EsBUQgxPwps.Location = new System.Drawing.Point(758, 46);
-			this.EsBUQgxPwps.Name = "EsBUQgxPwps";
-			this.EsBUQgxPwps.Size = new System.Drawing.Size(109, 22);
-			this.EsBUQgxPwps.TabIndex = 166;
-			this.EsBUQgxPwps.Text = "Ajutor PSS:";
-			this.EsBUQgxPwps.Visible = false;
+			this.lblAjutorPSS.AutoSize = true;
+			this.lblAjutorPSS.BackColor = System.Drawing.Color.Transparent;
+			this.lblAjutorPSS.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblAjutorPSS.Location = new System.Drawing.Point(758, 46);
+			this.lblAjutorPSS.Name = "lblAjutorPSS";
+			this.lblAjutorPSS.Size = new System.Drawing.Size(109, 22);
+			this.lblAjutorPSS.TabIndex = 166;
+			this.lblAjutorPSS.Text = "Ajutor PSS:";
+			this.lblAjutorPSS.Visible = false;
 			// 
 			// sBTUQjGDWl0
 			// 
@@ -440,31 +440,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.LjOUQZh7Thx.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.LjOUQZh7Thx.Visible = false;
 			// 
-			// EeMUtgyGOZW
+			// decDrepturiCuvenite
 			// 
-			this.EeMUtgyGOZW.DecimalValue = new decimal(new int[] {
+			this.decDrepturiCuvenite.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.EeMUtgyGOZW.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.EeMUtgyGOZW.Location = new System.Drawing.Point(1201, 7);
-			this.EeMUtgyGOZW.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.EeMUtgyGOZW.MaxLength = 9;
-			this.EeMUtgyGOZW.MaxTextLength = 0;
-			this.EeMUtgyGOZW.MaxValue = new decimal(new int[] {
+			this.decDrepturiCuvenite.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decDrepturiCuvenite.Location = new System.Drawing.Point(1201, 7);
+			this.decDrepturiCuvenite.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decDrepturiCuvenite.MaxLength = 9;
+			this.decDrepturiCuvenite.MaxTextLength = 0;
+			this.decDrepturiCuvenite.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.EeMUtgyGOZW.Name = "EeMUtgyGOZW";
-			this.EeMUtgyGOZW.ReadOnly = true;
-			this.EeMUtgyGOZW.Size = new System.Drawing.Size(79, 26);
-			this.EeMUtgyGOZW.SkipThousandsPlaces = false;
-			this.EeMUtgyGOZW.TabIndex = 17;
-			this.EeMUtgyGOZW.TabStop = false;
-			this.EeMUtgyGOZW.Text = "0";
-			this.EeMUtgyGOZW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decDrepturiCuvenite.Name = "decDrepturiCuvenite";
+			this.decDrepturiCuvenite.ReadOnly = true;
+			this.decDrepturiCuvenite.Size = new System.Drawing.Size(79, 26);
+			this.decDrepturiCuvenite.SkipThousandsPlaces = false;
+			this.decDrepturiCuvenite.TabIndex = 17;
+			this.decDrepturiCuvenite.TabStop = false;
+			this.decDrepturiCuvenite.Text = "0";
+			this.decDrepturiCuvenite.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// d7yUtT8QmH1
 			// 
@@ -477,42 +477,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.d7yUtT8QmH1.TabIndex = 132;
 			this.d7yUtT8QmH1.Text = "Total diurna lunara:";
 			// 
-			// FtKUtoSRDro
+			// decDrepturiCuvenitePlataCuOra
 			// 
-			this.FtKUtoSRDro.DecimalValue = new decimal(new int[] {
+			this.decDrepturiCuvenitePlataCuOra.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.FtKUtoSRDro.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.FtKUtoSRDro.Location = new System.Drawing.Point(189, 7);
-			this.FtKUtoSRDro.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.FtKUtoSRDro.MaxLength = 9;
-			this.FtKUtoSRDro.MaxTextLength = 0;
-			this.FtKUtoSRDro.MaxValue = new decimal(new int[] {
+			this.decDrepturiCuvenitePlataCuOra.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decDrepturiCuvenitePlataCuOra.Location = new System.Drawing.Point(189, 7);
+			this.decDrepturiCuvenitePlataCuOra.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decDrepturiCuvenitePlataCuOra.MaxLength = 9;
+			this.decDrepturiCuvenitePlataCuOra.MaxTextLength = 0;
+			this.decDrepturiCuvenitePlataCuOra.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.FtKUtoSRDro.Name = "FtKUtoSRDro";
-			this.FtKUtoSRDro.ReadOnly = true;
-			this.FtKUtoSRDro.Size = new System.Drawing.Size(79, 26);
-			this.FtKUtoSRDro.SkipThousandsPlaces = false;
-			this.FtKUtoSRDro.TabIndex = 10;
-			this.FtKUtoSRDro.TabStop = false;
-			this.FtKUtoSRDro.Text = "0";
-			this.FtKUtoSRDro.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decDrepturiCuvenitePlataCuOra.Name = "decDrepturiCuvenitePlataCuOra";
+			this.decDrepturiCuvenitePlataCuOra.ReadOnly = true;
+			this.decDrepturiCuvenitePlataCuOra.Size = new System.Drawing.Size(79, 26);
+			this.decDrepturiCuvenitePlataCuOra.SkipThousandsPlaces = false;
+			this.decDrepturiCuvenitePlataCuOra.TabIndex = 10;
+			this.decDrepturiCuvenitePlataCuOra.TabStop = false;
+			this.decDrepturiCuvenitePlataCuOra.Text = "0";
+			this.decDrepturiCuvenitePlataCuOra.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// MZyUtbvwgYG
+			// lblVenitRealizatInLuna
 			// 
-			this.MZyUtbvwgYG.AutoSize = true;
-			this.MZyUtbvwgYG.BackColor = System.Drawing.Color.Transparent;
-			this.MZyUtbvwgYG.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.MZyUtbvwgYG.Location = new System.Drawing.Point(7, 9);
-			this.MZyUtbvwgYG.Name = "MZyUtbvwgYG";
-			this.MZyUtbvwgYG.Size = new System.Drawing.Size(176, 22);
-			this.MZyUtbvwgYG.TabIndex = 133;
-			this.MZyUtbvwgYG.Text = "Venit realizat in luna:";
+			this.lblVenitRealizatInLuna.AutoSize = true;
+			this.lblVenitRealizatInLuna.BackColor = System.Drawing.Color.Transparent;
+			this.lblVenitRealizatInLuna.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblVenitRealizatInLuna.Location = new System.Drawing.Point(7, 9);
+			this.lblVenitRealizatInLuna.Name = "lblVenitRealizatInLuna";
+			this.lblVenitRealizatInLuna.Size = new System.Drawing.Size(176, 22);
+			this.lblVenitRealizatInLuna.TabIndex = 133;
+			this.lblVenitRealizatInLuna.Text = "Venit realizat in luna:";
 			// 
 			// fqRUtMLs92t
 			// 
@@ -525,93 +525,93 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.fqRUtMLs92t.TabIndex = 134;
 			this.fqRUtMLs92t.Text = "Ore efectuate:";
 			// 
-			// PGNUtDBgldI
+			// decTotalDrepturiPlataCuOra
 			// 
-			this.PGNUtDBgldI.DecimalValue = new decimal(new int[] {
+			this.decTotalDrepturiPlataCuOra.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.PGNUtDBgldI.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.PGNUtDBgldI.Location = new System.Drawing.Point(1201, 42);
-			this.PGNUtDBgldI.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.PGNUtDBgldI.MaxLength = 9;
-			this.PGNUtDBgldI.MaxTextLength = 0;
-			this.PGNUtDBgldI.MaxValue = new decimal(new int[] {
+			this.decTotalDrepturiPlataCuOra.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decTotalDrepturiPlataCuOra.Location = new System.Drawing.Point(1201, 42);
+			this.decTotalDrepturiPlataCuOra.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decTotalDrepturiPlataCuOra.MaxLength = 9;
+			this.decTotalDrepturiPlataCuOra.MaxTextLength = 0;
+			this.decTotalDrepturiPlataCuOra.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.PGNUtDBgldI.Name = "PGNUtDBgldI";
-			this.PGNUtDBgldI.ReadOnly = true;
-			this.PGNUtDBgldI.Size = new System.Drawing.Size(79, 26);
-			this.PGNUtDBgldI.SkipThousandsPlaces = false;
-			this.PGNUtDBgldI.TabIndex = 18;
-			this.PGNUtDBgldI.TabStop = false;
-			this.PGNUtDBgldI.Text = "0";
-			this.PGNUtDBgldI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decTotalDrepturiPlataCuOra.Name = "decTotalDrepturiPlataCuOra";
+			this.decTotalDrepturiPlataCuOra.ReadOnly = true;
+			this.decTotalDrepturiPlataCuOra.Size = new System.Drawing.Size(79, 26);
+			this.decTotalDrepturiPlataCuOra.SkipThousandsPlaces = false;
+			this.decTotalDrepturiPlataCuOra.TabIndex = 18;
+			this.decTotalDrepturiPlataCuOra.TabStop = false;
+			this.decTotalDrepturiPlataCuOra.Text = "0";
+			this.decTotalDrepturiPlataCuOra.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// AeGUtBiSR7E
 			// 
 			this.AeGUtBiSR7E.BackColor = System.Drawing.Color.Transparent;
-			this.AeGUtBiSR7E.Controls.Add(this.imrUQso5QCO);
-			this.AeGUtBiSR7E.Controls.Add(this.NhnUQ1iNA1W);
-			this.AeGUtBiSR7E.Controls.Add(this.hfKUQm5Pkju);
-			this.AeGUtBiSR7E.Controls.Add(this.IV3UQ6OHBM7);
-			this.AeGUtBiSR7E.Controls.Add(this.M5oUQYE8be0);
-			this.AeGUtBiSR7E.Controls.Add(this.pyAUQQkr93N);
+			this.AeGUtBiSR7E.Controls.Add(this.chbIndemnizatieHranaAutomat);
+			this.AeGUtBiSR7E.Controls.Add(this.cmbSporPracticaPedagogicaPr);
+			this.AeGUtBiSR7E.Controls.Add(this.cmbSporNevazatoriPr);
+			this.AeGUtBiSR7E.Controls.Add(this.cmbSporSuprasNeuroPr);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporStresPersMedicalCuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.cmbSporStresPersMedicalPr);
 			this.AeGUtBiSR7E.Controls.Add(this.EqDUQrW8LOo);
 			this.AeGUtBiSR7E.Controls.Add(this.Wc6UYItuGJr);
-			this.AeGUtBiSR7E.Controls.Add(this.jb7UYH41jyd);
-			this.AeGUtBiSR7E.Controls.Add(this.JDZUY4dMb4X);
-			this.AeGUtBiSR7E.Controls.Add(this.NCkUYkHJGQa);
-			this.AeGUtBiSR7E.Controls.Add(this.gUsUYZPyeCO);
-			this.AeGUtBiSR7E.Controls.Add(this.jrqUYg70fb9);
-			this.AeGUtBiSR7E.Controls.Add(this.DRCUYjJ6GW2);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNeuropsihicCuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decIndemnizatieHranaCuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporSuprasNeuroCuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporSuprasNeuroCuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporMajorareHG325Cuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.cmbSporMajorareHG325Pr);
 			this.AeGUtBiSR7E.Controls.Add(this.wwFUYsyf9A1);
 			this.AeGUtBiSR7E.Controls.Add(this.TcOUYuYu3DH);
 			this.AeGUtBiSR7E.Controls.Add(this.fnsUYbm7ONZ);
-			this.AeGUtBiSR7E.Controls.Add(this.ey6UYoLE1Jx);
-			this.AeGUtBiSR7E.Controls.Add(this.SvXUYMTZ0iT);
-			this.AeGUtBiSR7E.Controls.Add(this.uBFUY1X8OU1);
-			this.AeGUtBiSR7E.Controls.Add(this.Ya4UYnDXnjm);
-			this.AeGUtBiSR7E.Controls.Add(this.MonUYXkZ6kO);
-			this.AeGUtBiSR7E.Controls.Add(this.jYhUYcr92WB);
-			this.AeGUtBiSR7E.Controls.Add(this.VZkUY3Tkqke);
-			this.AeGUtBiSR7E.Controls.Add(this.pfWUYPmGOUf);
-			this.AeGUtBiSR7E.Controls.Add(this.hMOUYfkbbu4);
+			this.AeGUtBiSR7E.Controls.Add(this.txtConditiiPericuloaseBazaLegala);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporPenitenciarCuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNevazatoriCuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNoaptePrevizionatL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporLegea490Pe2004CuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporCondPericCuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporPracticaPedagogicaCuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decIndemnizatieZoneIzolateCuvenitL153);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporPenitenciarCuvenit);
 			this.AeGUtBiSR7E.Controls.Add(this.EXTUYi1rRWJ);
-			this.AeGUtBiSR7E.Controls.Add(this.TtkUYRDYW4x);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporPenitenciarPr);
 			this.AeGUtBiSR7E.Controls.Add(this.NIDUYq0MZ2L);
 			this.AeGUtBiSR7E.Controls.Add(this.VXeUYOiNGdP);
 			this.AeGUtBiSR7E.Controls.Add(this.zV6UYhZppUd);
 			this.AeGUtBiSR7E.Controls.Add(this.bA9UYCKtLF0);
-			this.AeGUtBiSR7E.Controls.Add(this.vBwUYJPa9oq);
-			this.AeGUtBiSR7E.Controls.Add(this.p7wUY2Y9bQb);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporLegea490Pe2004Pr);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporLegea490Pe2004Cuvenit);
 			this.AeGUtBiSR7E.Controls.Add(this.ySIUYVrEEIf);
 			this.AeGUtBiSR7E.Controls.Add(this.npbUYaWfXf4);
-			this.AeGUtBiSR7E.Controls.Add(this.ODwUYlnEl40);
-			this.AeGUtBiSR7E.Controls.Add(this.DqYUYQVv1bl);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNevazatoriCuvenitOUG103);
+			this.AeGUtBiSR7E.Controls.Add(this.cmbSporNeuropsihicPr);
 			this.AeGUtBiSR7E.Controls.Add(this.xtFUYG2FOX5);
-			this.AeGUtBiSR7E.Controls.Add(this.AN7UYrID6Cn);
-			this.AeGUtBiSR7E.Controls.Add(this.UFOUY6jQVbP);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNeuropsihicCuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporPractPedagCuvenitOUG103);
 			this.AeGUtBiSR7E.Controls.Add(this.PE6UYm7Oubs);
-			this.AeGUtBiSR7E.Controls.Add(this.VflUtztkGwI);
-			this.AeGUtBiSR7E.Controls.Add(this.yNGUY8gVbCA);
-			this.AeGUtBiSR7E.Controls.Add(this.V89UteqbGdV);
-			this.AeGUtBiSR7E.Controls.Add(this.BDAUtWr7FBd);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporConditiiPericuloasePr);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNoapte2010);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporModelCuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporModelPr);
 			this.AeGUtBiSR7E.Controls.Add(this.RZDUt5Ot1ji);
-			this.AeGUtBiSR7E.Controls.Add(this.WMmUtVHuLKv);
-			this.AeGUtBiSR7E.Controls.Add(this.rCIUtsXudCe);
-			this.AeGUtBiSR7E.Controls.Add(this.O90UtCSJ8YR);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNevazatoriCuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.chbHasSporNoaptePrevizionat);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporNoaptePrevizionat);
 			this.AeGUtBiSR7E.Controls.Add(this.JSYUtNLqDxT);
-			this.AeGUtBiSR7E.Controls.Add(this.TrvUt7p4EpF);
-			this.AeGUtBiSR7E.Controls.Add(this.PEpUtcFc07B);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporConditiiPericuloaseCuvenit);
+			this.AeGUtBiSR7E.Controls.Add(this.decSporPracticaPedagogicaCuvenit);
 			this.AeGUtBiSR7E.Controls.Add(this.LItUtiQbbrl);
 			this.AeGUtBiSR7E.Controls.Add(this.XDbUt9QV943);
-			this.AeGUtBiSR7E.Controls.Add(this.fZEUtyokNY1);
+			this.AeGUtBiSR7E.Controls.Add(this.cmbIndemnizatieZoneIzolatePr);
 			this.AeGUtBiSR7E.Controls.Add(this.s3yUtHGWGB0);
-			this.AeGUtBiSR7E.Controls.Add(this.dLUUtP33VnR);
+			this.AeGUtBiSR7E.Controls.Add(this.decIndemnizatieZoneIzolateCuvenit);
 			this.AeGUtBiSR7E.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.AeGUtBiSR7E.IsStatAvansComenzi = false;
 			this.AeGUtBiSR7E.IsStatPersonalComenzi = false;
@@ -625,86 +625,86 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.AeGUtBiSR7E.TabStop = false;
 			this.AeGUtBiSR7E.Text = "Date liber profesionist";
 			// 
-			// imrUQso5QCO
+			// chbIndemnizatieHranaAutomat
 			// 
-			this.imrUQso5QCO.AutoSize = true;
-			this.imrUQso5QCO.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.imrUQso5QCO.Location = new System.Drawing.Point(237, 457);
-			this.imrUQso5QCO.Margin = new System.Windows.Forms.Padding(4);
-			this.imrUQso5QCO.Name = "imrUQso5QCO";
-			this.imrUQso5QCO.Size = new System.Drawing.Size(18, 17);
-			this.imrUQso5QCO.TabIndex = 216;
-			this.imrUQso5QCO.UseVisualStyleBackColor = true;
+			this.chbIndemnizatieHranaAutomat.AutoSize = true;
+			this.chbIndemnizatieHranaAutomat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.chbIndemnizatieHranaAutomat.Location = new System.Drawing.Point(237, 457);
+			this.chbIndemnizatieHranaAutomat.Margin = new System.Windows.Forms.Padding(4);
+			this.chbIndemnizatieHranaAutomat.Name = "chbIndemnizatieHranaAutomat";
+			this.chbIndemnizatieHranaAutomat.Size = new System.Drawing.Size(18, 17);
+			this.chbIndemnizatieHranaAutomat.TabIndex = 216;
+			this.chbIndemnizatieHranaAutomat.UseVisualStyleBackColor = true;
 			// 
-			// NhnUQ1iNA1W
+			// cmbSporPracticaPedagogicaPr
 			// 
-			this.NhnUQ1iNA1W.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.NhnUQ1iNA1W.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.NhnUQ1iNA1W.FormattingEnabled = true;
-			this.NhnUQ1iNA1W.Location = new System.Drawing.Point(200, MaximumPercentage);
-			this.NhnUQ1iNA1W.Margin = new System.Windows.Forms.Padding(4);
-			this.NhnUQ1iNA1W.Name = "NhnUQ1iNA1W";
-			this.NhnUQ1iNA1W.Size = new System.Drawing.Size(57, 28);
-			this.NhnUQ1iNA1W.TabIndex = 214;
+			this.cmbSporPracticaPedagogicaPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporPracticaPedagogicaPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporPracticaPedagogicaPr.FormattingEnabled = true;
+			this.cmbSporPracticaPedagogicaPr.Location = new System.Drawing.Point(200, MaximumPercentage);
+			this.cmbSporPracticaPedagogicaPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporPracticaPedagogicaPr.Name = "cmbSporPracticaPedagogicaPr";
+			this.cmbSporPracticaPedagogicaPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporPracticaPedagogicaPr.TabIndex = 214;
 			// 
-			// hfKUQm5Pkju
+			// cmbSporNevazatoriPr
 			// 
-			this.hfKUQm5Pkju.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.hfKUQm5Pkju.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.hfKUQm5Pkju.FormattingEnabled = true;
-			this.hfKUQm5Pkju.Location = new System.Drawing.Point(200, 261);
-			this.hfKUQm5Pkju.Margin = new System.Windows.Forms.Padding(4);
-			this.hfKUQm5Pkju.Name = "hfKUQm5Pkju";
-			this.hfKUQm5Pkju.Size = new System.Drawing.Size(57, 28);
-			this.hfKUQm5Pkju.TabIndex = 213;
+			this.cmbSporNevazatoriPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporNevazatoriPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporNevazatoriPr.FormattingEnabled = true;
+			this.cmbSporNevazatoriPr.Location = new System.Drawing.Point(200, 261);
+			this.cmbSporNevazatoriPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporNevazatoriPr.Name = "cmbSporNevazatoriPr";
+			this.cmbSporNevazatoriPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporNevazatoriPr.TabIndex = 213;
 			// 
-			// IV3UQ6OHBM7
+			// cmbSporSuprasNeuroPr
 			// 
-			this.IV3UQ6OHBM7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.IV3UQ6OHBM7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.IV3UQ6OHBM7.FormattingEnabled = true;
-			this.IV3UQ6OHBM7.Location = new System.Drawing.Point(201, 413);
-			this.IV3UQ6OHBM7.Margin = new System.Windows.Forms.Padding(4);
-			this.IV3UQ6OHBM7.Name = "IV3UQ6OHBM7";
-			this.IV3UQ6OHBM7.Size = new System.Drawing.Size(57, 28);
-			this.IV3UQ6OHBM7.TabIndex = 212;
+			this.cmbSporSuprasNeuroPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporSuprasNeuroPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporSuprasNeuroPr.FormattingEnabled = true;
+			this.cmbSporSuprasNeuroPr.Location = new System.Drawing.Point(201, 413);
+			this.cmbSporSuprasNeuroPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporSuprasNeuroPr.Name = "cmbSporSuprasNeuroPr";
+			this.cmbSporSuprasNeuroPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporSuprasNeuroPr.TabIndex = 212;
 			// 
-			// M5oUQYE8be0
+			// decSporStresPersMedicalCuvenit
 			// 
-			this.M5oUQYE8be0.DecimalValue = new decimal(new int[] {
+			this.decSporStresPersMedicalCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.M5oUQYE8be0.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.M5oUQYE8be0.Location = new System.Drawing.Point(390, 485);
-			this.M5oUQYE8be0.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.M5oUQYE8be0.MaxLength = 9;
-			this.M5oUQYE8be0.MaxTextLength = 0;
-			this.M5oUQYE8be0.MaxValue = new decimal(new int[] {
+			this.decSporStresPersMedicalCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporStresPersMedicalCuvenit.Location = new System.Drawing.Point(390, 485);
+			this.decSporStresPersMedicalCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporStresPersMedicalCuvenit.MaxLength = 9;
+			this.decSporStresPersMedicalCuvenit.MaxTextLength = 0;
+			this.decSporStresPersMedicalCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.M5oUQYE8be0.Name = "M5oUQYE8be0";
-			this.M5oUQYE8be0.ReadOnly = true;
-			this.M5oUQYE8be0.Size = new System.Drawing.Size(45, 26);
-			this.M5oUQYE8be0.SkipThousandsPlaces = false;
-			this.M5oUQYE8be0.TabIndex = 211;
-			this.M5oUQYE8be0.TabStop = false;
-			this.M5oUQYE8be0.Text = "0";
-			this.M5oUQYE8be0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporStresPersMedicalCuvenit.Name = "decSporStresPersMedicalCuvenit";
+			this.decSporStresPersMedicalCuvenit.ReadOnly = true;
+			this.decSporStresPersMedicalCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporStresPersMedicalCuvenit.SkipThousandsPlaces = false;
+			this.decSporStresPersMedicalCuvenit.TabIndex = 211;
+			this.decSporStresPersMedicalCuvenit.TabStop = false;
+			this.decSporStresPersMedicalCuvenit.Text = "0";
+			this.decSporStresPersMedicalCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// pyAUQQkr93N
+			// cmbSporStresPersMedicalPr
 			// 
-			this.pyAUQQkr93N.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.pyAUQQkr93N.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.pyAUQQkr93N.FormattingEnabled = true;
-			this.pyAUQQkr93N.Location = new System.Drawing.Point(201, 484);
-			this.pyAUQQkr93N.Margin = new System.Windows.Forms.Padding(4);
-			this.pyAUQQkr93N.Name = "pyAUQQkr93N";
-			this.pyAUQQkr93N.Size = new System.Drawing.Size(57, 28);
-			this.pyAUQQkr93N.TabIndex = 210;
+			this.cmbSporStresPersMedicalPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporStresPersMedicalPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporStresPersMedicalPr.FormattingEnabled = true;
+			this.cmbSporStresPersMedicalPr.Location = new System.Drawing.Point(201, 484);
+			this.cmbSporStresPersMedicalPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporStresPersMedicalPr.Name = "cmbSporStresPersMedicalPr";
+			this.cmbSporStresPersMedicalPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporStresPersMedicalPr.TabIndex = 210;
 			// 
 			// EqDUQrW8LOo
 			// 
@@ -729,146 +729,146 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.Wc6UYItuGJr.TabIndex = 204;
 			this.Wc6UYItuGJr.Text = "Total de  plata:";
 			// 
-			// jb7UYH41jyd
+			// decSporNeuropsihicCuvenitL153
 			// 
-			this.jb7UYH41jyd.DecimalValue = new decimal(new int[] {
+			this.decSporNeuropsihicCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.jb7UYH41jyd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.jb7UYH41jyd.Location = new System.Drawing.Point(389, 170);
-			this.jb7UYH41jyd.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.jb7UYH41jyd.MaxLength = 9;
-			this.jb7UYH41jyd.MaxTextLength = 0;
-			this.jb7UYH41jyd.MaxValue = new decimal(new int[] {
+			this.decSporNeuropsihicCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNeuropsihicCuvenitL153.Location = new System.Drawing.Point(389, 170);
+			this.decSporNeuropsihicCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNeuropsihicCuvenitL153.MaxLength = 9;
+			this.decSporNeuropsihicCuvenitL153.MaxTextLength = 0;
+			this.decSporNeuropsihicCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.jb7UYH41jyd.Name = "jb7UYH41jyd";
-			this.jb7UYH41jyd.ReadOnly = true;
-			this.jb7UYH41jyd.Size = new System.Drawing.Size(45, 26);
-			this.jb7UYH41jyd.SkipThousandsPlaces = false;
-			this.jb7UYH41jyd.TabIndex = 12;
-			this.jb7UYH41jyd.TabStop = false;
-			this.jb7UYH41jyd.Text = "0";
-			this.jb7UYH41jyd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.jb7UYH41jyd.Visible = false;
+			this.decSporNeuropsihicCuvenitL153.Name = "decSporNeuropsihicCuvenitL153";
+			this.decSporNeuropsihicCuvenitL153.ReadOnly = true;
+			this.decSporNeuropsihicCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporNeuropsihicCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporNeuropsihicCuvenitL153.TabIndex = 12;
+			this.decSporNeuropsihicCuvenitL153.TabStop = false;
+			this.decSporNeuropsihicCuvenitL153.Text = "0";
+			this.decSporNeuropsihicCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNeuropsihicCuvenitL153.Visible = false;
 			// 
-			// JDZUY4dMb4X
+			// decIndemnizatieHranaCuvenit
 			// 
-			this.JDZUY4dMb4X.DecimalValue = new decimal(new int[] {
+			this.decIndemnizatieHranaCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.JDZUY4dMb4X.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.JDZUY4dMb4X.Location = new System.Drawing.Point(390, 453);
-			this.JDZUY4dMb4X.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.JDZUY4dMb4X.MaxLength = 9;
-			this.JDZUY4dMb4X.MaxTextLength = 0;
-			this.JDZUY4dMb4X.MaxValue = new decimal(new int[] {
+			this.decIndemnizatieHranaCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decIndemnizatieHranaCuvenit.Location = new System.Drawing.Point(390, 453);
+			this.decIndemnizatieHranaCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decIndemnizatieHranaCuvenit.MaxLength = 9;
+			this.decIndemnizatieHranaCuvenit.MaxTextLength = 0;
+			this.decIndemnizatieHranaCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.JDZUY4dMb4X.Name = "JDZUY4dMb4X";
-			this.JDZUY4dMb4X.Size = new System.Drawing.Size(45, 26);
-			this.JDZUY4dMb4X.SkipThousandsPlaces = false;
-			this.JDZUY4dMb4X.TabIndex = 203;
-			this.JDZUY4dMb4X.TabStop = false;
-			this.JDZUY4dMb4X.Text = "0";
-			this.JDZUY4dMb4X.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decIndemnizatieHranaCuvenit.Name = "decIndemnizatieHranaCuvenit";
+			this.decIndemnizatieHranaCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decIndemnizatieHranaCuvenit.SkipThousandsPlaces = false;
+			this.decIndemnizatieHranaCuvenit.TabIndex = 203;
+			this.decIndemnizatieHranaCuvenit.TabStop = false;
+			this.decIndemnizatieHranaCuvenit.Text = "0";
+			this.decIndemnizatieHranaCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// NCkUYkHJGQa
+			// decSporSuprasNeuroCuvenitL153
 			// 
-			this.NCkUYkHJGQa.DecimalValue = new decimal(new int[] {
+			this.decSporSuprasNeuroCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.NCkUYkHJGQa.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.NCkUYkHJGQa.Location = new System.Drawing.Point(390, 414);
-			this.NCkUYkHJGQa.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.NCkUYkHJGQa.MaxLength = 9;
-			this.NCkUYkHJGQa.MaxTextLength = 0;
-			this.NCkUYkHJGQa.MaxValue = new decimal(new int[] {
+			this.decSporSuprasNeuroCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporSuprasNeuroCuvenitL153.Location = new System.Drawing.Point(390, 414);
+			this.decSporSuprasNeuroCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporSuprasNeuroCuvenitL153.MaxLength = 9;
+			this.decSporSuprasNeuroCuvenitL153.MaxTextLength = 0;
+			this.decSporSuprasNeuroCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.NCkUYkHJGQa.Name = "NCkUYkHJGQa";
-			this.NCkUYkHJGQa.ReadOnly = true;
-			this.NCkUYkHJGQa.Size = new System.Drawing.Size(45, 26);
-			this.NCkUYkHJGQa.SkipThousandsPlaces = false;
-			this.NCkUYkHJGQa.TabIndex = 202;
-			this.NCkUYkHJGQa.TabStop = false;
-			this.NCkUYkHJGQa.Text = "0";
-			this.NCkUYkHJGQa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporSuprasNeuroCuvenitL153.Name = "decSporSuprasNeuroCuvenitL153";
+			this.decSporSuprasNeuroCuvenitL153.ReadOnly = true;
+			this.decSporSuprasNeuroCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporSuprasNeuroCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporSuprasNeuroCuvenitL153.TabIndex = 202;
+			this.decSporSuprasNeuroCuvenitL153.TabStop = false;
+			this.decSporSuprasNeuroCuvenitL153.Text = "0";
+			this.decSporSuprasNeuroCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// gUsUYZPyeCO
+			// decSporSuprasNeuroCuvenit
 			// 
-			this.gUsUYZPyeCO.DecimalValue = new decimal(new int[] {
+			this.decSporSuprasNeuroCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.gUsUYZPyeCO.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.gUsUYZPyeCO.Location = new System.Drawing.Point(272, 414);
-			this.gUsUYZPyeCO.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.gUsUYZPyeCO.MaxLength = 9;
-			this.gUsUYZPyeCO.MaxTextLength = 0;
-			this.gUsUYZPyeCO.MaxValue = new decimal(new int[] {
+			this.decSporSuprasNeuroCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporSuprasNeuroCuvenit.Location = new System.Drawing.Point(272, 414);
+			this.decSporSuprasNeuroCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporSuprasNeuroCuvenit.MaxLength = 9;
+			this.decSporSuprasNeuroCuvenit.MaxTextLength = 0;
+			this.decSporSuprasNeuroCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.gUsUYZPyeCO.Name = "gUsUYZPyeCO";
-			this.gUsUYZPyeCO.ReadOnly = true;
-			this.gUsUYZPyeCO.Size = new System.Drawing.Size(45, 26);
-			this.gUsUYZPyeCO.SkipThousandsPlaces = false;
-			this.gUsUYZPyeCO.TabIndex = 35;
-			this.gUsUYZPyeCO.TabStop = false;
-			this.gUsUYZPyeCO.Text = "0";
-			this.gUsUYZPyeCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporSuprasNeuroCuvenit.Name = "decSporSuprasNeuroCuvenit";
+			this.decSporSuprasNeuroCuvenit.ReadOnly = true;
+			this.decSporSuprasNeuroCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporSuprasNeuroCuvenit.SkipThousandsPlaces = false;
+			this.decSporSuprasNeuroCuvenit.TabIndex = 35;
+			this.decSporSuprasNeuroCuvenit.TabStop = false;
+			this.decSporSuprasNeuroCuvenit.Text = "0";
+			this.decSporSuprasNeuroCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// jrqUYg70fb9
+			// decSporMajorareHG325Cuvenit
 			// 
-			this.jrqUYg70fb9.DecimalValue = new decimal(new int[] {
+			this.decSporMajorareHG325Cuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.jrqUYg70fb9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.jrqUYg70fb9.Location = new System.Drawing.Point(330, 376);
-			this.jrqUYg70fb9.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.jrqUYg70fb9.MaxLength = 9;
-			this.jrqUYg70fb9.MaxTextLength = 0;
-			this.jrqUYg70fb9.MaxValue = new decimal(new int[] {
+			this.decSporMajorareHG325Cuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporMajorareHG325Cuvenit.Location = new System.Drawing.Point(330, 376);
+			this.decSporMajorareHG325Cuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporMajorareHG325Cuvenit.MaxLength = 9;
+			this.decSporMajorareHG325Cuvenit.MaxTextLength = 0;
+			this.decSporMajorareHG325Cuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.jrqUYg70fb9.Name = "jrqUYg70fb9";
-			this.jrqUYg70fb9.ReadOnly = true;
-			this.jrqUYg70fb9.Size = new System.Drawing.Size(45, 26);
-			this.jrqUYg70fb9.SkipThousandsPlaces = false;
-			this.jrqUYg70fb9.TabIndex = 33;
-			this.jrqUYg70fb9.TabStop = false;
-			this.jrqUYg70fb9.Text = "0";
-			this.jrqUYg70fb9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporMajorareHG325Cuvenit.Name = "decSporMajorareHG325Cuvenit";
+			this.decSporMajorareHG325Cuvenit.ReadOnly = true;
+			this.decSporMajorareHG325Cuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporMajorareHG325Cuvenit.SkipThousandsPlaces = false;
+			this.decSporMajorareHG325Cuvenit.TabIndex = 33;
+			this.decSporMajorareHG325Cuvenit.TabStop = false;
+			this.decSporMajorareHG325Cuvenit.Text = "0";
+			this.decSporMajorareHG325Cuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// DRCUYjJ6GW2
+			// cmbSporMajorareHG325Pr
 			// 
-			this.DRCUYjJ6GW2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.DRCUYjJ6GW2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.DRCUYjJ6GW2.FormattingEnabled = true;
-			this.DRCUYjJ6GW2.Location = new System.Drawing.Point(201, 375);
-			this.DRCUYjJ6GW2.Margin = new System.Windows.Forms.Padding(4);
-			this.DRCUYjJ6GW2.Name = "DRCUYjJ6GW2";
-			this.DRCUYjJ6GW2.Size = new System.Drawing.Size(57, 28);
-			this.DRCUYjJ6GW2.TabIndex = 32;
+			this.cmbSporMajorareHG325Pr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporMajorareHG325Pr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporMajorareHG325Pr.FormattingEnabled = true;
+			this.cmbSporMajorareHG325Pr.Location = new System.Drawing.Point(201, 375);
+			this.cmbSporMajorareHG325Pr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporMajorareHG325Pr.Name = "cmbSporMajorareHG325Pr";
+			this.cmbSporMajorareHG325Pr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporMajorareHG325Pr.TabIndex = 32;
 			// 
 			// wwFUYsyf9A1
 			// 
@@ -904,224 +904,224 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.fnsUYbm7ONZ.TabIndex = 195;
 			this.fnsUYbm7ONZ.Text = "Temei lege:";
 			// 
-			// ey6UYoLE1Jx
+			// txtConditiiPericuloaseBazaLegala
 			// 
-			this.ey6UYoLE1Jx.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-			this.ey6UYoLE1Jx.Location = new System.Drawing.Point(440, 134);
-			this.ey6UYoLE1Jx.Margin = new System.Windows.Forms.Padding(4);
-			this.ey6UYoLE1Jx.MaxLength = 127;
-			this.ey6UYoLE1Jx.Multiline = true;
-			this.ey6UYoLE1Jx.Name = "ey6UYoLE1Jx";
-			this.ey6UYoLE1Jx.Size = new System.Drawing.Size(76, 50);
-			this.ey6UYoLE1Jx.TabIndex = 194;
+			this.txtConditiiPericuloaseBazaLegala.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+			this.txtConditiiPericuloaseBazaLegala.Location = new System.Drawing.Point(440, 134);
+			this.txtConditiiPericuloaseBazaLegala.Margin = new System.Windows.Forms.Padding(4);
+			this.txtConditiiPericuloaseBazaLegala.MaxLength = 127;
+			this.txtConditiiPericuloaseBazaLegala.Multiline = true;
+			this.txtConditiiPericuloaseBazaLegala.Name = "txtConditiiPericuloaseBazaLegala";
+			this.txtConditiiPericuloaseBazaLegala.Size = new System.Drawing.Size(76, 50);
+			this.txtConditiiPericuloaseBazaLegala.TabIndex = 194;
 			// 
-			// SvXUYMTZ0iT
+			// decSporPenitenciarCuvenitL153
 			// 
-			this.SvXUYMTZ0iT.DecimalValue = new decimal(new int[] {
+			this.decSporPenitenciarCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.SvXUYMTZ0iT.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.SvXUYMTZ0iT.Location = new System.Drawing.Point(389, 327);
-			this.SvXUYMTZ0iT.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.SvXUYMTZ0iT.MaxLength = 9;
-			this.SvXUYMTZ0iT.MaxTextLength = 0;
-			this.SvXUYMTZ0iT.MaxValue = new decimal(new int[] {
+			this.decSporPenitenciarCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporPenitenciarCuvenitL153.Location = new System.Drawing.Point(389, 327);
+			this.decSporPenitenciarCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporPenitenciarCuvenitL153.MaxLength = 9;
+			this.decSporPenitenciarCuvenitL153.MaxTextLength = 0;
+			this.decSporPenitenciarCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.SvXUYMTZ0iT.Name = "SvXUYMTZ0iT";
-			this.SvXUYMTZ0iT.ReadOnly = true;
-			this.SvXUYMTZ0iT.Size = new System.Drawing.Size(45, 26);
-			this.SvXUYMTZ0iT.SkipThousandsPlaces = false;
-			this.SvXUYMTZ0iT.TabIndex = 31;
-			this.SvXUYMTZ0iT.TabStop = false;
-			this.SvXUYMTZ0iT.Text = "0";
-			this.SvXUYMTZ0iT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporPenitenciarCuvenitL153.Name = "decSporPenitenciarCuvenitL153";
+			this.decSporPenitenciarCuvenitL153.ReadOnly = true;
+			this.decSporPenitenciarCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporPenitenciarCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporPenitenciarCuvenitL153.TabIndex = 31;
+			this.decSporPenitenciarCuvenitL153.TabStop = false;
+			this.decSporPenitenciarCuvenitL153.Text = "0";
+			this.decSporPenitenciarCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// uBFUY1X8OU1
+			// decSporNevazatoriCuvenitL153
 			// 
-			this.uBFUY1X8OU1.DecimalValue = new decimal(new int[] {
+			this.decSporNevazatoriCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.uBFUY1X8OU1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.uBFUY1X8OU1.Location = new System.Drawing.Point(389, 262);
-			this.uBFUY1X8OU1.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.uBFUY1X8OU1.MaxLength = 9;
-			this.uBFUY1X8OU1.MaxTextLength = 0;
-			this.uBFUY1X8OU1.MaxValue = new decimal(new int[] {
+			this.decSporNevazatoriCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNevazatoriCuvenitL153.Location = new System.Drawing.Point(389, 262);
+			this.decSporNevazatoriCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNevazatoriCuvenitL153.MaxLength = 9;
+			this.decSporNevazatoriCuvenitL153.MaxTextLength = 0;
+			this.decSporNevazatoriCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.uBFUY1X8OU1.Name = "uBFUY1X8OU1";
-			this.uBFUY1X8OU1.ReadOnly = true;
-			this.uBFUY1X8OU1.Size = new System.Drawing.Size(45, 26);
-			this.uBFUY1X8OU1.SkipThousandsPlaces = false;
-			this.uBFUY1X8OU1.TabIndex = 26;
-			this.uBFUY1X8OU1.TabStop = false;
-			this.uBFUY1X8OU1.Text = "0";
-			this.uBFUY1X8OU1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNevazatoriCuvenitL153.Name = "decSporNevazatoriCuvenitL153";
+			this.decSporNevazatoriCuvenitL153.ReadOnly = true;
+			this.decSporNevazatoriCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporNevazatoriCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporNevazatoriCuvenitL153.TabIndex = 26;
+			this.decSporNevazatoriCuvenitL153.TabStop = false;
+			this.decSporNevazatoriCuvenitL153.Text = "0";
+			this.decSporNevazatoriCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// Ya4UYnDXnjm
+			// decSporNoaptePrevizionatL153
 			// 
-			this.Ya4UYnDXnjm.DecimalValue = new decimal(new int[] {
+			this.decSporNoaptePrevizionatL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.Ya4UYnDXnjm.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Ya4UYnDXnjm.Location = new System.Drawing.Point(389, 231);
-			this.Ya4UYnDXnjm.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.Ya4UYnDXnjm.MaxLength = 9;
-			this.Ya4UYnDXnjm.MaxTextLength = 0;
-			this.Ya4UYnDXnjm.MaxValue = new decimal(new int[] {
+			this.decSporNoaptePrevizionatL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNoaptePrevizionatL153.Location = new System.Drawing.Point(389, 231);
+			this.decSporNoaptePrevizionatL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNoaptePrevizionatL153.MaxLength = 9;
+			this.decSporNoaptePrevizionatL153.MaxTextLength = 0;
+			this.decSporNoaptePrevizionatL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.Ya4UYnDXnjm.Name = "Ya4UYnDXnjm";
-			this.Ya4UYnDXnjm.ReadOnly = true;
-			this.Ya4UYnDXnjm.Size = new System.Drawing.Size(45, 26);
-			this.Ya4UYnDXnjm.SkipThousandsPlaces = false;
-			this.Ya4UYnDXnjm.TabIndex = 22;
-			this.Ya4UYnDXnjm.TabStop = false;
-			this.Ya4UYnDXnjm.Text = "0";
-			this.Ya4UYnDXnjm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNoaptePrevizionatL153.Name = "decSporNoaptePrevizionatL153";
+			this.decSporNoaptePrevizionatL153.ReadOnly = true;
+			this.decSporNoaptePrevizionatL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporNoaptePrevizionatL153.SkipThousandsPlaces = false;
+			this.decSporNoaptePrevizionatL153.TabIndex = 22;
+			this.decSporNoaptePrevizionatL153.TabStop = false;
+			this.decSporNoaptePrevizionatL153.Text = "0";
+			this.decSporNoaptePrevizionatL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// MonUYXkZ6kO
+			// decSporLegea490Pe2004CuvenitL153
 			// 
-			this.MonUYXkZ6kO.DecimalValue = new decimal(new int[] {
+			this.decSporLegea490Pe2004CuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.MonUYXkZ6kO.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.MonUYXkZ6kO.Location = new System.Drawing.Point(389, 203);
-			this.MonUYXkZ6kO.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.MonUYXkZ6kO.MaxLength = 9;
-			this.MonUYXkZ6kO.MaxTextLength = 0;
-			this.MonUYXkZ6kO.MaxValue = new decimal(new int[] {
+			this.decSporLegea490Pe2004CuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporLegea490Pe2004CuvenitL153.Location = new System.Drawing.Point(389, 203);
+			this.decSporLegea490Pe2004CuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporLegea490Pe2004CuvenitL153.MaxLength = 9;
+			this.decSporLegea490Pe2004CuvenitL153.MaxTextLength = 0;
+			this.decSporLegea490Pe2004CuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.MonUYXkZ6kO.Name = "MonUYXkZ6kO";
-			this.MonUYXkZ6kO.ReadOnly = true;
-			this.MonUYXkZ6kO.Size = new System.Drawing.Size(45, 26);
-            this.MonUYXkZ6kO.SkipThousandsPlaces = false;
-			this.MonUYXkZ6kO.TabIndex = 18;
-			this.MonUYXkZ6kO.TabStop = false;
-			this.MonUYXkZ6kO.Text = "0";
-			this.MonUYXkZ6kO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporLegea490Pe2004CuvenitL153.Name = "decSporLegea490Pe2004CuvenitL153";
+			this.decSporLegea490Pe2004CuvenitL153.ReadOnly = true;
+			this.decSporLegea490Pe2004CuvenitL153.Size = new System.Drawing.Size(45, 26);
+            this.decSporLegea490Pe2004CuvenitL153.SkipThousandsPlaces = false;
+			this.decSporLegea490Pe2004CuvenitL153.TabIndex = 18;
+			this.decSporLegea490Pe2004CuvenitL153.TabStop = false;
+			this.decSporLegea490Pe2004CuvenitL153.Text = "0";
+			this.decSporLegea490Pe2004CuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// jYhUYcr92WB
+			// decSporCondPericCuvenitL153
 			// 
-			this.jYhUYcr92WB.DecimalValue = new decimal(new int[] {
+			this.decSporCondPericCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.jYhUYcr92WB.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.jYhUYcr92WB.Location = new System.Drawing.Point(389, 135);
-			this.jYhUYcr92WB.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.jYhUYcr92WB.MaxLength = 9;
-			this.jYhUYcr92WB.MaxTextLength = 0;
-			this.jYhUYcr92WB.MaxValue = new decimal(new int[] {
+			this.decSporCondPericCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporCondPericCuvenitL153.Location = new System.Drawing.Point(389, 135);
+			this.decSporCondPericCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporCondPericCuvenitL153.MaxLength = 9;
+			this.decSporCondPericCuvenitL153.MaxTextLength = 0;
+			this.decSporCondPericCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.jYhUYcr92WB.Name = "jYhUYcr92WB";
-			this.jYhUYcr92WB.ReadOnly = true;
-			this.jYhUYcr92WB.Size = new System.Drawing.Size(45, 26);
-			this.jYhUYcr92WB.SkipThousandsPlaces = false;
-			this.jYhUYcr92WB.TabIndex = 11;
-			this.jYhUYcr92WB.TabStop = false;
-			this.jYhUYcr92WB.Text = "0";
-			this.jYhUYcr92WB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporCondPericCuvenitL153.Name = "decSporCondPericCuvenitL153";
+			this.decSporCondPericCuvenitL153.ReadOnly = true;
+			this.decSporCondPericCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporCondPericCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporCondPericCuvenitL153.TabIndex = 11;
+			this.decSporCondPericCuvenitL153.TabStop = false;
+			this.decSporCondPericCuvenitL153.Text = "0";
+			this.decSporCondPericCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// VZkUY3Tkqke
+			// decSporPracticaPedagogicaCuvenitL153
 			// 
-			this.VZkUY3Tkqke.DecimalValue = new decimal(new int[] {
+			this.decSporPracticaPedagogicaCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.VZkUY3Tkqke.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.VZkUY3Tkqke.Location = new System.Drawing.Point(389, 101);
-			this.VZkUY3Tkqke.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.VZkUY3Tkqke.MaxLength = 9;
-			this.VZkUY3Tkqke.MaxTextLength = 0;
-			this.VZkUY3Tkqke.MaxValue = new decimal(new int[] {
+			this.decSporPracticaPedagogicaCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporPracticaPedagogicaCuvenitL153.Location = new System.Drawing.Point(389, 101);
+			this.decSporPracticaPedagogicaCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporPracticaPedagogicaCuvenitL153.MaxLength = 9;
+			this.decSporPracticaPedagogicaCuvenitL153.MaxTextLength = 0;
+			this.decSporPracticaPedagogicaCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.VZkUY3Tkqke.Name = "VZkUY3Tkqke";
-			this.VZkUY3Tkqke.ReadOnly = true;
-			this.VZkUY3Tkqke.Size = new System.Drawing.Size(45, 26);
-			this.VZkUY3Tkqke.SkipThousandsPlaces = false;
-			this.VZkUY3Tkqke.TabIndex = 7;
-			this.VZkUY3Tkqke.TabStop = false;
-			this.VZkUY3Tkqke.Text = "0";
-			this.VZkUY3Tkqke.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporPracticaPedagogicaCuvenitL153.Name = "decSporPracticaPedagogicaCuvenitL153";
+			this.decSporPracticaPedagogicaCuvenitL153.ReadOnly = true;
+			this.decSporPracticaPedagogicaCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporPracticaPedagogicaCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporPracticaPedagogicaCuvenitL153.TabIndex = 7;
+			this.decSporPracticaPedagogicaCuvenitL153.TabStop = false;
+			this.decSporPracticaPedagogicaCuvenitL153.Text = "0";
+			this.decSporPracticaPedagogicaCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// pfWUYPmGOUf
+			// decIndemnizatieZoneIzolateCuvenitL153
 			// 
-			this.pfWUYPmGOUf.DecimalValue = new decimal(new int[] {
+			this.decIndemnizatieZoneIzolateCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.pfWUYPmGOUf.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.pfWUYPmGOUf.Location = new System.Drawing.Point(389, 70);
-			this.pfWUYPmGOUf.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.pfWUYPmGOUf.MaxLength = 9;
-			this.pfWUYPmGOUf.MaxTextLength = 0;
-			this.pfWUYPmGOUf.MaxValue = new decimal(new int[] {
+			this.decIndemnizatieZoneIzolateCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decIndemnizatieZoneIzolateCuvenitL153.Location = new System.Drawing.Point(389, 70);
+			this.decIndemnizatieZoneIzolateCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decIndemnizatieZoneIzolateCuvenitL153.MaxLength = 9;
+			this.decIndemnizatieZoneIzolateCuvenitL153.MaxTextLength = 0;
+			this.decIndemnizatieZoneIzolateCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.pfWUYPmGOUf.Name = "pfWUYPmGOUf";
-			this.pfWUYPmGOUf.ReadOnly = true;
-			this.pfWUYPmGOUf.Size = new System.Drawing.Size(45, 26);
-			this.pfWUYPmGOUf.SkipThousandsPlaces = false;
-			this.pfWUYPmGOUf.TabIndex = 3;
-			this.pfWUYPmGOUf.TabStop = false;
-			this.pfWUYPmGOUf.Text = "0";
-			this.pfWUYPmGOUf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decIndemnizatieZoneIzolateCuvenitL153.Name = "decIndemnizatieZoneIzolateCuvenitL153";
+			this.decIndemnizatieZoneIzolateCuvenitL153.ReadOnly = true;
+			this.decIndemnizatieZoneIzolateCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decIndemnizatieZoneIzolateCuvenitL153.SkipThousandsPlaces = false;
+			this.decIndemnizatieZoneIzolateCuvenitL153.TabIndex = 3;
+			this.decIndemnizatieZoneIzolateCuvenitL153.TabStop = false;
+			this.decIndemnizatieZoneIzolateCuvenitL153.Text = "0";
+			this.decIndemnizatieZoneIzolateCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// hMOUYfkbbu4
+			// decSporPenitenciarCuvenit
 			// 
-			this.hMOUYfkbbu4.DecimalValue = new decimal(new int[] {
+			this.decSporPenitenciarCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.hMOUYfkbbu4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.hMOUYfkbbu4.Location = new System.Drawing.Point(271, 327);
-			this.hMOUYfkbbu4.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.hMOUYfkbbu4.MaxLength = 9;
-			this.hMOUYfkbbu4.MaxTextLength = 0;
-			this.hMOUYfkbbu4.MaxValue = new decimal(new int[] {
+			this.decSporPenitenciarCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporPenitenciarCuvenit.Location = new System.Drawing.Point(271, 327);
+			this.decSporPenitenciarCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporPenitenciarCuvenit.MaxLength = 9;
+			this.decSporPenitenciarCuvenit.MaxTextLength = 0;
+			this.decSporPenitenciarCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.hMOUYfkbbu4.Name = "hMOUYfkbbu4";
-			this.hMOUYfkbbu4.ReadOnly = true;
-			this.hMOUYfkbbu4.Size = new System.Drawing.Size(45, 26);
-			this.hMOUYfkbbu4.SkipThousandsPlaces = false;
-			this.hMOUYfkbbu4.TabIndex = 30;
-			this.hMOUYfkbbu4.TabStop = false;
-			this.hMOUYfkbbu4.Text = "0";
-			this.hMOUYfkbbu4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporPenitenciarCuvenit.Name = "decSporPenitenciarCuvenit";
+			this.decSporPenitenciarCuvenit.ReadOnly = true;
+			this.decSporPenitenciarCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporPenitenciarCuvenit.SkipThousandsPlaces = false;
+			this.decSporPenitenciarCuvenit.TabIndex = 30;
+			this.decSporPenitenciarCuvenit.TabStop = false;
+			this.decSporPenitenciarCuvenit.Text = "0";
+			this.decSporPenitenciarCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// EXTUYi1rRWJ
 			// 
@@ -1135,29 +1135,29 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.EXTUYi1rRWJ.Text = "Lei / ore";
 			this.EXTUYi1rRWJ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// TtkUYRDYW4x
+			// decSporPenitenciarPr
 			// 
-			this.TtkUYRDYW4x.DecimalValue = new decimal(new int[] {
+			this.decSporPenitenciarPr.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.TtkUYRDYW4x.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.TtkUYRDYW4x.Location = new System.Drawing.Point(200, 327);
-			this.TtkUYRDYW4x.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.TtkUYRDYW4x.MaxLength = 9;
-			this.TtkUYRDYW4x.MaxTextLength = 0;
-			this.TtkUYRDYW4x.MaxValue = new decimal(new int[] {
+			this.decSporPenitenciarPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporPenitenciarPr.Location = new System.Drawing.Point(200, 327);
+			this.decSporPenitenciarPr.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporPenitenciarPr.MaxLength = 9;
+			this.decSporPenitenciarPr.MaxTextLength = 0;
+			this.decSporPenitenciarPr.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.TtkUYRDYW4x.Name = "TtkUYRDYW4x";
-			this.TtkUYRDYW4x.Size = new System.Drawing.Size(57, 26);
-			this.TtkUYRDYW4x.SkipThousandsPlaces = false;
-			this.TtkUYRDYW4x.TabIndex = 29;
-			this.TtkUYRDYW4x.Text = "0";
-			this.TtkUYRDYW4x.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporPenitenciarPr.Name = "decSporPenitenciarPr";
+			this.decSporPenitenciarPr.Size = new System.Drawing.Size(57, 26);
+			this.decSporPenitenciarPr.SkipThousandsPlaces = false;
+			this.decSporPenitenciarPr.TabIndex = 29;
+			this.decSporPenitenciarPr.Text = "0";
+			this.decSporPenitenciarPr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// NIDUYq0MZ2L
 			// 
@@ -1218,51 +1218,51 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.bA9UYCKtLF0.Text = "Calculat in baza venitului brut al lunii precdente";
 			this.bA9UYCKtLF0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// vBwUYJPa9oq
+			// decSporLegea490Pe2004Pr
 			// 
-			this.vBwUYJPa9oq.Culture = new System.Globalization.CultureInfo("");
-			this.vBwUYJPa9oq.DecimalValue = new decimal(new int[] {
+			this.decSporLegea490Pe2004Pr.Culture = new System.Globalization.CultureInfo("");
+			this.decSporLegea490Pe2004Pr.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.vBwUYJPa9oq.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.vBwUYJPa9oq.Location = new System.Drawing.Point(200, 203);
-			this.vBwUYJPa9oq.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.vBwUYJPa9oq.Mask = "0";
-			this.vBwUYJPa9oq.Name = "vBwUYJPa9oq";
-			this.vBwUYJPa9oq.PromptChar = '0';
-			this.vBwUYJPa9oq.ShowThousandSeparator = true;
-			this.vBwUYJPa9oq.Size = new System.Drawing.Size(57, 26);
-			this.vBwUYJPa9oq.TabIndex = MaximumSporNevazPercentage;
-			this.vBwUYJPa9oq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.vBwUYJPa9oq.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+			this.decSporLegea490Pe2004Pr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporLegea490Pe2004Pr.Location = new System.Drawing.Point(200, 203);
+			this.decSporLegea490Pe2004Pr.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporLegea490Pe2004Pr.Mask = "0";
+			this.decSporLegea490Pe2004Pr.Name = "decSporLegea490Pe2004Pr";
+			this.decSporLegea490Pe2004Pr.PromptChar = '0';
+			this.decSporLegea490Pe2004Pr.ShowThousandSeparator = true;
+			this.decSporLegea490Pe2004Pr.Size = new System.Drawing.Size(57, 26);
+			this.decSporLegea490Pe2004Pr.TabIndex = MaximumSporNevazPercentage;
+			this.decSporLegea490Pe2004Pr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporLegea490Pe2004Pr.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
 			// 
-			// p7wUY2Y9bQb
+			// decSporLegea490Pe2004Cuvenit
 			// 
-			this.p7wUY2Y9bQb.DecimalValue = new decimal(new int[] {
+			this.decSporLegea490Pe2004Cuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.p7wUY2Y9bQb.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.p7wUY2Y9bQb.Location = new System.Drawing.Point(271, 203);
-			this.p7wUY2Y9bQb.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.p7wUY2Y9bQb.MaxLength = 9;
-			this.p7wUY2Y9bQb.MaxTextLength = 0;
-			this.p7wUY2Y9bQb.MaxValue = new decimal(new int[] {
+			this.decSporLegea490Pe2004Cuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporLegea490Pe2004Cuvenit.Location = new System.Drawing.Point(271, 203);
+			this.decSporLegea490Pe2004Cuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporLegea490Pe2004Cuvenit.MaxLength = 9;
+			this.decSporLegea490Pe2004Cuvenit.MaxTextLength = 0;
+			this.decSporLegea490Pe2004Cuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.p7wUY2Y9bQb.Name = "p7wUY2Y9bQb";
-			this.p7wUY2Y9bQb.ReadOnly = true;
-			this.p7wUY2Y9bQb.Size = new System.Drawing.Size(45, 26);
-			this.p7wUY2Y9bQb.SkipThousandsPlaces = false;
-			this.p7wUY2Y9bQb.TabIndex = 16;
-			this.p7wUY2Y9bQb.TabStop = false;
-			this.p7wUY2Y9bQb.Text = "0";
-			this.p7wUY2Y9bQb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporLegea490Pe2004Cuvenit.Name = "decSporLegea490Pe2004Cuvenit";
+			this.decSporLegea490Pe2004Cuvenit.ReadOnly = true;
+			this.decSporLegea490Pe2004Cuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporLegea490Pe2004Cuvenit.SkipThousandsPlaces = false;
+			this.decSporLegea490Pe2004Cuvenit.TabIndex = 16;
+			this.decSporLegea490Pe2004Cuvenit.TabStop = false;
+			this.decSporLegea490Pe2004Cuvenit.Text = "0";
+			this.decSporLegea490Pe2004Cuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// ySIUYVrEEIf
 			// 
@@ -1287,42 +1287,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.npbUYaWfXf4.TabIndex = 144;
 			this.npbUYaWfXf4.Text = "Tip Scutire Impozit:";
 			// 
-			// ODwUYlnEl40
+			// decSporNevazatoriCuvenitOUG103
 			// 
-			this.ODwUYlnEl40.DecimalValue = new decimal(new int[] {
+			this.decSporNevazatoriCuvenitOUG103.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.ODwUYlnEl40.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.ODwUYlnEl40.Location = new System.Drawing.Point(329, 262);
-			this.ODwUYlnEl40.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.ODwUYlnEl40.MaxLength = 9;
-			this.ODwUYlnEl40.MaxTextLength = 0;
-			this.ODwUYlnEl40.MaxValue = new decimal(new int[] {
+			this.decSporNevazatoriCuvenitOUG103.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNevazatoriCuvenitOUG103.Location = new System.Drawing.Point(329, 262);
+			this.decSporNevazatoriCuvenitOUG103.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNevazatoriCuvenitOUG103.MaxLength = 9;
+			this.decSporNevazatoriCuvenitOUG103.MaxTextLength = 0;
+			this.decSporNevazatoriCuvenitOUG103.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.ODwUYlnEl40.Name = "ODwUYlnEl40";
-			this.ODwUYlnEl40.ReadOnly = true;
-			this.ODwUYlnEl40.Size = new System.Drawing.Size(45, 26);
-			this.ODwUYlnEl40.SkipThousandsPlaces = false;
-			this.ODwUYlnEl40.TabIndex = 25;
-			this.ODwUYlnEl40.TabStop = false;
-			this.ODwUYlnEl40.Text = "0";
-			this.ODwUYlnEl40.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNevazatoriCuvenitOUG103.Name = "decSporNevazatoriCuvenitOUG103";
+			this.decSporNevazatoriCuvenitOUG103.ReadOnly = true;
+			this.decSporNevazatoriCuvenitOUG103.Size = new System.Drawing.Size(45, 26);
+			this.decSporNevazatoriCuvenitOUG103.SkipThousandsPlaces = false;
+			this.decSporNevazatoriCuvenitOUG103.TabIndex = 25;
+			this.decSporNevazatoriCuvenitOUG103.TabStop = false;
+			this.decSporNevazatoriCuvenitOUG103.Text = "0";
+			this.decSporNevazatoriCuvenitOUG103.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// DqYUYQVv1bl
+			// cmbSporNeuropsihicPr
 			// 
-			this.DqYUYQVv1bl.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.DqYUYQVv1bl.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.DqYUYQVv1bl.FormattingEnabled = true;
-			this.DqYUYQVv1bl.Location = new System.Drawing.Point(200, 169);
-			this.DqYUYQVv1bl.Margin = new System.Windows.Forms.Padding(4);
-			this.DqYUYQVv1bl.Name = "DqYUYQVv1bl";
-			this.DqYUYQVv1bl.Size = new System.Drawing.Size(57, 28);
-			this.DqYUYQVv1bl.TabIndex = 10;
+			this.cmbSporNeuropsihicPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporNeuropsihicPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporNeuropsihicPr.FormattingEnabled = true;
+			this.cmbSporNeuropsihicPr.Location = new System.Drawing.Point(200, 169);
+			this.cmbSporNeuropsihicPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporNeuropsihicPr.Name = "cmbSporNeuropsihicPr";
+			this.cmbSporNeuropsihicPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporNeuropsihicPr.TabIndex = 10;
 			// 
 			// xtFUYG2FOX5
 			// 
@@ -1350,57 +1350,57 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.xtFUYG2FOX5.Text = "0";
 			this.xtFUYG2FOX5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// AN7UYrID6Cn
+			// decSporNeuropsihicCuvenit
 			// 
-			this.AN7UYrID6Cn.DecimalValue = new decimal(new int[] {
+			this.decSporNeuropsihicCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.AN7UYrID6Cn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.AN7UYrID6Cn.Location = new System.Drawing.Point(271, 170);
-			this.AN7UYrID6Cn.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.AN7UYrID6Cn.MaxLength = 9;
-			this.AN7UYrID6Cn.MaxTextLength = 0;
-			this.AN7UYrID6Cn.MaxValue = new decimal(new int[] {
+			this.decSporNeuropsihicCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNeuropsihicCuvenit.Location = new System.Drawing.Point(271, 170);
+			this.decSporNeuropsihicCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNeuropsihicCuvenit.MaxLength = 9;
+			this.decSporNeuropsihicCuvenit.MaxTextLength = 0;
+			this.decSporNeuropsihicCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.AN7UYrID6Cn.Name = "AN7UYrID6Cn";
-			this.AN7UYrID6Cn.ReadOnly = true;
-			this.AN7UYrID6Cn.Size = new System.Drawing.Size(45, 26);
-			this.AN7UYrID6Cn.SkipThousandsPlaces = false;
-			this.AN7UYrID6Cn.TabIndex = 11;
-			this.AN7UYrID6Cn.TabStop = false;
-			this.AN7UYrID6Cn.Text = "0";
-			this.AN7UYrID6Cn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNeuropsihicCuvenit.Name = "decSporNeuropsihicCuvenit";
+			this.decSporNeuropsihicCuvenit.ReadOnly = true;
+			this.decSporNeuropsihicCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporNeuropsihicCuvenit.SkipThousandsPlaces = false;
+			this.decSporNeuropsihicCuvenit.TabIndex = 11;
+			this.decSporNeuropsihicCuvenit.TabStop = false;
+			this.decSporNeuropsihicCuvenit.Text = "0";
+			this.decSporNeuropsihicCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// UFOUY6jQVbP
+			// decSporPractPedagCuvenitOUG103
 			// 
-			this.UFOUY6jQVbP.DecimalValue = new decimal(new int[] {
+			this.decSporPractPedagCuvenitOUG103.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.UFOUY6jQVbP.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.UFOUY6jQVbP.Location = new System.Drawing.Point(329, 101);
-			this.UFOUY6jQVbP.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.UFOUY6jQVbP.MaxLength = 9;
-			this.UFOUY6jQVbP.MaxTextLength = 0;
-			this.UFOUY6jQVbP.MaxValue = new decimal(new int[] {
+			this.decSporPractPedagCuvenitOUG103.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporPractPedagCuvenitOUG103.Location = new System.Drawing.Point(329, 101);
+			this.decSporPractPedagCuvenitOUG103.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporPractPedagCuvenitOUG103.MaxLength = 9;
+			this.decSporPractPedagCuvenitOUG103.MaxTextLength = 0;
+			this.decSporPractPedagCuvenitOUG103.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.UFOUY6jQVbP.Name = "UFOUY6jQVbP";
-			this.UFOUY6jQVbP.ReadOnly = true;
-			this.UFOUY6jQVbP.Size = new System.Drawing.Size(45, 26);
-			this.UFOUY6jQVbP.SkipThousandsPlaces = false;
-			this.UFOUY6jQVbP.TabIndex = 6;
-			this.UFOUY6jQVbP.TabStop = false;
-			this.UFOUY6jQVbP.Text = "0";
-			this.UFOUY6jQVbP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporPractPedagCuvenitOUG103.Name = "decSporPractPedagCuvenitOUG103";
+			this.decSporPractPedagCuvenitOUG103.ReadOnly = true;
+			this.decSporPractPedagCuvenitOUG103.Size = new System.Drawing.Size(45, 26);
+			this.decSporPractPedagCuvenitOUG103.SkipThousandsPlaces = false;
+			this.decSporPractPedagCuvenitOUG103.TabIndex = 6;
+			this.decSporPractPedagCuvenitOUG103.TabStop = false;
+			this.decSporPractPedagCuvenitOUG103.Text = "0";
+			this.decSporPractPedagCuvenitOUG103.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// PE6UYm7Oubs
 			// 
@@ -1428,105 +1428,105 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.PE6UYm7Oubs.Text = "0";
 			this.PE6UYm7Oubs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// VflUtztkGwI
+			// decSporConditiiPericuloasePr
 			// 
-			this.VflUtztkGwI.DecimalValue = new decimal(new int[] {
+			this.decSporConditiiPericuloasePr.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.VflUtztkGwI.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.VflUtztkGwI.Location = new System.Drawing.Point(200, 135);
-			this.VflUtztkGwI.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.VflUtztkGwI.MaxLength = 9;
-			this.VflUtztkGwI.MaxTextLength = 0;
-			this.VflUtztkGwI.MaxValue = new decimal(new int[] {
+			this.decSporConditiiPericuloasePr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporConditiiPericuloasePr.Location = new System.Drawing.Point(200, 135);
+			this.decSporConditiiPericuloasePr.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporConditiiPericuloasePr.MaxLength = 9;
+			this.decSporConditiiPericuloasePr.MaxTextLength = 0;
+			this.decSporConditiiPericuloasePr.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.VflUtztkGwI.Name = "VflUtztkGwI";
-			this.VflUtztkGwI.Size = new System.Drawing.Size(57, 26);
-			this.VflUtztkGwI.SkipThousandsPlaces = false;
-			this.VflUtztkGwI.TabIndex = 8;
-			this.VflUtztkGwI.Text = "0";
-			this.VflUtztkGwI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporConditiiPericuloasePr.Name = "decSporConditiiPericuloasePr";
+			this.decSporConditiiPericuloasePr.Size = new System.Drawing.Size(57, 26);
+			this.decSporConditiiPericuloasePr.SkipThousandsPlaces = false;
+			this.decSporConditiiPericuloasePr.TabIndex = 8;
+			this.decSporConditiiPericuloasePr.Text = "0";
+			this.decSporConditiiPericuloasePr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// yNGUY8gVbCA
+			// decSporNoapte2010
 			// 
-			this.yNGUY8gVbCA.DecimalValue = new decimal(new int[] {
+			this.decSporNoapte2010.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.yNGUY8gVbCA.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.yNGUY8gVbCA.Location = new System.Drawing.Point(200, 231);
-			this.yNGUY8gVbCA.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.yNGUY8gVbCA.MaxLength = 9;
-			this.yNGUY8gVbCA.MaxTextLength = 0;
-			this.yNGUY8gVbCA.MaxValue = new decimal(new int[] {
+			this.decSporNoapte2010.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNoapte2010.Location = new System.Drawing.Point(200, 231);
+			this.decSporNoapte2010.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNoapte2010.MaxLength = 9;
+			this.decSporNoapte2010.MaxTextLength = 0;
+			this.decSporNoapte2010.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.yNGUY8gVbCA.Name = "yNGUY8gVbCA";
-			this.yNGUY8gVbCA.Size = new System.Drawing.Size(57, 26);
-			this.yNGUY8gVbCA.SkipThousandsPlaces = false;
-			this.yNGUY8gVbCA.TabIndex = 20;
-			this.yNGUY8gVbCA.Tag = 1;
-			this.yNGUY8gVbCA.Text = "0";
-			this.yNGUY8gVbCA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.yNGUY8gVbCA.Visible = false;
+			this.decSporNoapte2010.Name = "decSporNoapte2010";
+			this.decSporNoapte2010.Size = new System.Drawing.Size(57, 26);
+			this.decSporNoapte2010.SkipThousandsPlaces = false;
+			this.decSporNoapte2010.TabIndex = 20;
+			this.decSporNoapte2010.Tag = 1;
+			this.decSporNoapte2010.Text = "0";
+			this.decSporNoapte2010.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNoapte2010.Visible = false;
 			// 
-			// V89UteqbGdV
+			// decSporModelCuvenit
 			// 
-			this.V89UteqbGdV.DecimalValue = new decimal(new int[] {
+			this.decSporModelCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.V89UteqbGdV.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.V89UteqbGdV.Location = new System.Drawing.Point(271, 294);
-			this.V89UteqbGdV.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.V89UteqbGdV.MaxLength = 9;
-			this.V89UteqbGdV.MaxTextLength = 0;
-			this.V89UteqbGdV.MaxValue = new decimal(new int[] {
+			this.decSporModelCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporModelCuvenit.Location = new System.Drawing.Point(271, 294);
+			this.decSporModelCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporModelCuvenit.MaxLength = 9;
+			this.decSporModelCuvenit.MaxTextLength = 0;
+			this.decSporModelCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.V89UteqbGdV.Name = "V89UteqbGdV";
-			this.V89UteqbGdV.ReadOnly = true;
-			this.V89UteqbGdV.Size = new System.Drawing.Size(45, 26);
-			this.V89UteqbGdV.SkipThousandsPlaces = false;
-			this.V89UteqbGdV.TabIndex = 28;
-			this.V89UteqbGdV.TabStop = false;
-			this.V89UteqbGdV.Text = "0";
-			this.V89UteqbGdV.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporModelCuvenit.Name = "decSporModelCuvenit";
+			this.decSporModelCuvenit.ReadOnly = true;
+			this.decSporModelCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporModelCuvenit.SkipThousandsPlaces = false;
+			this.decSporModelCuvenit.TabIndex = 28;
+			this.decSporModelCuvenit.TabStop = false;
+			this.decSporModelCuvenit.Text = "0";
+			this.decSporModelCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// BDAUtWr7FBd
+			// decSporModelPr
 			// 
-			this.BDAUtWr7FBd.DecimalValue = new decimal(new int[] {
+			this.decSporModelPr.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.BDAUtWr7FBd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.BDAUtWr7FBd.Location = new System.Drawing.Point(200, 294);
-			this.BDAUtWr7FBd.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.BDAUtWr7FBd.MaxLength = 9;
-			this.BDAUtWr7FBd.MaxTextLength = 0;
-			this.BDAUtWr7FBd.MaxValue = new decimal(new int[] {
+			this.decSporModelPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporModelPr.Location = new System.Drawing.Point(200, 294);
+			this.decSporModelPr.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporModelPr.MaxLength = 9;
+			this.decSporModelPr.MaxTextLength = 0;
+			this.decSporModelPr.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.BDAUtWr7FBd.Name = "BDAUtWr7FBd";
-			this.BDAUtWr7FBd.Size = new System.Drawing.Size(57, 26);
-			this.BDAUtWr7FBd.SkipThousandsPlaces = false;
-			this.BDAUtWr7FBd.TabIndex = 27;
-			this.BDAUtWr7FBd.Text = "0";
-			this.BDAUtWr7FBd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporModelPr.Name = "decSporModelPr";
+			this.decSporModelPr.Size = new System.Drawing.Size(57, 26);
+			this.decSporModelPr.SkipThousandsPlaces = false;
+			this.decSporModelPr.TabIndex = 27;
+			this.decSporModelPr.Text = "0";
+			this.decSporModelPr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// RZDUt5Ot1ji
 			// 
@@ -1539,68 +1539,68 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.RZDUt5Ot1ji.TabIndex = 136;
 			this.RZDUt5Ot1ji.Text = "Alte drepturi:";
 			// 
-			// WMmUtVHuLKv
+			// decSporNevazatoriCuvenit
 			// 
-			this.WMmUtVHuLKv.DecimalValue = new decimal(new int[] {
+			this.decSporNevazatoriCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.WMmUtVHuLKv.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.WMmUtVHuLKv.Location = new System.Drawing.Point(271, 262);
-			this.WMmUtVHuLKv.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.WMmUtVHuLKv.MaxLength = 9;
-			this.WMmUtVHuLKv.MaxTextLength = 0;
-			this.WMmUtVHuLKv.MaxValue = new decimal(new int[] {
+			this.decSporNevazatoriCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNevazatoriCuvenit.Location = new System.Drawing.Point(271, 262);
+			this.decSporNevazatoriCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNevazatoriCuvenit.MaxLength = 9;
+			this.decSporNevazatoriCuvenit.MaxTextLength = 0;
+			this.decSporNevazatoriCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.WMmUtVHuLKv.Name = "WMmUtVHuLKv";
-			this.WMmUtVHuLKv.Size = new System.Drawing.Size(45, 26);
-			this.WMmUtVHuLKv.SkipThousandsPlaces = false;
-			this.WMmUtVHuLKv.TabIndex = 24;
-			this.WMmUtVHuLKv.TabStop = false;
-			this.WMmUtVHuLKv.Text = "0";
-			this.WMmUtVHuLKv.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNevazatoriCuvenit.Name = "decSporNevazatoriCuvenit";
+			this.decSporNevazatoriCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporNevazatoriCuvenit.SkipThousandsPlaces = false;
+			this.decSporNevazatoriCuvenit.TabIndex = 24;
+			this.decSporNevazatoriCuvenit.TabStop = false;
+			this.decSporNevazatoriCuvenit.Text = "0";
+			this.decSporNevazatoriCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// rCIUtsXudCe
+			// chbHasSporNoaptePrevizionat
 			// 
-			this.rCIUtsXudCe.AutoSize = true;
-			this.rCIUtsXudCe.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.rCIUtsXudCe.Location = new System.Drawing.Point(84, 231);
-			this.rCIUtsXudCe.Margin = new System.Windows.Forms.Padding(4);
-			this.rCIUtsXudCe.Name = "rCIUtsXudCe";
-			this.rCIUtsXudCe.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-			this.rCIUtsXudCe.Size = new System.Drawing.Size(109, 26);
-			this.rCIUtsXudCe.TabIndex = 19;
-			this.rCIUtsXudCe.Text = "Total venit:";
-			this.rCIUtsXudCe.UseVisualStyleBackColor = true;
+			this.chbHasSporNoaptePrevizionat.AutoSize = true;
+			this.chbHasSporNoaptePrevizionat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.chbHasSporNoaptePrevizionat.Location = new System.Drawing.Point(84, 231);
+			this.chbHasSporNoaptePrevizionat.Margin = new System.Windows.Forms.Padding(4);
+			this.chbHasSporNoaptePrevizionat.Name = "chbHasSporNoaptePrevizionat";
+			this.chbHasSporNoaptePrevizionat.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.chbHasSporNoaptePrevizionat.Size = new System.Drawing.Size(109, 26);
+			this.chbHasSporNoaptePrevizionat.TabIndex = 19;
+			this.chbHasSporNoaptePrevizionat.Text = "Total venit:";
+			this.chbHasSporNoaptePrevizionat.UseVisualStyleBackColor = true;
 			// 
-			// O90UtCSJ8YR
+			// decSporNoaptePrevizionat
 			// 
-			this.O90UtCSJ8YR.DecimalValue = new decimal(new int[] {
+			this.decSporNoaptePrevizionat.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.O90UtCSJ8YR.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.O90UtCSJ8YR.Location = new System.Drawing.Point(271, 231);
-			this.O90UtCSJ8YR.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.O90UtCSJ8YR.MaxLength = 9;
-			this.O90UtCSJ8YR.MaxTextLength = 0;
-			this.O90UtCSJ8YR.MaxValue = new decimal(new int[] {
+			this.decSporNoaptePrevizionat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporNoaptePrevizionat.Location = new System.Drawing.Point(271, 231);
+			this.decSporNoaptePrevizionat.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporNoaptePrevizionat.MaxLength = 9;
+			this.decSporNoaptePrevizionat.MaxTextLength = 0;
+			this.decSporNoaptePrevizionat.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.O90UtCSJ8YR.Name = "O90UtCSJ8YR";
-			this.O90UtCSJ8YR.Size = new System.Drawing.Size(45, 26);
-			this.O90UtCSJ8YR.SkipThousandsPlaces = false;
-			this.O90UtCSJ8YR.TabIndex = 21;
-			this.O90UtCSJ8YR.Text = "0";
-			this.O90UtCSJ8YR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.O90UtCSJ8YR.Visible = false;
+			this.decSporNoaptePrevizionat.Name = "decSporNoaptePrevizionat";
+			this.decSporNoaptePrevizionat.Size = new System.Drawing.Size(45, 26);
+			this.decSporNoaptePrevizionat.SkipThousandsPlaces = false;
+			this.decSporNoaptePrevizionat.TabIndex = 21;
+			this.decSporNoaptePrevizionat.Text = "0";
+			this.decSporNoaptePrevizionat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporNoaptePrevizionat.Visible = false;
 			// 
 			// JSYUtNLqDxT
 			// 
@@ -1613,54 +1613,54 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.JSYUtNLqDxT.TabIndex = 131;
 			this.JSYUtNLqDxT.Text = "Indemnizatie impar:";
 			// 
-			// TrvUt7p4EpF
+			// decSporConditiiPericuloaseCuvenit
 			// 
-			this.TrvUt7p4EpF.DecimalValue = new decimal(new int[] {
+			this.decSporConditiiPericuloaseCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.TrvUt7p4EpF.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.TrvUt7p4EpF.Location = new System.Drawing.Point(271, 135);
-			this.TrvUt7p4EpF.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.TrvUt7p4EpF.MaxLength = 9;
-			this.TrvUt7p4EpF.MaxTextLength = 0;
-			this.TrvUt7p4EpF.MaxValue = new decimal(new int[] {
+			this.decSporConditiiPericuloaseCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporConditiiPericuloaseCuvenit.Location = new System.Drawing.Point(271, 135);
+			this.decSporConditiiPericuloaseCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporConditiiPericuloaseCuvenit.MaxLength = 9;
+			this.decSporConditiiPericuloaseCuvenit.MaxTextLength = 0;
+			this.decSporConditiiPericuloaseCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.TrvUt7p4EpF.Name = "TrvUt7p4EpF";
-			this.TrvUt7p4EpF.Size = new System.Drawing.Size(45, 26);
-			this.TrvUt7p4EpF.SkipThousandsPlaces = false;
-			this.TrvUt7p4EpF.TabIndex = 9;
-			this.TrvUt7p4EpF.TabStop = false;
-			this.TrvUt7p4EpF.Text = "0";
-			this.TrvUt7p4EpF.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporConditiiPericuloaseCuvenit.Name = "decSporConditiiPericuloaseCuvenit";
+			this.decSporConditiiPericuloaseCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporConditiiPericuloaseCuvenit.SkipThousandsPlaces = false;
+			this.decSporConditiiPericuloaseCuvenit.TabIndex = 9;
+			this.decSporConditiiPericuloaseCuvenit.TabStop = false;
+			this.decSporConditiiPericuloaseCuvenit.Text = "0";
+			this.decSporConditiiPericuloaseCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// PEpUtcFc07B
+			// decSporPracticaPedagogicaCuvenit
 			// 
-			this.PEpUtcFc07B.DecimalValue = new decimal(new int[] {
+			this.decSporPracticaPedagogicaCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.PEpUtcFc07B.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.PEpUtcFc07B.Location = new System.Drawing.Point(271, 101);
-			this.PEpUtcFc07B.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.PEpUtcFc07B.MaxLength = 9;
-			this.PEpUtcFc07B.MaxTextLength = 0;
-			this.PEpUtcFc07B.MaxValue = new decimal(new int[] {
+			this.decSporPracticaPedagogicaCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporPracticaPedagogicaCuvenit.Location = new System.Drawing.Point(271, 101);
+			this.decSporPracticaPedagogicaCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporPracticaPedagogicaCuvenit.MaxLength = 9;
+			this.decSporPracticaPedagogicaCuvenit.MaxTextLength = 0;
+			this.decSporPracticaPedagogicaCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.PEpUtcFc07B.Name = "PEpUtcFc07B";
-			this.PEpUtcFc07B.Size = new System.Drawing.Size(45, 26);
-			this.PEpUtcFc07B.SkipThousandsPlaces = false;
-			this.PEpUtcFc07B.TabIndex = 5;
-			this.PEpUtcFc07B.Text = "0";
-			this.PEpUtcFc07B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporPracticaPedagogicaCuvenit.Name = "decSporPracticaPedagogicaCuvenit";
+			this.decSporPracticaPedagogicaCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decSporPracticaPedagogicaCuvenit.SkipThousandsPlaces = false;
+			this.decSporPracticaPedagogicaCuvenit.TabIndex = 5;
+			this.decSporPracticaPedagogicaCuvenit.Text = "0";
+			this.decSporPracticaPedagogicaCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// LItUtiQbbrl
 			// 
@@ -1685,16 +1685,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.XDbUt9QV943.Text = "Salariul de baza curs valabil:";
 			this.XDbUt9QV943.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// fZEUtyokNY1
+			// cmbIndemnizatieZoneIzolatePr
 			// 
-			this.fZEUtyokNY1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.fZEUtyokNY1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.fZEUtyokNY1.FormattingEnabled = true;
-			this.fZEUtyokNY1.Location = new System.Drawing.Point(200, 69);
-			this.fZEUtyokNY1.Margin = new System.Windows.Forms.Padding(4);
-			this.fZEUtyokNY1.Name = "fZEUtyokNY1";
-			this.fZEUtyokNY1.Size = new System.Drawing.Size(57, 28);
-			this.fZEUtyokNY1.TabIndex = 0;
+			this.cmbIndemnizatieZoneIzolatePr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbIndemnizatieZoneIzolatePr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbIndemnizatieZoneIzolatePr.FormattingEnabled = true;
+			this.cmbIndemnizatieZoneIzolatePr.Location = new System.Drawing.Point(200, 69);
+			this.cmbIndemnizatieZoneIzolatePr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbIndemnizatieZoneIzolatePr.Name = "cmbIndemnizatieZoneIzolatePr";
+			this.cmbIndemnizatieZoneIzolatePr.Size = new System.Drawing.Size(57, 28);
+			this.cmbIndemnizatieZoneIzolatePr.TabIndex = 0;
 			// 
 			// s3yUtHGWGB0
 			// 
@@ -1707,31 +1707,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.s3yUtHGWGB0.TabIndex = 109;
 			this.s3yUtHGWGB0.Text = "Norma / Luna curs:";
 			// 
-			// dLUUtP33VnR
+			// decIndemnizatieZoneIzolateCuvenit
 			// 
-			this.dLUUtP33VnR.DecimalValue = new decimal(new int[] {
+			this.decIndemnizatieZoneIzolateCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.dLUUtP33VnR.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.dLUUtP33VnR.Location = new System.Drawing.Point(271, 70);
-			this.dLUUtP33VnR.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.dLUUtP33VnR.MaxLength = 9;
-			this.dLUUtP33VnR.MaxTextLength = 0;
-			this.dLUUtP33VnR.MaxValue = new decimal(new int[] {
+			this.decIndemnizatieZoneIzolateCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decIndemnizatieZoneIzolateCuvenit.Location = new System.Drawing.Point(271, 70);
+			this.decIndemnizatieZoneIzolateCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decIndemnizatieZoneIzolateCuvenit.MaxLength = 9;
+			this.decIndemnizatieZoneIzolateCuvenit.MaxTextLength = 0;
+			this.decIndemnizatieZoneIzolateCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.dLUUtP33VnR.Name = "dLUUtP33VnR";
-			this.dLUUtP33VnR.ReadOnly = true;
-			this.dLUUtP33VnR.Size = new System.Drawing.Size(45, 26);
-			this.dLUUtP33VnR.SkipThousandsPlaces = false;
-			this.dLUUtP33VnR.TabIndex = 1;
-			this.dLUUtP33VnR.TabStop = false;
-			this.dLUUtP33VnR.Text = "0";
-			this.dLUUtP33VnR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decIndemnizatieZoneIzolateCuvenit.Name = "decIndemnizatieZoneIzolateCuvenit";
+			this.decIndemnizatieZoneIzolateCuvenit.ReadOnly = true;
+			this.decIndemnizatieZoneIzolateCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decIndemnizatieZoneIzolateCuvenit.SkipThousandsPlaces = false;
+			this.decIndemnizatieZoneIzolateCuvenit.TabIndex = 1;
+			this.decIndemnizatieZoneIzolateCuvenit.TabStop = false;
+			this.decIndemnizatieZoneIzolateCuvenit.Text = "0";
+			this.decIndemnizatieZoneIzolateCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// ic6UtrbDffY
 			// 
@@ -1751,53 +1751,53 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.ic6UtrbDffY.Controls.Add(this.TqkUQPR75u3);
 			this.ic6UtrbDffY.Controls.Add(this.UxBUQibAqtO);
 			this.ic6UtrbDffY.Controls.Add(this.YDEUQK3u039);
-			this.ic6UtrbDffY.Controls.Add(this.FVMUQcR4NGN);
-			this.ic6UtrbDffY.Controls.Add(this.mbxUQXQSlIR);
+			this.ic6UtrbDffY.Controls.Add(this.decSporArt16L153_2022Cuvenit);
+			this.ic6UtrbDffY.Controls.Add(this.cmbSporArt16L153_2022Pr);
 			this.ic6UtrbDffY.Controls.Add(this.UmDUQ7VaP73);
-			this.ic6UtrbDffY.Controls.Add(this.P5yUQCU8DoY);
+			this.ic6UtrbDffY.Controls.Add(this.gbOrdinGradatie);
 			this.ic6UtrbDffY.Controls.Add(this.fTLUQB4GHaS);
-			this.ic6UtrbDffY.Controls.Add(this.HyHUQGnRRVv);
-			this.ic6UtrbDffY.Controls.Add(this.gyTUQlHcGYU);
-			this.ic6UtrbDffY.Controls.Add(this.iqbUQECNvjF);
-			this.ic6UtrbDffY.Controls.Add(this.DKgUQO3ZndZ);
-			this.ic6UtrbDffY.Controls.Add(this.m2oUQajUdZ3);
+			this.ic6UtrbDffY.Controls.Add(this.cmbIndemnizatieInvatamentSpecialPr);
+			this.ic6UtrbDffY.Controls.Add(this.cmbSporComplexitatePr);
+			this.ic6UtrbDffY.Controls.Add(this.cmbControlFinanciarPreventivPr);
+			this.ic6UtrbDffY.Controls.Add(this.cmbGradatieMeritPr);
+			this.ic6UtrbDffY.Controls.Add(this.gbEchivalareGradDidactic);
 			this.ic6UtrbDffY.Controls.Add(this.Og3UYwNlK6b);
 			this.ic6UtrbDffY.Controls.Add(this.zLyUY0B8juE);
-			this.ic6UtrbDffY.Controls.Add(this.VfsUYedtxLe);
+			this.ic6UtrbDffY.Controls.Add(this.decSporComplexitateCuvenitL153);
 			this.ic6UtrbDffY.Controls.Add(this.L5hUY5V2y26);
 			this.ic6UtrbDffY.Controls.Add(this.MAfUYWmdV47);
 			this.ic6UtrbDffY.Controls.Add(this.rtQUYTO68NV);
 			this.ic6UtrbDffY.Controls.Add(this.gd7UYDt39RS);
-			this.ic6UtrbDffY.Controls.Add(this.qm9UYKr7KGf);
-			this.ic6UtrbDffY.Controls.Add(this.lg9UYxsNMZq);
-			this.ic6UtrbDffY.Controls.Add(this.pYBUYFtMqdL);
-			this.ic6UtrbDffY.Controls.Add(this.Co5UYpU0UAH);
-			this.ic6UtrbDffY.Controls.Add(this.qbOUY9tU4Q7);
+			this.ic6UtrbDffY.Controls.Add(this.decSporTitluDoctorCuvenitL153);
+			this.ic6UtrbDffY.Controls.Add(this.decSporPredareSimultanaCuvenitL153);
+			this.ic6UtrbDffY.Controls.Add(this.decIndemnizatieDirigentieCuvenitL153);
+			this.ic6UtrbDffY.Controls.Add(this.decGradatieMeritCuvenitL153);
+			this.ic6UtrbDffY.Controls.Add(this.decIndemnizatieInvatamentSpecialCuvenitL153);
 			this.ic6UtrbDffY.Controls.Add(this.EjKUYydbFWq);
-			this.ic6UtrbDffY.Controls.Add(this.QZMUY7I0SFL);
+			this.ic6UtrbDffY.Controls.Add(this.decControlFinanciarPreventivCuvenitL153);
 			this.ic6UtrbDffY.Controls.Add(this.zZCUYNCKRoX);
-			this.ic6UtrbDffY.Controls.Add(this.P1UUtISA5LY);
-			this.ic6UtrbDffY.Controls.Add(this.CJWUtkiK9uT);
+			this.ic6UtrbDffY.Controls.Add(this.decSporDepozitDeCartePr);
+			this.ic6UtrbDffY.Controls.Add(this.decSporDepozitDeCarteCuvenit);
 			this.ic6UtrbDffY.Controls.Add(this.s01Ut4arOev);
-			this.ic6UtrbDffY.Controls.Add(this.B8tUtwI5j5u);
+			this.ic6UtrbDffY.Controls.Add(this.cmbSporPredareSimultanaPr);
 			this.ic6UtrbDffY.Controls.Add(this.lrxUtKiMjo2);
-			this.ic6UtrbDffY.Controls.Add(this.QvvUt3EU9kw);
-			this.ic6UtrbDffY.Controls.Add(this.IQSUtuyHaDg);
-			this.ic6UtrbDffY.Controls.Add(this.G71UtZ94G8N);
-			this.ic6UtrbDffY.Controls.Add(this.sf3Ut0cjkd8);
+			this.ic6UtrbDffY.Controls.Add(this.decSporTitluDoctor);
+			this.ic6UtrbDffY.Controls.Add(this.decAuditCuvenit);
+			this.ic6UtrbDffY.Controls.Add(this.decAuditPr);
+			this.ic6UtrbDffY.Controls.Add(this.cmbIndemnizatieDirigentiePr);
 			this.ic6UtrbDffY.Controls.Add(this.xM1Ut1U4fK9);
 			this.ic6UtrbDffY.Controls.Add(this.rPDUtxZDZO4);
 			this.ic6UtrbDffY.Controls.Add(this.urlUt6SFnBC);
-			this.ic6UtrbDffY.Controls.Add(this.UknUtOT35nv);
-			this.ic6UtrbDffY.Controls.Add(this.qVrUtJ82PTM);
+			this.ic6UtrbDffY.Controls.Add(this.decSporVechimeInMuncaCuvenit);
+			this.ic6UtrbDffY.Controls.Add(this.cmbSporVechimeInMuncaPr);
 			this.ic6UtrbDffY.Controls.Add(this.K0cUtRfsnQh);
-			this.ic6UtrbDffY.Controls.Add(this.JmtUYYMU7b6);
+			this.ic6UtrbDffY.Controls.Add(this.chbDirigentieNormaIntreaga);
 			this.ic6UtrbDffY.Controls.Add(this.Se0UtpnMWND);
-			this.ic6UtrbDffY.Controls.Add(this.PJGUYv2h0NT);
+			this.ic6UtrbDffY.Controls.Add(this.cmbGradatie);
 			this.ic6UtrbDffY.Controls.Add(this.KOtUYthAKEA);
-			this.ic6UtrbDffY.Controls.Add(this.BgdUtXCRZKK);
+			this.ic6UtrbDffY.Controls.Add(this.decSporTitluDoctorCompensatii);
 			this.ic6UtrbDffY.Controls.Add(this.mJ2UtFpIAse);
-			this.ic6UtrbDffY.Controls.Add(this.WwOUtf0XCrY);
+			this.ic6UtrbDffY.Controls.Add(this.cmbSporTitluDoctorPr);
 			this.ic6UtrbDffY.Controls.Add(this.ckuUtElvxFT);
 			this.ic6UtrbDffY.Controls.Add(this.HePUtlsYqLe);
 			this.ic6UtrbDffY.Controls.Add(this.pobUtnEGx81);
@@ -2163,42 +2163,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.YDEUQK3u039.Text = "0";
 			this.YDEUQK3u039.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// FVMUQcR4NGN
+			// decSporArt16L153_2022Cuvenit
 			// 
-			this.FVMUQcR4NGN.DecimalValue = new decimal(new int[] {
+			this.decSporArt16L153_2022Cuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.FVMUQcR4NGN.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.FVMUQcR4NGN.Location = new System.Drawing.Point(610, 304);
-			this.FVMUQcR4NGN.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.FVMUQcR4NGN.MaxLength = 9;
-			this.FVMUQcR4NGN.MaxTextLength = 0;
-			this.FVMUQcR4NGN.MaxValue = new decimal(new int[] {
+			this.decSporArt16L153_2022Cuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporArt16L153_2022Cuvenit.Location = new System.Drawing.Point(610, 304);
+			this.decSporArt16L153_2022Cuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporArt16L153_2022Cuvenit.MaxLength = 9;
+			this.decSporArt16L153_2022Cuvenit.MaxTextLength = 0;
+			this.decSporArt16L153_2022Cuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.FVMUQcR4NGN.Name = "FVMUQcR4NGN";
-			this.FVMUQcR4NGN.ReadOnly = true;
-			this.FVMUQcR4NGN.Size = new System.Drawing.Size(55, 26);
-			this.FVMUQcR4NGN.SkipThousandsPlaces = false;
-			this.FVMUQcR4NGN.TabIndex = 218;
-			this.FVMUQcR4NGN.TabStop = false;
-			this.FVMUQcR4NGN.Text = "0";
-			this.FVMUQcR4NGN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporArt16L153_2022Cuvenit.Name = "decSporArt16L153_2022Cuvenit";
+			this.decSporArt16L153_2022Cuvenit.ReadOnly = true;
+			this.decSporArt16L153_2022Cuvenit.Size = new System.Drawing.Size(55, 26);
+			this.decSporArt16L153_2022Cuvenit.SkipThousandsPlaces = false;
+			this.decSporArt16L153_2022Cuvenit.TabIndex = 218;
+			this.decSporArt16L153_2022Cuvenit.TabStop = false;
+			this.decSporArt16L153_2022Cuvenit.Text = "0";
+			this.decSporArt16L153_2022Cuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// mbxUQXQSlIR
+			// cmbSporArt16L153_2022Pr
 			// 
-			this.mbxUQXQSlIR.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.mbxUQXQSlIR.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.mbxUQXQSlIR.FormattingEnabled = true;
-			this.mbxUQXQSlIR.Location = new System.Drawing.Point(204, 303);
-			this.mbxUQXQSlIR.Margin = new System.Windows.Forms.Padding(4);
-			this.mbxUQXQSlIR.Name = "mbxUQXQSlIR";
-			this.mbxUQXQSlIR.Size = new System.Drawing.Size(57, 28);
-			this.mbxUQXQSlIR.TabIndex = 217;
+			this.cmbSporArt16L153_2022Pr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporArt16L153_2022Pr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporArt16L153_2022Pr.FormattingEnabled = true;
+			this.cmbSporArt16L153_2022Pr.Location = new System.Drawing.Point(204, 303);
+			this.cmbSporArt16L153_2022Pr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporArt16L153_2022Pr.Name = "cmbSporArt16L153_2022Pr";
+			this.cmbSporArt16L153_2022Pr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporArt16L153_2022Pr.TabIndex = 217;
 			// 
 			// UmDUQ7VaP73
 			// 
@@ -2211,40 +2211,40 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.UmDUQ7VaP73.TabIndex = 216;
 			this.UmDUQ7VaP73.Text = "Data sfirsit suspendare:";
 			// 
-			// P5yUQCU8DoY
+			// gbOrdinGradatie
 			// 
-			this.P5yUQCU8DoY.Controls.Add(this.QCoUQVWUenI);
-			this.P5yUQCU8DoY.Controls.Add(this.VMgUQN0qBUi);
-			this.P5yUQCU8DoY.Controls.Add(this.w2JUQyj80Tn);
-			this.P5yUQCU8DoY.Controls.Add(this.cxXUQf4p2Qs);
-			this.P5yUQCU8DoY.Controls.Add(this.ziUUQRKipof);
-			this.P5yUQCU8DoY.Controls.Add(this.hjkUQqfoyYw);
-			this.P5yUQCU8DoY.Controls.Add(this.opSUQLmDOhJ);
-			this.P5yUQCU8DoY.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.P5yUQCU8DoY.IsStatAvansComenzi = false;
-			this.P5yUQCU8DoY.IsStatPersonalComenzi = false;
-			this.P5yUQCU8DoY.IsStatPlataComenzi = false;
-			this.P5yUQCU8DoY.Location = new System.Drawing.Point(293, 191);
-			this.P5yUQCU8DoY.Margin = new System.Windows.Forms.Padding(4);
-			this.P5yUQCU8DoY.Name = "P5yUQCU8DoY";
-			this.P5yUQCU8DoY.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
-			this.P5yUQCU8DoY.Size = new System.Drawing.Size(229, 105);
-			this.P5yUQCU8DoY.TabIndex = 214;
-			this.P5yUQCU8DoY.TabStop = false;
-			this.P5yUQCU8DoY.Text = "Date parintele";
+			this.gbOrdinGradatie.Controls.Add(this.dtDataOrdinGradatie);
+			this.gbOrdinGradatie.Controls.Add(this.VMgUQN0qBUi);
+			this.gbOrdinGradatie.Controls.Add(this.w2JUQyj80Tn);
+			this.gbOrdinGradatie.Controls.Add(this.cxXUQf4p2Qs);
+			this.gbOrdinGradatie.Controls.Add(this.ziUUQRKipof);
+			this.gbOrdinGradatie.Controls.Add(this.hjkUQqfoyYw);
+			this.gbOrdinGradatie.Controls.Add(this.txtNrOrdinGradatie);
+			this.gbOrdinGradatie.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.gbOrdinGradatie.IsStatAvansComenzi = false;
+			this.gbOrdinGradatie.IsStatPersonalComenzi = false;
+			this.gbOrdinGradatie.IsStatPlataComenzi = false;
+			this.gbOrdinGradatie.Location = new System.Drawing.Point(293, 191);
+			this.gbOrdinGradatie.Margin = new System.Windows.Forms.Padding(4);
+			this.gbOrdinGradatie.Name = "gbOrdinGradatie";
+			this.gbOrdinGradatie.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
+			this.gbOrdinGradatie.Size = new System.Drawing.Size(229, 105);
+			this.gbOrdinGradatie.TabIndex = 214;
+			this.gbOrdinGradatie.TabStop = false;
+			this.gbOrdinGradatie.Text = "Date parintele";
 			// 
-			// QCoUQVWUenI
+			// dtDataOrdinGradatie
 			// 
-			this.QCoUQVWUenI.DisableLeaveEvent = false;
-			this.QCoUQVWUenI.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-			this.QCoUQVWUenI.FormatLLAAAA = false;
-			this.QCoUQVWUenI.IgnoreThrownException = false;
-			this.QCoUQVWUenI.Location = new System.Drawing.Point(79, 68);
-			this.QCoUQVWUenI.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.QCoUQVWUenI.Name = "QCoUQVWUenI";
-			this.QCoUQVWUenI.Size = new System.Drawing.Size(131, 22);
-			this.QCoUQVWUenI.TabIndex = 196;
-			this.QCoUQVWUenI.Value = null;
+			this.dtDataOrdinGradatie.DisableLeaveEvent = false;
+			this.dtDataOrdinGradatie.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.dtDataOrdinGradatie.FormatLLAAAA = false;
+			this.dtDataOrdinGradatie.IgnoreThrownException = false;
+			this.dtDataOrdinGradatie.Location = new System.Drawing.Point(79, 68);
+			this.dtDataOrdinGradatie.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.dtDataOrdinGradatie.Name = "dtDataOrdinGradatie";
+			this.dtDataOrdinGradatie.Size = new System.Drawing.Size(131, 22);
+			this.dtDataOrdinGradatie.TabIndex = 196;
+			this.dtDataOrdinGradatie.Value = null;
 			// 
 			// VMgUQN0qBUi
 			// 
@@ -2313,14 +2313,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.hjkUQqfoyYw.TabIndex = 194;
 			this.hjkUQqfoyYw.Text = "Nume*:";
 			// 
-			// opSUQLmDOhJ
+			// txtNrOrdinGradatie
 			// 
-			this.opSUQLmDOhJ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-			this.opSUQLmDOhJ.Location = new System.Drawing.Point(80, 37);
-			this.opSUQLmDOhJ.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.opSUQLmDOhJ.Name = "opSUQLmDOhJ";
-			this.opSUQLmDOhJ.Size = new System.Drawing.Size(128, 26);
-			this.opSUQLmDOhJ.TabIndex = 192;
+			this.txtNrOrdinGradatie.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.txtNrOrdinGradatie.Location = new System.Drawing.Point(80, 37);
+			this.txtNrOrdinGradatie.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.txtNrOrdinGradatie.Name = "txtNrOrdinGradatie";
+			this.txtNrOrdinGradatie.Size = new System.Drawing.Size(128, 26);
+			this.txtNrOrdinGradatie.TabIndex = 192;
 			// 
 			// fTLUQB4GHaS
 			// 
@@ -2332,87 +2332,87 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.fTLUQB4GHaS.TabIndex = 213;
 			this.fTLUQB4GHaS.Text = "Alte venituri:";
 			// 
-			// HyHUQGnRRVv
+			// cmbIndemnizatieInvatamentSpecialPr
 			// 
-			this.HyHUQGnRRVv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.HyHUQGnRRVv.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.HyHUQGnRRVv.FormattingEnabled = true;
-			this.HyHUQGnRRVv.Location = new System.Drawing.Point(204, 148);
-			this.HyHUQGnRRVv.Margin = new System.Windows.Forms.Padding(4);
-			this.HyHUQGnRRVv.Name = "HyHUQGnRRVv";
-			this.HyHUQGnRRVv.Size = new System.Drawing.Size(57, 28);
-			this.HyHUQGnRRVv.TabIndex = 212;
+			this.cmbIndemnizatieInvatamentSpecialPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbIndemnizatieInvatamentSpecialPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbIndemnizatieInvatamentSpecialPr.FormattingEnabled = true;
+			this.cmbIndemnizatieInvatamentSpecialPr.Location = new System.Drawing.Point(204, 148);
+			this.cmbIndemnizatieInvatamentSpecialPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbIndemnizatieInvatamentSpecialPr.Name = "cmbIndemnizatieInvatamentSpecialPr";
+			this.cmbIndemnizatieInvatamentSpecialPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbIndemnizatieInvatamentSpecialPr.TabIndex = 212;
 			// 
-			// gyTUQlHcGYU
+			// cmbSporComplexitatePr
 			// 
-			this.gyTUQlHcGYU.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.gyTUQlHcGYU.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.gyTUQlHcGYU.FormattingEnabled = true;
-			this.gyTUQlHcGYU.Location = new System.Drawing.Point(204, 239);
-			this.gyTUQlHcGYU.Margin = new System.Windows.Forms.Padding(4);
-			this.gyTUQlHcGYU.Name = "gyTUQlHcGYU";
-			this.gyTUQlHcGYU.Size = new System.Drawing.Size(57, 28);
-			this.gyTUQlHcGYU.TabIndex = 211;
+			this.cmbSporComplexitatePr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporComplexitatePr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporComplexitatePr.FormattingEnabled = true;
+			this.cmbSporComplexitatePr.Location = new System.Drawing.Point(204, 239);
+			this.cmbSporComplexitatePr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporComplexitatePr.Name = "cmbSporComplexitatePr";
+			this.cmbSporComplexitatePr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporComplexitatePr.TabIndex = 211;
 			// 
-			// iqbUQECNvjF
+			// cmbControlFinanciarPreventivPr
 			// 
-			this.iqbUQECNvjF.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.iqbUQECNvjF.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.iqbUQECNvjF.FormattingEnabled = true;
-			this.iqbUQECNvjF.Location = new System.Drawing.Point(204, 272);
-			this.iqbUQECNvjF.Margin = new System.Windows.Forms.Padding(4);
-			this.iqbUQECNvjF.Name = "iqbUQECNvjF";
-			this.iqbUQECNvjF.Size = new System.Drawing.Size(57, 28);
-			this.iqbUQECNvjF.TabIndex = 210;
+			this.cmbControlFinanciarPreventivPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbControlFinanciarPreventivPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbControlFinanciarPreventivPr.FormattingEnabled = true;
+			this.cmbControlFinanciarPreventivPr.Location = new System.Drawing.Point(204, 272);
+			this.cmbControlFinanciarPreventivPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbControlFinanciarPreventivPr.Name = "cmbControlFinanciarPreventivPr";
+			this.cmbControlFinanciarPreventivPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbControlFinanciarPreventivPr.TabIndex = 210;
 			// 
-			// DKgUQO3ZndZ
+			// cmbGradatieMeritPr
 			// 
-			this.DKgUQO3ZndZ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.DKgUQO3ZndZ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.DKgUQO3ZndZ.FormattingEnabled = true;
-			this.DKgUQO3ZndZ.Location = new System.Drawing.Point(204, 178);
-			this.DKgUQO3ZndZ.Margin = new System.Windows.Forms.Padding(4);
-			this.DKgUQO3ZndZ.Name = "DKgUQO3ZndZ";
-			this.DKgUQO3ZndZ.Size = new System.Drawing.Size(57, 28);
-			this.DKgUQO3ZndZ.TabIndex = 209;
+			this.cmbGradatieMeritPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbGradatieMeritPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbGradatieMeritPr.FormattingEnabled = true;
+			this.cmbGradatieMeritPr.Location = new System.Drawing.Point(204, 178);
+			this.cmbGradatieMeritPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbGradatieMeritPr.Name = "cmbGradatieMeritPr";
+			this.cmbGradatieMeritPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbGradatieMeritPr.TabIndex = 209;
 			// 
-			// m2oUQajUdZ3
+			// gbEchivalareGradDidactic
 			// 
-			this.m2oUQajUdZ3.Controls.Add(this.IV8UQ819J47);
-			this.m2oUQajUdZ3.Controls.Add(this.nnWUQ2iU2rf);
-			this.m2oUQajUdZ3.Controls.Add(this.OrBUQAEgtWB);
-			this.m2oUQajUdZ3.Controls.Add(this.ACNUQhExwPP);
-			this.m2oUQajUdZ3.Controls.Add(this.D9MUQJianie);
-			this.m2oUQajUdZ3.Controls.Add(this.SofUQUcAiyB);
-			this.m2oUQajUdZ3.Controls.Add(this.pnlUYdqA3Yq);
-			this.m2oUQajUdZ3.Controls.Add(this.UsTUYzfN0X0);
-			this.m2oUQajUdZ3.Controls.Add(this.p8vUQSqOLTc);
-			this.m2oUQajUdZ3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.m2oUQajUdZ3.IsStatAvansComenzi = false;
-			this.m2oUQajUdZ3.IsStatPersonalComenzi = false;
-			this.m2oUQajUdZ3.IsStatPlataComenzi = false;
-			this.m2oUQajUdZ3.Location = new System.Drawing.Point(488, 414);
-			this.m2oUQajUdZ3.Margin = new System.Windows.Forms.Padding(4);
-			this.m2oUQajUdZ3.Name = "m2oUQajUdZ3";
-			this.m2oUQajUdZ3.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
-			this.m2oUQajUdZ3.Size = new System.Drawing.Size(299, 138);
-			this.m2oUQajUdZ3.TabIndex = 191;
-			this.m2oUQajUdZ3.TabStop = false;
-			this.m2oUQajUdZ3.Text = "Repetari";
+			this.gbEchivalareGradDidactic.Controls.Add(this.dtDataOrdinAcordareGrad);
+			this.gbEchivalareGradDidactic.Controls.Add(this.nnWUQ2iU2rf);
+			this.gbEchivalareGradDidactic.Controls.Add(this.OrBUQAEgtWB);
+			this.gbEchivalareGradDidactic.Controls.Add(this.ACNUQhExwPP);
+			this.gbEchivalareGradDidactic.Controls.Add(this.D9MUQJianie);
+			this.gbEchivalareGradDidactic.Controls.Add(this.cmbEchivalareGradDidactic);
+			this.gbEchivalareGradDidactic.Controls.Add(this.pnlUYdqA3Yq);
+			this.gbEchivalareGradDidactic.Controls.Add(this.UsTUYzfN0X0);
+			this.gbEchivalareGradDidactic.Controls.Add(this.txtNrOrdinAcordareGrad);
+			this.gbEchivalareGradDidactic.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.gbEchivalareGradDidactic.IsStatAvansComenzi = false;
+			this.gbEchivalareGradDidactic.IsStatPersonalComenzi = false;
+			this.gbEchivalareGradDidactic.IsStatPlataComenzi = false;
+			this.gbEchivalareGradDidactic.Location = new System.Drawing.Point(488, 414);
+			this.gbEchivalareGradDidactic.Margin = new System.Windows.Forms.Padding(4);
+			this.gbEchivalareGradDidactic.Name = "gbEchivalareGradDidactic";
+			this.gbEchivalareGradDidactic.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
+			this.gbEchivalareGradDidactic.Size = new System.Drawing.Size(299, 138);
+			this.gbEchivalareGradDidactic.TabIndex = 191;
+			this.gbEchivalareGradDidactic.TabStop = false;
+			this.gbEchivalareGradDidactic.Text = "Repetari";
 			// 
-			// IV8UQ819J47
+			// dtDataOrdinAcordareGrad
 			// 
-			this.IV8UQ819J47.DisableLeaveEvent = false;
-			this.IV8UQ819J47.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-			this.IV8UQ819J47.FormatLLAAAA = false;
-			this.IV8UQ819J47.IgnoreThrownException = false;
-			this.IV8UQ819J47.Location = new System.Drawing.Point(151, 97);
-			this.IV8UQ819J47.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.IV8UQ819J47.Name = "IV8UQ819J47";
-			this.IV8UQ819J47.Size = new System.Drawing.Size(125, 22);
-			this.IV8UQ819J47.TabIndex = 196;
-			this.IV8UQ819J47.Value = null;
-			this.IV8UQ819J47.Visible = false;
+			this.dtDataOrdinAcordareGrad.DisableLeaveEvent = false;
+			this.dtDataOrdinAcordareGrad.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.dtDataOrdinAcordareGrad.FormatLLAAAA = false;
+			this.dtDataOrdinAcordareGrad.IgnoreThrownException = false;
+			this.dtDataOrdinAcordareGrad.Location = new System.Drawing.Point(151, 97);
+			this.dtDataOrdinAcordareGrad.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.dtDataOrdinAcordareGrad.Name = "dtDataOrdinAcordareGrad";
+			this.dtDataOrdinAcordareGrad.Size = new System.Drawing.Size(125, 22);
+			this.dtDataOrdinAcordareGrad.TabIndex = 196;
+			this.dtDataOrdinAcordareGrad.Value = null;
+			this.dtDataOrdinAcordareGrad.Visible = false;
 			// 
 			// nnWUQ2iU2rf
 			// 
@@ -2472,19 +2472,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.D9MUQJianie.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.D9MUQJianie.Visible = false;
 			// 
-			// SofUQUcAiyB
+			// cmbEchivalareGradDidactic
 			// 
-			this.SofUQUcAiyB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.SofUQUcAiyB.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-			this.SofUQUcAiyB.FormattingEnabled = true;
-			this.SofUQUcAiyB.Items.AddRange(new object[] {
+			this.cmbEchivalareGradDidactic.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbEchivalareGradDidactic.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.cmbEchivalareGradDidactic.FormattingEnabled = true;
+			this.cmbEchivalareGradDidactic.Items.AddRange(new object[] {
             "Da",
             "Nu"});
-			this.SofUQUcAiyB.Location = new System.Drawing.Point(151, 36);
-			this.SofUQUcAiyB.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.SofUQUcAiyB.Name = "SofUQUcAiyB";
-			this.SofUQUcAiyB.Size = new System.Drawing.Size(124, 28);
-			this.SofUQUcAiyB.TabIndex = 191;
+			this.cmbEchivalareGradDidactic.Location = new System.Drawing.Point(151, 36);
+			this.cmbEchivalareGradDidactic.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.cmbEchivalareGradDidactic.Name = "cmbEchivalareGradDidactic";
+			this.cmbEchivalareGradDidactic.Size = new System.Drawing.Size(124, 28);
+			this.cmbEchivalareGradDidactic.TabIndex = 191;
 			// 
 			// pnlUYdqA3Yq
 			// 
@@ -2507,15 +2507,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.UsTUYzfN0X0.TabIndex = 193;
 			this.UsTUYzfN0X0.Text = "Serie copil:";
 			// 
-			// p8vUQSqOLTc
+			// txtNrOrdinAcordareGrad
 			// 
-			this.p8vUQSqOLTc.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-			this.p8vUQSqOLTc.Location = new System.Drawing.Point(151, 66);
-			this.p8vUQSqOLTc.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.p8vUQSqOLTc.Name = "p8vUQSqOLTc";
-			this.p8vUQSqOLTc.Size = new System.Drawing.Size(124, 26);
-			this.p8vUQSqOLTc.TabIndex = 192;
-			this.p8vUQSqOLTc.Visible = false;
+			this.txtNrOrdinAcordareGrad.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.txtNrOrdinAcordareGrad.Location = new System.Drawing.Point(151, 66);
+			this.txtNrOrdinAcordareGrad.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.txtNrOrdinAcordareGrad.Name = "txtNrOrdinAcordareGrad";
+			this.txtNrOrdinAcordareGrad.Size = new System.Drawing.Size(124, 26);
+			this.txtNrOrdinAcordareGrad.TabIndex = 192;
+			this.txtNrOrdinAcordareGrad.Visible = false;
 			// 
 			// Og3UYwNlK6b
 			// 
@@ -2570,31 +2570,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.zLyUY0B8juE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.zLyUY0B8juE.Visible = false;
 			// 
-			// VfsUYedtxLe
+			// decSporComplexitateCuvenitL153
 			// 
-			this.VfsUYedtxLe.DecimalValue = new decimal(new int[] {
+			this.decSporComplexitateCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.VfsUYedtxLe.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.VfsUYedtxLe.Location = new System.Drawing.Point(610, 240);
-			this.VfsUYedtxLe.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.VfsUYedtxLe.MaxLength = 9;
-			this.VfsUYedtxLe.MaxTextLength = 0;
-			this.VfsUYedtxLe.MaxValue = new decimal(new int[] {
+			this.decSporComplexitateCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporComplexitateCuvenitL153.Location = new System.Drawing.Point(610, 240);
+			this.decSporComplexitateCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporComplexitateCuvenitL153.MaxLength = 9;
+			this.decSporComplexitateCuvenitL153.MaxTextLength = 0;
+			this.decSporComplexitateCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.VfsUYedtxLe.Name = "VfsUYedtxLe";
-			this.VfsUYedtxLe.ReadOnly = true;
-			this.VfsUYedtxLe.Size = new System.Drawing.Size(55, 26);
-			this.VfsUYedtxLe.SkipThousandsPlaces = false;
-			this.VfsUYedtxLe.TabIndex = 208;
-			this.VfsUYedtxLe.TabStop = false;
-			this.VfsUYedtxLe.Text = "0";
-			this.VfsUYedtxLe.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporComplexitateCuvenitL153.Name = "decSporComplexitateCuvenitL153";
+			this.decSporComplexitateCuvenitL153.ReadOnly = true;
+			this.decSporComplexitateCuvenitL153.Size = new System.Drawing.Size(55, 26);
+			this.decSporComplexitateCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporComplexitateCuvenitL153.TabIndex = 208;
+			this.decSporComplexitateCuvenitL153.TabStop = false;
+			this.decSporComplexitateCuvenitL153.Text = "0";
+			this.decSporComplexitateCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// L5hUY5V2y26
 			// 
@@ -2687,133 +2687,133 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.gd7UYDt39RS.Text = "0";
 			this.gd7UYDt39RS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// qm9UYKr7KGf
+			// decSporTitluDoctorCuvenitL153
 			// 
-			this.qm9UYKr7KGf.DecimalValue = new decimal(new int[] {
+			this.decSporTitluDoctorCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.qm9UYKr7KGf.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.qm9UYKr7KGf.Location = new System.Drawing.Point(488, 370);
-			this.qm9UYKr7KGf.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.qm9UYKr7KGf.MaxLength = 9;
-			this.qm9UYKr7KGf.MaxTextLength = 0;
-			this.qm9UYKr7KGf.MaxValue = new decimal(new int[] {
+			this.decSporTitluDoctorCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporTitluDoctorCuvenitL153.Location = new System.Drawing.Point(488, 370);
+			this.decSporTitluDoctorCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporTitluDoctorCuvenitL153.MaxLength = 9;
+			this.decSporTitluDoctorCuvenitL153.MaxTextLength = 0;
+			this.decSporTitluDoctorCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.qm9UYKr7KGf.Name = "qm9UYKr7KGf";
-			this.qm9UYKr7KGf.ReadOnly = true;
-			this.qm9UYKr7KGf.Size = new System.Drawing.Size(45, 26);
-			this.qm9UYKr7KGf.SkipThousandsPlaces = false;
-			this.qm9UYKr7KGf.TabIndex = 42;
-			this.qm9UYKr7KGf.TabStop = false;
-			this.qm9UYKr7KGf.Text = "0";
-			this.qm9UYKr7KGf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.qm9UYKr7KGf.Visible = false;
+			this.decSporTitluDoctorCuvenitL153.Name = "decSporTitluDoctorCuvenitL153";
+			this.decSporTitluDoctorCuvenitL153.ReadOnly = true;
+			this.decSporTitluDoctorCuvenitL153.Size = new System.Drawing.Size(45, 26);
+			this.decSporTitluDoctorCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporTitluDoctorCuvenitL153.TabIndex = 42;
+			this.decSporTitluDoctorCuvenitL153.TabStop = false;
+			this.decSporTitluDoctorCuvenitL153.Text = "0";
+			this.decSporTitluDoctorCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporTitluDoctorCuvenitL153.Visible = false;
 			// 
-			// lg9UYxsNMZq
+			// decSporPredareSimultanaCuvenitL153
 			// 
-			this.lg9UYxsNMZq.DecimalValue = new decimal(new int[] {
+			this.decSporPredareSimultanaCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.lg9UYxsNMZq.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.lg9UYxsNMZq.Location = new System.Drawing.Point(610, 118);
-			this.lg9UYxsNMZq.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.lg9UYxsNMZq.MaxLength = 9;
-			this.lg9UYxsNMZq.MaxTextLength = 0;
-			this.lg9UYxsNMZq.MaxValue = new decimal(new int[] {
+			this.decSporPredareSimultanaCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporPredareSimultanaCuvenitL153.Location = new System.Drawing.Point(610, 118);
+			this.decSporPredareSimultanaCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporPredareSimultanaCuvenitL153.MaxLength = 9;
+			this.decSporPredareSimultanaCuvenitL153.MaxTextLength = 0;
+			this.decSporPredareSimultanaCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.lg9UYxsNMZq.Name = "lg9UYxsNMZq";
-			this.lg9UYxsNMZq.ReadOnly = true;
-			this.lg9UYxsNMZq.Size = new System.Drawing.Size(55, 26);
-			this.lg9UYxsNMZq.SkipThousandsPlaces = false;
-			this.lg9UYxsNMZq.TabIndex = 38;
-			this.lg9UYxsNMZq.TabStop = false;
-			this.lg9UYxsNMZq.Text = "0";
-			this.lg9UYxsNMZq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporPredareSimultanaCuvenitL153.Name = "decSporPredareSimultanaCuvenitL153";
+			this.decSporPredareSimultanaCuvenitL153.ReadOnly = true;
+			this.decSporPredareSimultanaCuvenitL153.Size = new System.Drawing.Size(55, 26);
+			this.decSporPredareSimultanaCuvenitL153.SkipThousandsPlaces = false;
+			this.decSporPredareSimultanaCuvenitL153.TabIndex = 38;
+			this.decSporPredareSimultanaCuvenitL153.TabStop = false;
+			this.decSporPredareSimultanaCuvenitL153.Text = "0";
+			this.decSporPredareSimultanaCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// pYBUYFtMqdL
+			// decIndemnizatieDirigentieCuvenitL153
 			// 
-			this.pYBUYFtMqdL.DecimalValue = new decimal(new int[] {
+			this.decIndemnizatieDirigentieCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.pYBUYFtMqdL.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.pYBUYFtMqdL.Location = new System.Drawing.Point(610, 209);
-			this.pYBUYFtMqdL.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.pYBUYFtMqdL.MaxLength = 9;
-			this.pYBUYFtMqdL.MaxTextLength = 0;
-			this.pYBUYFtMqdL.MaxValue = new decimal(new int[] {
+			this.decIndemnizatieDirigentieCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decIndemnizatieDirigentieCuvenitL153.Location = new System.Drawing.Point(610, 209);
+			this.decIndemnizatieDirigentieCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decIndemnizatieDirigentieCuvenitL153.MaxLength = 9;
+			this.decIndemnizatieDirigentieCuvenitL153.MaxTextLength = 0;
+			this.decIndemnizatieDirigentieCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.pYBUYFtMqdL.Name = "pYBUYFtMqdL";
-			this.pYBUYFtMqdL.ReadOnly = true;
-			this.pYBUYFtMqdL.Size = new System.Drawing.Size(55, 26);
-			this.pYBUYFtMqdL.SkipThousandsPlaces = false;
-			this.pYBUYFtMqdL.TabIndex = 27;
-			this.pYBUYFtMqdL.Text = "0";
-			this.pYBUYFtMqdL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decIndemnizatieDirigentieCuvenitL153.Name = "decIndemnizatieDirigentieCuvenitL153";
+			this.decIndemnizatieDirigentieCuvenitL153.ReadOnly = true;
+			this.decIndemnizatieDirigentieCuvenitL153.Size = new System.Drawing.Size(55, 26);
+			this.decIndemnizatieDirigentieCuvenitL153.SkipThousandsPlaces = false;
+			this.decIndemnizatieDirigentieCuvenitL153.TabIndex = 27;
+			this.decIndemnizatieDirigentieCuvenitL153.Text = "0";
+			this.decIndemnizatieDirigentieCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// Co5UYpU0UAH
+			// decGradatieMeritCuvenitL153
 			// 
-			this.Co5UYpU0UAH.DecimalValue = new decimal(new int[] {
+			this.decGradatieMeritCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.Co5UYpU0UAH.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Co5UYpU0UAH.Location = new System.Drawing.Point(610, 179);
-			this.Co5UYpU0UAH.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.Co5UYpU0UAH.MaxLength = 9;
-			this.Co5UYpU0UAH.MaxTextLength = 0;
-			this.Co5UYpU0UAH.MaxValue = new decimal(new int[] {
+			this.decGradatieMeritCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decGradatieMeritCuvenitL153.Location = new System.Drawing.Point(610, 179);
+			this.decGradatieMeritCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decGradatieMeritCuvenitL153.MaxLength = 9;
+			this.decGradatieMeritCuvenitL153.MaxTextLength = 0;
+			this.decGradatieMeritCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.Co5UYpU0UAH.Name = "Co5UYpU0UAH";
-			this.Co5UYpU0UAH.ReadOnly = true;
-			this.Co5UYpU0UAH.Size = new System.Drawing.Size(55, 26);
-			this.Co5UYpU0UAH.SkipThousandsPlaces = false;
-			this.Co5UYpU0UAH.TabIndex = 22;
-			this.Co5UYpU0UAH.Text = "0";
-			this.Co5UYpU0UAH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decGradatieMeritCuvenitL153.Name = "decGradatieMeritCuvenitL153";
+			this.decGradatieMeritCuvenitL153.ReadOnly = true;
+			this.decGradatieMeritCuvenitL153.Size = new System.Drawing.Size(55, 26);
+			this.decGradatieMeritCuvenitL153.SkipThousandsPlaces = false;
+			this.decGradatieMeritCuvenitL153.TabIndex = 22;
+			this.decGradatieMeritCuvenitL153.Text = "0";
+			this.decGradatieMeritCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// qbOUY9tU4Q7
+			// decIndemnizatieInvatamentSpecialCuvenitL153
 			// 
-			this.qbOUY9tU4Q7.DecimalValue = new decimal(new int[] {
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.qbOUY9tU4Q7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.qbOUY9tU4Q7.Location = new System.Drawing.Point(610, 149);
-			this.qbOUY9tU4Q7.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.qbOUY9tU4Q7.MaxLength = 9;
-			this.qbOUY9tU4Q7.MaxTextLength = 0;
-			this.qbOUY9tU4Q7.MaxValue = new decimal(new int[] {
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.Location = new System.Drawing.Point(610, 149);
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.MaxLength = 9;
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.MaxTextLength = 0;
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.qbOUY9tU4Q7.Name = "qbOUY9tU4Q7";
-			this.qbOUY9tU4Q7.ReadOnly = true;
-			this.qbOUY9tU4Q7.Size = new System.Drawing.Size(55, 26);
-			this.qbOUY9tU4Q7.SkipThousandsPlaces = false;
-			this.qbOUY9tU4Q7.TabIndex = 17;
-			this.qbOUY9tU4Q7.Text = "0";
-			this.qbOUY9tU4Q7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.Name = "decIndemnizatieInvatamentSpecialCuvenitL153";
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.ReadOnly = true;
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.Size = new System.Drawing.Size(55, 26);
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.SkipThousandsPlaces = false;
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.TabIndex = 17;
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.Text = "0";
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// EjKUYydbFWq
 			// 
@@ -2841,31 +2841,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.EjKUYydbFWq.Text = "0";
 			this.EjKUYydbFWq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// QZMUY7I0SFL
+			// decControlFinanciarPreventivCuvenitL153
 			// 
-			this.QZMUY7I0SFL.DecimalValue = new decimal(new int[] {
+			this.decControlFinanciarPreventivCuvenitL153.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.QZMUY7I0SFL.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.QZMUY7I0SFL.Location = new System.Drawing.Point(610, 273);
-			this.QZMUY7I0SFL.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.QZMUY7I0SFL.MaxLength = 9;
-			this.QZMUY7I0SFL.MaxTextLength = 0;
-			this.QZMUY7I0SFL.MaxValue = new decimal(new int[] {
+			this.decControlFinanciarPreventivCuvenitL153.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decControlFinanciarPreventivCuvenitL153.Location = new System.Drawing.Point(610, 273);
+			this.decControlFinanciarPreventivCuvenitL153.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decControlFinanciarPreventivCuvenitL153.MaxLength = 9;
+			this.decControlFinanciarPreventivCuvenitL153.MaxTextLength = 0;
+			this.decControlFinanciarPreventivCuvenitL153.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.QZMUY7I0SFL.Name = "QZMUY7I0SFL";
-			this.QZMUY7I0SFL.ReadOnly = true;
-			this.QZMUY7I0SFL.Size = new System.Drawing.Size(55, 26);
-			this.QZMUY7I0SFL.SkipThousandsPlaces = false;
-			this.QZMUY7I0SFL.TabIndex = 14;
-			this.QZMUY7I0SFL.TabStop = false;
-			this.QZMUY7I0SFL.Text = "0";
-			this.QZMUY7I0SFL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decControlFinanciarPreventivCuvenitL153.Name = "decControlFinanciarPreventivCuvenitL153";
+			this.decControlFinanciarPreventivCuvenitL153.ReadOnly = true;
+			this.decControlFinanciarPreventivCuvenitL153.Size = new System.Drawing.Size(55, 26);
+			this.decControlFinanciarPreventivCuvenitL153.SkipThousandsPlaces = false;
+			this.decControlFinanciarPreventivCuvenitL153.TabIndex = 14;
+			this.decControlFinanciarPreventivCuvenitL153.TabStop = false;
+			this.decControlFinanciarPreventivCuvenitL153.Text = "0";
+			this.decControlFinanciarPreventivCuvenitL153.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// zZCUYNCKRoX
 			// 
@@ -2879,57 +2879,57 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.zZCUYNCKRoX.Text = "Zile asimilate:";
 			this.zZCUYNCKRoX.Visible = false;
 			// 
-			// P1UUtISA5LY
+			// decSporDepozitDeCartePr
 			// 
-			this.P1UUtISA5LY.DecimalValue = new decimal(new int[] {
+			this.decSporDepozitDeCartePr.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.P1UUtISA5LY.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.P1UUtISA5LY.Location = new System.Drawing.Point(234, 413);
-			this.P1UUtISA5LY.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.P1UUtISA5LY.MaxLength = 9;
-			this.P1UUtISA5LY.MaxTextLength = 0;
-			this.P1UUtISA5LY.MaxValue = new decimal(new int[] {
+			this.decSporDepozitDeCartePr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporDepozitDeCartePr.Location = new System.Drawing.Point(234, 413);
+			this.decSporDepozitDeCartePr.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporDepozitDeCartePr.MaxLength = 9;
+			this.decSporDepozitDeCartePr.MaxTextLength = 0;
+			this.decSporDepozitDeCartePr.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.P1UUtISA5LY.Name = "P1UUtISA5LY";
-			this.P1UUtISA5LY.Size = new System.Drawing.Size(57, 26);
-			this.P1UUtISA5LY.SkipThousandsPlaces = false;
-			this.P1UUtISA5LY.TabIndex = 27;
-			this.P1UUtISA5LY.Text = "0";
-			this.P1UUtISA5LY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.P1UUtISA5LY.Visible = false;
+			this.decSporDepozitDeCartePr.Name = "decSporDepozitDeCartePr";
+			this.decSporDepozitDeCartePr.Size = new System.Drawing.Size(57, 26);
+			this.decSporDepozitDeCartePr.SkipThousandsPlaces = false;
+			this.decSporDepozitDeCartePr.TabIndex = 27;
+			this.decSporDepozitDeCartePr.Text = "0";
+			this.decSporDepozitDeCartePr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporDepozitDeCartePr.Visible = false;
 			// 
-			// CJWUtkiK9uT
+			// decSporDepozitDeCarteCuvenit
 			// 
-			this.CJWUtkiK9uT.DecimalValue = new decimal(new int[] {
+			this.decSporDepozitDeCarteCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.CJWUtkiK9uT.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.CJWUtkiK9uT.Location = new System.Drawing.Point(35, 413);
-			this.CJWUtkiK9uT.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.CJWUtkiK9uT.MaxLength = 9;
-			this.CJWUtkiK9uT.MaxTextLength = 0;
-			this.CJWUtkiK9uT.MaxValue = new decimal(new int[] {
+			this.decSporDepozitDeCarteCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporDepozitDeCarteCuvenit.Location = new System.Drawing.Point(35, 413);
+			this.decSporDepozitDeCarteCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporDepozitDeCarteCuvenit.MaxLength = 9;
+			this.decSporDepozitDeCarteCuvenit.MaxTextLength = 0;
+			this.decSporDepozitDeCarteCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.CJWUtkiK9uT.Name = "CJWUtkiK9uT";
-			this.CJWUtkiK9uT.ReadOnly = true;
-			this.CJWUtkiK9uT.Size = new System.Drawing.Size(79, 26);
-			this.CJWUtkiK9uT.SkipThousandsPlaces = false;
-			this.CJWUtkiK9uT.TabIndex = 28;
-			this.CJWUtkiK9uT.TabStop = false;
-			this.CJWUtkiK9uT.Text = "0";
-			this.CJWUtkiK9uT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.CJWUtkiK9uT.Visible = false;
+			this.decSporDepozitDeCarteCuvenit.Name = "decSporDepozitDeCarteCuvenit";
+			this.decSporDepozitDeCarteCuvenit.ReadOnly = true;
+			this.decSporDepozitDeCarteCuvenit.Size = new System.Drawing.Size(79, 26);
+			this.decSporDepozitDeCarteCuvenit.SkipThousandsPlaces = false;
+			this.decSporDepozitDeCarteCuvenit.TabIndex = 28;
+			this.decSporDepozitDeCarteCuvenit.TabStop = false;
+			this.decSporDepozitDeCarteCuvenit.Text = "0";
+			this.decSporDepozitDeCarteCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporDepozitDeCarteCuvenit.Visible = false;
 			// 
 			// s01Ut4arOev
 			// 
@@ -2943,16 +2943,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.s01Ut4arOev.Text = "Cas de sanatate (70% baza):";
 			this.s01Ut4arOev.Visible = false;
 			// 
-			// B8tUtwI5j5u
+			// cmbSporPredareSimultanaPr
 			// 
-			this.B8tUtwI5j5u.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.B8tUtwI5j5u.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.B8tUtwI5j5u.FormattingEnabled = true;
-			this.B8tUtwI5j5u.Location = new System.Drawing.Point(204, 117);
-			this.B8tUtwI5j5u.Margin = new System.Windows.Forms.Padding(4);
-			this.B8tUtwI5j5u.Name = "B8tUtwI5j5u";
-			this.B8tUtwI5j5u.Size = new System.Drawing.Size(57, 28);
-			this.B8tUtwI5j5u.TabIndex = 34;
+			this.cmbSporPredareSimultanaPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporPredareSimultanaPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporPredareSimultanaPr.FormattingEnabled = true;
+			this.cmbSporPredareSimultanaPr.Location = new System.Drawing.Point(204, 117);
+			this.cmbSporPredareSimultanaPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporPredareSimultanaPr.Name = "cmbSporPredareSimultanaPr";
+			this.cmbSporPredareSimultanaPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporPredareSimultanaPr.TabIndex = 34;
 			// 
 			// lrxUtKiMjo2
 			// 
@@ -2966,95 +2966,95 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.lrxUtKiMjo2.Text = "Ore pe luna:";
 			this.lrxUtKiMjo2.Visible = false;
 			// 
-			// QvvUt3EU9kw
+			// decSporTitluDoctor
 			// 
-			this.QvvUt3EU9kw.DecimalValue = new decimal(new int[] {
+			this.decSporTitluDoctor.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.QvvUt3EU9kw.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.QvvUt3EU9kw.Location = new System.Drawing.Point(305, 409);
-			this.QvvUt3EU9kw.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.QvvUt3EU9kw.MaxLength = 9;
-			this.QvvUt3EU9kw.MaxTextLength = 0;
-			this.QvvUt3EU9kw.MaxValue = new decimal(new int[] {
+			this.decSporTitluDoctor.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporTitluDoctor.Location = new System.Drawing.Point(305, 409);
+			this.decSporTitluDoctor.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporTitluDoctor.MaxLength = 9;
+			this.decSporTitluDoctor.MaxTextLength = 0;
+			this.decSporTitluDoctor.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.QvvUt3EU9kw.Name = "QvvUt3EU9kw";
-			this.QvvUt3EU9kw.ReadOnly = true;
-			this.QvvUt3EU9kw.Size = new System.Drawing.Size(79, 26);
-			this.QvvUt3EU9kw.SkipThousandsPlaces = false;
-			this.QvvUt3EU9kw.TabIndex = 6;
-			this.QvvUt3EU9kw.TabStop = false;
-			this.QvvUt3EU9kw.Text = "0";
-			this.QvvUt3EU9kw.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.QvvUt3EU9kw.Visible = false;
+			this.decSporTitluDoctor.Name = "decSporTitluDoctor";
+			this.decSporTitluDoctor.ReadOnly = true;
+			this.decSporTitluDoctor.Size = new System.Drawing.Size(79, 26);
+			this.decSporTitluDoctor.SkipThousandsPlaces = false;
+			this.decSporTitluDoctor.TabIndex = 6;
+			this.decSporTitluDoctor.TabStop = false;
+			this.decSporTitluDoctor.Text = "0";
+			this.decSporTitluDoctor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporTitluDoctor.Visible = false;
 			// 
-			// IQSUtuyHaDg
+			// decAuditCuvenit
 			// 
-			this.IQSUtuyHaDg.DecimalValue = new decimal(new int[] {
+			this.decAuditCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.IQSUtuyHaDg.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.IQSUtuyHaDg.Location = new System.Drawing.Point(373, 409);
-			this.IQSUtuyHaDg.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.IQSUtuyHaDg.MaxLength = 9;
-			this.IQSUtuyHaDg.MaxTextLength = 0;
-			this.IQSUtuyHaDg.MaxValue = new decimal(new int[] {
+			this.decAuditCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decAuditCuvenit.Location = new System.Drawing.Point(373, 409);
+			this.decAuditCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decAuditCuvenit.MaxLength = 9;
+			this.decAuditCuvenit.MaxTextLength = 0;
+			this.decAuditCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.IQSUtuyHaDg.Name = "IQSUtuyHaDg";
-			this.IQSUtuyHaDg.ReadOnly = true;
-			this.IQSUtuyHaDg.Size = new System.Drawing.Size(45, 26);
-			this.IQSUtuyHaDg.SkipThousandsPlaces = false;
-			this.IQSUtuyHaDg.TabIndex = 12;
-			this.IQSUtuyHaDg.TabStop = false;
-			this.IQSUtuyHaDg.Text = "0";
-			this.IQSUtuyHaDg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.IQSUtuyHaDg.Visible = false;
+			this.decAuditCuvenit.Name = "decAuditCuvenit";
+			this.decAuditCuvenit.ReadOnly = true;
+			this.decAuditCuvenit.Size = new System.Drawing.Size(45, 26);
+			this.decAuditCuvenit.SkipThousandsPlaces = false;
+			this.decAuditCuvenit.TabIndex = 12;
+			this.decAuditCuvenit.TabStop = false;
+			this.decAuditCuvenit.Text = "0";
+			this.decAuditCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decAuditCuvenit.Visible = false;
 			// 
-			// G71UtZ94G8N
+			// decAuditPr
 			// 
-			this.G71UtZ94G8N.DecimalValue = new decimal(new int[] {
+			this.decAuditPr.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.G71UtZ94G8N.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.G71UtZ94G8N.Location = new System.Drawing.Point(327, 444);
-			this.G71UtZ94G8N.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.G71UtZ94G8N.MaxLength = 9;
-			this.G71UtZ94G8N.MaxTextLength = 0;
-			this.G71UtZ94G8N.MaxValue = new decimal(new int[] {
+			this.decAuditPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decAuditPr.Location = new System.Drawing.Point(327, 444);
+			this.decAuditPr.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decAuditPr.MaxLength = 9;
+			this.decAuditPr.MaxTextLength = 0;
+			this.decAuditPr.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.G71UtZ94G8N.Name = "G71UtZ94G8N";
-			this.G71UtZ94G8N.Size = new System.Drawing.Size(57, 26);
-			this.G71UtZ94G8N.SkipThousandsPlaces = false;
-			this.G71UtZ94G8N.TabIndex = 11;
-			this.G71UtZ94G8N.Text = "0";
-			this.G71UtZ94G8N.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.G71UtZ94G8N.Visible = false;
+			this.decAuditPr.Name = "decAuditPr";
+			this.decAuditPr.Size = new System.Drawing.Size(57, 26);
+			this.decAuditPr.SkipThousandsPlaces = false;
+			this.decAuditPr.TabIndex = 11;
+			this.decAuditPr.Text = "0";
+			this.decAuditPr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decAuditPr.Visible = false;
 			// 
-			// sf3Ut0cjkd8
+			// cmbIndemnizatieDirigentiePr
 			// 
-			this.sf3Ut0cjkd8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.sf3Ut0cjkd8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.sf3Ut0cjkd8.FormattingEnabled = true;
-			this.sf3Ut0cjkd8.Location = new System.Drawing.Point(204, 208);
-			this.sf3Ut0cjkd8.Margin = new System.Windows.Forms.Padding(4);
-			this.sf3Ut0cjkd8.Name = "sf3Ut0cjkd8";
-			this.sf3Ut0cjkd8.Size = new System.Drawing.Size(57, 28);
-			this.sf3Ut0cjkd8.TabIndex = 23;
+			this.cmbIndemnizatieDirigentiePr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbIndemnizatieDirigentiePr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbIndemnizatieDirigentiePr.FormattingEnabled = true;
+			this.cmbIndemnizatieDirigentiePr.Location = new System.Drawing.Point(204, 208);
+			this.cmbIndemnizatieDirigentiePr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbIndemnizatieDirigentiePr.Name = "cmbIndemnizatieDirigentiePr";
+			this.cmbIndemnizatieDirigentiePr.Size = new System.Drawing.Size(57, 28);
+			this.cmbIndemnizatieDirigentiePr.TabIndex = 23;
 			// 
 			// xM1Ut1U4fK9
 			// 
@@ -3090,43 +3090,43 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.urlUt6SFnBC.TabIndex = 101;
 			this.urlUt6SFnBC.Text = "Alte retineri:";
 			// 
-			// UknUtOT35nv
+			// decSporVechimeInMuncaCuvenit
 			// 
-			this.UknUtOT35nv.DecimalValue = new decimal(new int[] {
+			this.decSporVechimeInMuncaCuvenit.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.UknUtOT35nv.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.UknUtOT35nv.Location = new System.Drawing.Point(610, 336);
-			this.UknUtOT35nv.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.UknUtOT35nv.MaxLength = 9;
-			this.UknUtOT35nv.MaxTextLength = 0;
-			this.UknUtOT35nv.MaxValue = new decimal(new int[] {
+			this.decSporVechimeInMuncaCuvenit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporVechimeInMuncaCuvenit.Location = new System.Drawing.Point(610, 336);
+			this.decSporVechimeInMuncaCuvenit.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporVechimeInMuncaCuvenit.MaxLength = 9;
+			this.decSporVechimeInMuncaCuvenit.MaxTextLength = 0;
+			this.decSporVechimeInMuncaCuvenit.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.UknUtOT35nv.Name = "UknUtOT35nv";
-			this.UknUtOT35nv.ReadOnly = true;
-			this.UknUtOT35nv.Size = new System.Drawing.Size(55, 26);
-			this.UknUtOT35nv.SkipThousandsPlaces = false;
-			this.UknUtOT35nv.TabIndex = 30;
-			this.UknUtOT35nv.TabStop = false;
-			this.UknUtOT35nv.Text = "0";
-			this.UknUtOT35nv.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.UknUtOT35nv.Visible = false;
+			this.decSporVechimeInMuncaCuvenit.Name = "decSporVechimeInMuncaCuvenit";
+			this.decSporVechimeInMuncaCuvenit.ReadOnly = true;
+			this.decSporVechimeInMuncaCuvenit.Size = new System.Drawing.Size(55, 26);
+			this.decSporVechimeInMuncaCuvenit.SkipThousandsPlaces = false;
+			this.decSporVechimeInMuncaCuvenit.TabIndex = 30;
+			this.decSporVechimeInMuncaCuvenit.TabStop = false;
+			this.decSporVechimeInMuncaCuvenit.Text = "0";
+			this.decSporVechimeInMuncaCuvenit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporVechimeInMuncaCuvenit.Visible = false;
 			// 
-			// qVrUtJ82PTM
+			// cmbSporVechimeInMuncaPr
 			// 
-			this.qVrUtJ82PTM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.qVrUtJ82PTM.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.qVrUtJ82PTM.FormattingEnabled = true;
-			this.qVrUtJ82PTM.Location = new System.Drawing.Point(204, 335);
-			this.qVrUtJ82PTM.Margin = new System.Windows.Forms.Padding(4);
-			this.qVrUtJ82PTM.Name = "qVrUtJ82PTM";
-			this.qVrUtJ82PTM.Size = new System.Drawing.Size(57, 28);
-			this.qVrUtJ82PTM.TabIndex = 29;
+			this.cmbSporVechimeInMuncaPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporVechimeInMuncaPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporVechimeInMuncaPr.FormattingEnabled = true;
+			this.cmbSporVechimeInMuncaPr.Location = new System.Drawing.Point(204, 335);
+			this.cmbSporVechimeInMuncaPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporVechimeInMuncaPr.Name = "cmbSporVechimeInMuncaPr";
+			this.cmbSporVechimeInMuncaPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporVechimeInMuncaPr.TabIndex = 29;
 			// 
 			// K0cUtRfsnQh
 			// 
@@ -3140,18 +3140,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.K0cUtRfsnQh.Text = "Nr. copii:";
 			this.K0cUtRfsnQh.Visible = false;
 			// 
-			// JmtUYYMU7b6
+			// chbDirigentieNormaIntreaga
 			// 
-			this.JmtUYYMU7b6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.JmtUYYMU7b6.Location = new System.Drawing.Point(677, 206);
-			this.JmtUYYMU7b6.Margin = new System.Windows.Forms.Padding(4);
-			this.JmtUYYMU7b6.Name = "JmtUYYMU7b6";
-			this.JmtUYYMU7b6.Size = new System.Drawing.Size(32, 33);
-			this.JmtUYYMU7b6.TabIndex = 28;
-			this.JmtUYYMU7b6.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-			this.JmtUYYMU7b6.UseVisualStyleBackColor = true;
-			this.JmtUYYMU7b6.Visible = false;
-			this.JmtUYYMU7b6.CheckedChanged += new System.EventHandler(this.fsmUvqpKX8y);
+			this.chbDirigentieNormaIntreaga.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.chbDirigentieNormaIntreaga.Location = new System.Drawing.Point(677, 206);
+			this.chbDirigentieNormaIntreaga.Margin = new System.Windows.Forms.Padding(4);
+			this.chbDirigentieNormaIntreaga.Name = "chbDirigentieNormaIntreaga";
+			this.chbDirigentieNormaIntreaga.Size = new System.Drawing.Size(32, 33);
+			this.chbDirigentieNormaIntreaga.TabIndex = 28;
+			this.chbDirigentieNormaIntreaga.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+			this.chbDirigentieNormaIntreaga.UseVisualStyleBackColor = true;
+			this.chbDirigentieNormaIntreaga.Visible = false;
+			this.chbDirigentieNormaIntreaga.CheckedChanged += new System.EventHandler(this.fsmUvqpKX8y);
 			// 
 			// Se0UtpnMWND
 			// 
@@ -3164,17 +3164,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.Se0UtpnMWND.TabIndex = 117;
 			this.Se0UtpnMWND.Text = "Tip contract CM/ONP:";
 			// 
-			// PJGUYv2h0NT
+			// cmbGradatie
 			// 
-			this.PJGUYv2h0NT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.PJGUYv2h0NT.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.PJGUYv2h0NT.FormattingEnabled = true;
-			this.PJGUYv2h0NT.Location = new System.Drawing.Point(365, 335);
-			this.PJGUYv2h0NT.Margin = new System.Windows.Forms.Padding(4);
-			this.PJGUYv2h0NT.Name = "PJGUYv2h0NT";
-			this.PJGUYv2h0NT.Size = new System.Drawing.Size(167, 28);
-			this.PJGUYv2h0NT.TabIndex = 32;
-			this.PJGUYv2h0NT.SelectedIndexChanged += new System.EventHandler(this.lDcUvR837ue);
+			this.cmbGradatie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbGradatie.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbGradatie.FormattingEnabled = true;
+			this.cmbGradatie.Location = new System.Drawing.Point(365, 335);
+			this.cmbGradatie.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbGradatie.Name = "cmbGradatie";
+			this.cmbGradatie.Size = new System.Drawing.Size(167, 28);
+			this.cmbGradatie.TabIndex = 32;
+			this.cmbGradatie.SelectedIndexChanged += new System.EventHandler(this.lDcUvR837ue);
 			// 
 			// KOtUYthAKEA
 			// 
@@ -3187,29 +3187,29 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.KOtUYthAKEA.TabIndex = 140;
 			this.KOtUYthAKEA.Text = "Alte ded:";
 			// 
-			// BgdUtXCRZKK
+			// decSporTitluDoctorCompensatii
 			// 
-			this.BgdUtXCRZKK.DecimalValue = new decimal(new int[] {
+			this.decSporTitluDoctorCompensatii.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.BgdUtXCRZKK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.BgdUtXCRZKK.Location = new System.Drawing.Point(609, 370);
-			this.BgdUtXCRZKK.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.BgdUtXCRZKK.MaxLength = 9;
-			this.BgdUtXCRZKK.MaxTextLength = 0;
-			this.BgdUtXCRZKK.MaxValue = new decimal(new int[] {
+			this.decSporTitluDoctorCompensatii.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.decSporTitluDoctorCompensatii.Location = new System.Drawing.Point(609, 370);
+			this.decSporTitluDoctorCompensatii.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.decSporTitluDoctorCompensatii.MaxLength = 9;
+			this.decSporTitluDoctorCompensatii.MaxTextLength = 0;
+			this.decSporTitluDoctorCompensatii.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			this.BgdUtXCRZKK.Name = "BgdUtXCRZKK";
-			this.BgdUtXCRZKK.Size = new System.Drawing.Size(57, 26);
-			this.BgdUtXCRZKK.SkipThousandsPlaces = false;
-			this.BgdUtXCRZKK.TabIndex = 40;
-			this.BgdUtXCRZKK.Text = "0";
-			this.BgdUtXCRZKK.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.decSporTitluDoctorCompensatii.Name = "decSporTitluDoctorCompensatii";
+			this.decSporTitluDoctorCompensatii.Size = new System.Drawing.Size(57, 26);
+			this.decSporTitluDoctorCompensatii.SkipThousandsPlaces = false;
+			this.decSporTitluDoctorCompensatii.TabIndex = 40;
+			this.decSporTitluDoctorCompensatii.Text = "0";
+			this.decSporTitluDoctorCompensatii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// mJ2UtFpIAse
 			// 
@@ -3222,15 +3222,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.mJ2UtFpIAse.TabIndex = 111;
 			this.mJ2UtFpIAse.Text = "Data inceput suspendare:";
 			// 
-			// WwOUtf0XCrY
+			// cmbSporTitluDoctorPr
 			// 
-			this.WwOUtf0XCrY.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.WwOUtf0XCrY.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.WwOUtf0XCrY.Location = new System.Drawing.Point(204, 369);
-			this.WwOUtf0XCrY.Margin = new System.Windows.Forms.Padding(4);
-			this.WwOUtf0XCrY.Name = "WwOUtf0XCrY";
-			this.WwOUtf0XCrY.Size = new System.Drawing.Size(57, 28);
-			this.WwOUtf0XCrY.TabIndex = 39;
+			this.cmbSporTitluDoctorPr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSporTitluDoctorPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.cmbSporTitluDoctorPr.Location = new System.Drawing.Point(204, 369);
+			this.cmbSporTitluDoctorPr.Margin = new System.Windows.Forms.Padding(4);
+			this.cmbSporTitluDoctorPr.Name = "cmbSporTitluDoctorPr";
+			this.cmbSporTitluDoctorPr.Size = new System.Drawing.Size(57, 28);
+			this.cmbSporTitluDoctorPr.TabIndex = 39;
 			// 
 			// ckuUtElvxFT
 			// 
@@ -3328,10 +3328,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.AeGUtBiSR7E.PerformLayout();
 			this.ic6UtrbDffY.ResumeLayout(false);
 			this.ic6UtrbDffY.PerformLayout();
-			this.P5yUQCU8DoY.ResumeLayout(false);
-			this.P5yUQCU8DoY.PerformLayout();
-			this.m2oUQajUdZ3.ResumeLayout(false);
-			this.m2oUQajUdZ3.PerformLayout();
+			this.gbOrdinGradatie.ResumeLayout(false);
+			this.gbOrdinGradatie.PerformLayout();
+			this.gbEchivalareGradDidactic.ResumeLayout(false);
+			this.gbEchivalareGradDidactic.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.KXAUtjwfixx)).EndInit();
 			this.ResumeLayout(false);
 

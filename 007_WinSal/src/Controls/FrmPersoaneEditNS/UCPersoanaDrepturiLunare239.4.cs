@@ -46,37 +46,37 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.TqkUQPR75u3.ReadOnly = flag;
 			this.YDEUQK3u039.ReadOnly = flag;
 			this.sRSUQ381Luy.ReadOnly = flag;
-			this.EeMUtgyGOZW.ReadOnly = flag;
-			this.FtKUtoSRDro.ReadOnly = flag;
-			this.PGNUtDBgldI.ReadOnly = flag;
-			this.AN7UYrID6Cn.ReadOnly = flag;
-			this.jb7UYH41jyd.ReadOnly = flag;
-			this.qbOUY9tU4Q7.ReadOnly = flag;
-			this.Co5UYpU0UAH.ReadOnly = flag;
-			this.pYBUYFtMqdL.ReadOnly = flag;
-			this.UknUtOT35nv.ReadOnly = flag;
-			this.lg9UYxsNMZq.ReadOnly = flag;
-			this.dLUUtP33VnR.ReadOnly = flag;
+			this.decDrepturiCuvenite.ReadOnly = flag;
+			this.decDrepturiCuvenitePlataCuOra.ReadOnly = flag;
+			this.decTotalDrepturiPlataCuOra.ReadOnly = flag;
+			this.decSporNeuropsihicCuvenit.ReadOnly = flag;
+			this.decSporNeuropsihicCuvenitL153.ReadOnly = flag;
+			this.decIndemnizatieInvatamentSpecialCuvenitL153.ReadOnly = flag;
+			this.decGradatieMeritCuvenitL153.ReadOnly = flag;
+			this.decIndemnizatieDirigentieCuvenitL153.ReadOnly = flag;
+			this.decSporVechimeInMuncaCuvenit.ReadOnly = flag;
+			this.decSporPredareSimultanaCuvenitL153.ReadOnly = flag;
+			this.decIndemnizatieZoneIzolateCuvenit.ReadOnly = flag;
 			this.PE6UYm7Oubs.ReadOnly = flag;
-			this.pfWUYPmGOUf.ReadOnly = flag;
-			this.UFOUY6jQVbP.ReadOnly = flag;
-			this.TrvUt7p4EpF.ReadOnly = flag;
-			this.jYhUYcr92WB.ReadOnly = flag;
+			this.decIndemnizatieZoneIzolateCuvenitL153.ReadOnly = flag;
+			this.decSporPractPedagCuvenitOUG103.ReadOnly = flag;
+			this.decSporConditiiPericuloaseCuvenit.ReadOnly = flag;
+			this.decSporCondPericCuvenitL153.ReadOnly = flag;
 			this.xtFUYG2FOX5.ReadOnly = flag;
-			this.QZMUY7I0SFL.ReadOnly = flag;
-			this.p7wUY2Y9bQb.ReadOnly = flag;
+			this.decControlFinanciarPreventivCuvenitL153.ReadOnly = flag;
+			this.decSporLegea490Pe2004Cuvenit.ReadOnly = flag;
 			this.VXeUYOiNGdP.ReadOnly = flag;
-			this.MonUYXkZ6kO.ReadOnly = flag;
-			this.ODwUYlnEl40.ReadOnly = flag;
-			this.WMmUtVHuLKv.ReadOnly = flag;
-			this.uBFUY1X8OU1.ReadOnly = flag;
-			this.V89UteqbGdV.ReadOnly = flag;
-			this.gUsUYZPyeCO.ReadOnly = flag;
-			this.hMOUYfkbbu4.ReadOnly = flag;
-			this.SvXUYMTZ0iT.ReadOnly = flag;
+			this.decSporLegea490Pe2004CuvenitL153.ReadOnly = flag;
+			this.decSporNevazatoriCuvenitOUG103.ReadOnly = flag;
+			this.decSporNevazatoriCuvenit.ReadOnly = flag;
+			this.decSporNevazatoriCuvenitL153.ReadOnly = flag;
+			this.decSporModelCuvenit.ReadOnly = flag;
+			this.decSporSuprasNeuroCuvenit.ReadOnly = flag;
+			this.decSporPenitenciarCuvenit.ReadOnly = flag;
+			this.decSporPenitenciarCuvenitL153.ReadOnly = flag;
 			this.VMHUYEhomV1.ReadOnly = flag;
-			this.jrqUYg70fb9.ReadOnly = flag;
-			this.JDZUY4dMb4X.ReadOnly = flag;
+			this.decSporMajorareHG325Cuvenit.ReadOnly = flag;
+			this.decIndemnizatieHranaCuvenit.ReadOnly = flag;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,92 +94,92 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.LoadNomenclatures();
 
 			// Below database version 153 this control is disabled whatever the form state.
-			if ((int)SalContext.GetVersiuneBaza() < 153 && this.pyAUQQkr93N != null)
+			if ((int)SalContext.GetVersiuneBaza() < 153 && this.cmbSporStresPersMedicalPr != null)
 			{
-				this.pyAUQQkr93N.Enabled = false;
+				this.cmbSporStresPersMedicalPr.Enabled = false;
 			}
-			this.kwlUvglUfBS = frmState;
+			this._state = frmState;
 			// True means a locked state. Only initialising, the in-progress corrective states and
 			// the vacant or reserved post states keep the fields editable.
 			bool flag = frmState != FrmPersoanaState.InInitializeaza && frmState != FrmPersoanaState.PersoanaRectificativInLucru && frmState != FrmPersoanaState.PostVacantInLucru && frmState != FrmPersoanaState.PostRezervatInLucru && frmState != FrmPersoanaState.StatPlataRectificativInLucru;
 			if (flag)
 			{
-				this.DqYUYQVv1bl.Enabled = false;
-				this.AN7UYrID6Cn.ReadOnly = true;
-				this.jb7UYH41jyd.ReadOnly = true;
-				this.vBwUYJPa9oq.ReadOnly = true;
-				this.p7wUY2Y9bQb.ReadOnly = true;
-				this.MonUYXkZ6kO.ReadOnly = true;
-				this.qVrUtJ82PTM.Enabled = false;
-				this.sf3Ut0cjkd8.Enabled = false;
-				this.fZEUtyokNY1.Enabled = false;
-				this.DRCUYjJ6GW2.Enabled = false;
-				this.WwOUtf0XCrY.Enabled = false;
-				this.VflUtztkGwI.ReadOnly = true;
-				this.B8tUtwI5j5u.Enabled = false;
-				this.DKgUQO3ZndZ.Enabled = false;
-				this.HyHUQGnRRVv.Enabled = false;
-				this.iqbUQECNvjF.Enabled = false;
-				if (this.mbxUQXQSlIR != null)
+				this.cmbSporNeuropsihicPr.Enabled = false;
+				this.decSporNeuropsihicCuvenit.ReadOnly = true;
+				this.decSporNeuropsihicCuvenitL153.ReadOnly = true;
+				this.decSporLegea490Pe2004Pr.ReadOnly = true;
+				this.decSporLegea490Pe2004Cuvenit.ReadOnly = true;
+				this.decSporLegea490Pe2004CuvenitL153.ReadOnly = true;
+				this.cmbSporVechimeInMuncaPr.Enabled = false;
+				this.cmbIndemnizatieDirigentiePr.Enabled = false;
+				this.cmbIndemnizatieZoneIzolatePr.Enabled = false;
+				this.cmbSporMajorareHG325Pr.Enabled = false;
+				this.cmbSporTitluDoctorPr.Enabled = false;
+				this.decSporConditiiPericuloasePr.ReadOnly = true;
+				this.cmbSporPredareSimultanaPr.Enabled = false;
+				this.cmbGradatieMeritPr.Enabled = false;
+				this.cmbIndemnizatieInvatamentSpecialPr.Enabled = false;
+				this.cmbControlFinanciarPreventivPr.Enabled = false;
+				if (this.cmbSporArt16L153_2022Pr != null)
 				{
-					this.mbxUQXQSlIR.Enabled = false;
+					this.cmbSporArt16L153_2022Pr.Enabled = false;
 				}
-				this.gyTUQlHcGYU.Enabled = false;
-				this.IV3UQ6OHBM7.Enabled = false;
-				this.hfKUQm5Pkju.Enabled = false;
-				this.NhnUQ1iNA1W.Enabled = false;
-				this.G71UtZ94G8N.ReadOnly = true;
-				if (this.JmtUYYMU7b6 != null)
+				this.cmbSporComplexitatePr.Enabled = false;
+				this.cmbSporSuprasNeuroPr.Enabled = false;
+				this.cmbSporNevazatoriPr.Enabled = false;
+				this.cmbSporPracticaPedagogicaPr.Enabled = false;
+				this.decAuditPr.ReadOnly = true;
+				if (this.chbDirigentieNormaIntreaga != null)
 				{
-					this.JmtUYYMU7b6.Enabled = false;
+					this.chbDirigentieNormaIntreaga.Enabled = false;
 				}
-				this.WMmUtVHuLKv.ReadOnly = true;
-				this.uBFUY1X8OU1.ReadOnly = true;
-				this.ODwUYlnEl40.ReadOnly = true;
-				this.BDAUtWr7FBd.ReadOnly = true;
-				this.P1UUtISA5LY.ReadOnly = true;
-				this.TtkUYRDYW4x.ReadOnly = true;
-				this.O90UtCSJ8YR.ReadOnly = true;
-				this.Ya4UYnDXnjm.ReadOnly = true;
-				this.BgdUtXCRZKK.ReadOnly = true;
-				this.qm9UYKr7KGf.ReadOnly = true;
-				this.ey6UYoLE1Jx.Enabled = false;
-				this.rCIUtsXudCe.Enabled = false;
-				this.O90UtCSJ8YR.ReadOnly = true;
-				this.Ya4UYnDXnjm.ReadOnly = true;
-				this.yNGUY8gVbCA.ReadOnly = true;
-				this.ajtUYUplNsF.Enabled = false;
-				this.hEqUYLfPyv3.Enabled = false;
-				if (this.pyAUQQkr93N != null)
+				this.decSporNevazatoriCuvenit.ReadOnly = true;
+				this.decSporNevazatoriCuvenitL153.ReadOnly = true;
+				this.decSporNevazatoriCuvenitOUG103.ReadOnly = true;
+				this.decSporModelPr.ReadOnly = true;
+				this.decSporDepozitDeCartePr.ReadOnly = true;
+				this.decSporPenitenciarPr.ReadOnly = true;
+				this.decSporNoaptePrevizionat.ReadOnly = true;
+				this.decSporNoaptePrevizionatL153.ReadOnly = true;
+				this.decSporTitluDoctorCompensatii.ReadOnly = true;
+				this.decSporTitluDoctorCuvenitL153.ReadOnly = true;
+				this.txtConditiiPericuloaseBazaLegala.Enabled = false;
+				this.chbHasSporNoaptePrevizionat.Enabled = false;
+				this.decSporNoaptePrevizionat.ReadOnly = true;
+				this.decSporNoaptePrevizionatL153.ReadOnly = true;
+				this.decSporNoapte2010.ReadOnly = true;
+				this.cmbSursaFinantareMajSalariala.Enabled = false;
+				this.decMajorareSalariala.Enabled = false;
+				if (this.cmbSporStresPersMedicalPr != null)
 				{
-					this.pyAUQQkr93N.Enabled = false;
+					this.cmbSporStresPersMedicalPr.Enabled = false;
 				}
-				if (this.m2oUQajUdZ3 != null)
+				if (this.gbEchivalareGradDidactic != null)
 				{
-					this.SofUQUcAiyB.Enabled = false;
-					this.p8vUQSqOLTc.ReadOnly = true;
-					this.IV8UQ819J47.Enabled = false;
+					this.cmbEchivalareGradDidactic.Enabled = false;
+					this.txtNrOrdinAcordareGrad.ReadOnly = true;
+					this.dtDataOrdinAcordareGrad.Enabled = false;
 				}
-				if (this.P5yUQCU8DoY != null)
+				if (this.gbOrdinGradatie != null)
 				{
-					this.opSUQLmDOhJ.ReadOnly = true;
-					this.QCoUQVWUenI.Enabled = false;
+					this.txtNrOrdinGradatie.ReadOnly = true;
+					this.dtDataOrdinGradatie.Enabled = false;
 				}
 
 				// For this one school code the same two fields are locked again.
 				if (SalContext.GetSetariCurente().CodScoala.Equals(StringTable.Get(164060)))
 				{
-					this.uBFUY1X8OU1.ReadOnly = true;
-					this.ODwUYlnEl40.ReadOnly = true;
+					this.decSporNevazatoriCuvenitL153.ReadOnly = true;
+					this.decSporNevazatoriCuvenitOUG103.ReadOnly = true;
 				}
 				// Closed payroll states also disable controls that other locked states leave
 				// enabled.
 				if (frmState == FrmPersoanaState.StatPersonalInchis || frmState == FrmPersoanaState.StatPlataInchis || frmState == FrmPersoanaState.StatRectificativInchis)
 				{
-					this.PEpUtcFc07B.Enabled = false;
-					this.VZkUY3Tkqke.Enabled = false;
-					this.NhnUQ1iNA1W.Enabled = false;
-					this.UFOUY6jQVbP.Enabled = false;
+					this.decSporPracticaPedagogicaCuvenit.Enabled = false;
+					this.decSporPracticaPedagogicaCuvenitL153.Enabled = false;
+					this.cmbSporPracticaPedagogicaPr.Enabled = false;
+					this.decSporPractPedagCuvenitOUG103.Enabled = false;
 				}
 			}
 			// The grade list is fetched again on every state change, before the refresh that uses
@@ -195,10 +195,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			}
 			// Corrective states disable these two controls even when the rest of the form is
 			// editable.
-			if (!flag && this.kwlUvglUfBS == FrmPersoanaState.PersoanaRectificativInLucru || this.kwlUvglUfBS == FrmPersoanaState.PersoanaRectificativInchis || this.kwlUvglUfBS == FrmPersoanaState.StatPlataRectificativInLucru || this.kwlUvglUfBS == FrmPersoanaState.PersoanaRectificativNeutilizabil)
+			if (!flag && this._state == FrmPersoanaState.PersoanaRectificativInLucru || this._state == FrmPersoanaState.PersoanaRectificativInchis || this._state == FrmPersoanaState.StatPlataRectificativInLucru || this._state == FrmPersoanaState.PersoanaRectificativNeutilizabil)
 			{
-				this.ajtUYUplNsF.Enabled = false;
-				this.hEqUYLfPyv3.Enabled = false;
+				this.cmbSursaFinantareMajSalariala.Enabled = false;
+				this.decMajorareSalariala.Enabled = false;
 			}
 		}
 
@@ -207,42 +207,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		{
 			// Editable states here differ from SetControlState: the person corrective state is
 			// absent, so its fields stay locked.
-			bool flag = this.kwlUvglUfBS == FrmPersoanaState.InInitializeaza
-				|| this.kwlUvglUfBS == FrmPersoanaState.StatPlataRectificativInLucru
-				|| this.kwlUvglUfBS == FrmPersoanaState.PostVacantInLucru
-				|| this.kwlUvglUfBS == FrmPersoanaState.PostRezervatInLucru;
+			bool flag = this._state == FrmPersoanaState.InInitializeaza
+				|| this._state == FrmPersoanaState.StatPlataRectificativInLucru
+				|| this._state == FrmPersoanaState.PostVacantInLucru
+				|| this._state == FrmPersoanaState.PostRezervatInLucru;
 
-			this.I8TUvW7biA5 = spdRow.SporNevazatoriPr2011;
-			this.HcgUv5bwRP1 = spdRow.SporNevazatoriCuvenit2011;
-			this.SUbUvwa7PVU = spdRow.MaxSporNevazatori;
-			this.efHUtAQ8dKM = spdRow.SporConditiiPericuloasePr2011;
-			this.ttbUt82cQjm = spdRow.SporConditiiPericuloaseCuvenit2011;
-			this.Ns2UtvJLhW9 = spdRow.UpdateSporConditiiPericuloase;
-			this.HeIUttnxW4e = spdRow.MaxSporConditiiPericuloase;
-			this.AK4UvdGBn8f = spdRow.ControlFinanciarPreventivPr2011;
-			this.YTVUvz3r3a2 = spdRow.ControlFinanciarPreventivCuvenit2011;
-			this.MpEUtSvukWV = spdRow.UpdateControlFinanciarPreventiv;
-			this.G50UtUZ9KFm = spdRow.MaxControlFinanciarPreventiv;
+			this._sporNevazatoriPr2011 = spdRow.SporNevazatoriPr2011;
+			this._sporNevazatoriCuvenit2011 = spdRow.SporNevazatoriCuvenit2011;
+			this._maxSporNevazatori = spdRow.MaxSporNevazatori;
+			this._sporConditiiPericuloasePr2011 = spdRow.SporConditiiPericuloasePr2011;
+			this._sporConditiiPericuloaseCuvenit2011 = spdRow.SporConditiiPericuloaseCuvenit2011;
+			this._okToUpdateSporConditiiPericuloase = spdRow.UpdateSporConditiiPericuloase;
+			this._maxSporConditiiPericuloase = spdRow.MaxSporConditiiPericuloase;
+			this._controlFinanciarPreventivPr2011 = spdRow.ControlFinanciarPreventivPr2011;
+			this._controlFinanciarPreventivCuvenit2011 = spdRow.ControlFinanciarPreventivCuvenit2011;
+			this._okToUpdateControlFinanciarPreventiv = spdRow.UpdateControlFinanciarPreventiv;
+			this._maxControlFinanciarPreventiv = spdRow.MaxControlFinanciarPreventiv;
 
-			this.xjoUtYWF4Yc = spdRow.IdNomGradatie2011;
+			this._idNomGradatie2011 = spdRow.IdNomGradatie2011;
 			// Only employment categories 3, 4 and 8 show the grade selector. For them the two
 			// linked fields follow the editable state.
 			if (spdRow.IDNomCategorieAngajare == 3 || spdRow.IDNomCategorieAngajare == 4 || spdRow.IDNomCategorieAngajare == 8)
 			{
-				this.PJGUYv2h0NT.Visible = true;
+				this.cmbGradatie.Visible = true;
 				this.KOtUYthAKEA.Visible = true;
-				this.WMmUtVHuLKv.ReadOnly = !flag;
-				this.TrvUt7p4EpF.ReadOnly = !flag;
+				this.decSporNevazatoriCuvenit.ReadOnly = !flag;
+				this.decSporConditiiPericuloaseCuvenit.ReadOnly = !flag;
 				// The tag holds the copied flag that OnGradatieChanged reads later. A missing
 				// Copiat value is stored as false.
-				this.qVrUtJ82PTM.Tag = spdRow.Copiat.GetValueOrDefault();
+				this.cmbSporVechimeInMuncaPr.Tag = spdRow.Copiat.GetValueOrDefault();
 				if (spdRow.IdNomGradatie.HasValue)
 				{
-					for (int num = 0; num < this.PJGUYv2h0NT.Items.Count; num++)
+					for (int num = 0; num < this.cmbGradatie.Items.Count; num++)
 					{
-						if (((NomGradatieRow)this.PJGUYv2h0NT.Items[num]).IdGradatie == spdRow.IdNomGradatie.Value)
+						if (((NomGradatieRow)this.cmbGradatie.Items[num]).IdGradatie == spdRow.IdNomGradatie.Value)
 						{
-							this.PJGUYv2h0NT.SelectedIndex = num;
+							this.cmbGradatie.SelectedIndex = num;
 							// Stops at the first matching grade. If none matches, the previous
 							// selection is kept.
 							return;
@@ -252,17 +252,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			}
 			else
 			{
-				this.PJGUYv2h0NT.Visible = false;
+				this.cmbGradatie.Visible = false;
 				this.KOtUYthAKEA.Visible = false;
 				// A record on a corrective statement keeps this control enabled even in a locked
 				// state.
 				if (spdRow.PeRectificativ.GetValueOrDefault())
 				{
-					this.qVrUtJ82PTM.Enabled = true;
+					this.cmbSporVechimeInMuncaPr.Enabled = true;
 				}
 				else
 				{
-					this.qVrUtJ82PTM.Enabled = flag;
+					this.cmbSporVechimeInMuncaPr.Enabled = flag;
 				}
 			}
 		}
@@ -270,9 +270,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void EnableForBazaSimulare()
 		{
-			if (this.HyHUQGnRRVv != null)
+			if (this.cmbIndemnizatieInvatamentSpecialPr != null)
 			{
-				this.HyHUQGnRRVv.Enabled = true;
+				this.cmbIndemnizatieInvatamentSpecialPr.Enabled = true;
 			}
 		}
 
@@ -292,23 +292,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		{
 			// This flag guards against re-entry. Setting the seniority selection below would
 			// otherwise fire change handlers that come back here.
-			if (!this.Y96Uv1fR9SF)
+			if (!this._suspendaRecalculare)
 			{
 				// The seniority percentage is taken from the grade only when the record is not
 				// copied, or for categories 4 and 8, which always follow the grade.
-				if (!(bool)this.qVrUtJ82PTM.Tag || this.vnkUvL6UPsE == 4 || this.vnkUvL6UPsE == 8)
+				if (!(bool)this.cmbSporVechimeInMuncaPr.Tag || this._tipInregistrare == 4 || this._tipInregistrare == 8)
 				{
-					this.Y96Uv1fR9SF = true;
-					int num = ((NomGradatieRow)this.PJGUYv2h0NT.SelectedItem).SporVechimeInMuncaEchivalent;
-					this.qVrUtJ82PTM.SelectedItem = num;
-					this.Y96Uv1fR9SF = false;
+					this._suspendaRecalculare = true;
+					int num = ((NomGradatieRow)this.cmbGradatie.SelectedItem).SporVechimeInMuncaEchivalent;
+					this.cmbSporVechimeInMuncaPr.SelectedItem = num;
+					this._suspendaRecalculare = false;
 				}
 				// IdGradatie is updated even when the seniority value was left alone, and
 				// listeners are notified before the recalculation.
-				this.IdGradatie = ((NomGradatieRow)this.PJGUYv2h0NT.SelectedItem).IdGradatie;
-				if (this.vkZUvnGoTxd != null)
+				this.IdGradatie = ((NomGradatieRow)this.cmbGradatie.SelectedItem).IdGradatie;
+				if (this._salariuGrilaEventHandler != null)
 				{
-					this.vkZUvnGoTxd(this, e);
+					this._salariuGrilaEventHandler(this, e);
 				}
 				this.GacUvl20Qm3();
 			}
@@ -317,12 +317,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnRecalculareCheckedChanged(object b, EventArgs e)
 		{
-			if (this.JmtUYYMU7b6.Checked)
+			if (this.chbDirigentieNormaIntreaga.Checked)
 			{
-				if (this.NgMUvidw7US != null)
+				if (this._readStatPlataDetaliu != null)
 				{
 					ReadStatPlataDetaliuEventArgs readStatPlataDetaliuEventArgs = new ReadStatPlataDetaliuEventArgs();
-					this.NgMUvidw7US(this, readStatPlataDetaliuEventArgs);
+					this._readStatPlataDetaliu(this, readStatPlataDetaliuEventArgs);
 					// The norm is read only for category 1. Every other category keeps 0 and so
 					// always gets the warning.
 					decimal d = 0m;
@@ -333,9 +333,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 					// Example: a norm of 0.5 recalculates straight away, while 0.25 asks first.
 					if (d >= 0.5m)
 					{
-						if (this.CcFUvKpNRUd != null)
+						if (this._recalculareValoriEventHandler != null)
 						{
-							this.CcFUvKpNRUd(this, new RecalculareValoriEventArgs(true, false, false));
+							this._recalculareValoriEventHandler(this, new RecalculareValoriEventArgs(true, false, false));
 						}
 					}
 					else
@@ -346,21 +346,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 						{
 							// The handler is detached while unchecking, so setting Checked does
 							// not run this method again and request a second recalculation.
-							this.JmtUYYMU7b6.CheckedChanged -= this.OnRecalculareCheckedChanged;
-							this.JmtUYYMU7b6.Checked = false;
-							this.JmtUYYMU7b6.CheckedChanged += this.OnRecalculareCheckedChanged;
+							this.chbDirigentieNormaIntreaga.CheckedChanged -= this.OnRecalculareCheckedChanged;
+							this.chbDirigentieNormaIntreaga.Checked = false;
+							this.chbDirigentieNormaIntreaga.CheckedChanged += this.OnRecalculareCheckedChanged;
 						}
-						if (this.CcFUvKpNRUd != null)
+						if (this._recalculareValoriEventHandler != null)
 						{
-							this.CcFUvKpNRUd(this, new RecalculareValoriEventArgs(true, false, false));
+							this._recalculareValoriEventHandler(this, new RecalculareValoriEventArgs(true, false, false));
 						}
 					}
 				}
 			}
-			else if (this.CcFUvKpNRUd != null)
+			else if (this._recalculareValoriEventHandler != null)
 			{
 				// Unchecking also triggers a recalculation, with the same arguments as checking.
-				this.CcFUvKpNRUd(this, new RecalculareValoriEventArgs(true, false, false));
+				this._recalculareValoriEventHandler(this, new RecalculareValoriEventArgs(true, false, false));
 			}
 		}
 	}
