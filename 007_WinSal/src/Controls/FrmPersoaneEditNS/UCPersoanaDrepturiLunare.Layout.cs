@@ -1778,7 +1778,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.PerformLayout();
         }
 
-        // Values and rules the logic pieces use that no file of the program holds (lost-value policy, /work/notes/lost.md).
+        // Values and rules the logic pieces use that no file of the program holds.
         /// <summary>Employment categories the row-fill compares with; their ids are in no file of the program: ids no row has.</summary>
         private static class DicConst
         {

@@ -124,8 +124,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                     // Items come from the DataSource set in SetVersionSettings_1_14, so
                     // SelectedItem is expected to be a NomGradatieRow.
                     WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)cbGradatie.SelectedItem;
-                    int sporVechimeInMuncaEchivalent = nomGradatieRow.SporVechimeInMuncaEchivalent;
-                    decSporVechimeInMunca.SelectedItem = sporVechimeInMuncaEchivalent;
+                    decSporVechimeInMunca.SelectedItem = nomGradatieRow.SporVechimeInMuncaEchivalent;
                     _skipUpdate = false;
                 }
                 IdGradatie = IdGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)cbGradatie.SelectedItem).IdGradatie;
@@ -481,8 +480,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             chkDirigentieNormaIntreaga.CheckedChanged -= new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
             SetFormData_1_15_8(spdRow);
             // Value throws if DirigentieNormaIntreaga is null, so loaded rows must carry a value.
-            bool flag = spdRow.DirigentieNormaIntreaga.Value;
-            chkDirigentieNormaIntreaga.Checked = flag;
+            chkDirigentieNormaIntreaga.Checked = spdRow.DirigentieNormaIntreaga.Value;
             // The loaded row is kept for later use by the control.
             _loadedRow = spdRow;
             chkDirigentieNormaIntreaga.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
