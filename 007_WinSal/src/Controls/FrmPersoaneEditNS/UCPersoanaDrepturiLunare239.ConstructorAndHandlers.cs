@@ -34,7 +34,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			_majorareSalarialaPersonalL153 = 0m;
 			_maxNoaptePrevizionat = 0m;
 			_maxNoaptePrevizionatL153 = 0m;
-			UnxUveZQu67 = new List<NomGradatieRow>();
+			listaGradatii = new List<NomGradatieRow>();
 			_okToUpdateSporNevazatori = true;
 			_okToUpdateControlFinanciarPreventiv = true;
 			_okToUpdateSporConditiiPericuloase = true;
@@ -261,28 +261,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// is actually shown.
 			if (sender is TextBox)
 			{
-				if (!string.IsNullOrEmpty(KXAUtjwfixx.GetError(sender as TextBox)))
+				if (!string.IsNullOrEmpty(salErrorProvider.GetError(sender as TextBox)))
 				{
-					KXAUtjwfixx.SetError(sender as TextBox, string.Empty);
+					salErrorProvider.SetError(sender as TextBox, string.Empty);
 				}
 			}
 			else if (sender is DecimalTextBoxWithPlaces)
 			{
-				if (!string.IsNullOrEmpty(KXAUtjwfixx.GetError(sender as DecimalTextBoxWithPlaces)))
+				if (!string.IsNullOrEmpty(salErrorProvider.GetError(sender as DecimalTextBoxWithPlaces)))
 				{
-					KXAUtjwfixx.SetError(sender as DecimalTextBoxWithPlaces, string.Empty);
+					salErrorProvider.SetError(sender as DecimalTextBoxWithPlaces, string.Empty);
 				}
 			}
-			else if (sender is UCCalendar && !string.IsNullOrEmpty(KXAUtjwfixx.GetError(sender as UCCalendar)))
+			else if (sender is UCCalendar && !string.IsNullOrEmpty(salErrorProvider.GetError(sender as UCCalendar)))
 			{
-				KXAUtjwfixx.SetError(sender as UCCalendar, string.Empty);
+				salErrorProvider.SetError(sender as UCCalendar, string.Empty);
 			}
 		}
 		private void ClearComboBoxError(object sender, EventArgs e)
 		{
-			if (sender is ComboBox && !string.IsNullOrEmpty(KXAUtjwfixx.GetError(sender as ComboBox)))
+			if (sender is ComboBox && !string.IsNullOrEmpty(salErrorProvider.GetError(sender as ComboBox)))
 			{
-				KXAUtjwfixx.SetError(sender as ComboBox, string.Empty);
+				salErrorProvider.SetError(sender as ComboBox, string.Empty);
 			}
 		}
 		private void OnOptionalValueTextChanged(object sender, EventArgs e)

@@ -184,7 +184,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			}
 			// The grade list is fetched again on every state change, before the refresh that uses
 			// it.
-			this.UnxUveZQu67 = new NomGradatieManager().Search();
+			this.listaGradatii = new NomGradatieManager().Search();
 			this.lRFUvVs3S81();
 
 			// A simulation database re-enables this one control, and only when the state is
@@ -230,7 +230,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			if (spdRow.IDNomCategorieAngajare == 3 || spdRow.IDNomCategorieAngajare == 4 || spdRow.IDNomCategorieAngajare == 8)
 			{
 				this.cmbGradatie.Visible = true;
-				this.KOtUYthAKEA.Visible = true;
+				this.lblGradatie.Visible = true;
 				this.decSporNevazatoriCuvenit.ReadOnly = !flag;
 				this.decSporConditiiPericuloaseCuvenit.ReadOnly = !flag;
 				// The tag holds the copied flag that OnGradatieChanged reads later. A missing
@@ -253,7 +253,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			else
 			{
 				this.cmbGradatie.Visible = false;
-				this.KOtUYthAKEA.Visible = false;
+				this.lblGradatie.Visible = false;
 				// A record on a corrective statement keeps this control enabled even in a locked
 				// state.
 				if (spdRow.PeRectificativ.GetValueOrDefault())

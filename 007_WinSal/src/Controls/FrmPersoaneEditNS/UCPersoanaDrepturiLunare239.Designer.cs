@@ -8,9 +8,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     {
         protected override void Dispose(bool disposing)
         {
-            if (disposing && UJ3UtQIwYy4 != null)
+            if (disposing && componentsContainer != null)
             {
-                UJ3UtQIwYy4.Dispose();
+                componentsContainer.Dispose();
             }
             base.Dispose(disposing);
         }

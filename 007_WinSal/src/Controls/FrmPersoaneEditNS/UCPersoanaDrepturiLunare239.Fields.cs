@@ -70,9 +70,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private System.Windows.Forms.Label JSYUtNLqDxT;
         private WinSal.Controls.WindowsControls.DecimalTextBox decSporCondPericCuvenitL153;
         private System.Windows.Forms.Label K0cUtRfsnQh;
-        private System.Windows.Forms.Label KOtUYthAKEA;
+        private System.Windows.Forms.Label lblGradatie;
         private WinSal.Controls.WindowsControls.DecimalTextBox kSOUQ9wmQX4;
-        private WinSal.Controls.SalErrorProvider KXAUtjwfixx;
+        private WinSal.Controls.SalErrorProvider salErrorProvider;
         private WinSal.Controls.WindowsControls.DecimalTextBox L5hUY5V2y26;
         private WinSal.Controls.WindowsControls.DecimalTextBox decSporPredareSimultanaCuvenitL153;
         private System.Windows.Forms.Label LItUtiQbbrl;
@@ -138,10 +138,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private WinSal.Controls.WindowsControls.DecimalTextBox decSporPenitenciarPr;
         private WinSal.Controls.WindowsControls.DecimalTextBox decSporNevazatoriCuvenitL153;
         private WinSal.Controls.WindowsControls.DecimalTextBox decSporPractPedagCuvenitOUG103;
-        private System.ComponentModel.Container UJ3UtQIwYy4;
+        private System.ComponentModel.Container componentsContainer;
         private WinSal.Controls.WindowsControls.DecimalTextBox decSporVechimeInMuncaCuvenit;
         private System.Windows.Forms.Label UmDUQ7VaP73;
-        private System.Collections.Generic.List<WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow> UnxUveZQu67;
+        private System.Collections.Generic.List<WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow> listaGradatii;
         private System.Windows.Forms.Label urlUt6SFnBC;
         private System.Windows.Forms.Label UsTUYzfN0X0;
         private WinSal.Controls.WindowsControls.DecimalTextBox UxBUQibAqtO;

@@ -10,7 +10,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitializeComponent()
         {
-			this.UJ3UtQIwYy4 = new System.ComponentModel.Container();
+			this.componentsContainer = new System.ComponentModel.Container();
 			this.ps7UYSSI7QH = new SalGroupBox();
 			this.gcSUQvdVEAe = new System.Windows.Forms.Label();
 			this.decMajorareSalariala = new WinSal.Controls.WindowsControls.DecimalTextBox();
@@ -165,7 +165,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.chbDirigentieNormaIntreaga = new System.Windows.Forms.CheckBox();
 			this.Se0UtpnMWND = new System.Windows.Forms.Label();
 			this.cmbGradatie = new System.Windows.Forms.ComboBox();
-			this.KOtUYthAKEA = new System.Windows.Forms.Label();
+			this.lblGradatie = new System.Windows.Forms.Label();
 			this.decSporTitluDoctorCompensatii = new WinSal.Controls.WindowsControls.DecimalTextBox();
 			this.mJ2UtFpIAse = new System.Windows.Forms.Label();
 			this.cmbSporTitluDoctorPr = new System.Windows.Forms.ComboBox();
@@ -174,14 +174,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.pobUtnEGx81 = new System.Windows.Forms.Label();
 			this.AvXUtGXaFU8 = new System.Windows.Forms.Label();
 			this.G4oUtms5uKo = new System.Windows.Forms.Label();
-			this.KXAUtjwfixx = new WinSal.Controls.SalErrorProvider(this.UJ3UtQIwYy4);
+			this.salErrorProvider = new WinSal.Controls.SalErrorProvider(this.componentsContainer);
 			this.ps7UYSSI7QH.SuspendLayout();
 			this.R1tUtdZHSP1.SuspendLayout();
 			this.AeGUtBiSR7E.SuspendLayout();
 			this.ic6UtrbDffY.SuspendLayout();
 			this.gbOrdinGradatie.SuspendLayout();
 			this.gbEchivalareGradDidactic.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.KXAUtjwfixx)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.salErrorProvider)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// ps7UYSSI7QH
@@ -1794,7 +1794,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.ic6UtrbDffY.Controls.Add(this.chbDirigentieNormaIntreaga);
 			this.ic6UtrbDffY.Controls.Add(this.Se0UtpnMWND);
 			this.ic6UtrbDffY.Controls.Add(this.cmbGradatie);
-			this.ic6UtrbDffY.Controls.Add(this.KOtUYthAKEA);
+			this.ic6UtrbDffY.Controls.Add(this.lblGradatie);
 			this.ic6UtrbDffY.Controls.Add(this.decSporTitluDoctorCompensatii);
 			this.ic6UtrbDffY.Controls.Add(this.mJ2UtFpIAse);
 			this.ic6UtrbDffY.Controls.Add(this.cmbSporTitluDoctorPr);
@@ -3176,16 +3176,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.cmbGradatie.TabIndex = 32;
 			this.cmbGradatie.SelectedIndexChanged += new System.EventHandler(this.lDcUvR837ue);
 			// 
-			// KOtUYthAKEA
+			// lblGradatie
 			// 
-			this.KOtUYthAKEA.AutoSize = true;
-			this.KOtUYthAKEA.BackColor = System.Drawing.Color.Transparent;
-			this.KOtUYthAKEA.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.KOtUYthAKEA.Location = new System.Drawing.Point(297, 338);
-			this.KOtUYthAKEA.Name = "KOtUYthAKEA";
-			this.KOtUYthAKEA.Size = new System.Drawing.Size(64, 22);
-			this.KOtUYthAKEA.TabIndex = 140;
-			this.KOtUYthAKEA.Text = "Alte ded:";
+			this.lblGradatie.AutoSize = true;
+			this.lblGradatie.BackColor = System.Drawing.Color.Transparent;
+			this.lblGradatie.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblGradatie.Location = new System.Drawing.Point(297, 338);
+			this.lblGradatie.Name = "lblGradatie";
+			this.lblGradatie.Size = new System.Drawing.Size(64, 22);
+			this.lblGradatie.TabIndex = 140;
+			this.lblGradatie.Text = "Alte ded:";
 			// 
 			// decSporTitluDoctorCompensatii
 			// 
@@ -3303,11 +3303,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.G4oUtms5uKo.TabIndex = 99;
 			this.G4oUtms5uKo.Text = "Alt venit 066 (PVA):";
 			// 
-			// KXAUtjwfixx
+			// salErrorProvider
 			// 
-			this.KXAUtjwfixx.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
-			this.KXAUtjwfixx.ContainerControl = this;
-			this.KXAUtjwfixx.FirstControl = null;
+			this.salErrorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+			this.salErrorProvider.ContainerControl = this;
+			this.salErrorProvider.FirstControl = null;
 			// 
 			// UCPersoanaDrepturiLunare239
 			// 
@@ -3332,7 +3332,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.gbOrdinGradatie.PerformLayout();
 			this.gbEchivalareGradDidactic.ResumeLayout(false);
 			this.gbEchivalareGradDidactic.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.KXAUtjwfixx)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.salErrorProvider)).EndInit();
 			this.ResumeLayout(false);
 
         }	

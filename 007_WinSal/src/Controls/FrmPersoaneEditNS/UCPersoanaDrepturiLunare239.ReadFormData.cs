@@ -215,7 +215,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // stored, and sets both grade ids and the coefficient from it. If none matches, or the
             // seniority combo had no selection, the grade fields keep their previous values. This
             // loop must stay after line 99, which sets SporVechimeInMuncaPr.
-            foreach (NomGradatieRow nomGradatieRow in this.UnxUveZQu67)
+            foreach (NomGradatieRow nomGradatieRow in this.listaGradatii)
             {
                 if (incadrarea.SporVechimeInMuncaPr == nomGradatieRow.SporVechimeInMuncaEchivalent)
                 {
