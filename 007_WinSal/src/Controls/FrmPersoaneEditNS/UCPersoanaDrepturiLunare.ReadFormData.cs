@@ -213,7 +213,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			sp.TarifOrarMajoratOUG20 = TarifOrarMajoratOUG20.DecimalValue;
 
 			// The same control value goes to exactly one of two fields, depending on what
-			// hpDQpqf0kWq returns. Below 71 it goes to DrepturiCuvenitePlataCuOra, otherwise to
+			// GetUIVersion returns. Below 71 it goes to DrepturiCuvenitePlataCuOra, otherwise to
 			// DrepturiCuvenitePlataCuOraOUG20. The field not chosen is left with whatever it held
 			// before.
 			if ((int)WinSal.Classes.Globals.GetUIVersion() < 71)

@@ -185,7 +185,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The grade list is fetched again on every state change, before the refresh that uses
 			// it.
 			this.listaGradatii = new NomGradatieManager().Search();
-			this.lRFUvVs3S81();
+			this.ApplyGradatii();
 
 			// A simulation database re-enables this one control, and only when the state is
 			// editable.
