@@ -216,9 +216,9 @@ namespace WinSal.Tests
                 var stored = new declaratieUnica_2_30 { angajator = new AngajatorType { angajatorE3 = e3 } };
                 annex.SetFormData(new WinSal.Classes.Core.d_112.v2_30.DataMapper.Declaratie112Edusal_2_30(stored), fixture.IdStatPlata);
                 // C.3 as the user types its rows.
-                DeclarationFixture.Field<TextBox>(annex, "OWdA0u14xoT").Text = "4";
-                DeclarationFixture.Field<TextBox>(annex, "WVBAwSj3g4P").Text = "6";
-                DeclarationFixture.Field<TextBox>(annex, "Q1KA0jM2APs").Text = "9";
+                DeclarationFixture.Field<TextBox>(annex, "txt_angajatorC3_23").Text = "4";
+                DeclarationFixture.Field<TextBox>(annex, "txt_angajatorC3_43").Text = "6";
+                DeclarationFixture.Field<TextBox>(annex, "txt_angajatorC3_24").Text = "9";
 
                 var read = new WinSal.Classes.Core.d_112.v2_30.DataMapper.Declaratie112Edusal_2_30(new declaratieUnica_2_30 { angajator = new AngajatorType(), asigurat = new AsiguratType[0] });
                 annex.ReadFormData(read);

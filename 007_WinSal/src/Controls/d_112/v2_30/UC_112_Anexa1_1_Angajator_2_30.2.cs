@@ -10,28 +10,28 @@ namespace WinSal.Controls.d_112.v2_30
             // from an earlier load.
             if (angajator.angajatorC3 != null)
             {
-                bAjA0W0s2EZ.Text = angajator.angajatorC3.C3_11;
-                CPKA0ew1xZ7.Text = angajator.angajatorC3.C3_12;
-                jNwA04sWhs4.Text = angajator.angajatorC3.C3_13;
-                UfPA0IkfXOk.Text = angajator.angajatorC3.C3_14;
+                txt_angajatorC3_11.Text = angajator.angajatorC3.C3_11;
+                txt_angajatorC3_12.Text = angajator.angajatorC3.C3_12;
+                txt_angajatorC3_13.Text = angajator.angajatorC3.C3_13;
+                txt_angajatorC3_14.Text = angajator.angajatorC3.C3_14;
 
-                vy8A0sjLD8L.Text = angajator.angajatorC3.C3_21;
-                K2PA0ZxxsqX.Text = angajator.angajatorC3.C3_22;
-                OWdA0u14xoT.Text = angajator.angajatorC3.C3_23;
-                Q1KA0jM2APs.Text = angajator.angajatorC3.C3_24;
+                txt_angajatorC3_21.Text = angajator.angajatorC3.C3_21;
+                txt_angajatorC3_22.Text = angajator.angajatorC3.C3_22;
+                txt_angajatorC3_23.Text = angajator.angajatorC3.C3_23;
+                txt_angajatorC3_24.Text = angajator.angajatorC3.C3_24;
 
-                e5MA0T3J5PY.Text = angajator.angajatorC3.C3_31;
-                fATA0o1lyG5.Text = angajator.angajatorC3.C3_32;
-                nCiA0bAUArM.Text = angajator.angajatorC3.C3_33;
-                Wf1A0D9Z6iI.Text = angajator.angajatorC3.C3_34;
+                txt_angajatorC3_31.Text = angajator.angajatorC3.C3_31;
+                txt_angajatorC3_32.Text = angajator.angajatorC3.C3_32;
+                txt_angajatorC3_33.Text = angajator.angajatorC3.C3_33;
+                txt_angajatorC3_34.Text = angajator.angajatorC3.C3_34;
 
-                HxAAwAB6u9K.Text = angajator.angajatorC3.C3_41;
-                nsaAwUlehdI.Text = angajator.angajatorC3.C3_42;
-                WVBAwSj3g4P.Text = angajator.angajatorC3.C3_43;
-                a5gA0zRXYyi.Text = angajator.angajatorC3.C3_44;
+                txt_angajatorC3_41.Text = angajator.angajatorC3.C3_41;
+                txt_angajatorC3_42.Text = angajator.angajatorC3.C3_42;
+                txt_angajatorC3_43.Text = angajator.angajatorC3.C3_43;
+                txt_angajatorC3_44.Text = angajator.angajatorC3.C3_44;
 
-                tbjA0wJxuIy.Text = angajator.angajatorC3.C3_total;
-                sPuA00sXyJO.Text = angajator.angajatorC3.C3_suma;
+                txt_angajatorC3_total.Text = angajator.angajatorC3.C3_total;
+                txt_angajatorC3_suma.Text = angajator.angajatorC3.C3_suma;
             }
         }
 
@@ -40,8 +40,8 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (angajator.angajatorC4 != null)
             {
-                eXiA5JkBokD.Text = angajator.angajatorC4.C4_baza;
-                JQOAz1JBJfI.Text = angajator.angajatorC4.C4_ct;
+                txt_angajatorC4_baza.Text = angajator.angajatorC4.C4_baza;
+                txt_angajatorC4_ct.Text = angajator.angajatorC4.C4_ct;
             }
         }
 
@@ -50,10 +50,10 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (angajator.angajatorD != null)
             {
-                VcQAw1oAakk.Text = angajator.angajatorD.D2;
+                txt_angajatorD_2.Text = angajator.angajatorD.D2;
                 // D3 is numeric in the model, so it is converted to text here with the current
                 // culture. GetAngajatorD parses it back into a number.
-                ht1AwqHCrQa.Text = angajator.angajatorD.D3.ToString();
+                txt_angajatorD_3.Text = angajator.angajatorD.D3.ToString();
             }
         }
 
@@ -62,8 +62,8 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (angajator.angajatorE1 != null)
             {
-                eHHAwxihbob.Text = angajator.angajatorE1.E1_venit;
-                I6lAwHG67g1.Text = angajator.angajatorE1.E1_baza;
+                txt_angajatorE1_venit.Text = angajator.angajatorE1.E1_venit;
+                txt_angajatorE1_baza.Text = angajator.angajatorE1.E1_baza;
             }
         }
 
@@ -72,25 +72,25 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (angajator.angajatorE3 != null)
             {
-                dJbAdprbqCQ.Text = angajator.angajatorE3.E3_11;
-                O3AAdFKmOr0.Text = angajator.angajatorE3.E3_12;
-                AOaAdx5DBuI.Text = angajator.angajatorE3.E3_13;
-                Sf8AdH0dvAY.Text = angajator.angajatorE3.E3_14;
+                txt_angajatorE3_11.Text = angajator.angajatorE3.E3_11;
+                txt_angajatorE3_12.Text = angajator.angajatorE3.E3_12;
+                txt_angajatorE3_13.Text = angajator.angajatorE3.E3_13;
+                txt_angajatorE3_14.Text = angajator.angajatorE3.E3_14;
 
-                opOAdKqDQbS.Text = angajator.angajatorE3.E3_21;
-                brdAdiX5y92.Text = angajator.angajatorE3.E3_22;
-                l4LAdPrOu4F.Text = angajator.angajatorE3.E3_23;
-                MPDAd3vLYWZ.Text = angajator.angajatorE3.E3_24;
+                txt_angajatorE3_21.Text = angajator.angajatorE3.E3_21;
+                txt_angajatorE3_22.Text = angajator.angajatorE3.E3_22;
+                txt_angajatorE3_23.Text = angajator.angajatorE3.E3_23;
+                txt_angajatorE3_24.Text = angajator.angajatorE3.E3_24;
 
-                gBDAd7kxc88.Text = angajator.angajatorE3.E3_31;
-                aAsAdXh5lSG.Text = angajator.angajatorE3.E3_32;
-                EmiAd1rNZTS.Text = angajator.angajatorE3.E3_33;
-                YqxAdLteK4P.Text = angajator.angajatorE3.E3_34;
+                txt_angajatorE3_31.Text = angajator.angajatorE3.E3_31;
+                txt_angajatorE3_32.Text = angajator.angajatorE3.E3_32;
+                txt_angajatorE3_33.Text = angajator.angajatorE3.E3_33;
+                txt_angajatorE3_34.Text = angajator.angajatorE3.E3_34;
 
-                vF5AdR4gqpa.Text = angajator.angajatorE3.E3_41;
-                lFXAdf9EtpO.Text = angajator.angajatorE3.E3_42;
-                cOBAdypUNor.Text = angajator.angajatorE3.E3_43;
-                yqHAdNHdKC7.Text = angajator.angajatorE3.E3_44;
+                txt_angajatorE3_41.Text = angajator.angajatorE3.E3_41;
+                txt_angajatorE3_42.Text = angajator.angajatorE3.E3_42;
+                txt_angajatorE3_43.Text = angajator.angajatorE3.E3_43;
+                txt_angajatorE3_44.Text = angajator.angajatorE3.E3_44;
             }
         }
 
@@ -99,10 +99,10 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (angajator.angajatorF1 != null)
             {
-                xWhAdgeAJY9.Text = angajator.angajatorF1.F1_suma;
-                a62AzcHJCLY.Text = angajator.angajatorF1.F1_suma_ded;
-                kCZAzXjrXxS.Text = angajator.angajatorF1.F1_deplata;
-                DKRAzPKN5ib.Text = angajator.angajatorF1.F1_suma_scut;
+                txt_angajatorF1_suma.Text = angajator.angajatorF1.F1_suma;
+                txt_angajatorF1_suma_ded.Text = angajator.angajatorF1.F1_suma_ded;
+                txt_angajatorF1_deplata.Text = angajator.angajatorF1.F1_deplata;
+                txt_angajatorF1_suma_scut.Text = angajator.angajatorF1.F1_suma_scut;
             }
         }
 
@@ -114,10 +114,10 @@ namespace WinSal.Controls.d_112.v2_30
                 // The grid is cleared only when F2 data exists. A declaration without F2 leaves
                 // any rows already shown in place. Each element becomes one row of id, CIF and
                 // amount, in array order.
-                IVPAdWGsgdv.Rows.Clear();
+                dgv_angajatorF2.Rows.Clear();
                 foreach (var anx1FItem in angajator.angajatorF2)
                 {
-                    IVPAdWGsgdv.Rows.Add(new object[] { anx1FItem.F2_id, anx1FItem.F2_cif, anx1FItem.F2_suma });
+                    dgv_angajatorF2.Rows.Add(new object[] { anx1FItem.F2_id, anx1FItem.F2_cif, anx1FItem.F2_suma });
                 }
             }
         }
@@ -129,8 +129,8 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 // G holds a single record, so the grid is reduced to exactly one row built from
                 // it. The row's values are placed in the column order set up in SetFormData.
-                mpXAzLbgIPB.Rows.Clear();
-                mpXAzLbgIPB.Rows.Add(new object[] { angajator.angajatorG.cnp_d, angajator.angajatorG.den_d, angajator.angajatorG.nr_act_d, angajator.angajatorG.data_d, angajator.angajatorG.cnp_b, angajator.angajatorG.den_b, angajator.angajatorG.cuantum_d });
+                dgv_angajatorG.Rows.Clear();
+                dgv_angajatorG.Rows.Add(new object[] { angajator.angajatorG.cnp_d, angajator.angajatorG.den_d, angajator.angajatorG.nr_act_d, angajator.angajatorG.data_d, angajator.angajatorG.cnp_b, angajator.angajatorG.den_b, angajator.angajatorG.cuantum_d });
 
                 // These two controls are enabled only when G data is loaded. Nothing here disables
                 // them again when G is absent.
@@ -146,11 +146,11 @@ namespace WinSal.Controls.d_112.v2_30
             // sections, they are not mapped to null.
             declaratie.angajator.angajatorB = new WinSal.Classes.Core.d_112.v2_30.AngajatorBType
                 {
-                    B_sal = koZAzVok1tx.Text,
-                    B_brutSalarii = IJfA584I7HR.Text,
-                    B_cnp = R9SA5UNi6GX.Text,
-                    B_pensie = Kj8A5tEaJsG.Text,
-                    B_sanatate = JfwA5QxlJqm.Text
+                    B_sal = txt_angajatorB_sal.Text,
+                    B_brutSalarii = txt_angajatorB_brutSalarii.Text,
+                    B_cnp = txt_angajatorB_cnp.Text,
+                    B_pensie = txt_angajatorB_pensie.Text,
+                    B_sanatate = txt_angajatorB_sanatate.Text
                 };
         }
 
@@ -172,21 +172,21 @@ namespace WinSal.Controls.d_112.v2_30
             // initializer are left at their defaults, not carried over from the previous object.
             declaratie.angajator.angajatorC1 = new WinSal.Classes.Core.d_112.v2_30.AngajatorC1Type
                 {
-                    C1_11 = this.GetNumericValue(this.YTEA5umqYdj),
-                    C1_12 = this.GetNumericValue(this.FxVA5oXe663),
-                    C1_13 = this.GetNumericValue(this.FR1A59OXd10),
-                    C1_21 = this.GetNumericValue(this.HIIA5jbqk4b),
-                    C1_22 = this.GetNumericValue(this.HAsA5bwVTu9),
-                    C1_23 = this.GetNumericValue(this.LtHA5pDvpRr),
-                    C1_31 = this.GetNumericValue(this.nrwA5geXCAI),
-                    C1_32 = this.GetNumericValue(this.LMEA5DWQx7Y),
-                    C1_33 = this.GetNumericValue(this.Uv7A5FXtpqV),
-                    C1_T1 = this.GetNumericValue(this.jObA5TtrDx5),
-                    C1_T2 = this.GetNumericValue(this.lGbA5MrVpf7),
-                    C1_T3 = this.GetNumericValue(this.XXPA5Hse8WG),
-                    C1_T = this.GetNumericValue(this.JIBA5xhrjMr),
-                    C1_5 = this.GetNumericValue(this.yJAA5P1MwCA),
-                    C1_7 = this.GetNumericValue(this.Go5A5cs8WWy)
+                    C1_11 = this.GetNumericValue(this.txt_angajatorC1_11),
+                    C1_12 = this.GetNumericValue(this.txt_angajatorC1_12),
+                    C1_13 = this.GetNumericValue(this.txt_angajatorC1_13),
+                    C1_21 = this.GetNumericValue(this.txt_angajatorC1_21),
+                    C1_22 = this.GetNumericValue(this.txt_angajatorC1_22),
+                    C1_23 = this.GetNumericValue(this.txt_angajatorC1_23),
+                    C1_31 = this.GetNumericValue(this.txt_angajatorC1_31),
+                    C1_32 = this.GetNumericValue(this.txt_angajatorC1_32),
+                    C1_33 = this.GetNumericValue(this.txt_angajatorC1_33),
+                    C1_T1 = this.GetNumericValue(this.txt_angajatorC1_T1),
+                    C1_T2 = this.GetNumericValue(this.txt_angajatorC1_T2),
+                    C1_T3 = this.GetNumericValue(this.txt_angajatorC1_T3),
+                    C1_T = this.GetNumericValue(this.txt_angajatorC1_T),
+                    C1_5 = this.GetNumericValue(this.txt_angajatorC1_5),
+                    C1_7 = this.GetNumericValue(this.txt_angajatorC1_7)
                 };
         }
 
@@ -202,45 +202,45 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 declaratie.angajator.angajatorC2 = new WinSal.Classes.Core.d_112.v2_30.AngajatorC2Type
                     {
-                        C2_11 = this.GetNumericValue(this.KK4A5zMj7Sr),
-                        C2_31 = this.GetNumericValue(this.VURA01PFx4j),
-                        C2_41 = this.GetNumericValue(this.q0OA0yDRPi8),
-                        C2_51 = this.GetNumericValue(this.Lu0A0mqkpuY),
-                        C2_12 = this.GetNumericValue(this.NFTA5dnFjUi),
-                        C2_22 = this.GetNumericValue(this.Aj6A0vhDV1U),
-                        C2_32 = this.GetNumericValue(this.L21A0LGZvBk),
-                        C2_42 = this.GetNumericValue(this.xn7A0NKnaFA),
-                        C2_52 = this.GetNumericValue(this.cN6A06xOvNg),
-                        C2_13 = this.GetNumericValue(this.KoTA5wbix2q),
-                        C2_23 = this.GetNumericValue(this.wRyAznjn1qp),
-                        C2_14 = this.GetNumericValue(this.NCKA50cTxwV),
-                        C2_24 = this.GetNumericValue(this.I5aA08nJ5BB),
-                        C2_34 = this.GetNumericValue(this.UZDA0qNxhfp),
-                        C2_44 = this.GetNumericValue(this.oNnA0V5gm6C),
-                        C2_54 = this.GetNumericValue(this.cvMA0GautQA),
-                        C2_15 = this.GetNumericValue(this.hOhA55smqpK),
-                        C2_25 = this.GetNumericValue(this.LIZAzKWpvrk),
-                        C2_16 = this.GetNumericValue(this.FvSA5WgZiaH),
-                        C2_21 = this.GetNumericValue(this.MEIA0tH9iRH),
-                        C2_26 = this.GetNumericValue(this.YFQA0ASpent),
-                        C2_36 = this.GetNumericValue(this.mM6A0RFo29R),
-                        C2_46 = this.GetNumericValue(this.G2XA0CvQnUO),
-                        C2_56 = this.GetNumericValue(this.jtnA0lg641E),
-                        C2_T6 = this.GetNumericValue(this.X2QA0O4D75Z),
-                        C2_10 = this.GetNumericValue(this.QoHA0iXllHi),
-                        C2_140 = this.GetNumericValue(this.kVeA0PlI52y),
-                        C2_111 = this.GetNumericValue(this.ioqAzuB25aR),
-                        C2_112 = this.GetNumericValue(this.rrvAzjOXYuh),
-                        C2_113 = this.GetNumericValue(this.H1JAzgTf6XJ),
-                        C2_114 = this.GetNumericValue(this.yidAzTBlU3J),
-                        C2_115 = this.GetNumericValue(this.Y9lAzoIS0ST),
-                        C2_116 = this.GetNumericValue(this.S1GAzbHigHl),
-                        C2_211 = this.GetNumericValue(this.qIwAzMWcFa6),
-                        C2_212 = this.GetNumericValue(this.LBHAz9shjjf),
-                        C2_213 = this.GetNumericValue(this.IekAzxJQBbM),
-                        C2_214 = this.GetNumericValue(this.beEAzp43Ls1),
-                        C2_215 = this.GetNumericValue(this.MfEAzHCe0jp),
-                        C2_216 = this.GetNumericValue(this.dMlAzFLgVEr),
+                        C2_11 = this.GetNumericValue(this.txt_angajatorC2_11),
+                        C2_31 = this.GetNumericValue(this.txt_angajatorC2_31),
+                        C2_41 = this.GetNumericValue(this.txt_angajatorC2_41),
+                        C2_51 = this.GetNumericValue(this.txt_angajatorC2_51),
+                        C2_12 = this.GetNumericValue(this.txt_angajatorC2_12),
+                        C2_22 = this.GetNumericValue(this.txt_angajatorC2_22),
+                        C2_32 = this.GetNumericValue(this.txt_angajatorC2_32),
+                        C2_42 = this.GetNumericValue(this.txt_angajatorC2_42),
+                        C2_52 = this.GetNumericValue(this.txt_angajatorC2_52),
+                        C2_13 = this.GetNumericValue(this.txt_angajatorC2_13),
+                        C2_23 = this.GetNumericValue(this.txt_angajatorC2_23),
+                        C2_14 = this.GetNumericValue(this.txt_angajatorC2_14),
+                        C2_24 = this.GetNumericValue(this.txt_angajatorC2_24),
+                        C2_34 = this.GetNumericValue(this.txt_angajatorC2_34),
+                        C2_44 = this.GetNumericValue(this.txt_angajatorC2_44),
+                        C2_54 = this.GetNumericValue(this.txt_angajatorC2_54),
+                        C2_15 = this.GetNumericValue(this.txt_angajatorC2_15),
+                        C2_25 = this.GetNumericValue(this.txt_angajatorC2_25),
+                        C2_16 = this.GetNumericValue(this.txt_angajatorC2_16),
+                        C2_21 = this.GetNumericValue(this.txt_angajatorC2_21),
+                        C2_26 = this.GetNumericValue(this.txt_angajatorC2_26),
+                        C2_36 = this.GetNumericValue(this.txt_angajatorC2_36),
+                        C2_46 = this.GetNumericValue(this.txt_angajatorC2_46),
+                        C2_56 = this.GetNumericValue(this.txt_angajatorC2_56),
+                        C2_T6 = this.GetNumericValue(this.txt_angajatorC2_T6),
+                        C2_10 = this.GetNumericValue(this.txt_angajatorC2_10),
+                        C2_140 = this.GetNumericValue(this.txt_angajatorC2_140),
+                        C2_111 = this.GetNumericValue(this.txt_angajatorC2_111),
+                        C2_112 = this.GetNumericValue(this.txt_angajatorC2_112),
+                        C2_113 = this.GetNumericValue(this.txt_angajatorC2_113),
+                        C2_114 = this.GetNumericValue(this.txt_angajatorC2_114),
+                        C2_115 = this.GetNumericValue(this.txt_angajatorC2_115),
+                        C2_116 = this.GetNumericValue(this.txt_angajatorC2_116),
+                        C2_211 = this.GetNumericValue(this.txt_angajatorC2_211),
+                        C2_212 = this.GetNumericValue(this.txt_angajatorC2_212),
+                        C2_213 = this.GetNumericValue(this.txt_angajatorC2_213),
+                        C2_214 = this.GetNumericValue(this.txt_angajatorC2_214),
+                        C2_215 = this.GetNumericValue(this.txt_angajatorC2_215),
+                        C2_216 = this.GetNumericValue(this.txt_angajatorC2_216),
 
                     };
             }
@@ -248,33 +248,33 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 declaratie.angajator.angajatorC2 = new WinSal.Classes.Core.d_112.v2_30.AngajatorC2Type
                 {
-                    C2_11 = this.GetNumericValue(this.KK4A5zMj7Sr),
-                    C2_31 = this.GetNumericValue(this.VURA01PFx4j),
-                    C2_41 = this.GetNumericValue(this.q0OA0yDRPi8),
-                    C2_51 = this.GetNumericValue(this.Lu0A0mqkpuY),
-                    C2_12 = this.GetNumericValue(this.NFTA5dnFjUi),
-                    C2_22 = this.GetNumericValue(this.Aj6A0vhDV1U),
-                    C2_32 = this.GetNumericValue(this.L21A0LGZvBk),
-                    C2_42 = this.GetNumericValue(this.xn7A0NKnaFA),
-                    C2_52 = this.GetNumericValue(this.cN6A06xOvNg),
-                    C2_13 = this.GetNumericValue(this.KoTA5wbix2q),
-                    C2_23 = this.GetNumericValue(this.wRyAznjn1qp),
-                    C2_14 = this.GetNumericValue(this.NCKA50cTxwV),
-                    C2_24 = this.GetNumericValue(this.I5aA08nJ5BB),
-                    C2_34 = this.GetNumericValue(this.UZDA0qNxhfp),
-                    C2_44 = this.GetNumericValue(this.oNnA0V5gm6C),
-                    C2_54 = this.GetNumericValue(this.cvMA0GautQA),
-                    C2_15 = this.GetNumericValue(this.hOhA55smqpK),
-                    C2_25 = this.GetNumericValue(this.LIZAzKWpvrk),
-                    C2_16 = this.GetNumericValue(this.FvSA5WgZiaH),
-                    C2_21 = this.GetNumericValue(this.MEIA0tH9iRH),
-                    C2_26 = this.GetNumericValue(this.YFQA0ASpent),
-                    C2_36 = this.GetNumericValue(this.mM6A0RFo29R),
-                    C2_46 = this.GetNumericValue(this.G2XA0CvQnUO),
-                    C2_56 = this.GetNumericValue(this.jtnA0lg641E),
-                    C2_T6 = this.GetNumericValue(this.X2QA0O4D75Z),
-                    C2_10 = this.GetNumericValue(this.QoHA0iXllHi),
-                    C2_140 = this.GetNumericValue(this.kVeA0PlI52y)
+                    C2_11 = this.GetNumericValue(this.txt_angajatorC2_11),
+                    C2_31 = this.GetNumericValue(this.txt_angajatorC2_31),
+                    C2_41 = this.GetNumericValue(this.txt_angajatorC2_41),
+                    C2_51 = this.GetNumericValue(this.txt_angajatorC2_51),
+                    C2_12 = this.GetNumericValue(this.txt_angajatorC2_12),
+                    C2_22 = this.GetNumericValue(this.txt_angajatorC2_22),
+                    C2_32 = this.GetNumericValue(this.txt_angajatorC2_32),
+                    C2_42 = this.GetNumericValue(this.txt_angajatorC2_42),
+                    C2_52 = this.GetNumericValue(this.txt_angajatorC2_52),
+                    C2_13 = this.GetNumericValue(this.txt_angajatorC2_13),
+                    C2_23 = this.GetNumericValue(this.txt_angajatorC2_23),
+                    C2_14 = this.GetNumericValue(this.txt_angajatorC2_14),
+                    C2_24 = this.GetNumericValue(this.txt_angajatorC2_24),
+                    C2_34 = this.GetNumericValue(this.txt_angajatorC2_34),
+                    C2_44 = this.GetNumericValue(this.txt_angajatorC2_44),
+                    C2_54 = this.GetNumericValue(this.txt_angajatorC2_54),
+                    C2_15 = this.GetNumericValue(this.txt_angajatorC2_15),
+                    C2_25 = this.GetNumericValue(this.txt_angajatorC2_25),
+                    C2_16 = this.GetNumericValue(this.txt_angajatorC2_16),
+                    C2_21 = this.GetNumericValue(this.txt_angajatorC2_21),
+                    C2_26 = this.GetNumericValue(this.txt_angajatorC2_26),
+                    C2_36 = this.GetNumericValue(this.txt_angajatorC2_36),
+                    C2_46 = this.GetNumericValue(this.txt_angajatorC2_46),
+                    C2_56 = this.GetNumericValue(this.txt_angajatorC2_56),
+                    C2_T6 = this.GetNumericValue(this.txt_angajatorC2_T6),
+                    C2_10 = this.GetNumericValue(this.txt_angajatorC2_10),
+                    C2_140 = this.GetNumericValue(this.txt_angajatorC2_140)
                 };
             }
             // This runs after either branch, so it adds the "a" fields to whichever C2 object was
@@ -283,10 +283,10 @@ namespace WinSal.Controls.d_112.v2_30
             // four fields unset.
             if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new System.DateTime(2022, 6, 1))
             {
-                declaratie.angajator.angajatorC2.C2_41a = this.GetNumericValue(this.nMw8S8kqB25);
-                declaratie.angajator.angajatorC2.C2_42a = this.GetNumericValue(this.WYf8SAb1bhi);
-                declaratie.angajator.angajatorC2.C2_44a = this.GetNumericValue(this.iJm8SUlgbC0);
-                declaratie.angajator.angajatorC2.C2_46a = this.GetNumericValue(this.FNf8SSMoH8C);
+                declaratie.angajator.angajatorC2.C2_41a = this.GetNumericValue(this.txt_angajatorC2_41a);
+                declaratie.angajator.angajatorC2.C2_42a = this.GetNumericValue(this.txt_angajatorC2_42a);
+                declaratie.angajator.angajatorC2.C2_44a = this.GetNumericValue(this.txt_angajatorC2_44a);
+                declaratie.angajator.angajatorC2.C2_46a = this.GetNumericValue(this.txt_angajatorC2_46a);
             }
         }
 
@@ -295,24 +295,24 @@ namespace WinSal.Controls.d_112.v2_30
         {
             declaratie.angajator.angajatorC3 = new WinSal.Classes.Core.d_112.v2_30.AngajatorC3Type
                 {
-                    C3_11 = this.GetNumericValue(this.bAjA0W0s2EZ),
-                    C3_12 = this.GetNumericValue(this.CPKA0ew1xZ7),
-                    C3_13 = this.GetNumericValue(this.jNwA04sWhs4),
-                    C3_14 = this.GetNumericValue(this.UfPA0IkfXOk),
-                    C3_21 = this.GetNumericValue(this.vy8A0sjLD8L),
-                    C3_22 = this.GetNumericValue(this.K2PA0ZxxsqX),
-                    C3_23 = this.GetNumericValue(this.OWdA0u14xoT),
-                    C3_24 = this.GetNumericValue(this.Q1KA0jM2APs),
-                    C3_31 = this.GetNumericValue(this.e5MA0T3J5PY),
-                    C3_32 = this.GetNumericValue(this.fATA0o1lyG5),
-                    C3_33 = this.GetNumericValue(this.nCiA0bAUArM),
-                    C3_34 = this.GetNumericValue(this.Wf1A0D9Z6iI),
-                    C3_41 = this.GetNumericValue(this.HxAAwAB6u9K),
-                    C3_42 = this.GetNumericValue(this.nsaAwUlehdI),
-                    C3_43 = this.GetNumericValue(this.WVBAwSj3g4P),
-                    C3_44 = this.GetNumericValue(this.a5gA0zRXYyi),
-                    C3_total = this.GetNumericValue(this.tbjA0wJxuIy),
-                    C3_suma = this.GetNumericValue(this.sPuA00sXyJO),
+                    C3_11 = this.GetNumericValue(this.txt_angajatorC3_11),
+                    C3_12 = this.GetNumericValue(this.txt_angajatorC3_12),
+                    C3_13 = this.GetNumericValue(this.txt_angajatorC3_13),
+                    C3_14 = this.GetNumericValue(this.txt_angajatorC3_14),
+                    C3_21 = this.GetNumericValue(this.txt_angajatorC3_21),
+                    C3_22 = this.GetNumericValue(this.txt_angajatorC3_22),
+                    C3_23 = this.GetNumericValue(this.txt_angajatorC3_23),
+                    C3_24 = this.GetNumericValue(this.txt_angajatorC3_24),
+                    C3_31 = this.GetNumericValue(this.txt_angajatorC3_31),
+                    C3_32 = this.GetNumericValue(this.txt_angajatorC3_32),
+                    C3_33 = this.GetNumericValue(this.txt_angajatorC3_33),
+                    C3_34 = this.GetNumericValue(this.txt_angajatorC3_34),
+                    C3_41 = this.GetNumericValue(this.txt_angajatorC3_41),
+                    C3_42 = this.GetNumericValue(this.txt_angajatorC3_42),
+                    C3_43 = this.GetNumericValue(this.txt_angajatorC3_43),
+                    C3_44 = this.GetNumericValue(this.txt_angajatorC3_44),
+                    C3_total = this.GetNumericValue(this.txt_angajatorC3_total),
+                    C3_suma = this.GetNumericValue(this.txt_angajatorC3_suma),
                 };
         }
 
@@ -321,8 +321,8 @@ namespace WinSal.Controls.d_112.v2_30
         {
             declaratie.angajator.angajatorC4 = new WinSal.Classes.Core.d_112.v2_30.AngajatorC4Type
                 {
-                    C4_baza = this.GetNumericValue(this.eXiA5JkBokD),
-                    C4_ct = this.GetNumericValue(this.JQOAz1JBJfI)
+                    C4_baza = this.GetNumericValue(this.txt_angajatorC4_baza),
+                    C4_ct = this.GetNumericValue(this.txt_angajatorC4_ct)
                 };
         }
 
@@ -331,8 +331,8 @@ namespace WinSal.Controls.d_112.v2_30
         {
             declaratie.angajator.angajatorD = new WinSal.Classes.Core.d_112.v2_30.AngajatorDType
                 {
-                    D2 = this.GetNumericValue(this.VcQAw1oAakk),
-                    D3 = string.IsNullOrEmpty(this.GetNumericValue(this.ht1AwqHCrQa)) ? 0 : double.Parse(this.GetNumericValue(this.ht1AwqHCrQa))
+                    D2 = this.GetNumericValue(this.txt_angajatorD_2),
+                    D3 = string.IsNullOrEmpty(this.GetNumericValue(this.txt_angajatorD_3)) ? 0 : double.Parse(this.GetNumericValue(this.txt_angajatorD_3))
                 };
         }
 
@@ -351,8 +351,8 @@ namespace WinSal.Controls.d_112.v2_30
         {
             declaratie.angajator.angajatorE1 = new WinSal.Classes.Core.d_112.v2_30.AngajatorE1Type
             {
-                E1_baza = this.GetNumericValue(this.I6lAwHG67g1),
-                E1_venit = this.GetNumericValue(this.eHHAwxihbob),
+                E1_baza = this.GetNumericValue(this.txt_angajatorE1_baza),
+                E1_venit = this.GetNumericValue(this.txt_angajatorE1_venit),
             };
         }
 
@@ -361,27 +361,27 @@ namespace WinSal.Controls.d_112.v2_30
         {
             declaratie.angajator.angajatorE2 = new WinSal.Classes.Core.d_112.v2_30.AngajatorE2Type
             {
-                E2_11 = this.GetNumericValue(this.n7SAd8uGwMR),
-                E2_31 = this.GetNumericValue(this.aj6Awenlnej),
-                E2_41 = this.GetNumericValue(this.FwOAwZeJmja),
-                E2_51 = this.GetNumericValue(this.aDhAwojLvd7),
-                E2_12 = this.GetNumericValue(this.DvJAdAwrf33),
-                E2_22 = this.GetNumericValue(this.ekvAwwLAkyK),
-                E2_32 = this.GetNumericValue(this.vQ4Aw4G9pmg),
-                E2_42 = this.GetNumericValue(this.XBoAwuwNlFk),
-                E2_52 = this.GetNumericValue(this.TSxAwbm0c2I),
-                E2_14 = this.GetNumericValue(this.w0jAdUGEQjy),
-                E2_24 = this.GetNumericValue(this.CAPAw0s9iBd),
-                E2_34 = this.GetNumericValue(this.FjmAwIISIeY),
-                E2_44 = this.GetNumericValue(this.DDoAwjUi5Ex),
-                E2_54 = this.GetNumericValue(this.IQSAwD4ZTUJ),
-                E2_16 = this.GetNumericValue(this.neFAdSCYg6x),
-                E2_26 = this.GetNumericValue(this.T6OAw59fmF0),
-                E2_36 = this.GetNumericValue(this.sbfAwkZCkar),
-                E2_46 = this.GetNumericValue(this.tqbAwg45VhK),
-                E2_56 = this.GetNumericValue(this.N4cAwM4Kydp),
-                E2_66 = this.GetNumericValue(this.xa0AwpmeE7E),
-                E2_140 = this.GetNumericValue(this.JPSAdtFC8gO),
+                E2_11 = this.GetNumericValue(this.txt_angajatorE2_11),
+                E2_31 = this.GetNumericValue(this.txt_angajatorE2_31),
+                E2_41 = this.GetNumericValue(this.txt_angajatorE2_41),
+                E2_51 = this.GetNumericValue(this.txt_angajatorE2_51),
+                E2_12 = this.GetNumericValue(this.txt_angajatorE2_12),
+                E2_22 = this.GetNumericValue(this.txt_angajatorE2_22),
+                E2_32 = this.GetNumericValue(this.txt_angajatorE2_32),
+                E2_42 = this.GetNumericValue(this.txt_angajatorE2_42),
+                E2_52 = this.GetNumericValue(this.txt_angajatorE2_52),
+                E2_14 = this.GetNumericValue(this.txt_angajatorE2_14),
+                E2_24 = this.GetNumericValue(this.txt_angajatorE2_24),
+                E2_34 = this.GetNumericValue(this.txt_angajatorE2_34),
+                E2_44 = this.GetNumericValue(this.txt_angajatorE2_44),
+                E2_54 = this.GetNumericValue(this.txt_angajatorE2_54),
+                E2_16 = this.GetNumericValue(this.txt_angajatorE2_16),
+                E2_26 = this.GetNumericValue(this.txt_angajatorE2_26),
+                E2_36 = this.GetNumericValue(this.txt_angajatorE2_36),
+                E2_46 = this.GetNumericValue(this.txt_angajatorE2_46),
+                E2_56 = this.GetNumericValue(this.txt_angajatorE2_56),
+                E2_66 = this.GetNumericValue(this.txt_angajatorE2_66),
+                E2_140 = this.GetNumericValue(this.txt_angajatorE2_140),
             };
         }
 
@@ -390,24 +390,24 @@ namespace WinSal.Controls.d_112.v2_30
         {
             declaratie.angajator.angajatorE3 = new WinSal.Classes.Core.d_112.v2_30.AngajatorE3Type
             {
-                E3_11 = this.GetNumericValue(this.dJbAdprbqCQ),
-                E3_12 = this.GetNumericValue(this.O3AAdFKmOr0),
-                E3_13 = this.GetNumericValue(this.AOaAdx5DBuI),
-                E3_14 = this.GetNumericValue(this.Sf8AdH0dvAY),
-                E3_21 = this.GetNumericValue(this.opOAdKqDQbS),
-                E3_22 = this.GetNumericValue(this.brdAdiX5y92),
-                E3_23 = this.GetNumericValue(this.l4LAdPrOu4F),
-                E3_24 = this.GetNumericValue(this.MPDAd3vLYWZ),
-                E3_31 = this.GetNumericValue(this.gBDAd7kxc88),
-                E3_32 = this.GetNumericValue(this.aAsAdXh5lSG),
-                E3_33 = this.GetNumericValue(this.EmiAd1rNZTS),
-                E3_34 = this.GetNumericValue(this.YqxAdLteK4P),
-                E3_41 = this.GetNumericValue(this.vF5AdR4gqpa),
-                E3_42 = this.GetNumericValue(this.lFXAdf9EtpO),
-                E3_43 = this.GetNumericValue(this.cOBAdypUNor),
-                E3_44 = this.GetNumericValue(this.yqHAdNHdKC7),
-                E3_total = this.GetNumericValue(this.F0gAdVNfHEQ),
-                E3_suma = this.GetNumericValue(this.m9fAdCeohIg)
+                E3_11 = this.GetNumericValue(this.txt_angajatorE3_11),
+                E3_12 = this.GetNumericValue(this.txt_angajatorE3_12),
+                E3_13 = this.GetNumericValue(this.txt_angajatorE3_13),
+                E3_14 = this.GetNumericValue(this.txt_angajatorE3_14),
+                E3_21 = this.GetNumericValue(this.txt_angajatorE3_21),
+                E3_22 = this.GetNumericValue(this.txt_angajatorE3_22),
+                E3_23 = this.GetNumericValue(this.txt_angajatorE3_23),
+                E3_24 = this.GetNumericValue(this.txt_angajatorE3_24),
+                E3_31 = this.GetNumericValue(this.txt_angajatorE3_31),
+                E3_32 = this.GetNumericValue(this.txt_angajatorE3_32),
+                E3_33 = this.GetNumericValue(this.txt_angajatorE3_33),
+                E3_34 = this.GetNumericValue(this.txt_angajatorE3_34),
+                E3_41 = this.GetNumericValue(this.txt_angajatorE3_41),
+                E3_42 = this.GetNumericValue(this.txt_angajatorE3_42),
+                E3_43 = this.GetNumericValue(this.txt_angajatorE3_43),
+                E3_44 = this.GetNumericValue(this.txt_angajatorE3_44),
+                E3_total = this.GetNumericValue(this.txt_angajatorE3_total),
+                E3_suma = this.GetNumericValue(this.txt_angajatorE3_suma)
             };
         }
 
@@ -421,19 +421,19 @@ namespace WinSal.Controls.d_112.v2_30
         {
             declaratie.angajator.angajatorF1 = new WinSal.Classes.Core.d_112.v2_30.AngajatorF1Type
                 {
-                    F1_suma = GetNumericValue(xWhAdgeAJY9),
-                    F1_suma_ded = GetNumericValue(a62AzcHJCLY),
-                    F1_deplata = GetNumericValue(kCZAzXjrXxS),
-                    F1_suma_scut = GetNumericValue(DKRAzPKN5ib)
+                    F1_suma = GetNumericValue(txt_angajatorF1_suma),
+                    F1_suma_ded = GetNumericValue(txt_angajatorF1_suma_ded),
+                    F1_deplata = GetNumericValue(txt_angajatorF1_deplata),
+                    F1_suma_scut = GetNumericValue(txt_angajatorF1_suma_scut)
                 };
 
             // The array is sized to the current row count, and each row is stored at its own
             // Index, so the order matches the grid. With zero rows this still assigns an empty
             // array, not null. A row with an empty cell throws on ToString.
-            declaratie.angajator.angajatorF2 = new WinSal.Classes.Core.d_112.v2_30.AngajatorF2Type[this.IVPAdWGsgdv.Rows.Count];
-            if (this.IVPAdWGsgdv.Rows.Count > 0)
+            declaratie.angajator.angajatorF2 = new WinSal.Classes.Core.d_112.v2_30.AngajatorF2Type[this.dgv_angajatorF2.Rows.Count];
+            if (this.dgv_angajatorF2.Rows.Count > 0)
             {
-                foreach (System.Windows.Forms.DataGridViewRow anx1FItem in this.IVPAdWGsgdv.Rows)
+                foreach (System.Windows.Forms.DataGridViewRow anx1FItem in this.dgv_angajatorF2.Rows)
                 {
                     declaratie.angajator.angajatorF2[anx1FItem.Index] = new WinSal.Classes.Core.d_112.v2_30.AngajatorF2Type
                         {
@@ -456,21 +456,21 @@ namespace WinSal.Controls.d_112.v2_30
             // cell. Otherwise angajatorG stays null from the reset above. Only row 0 is read; any
             // further rows are not saved. Cells 1 to 6 are read with ToString, so an empty cell
             // among them throws.
-            if (mpXAzLbgIPB.Rows.Count > 0 && mpXAzLbgIPB.Rows[0].Cells[0].Value != null)
+            if (dgv_angajatorG.Rows.Count > 0 && dgv_angajatorG.Rows[0].Cells[0].Value != null)
             {
                 declaratie.angajator.angajatorG = new WinSal.Classes.Core.d_112.v2_30.AngajatorGType();
 
-                declaratie.angajator.angajatorG.cnp_d = mpXAzLbgIPB.Rows[0].Cells[0].Value.ToString();
-                declaratie.angajator.angajatorG.den_d = mpXAzLbgIPB.Rows[0].Cells[1].Value.ToString();
-                declaratie.angajator.angajatorG.nr_act_d = mpXAzLbgIPB.Rows[0].Cells[2].Value.ToString();
+                declaratie.angajator.angajatorG.cnp_d = dgv_angajatorG.Rows[0].Cells[0].Value.ToString();
+                declaratie.angajator.angajatorG.den_d = dgv_angajatorG.Rows[0].Cells[1].Value.ToString();
+                declaratie.angajator.angajatorG.nr_act_d = dgv_angajatorG.Rows[0].Cells[2].Value.ToString();
                 // The cell text is parsed with the current culture, so an entry that culture
                 // cannot read throws here. The date is written back in two-digit-year form; for
                 // example, a cell read as the 5th of March of a year ending in 24 is stored as
                 // "24-03-05".
-                declaratie.angajator.angajatorG.data_d = System.DateTime.Parse(mpXAzLbgIPB.Rows[0].Cells[3].Value.ToString()).ToString("yy-MM-dd");
-                declaratie.angajator.angajatorG.cnp_b = mpXAzLbgIPB.Rows[0].Cells[4].Value.ToString();
-                declaratie.angajator.angajatorG.den_b = mpXAzLbgIPB.Rows[0].Cells[5].Value.ToString();
-                declaratie.angajator.angajatorG.cuantum_d = mpXAzLbgIPB.Rows[0].Cells[6].Value.ToString();
+                declaratie.angajator.angajatorG.data_d = System.DateTime.Parse(dgv_angajatorG.Rows[0].Cells[3].Value.ToString()).ToString("yy-MM-dd");
+                declaratie.angajator.angajatorG.cnp_b = dgv_angajatorG.Rows[0].Cells[4].Value.ToString();
+                declaratie.angajator.angajatorG.den_b = dgv_angajatorG.Rows[0].Cells[5].Value.ToString();
+                declaratie.angajator.angajatorG.cuantum_d = dgv_angajatorG.Rows[0].Cells[6].Value.ToString();
             }
         }
 
@@ -504,10 +504,10 @@ namespace WinSal.Controls.d_112.v2_30
         {
                 // With no rows, the labels keep their previous values rather than being reset to
                 // zero.
-                if (mpXAzLbgIPB.Rows.Count > 0)
+                if (dgv_angajatorG.Rows.Count > 0)
                 {
                     decimal cuantumGrid = 0;
-                    foreach (System.Windows.Forms.DataGridViewRow r in mpXAzLbgIPB.Rows)
+                    foreach (System.Windows.Forms.DataGridViewRow r in dgv_angajatorG.Rows)
                     {
                         // Every row's seventh cell must hold text that decimal.Parse accepts in
                         // the current culture. An empty cell or non-numeric text throws and leaves
@@ -516,8 +516,8 @@ namespace WinSal.Controls.d_112.v2_30
                         cuantumGrid += decimal.Parse(r.Cells[6].Value.ToString());
                     }
 
-                    vg8A5lhsStl.Text = mpXAzLbgIPB.Rows.Count.ToString();
-                    yorA5E92dwM.Text = cuantumGrid.ToString();
+                    txtAjutorDecesNumar.Text = dgv_angajatorG.Rows.Count.ToString();
+                    txtAjutorDecesCuantum.Text = cuantumGrid.ToString();
                 }
         }
 
@@ -528,59 +528,59 @@ namespace WinSal.Controls.d_112.v2_30
             // Other members of this control can then use them.
             WinSal.Classes.Core.d_112.v2_30.declaratieUnica_2_30 declaratie = dUnicaEdusal.dUnica;
             this.formData = dUnicaEdusal;
-            this.WWnAWwajqvW = statPlataId;
+            this.statPlataId = statPlataId;
 
             #region anexa1_2
 
-            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(this.LQ0AdukrGGD);
-            this.LQ0AdukrGGD.ReadOnly = false;
-            this.LQ0AdukrGGD.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(this.dgvAsiguratiOP);
+            this.dgvAsiguratiOP.ReadOnly = false;
+            this.dgvAsiguratiOP.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             // The columns are removed before being added again. Calling SetFormData more than once
             // therefore does not duplicate them.
-            this.LQ0AdukrGGD.Columns.Clear();
+            this.dgvAsiguratiOP.Columns.Clear();
 
-            WinSalUtils.Util.AddColumn(this.LQ0AdukrGGD, "CNP Asigurat", "CNP Asigurat", 250, false, true);
-            WinSalUtils.Util.AddColumn(this.LQ0AdukrGGD, "Asigurat", "Asigurat", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgvAsiguratiOP, "CNP Asigurat", "CNP Asigurat", 250, false, true);
+            WinSalUtils.Util.AddColumn(this.dgvAsiguratiOP, "Asigurat", "Asigurat", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.LQ0AdukrGGD, "Nr.act OP", "Nr.act OP", 250, true, false);
-            WinSalUtils.Util.AddColumn(this.LQ0AdukrGGD, "Data OP", "Data OP", 250, true, false);
+            WinSalUtils.Util.AddColumn(this.dgvAsiguratiOP, "Nr.act OP", "Nr.act OP", 250, true, false);
+            WinSalUtils.Util.AddColumn(this.dgvAsiguratiOP, "Data OP", "Data OP", 250, true, false);
 
-            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(this.IVPAdWGsgdv);
-            this.IVPAdWGsgdv.ReadOnly = false;
-            this.IVPAdWGsgdv.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.IVPAdWGsgdv.Columns.Clear();
+            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(this.dgv_angajatorF2);
+            this.dgv_angajatorF2.ReadOnly = false;
+            this.dgv_angajatorF2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgv_angajatorF2.Columns.Clear();
 
             // The column order here fixes the cell indexes used in SetAngajatorF2 and
             // GetAngajatorF: 0 is id, 1 is CIF and 2 is the amount.
-            WinSalUtils.Util.AddColumn(this.IVPAdWGsgdv, "Id", "Id", 30, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorF2, "Id", "Id", 30, true, true);
 
-            WinSalUtils.Util.AddColumn(this.IVPAdWGsgdv, "CIF", "CIF", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorF2, "CIF", "CIF", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.IVPAdWGsgdv, "Suma", "Suma", 250, true, false);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorF2, "Suma", "Suma", 250, true, false);
 
             #endregion
 
             // Anexa1_3
-            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(this.mpXAzLbgIPB);
-            this.mpXAzLbgIPB.ReadOnly = false;
-            this.mpXAzLbgIPB.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.mpXAzLbgIPB.Columns.Clear();
+            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(this.dgv_angajatorG);
+            this.dgv_angajatorG.ReadOnly = false;
+            this.dgv_angajatorG.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgv_angajatorG.Columns.Clear();
 
             // The cell indexes read in GetAngajatorG and UpdateAnexa1_3Totals depend on this
             // column order. Adding, removing or reordering a column shifts every index.
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "CNP Depunator", "CNP Depunator", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorG, "CNP Depunator", "CNP Depunator", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Nume Depunator", "Nume Depunator", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorG, "Nume Depunator", "Nume Depunator", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Nr.Decizie/Ordin de plata", "Nr.Decizie/Ordin de plata", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorG, "Nr.Decizie/Ordin de plata", "Nr.Decizie/Ordin de plata", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Data emiterii", "Data emiterii", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorG, "Data emiterii", "Data emiterii", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "CNP Beneficiar", "CNP Beneficiar", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorG, "CNP Beneficiar", "CNP Beneficiar", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Nume Beneficiar", "Nume Beneficiar", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorG, "Nume Beneficiar", "Nume Beneficiar", 250, true, true);
 
-            WinSalUtils.Util.AddColumn(this.mpXAzLbgIPB, "Cuantum somelor depuse", "Cuantum somelor depuse", 250, true, true);
+            WinSalUtils.Util.AddColumn(this.dgv_angajatorG, "Cuantum somelor depuse", "Cuantum somelor depuse", 250, true, true);
 
             #region Altele
 

@@ -53,15 +53,15 @@ Enum.Parse(typeof(Str_casaAngListSType), this.cbCasAngajat.SelectedValue.ToStrin
                     {
                         // A missing D_20a or D_21a counts as zero; a present value goes through
                         // DecimalParseExact, so a string it cannot parse throws here.
-                        tot20a += asiguratD.D_20a != null ? JR1AWe7EA2n.DecimalParseExact(asiguratD.D_20a) : 0;
-                        tot21a += asiguratD.D_21a != null ? JR1AWe7EA2n.DecimalParseExact(asiguratD.D_21a) : 0;
+                        tot20a += asiguratD.D_20a != null ? decimalManager.DecimalParseExact(asiguratD.D_20a) : 0;
+                        tot21a += asiguratD.D_21a != null ? decimalManager.DecimalParseExact(asiguratD.D_21a) : 0;
                     }
                 }
             }
             declaratieUnica.dUnica.angajator.angajatorC2.C2_155 =
-JR1AWe7EA2n.DecimalToString10(tot20a);
+decimalManager.DecimalToString10(tot20a);
             declaratieUnica.dUnica.angajator.angajatorC2.C2_156 =
-JR1AWe7EA2n.DecimalToString10(tot21a);
+decimalManager.DecimalToString10(tot21a);
             #endregion
 
             #endregion

@@ -11,23 +11,23 @@ namespace WinSal.Controls.d_112.v2_30
 			int num2 = 0;
 			// Text is trimmed before parsing, so surrounding spaces are accepted; TryParse uses
 			// the current culture and rejects decimals and thousands separators.
-			if (int.TryParse(jNwA04sWhs4.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_13.Text.Trim(), out num))
 			{
 				// The field is parsed a second time here, but TryParse has already succeeded on
 				// the same trimmed text, so this Parse gets the same value.
-				num2 += int.Parse(jNwA04sWhs4.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_13.Text.Trim());
 			}
-			if (int.TryParse(OWdA0u14xoT.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_23.Text.Trim(), out num))
 			{
-				num2 += int.Parse(OWdA0u14xoT.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_23.Text.Trim());
 			}
-			if (int.TryParse(nCiA0bAUArM.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_33.Text.Trim(), out num))
 			{
-				num2 += int.Parse(nCiA0bAUArM.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_33.Text.Trim());
 			}
-			if (int.TryParse(WVBAwSj3g4P.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_43.Text.Trim(), out num))
 			{
-				num2 += int.Parse(WVBAwSj3g4P.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_43.Text.Trim());
 			}
 			// The sum is unchecked int arithmetic, so fields totalling above int.MaxValue wrap to
 			// a negative result rather than throwing.
@@ -39,21 +39,21 @@ namespace WinSal.Controls.d_112.v2_30
 		{
 			int num = 0;
 			int num2 = 0;
-			if (int.TryParse(UfPA0IkfXOk.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_14.Text.Trim(), out num))
 			{
-				num2 += int.Parse(UfPA0IkfXOk.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_14.Text.Trim());
 			}
-			if (int.TryParse(Q1KA0jM2APs.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_24.Text.Trim(), out num))
 			{
-				num2 += int.Parse(Q1KA0jM2APs.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_24.Text.Trim());
 			}
-			if (int.TryParse(Wf1A0D9Z6iI.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_34.Text.Trim(), out num))
 			{
-				num2 += int.Parse(Wf1A0D9Z6iI.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_34.Text.Trim());
 			}
-			if (int.TryParse(a5gA0zRXYyi.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorC3_44.Text.Trim(), out num))
 			{
-				num2 += int.Parse(a5gA0zRXYyi.Text.Trim());
+				num2 += int.Parse(txt_angajatorC3_44.Text.Trim());
 			}
 			return num2.ToString();
 		}
@@ -63,21 +63,21 @@ namespace WinSal.Controls.d_112.v2_30
 		{
 			int num = 0;
 			int num2 = 0;
-			if (int.TryParse(AOaAdx5DBuI.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_13.Text.Trim(), out num))
 			{
-				num2 += int.Parse(AOaAdx5DBuI.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_13.Text.Trim());
 			}
-			if (int.TryParse(l4LAdPrOu4F.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_23.Text.Trim(), out num))
 			{
-				num2 += int.Parse(l4LAdPrOu4F.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_23.Text.Trim());
 			}
-			if (int.TryParse(EmiAd1rNZTS.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_33.Text.Trim(), out num))
 			{
-				num2 += int.Parse(EmiAd1rNZTS.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_33.Text.Trim());
 			}
-			if (int.TryParse(cOBAdypUNor.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_43.Text.Trim(), out num))
 			{
-				num2 += int.Parse(cOBAdypUNor.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_43.Text.Trim());
 			}
 			return num2.ToString();
 		}
@@ -87,21 +87,21 @@ namespace WinSal.Controls.d_112.v2_30
 		{
 			int num = 0;
 			int num2 = 0;
-			if (int.TryParse(Sf8AdH0dvAY.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_14.Text.Trim(), out num))
 			{
-				num2 += int.Parse(Sf8AdH0dvAY.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_14.Text.Trim());
 			}
-			if (int.TryParse(MPDAd3vLYWZ.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_24.Text.Trim(), out num))
 			{
-				num2 += int.Parse(MPDAd3vLYWZ.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_24.Text.Trim());
 			}
-			if (int.TryParse(YqxAdLteK4P.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_34.Text.Trim(), out num))
 			{
-				num2 += int.Parse(YqxAdLteK4P.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_34.Text.Trim());
 			}
-			if (int.TryParse(yqHAdNHdKC7.Text.Trim(), out num))
+			if (int.TryParse(txt_angajatorE3_44.Text.Trim(), out num))
 			{
-				num2 += int.Parse(yqHAdNHdKC7.Text.Trim());
+				num2 += int.Parse(txt_angajatorE3_44.Text.Trim());
 			}
 			return num2.ToString();
 		}

@@ -14,7 +14,7 @@ namespace WinSal.Controls.d_112.v2_30
 		{
 			// Decimal count is read once here; later changes to the working setting are not picked
 			// up.
-			JR1AWe7EA2n = new DecimalManager(SelneRia.Cache.RunningCulture);
+			decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 		}
 	}
 }

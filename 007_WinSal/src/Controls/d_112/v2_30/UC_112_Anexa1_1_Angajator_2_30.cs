@@ -22,7 +22,7 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 // Assumes a row is selected; with no selection SelectedRows[0] throws before the
                 // dialog opens.
-                DataGridViewRow dgvrCurent = IVPAdWGsgdv.SelectedRows[0];
+                DataGridViewRow dgvrCurent = dgv_angajatorF2.SelectedRows[0];
                 // The dialog is pre-filled from columns 1 and 2 of the selected row; column 0
                 // holds only the display number.
                 sediiSecundare.SetFormData(new object[] { dgvrCurent.Cells[1].Value, dgvrCurent.Cells[2].Value });
@@ -33,7 +33,7 @@ namespace WinSal.Controls.d_112.v2_30
                     // Edit-in-place duplicate check: a secondary office counts as a duplicate only
                     // when both the CUI (column 1) and column 2 match another row; the row being
                     // edited is excluded, so saving it unchanged is not rejected.
-                    if (IVPAdWGsgdv.Rows.Cast<DataGridViewRow>().Where(row => row.Cells[1].Value != null && row.Cells[1].Value.Equals(sediiSecundareRows[0]) && row.Cells[2].Value != null && row.Cells[2].Value.Equals(sediiSecundareRows[1])).Any(row => row != dgvrCurent)) 
+                    if (dgv_angajatorF2.Rows.Cast<DataGridViewRow>().Where(row => row.Cells[1].Value != null && row.Cells[1].Value.Equals(sediiSecundareRows[0]) && row.Cells[2].Value != null && row.Cells[2].Value.Equals(sediiSecundareRows[1])).Any(row => row != dgvrCurent)) 
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Dublura date", "CUI Sediu Secundar deja adaugat pentru acest angajator");
                         return;
@@ -51,18 +51,18 @@ namespace WinSal.Controls.d_112.v2_30
         }
         private void btnSediiAdaugareStergere_Click(object sender, EventArgs e)
         {
-            if (IVPAdWGsgdv.CurrentRow != null)
+            if (dgv_angajatorF2.CurrentRow != null)
             {
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Pontaj", "Stergeti inregistrarea selectata?") == DialogResult.Yes)
                 {
                     // Deleted rows do not renumber column 0, so the remaining numbers may have
                     // gaps.
-                    IVPAdWGsgdv.Rows.Remove(IVPAdWGsgdv.CurrentRow);
-                    IVPAdWGsgdv.Refresh();
+                    dgv_angajatorF2.Rows.Remove(dgv_angajatorF2.CurrentRow);
+                    dgv_angajatorF2.Refresh();
 
                     // The edit and delete buttons stay disabled until something re-enables them
                     // elsewhere; edit would otherwise index an empty SelectedRows.
-                    if (IVPAdWGsgdv.Rows.Count == 0)
+                    if (dgv_angajatorF2.Rows.Count == 0)
                     {
                         btnSediiDataGridModificare.Enabled = false;
                         btnSediiDataGridStergere.Enabled = false;
@@ -79,7 +79,7 @@ namespace WinSal.Controls.d_112.v2_30
                 if (frmAjutorDeces.ShowDialog() == DialogResult.OK) 
                 {
                     // Adaugam in grid datele persoanei
-                    mpXAzLbgIPB.Rows.Add(new object[] { 
+                    dgv_angajatorG.Rows.Add(new object[] { 
                         frmAjutorDeces.Adresa.CNPPersoanaDecedata, 
                         frmAjutorDeces.Adresa.NumePrenumePersoanaDecedata, 
                         frmAjutorDeces.Adresa.SerieNumarCertificat,
@@ -101,9 +101,9 @@ namespace WinSal.Controls.d_112.v2_30
         }
         private void btnAjutorDecesModifica_Click(object sender, EventArgs e) 
         {
-            if (mpXAzLbgIPB.CurrentRow != null)
+            if (dgv_angajatorG.CurrentRow != null)
             {
-                DataGridViewRow dgvRow = mpXAzLbgIPB.SelectedRows[0];
+                DataGridViewRow dgvRow = dgv_angajatorG.SelectedRows[0];
 
                 // Column 4 (beneficiary CNP) goes to the dialog constructor before the row object
                 // is filled; each cell is read with ToString, so a null cell throws here.
@@ -134,13 +134,13 @@ namespace WinSal.Controls.d_112.v2_30
                         // The row is addressed again through its index instead of through dgvRow;
                         // both point to the same row, since nothing is removed while the dialog is
                         // open.
-                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[0].Value = frmAjutorDeces.Adresa.CNPPersoanaDecedata;
-                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[1].Value = frmAjutorDeces.Adresa.NumePrenumePersoanaDecedata;
-                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[2].Value = frmAjutorDeces.Adresa.SerieNumarCertificat;
-                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[3].Value = frmAjutorDeces.Adresa.DataCertificat.ToString("dd/MM/yyyy");
-                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[4].Value = frmAjutorDeces.Adresa.CNPBeneficiar;
-                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[5].Value = frmAjutorDeces.Adresa.NumePrenumeBeneficiar;
-                        mpXAzLbgIPB.Rows[dgvRow.Index].Cells[6].Value = frmAjutorDeces.Adresa.Cuantum.ToString();
+                        dgv_angajatorG.Rows[dgvRow.Index].Cells[0].Value = frmAjutorDeces.Adresa.CNPPersoanaDecedata;
+                        dgv_angajatorG.Rows[dgvRow.Index].Cells[1].Value = frmAjutorDeces.Adresa.NumePrenumePersoanaDecedata;
+                        dgv_angajatorG.Rows[dgvRow.Index].Cells[2].Value = frmAjutorDeces.Adresa.SerieNumarCertificat;
+                        dgv_angajatorG.Rows[dgvRow.Index].Cells[3].Value = frmAjutorDeces.Adresa.DataCertificat.ToString("dd/MM/yyyy");
+                        dgv_angajatorG.Rows[dgvRow.Index].Cells[4].Value = frmAjutorDeces.Adresa.CNPBeneficiar;
+                        dgv_angajatorG.Rows[dgvRow.Index].Cells[5].Value = frmAjutorDeces.Adresa.NumePrenumeBeneficiar;
+                        dgv_angajatorG.Rows[dgvRow.Index].Cells[6].Value = frmAjutorDeces.Adresa.Cuantum.ToString();
 
                         btnAjutorDecesModifica.Enabled = true;
                         btnAjutorDecesSterge.Enabled = true;
@@ -154,14 +154,14 @@ namespace WinSal.Controls.d_112.v2_30
         }
         private void btnAjutorDecesSterge_Click(object sender, EventArgs e)
         {
-            if (mpXAzLbgIPB.CurrentRow != null)
+            if (dgv_angajatorG.CurrentRow != null)
             {
-                DataGridViewRow dgvRow = mpXAzLbgIPB.SelectedRows[0];
+                DataGridViewRow dgvRow = dgv_angajatorG.SelectedRows[0];
                 // Uses the first selected row rather than CurrentRow, which the guard checks; the
                 // two can differ when selection and focus disagree.
-                mpXAzLbgIPB.Rows.RemoveAt(dgvRow.Index);
+                dgv_angajatorG.Rows.RemoveAt(dgvRow.Index);
 
-                if (mpXAzLbgIPB.Rows.Count > 0)
+                if (dgv_angajatorG.Rows.Count > 0)
                 {
                     btnAjutorDecesModifica.Enabled = true;
                     btnAjutorDecesSterge.Enabled = true;
@@ -212,19 +212,19 @@ namespace WinSal.Controls.d_112.v2_30
         /// </summary>
         private void txtC3RndTva11_TextChanged(object sender, EventArgs e)
         {
-            tbjA0wJxuIy.Text = C3_Total();
+            txt_angajatorC3_total.Text = C3_Total();
         }
         private void txtC3RndTva12_TextChanged(object sender, EventArgs e)
         {
-            tbjA0wJxuIy.Text = C3_Total();
+            txt_angajatorC3_total.Text = C3_Total();
         }
         private void txtC3RndTva13_TextChanged(object sender, EventArgs e)
         {
-            tbjA0wJxuIy.Text = C3_Total();
+            txt_angajatorC3_total.Text = C3_Total();
         }
         private void txtC3RndTva14_TextChanged(object sender, EventArgs e)
         {
-            tbjA0wJxuIy.Text = C3_Total();
+            txt_angajatorC3_total.Text = C3_Total();
         }
 
         /// <summary>
@@ -232,19 +232,19 @@ namespace WinSal.Controls.d_112.v2_30
         /// </summary>
         private void txtC3RndTotal1_TextChanged(object sender, EventArgs e)
         {
-            sPuA00sXyJO.Text = C3_Suma();
+            txt_angajatorC3_suma.Text = C3_Suma();
         }
         private void txtC3Rnd2_TextChanged(object sender, EventArgs e)
         {
-            sPuA00sXyJO.Text = C3_Suma();
+            txt_angajatorC3_suma.Text = C3_Suma();
         }
         private void txtC3Rnd3_TextChanged(object sender, EventArgs e)
         {
-            sPuA00sXyJO.Text = C3_Suma();
+            txt_angajatorC3_suma.Text = C3_Suma();
         }
         private void txtC3Rnd4_TextChanged(object sender, EventArgs e)
         {
-            sPuA00sXyJO.Text = C3_Suma();
+            txt_angajatorC3_suma.Text = C3_Suma();
         }
 
         /// <summary>
@@ -252,35 +252,35 @@ namespace WinSal.Controls.d_112.v2_30
         /// </summary>
         private void txtE3R1Tva1_TextChanged(object sender, EventArgs e)
         {
-            F0gAdVNfHEQ.Text = E3_Total();
+            txt_angajatorE3_total.Text = E3_Total();
         }
         private void txtE3R1Tva2_TextChanged(object sender, EventArgs e)
         {
-            F0gAdVNfHEQ.Text = E3_Total();
+            txt_angajatorE3_total.Text = E3_Total();
         }
         private void txtE3R1Tva3_TextChanged(object sender, EventArgs e)
         {
-            F0gAdVNfHEQ.Text = E3_Total();
+            txt_angajatorE3_total.Text = E3_Total();
         }
         private void txtE3R1Tva4_TextChanged(object sender, EventArgs e)
         {
-            F0gAdVNfHEQ.Text = E3_Total();
+            txt_angajatorE3_total.Text = E3_Total();
         }
         private void txtE3R1NetCAM1_TextChanged(object sender, EventArgs e)
         {
-            m9fAdCeohIg.Text = E3_Suma();
+            txt_angajatorE3_suma.Text = E3_Suma();
         }
         private void txtE3R1CAM12_TextChanged(object sender, EventArgs e)
         {
-            m9fAdCeohIg.Text = E3_Suma();
+            txt_angajatorE3_suma.Text = E3_Suma();
         }
         private void txtE3R1CAM13_TextChanged(object sender, EventArgs e)
         {
-            m9fAdCeohIg.Text = E3_Suma();
+            txt_angajatorE3_suma.Text = E3_Suma();
         }
         private void txtE3R1CAM14_TextChanged(object sender, EventArgs e)
         {
-            m9fAdCeohIg.Text = E3_Suma();
+            txt_angajatorE3_suma.Text = E3_Suma();
         }
         private void btnTipRaport_Click(object sender, EventArgs e)
         {
