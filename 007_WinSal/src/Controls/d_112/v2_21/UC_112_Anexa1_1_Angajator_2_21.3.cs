@@ -24,7 +24,7 @@ namespace WinSal.Controls.d_112.v2_21
         {
             var declaratieUnica = dUnicaBrametec.dUnica;
             declaratie = dUnicaBrametec;
-            yOXA3qyjPHq = statPlataId;
+            statPlataId = statPlataId;
 
             DataGridViewManager.ApplyGridStyle(xewAnGx5oKG);
             xewAnGx5oKG.ReadOnly = false;
@@ -37,25 +37,25 @@ namespace WinSal.Controls.d_112.v2_21
             Util.AddColumn(xewAnGx5oKG, "indM", "Indemnizaţie sociale Med", 250, true, false);
             Util.AddColumn(xewAnGx5oKG, "contrb", "Contribuţia individuală CAS", 250, true, false);
 
-            DataGridViewManager.ApplyGridStyle(QxSAnywleOG);
-            QxSAnywleOG.ReadOnly = false;
-            QxSAnywleOG.EditMode = DataGridViewEditMode.EditOnEnter;
-            QxSAnywleOG.Columns.Clear();
-            Util.AddColumn(QxSAnywleOG, "id", "Nr. Crt.", 30, true, true);
-            Util.AddColumn(QxSAnywleOG, "Cif", "Cif", 250, true, true);
-            Util.AddColumn(QxSAnywleOG, "Suma", "Suma", 250, true, false);
+            DataGridViewManager.ApplyGridStyle(dgv_angajatorF2);
+            dgv_angajatorF2.ReadOnly = false;
+            dgv_angajatorF2.EditMode = DataGridViewEditMode.EditOnEnter;
+            dgv_angajatorF2.Columns.Clear();
+            Util.AddColumn(dgv_angajatorF2, "id", "Nr. Crt.", 30, true, true);
+            Util.AddColumn(dgv_angajatorF2, "Cif", "Cif", 250, true, true);
+            Util.AddColumn(dgv_angajatorF2, "Suma", "Suma", 250, true, false);
 
-            DataGridViewManager.ApplyGridStyle(nxNAnWmaLlo);
-            nxNAnWmaLlo.ReadOnly = false;
-            nxNAnWmaLlo.EditMode = DataGridViewEditMode.EditOnEnter;
-            nxNAnWmaLlo.Columns.Clear();
-            Util.AddColumn(nxNAnWmaLlo, "nr_act_d", "Ser# & Nr", 30, true, true);
-            Util.AddColumn(nxNAnWmaLlo, "otrZY6W0CLsJWuhxbQ", "Data", 250, true, true);
-            Util.AddColumn(nxNAnWmaLlo, "cnp_b18RTLMJZVGIWKZXH8", "CNP/C.F.", 250, true, true);
-            Util.AddColumn(nxNAnWmaLlo, "Kta4lmnbsChakPFSkX", "Nume sau denumire", 250, true, true);
-            Util.AddColumn(nxNAnWmaLlo, "XYLxGBCBBkQVirVQlA", "CNP/C.F.", 250, true, true);
-            Util.AddColumn(nxNAnWmaLlo, "data_d", "Data", 250, true, true);
-            Util.AddColumn(nxNAnWmaLlo, "cuantum_d", "Cuantum", 250, true, true);
+            DataGridViewManager.ApplyGridStyle(dgv_angajatorG);
+            dgv_angajatorG.ReadOnly = false;
+            dgv_angajatorG.EditMode = DataGridViewEditMode.EditOnEnter;
+            dgv_angajatorG.Columns.Clear();
+            Util.AddColumn(dgv_angajatorG, "nr_act_d", "Ser# & Nr", 30, true, true);
+            Util.AddColumn(dgv_angajatorG, "otrZY6W0CLsJWuhxbQ", "Data", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "cnp_b18RTLMJZVGIWKZXH8", "CNP/C.F.", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "Kta4lmnbsChakPFSkX", "Nume sau denumire", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "XYLxGBCBBkQVirVQlA", "CNP/C.F.", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "data_d", "Data", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "cuantum_d", "Cuantum", 250, true, true);
 
             // The employer section can be absent on a new declaration. In that case the fields
             // keep whatever they already show.
@@ -228,28 +228,28 @@ namespace WinSal.Controls.d_112.v2_21
         {
             _dUnica.angajator.angajatorE2 = new AngajatorE2Type
             {
-                E2_11 = GetValueOrNull(UBWAK3SNmVj),
-                E2_21 = GetValueOrNull(tJtAKLPIPFe),
-                E2_31 = GetValueOrNull(r64AKNb5SU4),
-                E2_41 = GetValueOrNull(RkhAK69SW7U),
-                E2_51 = GetValueOrNull(t2WAKJaedRp),
-                E2_12 = GetValueOrNull(I3HAKcvq1HB),
-                E2_22 = GetValueOrNull(SVsAKqXB7Z6),
-                E2_32 = GetValueOrNull(o51AKVgh9TN),
-                E2_42 = GetValueOrNull(MI9AKGJbBCF),
-                E2_52 = GetValueOrNull(zpMAKhb9815),
-                E2_14 = GetValueOrNull(LWZAK7sR18Q),
-                E2_24 = GetValueOrNull(SJEAKRHjXTg),
-                E2_34 = GetValueOrNull(jS4AKCBLmn7),
-                E2_44 = GetValueOrNull(k0SAKlXTGco),
-                E2_54 = GetValueOrNull(ddNAK271rPs),
-                E2_16 = GetValueOrNull(bwOAKXSe2xc),
-                E2_26 = GetValueOrNull(K8aAKfER5y4),
-                E2_36 = GetValueOrNull(U5jAKButo3b),
-                E2_46 = GetValueOrNull(yKKAKED0T2B),
-                E2_56 = GetValueOrNull(sJ1AKa5ksCb),
-                E2_66 = GetValueOrNull(JQLAKQwZeef),
-                E2_140 = GetValueOrNull(JtcAKib4GEl)
+                E2_11 = GetValueOrNull(tbE2_11),
+                E2_21 = GetValueOrNull(tbE2_21),
+                E2_31 = GetValueOrNull(tbE2_31),
+                E2_41 = GetValueOrNull(tbE2_41),
+                E2_51 = GetValueOrNull(tbE2_51),
+                E2_12 = GetValueOrNull(tbE2_12),
+                E2_22 = GetValueOrNull(tbE2_22),
+                E2_32 = GetValueOrNull(tbE2_32),
+                E2_42 = GetValueOrNull(tbE2_42),
+                E2_52 = GetValueOrNull(tbE2_52),
+                E2_14 = GetValueOrNull(tbE2_14),
+                E2_24 = GetValueOrNull(tbE2_24),
+                E2_34 = GetValueOrNull(tbE2_34),
+                E2_44 = GetValueOrNull(tbE2_44),
+                E2_54 = GetValueOrNull(tbE2_54),
+                E2_16 = GetValueOrNull(tbE2_16),
+                E2_26 = GetValueOrNull(tbE2_26),
+                E2_36 = GetValueOrNull(tbE2_36),
+                E2_46 = GetValueOrNull(tbE2_46),
+                E2_56 = GetValueOrNull(tbE2_56),
+                E2_66 = GetValueOrNull(tbE2_66),
+                E2_140 = GetValueOrNull(tbE2_140)
             };
         }
 
@@ -277,8 +277,8 @@ namespace WinSal.Controls.d_112.v2_21
                 E3_42 = GetValueOrNull(tbImpozAngajat342),
                 E3_43 = GetValueOrNull(tbImpozAngajat343),
                 E3_44 = GetValueOrNull(tbImpozAngajat344),
-                E3_total = GetValueOrNull(R5dAKZeUpYi),
-                E3_suma = GetValueOrNull(oxZAKu7tTsG)
+                E3_total = GetValueOrNull(tbE3_total),
+                E3_suma = GetValueOrNull(tbE3_suma)
             };
         }
 
@@ -307,10 +307,10 @@ namespace WinSal.Controls.d_112.v2_21
             // The array is sized to the grid's row count and filled by row.Index, so row n of the
             // grid always lands at position n. With no rows the result is an empty array, not
             // null.
-            _dUnica.angajator.angajatorF2 = new AngajatorF2Type[QxSAnywleOG.Rows.Count];
-            if (QxSAnywleOG.Rows.Count > 0)
+            _dUnica.angajator.angajatorF2 = new AngajatorF2Type[dgv_angajatorF2.Rows.Count];
+            if (dgv_angajatorF2.Rows.Count > 0)
             {
-                foreach (var row in QxSAnywleOG.Rows.Cast<DataGridViewRow>())
+                foreach (var row in dgv_angajatorF2.Rows.Cast<DataGridViewRow>())
                 {
                     // An empty cell is stored as null.
                     _dUnica.angajator.angajatorF2[row.Index] = new AngajatorF2Type
@@ -339,19 +339,19 @@ namespace WinSal.Controls.d_112.v2_21
 
             // Only the first grid row is copied. The section is created only when that row's first
             // cell holds a value, which lets an empty new-row line count as "no data".
-            if (nxNAnWmaLlo.Rows.Count > 0 && nxNAnWmaLlo.Rows[0].Cells[0].Value != null)
+            if (dgv_angajatorG.Rows.Count > 0 && dgv_angajatorG.Rows[0].Cells[0].Value != null)
             {
                 _dUnica.angajator.angajatorG = new AngajatorGType();
 
-                _dUnica.angajator.angajatorG.cnp_d = nxNAnWmaLlo.Rows[0].Cells[0].Value.ToString();
-                _dUnica.angajator.angajatorG.den_d = nxNAnWmaLlo.Rows[0].Cells[1].Value?.ToString();
-                _dUnica.angajator.angajatorG.nr_act_d = nxNAnWmaLlo.Rows[0].Cells[2].Value?.ToString();
+                _dUnica.angajator.angajatorG.cnp_d = dgv_angajatorG.Rows[0].Cells[0].Value.ToString();
+                _dUnica.angajator.angajatorG.den_d = dgv_angajatorG.Rows[0].Cells[1].Value?.ToString();
+                _dUnica.angajator.angajatorG.nr_act_d = dgv_angajatorG.Rows[0].Cells[2].Value?.ToString();
                 // The date cell's text is parsed with the current culture and written back in
                 // yyyy-MM-dd form, with a four-digit year and two-digit month and day.
-                _dUnica.angajator.angajatorG.data_d = nxNAnWmaLlo.Rows[0].Cells[3].Value == null ? null : DateTime.Parse(nxNAnWmaLlo.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
-                _dUnica.angajator.angajatorG.cnp_b = nxNAnWmaLlo.Rows[0].Cells[4].Value?.ToString();
-                _dUnica.angajator.angajatorG.den_b = nxNAnWmaLlo.Rows[0].Cells[5].Value?.ToString();
-                _dUnica.angajator.angajatorG.cuantum_d = nxNAnWmaLlo.Rows[0].Cells[6].Value?.ToString();
+                _dUnica.angajator.angajatorG.data_d = dgv_angajatorG.Rows[0].Cells[3].Value == null ? null : DateTime.Parse(dgv_angajatorG.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
+                _dUnica.angajator.angajatorG.cnp_b = dgv_angajatorG.Rows[0].Cells[4].Value?.ToString();
+                _dUnica.angajator.angajatorG.den_b = dgv_angajatorG.Rows[0].Cells[5].Value?.ToString();
+                _dUnica.angajator.angajatorG.cuantum_d = dgv_angajatorG.Rows[0].Cells[6].Value?.ToString();
             }
         }
         #endregion
@@ -382,10 +382,10 @@ namespace WinSal.Controls.d_112.v2_21
         {
             // With no rows nothing is recomputed, and the count and total boxes keep their earlier
             // text.
-            if (nxNAnWmaLlo.Rows.Count > 0)
+            if (dgv_angajatorG.Rows.Count > 0)
             {
                 decimal suma = 0;
-                foreach (var row in nxNAnWmaLlo.Rows.Cast<DataGridViewRow>())
+                foreach (var row in dgv_angajatorG.Rows.Cast<DataGridViewRow>())
                 {
                     // Column 6 of every row is summed as decimal. For example, amounts 150.50 and
                     // 200 give 350.50. An empty cell is skipped; a non-numeric cell makes the parse throw.
@@ -394,8 +394,8 @@ namespace WinSal.Controls.d_112.v2_21
                 }
 
                 // The count is every row in the grid, including a row whose amount is zero.
-                oV7A3brdJr0.Text = nxNAnWmaLlo.Rows.Count.ToString();
-                uKoA3DT2Eel.Text = suma.ToString();
+                tbAjutorDecesNumar.Text = dgv_angajatorG.Rows.Count.ToString();
+                tbAjutorDecesCuantum.Text = suma.ToString();
             }
 
         }

@@ -26,19 +26,19 @@ namespace WinSal.Controls.d_112.v2_25
             // The declaration and payment-statement id are kept so that later reads and
             // recalculations work on the same objects.
             this._declaratie = dUnicaBrametec;
-            this.mNiAbxNFnWZ = statPlataId;
+            this.statPlataId = statPlataId;
 
-            DataGridViewManager.ApplyGridStyle(this.PgkAj1fePXo);
-            this.PgkAj1fePXo.ReadOnly = false;
-            this.PgkAj1fePXo.EditMode = DataGridViewEditMode.EditOnEnter;
+            DataGridViewManager.ApplyGridStyle(this.dgvCreante);
+            this.dgvCreante.ReadOnly = false;
+            this.dgvCreante.EditMode = DataGridViewEditMode.EditOnEnter;
 
             // The column set is cleared before it is added, so calling SetFormData again does not
             // duplicate columns.
-            PgkAj1fePXo.Columns.Clear();
-            WinSalUtils.Util.AddColumn(PgkAj1fePXo, "creante_id", "Nr. crt.", 250, false, true);
-            WinSalUtils.Util.AddColumn(PgkAj1fePXo, "creante_cif", "CIF administrator creanţa", 250, true, true);
-            WinSalUtils.Util.AddColumn(PgkAj1fePXo, "creante_den", "Denumire administrator creanţa", 250, true, false);
-            WinSalUtils.Util.AddColumn(PgkAj1fePXo, "creante_suma_plata", "Suma", 250, true, false);
+            dgvCreante.Columns.Clear();
+            WinSalUtils.Util.AddColumn(dgvCreante, "creante_id", "Nr. crt.", 250, false, true);
+            WinSalUtils.Util.AddColumn(dgvCreante, "creante_cif", "CIF administrator creanţa", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgvCreante, "creante_den", "Denumire administrator creanţa", 250, true, false);
+            WinSalUtils.Util.AddColumn(dgvCreante, "creante_suma_plata", "Suma", 250, true, false);
 
             //---------------------------------------------------------------------------------------------------
             DataGridViewManager.ApplyGridStyle(this.employeeGrid);
@@ -255,27 +255,27 @@ namespace WinSal.Controls.d_112.v2_25
         {
             b.angajator.angajatorE2 = new AngajatorE2Type()
             {
-                E2_11 = StringReturn(acWAgbVFf2U),
-                E2_31 = StringReturn(xfFAgiPCOAY),
-                E2_41 = StringReturn(krsAgXQueBl),
-                E2_51 = StringReturn(bFLAgf2eUU2),
-                E2_12 = StringReturn(fr2AgDD6y2w),
-                E2_22 = StringReturn(Ga5AgxjYAGU),
-                E2_32 = StringReturn(RfWAgPWroIn),
-                E2_42 = StringReturn(SwbAg1NH11v),
-                E2_52 = StringReturn(aCgAgyiiQCJ),
-                E2_14 = StringReturn(vXeAgMAIFDq),
-                E2_24 = StringReturn(MXLAgHxgMtO),
-                E2_34 = StringReturn(yJ3Ag30taM6),
-                E2_44 = StringReturn(gIVAgLPSHmM),
-                E2_54 = StringReturn(phpAgNbscIW),
-                E2_16 = StringReturn(rCWAg9wRd6w),
-                E2_26 = StringReturn(Gc6AgnW9f6c),
-                E2_36 = StringReturn(VZkAgcxFflI),
-                E2_46 = StringReturn(hKLAgqTt81c),
-                E2_56 = StringReturn(BIRAgVqGNgN),
-                E2_66 = StringReturn(KSRAgBArPbM),
-                E2_140 = StringReturn(s1YAgT3F20v)
+                E2_11 = StringReturn(txt_angajatorE2_11),
+                E2_31 = StringReturn(txt_angajatorE2_31),
+                E2_41 = StringReturn(txt_angajatorE2_41),
+                E2_51 = StringReturn(txt_angajatorE2_51),
+                E2_12 = StringReturn(txt_angajatorE2_12),
+                E2_22 = StringReturn(txt_angajatorE2_22),
+                E2_32 = StringReturn(txt_angajatorE2_32),
+                E2_42 = StringReturn(txt_angajatorE2_42),
+                E2_52 = StringReturn(txt_angajatorE2_52),
+                E2_14 = StringReturn(txt_angajatorE2_14),
+                E2_24 = StringReturn(txt_angajatorE2_24),
+                E2_34 = StringReturn(txt_angajatorE2_34),
+                E2_44 = StringReturn(txt_angajatorE2_44),
+                E2_54 = StringReturn(txt_angajatorE2_54),
+                E2_16 = StringReturn(txt_angajatorE2_16),
+                E2_26 = StringReturn(txt_angajatorE2_26),
+                E2_36 = StringReturn(txt_angajatorE2_36),
+                E2_46 = StringReturn(txt_angajatorE2_46),
+                E2_56 = StringReturn(txt_angajatorE2_56),
+                E2_66 = StringReturn(txt_angajatorE2_66),
+                E2_140 = StringReturn(txt_angajatorE2_140)
             };
         }
         /// <summary>
@@ -425,8 +425,8 @@ namespace WinSal.Controls.d_112.v2_25
                     // as zero. Example: fees 1500 and 250.50 give 1750.50 with a row count of 2.
                     sum = sum + decimal.Parse(row.Cells[6].Value.ToString());
                 }
-                GBuAbWdUvb7.Text = dgv_angajatorG.Rows.Count.ToString();
-                pIlAbeBGoLc.Text = sum.ToString();
+                txtAjutorDecesNumar.Text = dgv_angajatorG.Rows.Count.ToString();
+                txtAjutorDecesCuantum.Text = sum.ToString();
             }
         }
     }

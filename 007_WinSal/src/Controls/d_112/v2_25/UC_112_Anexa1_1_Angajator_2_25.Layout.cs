@@ -460,9 +460,9 @@ namespace WinSal.Controls.d_112.v2_25
         private TextBox txtTotalKm6_8;
         private Label lblKmDrumul9_2;
         private Label lblKmDrumul9_1;
-        private DataGridView PgkAj1fePXo;
-        private TextBox GBuAbWdUvb7;
-        private TextBox pIlAbeBGoLc;
+        private DataGridView dgvCreante;
+        private TextBox txtAjutorDecesNumar;
+        private TextBox txtAjutorDecesCuantum;
         private System.Windows.Forms.Label formatNoticeLabel;
         private WinSal.Controls.SalButton printButton2;
         private System.Windows.Forms.Label nameLabel;
@@ -713,30 +713,30 @@ namespace WinSal.Controls.d_112.v2_25
         private WinSal.Controls.UCTextBoxNumeric signatureNumeric4;
         private WinSal.Controls.SalButton footerButton;
         // section E2 boxes: read by the save side (InsertEE2) under these names; no piece sets or creates them
-        private TextBox acWAgbVFf2U;
-        private TextBox xfFAgiPCOAY;
-        private TextBox krsAgXQueBl;
-        private TextBox bFLAgf2eUU2;
-        private TextBox fr2AgDD6y2w;
-        private TextBox Ga5AgxjYAGU;
-        private TextBox RfWAgPWroIn;
-        private TextBox SwbAg1NH11v;
-        private TextBox aCgAgyiiQCJ;
-        private TextBox vXeAgMAIFDq;
-        private TextBox MXLAgHxgMtO;
-        private TextBox yJ3Ag30taM6;
-        private TextBox gIVAgLPSHmM;
-        private TextBox phpAgNbscIW;
-        private TextBox rCWAg9wRd6w;
-        private TextBox Gc6AgnW9f6c;
-        private TextBox VZkAgcxFflI;
-        private TextBox hKLAgqTt81c;
-        private TextBox BIRAgVqGNgN;
-        private TextBox KSRAgBArPbM;
-        private TextBox s1YAgT3F20v;
+        private TextBox txt_angajatorE2_11;
+        private TextBox txt_angajatorE2_31;
+        private TextBox txt_angajatorE2_41;
+        private TextBox txt_angajatorE2_51;
+        private TextBox txt_angajatorE2_12;
+        private TextBox txt_angajatorE2_22;
+        private TextBox txt_angajatorE2_32;
+        private TextBox txt_angajatorE2_42;
+        private TextBox txt_angajatorE2_52;
+        private TextBox txt_angajatorE2_14;
+        private TextBox txt_angajatorE2_24;
+        private TextBox txt_angajatorE2_34;
+        private TextBox txt_angajatorE2_44;
+        private TextBox txt_angajatorE2_54;
+        private TextBox txt_angajatorE2_16;
+        private TextBox txt_angajatorE2_26;
+        private TextBox txt_angajatorE2_36;
+        private TextBox txt_angajatorE2_46;
+        private TextBox txt_angajatorE2_56;
+        private TextBox txt_angajatorE2_66;
+        private TextBox txt_angajatorE2_140;
         private SalGroupBox surfacesGroup;
         // the payment-statement id SetFormData keeps; nothing reads it back
-        private int mNiAbxNFnWZ;
+        private int statPlataId;
         // set by Numeric_KeyDown, read by Numeric_KeyPress
         private bool IsEditTextBox;
         // children the layout Parts add to a group (amountsItem01..31, control1..9) or to the control (notesGroup) and set up in no
@@ -2073,78 +2073,78 @@ namespace WinSal.Controls.d_112.v2_25
             lblKmDrumul9_1 = new Label();
             lblKmDrumul9_1.Name = "lblKmDrumul9_1";
             pnlLayout.Controls.Add(lblKmDrumul9_1);
-            PgkAj1fePXo = new DataGridView();
-            PgkAj1fePXo.Name = "PgkAj1fePXo";
-            pnlLayout.Controls.Add(PgkAj1fePXo);
-            GBuAbWdUvb7 = new TextBox();
-            GBuAbWdUvb7.Name = "GBuAbWdUvb7";
-            pnlLayout.Controls.Add(GBuAbWdUvb7);
-            pIlAbeBGoLc = new TextBox();
-            pIlAbeBGoLc.Name = "pIlAbeBGoLc";
-            pnlLayout.Controls.Add(pIlAbeBGoLc);
-            acWAgbVFf2U = new TextBox();
-            acWAgbVFf2U.Name = "acWAgbVFf2U";
-            pnlLayout.Controls.Add(acWAgbVFf2U);
-            xfFAgiPCOAY = new TextBox();
-            xfFAgiPCOAY.Name = "xfFAgiPCOAY";
-            pnlLayout.Controls.Add(xfFAgiPCOAY);
-            krsAgXQueBl = new TextBox();
-            krsAgXQueBl.Name = "krsAgXQueBl";
-            pnlLayout.Controls.Add(krsAgXQueBl);
-            bFLAgf2eUU2 = new TextBox();
-            bFLAgf2eUU2.Name = "bFLAgf2eUU2";
-            pnlLayout.Controls.Add(bFLAgf2eUU2);
-            fr2AgDD6y2w = new TextBox();
-            fr2AgDD6y2w.Name = "fr2AgDD6y2w";
-            pnlLayout.Controls.Add(fr2AgDD6y2w);
-            Ga5AgxjYAGU = new TextBox();
-            Ga5AgxjYAGU.Name = "Ga5AgxjYAGU";
-            pnlLayout.Controls.Add(Ga5AgxjYAGU);
-            RfWAgPWroIn = new TextBox();
-            RfWAgPWroIn.Name = "RfWAgPWroIn";
-            pnlLayout.Controls.Add(RfWAgPWroIn);
-            SwbAg1NH11v = new TextBox();
-            SwbAg1NH11v.Name = "SwbAg1NH11v";
-            pnlLayout.Controls.Add(SwbAg1NH11v);
-            aCgAgyiiQCJ = new TextBox();
-            aCgAgyiiQCJ.Name = "aCgAgyiiQCJ";
-            pnlLayout.Controls.Add(aCgAgyiiQCJ);
-            vXeAgMAIFDq = new TextBox();
-            vXeAgMAIFDq.Name = "vXeAgMAIFDq";
-            pnlLayout.Controls.Add(vXeAgMAIFDq);
-            MXLAgHxgMtO = new TextBox();
-            MXLAgHxgMtO.Name = "MXLAgHxgMtO";
-            pnlLayout.Controls.Add(MXLAgHxgMtO);
-            yJ3Ag30taM6 = new TextBox();
-            yJ3Ag30taM6.Name = "yJ3Ag30taM6";
-            pnlLayout.Controls.Add(yJ3Ag30taM6);
-            gIVAgLPSHmM = new TextBox();
-            gIVAgLPSHmM.Name = "gIVAgLPSHmM";
-            pnlLayout.Controls.Add(gIVAgLPSHmM);
-            phpAgNbscIW = new TextBox();
-            phpAgNbscIW.Name = "phpAgNbscIW";
-            pnlLayout.Controls.Add(phpAgNbscIW);
-            rCWAg9wRd6w = new TextBox();
-            rCWAg9wRd6w.Name = "rCWAg9wRd6w";
-            pnlLayout.Controls.Add(rCWAg9wRd6w);
-            Gc6AgnW9f6c = new TextBox();
-            Gc6AgnW9f6c.Name = "Gc6AgnW9f6c";
-            pnlLayout.Controls.Add(Gc6AgnW9f6c);
-            VZkAgcxFflI = new TextBox();
-            VZkAgcxFflI.Name = "VZkAgcxFflI";
-            pnlLayout.Controls.Add(VZkAgcxFflI);
-            hKLAgqTt81c = new TextBox();
-            hKLAgqTt81c.Name = "hKLAgqTt81c";
-            pnlLayout.Controls.Add(hKLAgqTt81c);
-            BIRAgVqGNgN = new TextBox();
-            BIRAgVqGNgN.Name = "BIRAgVqGNgN";
-            pnlLayout.Controls.Add(BIRAgVqGNgN);
-            KSRAgBArPbM = new TextBox();
-            KSRAgBArPbM.Name = "KSRAgBArPbM";
-            pnlLayout.Controls.Add(KSRAgBArPbM);
-            s1YAgT3F20v = new TextBox();
-            s1YAgT3F20v.Name = "s1YAgT3F20v";
-            pnlLayout.Controls.Add(s1YAgT3F20v);
+            dgvCreante = new DataGridView();
+            dgvCreante.Name = "dgvCreante";
+            pnlLayout.Controls.Add(dgvCreante);
+            txtAjutorDecesNumar = new TextBox();
+            txtAjutorDecesNumar.Name = "txtAjutorDecesNumar";
+            pnlLayout.Controls.Add(txtAjutorDecesNumar);
+            txtAjutorDecesCuantum = new TextBox();
+            txtAjutorDecesCuantum.Name = "txtAjutorDecesCuantum";
+            pnlLayout.Controls.Add(txtAjutorDecesCuantum);
+            txt_angajatorE2_11 = new TextBox();
+            txt_angajatorE2_11.Name = "txt_angajatorE2_11";
+            pnlLayout.Controls.Add(txt_angajatorE2_11);
+            txt_angajatorE2_31 = new TextBox();
+            txt_angajatorE2_31.Name = "txt_angajatorE2_31";
+            pnlLayout.Controls.Add(txt_angajatorE2_31);
+            txt_angajatorE2_41 = new TextBox();
+            txt_angajatorE2_41.Name = "txt_angajatorE2_41";
+            pnlLayout.Controls.Add(txt_angajatorE2_41);
+            txt_angajatorE2_51 = new TextBox();
+            txt_angajatorE2_51.Name = "txt_angajatorE2_51";
+            pnlLayout.Controls.Add(txt_angajatorE2_51);
+            txt_angajatorE2_12 = new TextBox();
+            txt_angajatorE2_12.Name = "txt_angajatorE2_12";
+            pnlLayout.Controls.Add(txt_angajatorE2_12);
+            txt_angajatorE2_22 = new TextBox();
+            txt_angajatorE2_22.Name = "txt_angajatorE2_22";
+            pnlLayout.Controls.Add(txt_angajatorE2_22);
+            txt_angajatorE2_32 = new TextBox();
+            txt_angajatorE2_32.Name = "txt_angajatorE2_32";
+            pnlLayout.Controls.Add(txt_angajatorE2_32);
+            txt_angajatorE2_42 = new TextBox();
+            txt_angajatorE2_42.Name = "txt_angajatorE2_42";
+            pnlLayout.Controls.Add(txt_angajatorE2_42);
+            txt_angajatorE2_52 = new TextBox();
+            txt_angajatorE2_52.Name = "txt_angajatorE2_52";
+            pnlLayout.Controls.Add(txt_angajatorE2_52);
+            txt_angajatorE2_14 = new TextBox();
+            txt_angajatorE2_14.Name = "txt_angajatorE2_14";
+            pnlLayout.Controls.Add(txt_angajatorE2_14);
+            txt_angajatorE2_24 = new TextBox();
+            txt_angajatorE2_24.Name = "txt_angajatorE2_24";
+            pnlLayout.Controls.Add(txt_angajatorE2_24);
+            txt_angajatorE2_34 = new TextBox();
+            txt_angajatorE2_34.Name = "txt_angajatorE2_34";
+            pnlLayout.Controls.Add(txt_angajatorE2_34);
+            txt_angajatorE2_44 = new TextBox();
+            txt_angajatorE2_44.Name = "txt_angajatorE2_44";
+            pnlLayout.Controls.Add(txt_angajatorE2_44);
+            txt_angajatorE2_54 = new TextBox();
+            txt_angajatorE2_54.Name = "txt_angajatorE2_54";
+            pnlLayout.Controls.Add(txt_angajatorE2_54);
+            txt_angajatorE2_16 = new TextBox();
+            txt_angajatorE2_16.Name = "txt_angajatorE2_16";
+            pnlLayout.Controls.Add(txt_angajatorE2_16);
+            txt_angajatorE2_26 = new TextBox();
+            txt_angajatorE2_26.Name = "txt_angajatorE2_26";
+            pnlLayout.Controls.Add(txt_angajatorE2_26);
+            txt_angajatorE2_36 = new TextBox();
+            txt_angajatorE2_36.Name = "txt_angajatorE2_36";
+            pnlLayout.Controls.Add(txt_angajatorE2_36);
+            txt_angajatorE2_46 = new TextBox();
+            txt_angajatorE2_46.Name = "txt_angajatorE2_46";
+            pnlLayout.Controls.Add(txt_angajatorE2_46);
+            txt_angajatorE2_56 = new TextBox();
+            txt_angajatorE2_56.Name = "txt_angajatorE2_56";
+            pnlLayout.Controls.Add(txt_angajatorE2_56);
+            txt_angajatorE2_66 = new TextBox();
+            txt_angajatorE2_66.Name = "txt_angajatorE2_66";
+            pnlLayout.Controls.Add(txt_angajatorE2_66);
+            txt_angajatorE2_140 = new TextBox();
+            txt_angajatorE2_140.Name = "txt_angajatorE2_140";
+            pnlLayout.Controls.Add(txt_angajatorE2_140);
             surfacesGroup = new SalGroupBox();
             surfacesGroup.Name = "surfacesGroup";
             pnlLayout.Controls.Add(surfacesGroup);
@@ -2407,69 +2407,69 @@ namespace WinSal.Controls.d_112.v2_25
         // predicates are written after the same handlers of the 2.21 control (UC_112_Anexa1_1_Angajator_2_21.cs): a subsidy is
         // a duplicate when cells 0..2 match the dialog's first three values as text, a secondary office when cells 1..2 match
         // its two values; on edit the edited row itself is not a clash.
-        private sealed class SJTYQp2emENjGNmLaTk
+        private sealed class SubsidyMatch
         {
-            public object[] QsmQkF1AId1;
+            public object[] values;
 
-            public bool kQhQkxRbbUx(DataGridViewRow row)
+            public bool Matches(DataGridViewRow row)
             {
-                return row.Cells[0].Value.ToString() == QsmQkF1AId1[0].ToString() &&
-                       row.Cells[1].Value.ToString() == QsmQkF1AId1[1].ToString() &&
-                       row.Cells[2].Value.ToString() == QsmQkF1AId1[2].ToString();
+                return row.Cells[0].Value.ToString() == values[0].ToString() &&
+                       row.Cells[1].Value.ToString() == values[1].ToString() &&
+                       row.Cells[2].Value.ToString() == values[2].ToString();
             }
         }
 
-        private sealed class JgMHNK2zXVVfUohTgxs
+        private sealed class OtherSubsidyRow
         {
-            public DataGridViewRow uvMQk98LH53;
+            public DataGridViewRow editedRow;
 
-            public bool nGVQkpYnY5j(DataGridViewRow selectedRow)
+            public bool IsOther(DataGridViewRow selectedRow)
             {
-                return selectedRow != uvMQk98LH53;
+                return selectedRow != editedRow;
             }
         }
 
-        private sealed class gijvI2BatAqv0wpJyNi
+        private sealed class EditedSubsidyMatch
         {
-            public object[] P1GQkDPUBsE;
+            public object[] values;
 
-            public bool me7QkM5QCVX(DataGridViewRow selectedRow)
+            public bool Matches(DataGridViewRow selectedRow)
             {
-                return selectedRow.Cells[0].Value.ToString() == P1GQkDPUBsE[0].ToString() &&
-                       selectedRow.Cells[1].Value.ToString() == P1GQkDPUBsE[1].ToString() &&
-                       selectedRow.Cells[2].Value.ToString() == P1GQkDPUBsE[2].ToString();
+                return selectedRow.Cells[0].Value.ToString() == values[0].ToString() &&
+                       selectedRow.Cells[1].Value.ToString() == values[1].ToString() &&
+                       selectedRow.Cells[2].Value.ToString() == values[2].ToString();
             }
         }
 
-        private sealed class FfYNwf2JQ5VBKmdJjL0
+        private sealed class SecondaryOfficeMatch
         {
-            public object[] RYuQkPssm4q;
+            public object[] values;
 
-            public bool ymNQk3yPu0v(DataGridViewRow row)
+            public bool Matches(DataGridViewRow row)
             {
-                return row.Cells[1].Value.ToString() == RYuQkPssm4q[0].ToString() &&
-                       row.Cells[2].Value.ToString() == RYuQkPssm4q[1].ToString();
+                return row.Cells[1].Value.ToString() == values[0].ToString() &&
+                       row.Cells[2].Value.ToString() == values[1].ToString();
             }
         }
 
-        private sealed class AOPbUw2mu4HsdcAclBW
+        private sealed class OtherSecondaryOfficeRow
         {
-            public DataGridViewRow K6WQkKtKBAZ;
+            public DataGridViewRow editedRow;
 
-            public bool OPKQkiPfiNk(DataGridViewRow selectedRow)
+            public bool IsOther(DataGridViewRow selectedRow)
             {
-                return selectedRow != K6WQkKtKBAZ;
+                return selectedRow != editedRow;
             }
         }
 
-        private sealed class yYDpss2hN8b0LHdPSqh
+        private sealed class EditedSecondaryOfficeMatch
         {
-            public object[] YwRQkHgQ5IP;
+            public object[] values;
 
-            public bool ymrQknRMxm0(DataGridViewRow selectedRow)
+            public bool Matches(DataGridViewRow selectedRow)
             {
-                return selectedRow.Cells[1].Value.ToString() == YwRQkHgQ5IP[0].ToString() &&
-                       selectedRow.Cells[2].Value.ToString() == YwRQkHgQ5IP[1].ToString();
+                return selectedRow.Cells[1].Value.ToString() == values[0].ToString() &&
+                       selectedRow.Cells[2].Value.ToString() == values[1].ToString();
             }
         }
     }

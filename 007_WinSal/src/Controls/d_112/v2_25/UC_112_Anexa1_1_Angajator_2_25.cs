@@ -615,13 +615,13 @@ namespace WinSal.Controls.d_112.v2_25
                 {
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        var scope = new UC_112_Anexa1_1_Angajator_2_25.SJTYQp2emENjGNmLaTk();
+                        var scope = new UC_112_Anexa1_1_Angajator_2_25.SubsidyMatch();
                         // GetFormData must return at least four values, because indices 0 to 3
                         // become the four grid cells below.
-                        scope.QsmQkF1AId1 = form.GetFormData();
+                        scope.values = form.GetFormData();
                         // Tests every row of the grid. A single match is enough to reject the new
                         // entry.
-                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(dgvSubventii.Rows), new Func<DataGridViewRow, bool>(scope.kQhQkxRbbUx));
+                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(dgvSubventii.Rows), new Func<DataGridViewRow, bool>(scope.Matches));
                         if (exists)
                         {
                             BrameTecMessageBox.Show(
@@ -633,8 +633,8 @@ namespace WinSal.Controls.d_112.v2_25
                         }
                         dgvSubventii.Rows.Add(new object[]
                                                  {
-                                                     scope.QsmQkF1AId1[0], scope.QsmQkF1AId1[1], scope.QsmQkF1AId1[2], 
-                                                     scope.QsmQkF1AId1[3]
+                                                     scope.values[0], scope.values[1], scope.values[2], 
+                                                     scope.values[3]
                                                  });
                         // Edit and delete become usable as soon as one row exists. Deleting turns
                         // them off again only when the grid becomes empty.
@@ -668,28 +668,28 @@ namespace WinSal.Controls.d_112.v2_25
         {
             using (var form = new FormSubventii_2_25())
             {
-                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.JgMHNK2zXVVfUohTgxs();
-                rowScope.uvMQk98LH53 = dgvSubventii.SelectedRows[0];
+                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.OtherSubsidyRow();
+                rowScope.editedRow = dgvSubventii.SelectedRows[0];
                 // Only cells 0, 2 and 3 are passed to the form. Cell 1 is still overwritten on
                 // line 686 from the form's result.
                 form.SetFormData(
                     new object[]
                         {
-                            rowScope.uvMQk98LH53.Cells[0].Value, 
-                            rowScope.uvMQk98LH53.Cells[2].Value, 
-                            rowScope.uvMQk98LH53.Cells[3].Value
+                            rowScope.editedRow.Cells[0].Value, 
+                            rowScope.editedRow.Cells[2].Value, 
+                            rowScope.editedRow.Cells[3].Value
                         }
                 );
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.gijvI2BatAqv0wpJyNi();
-                    dataScope.P1GQkDPUBsE = form.GetFormData();
+                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.EditedSubsidyMatch();
+                    dataScope.values = form.GetFormData();
                     // Two stages run over all rows. Candidates are picked by the predicate built
                     // on the new data, then tested by the predicate built on the edited row. Any
                     // match rejects the edit.
                     var exists = System.Linq.Enumerable.Any(
-                        System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(dgvSubventii.Rows), new Func<DataGridViewRow, bool>(dataScope.me7QkM5QCVX)), 
-                        new Func<DataGridViewRow, bool>(rowScope.nGVQkpYnY5j)
+                        System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(dgvSubventii.Rows), new Func<DataGridViewRow, bool>(dataScope.Matches)), 
+                        new Func<DataGridViewRow, bool>(rowScope.IsOther)
                     );
                     if (exists)
                     {
@@ -704,10 +704,10 @@ namespace WinSal.Controls.d_112.v2_25
                     }
                     // All four cells are written one by one from the form data, which must
                     // therefore hold at least four values.
-                    rowScope.uvMQk98LH53.Cells[0].Value = dataScope.P1GQkDPUBsE[0];
-                    rowScope.uvMQk98LH53.Cells[1].Value = dataScope.P1GQkDPUBsE[1];
-                    rowScope.uvMQk98LH53.Cells[2].Value = dataScope.P1GQkDPUBsE[2];
-                    rowScope.uvMQk98LH53.Cells[3].Value = dataScope.P1GQkDPUBsE[3];
+                    rowScope.editedRow.Cells[0].Value = dataScope.values[0];
+                    rowScope.editedRow.Cells[1].Value = dataScope.values[1];
+                    rowScope.editedRow.Cells[2].Value = dataScope.values[2];
+                    rowScope.editedRow.Cells[3].Value = dataScope.values[3];
                     form.Close();
                 }
             }
@@ -751,11 +751,11 @@ namespace WinSal.Controls.d_112.v2_25
                 {
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        var scope = new UC_112_Anexa1_1_Angajator_2_25.FfYNwf2JQ5VBKmdJjL0();
-                        scope.RYuQkPssm4q = form.GetFormData();
+                        var scope = new UC_112_Anexa1_1_Angajator_2_25.SecondaryOfficeMatch();
+                        scope.values = form.GetFormData();
                         // Same rule as for subsidies. Any match against an existing row blocks the
                         // add.
-                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(scope.ymNQk3yPu0v));
+                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(scope.Matches));
                         if (exists)
                         {
                             BrameTecMessageBox.Show(
@@ -767,7 +767,7 @@ namespace WinSal.Controls.d_112.v2_25
                         }
                         // The running number is the row count before the add, plus one. With two
                         // rows present, the new row gets 3.
-                        employeeGrid.Rows.Add(new object[]{employeeGrid.Rows.Count + 1, scope.RYuQkPssm4q[0], scope.RYuQkPssm4q[1]});
+                        employeeGrid.Rows.Add(new object[]{employeeGrid.Rows.Count + 1, scope.values[0], scope.values[1]});
                         editButton2.Enabled = true;
                         closeButton.Enabled = true;
                         form.Close();
@@ -795,19 +795,19 @@ namespace WinSal.Controls.d_112.v2_25
         {
             using (var form = new FrmSediiSecundare_2_25())
             {
-                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.AOPbUw2mu4HsdcAclBW();
-                rowScope.K6WQkKtKBAZ = employeeGrid.SelectedRows[0];
+                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.OtherSecondaryOfficeRow();
+                rowScope.editedRow = employeeGrid.SelectedRows[0];
                 // The form receives cells 1 and 2 only. The running number in cell 0 is not part
                 // of the editable data.
-                form.SetFormData(new object[]{rowScope.K6WQkKtKBAZ.Cells[1].Value, rowScope.K6WQkKtKBAZ.Cells[2].Value});
+                form.SetFormData(new object[]{rowScope.editedRow.Cells[1].Value, rowScope.editedRow.Cells[2].Value});
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.yYDpss2hN8b0LHdPSqh();
-                    dataScope.YwRQkHgQ5IP = form.GetFormData();
+                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.EditedSecondaryOfficeMatch();
+                    dataScope.values = form.GetFormData();
                     // Candidates are filtered by the new data's predicate and then tested against
                     // the edited row's predicate. A match rejects the edit and leaves the row
                     // untouched.
-                    var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(dataScope.ymrQknRMxm0)), new Func<DataGridViewRow, bool>(rowScope.OPKQkiPfiNk));
+                    var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(dataScope.Matches)), new Func<DataGridViewRow, bool>(rowScope.IsOther));
                     if (exists)
                     {
                         BrameTecMessageBox.Show(
@@ -818,9 +818,9 @@ namespace WinSal.Controls.d_112.v2_25
                         return;
                     }
                     // The edited row is renumbered from its position. The row at index 1 gets 2.
-                    rowScope.K6WQkKtKBAZ.Cells[0].Value = rowScope.K6WQkKtKBAZ.Index + 1;
-                    rowScope.K6WQkKtKBAZ.Cells[1].Value = dataScope.YwRQkHgQ5IP[0];
-                    rowScope.K6WQkKtKBAZ.Cells[2].Value = dataScope.YwRQkHgQ5IP[1];
+                    rowScope.editedRow.Cells[0].Value = rowScope.editedRow.Index + 1;
+                    rowScope.editedRow.Cells[1].Value = dataScope.values[0];
+                    rowScope.editedRow.Cells[2].Value = dataScope.values[1];
                     form.Close();
                 }
             }
