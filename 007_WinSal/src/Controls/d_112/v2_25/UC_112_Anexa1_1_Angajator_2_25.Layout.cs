@@ -784,7 +784,7 @@ namespace WinSal.Controls.d_112.v2_25
         private Control notesGroup;
         private FlowLayoutPanel pnlLayout;
 
-        /// <summary>The boxes FormIsValid (.4.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// <summary>The boxes FormIsValid (.Validation.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
         /// after the message of its rule, first in the panel.</summary>
         private void CaptionValidatedBoxes()
         {

@@ -1055,7 +1055,7 @@ namespace WinSal.Controls.d_112.v2_30
             CaptionValidatedBoxes();
         }
 
-        /// <summary>The boxes FormIsValid (.4.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// <summary>The boxes FormIsValid (.Validation.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
         /// after the message of its rule; chkApplicable decides the sign rules of the boxes after it.</summary>
         private void CaptionValidatedBoxes()
         {
@@ -1085,13 +1085,13 @@ namespace WinSal.Controls.d_112.v2_30
         private string Prop_Rata = string.Empty;
 
         // Called by the pieces, bodies in no file of the program (lost): the C5/E2/E4 sections and the report link
-        // are set by nothing; SetAngajatorD/F1/F2/G (.2.cs) are called by nothing.
+        // are set by nothing; SetAngajatorD/F1/F2/G (.Sections.cs) are called by nothing.
         private void SetC1_C5(WinSal.Classes.Core.d_112.v2_30.AngajatorType angajator) { }
         private void SetC1_E2(WinSal.Classes.Core.d_112.v2_30.AngajatorType angajator) { }
         private void SetC1_E4(WinSal.Classes.Core.d_112.v2_30.AngajatorType angajator) { }
         private void SetC1_LinkRaport(WinSal.Classes.Core.d_112.v2_30.AngajatorType angajator) { }
 
-        /// <summary>FormIsValid (.4.cs) calls it; in no file here. Body as the 2.25 control's SetFieldError (the same
+        /// <summary>FormIsValid (.Validation.cs) calls it; in no file here. Body as the 2.25 control's SetFieldError (the same
         /// validator rendering), on this designer's errorProvider.</summary>
         private void SetFieldError(Control control, string mesaj)
         {
@@ -3269,7 +3269,7 @@ namespace WinSal.Controls.d_112.v2_30
             pnlLayout.Controls.Add(PVlAzlvxXmj);
             Controls.Add(pnlLayout);
             // The C.3/E.3 totals handlers (.cs), which nothing wired: each recomputes its total from all the boxes
-            // its sum reads (C3_Total/C3_Suma, E3_Total/E3_Suma, .5.cs), so each of those boxes carries one, row by
+            // its sum reads (C3_Total/C3_Suma, E3_Total/E3_Suma, .TotalsAndDispose.cs), so each of those boxes carries one, row by
             // row; SetAngajatorE3 fills the rows only, and the totals follow.
             txt_angajatorC3_13.TextChanged += txtC3RndTva11_TextChanged;
             txt_angajatorC3_23.TextChanged += txtC3RndTva12_TextChanged;
@@ -3288,8 +3288,8 @@ namespace WinSal.Controls.d_112.v2_30
             txt_angajatorE3_34.TextChanged += txtE3R1CAM13_TextChanged;
             txt_angajatorE3_44.TextChanged += txtE3R1CAM14_TextChanged;
         }
-        // The designer parts' digit filters (NumericTextBox, InputTextBox, NumericBox and the obfuscated KeyDown/KeyPress
-        // pair of .Anexa1112) are the digit filter of the running piece (.cs txtTaxaTotRow_KeyDown/KeyPress, wired by
+        // The designer parts' digit filters (NumericTextBox, InputTextBox, NumericBox and the ForwardToTaxaTotRowKeyDown/KeyPress
+        // pair of .SectionsDAndELayout.Designer.cs) are the digit filter of the running piece (.cs txtTaxaTotRow_KeyDown/KeyPress, wired by
         // nothing): the same member under several names.
         private void NumericTextBox_KeyDown(object sender, KeyEventArgs e)
         {

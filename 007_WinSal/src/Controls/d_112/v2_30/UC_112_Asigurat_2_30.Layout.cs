@@ -571,7 +571,7 @@ namespace WinSal.Controls.d_112.v2_30
         private TabPage tabPage43 = new TabPage();
         private TabControl tabControl1 = new TabControl();
         private TabPage c4j8v5eXHvD;
-        private TabPage yTK8vdOpaE0;
+        private TabPage tabPageE3;
         private DataGridView dataGridView4000003 = new DataGridView();
         private DataGridView dataGridView4000004 = new DataGridView();
         private DataGridView dataGridView4000005 = new DataGridView();
@@ -1061,9 +1061,9 @@ namespace WinSal.Controls.d_112.v2_30
             c4j8v5eXHvD = new TabPage();
             c4j8v5eXHvD.Name = "c4j8v5eXHvD";
             tabControl.TabPages.Add(c4j8v5eXHvD);
-            yTK8vdOpaE0 = new TabPage();
-            yTK8vdOpaE0.Name = "yTK8vdOpaE0";
-            tabControl.TabPages.Add(yTK8vdOpaE0);
+            tabPageE3 = new TabPage();
+            tabPageE3.Name = "tabPageE3";
+            tabControl.TabPages.Add(tabPageE3);
             tabPage1.Name = "tabPage1";
             tabControl1.TabPages.Add(tabPage1);
             tabPage2.Name = "tabPage2";

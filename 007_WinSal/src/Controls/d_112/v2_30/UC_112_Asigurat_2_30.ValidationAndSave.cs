@@ -134,7 +134,7 @@ namespace WinSal.Controls.d_112.v2_30
                 flagSuccess &= macheta.Validate();
             }
 
-            errorPage = (errorPage != null) ? errorPage : (!flagSuccess) ? yTK8vdOpaE0 : null;
+            errorPage = (errorPage != null) ? errorPage : (!flagSuccess) ? tabPageE3 : null;
 
             var flagSuccessDetasare = ucAsiguratDetasare.ValidateData();
 
