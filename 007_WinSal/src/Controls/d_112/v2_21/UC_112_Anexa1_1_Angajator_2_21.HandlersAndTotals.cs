@@ -327,16 +327,16 @@ namespace WinSal.Controls.d_112.v2_21
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetAB_4_1_FormData(AngajatorType angajator)
         {
-            // Fields and properties differ in name, for example B_cnp goes to tbCastigNet.
+            // Each field goes to the box named after it, for example B_cnp to tbB_cnp.
             // XMLanexa1_1ABAngajator uses the same pairing in reverse, so both methods must be
             // changed together.
             if (angajator.angajatorB != null)
             {
-                tbCastigNet.Text = angajator.angajatorB.B_cnp;
-                tbBrutSalarii.Text = angajator.angajatorB.B_pensie;
-                tbCotaPensie.Text = angajator.angajatorB.B_sanatate;
-                tbBrutSalarii2.Text = angajator.angajatorB.B_brutSalarii;
-                tbCotaSanatate.Text = angajator.angajatorB.B_sal;
+                tbB_cnp.Text = angajator.angajatorB.B_cnp;
+                tbB_pensie.Text = angajator.angajatorB.B_pensie;
+                tbB_sanatate.Text = angajator.angajatorB.B_sanatate;
+                tbB_brutSalarii.Text = angajator.angajatorB.B_brutSalarii;
+                tbB_sal.Text = angajator.angajatorB.B_sal;
             }
         }
 
@@ -570,11 +570,11 @@ namespace WinSal.Controls.d_112.v2_21
                 new AngajatorBType()
 
                 {
-                    B_sal = tbCotaSanatate.Text,
-                    B_brutSalarii = tbBrutSalarii2.Text,
-                    B_cnp = tbCastigNet.Text,
-                    B_pensie = tbBrutSalarii.Text,
-                    B_sanatate = tbCotaPensie.Text
+                    B_sal = tbB_sal.Text,
+                    B_brutSalarii = tbB_brutSalarii.Text,
+                    B_cnp = tbB_cnp.Text,
+                    B_pensie = tbB_pensie.Text,
+                    B_sanatate = tbB_sanatate.Text
                 };
         }
 

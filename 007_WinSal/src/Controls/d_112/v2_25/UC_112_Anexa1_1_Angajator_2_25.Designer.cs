@@ -31,16 +31,16 @@ namespace WinSal.Controls.d_112.v2_25
             this.descriptionTextBox = new System.Windows.Forms.TextBox();
             this.descriptionLabel = new System.Windows.Forms.Label();
             this.employeesGroup = new WinSal.Controls.SalGroupBox();
-            this.totalEmployeesNumeric = new UserControls.UCTextBoxNumeric();
+            this.txt_angajatorF1_deplata = new UserControls.UCTextBoxNumeric();
             this.totalEmployeesLabel = new System.Windows.Forms.Label();
-            this.activeEmployeesNumeric = new UserControls.UCTextBoxNumeric();
+            this.txt_angajatorF1_suma_ded = new UserControls.UCTextBoxNumeric();
             this.activeEmployeesLabel = new System.Windows.Forms.Label();
             this.employeeActionsGroup = new WinSal.Controls.SalGroupBox();
             this.addButton2 = new SalBtn.SalButton();
             this.closeButton = new SalBtn.SalButton();
             this.editButton2 = new SalBtn.SalButton();
-            this.employeeGrid = new System.Windows.Forms.DataGridView();
-            this.employeeSearchNumeric = new UserControls.UCTextBoxNumeric();
+            this.dgv_angajatorF2 = new System.Windows.Forms.DataGridView();
+            this.txt_angajatorF1_suma = new UserControls.UCTextBoxNumeric();
             this.employeeSearchLabel = new System.Windows.Forms.Label();
             this.employeeListLabel = new System.Windows.Forms.Label();
             this.contributionTypeLabel = new System.Windows.Forms.Label();
@@ -299,7 +299,7 @@ namespace WinSal.Controls.d_112.v2_25
             this.employerDetailsGroup.SuspendLayout();
             this.employeesGroup.SuspendLayout();
             this.employeeActionsGroup.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.employeeGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_angajatorF2)).BeginInit();
             this.contributionsGroup.SuspendLayout();
             this.contributionsActionsGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.contributionsGrid)).BeginInit();
@@ -551,13 +551,13 @@ namespace WinSal.Controls.d_112.v2_25
             | System.Windows.Forms.AnchorStyles.Right)));
             this.employeesGroup.Controls.Add(this.employeeTypeNumeric);
             this.employeesGroup.Controls.Add(this.employeeTypeLabel);
-            this.employeesGroup.Controls.Add(this.totalEmployeesNumeric);
+            this.employeesGroup.Controls.Add(this.txt_angajatorF1_deplata);
             this.employeesGroup.Controls.Add(this.totalEmployeesLabel);
-            this.employeesGroup.Controls.Add(this.activeEmployeesNumeric);
+            this.employeesGroup.Controls.Add(this.txt_angajatorF1_suma_ded);
             this.employeesGroup.Controls.Add(this.activeEmployeesLabel);
             this.employeesGroup.Controls.Add(this.employeeActionsGroup);
-            this.employeesGroup.Controls.Add(this.employeeGrid);
-            this.employeesGroup.Controls.Add(this.employeeSearchNumeric);
+            this.employeesGroup.Controls.Add(this.dgv_angajatorF2);
+            this.employeesGroup.Controls.Add(this.txt_angajatorF1_suma);
             this.employeesGroup.Controls.Add(this.employeeSearchLabel);
             this.employeesGroup.Controls.Add(this.employeeListLabel);
             this.employeesGroup.Controls.Add(this.contributionTypeLabel);
@@ -574,16 +574,16 @@ namespace WinSal.Controls.d_112.v2_25
             this.employeesGroup.Text = "Asigurat cu date de identificare (nume/prenume/NIF) incomplete (sau eronate*) fara" +
     " contractul individual de munca sau asimilat acestuia";
             // 
-            // totalEmployeesNumeric
+            // txt_angajatorF1_deplata
             // 
-            this.totalEmployeesNumeric.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.totalEmployeesNumeric.Location = new System.Drawing.Point(337, 88);
-            this.totalEmployeesNumeric.MaxLength = 32767;
-            this.totalEmployeesNumeric.Name = "huLAur3HNRo";
-            this.totalEmployeesNumeric.ReadOnly = false;
-            this.totalEmployeesNumeric.Size = new System.Drawing.Size(118, 21);
-            this.totalEmployeesNumeric.TabIndex = 166;
-            this.totalEmployeesNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_angajatorF1_deplata.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.txt_angajatorF1_deplata.Location = new System.Drawing.Point(337, 88);
+            this.txt_angajatorF1_deplata.MaxLength = 32767;
+            this.txt_angajatorF1_deplata.Name = "huLAur3HNRo";
+            this.txt_angajatorF1_deplata.ReadOnly = false;
+            this.txt_angajatorF1_deplata.Size = new System.Drawing.Size(118, 21);
+            this.txt_angajatorF1_deplata.TabIndex = 166;
+            this.txt_angajatorF1_deplata.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // totalEmployeesLabel
             // 
@@ -596,16 +596,16 @@ namespace WinSal.Controls.d_112.v2_25
             this.totalEmployeesLabel.TabIndex = 165;
             this.totalEmployeesLabel.Text = "Helper (spital):";
             // 
-            // activeEmployeesNumeric
+            // txt_angajatorF1_suma_ded
             // 
-            this.activeEmployeesNumeric.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.activeEmployeesNumeric.Location = new System.Drawing.Point(166, 88);
-            this.activeEmployeesNumeric.MaxLength = 32767;
-            this.activeEmployeesNumeric.Name = "xuaAu2PSwg5";
-            this.activeEmployeesNumeric.ReadOnly = false;
-            this.activeEmployeesNumeric.Size = new System.Drawing.Size(118, 21);
-            this.activeEmployeesNumeric.TabIndex = 164;
-            this.activeEmployeesNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_angajatorF1_suma_ded.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.txt_angajatorF1_suma_ded.Location = new System.Drawing.Point(166, 88);
+            this.txt_angajatorF1_suma_ded.MaxLength = 32767;
+            this.txt_angajatorF1_suma_ded.Name = "xuaAu2PSwg5";
+            this.txt_angajatorF1_suma_ded.ReadOnly = false;
+            this.txt_angajatorF1_suma_ded.Size = new System.Drawing.Size(118, 21);
+            this.txt_angajatorF1_suma_ded.TabIndex = 164;
+            this.txt_angajatorF1_suma_ded.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // activeEmployeesLabel
             // 
@@ -701,31 +701,31 @@ namespace WinSal.Controls.d_112.v2_25
             this.editButton2.UseMnemonic = true;
             this.editButton2.Click += new System.EventHandler(this.btnModificaSediu_Click);
             // 
-            // employeeGrid
+            // dgv_angajatorF2
             // 
-            this.employeeGrid.AllowUserToAddRows = false;
-            this.employeeGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.dgv_angajatorF2.AllowUserToAddRows = false;
+            this.dgv_angajatorF2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.employeeGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.employeeGrid.Location = new System.Drawing.Point(8, 135);
-            this.employeeGrid.Name = "xK9AjKS9YBG";
-            this.employeeGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.employeeGrid.RowTemplate.Height = 24;
-            this.employeeGrid.Size = new System.Drawing.Size(558, 189);
-            this.employeeGrid.TabIndex = 158;
+            this.dgv_angajatorF2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv_angajatorF2.Location = new System.Drawing.Point(8, 135);
+            this.dgv_angajatorF2.Name = "xK9AjKS9YBG";
+            this.dgv_angajatorF2.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.dgv_angajatorF2.RowTemplate.Height = 24;
+            this.dgv_angajatorF2.Size = new System.Drawing.Size(558, 189);
+            this.dgv_angajatorF2.TabIndex = 158;
             // 
-            // employeeSearchNumeric
+            // txt_angajatorF1_suma
             // 
-            this.employeeSearchNumeric.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.employeeSearchNumeric.Location = new System.Drawing.Point(9, 88);
-            this.employeeSearchNumeric.MaxLength = 32767;
-            this.employeeSearchNumeric.Name = "fsKAjq7iDh2";
-            this.employeeSearchNumeric.ReadOnly = false;
-            this.employeeSearchNumeric.Size = new System.Drawing.Size(118, 21);
-            this.employeeSearchNumeric.TabIndex = 140;
-            this.employeeSearchNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.employeeSearchNumeric.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Numeric_KeyDown);
-            this.employeeSearchNumeric.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Numeric_KeyPress);
+            this.txt_angajatorF1_suma.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.txt_angajatorF1_suma.Location = new System.Drawing.Point(9, 88);
+            this.txt_angajatorF1_suma.MaxLength = 32767;
+            this.txt_angajatorF1_suma.Name = "fsKAjq7iDh2";
+            this.txt_angajatorF1_suma.ReadOnly = false;
+            this.txt_angajatorF1_suma.Size = new System.Drawing.Size(118, 21);
+            this.txt_angajatorF1_suma.TabIndex = 140;
+            this.txt_angajatorF1_suma.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_angajatorF1_suma.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Numeric_KeyDown);
+            this.txt_angajatorF1_suma.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Numeric_KeyPress);
             // 
             // employeeSearchLabel
             // 

@@ -41,16 +41,16 @@ namespace WinSal.Controls.d_112.v2_25
             WinSalUtils.Util.AddColumn(dgvCreante, "creante_suma_plata", "Suma", 250, true, false);
 
             //---------------------------------------------------------------------------------------------------
-            DataGridViewManager.ApplyGridStyle(this.employeeGrid);
-            this.employeeGrid.ReadOnly = false;
-            this.employeeGrid.EditMode = DataGridViewEditMode.EditOnEnter;
+            DataGridViewManager.ApplyGridStyle(this.dgv_angajatorF2);
+            this.dgv_angajatorF2.ReadOnly = false;
+            this.dgv_angajatorF2.EditMode = DataGridViewEditMode.EditOnEnter;
 
-            employeeGrid.Columns.Clear();
+            dgv_angajatorF2.Columns.Clear();
             // Column names here are the keys the export code reads by name in ReadAngajatorFData,
             // so renaming one breaks that lookup.
-            WinSalUtils.Util.AddColumn(employeeGrid, "foreclosure_id", "Indexul cont special", 30, true, true);
-            WinSalUtils.Util.AddColumn(employeeGrid, "foreclosure_cif", "CIF/CNP/NIF executor", 250, true, true);
-            WinSalUtils.Util.AddColumn(employeeGrid, "foreclosure_suma", "Suma", 250, true, false);
+            WinSalUtils.Util.AddColumn(dgv_angajatorF2, "foreclosure_id", "Indexul cont special", 30, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorF2, "foreclosure_cif", "CIF/CNP/NIF executor", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgv_angajatorF2, "foreclosure_suma", "Suma", 250, true, false);
 
             DataGridViewManager.ApplyGridStyle(this.dgv_angajatorG);
             this.dgv_angajatorG.ReadOnly = false;
@@ -324,17 +324,17 @@ namespace WinSal.Controls.d_112.v2_25
         {
             b.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = StringReturn(employeeSearchNumeric),
-                F1_suma_ded = StringReturn(activeEmployeesNumeric),
-                F1_deplata = StringReturn(totalEmployeesNumeric),
+                F1_suma = StringReturn(txt_angajatorF1_suma),
+                F1_suma_ded = StringReturn(txt_angajatorF1_suma_ded),
+                F1_deplata = StringReturn(txt_angajatorF1_deplata),
                 F1_suma_scut = StringReturn(txt_angajatorF1_suma_scut)
             };
             // The array is sized to the grid's row count, so an empty grid yields a zero-length
             // array rather than null, and each row fills the slot matching its own Index.
-            b.angajator.angajatorF2 = new AngajatorF2Type[employeeGrid.Rows.Count];
-            if (employeeGrid.Rows.Count > 0)
+            b.angajator.angajatorF2 = new AngajatorF2Type[dgv_angajatorF2.Rows.Count];
+            if (dgv_angajatorF2.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in employeeGrid.Rows)
+                foreach (DataGridViewRow row in dgv_angajatorF2.Rows)
                 {
                     var index = row.Index;
                     b.angajator.angajatorF2[index] = new AngajatorF2Type()

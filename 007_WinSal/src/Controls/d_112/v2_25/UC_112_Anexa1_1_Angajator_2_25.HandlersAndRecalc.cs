@@ -531,9 +531,9 @@ namespace WinSal.Controls.d_112.v2_25
         {
             if (angajator.angajatorF1 != null)
             {
-                employeeSearchNumeric.Text = angajator.angajatorF1.F1_suma;
-                activeEmployeesNumeric.Text = angajator.angajatorF1.F1_suma_ded;
-                totalEmployeesNumeric.Text = angajator.angajatorF1.F1_deplata;
+                txt_angajatorF1_suma.Text = angajator.angajatorF1.F1_suma;
+                txt_angajatorF1_suma_ded.Text = angajator.angajatorF1.F1_suma_ded;
+                txt_angajatorF1_deplata.Text = angajator.angajatorF1.F1_deplata;
                 txt_angajatorF1_suma_scut.Text = angajator.angajatorF1.F1_suma_scut;
             }
         }
@@ -545,12 +545,12 @@ namespace WinSal.Controls.d_112.v2_25
             {
                 // The grid is cleared only when the section is present; otherwise existing rows
                 // stay.
-                this.employeeGrid.Rows.Clear();
+                this.dgv_angajatorF2.Rows.Clear();
 
                 foreach (AngajatorF2Type angajatorF2 in angajator.angajatorF2)
                 {
                     // Columns are id, CIF and amount, in that order.
-                    this.employeeGrid.Rows.Add(new object[] { angajatorF2.F2_id, angajatorF2.F2_cif, angajatorF2.F2_suma });
+                    this.dgv_angajatorF2.Rows.Add(new object[] { angajatorF2.F2_id, angajatorF2.F2_cif, angajatorF2.F2_suma });
                 }
             }
         }

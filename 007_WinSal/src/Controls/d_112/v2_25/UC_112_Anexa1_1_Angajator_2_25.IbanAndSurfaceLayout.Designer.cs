@@ -629,7 +629,7 @@ namespace WinSal.Controls.d_112.v2_25
             employeesGroup.ResumeLayout(false);
             employeesGroup.PerformLayout();
             employeeActionsGroup.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(employeeGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(dgv_angajatorF2)).EndInit();
             contributionsGroup.ResumeLayout(false);
             contributionsGroup.PerformLayout();
             contributionsActionsGroup.ResumeLayout(false);

@@ -176,9 +176,9 @@ namespace WinSal.Controls.d_112.v2_25
         private TextBox txt_angajatorE3_32;
         private TextBox txt_angajatorE3_41;
         private TextBox txt_angajatorE3_42;
-        private WinSal.Controls.UCTextBoxNumeric employeeSearchNumeric;
-        private WinSal.Controls.UCTextBoxNumeric activeEmployeesNumeric;
-        private WinSal.Controls.UCTextBoxNumeric totalEmployeesNumeric;
+        private WinSal.Controls.UCTextBoxNumeric txt_angajatorF1_suma;
+        private WinSal.Controls.UCTextBoxNumeric txt_angajatorF1_suma_ded;
+        private WinSal.Controls.UCTextBoxNumeric txt_angajatorF1_deplata;
         private TextBox txt_angajatorF1_suma_scut;
         private TextBox txtRequired1;
         private TextBox txtRequired2;

@@ -521,7 +521,7 @@ namespace WinSal.Controls.d_112.v2_25
 
         private SalButton addButton2;
 
-        private DataGridView employeeGrid;
+        private DataGridView dgv_angajatorF2;
 
         private ErrorProvider errorProvider;
 
@@ -755,7 +755,7 @@ namespace WinSal.Controls.d_112.v2_25
                         scope.values = form.GetFormData();
                         // Same rule as for subsidies. Any match against an existing row blocks the
                         // add.
-                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(scope.Matches));
+                        var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Cast<DataGridViewRow>(dgv_angajatorF2.Rows), new Func<DataGridViewRow, bool>(scope.Matches));
                         if (exists)
                         {
                             BrameTecMessageBox.Show(
@@ -767,11 +767,11 @@ namespace WinSal.Controls.d_112.v2_25
                         }
                         // The running number is the row count before the add, plus one. With two
                         // rows present, the new row gets 3.
-                        employeeGrid.Rows.Add(new object[]{employeeGrid.Rows.Count + 1, scope.values[0], scope.values[1]});
+                        dgv_angajatorF2.Rows.Add(new object[]{dgv_angajatorF2.Rows.Count + 1, scope.values[0], scope.values[1]});
                         editButton2.Enabled = true;
                         closeButton.Enabled = true;
                         form.Close();
-                        employeeGrid.Focus();
+                        dgv_angajatorF2.Focus();
                     }
                 }
             }
@@ -796,7 +796,7 @@ namespace WinSal.Controls.d_112.v2_25
             using (var form = new FrmSediiSecundare_2_25())
             {
                 var rowScope = new UC_112_Anexa1_1_Angajator_2_25.OtherSecondaryOfficeRow();
-                rowScope.editedRow = employeeGrid.SelectedRows[0];
+                rowScope.editedRow = dgv_angajatorF2.SelectedRows[0];
                 // The form receives cells 1 and 2 only. The running number in cell 0 is not part
                 // of the editable data.
                 form.SetFormData(new object[]{rowScope.editedRow.Cells[1].Value, rowScope.editedRow.Cells[2].Value});
@@ -807,7 +807,7 @@ namespace WinSal.Controls.d_112.v2_25
                     // Candidates are filtered by the new data's predicate and then tested against
                     // the edited row's predicate. A match rejects the edit and leaves the row
                     // untouched.
-                    var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(employeeGrid.Rows), new Func<DataGridViewRow, bool>(dataScope.Matches)), new Func<DataGridViewRow, bool>(rowScope.IsOther));
+                    var exists = System.Linq.Enumerable.Any(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<DataGridViewRow>(dgv_angajatorF2.Rows), new Func<DataGridViewRow, bool>(dataScope.Matches)), new Func<DataGridViewRow, bool>(rowScope.IsOther));
                     if (exists)
                     {
                         BrameTecMessageBox.Show(
@@ -832,17 +832,17 @@ namespace WinSal.Controls.d_112.v2_25
         /// </summary>
         private void btnStergeSediu_Click(object sender, System.EventArgs e)
         {
-            if (employeeGrid.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, "Atentie", "Sunteti sigur ca vreti sa " + "stergeti randul?") == DialogResult.Yes)
+            if (dgv_angajatorF2.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, "Atentie", "Sunteti sigur ca vreti sa " + "stergeti randul?") == DialogResult.Yes)
             {
-                employeeGrid.Rows.Remove(employeeGrid.CurrentRow);
-                foreach (DataGridViewRow row in employeeGrid.Rows)
+                dgv_angajatorF2.Rows.Remove(dgv_angajatorF2.CurrentRow);
+                foreach (DataGridViewRow row in dgv_angajatorF2.Rows)
                 {
                     row.Cells[0].Value = row.Index + 1;
                 }
-                employeeGrid.Refresh();
+                dgv_angajatorF2.Refresh();
                 // Disabling only happens at zero rows. With any row left, edit still relies on a
                 // selection being present.
-                if (employeeGrid.Rows.Count == 0)
+                if (dgv_angajatorF2.Rows.Count == 0)
                 {
                     closeButton.Enabled = false;
                     editButton2.Enabled = false;
