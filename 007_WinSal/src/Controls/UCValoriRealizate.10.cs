@@ -15,64 +15,64 @@ namespace WinSal.Controls {
             // hours before 61, and from 61 on also adds the free and telework hours; the label
             // text and position follow the same split.
             if ((int)Globals.GetUIVersion() < 49) {
-                OXdL5froVZ.DecimalValue = (decimal)spdRow.Pontaj.ZileLucrate;
-                zPfLI1IQQ0.Text = WinSal.Resources.Mesaje.NrZile;
-                zPfLI1IQQ0.Location = new System.Drawing.Point(103, zPfLI1IQQ0.Location.Y);
+                timpLucratTextBox.DecimalValue = (decimal)spdRow.Pontaj.ZileLucrate;
+                lblTimpLucrat.Text = WinSal.Resources.Mesaje.NrZile;
+                lblTimpLucrat.Location = new System.Drawing.Point(103, lblTimpLucrat.Location.Y);
             }
             else if ((int)Globals.GetUIVersion() < 61) {
-                OXdL5froVZ.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri);
-                zPfLI1IQQ0.Text = WinSal.Resources.Mesaje.NrOre;
-                zPfLI1IQQ0.Location = new System.Drawing.Point(104, zPfLI1IQQ0.Location.Y);
+                timpLucratTextBox.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri);
+                lblTimpLucrat.Text = WinSal.Resources.Mesaje.NrOre;
+                lblTimpLucrat.Location = new System.Drawing.Point(104, lblTimpLucrat.Location.Y);
             }
             else {
-                OXdL5froVZ.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri + spdRow.Pontaj.OreLibereMECS + spdRow.Pontaj.OreTelemunca);
-                zPfLI1IQQ0.Text = WinSal.Resources.Mesaje.NrOreLucrate2;
-                zPfLI1IQQ0.Location = new System.Drawing.Point(1, zPfLI1IQQ0.Location.Y);
+                timpLucratTextBox.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri + spdRow.Pontaj.OreLibereMECS + spdRow.Pontaj.OreTelemunca);
+                lblTimpLucrat.Text = WinSal.Resources.Mesaje.NrOreLucrate2;
+                lblTimpLucrat.Location = new System.Drawing.Point(1, lblTimpLucrat.Location.Y);
             }
-            AaXLbKLjaq.DecimalValue = spdRow.IndemnizatieConducerePr.Value;
+            indemnizatieConducerePrTextBox.DecimalValue = spdRow.IndemnizatieConducerePr.Value;
             txtLeftA06.DecimalValue = spdRow.IndemnizatieInvatamentSpecialPr.Value;
-            RC6LvdT3yg.DecimalValue = spdRow.GradatieMeritPr.Value;
+            gradatieMeritPrTextBox.DecimalValue = spdRow.GradatieMeritPr.Value;
             txtBottomA2.DecimalValue = spdRow.SporPracticaPedagogicaPr.Value;
             txtLeftA14.DecimalValue = decimal.Zero;
             txtLeftA15.DecimalValue = spdRow.AuditPr.Value;
-            sA5LU8kh8w.DecimalValue = spdRow.IndemnizatieZoneIzolatePr.Value;
-            narLSAkC92.DecimalValue = spdRow.SporTitluDoctorPr.Value;
+            indemnizatieZoneIzolatePrTextBox.DecimalValue = spdRow.IndemnizatieZoneIzolatePr.Value;
+            sporTitluDoctorPrTextBox.DecimalValue = spdRow.SporTitluDoctorPr.Value;
             // Uses SporTitluDoctor when it is above zero, otherwise falls back to
             // SporTitluDoctorOUG20, so a zero or negative first value is never shown.
             sporTitluDoctorTextBox.DecimalValue = spdRow.SporTitluDoctor.Value > decimal.Zero ? spdRow.SporTitluDoctor.Value : spdRow.SporTitluDoctorOUG20.Value;
             txtBottomA4.DecimalValue = spdRow.ControlFinanciarPreventivPr.Value;
-            vaq1DLpRqJ.DecimalValue = spdRow.SporComplexitatePr.Value;
+            sporComplexitatePrTextBox.DecimalValue = spdRow.SporComplexitatePr.Value;
             // This control may be absent, so it is only filled when present.
-            if (IVa1WXQYrP != null)
-                IVa1WXQYrP.DecimalValue = spdRow.SporArt16L153_2022Pr.Value;
-            TGHqbNyeGu.DecimalValue = spdRow.SporNevazatoriPr.Value;
+            if (sporArt16L153PrTextBox != null)
+                sporArt16L153PrTextBox.DecimalValue = spdRow.SporArt16L153_2022Pr.Value;
+            sporNevazatoriPrTextBox.DecimalValue = spdRow.SporNevazatoriPr.Value;
             txtBottomA6.DecimalValue = spdRow.SporModelPr.Value;
             txtHidden2.DecimalValue = spdRow.SporDepozitDeCartePr.Value;
-            yBHLA2nXU4.DecimalValue = spdRow.IndemnizatieDirigentiePr.Value;
+            indemnizatieDirigentiePrTextBox.DecimalValue = spdRow.IndemnizatieDirigentiePr.Value;
             txtLeftA07.DecimalValue = spdRow.SporStabilitatePr.Value;
-            p9SqzPe4pH.DecimalValue = spdRow.SporConditiiPericuloasePr.Value;
-            jqQqdU6wUI.DecimalValue = spdRow.SporPredareSimultanaPr.Value;
-            xmSL8noOnG.DecimalValue = spdRow.SporVechimeInMuncaPr.Value;
+            sporConditiiPericuloasePrTextBox.DecimalValue = spdRow.SporConditiiPericuloasePr.Value;
+            sporPredareSimultanaPrTextBox.DecimalValue = spdRow.SporPredareSimultanaPr.Value;
+            sporVechimePrTextBox.DecimalValue = spdRow.SporVechimeInMuncaPr.Value;
             // These rates may be unset and show as zero, while the rates above read Value directly
             // and throw on a null.
-            KuBLuY4pYA.DecimalValue = spdRow.SporNeuropsihicPr.GetValueOrDefault();
-            Dd5LkKhfoU.DecimalValue = spdRow.SporLegea490Pe2004Pr.GetValueOrDefault();
-            CYf1LuEqwL.DecimalValue = spdRow.SporPenitenciarPr.GetValueOrDefault();
-            olK1xsYEyU.DecimalValue = spdRow.SporSuprasNeuroPr.GetValueOrDefault();
-            BjK1ikP80p.DecimalValue = spdRow.SporMajorareHG325Pr.GetValueOrDefault();
+            sporNeuropsihicPrTextBox.DecimalValue = spdRow.SporNeuropsihicPr.GetValueOrDefault();
+            sporLegea490PrTextBox.DecimalValue = spdRow.SporLegea490Pe2004Pr.GetValueOrDefault();
+            sporPenitenciarPrTextBox.DecimalValue = spdRow.SporPenitenciarPr.GetValueOrDefault();
+            sporSuprasolicitareNeuroPrTextBox.DecimalValue = spdRow.SporSuprasNeuroPr.GetValueOrDefault();
+            sporMajorareHG325PrTextBox.DecimalValue = spdRow.SporMajorareHG325Pr.GetValueOrDefault();
             // Sets the same field as above a second time, now with zero for a null rate.
-            vaq1DLpRqJ.DecimalValue = spdRow.SporComplexitatePr.GetValueOrDefault();
-            if (OWG1IKIqsJ != null) {
-                OWG1IKIqsJ.DecimalValue = spdRow.SporStresPersMedicalPr;
-                V4X1soK0Mv.DecimalValue = spdRow.SporStresPersMedicalRealizat;
+            sporComplexitatePrTextBox.DecimalValue = spdRow.SporComplexitatePr.GetValueOrDefault();
+            if (sporStresPersMedicalPrTextBox != null) {
+                sporStresPersMedicalPrTextBox.DecimalValue = spdRow.SporStresPersMedicalPr;
+                sporStresPersMedicalTextBox.DecimalValue = spdRow.SporStresPersMedicalRealizat;
             }
         }
 
         public void SetZileCM(Compute.StatPlataDetaliiRow spdRow) {
             // The flag is forced on while the sick-leave fields are filled and then restored to
             // its earlier value, so nested calls keep the caller's state.
-            bool lastValSave = B2bqUFnhyj;
-            B2bqUFnhyj = true;
+            bool lastValSave = isLoadingValues;
+            isLoadingValues = true;
             txtPanelA1.DecimalValue = spdRow.ZileFdSalarii.Value;
             // Each benefit shown is the base amount plus its calculation difference.
             txtPanelB1.DecimalValue = spdRow.IndemnizatieFdSalarii.Value + spdRow.DifCalculIndemnFdSal.Value;
@@ -80,7 +80,7 @@ namespace WinSal.Controls {
             txtPanelB2.DecimalValue = spdRow.IndemnizatieFNUASS.Value + spdRow.DifCalculIndemnFNUASS.Value;
             txtPanelA3.DecimalValue = spdRow.ZileFAAMBP.Value;
             txtPanelB3.DecimalValue = spdRow.IndemnizatieFAAMBP.Value + spdRow.DifCalculIndemnFAAMBP.Value;
-            B2bqUFnhyj = lastValSave;
+            isLoadingValues = lastValSave;
         }
 
         public bool ValidationPassed() {

@@ -15,17 +15,17 @@ namespace WinSal.Controls
         {
             this.InitializeComponent_Common();
             // 
-            // zPfLI1IQQ0
+            // lblTimpLucrat
             // 
-            this.zPfLI1IQQ0.AutoSize = true;
-            this.zPfLI1IQQ0.BackColor = System.Drawing.Color.Transparent;
-            this.zPfLI1IQQ0.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.zPfLI1IQQ0.Location = new System.Drawing.Point(179, 41);
-            this.zPfLI1IQQ0.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.zPfLI1IQQ0.Name = "zPfLI1IQQ0";
-            this.zPfLI1IQQ0.Size = new System.Drawing.Size(73, 16);
-            this.zPfLI1IQQ0.TabIndex = 109;
-            this.zPfLI1IQQ0.Text = "";
+            this.lblTimpLucrat.AutoSize = true;
+            this.lblTimpLucrat.BackColor = System.Drawing.Color.Transparent;
+            this.lblTimpLucrat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTimpLucrat.Location = new System.Drawing.Point(179, 41);
+            this.lblTimpLucrat.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblTimpLucrat.Name = "lblTimpLucrat";
+            this.lblTimpLucrat.Size = new System.Drawing.Size(73, 16);
+            this.lblTimpLucrat.TabIndex = 109;
+            this.lblTimpLucrat.Text = "";
             // 
             // asNL4l253h
             // 
@@ -34,31 +34,31 @@ namespace WinSal.Controls
             this.asNL4l253h.Size = new System.Drawing.Size(100, 23);
             this.asNL4l253h.TabIndex = 0;
             // 
-            // AaXLbKLjaq
+            // indemnizatieConducerePrTextBox
             // 
-            this.AaXLbKLjaq.DecimalValue = new decimal(new int[] {
+            this.indemnizatieConducerePrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.AaXLbKLjaq.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.AaXLbKLjaq.Location = new System.Drawing.Point(256, 82);
-            this.AaXLbKLjaq.Margin = new System.Windows.Forms.Padding(2);
-            this.AaXLbKLjaq.MaxLength = 11;
-            this.AaXLbKLjaq.MaxTextLength = 0;
-            this.AaXLbKLjaq.MaxValue = new decimal(new int[] {
+            this.indemnizatieConducerePrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.indemnizatieConducerePrTextBox.Location = new System.Drawing.Point(256, 82);
+            this.indemnizatieConducerePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.indemnizatieConducerePrTextBox.MaxLength = 11;
+            this.indemnizatieConducerePrTextBox.MaxTextLength = 0;
+            this.indemnizatieConducerePrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.AaXLbKLjaq.Name = "AaXLbKLjaq";
-            this.AaXLbKLjaq.ReadOnly = true;
-            this.AaXLbKLjaq.Size = new System.Drawing.Size(60, 22);
-            this.AaXLbKLjaq.SkipThousandsPlaces = false;
-            this.AaXLbKLjaq.TabIndex = 4;
-            this.AaXLbKLjaq.TabStop = false;
-            this.AaXLbKLjaq.Text = "0,00";
-            this.AaXLbKLjaq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.indemnizatieConducerePrTextBox.Name = "indemnizatieConducerePrTextBox";
+            this.indemnizatieConducerePrTextBox.ReadOnly = true;
+            this.indemnizatieConducerePrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.indemnizatieConducerePrTextBox.SkipThousandsPlaces = false;
+            this.indemnizatieConducerePrTextBox.TabIndex = 4;
+            this.indemnizatieConducerePrTextBox.TabStop = false;
+            this.indemnizatieConducerePrTextBox.Text = "0,00";
+            this.indemnizatieConducerePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // VxVLZb9VQL
             // 
@@ -86,31 +86,31 @@ namespace WinSal.Controls
             this.VxVLZb9VQL.Text = "0,00";
             this.VxVLZb9VQL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // KuBLuY4pYA
+            // sporNeuropsihicPrTextBox
             // 
-            this.KuBLuY4pYA.DecimalValue = new decimal(new int[] {
+            this.sporNeuropsihicPrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.KuBLuY4pYA.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.KuBLuY4pYA.Location = new System.Drawing.Point(256, 105);
-            this.KuBLuY4pYA.Margin = new System.Windows.Forms.Padding(2);
-            this.KuBLuY4pYA.MaxLength = 11;
-            this.KuBLuY4pYA.MaxTextLength = 0;
-            this.KuBLuY4pYA.MaxValue = new decimal(new int[] {
+            this.sporNeuropsihicPrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporNeuropsihicPrTextBox.Location = new System.Drawing.Point(256, 105);
+            this.sporNeuropsihicPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporNeuropsihicPrTextBox.MaxLength = 11;
+            this.sporNeuropsihicPrTextBox.MaxTextLength = 0;
+            this.sporNeuropsihicPrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.KuBLuY4pYA.Name = "KuBLuY4pYA";
-            this.KuBLuY4pYA.ReadOnly = true;
-            this.KuBLuY4pYA.Size = new System.Drawing.Size(60, 22);
-            this.KuBLuY4pYA.SkipThousandsPlaces = false;
-            this.KuBLuY4pYA.TabIndex = 6;
-            this.KuBLuY4pYA.TabStop = false;
-            this.KuBLuY4pYA.Text = "0,00";
-            this.KuBLuY4pYA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporNeuropsihicPrTextBox.Name = "sporNeuropsihicPrTextBox";
+            this.sporNeuropsihicPrTextBox.ReadOnly = true;
+            this.sporNeuropsihicPrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporNeuropsihicPrTextBox.SkipThousandsPlaces = false;
+            this.sporNeuropsihicPrTextBox.TabIndex = 6;
+            this.sporNeuropsihicPrTextBox.TabStop = false;
+            this.sporNeuropsihicPrTextBox.Text = "0,00";
+            this.sporNeuropsihicPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // UNALs7dpDE
             // 
@@ -138,46 +138,46 @@ namespace WinSal.Controls
             this.UNALs7dpDE.Text = "0,00";
             this.UNALs7dpDE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // Dd5LkKhfoU
+            // sporLegea490PrTextBox
             // 
-            this.Dd5LkKhfoU.DecimalValue = new decimal(new int[] {
+            this.sporLegea490PrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.Dd5LkKhfoU.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Dd5LkKhfoU.Location = new System.Drawing.Point(256, 549);
-            this.Dd5LkKhfoU.Margin = new System.Windows.Forms.Padding(2);
-            this.Dd5LkKhfoU.MaxLength = 11;
-            this.Dd5LkKhfoU.MaxTextLength = 0;
-            this.Dd5LkKhfoU.MaxValue = new decimal(new int[] {
+            this.sporLegea490PrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporLegea490PrTextBox.Location = new System.Drawing.Point(256, 549);
+            this.sporLegea490PrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporLegea490PrTextBox.MaxLength = 11;
+            this.sporLegea490PrTextBox.MaxTextLength = 0;
+            this.sporLegea490PrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.Dd5LkKhfoU.Name = "Dd5LkKhfoU";
-            this.Dd5LkKhfoU.ReadOnly = true;
-            this.Dd5LkKhfoU.Size = new System.Drawing.Size(60, 22);
-            this.Dd5LkKhfoU.SkipThousandsPlaces = false;
-            this.Dd5LkKhfoU.TabIndex = 46;
-            this.Dd5LkKhfoU.TabStop = false;
-            this.Dd5LkKhfoU.Text = "0,00";
-            this.Dd5LkKhfoU.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporLegea490PrTextBox.Name = "sporLegea490PrTextBox";
+            this.sporLegea490PrTextBox.ReadOnly = true;
+            this.sporLegea490PrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporLegea490PrTextBox.SkipThousandsPlaces = false;
+            this.sporLegea490PrTextBox.TabIndex = 46;
+            this.sporLegea490PrTextBox.TabStop = false;
+            this.sporLegea490PrTextBox.Text = "0,00";
+            this.sporLegea490PrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // gboxValori
             // 
             gboxValori.Controls.Add(this.Ka317RjrtS);
             gboxValori.Controls.Add(this.L4h1cHGrfs);
-            gboxValori.Controls.Add(this.CYf1LuEqwL);
+            gboxValori.Controls.Add(this.sporPenitenciarPrTextBox);
             gboxValori.Controls.Add(this.iWA11ncjrU);
             gboxValori.Controls.Add(this.A391X0u4jD);
             gboxValori.Controls.Add(this.LDC1fADVGI);
             gboxValori.Controls.Add(this.aqK1RuHuwg);
             gboxValori.Controls.Add(this.dLU1q5bD8A);
-            gboxValori.Controls.Add(this.Dd5LkKhfoU);
+            gboxValori.Controls.Add(this.sporLegea490PrTextBox);
             gboxValori.Controls.Add(this.UNALs7dpDE);
             gboxValori.Controls.Add(this.VxVLZb9VQL);
-            gboxValori.Controls.Add(this.KuBLuY4pYA);
+            gboxValori.Controls.Add(this.sporNeuropsihicPrTextBox);
             gboxValori.Controls.Add(this.lypLWI6pWI);
             gboxValori.Controls.Add(this.mBc1NHwnxH);
             gboxValori.Controls.Add(this.Tg71ypBVhR);
@@ -215,7 +215,7 @@ namespace WinSal.Controls
             gboxValori.Controls.Add(this.Xj1qMbYwSQ);
             gboxValori.Controls.Add(this.lblMid08);
             gboxValori.Controls.Add(this.lblBottom5);
-            gboxValori.Controls.Add(this.TGHqbNyeGu);
+            gboxValori.Controls.Add(this.sporNevazatoriPrTextBox);
             gboxValori.Controls.Add(this.DBcL23d57T);
             gboxValori.Controls.Add(this.F26qoClcBd);
             gboxValori.Controls.Add(this.lblBottomMid3);
@@ -224,13 +224,13 @@ namespace WinSal.Controls
             gboxValori.Controls.Add(this.lblBottom2);
             gboxValori.Controls.Add(this.txtBottomA2);
             gboxValori.Controls.Add(this.txtLeftA14);
-            gboxValori.Controls.Add(this.jqQqdU6wUI);
-            gboxValori.Controls.Add(this.p9SqzPe4pH);
-            gboxValori.Controls.Add(this.narLSAkC92);
-            gboxValori.Controls.Add(this.sA5LU8kh8w);
-            gboxValori.Controls.Add(this.yBHLA2nXU4);
-            gboxValori.Controls.Add(this.xmSL8noOnG);
-            gboxValori.Controls.Add(this.RC6LvdT3yg);
+            gboxValori.Controls.Add(this.sporPredareSimultanaPrTextBox);
+            gboxValori.Controls.Add(this.sporConditiiPericuloasePrTextBox);
+            gboxValori.Controls.Add(this.sporTitluDoctorPrTextBox);
+            gboxValori.Controls.Add(this.indemnizatieZoneIzolatePrTextBox);
+            gboxValori.Controls.Add(this.indemnizatieDirigentiePrTextBox);
+            gboxValori.Controls.Add(this.sporVechimePrTextBox);
+            gboxValori.Controls.Add(this.gradatieMeritPrTextBox);
             gboxValori.Controls.Add(this.txtLeftA06);
             gboxValori.Controls.Add(this.txtLeftA07);
             gboxValori.Controls.Add(this.TytLh7wyrq);
@@ -261,13 +261,13 @@ namespace WinSal.Controls
             gboxValori.Controls.Add(this.lblMid07);
             gboxValori.Controls.Add(this.lblLeft09);
             gboxValori.Controls.Add(this.GcRLDWQONs);
-            gboxValori.Controls.Add(this.AaXLbKLjaq);
+            gboxValori.Controls.Add(this.indemnizatieConducerePrTextBox);
             gboxValori.Controls.Add(this.lblMid05);
             gboxValori.Controls.Add(this.XLZLgsv00n);
             gboxValori.Controls.Add(this.umnLjw6lpS);
-            gboxValori.Controls.Add(this.zPfLI1IQQ0);
+            gboxValori.Controls.Add(this.lblTimpLucrat);
             gboxValori.Controls.Add(this.lblLeft10);
-            gboxValori.Controls.Add(this.OXdL5froVZ);
+            gboxValori.Controls.Add(this.timpLucratTextBox);
             gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
             gboxValori.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
             gboxValori.IsStatAvansComenzi = false;
@@ -281,31 +281,31 @@ namespace WinSal.Controls
             gboxValori.TabStop = false;
             gboxValori.Text = "Indemniz. si alocatii";
             // 
-            // CYf1LuEqwL
+            // sporPenitenciarPrTextBox
             // 
-            this.CYf1LuEqwL.DecimalValue = new decimal(new int[] {
+            this.sporPenitenciarPrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.CYf1LuEqwL.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CYf1LuEqwL.Location = new System.Drawing.Point(256, 572);
-            this.CYf1LuEqwL.Margin = new System.Windows.Forms.Padding(2);
-            this.CYf1LuEqwL.MaxLength = 11;
-            this.CYf1LuEqwL.MaxTextLength = 0;
-            this.CYf1LuEqwL.MaxValue = new decimal(new int[] {
+            this.sporPenitenciarPrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporPenitenciarPrTextBox.Location = new System.Drawing.Point(256, 572);
+            this.sporPenitenciarPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporPenitenciarPrTextBox.MaxLength = 11;
+            this.sporPenitenciarPrTextBox.MaxTextLength = 0;
+            this.sporPenitenciarPrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.CYf1LuEqwL.Name = "CYf1LuEqwL";
-            this.CYf1LuEqwL.ReadOnly = true;
-            this.CYf1LuEqwL.Size = new System.Drawing.Size(60, 22);
-            this.CYf1LuEqwL.SkipThousandsPlaces = false;
-            this.CYf1LuEqwL.TabIndex = 48;
-            this.CYf1LuEqwL.TabStop = false;
-            this.CYf1LuEqwL.Text = "0,00";
-            this.CYf1LuEqwL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporPenitenciarPrTextBox.Name = "sporPenitenciarPrTextBox";
+            this.sporPenitenciarPrTextBox.ReadOnly = true;
+            this.sporPenitenciarPrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporPenitenciarPrTextBox.SkipThousandsPlaces = false;
+            this.sporPenitenciarPrTextBox.TabIndex = 48;
+            this.sporPenitenciarPrTextBox.TabStop = false;
+            this.sporPenitenciarPrTextBox.Text = "0,00";
+            this.sporPenitenciarPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // iWA11ncjrU
             // 
@@ -1368,31 +1368,31 @@ namespace WinSal.Controls
             this.lblBottom5.TabIndex = 176;
             this.lblBottom5.Text = "Bonif. ore noapte:";
             // 
-            // TGHqbNyeGu
+            // sporNevazatoriPrTextBox
             // 
-            this.TGHqbNyeGu.DecimalValue = new decimal(new int[] {
+            this.sporNevazatoriPrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.TGHqbNyeGu.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TGHqbNyeGu.Location = new System.Drawing.Point(256, 504);
-            this.TGHqbNyeGu.Margin = new System.Windows.Forms.Padding(2);
-            this.TGHqbNyeGu.MaxLength = 11;
-            this.TGHqbNyeGu.MaxTextLength = 0;
-            this.TGHqbNyeGu.MaxValue = new decimal(new int[] {
+            this.sporNevazatoriPrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporNevazatoriPrTextBox.Location = new System.Drawing.Point(256, 504);
+            this.sporNevazatoriPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporNevazatoriPrTextBox.MaxLength = 11;
+            this.sporNevazatoriPrTextBox.MaxTextLength = 0;
+            this.sporNevazatoriPrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.TGHqbNyeGu.Name = "TGHqbNyeGu";
-            this.TGHqbNyeGu.ReadOnly = true;
-            this.TGHqbNyeGu.Size = new System.Drawing.Size(60, 22);
-            this.TGHqbNyeGu.SkipThousandsPlaces = false;
-            this.TGHqbNyeGu.TabIndex = 42;
-            this.TGHqbNyeGu.TabStop = false;
-            this.TGHqbNyeGu.Text = "0,00";
-            this.TGHqbNyeGu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporNevazatoriPrTextBox.Name = "sporNevazatoriPrTextBox";
+            this.sporNevazatoriPrTextBox.ReadOnly = true;
+            this.sporNevazatoriPrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporNevazatoriPrTextBox.SkipThousandsPlaces = false;
+            this.sporNevazatoriPrTextBox.TabIndex = 42;
+            this.sporNevazatoriPrTextBox.TabStop = false;
+            this.sporNevazatoriPrTextBox.Text = "0,00";
+            this.sporNevazatoriPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // DBcL23d57T
             // 
@@ -1574,187 +1574,187 @@ namespace WinSal.Controls
             this.txtLeftA14.Text = "0,00";
             this.txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // jqQqdU6wUI
+            // sporPredareSimultanaPrTextBox
             // 
-            this.jqQqdU6wUI.DecimalValue = new decimal(new int[] {
+            this.sporPredareSimultanaPrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.jqQqdU6wUI.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.jqQqdU6wUI.Location = new System.Drawing.Point(256, 394);
-            this.jqQqdU6wUI.Margin = new System.Windows.Forms.Padding(2);
-            this.jqQqdU6wUI.MaxLength = 11;
-            this.jqQqdU6wUI.MaxTextLength = 0;
-            this.jqQqdU6wUI.MaxValue = new decimal(new int[] {
+            this.sporPredareSimultanaPrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporPredareSimultanaPrTextBox.Location = new System.Drawing.Point(256, 394);
+            this.sporPredareSimultanaPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporPredareSimultanaPrTextBox.MaxLength = 11;
+            this.sporPredareSimultanaPrTextBox.MaxTextLength = 0;
+            this.sporPredareSimultanaPrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.jqQqdU6wUI.Name = "jqQqdU6wUI";
-            this.jqQqdU6wUI.ReadOnly = true;
-            this.jqQqdU6wUI.Size = new System.Drawing.Size(60, 22);
-            this.jqQqdU6wUI.SkipThousandsPlaces = false;
-            this.jqQqdU6wUI.TabIndex = 32;
-            this.jqQqdU6wUI.TabStop = false;
-            this.jqQqdU6wUI.Text = "0,00";
-            this.jqQqdU6wUI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporPredareSimultanaPrTextBox.Name = "sporPredareSimultanaPrTextBox";
+            this.sporPredareSimultanaPrTextBox.ReadOnly = true;
+            this.sporPredareSimultanaPrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporPredareSimultanaPrTextBox.SkipThousandsPlaces = false;
+            this.sporPredareSimultanaPrTextBox.TabIndex = 32;
+            this.sporPredareSimultanaPrTextBox.TabStop = false;
+            this.sporPredareSimultanaPrTextBox.Text = "0,00";
+            this.sporPredareSimultanaPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // p9SqzPe4pH
+            // sporConditiiPericuloasePrTextBox
             // 
-            this.p9SqzPe4pH.DecimalValue = new decimal(new int[] {
+            this.sporConditiiPericuloasePrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.p9SqzPe4pH.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.p9SqzPe4pH.Location = new System.Drawing.Point(256, 438);
-            this.p9SqzPe4pH.Margin = new System.Windows.Forms.Padding(2);
-            this.p9SqzPe4pH.MaxLength = 11;
-            this.p9SqzPe4pH.MaxTextLength = 0;
-            this.p9SqzPe4pH.MaxValue = new decimal(new int[] {
+            this.sporConditiiPericuloasePrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporConditiiPericuloasePrTextBox.Location = new System.Drawing.Point(256, 438);
+            this.sporConditiiPericuloasePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporConditiiPericuloasePrTextBox.MaxLength = 11;
+            this.sporConditiiPericuloasePrTextBox.MaxTextLength = 0;
+            this.sporConditiiPericuloasePrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.p9SqzPe4pH.Name = "p9SqzPe4pH";
-            this.p9SqzPe4pH.ReadOnly = true;
-            this.p9SqzPe4pH.Size = new System.Drawing.Size(60, 22);
-            this.p9SqzPe4pH.SkipThousandsPlaces = false;
-            this.p9SqzPe4pH.TabIndex = 36;
-            this.p9SqzPe4pH.TabStop = false;
-            this.p9SqzPe4pH.Text = "0,00";
-            this.p9SqzPe4pH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporConditiiPericuloasePrTextBox.Name = "sporConditiiPericuloasePrTextBox";
+            this.sporConditiiPericuloasePrTextBox.ReadOnly = true;
+            this.sporConditiiPericuloasePrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporConditiiPericuloasePrTextBox.SkipThousandsPlaces = false;
+            this.sporConditiiPericuloasePrTextBox.TabIndex = 36;
+            this.sporConditiiPericuloasePrTextBox.TabStop = false;
+            this.sporConditiiPericuloasePrTextBox.Text = "0,00";
+            this.sporConditiiPericuloasePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // narLSAkC92
+            // sporTitluDoctorPrTextBox
             // 
-            this.narLSAkC92.DecimalValue = new decimal(new int[] {
+            this.sporTitluDoctorPrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.narLSAkC92.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.narLSAkC92.Location = new System.Drawing.Point(256, 284);
-            this.narLSAkC92.Margin = new System.Windows.Forms.Padding(2);
-            this.narLSAkC92.MaxLength = 11;
-            this.narLSAkC92.MaxTextLength = 0;
-            this.narLSAkC92.MaxValue = new decimal(new int[] {
+            this.sporTitluDoctorPrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporTitluDoctorPrTextBox.Location = new System.Drawing.Point(256, 284);
+            this.sporTitluDoctorPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporTitluDoctorPrTextBox.MaxLength = 11;
+            this.sporTitluDoctorPrTextBox.MaxTextLength = 0;
+            this.sporTitluDoctorPrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.narLSAkC92.Name = "narLSAkC92";
-            this.narLSAkC92.ReadOnly = true;
-            this.narLSAkC92.Size = new System.Drawing.Size(60, 22);
-            this.narLSAkC92.SkipThousandsPlaces = false;
-            this.narLSAkC92.TabIndex = 22;
-            this.narLSAkC92.TabStop = false;
-            this.narLSAkC92.Text = "0,00";
-            this.narLSAkC92.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporTitluDoctorPrTextBox.Name = "sporTitluDoctorPrTextBox";
+            this.sporTitluDoctorPrTextBox.ReadOnly = true;
+            this.sporTitluDoctorPrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporTitluDoctorPrTextBox.SkipThousandsPlaces = false;
+            this.sporTitluDoctorPrTextBox.TabIndex = 22;
+            this.sporTitluDoctorPrTextBox.TabStop = false;
+            this.sporTitluDoctorPrTextBox.Text = "0,00";
+            this.sporTitluDoctorPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // sA5LU8kh8w
+            // indemnizatieZoneIzolatePrTextBox
             // 
-            this.sA5LU8kh8w.DecimalValue = new decimal(new int[] {
+            this.indemnizatieZoneIzolatePrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.sA5LU8kh8w.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.sA5LU8kh8w.Location = new System.Drawing.Point(256, 372);
-            this.sA5LU8kh8w.Margin = new System.Windows.Forms.Padding(2);
-            this.sA5LU8kh8w.MaxLength = 11;
-            this.sA5LU8kh8w.MaxTextLength = 0;
-            this.sA5LU8kh8w.MaxValue = new decimal(new int[] {
+            this.indemnizatieZoneIzolatePrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.indemnizatieZoneIzolatePrTextBox.Location = new System.Drawing.Point(256, 372);
+            this.indemnizatieZoneIzolatePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.indemnizatieZoneIzolatePrTextBox.MaxLength = 11;
+            this.indemnizatieZoneIzolatePrTextBox.MaxTextLength = 0;
+            this.indemnizatieZoneIzolatePrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.sA5LU8kh8w.Name = "sA5LU8kh8w";
-            this.sA5LU8kh8w.ReadOnly = true;
-            this.sA5LU8kh8w.Size = new System.Drawing.Size(60, 22);
-            this.sA5LU8kh8w.SkipThousandsPlaces = false;
-            this.sA5LU8kh8w.TabIndex = 30;
-            this.sA5LU8kh8w.TabStop = false;
-            this.sA5LU8kh8w.Text = "0,00";
-            this.sA5LU8kh8w.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.indemnizatieZoneIzolatePrTextBox.Name = "indemnizatieZoneIzolatePrTextBox";
+            this.indemnizatieZoneIzolatePrTextBox.ReadOnly = true;
+            this.indemnizatieZoneIzolatePrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.indemnizatieZoneIzolatePrTextBox.SkipThousandsPlaces = false;
+            this.indemnizatieZoneIzolatePrTextBox.TabIndex = 30;
+            this.indemnizatieZoneIzolatePrTextBox.TabStop = false;
+            this.indemnizatieZoneIzolatePrTextBox.Text = "0,00";
+            this.indemnizatieZoneIzolatePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // yBHLA2nXU4
+            // indemnizatieDirigentiePrTextBox
             // 
-            this.yBHLA2nXU4.DecimalValue = new decimal(new int[] {
+            this.indemnizatieDirigentiePrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.yBHLA2nXU4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.yBHLA2nXU4.Location = new System.Drawing.Point(256, 240);
-            this.yBHLA2nXU4.Margin = new System.Windows.Forms.Padding(2);
-            this.yBHLA2nXU4.MaxLength = 11;
-            this.yBHLA2nXU4.MaxTextLength = 0;
-            this.yBHLA2nXU4.MaxValue = new decimal(new int[] {
+            this.indemnizatieDirigentiePrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.indemnizatieDirigentiePrTextBox.Location = new System.Drawing.Point(256, 240);
+            this.indemnizatieDirigentiePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.indemnizatieDirigentiePrTextBox.MaxLength = 11;
+            this.indemnizatieDirigentiePrTextBox.MaxTextLength = 0;
+            this.indemnizatieDirigentiePrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.yBHLA2nXU4.Name = "yBHLA2nXU4";
-            this.yBHLA2nXU4.ReadOnly = true;
-            this.yBHLA2nXU4.Size = new System.Drawing.Size(60, 22);
-            this.yBHLA2nXU4.SkipThousandsPlaces = false;
-            this.yBHLA2nXU4.TabIndex = 18;
-            this.yBHLA2nXU4.TabStop = false;
-            this.yBHLA2nXU4.Text = "0,00";
-            this.yBHLA2nXU4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.indemnizatieDirigentiePrTextBox.Name = "indemnizatieDirigentiePrTextBox";
+            this.indemnizatieDirigentiePrTextBox.ReadOnly = true;
+            this.indemnizatieDirigentiePrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.indemnizatieDirigentiePrTextBox.SkipThousandsPlaces = false;
+            this.indemnizatieDirigentiePrTextBox.TabIndex = 18;
+            this.indemnizatieDirigentiePrTextBox.TabStop = false;
+            this.indemnizatieDirigentiePrTextBox.Text = "0,00";
+            this.indemnizatieDirigentiePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // xmSL8noOnG
+            // sporVechimePrTextBox
             // 
-            this.xmSL8noOnG.DecimalValue = new decimal(new int[] {
+            this.sporVechimePrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.xmSL8noOnG.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xmSL8noOnG.Location = new System.Drawing.Point(256, 218);
-            this.xmSL8noOnG.Margin = new System.Windows.Forms.Padding(2);
-            this.xmSL8noOnG.MaxLength = 11;
-            this.xmSL8noOnG.MaxTextLength = 0;
-            this.xmSL8noOnG.MaxValue = new decimal(new int[] {
+            this.sporVechimePrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sporVechimePrTextBox.Location = new System.Drawing.Point(256, 218);
+            this.sporVechimePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.sporVechimePrTextBox.MaxLength = 11;
+            this.sporVechimePrTextBox.MaxTextLength = 0;
+            this.sporVechimePrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.xmSL8noOnG.Name = "xmSL8noOnG";
-            this.xmSL8noOnG.ReadOnly = true;
-            this.xmSL8noOnG.Size = new System.Drawing.Size(60, 22);
-            this.xmSL8noOnG.SkipThousandsPlaces = false;
-            this.xmSL8noOnG.TabIndex = 16;
-            this.xmSL8noOnG.TabStop = false;
-            this.xmSL8noOnG.Text = "0,00";
-            this.xmSL8noOnG.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.sporVechimePrTextBox.Name = "sporVechimePrTextBox";
+            this.sporVechimePrTextBox.ReadOnly = true;
+            this.sporVechimePrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.sporVechimePrTextBox.SkipThousandsPlaces = false;
+            this.sporVechimePrTextBox.TabIndex = 16;
+            this.sporVechimePrTextBox.TabStop = false;
+            this.sporVechimePrTextBox.Text = "0,00";
+            this.sporVechimePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // RC6LvdT3yg
+            // gradatieMeritPrTextBox
             // 
-            this.RC6LvdT3yg.DecimalValue = new decimal(new int[] {
+            this.gradatieMeritPrTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.RC6LvdT3yg.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.RC6LvdT3yg.Location = new System.Drawing.Point(256, 196);
-            this.RC6LvdT3yg.Margin = new System.Windows.Forms.Padding(2);
-            this.RC6LvdT3yg.MaxLength = 11;
-            this.RC6LvdT3yg.MaxTextLength = 0;
-            this.RC6LvdT3yg.MaxValue = new decimal(new int[] {
+            this.gradatieMeritPrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gradatieMeritPrTextBox.Location = new System.Drawing.Point(256, 196);
+            this.gradatieMeritPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.gradatieMeritPrTextBox.MaxLength = 11;
+            this.gradatieMeritPrTextBox.MaxTextLength = 0;
+            this.gradatieMeritPrTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.RC6LvdT3yg.Name = "RC6LvdT3yg";
-            this.RC6LvdT3yg.ReadOnly = true;
-            this.RC6LvdT3yg.Size = new System.Drawing.Size(60, 22);
-            this.RC6LvdT3yg.SkipThousandsPlaces = false;
-            this.RC6LvdT3yg.TabIndex = 14;
-            this.RC6LvdT3yg.TabStop = false;
-            this.RC6LvdT3yg.Text = "0,00";
-            this.RC6LvdT3yg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.gradatieMeritPrTextBox.Name = "gradatieMeritPrTextBox";
+            this.gradatieMeritPrTextBox.ReadOnly = true;
+            this.gradatieMeritPrTextBox.Size = new System.Drawing.Size(60, 22);
+            this.gradatieMeritPrTextBox.SkipThousandsPlaces = false;
+            this.gradatieMeritPrTextBox.TabIndex = 14;
+            this.gradatieMeritPrTextBox.TabStop = false;
+            this.gradatieMeritPrTextBox.Text = "0,00";
+            this.gradatieMeritPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtLeftA06
             // 
@@ -2446,31 +2446,31 @@ namespace WinSal.Controls
             this.lblLeft10.TabIndex = 127;
             this.lblLeft10.Text = "Alocatie 1 an:";
             // 
-            // OXdL5froVZ
+            // timpLucratTextBox
             // 
-            this.OXdL5froVZ.DecimalValue = new decimal(new int[] {
+            this.timpLucratTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.OXdL5froVZ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OXdL5froVZ.Location = new System.Drawing.Point(256, 38);
-            this.OXdL5froVZ.Margin = new System.Windows.Forms.Padding(2);
-            this.OXdL5froVZ.MaxLength = 11;
-            this.OXdL5froVZ.MaxTextLength = 0;
-            this.OXdL5froVZ.MaxValue = new decimal(new int[] {
+            this.timpLucratTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.timpLucratTextBox.Location = new System.Drawing.Point(256, 38);
+            this.timpLucratTextBox.Margin = new System.Windows.Forms.Padding(2);
+            this.timpLucratTextBox.MaxLength = 11;
+            this.timpLucratTextBox.MaxTextLength = 0;
+            this.timpLucratTextBox.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.OXdL5froVZ.Name = "OXdL5froVZ";
-            this.OXdL5froVZ.ReadOnly = true;
-            this.OXdL5froVZ.Size = new System.Drawing.Size(60, 22);
-            this.OXdL5froVZ.SkipThousandsPlaces = false;
-            this.OXdL5froVZ.TabIndex = 0;
-            this.OXdL5froVZ.TabStop = false;
-            this.OXdL5froVZ.Text = "0,00";
-            this.OXdL5froVZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.timpLucratTextBox.Name = "timpLucratTextBox";
+            this.timpLucratTextBox.ReadOnly = true;
+            this.timpLucratTextBox.Size = new System.Drawing.Size(60, 22);
+            this.timpLucratTextBox.SkipThousandsPlaces = false;
+            this.timpLucratTextBox.TabIndex = 0;
+            this.timpLucratTextBox.TabStop = false;
+            this.timpLucratTextBox.Text = "0,00";
+            this.timpLucratTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // WTCL0U9Tmq
             // 

@@ -17,8 +17,8 @@ namespace WinSal.Controls
 		public void InitializeComponent_1_19()
 		{
 			this.InitializeComponent_1_18_04();
-			this.zPfLI1IQQ0.Location = new Point(103, 48);
-			this.zPfLI1IQQ0.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101218);
+			this.lblTimpLucrat.Location = new Point(103, 48);
+			this.lblTimpLucrat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101218);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

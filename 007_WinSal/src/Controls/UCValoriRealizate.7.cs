@@ -19,10 +19,10 @@ namespace WinSal.Controls
 			this.InitializeComponent_Common();
 			// WinForms puts a control added earlier in front of one added later, so this list sets
 			// which box or label draws on top wherever they overlap.
-			this.gboxValori.Controls.Add(this.Dd5LkKhfoU);
+			this.gboxValori.Controls.Add(this.sporLegea490PrTextBox);
 			this.gboxValori.Controls.Add(this.UNALs7dpDE);
 			this.gboxValori.Controls.Add(this.VxVLZb9VQL);
-			this.gboxValori.Controls.Add(this.KuBLuY4pYA);
+			this.gboxValori.Controls.Add(this.sporNeuropsihicPrTextBox);
 			this.gboxValori.Controls.Add(this.lypLWI6pWI);
 			this.gboxValori.Controls.Add(this.mBc1NHwnxH);
 			this.gboxValori.Controls.Add(this.Tg71ypBVhR);
@@ -60,7 +60,7 @@ namespace WinSal.Controls
 			this.gboxValori.Controls.Add(this.Xj1qMbYwSQ);
 			this.gboxValori.Controls.Add(this.lblMid08);
 			this.gboxValori.Controls.Add(this.lblBottom5);
-			this.gboxValori.Controls.Add(this.TGHqbNyeGu);
+			this.gboxValori.Controls.Add(this.sporNevazatoriPrTextBox);
 			this.gboxValori.Controls.Add(this.DBcL23d57T);
 			this.gboxValori.Controls.Add(this.F26qoClcBd);
 			this.gboxValori.Controls.Add(this.lblBottomMid3);
@@ -69,13 +69,13 @@ namespace WinSal.Controls
 			this.gboxValori.Controls.Add(this.lblBottom2);
 			this.gboxValori.Controls.Add(this.txtBottomA2);
 			this.gboxValori.Controls.Add(this.txtLeftA14);
-			this.gboxValori.Controls.Add(this.jqQqdU6wUI);
-			this.gboxValori.Controls.Add(this.p9SqzPe4pH);
-			this.gboxValori.Controls.Add(this.narLSAkC92);
-			this.gboxValori.Controls.Add(this.sA5LU8kh8w);
-			this.gboxValori.Controls.Add(this.yBHLA2nXU4);
-			this.gboxValori.Controls.Add(this.xmSL8noOnG);
-			this.gboxValori.Controls.Add(this.RC6LvdT3yg);
+			this.gboxValori.Controls.Add(this.sporPredareSimultanaPrTextBox);
+			this.gboxValori.Controls.Add(this.sporConditiiPericuloasePrTextBox);
+			this.gboxValori.Controls.Add(this.sporTitluDoctorPrTextBox);
+			this.gboxValori.Controls.Add(this.indemnizatieZoneIzolatePrTextBox);
+			this.gboxValori.Controls.Add(this.indemnizatieDirigentiePrTextBox);
+			this.gboxValori.Controls.Add(this.sporVechimePrTextBox);
+			this.gboxValori.Controls.Add(this.gradatieMeritPrTextBox);
 			this.gboxValori.Controls.Add(this.txtLeftA06);
 			this.gboxValori.Controls.Add(this.txtLeftA07);
 			this.gboxValori.Controls.Add(this.TytLh7wyrq);
@@ -106,13 +106,13 @@ namespace WinSal.Controls
 			this.gboxValori.Controls.Add(this.lblMid07);
 			this.gboxValori.Controls.Add(this.lblLeft09);
 			this.gboxValori.Controls.Add(this.GcRLDWQONs);
-			this.gboxValori.Controls.Add(this.AaXLbKLjaq);
+			this.gboxValori.Controls.Add(this.indemnizatieConducerePrTextBox);
 			this.gboxValori.Controls.Add(this.lblMid05);
 			this.gboxValori.Controls.Add(this.XLZLgsv00n);
 			this.gboxValori.Controls.Add(this.umnLjw6lpS);
-			this.gboxValori.Controls.Add(this.zPfLI1IQQ0);
+			this.gboxValori.Controls.Add(this.lblTimpLucrat);
 			this.gboxValori.Controls.Add(this.lblLeft10);
-			this.gboxValori.Controls.Add(this.OXdL5froVZ);
+			this.gboxValori.Controls.Add(this.timpLucratTextBox);
 			// Fill docking makes the container take the whole control, so the 930 x 594 size set
 			// below is the layout every child Location is measured against.
 			this.gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -173,30 +173,30 @@ namespace WinSal.Controls
 			// Right alignment lines the figures up by their last digit down each column.
 			this.UNALs7dpDE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
-			this.Dd5LkKhfoU.DecimalValue = new decimal(new int[] {
+			this.sporLegea490PrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.Dd5LkKhfoU.Font = new System.Drawing.Font("Ar" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Dd5LkKhfoU.Location = new System.Drawing.Point(256, 532);
-			this.Dd5LkKhfoU.Margin = new System.Windows.Forms.Padding(2);
-			this.Dd5LkKhfoU.MaxLength = 11;
-			this.Dd5LkKhfoU.MaxTextLength = 0;
-			this.Dd5LkKhfoU.MaxValue = new decimal(new int[] {
+			this.sporLegea490PrTextBox.Font = new System.Drawing.Font("Ar" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporLegea490PrTextBox.Location = new System.Drawing.Point(256, 532);
+			this.sporLegea490PrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporLegea490PrTextBox.MaxLength = 11;
+			this.sporLegea490PrTextBox.MaxTextLength = 0;
+			this.sporLegea490PrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.Dd5LkKhfoU.Name = "a" + "l" + "o" + "c" + "_" + "Pe" + "n" + "-" + "2";
-			this.Dd5LkKhfoU.ReadOnly = true;
-			this.Dd5LkKhfoU.Size = new System.Drawing.Size(60, 22);
-			this.Dd5LkKhfoU.SkipThousandsPlaces = false;
-			this.Dd5LkKhfoU.TabIndex = 205;
-			this.Dd5LkKhfoU.TabStop = false;
-			this.Dd5LkKhfoU.Text = "0";
+			this.sporLegea490PrTextBox.Name = "a" + "l" + "o" + "c" + "_" + "Pe" + "n" + "-" + "2";
+			this.sporLegea490PrTextBox.ReadOnly = true;
+			this.sporLegea490PrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporLegea490PrTextBox.SkipThousandsPlaces = false;
+			this.sporLegea490PrTextBox.TabIndex = 205;
+			this.sporLegea490PrTextBox.TabStop = false;
+			this.sporLegea490PrTextBox.Text = "0";
 
-			this.Dd5LkKhfoU.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.sporLegea490PrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
 			this.Tg71ypBVhR.DecimalValue = new decimal(new int[] {
 			0,
@@ -255,7 +255,7 @@ mBc1NHwnxH.AutoSize = true;
 "a" + "t" + "ie";
 // DecimalValue is reset to zero here a second time. The value actually in force is whichever of
 // the two assignments runs last.
-Dd5LkKhfoU.DecimalValue = new decimal(new int[] {
+sporLegea490PrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
@@ -1091,30 +1091,30 @@ txtMidA08.DecimalValue = new decimal(new int[] {
 			this.lblBottom5.Size = new System.Drawing.Size(121, 16);
 			this.lblBottom5.TabIndex = 176;
 			this.lblBottom5.Text = "S" + "a" + "la" + "riu d" + "e f" + "i" + "n" + "it" + "iv";
-this.TGHqbNyeGu.DecimalValue = new decimal(new int[] {
+this.sporNevazatoriPrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.TGHqbNyeGu.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.TGHqbNyeGu.Location = new System.Drawing.Point(256, 487);
-			this.TGHqbNyeGu.Margin = new System.Windows.Forms.Padding(2);
-			this.TGHqbNyeGu.MaxLength = 11;
-			this.TGHqbNyeGu.MaxTextLength = 0;
-			this.TGHqbNyeGu.MaxValue = new decimal(new int[] {
+			this.sporNevazatoriPrTextBox.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporNevazatoriPrTextBox.Location = new System.Drawing.Point(256, 487);
+			this.sporNevazatoriPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporNevazatoriPrTextBox.MaxLength = 11;
+			this.sporNevazatoriPrTextBox.MaxTextLength = 0;
+			this.sporNevazatoriPrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.TGHqbNyeGu.Name = "Sp" + "ecf";
-			this.TGHqbNyeGu.ReadOnly = true;
-			this.TGHqbNyeGu.Size = new System.Drawing.Size(60, 22);
-			this.TGHqbNyeGu.SkipThousandsPlaces = false;
-			this.TGHqbNyeGu.TabIndex = 40;
-			this.TGHqbNyeGu.TabStop = false;
-			this.TGHqbNyeGu.Text = "0";
+			this.sporNevazatoriPrTextBox.Name = "Sp" + "ecf";
+			this.sporNevazatoriPrTextBox.ReadOnly = true;
+			this.sporNevazatoriPrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporNevazatoriPrTextBox.SkipThousandsPlaces = false;
+			this.sporNevazatoriPrTextBox.TabIndex = 40;
+			this.sporNevazatoriPrTextBox.TabStop = false;
+			this.sporNevazatoriPrTextBox.Text = "0";
 
-			this.TGHqbNyeGu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.sporNevazatoriPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 DBcL23d57T.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -1277,173 +1277,173 @@ txtLeftA14.DecimalValue = new decimal(new int[] {
 			this.txtLeftA14.Text = "0";
 
 			this.txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-jqQqdU6wUI.DecimalValue = new decimal(new int[] {
+sporPredareSimultanaPrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.jqQqdU6wUI.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.jqQqdU6wUI.Location = new System.Drawing.Point(256, 377);
-			this.jqQqdU6wUI.Margin = new System.Windows.Forms.Padding(2);
-			this.jqQqdU6wUI.MaxLength = 11;
-			this.jqQqdU6wUI.MaxTextLength = 0;
-			this.jqQqdU6wUI.MaxValue = new decimal(new int[] {
+			this.sporPredareSimultanaPrTextBox.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporPredareSimultanaPrTextBox.Location = new System.Drawing.Point(256, 377);
+			this.sporPredareSimultanaPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporPredareSimultanaPrTextBox.MaxLength = 11;
+			this.sporPredareSimultanaPrTextBox.MaxTextLength = 0;
+			this.sporPredareSimultanaPrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.jqQqdU6wUI.Name = "a" + "l" + "o" + "c_" + "S" + "N";
-			this.jqQqdU6wUI.ReadOnly = true;
-			this.jqQqdU6wUI.Size = new System.Drawing.Size(60, 22);
-			this.jqQqdU6wUI.SkipThousandsPlaces = false;
-			this.jqQqdU6wUI.TabIndex = 30;
-			this.jqQqdU6wUI.TabStop = false;
-			this.jqQqdU6wUI.Text = "0";
+			this.sporPredareSimultanaPrTextBox.Name = "a" + "l" + "o" + "c_" + "S" + "N";
+			this.sporPredareSimultanaPrTextBox.ReadOnly = true;
+			this.sporPredareSimultanaPrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporPredareSimultanaPrTextBox.SkipThousandsPlaces = false;
+			this.sporPredareSimultanaPrTextBox.TabIndex = 30;
+			this.sporPredareSimultanaPrTextBox.TabStop = false;
+			this.sporPredareSimultanaPrTextBox.Text = "0";
 
-			this.jqQqdU6wUI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.p9SqzPe4pH.DecimalValue = new decimal(new int[] {
+			this.sporPredareSimultanaPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.sporConditiiPericuloasePrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.p9SqzPe4pH.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.p9SqzPe4pH.Location = new System.Drawing.Point(256, 421);
-			this.p9SqzPe4pH.Margin = new System.Windows.Forms.Padding(2);
-			this.p9SqzPe4pH.MaxLength = 11;
-			this.p9SqzPe4pH.MaxTextLength = 0;
-			this.p9SqzPe4pH.MaxValue = new decimal(new int[] {
+			this.sporConditiiPericuloasePrTextBox.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporConditiiPericuloasePrTextBox.Location = new System.Drawing.Point(256, 421);
+			this.sporConditiiPericuloasePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporConditiiPericuloasePrTextBox.MaxLength = 11;
+			this.sporConditiiPericuloasePrTextBox.MaxTextLength = 0;
+			this.sporConditiiPericuloasePrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.p9SqzPe4pH.Name = "A" + "loc" + "_Ind" + "_b" + "oa" + "la";
-			this.p9SqzPe4pH.ReadOnly = true;
-			this.p9SqzPe4pH.Size = new System.Drawing.Size(60, 22);
-			this.p9SqzPe4pH.SkipThousandsPlaces = false;
-			this.p9SqzPe4pH.TabIndex = 34;
-			this.p9SqzPe4pH.TabStop = false;
-			this.p9SqzPe4pH.Text = "0";
+			this.sporConditiiPericuloasePrTextBox.Name = "A" + "loc" + "_Ind" + "_b" + "oa" + "la";
+			this.sporConditiiPericuloasePrTextBox.ReadOnly = true;
+			this.sporConditiiPericuloasePrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporConditiiPericuloasePrTextBox.SkipThousandsPlaces = false;
+			this.sporConditiiPericuloasePrTextBox.TabIndex = 34;
+			this.sporConditiiPericuloasePrTextBox.TabStop = false;
+			this.sporConditiiPericuloasePrTextBox.Text = "0";
 
-			this.p9SqzPe4pH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-narLSAkC92.DecimalValue = new decimal(new int[] {
+			this.sporConditiiPericuloasePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+sporTitluDoctorPrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.narLSAkC92.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.narLSAkC92.Location = new System.Drawing.Point(256, 267);
-			this.narLSAkC92.Margin = new System.Windows.Forms.Padding(2);
-			this.narLSAkC92.MaxLength = 11;
-			this.narLSAkC92.MaxTextLength = 0;
-			this.narLSAkC92.MaxValue = new decimal(new int[] {
+			this.sporTitluDoctorPrTextBox.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporTitluDoctorPrTextBox.Location = new System.Drawing.Point(256, 267);
+			this.sporTitluDoctorPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporTitluDoctorPrTextBox.MaxLength = 11;
+			this.sporTitluDoctorPrTextBox.MaxTextLength = 0;
+			this.sporTitluDoctorPrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.narLSAkC92.Name = "Al" + "ocP_SN_i";
-			this.narLSAkC92.ReadOnly = true;
-			this.narLSAkC92.Size = new System.Drawing.Size(60, 22);
-			this.narLSAkC92.SkipThousandsPlaces = false;
-			this.narLSAkC92.TabIndex = 20;
-			this.narLSAkC92.TabStop = false;
-			this.narLSAkC92.Text = "0";
+			this.sporTitluDoctorPrTextBox.Name = "Al" + "ocP_SN_i";
+			this.sporTitluDoctorPrTextBox.ReadOnly = true;
+			this.sporTitluDoctorPrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporTitluDoctorPrTextBox.SkipThousandsPlaces = false;
+			this.sporTitluDoctorPrTextBox.TabIndex = 20;
+			this.sporTitluDoctorPrTextBox.TabStop = false;
+			this.sporTitluDoctorPrTextBox.Text = "0";
 
-			this.narLSAkC92.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.sA5LU8kh8w.DecimalValue = new decimal(new int[] {
+			this.sporTitluDoctorPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.indemnizatieZoneIzolatePrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.sA5LU8kh8w.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.sA5LU8kh8w.Location = new System.Drawing.Point(256, 355);
-			this.sA5LU8kh8w.Margin = new System.Windows.Forms.Padding(2);
-			this.sA5LU8kh8w.MaxLength = 11;
-			this.sA5LU8kh8w.MaxTextLength = 0;
-			this.sA5LU8kh8w.MaxValue = new decimal(new int[] {
+			this.indemnizatieZoneIzolatePrTextBox.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.indemnizatieZoneIzolatePrTextBox.Location = new System.Drawing.Point(256, 355);
+			this.indemnizatieZoneIzolatePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.indemnizatieZoneIzolatePrTextBox.MaxLength = 11;
+			this.indemnizatieZoneIzolatePrTextBox.MaxTextLength = 0;
+			this.indemnizatieZoneIzolatePrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.sA5LU8kh8w.Name = "a" + "l" + "oAp" + "_Pe" + "" + "n_Spor_A" + "nt";
-			this.sA5LU8kh8w.ReadOnly = true;
-			this.sA5LU8kh8w.Size = new System.Drawing.Size(60, 22);
-			this.sA5LU8kh8w.SkipThousandsPlaces = false;
-			this.sA5LU8kh8w.TabIndex = 28;
-			this.sA5LU8kh8w.TabStop = false;
-			this.sA5LU8kh8w.Text = "0";
+			this.indemnizatieZoneIzolatePrTextBox.Name = "a" + "l" + "oAp" + "_Pe" + "" + "n_Spor_A" + "nt";
+			this.indemnizatieZoneIzolatePrTextBox.ReadOnly = true;
+			this.indemnizatieZoneIzolatePrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.indemnizatieZoneIzolatePrTextBox.SkipThousandsPlaces = false;
+			this.indemnizatieZoneIzolatePrTextBox.TabIndex = 28;
+			this.indemnizatieZoneIzolatePrTextBox.TabStop = false;
+			this.indemnizatieZoneIzolatePrTextBox.Text = "0";
 
-			this.sA5LU8kh8w.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.yBHLA2nXU4.DecimalValue = new decimal(new int[] {
+			this.indemnizatieZoneIzolatePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.indemnizatieDirigentiePrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-	this.yBHLA2nXU4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-	this.yBHLA2nXU4.Location = new System.Drawing.Point(256, 223);
-	this.yBHLA2nXU4.Margin = new System.Windows.Forms.Padding(2);
-	this.yBHLA2nXU4.MaxLength = 11;
-	this.yBHLA2nXU4.MaxTextLength = 0;
-	this.yBHLA2nXU4.MaxValue = new decimal(new int[] {
+	this.indemnizatieDirigentiePrTextBox.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+	this.indemnizatieDirigentiePrTextBox.Location = new System.Drawing.Point(256, 223);
+	this.indemnizatieDirigentiePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+	this.indemnizatieDirigentiePrTextBox.MaxLength = 11;
+	this.indemnizatieDirigentiePrTextBox.MaxTextLength = 0;
+	this.indemnizatieDirigentiePrTextBox.MaxValue = new decimal(new int[] {
 	-1,
 	-1,
 	-1,
 	0});
-	this.yBHLA2nXU4.Name = "lo" + "c_PS_coa" + "s" + "igura" + "r" + "e";
-	this.yBHLA2nXU4.ReadOnly = true;
-	this.yBHLA2nXU4.Size = new System.Drawing.Size(60, 22);
-	this.yBHLA2nXU4.SkipThousandsPlaces = false;
-	this.yBHLA2nXU4.TabIndex = 16;
-	this.yBHLA2nXU4.TabStop = false;
-this.yBHLA2nXU4.Text = "0";
-this.yBHLA2nXU4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-this.xmSL8noOnG.DecimalValue = new decimal(new int[] {
+	this.indemnizatieDirigentiePrTextBox.Name = "lo" + "c_PS_coa" + "s" + "igura" + "r" + "e";
+	this.indemnizatieDirigentiePrTextBox.ReadOnly = true;
+	this.indemnizatieDirigentiePrTextBox.Size = new System.Drawing.Size(60, 22);
+	this.indemnizatieDirigentiePrTextBox.SkipThousandsPlaces = false;
+	this.indemnizatieDirigentiePrTextBox.TabIndex = 16;
+	this.indemnizatieDirigentiePrTextBox.TabStop = false;
+this.indemnizatieDirigentiePrTextBox.Text = "0";
+this.indemnizatieDirigentiePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+this.sporVechimePrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.xmSL8noOnG.Font = new System.Drawing.Font("" + "Ar" + "ial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.xmSL8noOnG.Location = new System.Drawing.Point(256, 201);
-			this.xmSL8noOnG.Margin = new System.Windows.Forms.Padding(2);
-			this.xmSL8noOnG.MaxLength = 11;
-			this.xmSL8noOnG.MaxTextLength = 0;
-			this.xmSL8noOnG.MaxValue = new decimal(new int[] {
+			this.sporVechimePrTextBox.Font = new System.Drawing.Font("" + "Ar" + "ial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporVechimePrTextBox.Location = new System.Drawing.Point(256, 201);
+			this.sporVechimePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporVechimePrTextBox.MaxLength = 11;
+			this.sporVechimePrTextBox.MaxTextLength = 0;
+			this.sporVechimePrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.xmSL8noOnG.Name = "al" + "o" + "cPS" + "PecentAntial";
-			this.xmSL8noOnG.ReadOnly = true;
-			this.xmSL8noOnG.Size = new System.Drawing.Size(60, 22);
-			this.xmSL8noOnG.SkipThousandsPlaces = false;
-			this.xmSL8noOnG.TabIndex = 14;
-			this.xmSL8noOnG.TabStop = false;
-			this.xmSL8noOnG.Text = "0";
+			this.sporVechimePrTextBox.Name = "al" + "o" + "cPS" + "PecentAntial";
+			this.sporVechimePrTextBox.ReadOnly = true;
+			this.sporVechimePrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporVechimePrTextBox.SkipThousandsPlaces = false;
+			this.sporVechimePrTextBox.TabIndex = 14;
+			this.sporVechimePrTextBox.TabStop = false;
+			this.sporVechimePrTextBox.Text = "0";
 
-			this.xmSL8noOnG.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-RC6LvdT3yg.DecimalValue = new decimal(new int[] {
+			this.sporVechimePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+gradatieMeritPrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.RC6LvdT3yg.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.RC6LvdT3yg.Location = new System.Drawing.Point(256, 179);
-			this.RC6LvdT3yg.Margin = new System.Windows.Forms.Padding(2);
-			this.RC6LvdT3yg.MaxLength = 11;
-			this.RC6LvdT3yg.MaxTextLength = 0;
-			this.RC6LvdT3yg.MaxValue = new decimal(new int[] {
+			this.gradatieMeritPrTextBox.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.gradatieMeritPrTextBox.Location = new System.Drawing.Point(256, 179);
+			this.gradatieMeritPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.gradatieMeritPrTextBox.MaxLength = 11;
+			this.gradatieMeritPrTextBox.MaxTextLength = 0;
+			this.gradatieMeritPrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.RC6LvdT3yg.Name = "al" + "oc_" + "PS" + "PenA";
-			this.RC6LvdT3yg.ReadOnly = true;
-			this.RC6LvdT3yg.Size = new System.Drawing.Size(60, 22);
-			this.RC6LvdT3yg.SkipThousandsPlaces = false;
-			this.RC6LvdT3yg.TabIndex = 12;
-			this.RC6LvdT3yg.TabStop = false;
-			this.RC6LvdT3yg.Text = "0";
+			this.gradatieMeritPrTextBox.Name = "al" + "oc_" + "PS" + "PenA";
+			this.gradatieMeritPrTextBox.ReadOnly = true;
+			this.gradatieMeritPrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.gradatieMeritPrTextBox.SkipThousandsPlaces = false;
+			this.gradatieMeritPrTextBox.TabIndex = 12;
+			this.gradatieMeritPrTextBox.TabStop = false;
+			this.gradatieMeritPrTextBox.Text = "0";
 
-			this.RC6LvdT3yg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.gradatieMeritPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtLeftA06.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -2000,30 +2000,30 @@ this.txtLeftB02.DecimalValue = new decimal(new int[] {
 			this.GcRLDWQONs.TabStop = false;
 this.GcRLDWQONs.Text = "0";
 this.GcRLDWQONs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-this.AaXLbKLjaq.DecimalValue = new decimal(new int[] {
+this.indemnizatieConducerePrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.AaXLbKLjaq.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.AaXLbKLjaq.Location = new System.Drawing.Point(256, 89);
-			this.AaXLbKLjaq.Margin = new System.Windows.Forms.Padding(2);
-			this.AaXLbKLjaq.MaxLength = 11;
-			this.AaXLbKLjaq.MaxTextLength = 0;
-			this.AaXLbKLjaq.MaxValue = new decimal(new int[] {
+			this.indemnizatieConducerePrTextBox.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.indemnizatieConducerePrTextBox.Location = new System.Drawing.Point(256, 89);
+			this.indemnizatieConducerePrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.indemnizatieConducerePrTextBox.MaxLength = 11;
+			this.indemnizatieConducerePrTextBox.MaxTextLength = 0;
+			this.indemnizatieConducerePrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.AaXLbKLjaq.Name = "P" + "EN" + "S_bas";
-			this.AaXLbKLjaq.ReadOnly = true;
-			this.AaXLbKLjaq.Size = new System.Drawing.Size(60, 22);
-			this.AaXLbKLjaq.SkipThousandsPlaces = false;
-			this.AaXLbKLjaq.TabIndex = 4;
-			this.AaXLbKLjaq.TabStop = false;
-			this.AaXLbKLjaq.Text = "0";
+			this.indemnizatieConducerePrTextBox.Name = "P" + "EN" + "S_bas";
+			this.indemnizatieConducerePrTextBox.ReadOnly = true;
+			this.indemnizatieConducerePrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.indemnizatieConducerePrTextBox.SkipThousandsPlaces = false;
+			this.indemnizatieConducerePrTextBox.TabIndex = 4;
+			this.indemnizatieConducerePrTextBox.TabStop = false;
+			this.indemnizatieConducerePrTextBox.Text = "0";
 
-			this.AaXLbKLjaq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.indemnizatieConducerePrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.lblMid05.AutoSize = true;
 			this.lblMid05.BackColor = System.Drawing.Color.Transparent;
 			this.lblMid05.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2066,15 +2066,15 @@ umnLjw6lpS.AutoSize = true;
 			this.umnLjw6lpS.Size = new System.Drawing.Size(152, 16);
 			this.umnLjw6lpS.TabIndex = 124;
 			this.umnLjw6lpS.Text = "I - S" + "al" + "ariul lun";
-			this.zPfLI1IQQ0.AutoSize = true;
-			this.zPfLI1IQQ0.BackColor = System.Drawing.Color.Transparent;
-			this.zPfLI1IQQ0.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.zPfLI1IQQ0.Location = new System.Drawing.Point(179, 48);
-			this.zPfLI1IQQ0.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.zPfLI1IQQ0.Name = "N" + "et" + "O" + "U";
-			this.zPfLI1IQQ0.Size = new System.Drawing.Size(73, 16);
-			this.zPfLI1IQQ0.TabIndex = 109;
-			this.zPfLI1IQQ0.Text = "Net integ";
+			this.lblTimpLucrat.AutoSize = true;
+			this.lblTimpLucrat.BackColor = System.Drawing.Color.Transparent;
+			this.lblTimpLucrat.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblTimpLucrat.Location = new System.Drawing.Point(179, 48);
+			this.lblTimpLucrat.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblTimpLucrat.Name = "N" + "et" + "O" + "U";
+			this.lblTimpLucrat.Size = new System.Drawing.Size(73, 16);
+			this.lblTimpLucrat.TabIndex = 109;
+			this.lblTimpLucrat.Text = "Net integ";
 			this.lblLeft10.AutoSize = true;
 			this.lblLeft10.BackColor = System.Drawing.Color.Transparent;
 			this.lblLeft10.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2084,30 +2084,30 @@ umnLjw6lpS.AutoSize = true;
 			this.lblLeft10.Size = new System.Drawing.Size(91, 16);
 			this.lblLeft10.TabIndex = 127;
 			this.lblLeft10.Text = "Alocatie for II";
-			this.OXdL5froVZ.DecimalValue = new decimal(new int[] {
+			this.timpLucratTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.OXdL5froVZ.Font = new System.Drawing.Font("" + "Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.OXdL5froVZ.Location = new System.Drawing.Point(256, 45);
-			this.OXdL5froVZ.Margin = new System.Windows.Forms.Padding(2);
-			this.OXdL5froVZ.MaxLength = 11;
-			this.OXdL5froVZ.MaxTextLength = 0;
-			this.OXdL5froVZ.MaxValue = new decimal(new int[] {
+			this.timpLucratTextBox.Font = new System.Drawing.Font("" + "Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.timpLucratTextBox.Location = new System.Drawing.Point(256, 45);
+			this.timpLucratTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.timpLucratTextBox.MaxLength = 11;
+			this.timpLucratTextBox.MaxTextLength = 0;
+			this.timpLucratTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.OXdL5froVZ.Name = "Net_" + "S_I_Ant";
-			this.OXdL5froVZ.ReadOnly = true;
-			this.OXdL5froVZ.Size = new System.Drawing.Size(60, 22);
-			this.OXdL5froVZ.SkipThousandsPlaces = false;
-			this.OXdL5froVZ.TabIndex = 0;
-			this.OXdL5froVZ.TabStop = false;
-			this.OXdL5froVZ.Text = "0";
+			this.timpLucratTextBox.Name = "Net_" + "S_I_Ant";
+			this.timpLucratTextBox.ReadOnly = true;
+			this.timpLucratTextBox.Size = new System.Drawing.Size(60, 22);
+			this.timpLucratTextBox.SkipThousandsPlaces = false;
+			this.timpLucratTextBox.TabIndex = 0;
+			this.timpLucratTextBox.TabStop = false;
+			this.timpLucratTextBox.Text = "0";
 
-			this.OXdL5froVZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.timpLucratTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// NeverBlink keeps an error icon, once shown, steady instead of flashing.
 			this.WTCL0U9Tmq.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			// The error provider is bound to this control as its container, so any error it shows
@@ -2164,30 +2164,30 @@ this.VxVLZb9VQL.DecimalValue = new decimal(new int[] {
 			this.VxVLZb9VQL.Text = "0";
 
 			this.VxVLZb9VQL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-KuBLuY4pYA.DecimalValue = new decimal(new int[] {
+sporNeuropsihicPrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.KuBLuY4pYA.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.KuBLuY4pYA.Location = new System.Drawing.Point(256, 111);
-			this.KuBLuY4pYA.Margin = new System.Windows.Forms.Padding(2);
-			this.KuBLuY4pYA.MaxLength = 11;
-			this.KuBLuY4pYA.MaxTextLength = 0;
-			this.KuBLuY4pYA.MaxValue = new decimal(new int[] {
+			this.sporNeuropsihicPrTextBox.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporNeuropsihicPrTextBox.Location = new System.Drawing.Point(256, 111);
+			this.sporNeuropsihicPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporNeuropsihicPrTextBox.MaxLength = 11;
+			this.sporNeuropsihicPrTextBox.MaxTextLength = 0;
+			this.sporNeuropsihicPrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.KuBLuY4pYA.Name = "P" + "SN_S" + "P_1";
-			this.KuBLuY4pYA.ReadOnly = true;
-			this.KuBLuY4pYA.Size = new System.Drawing.Size(60, 22);
-			this.KuBLuY4pYA.SkipThousandsPlaces = false;
-			this.KuBLuY4pYA.TabIndex = 6;
-			this.KuBLuY4pYA.TabStop = false;
-			this.KuBLuY4pYA.Text = "0";
+			this.sporNeuropsihicPrTextBox.Name = "P" + "SN_S" + "P_1";
+			this.sporNeuropsihicPrTextBox.ReadOnly = true;
+			this.sporNeuropsihicPrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporNeuropsihicPrTextBox.SkipThousandsPlaces = false;
+			this.sporNeuropsihicPrTextBox.TabIndex = 6;
+			this.sporNeuropsihicPrTextBox.TabStop = false;
+			this.sporNeuropsihicPrTextBox.Text = "0";
 
-			this.KuBLuY4pYA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.sporNeuropsihicPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.lypLWI6pWI.AutoSize = true;
 			this.lypLWI6pWI.BackColor = System.Drawing.Color.Transparent;
 			this.lypLWI6pWI.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2197,30 +2197,30 @@ KuBLuY4pYA.DecimalValue = new decimal(new int[] {
 			this.lypLWI6pWI.Size = new System.Drawing.Size(109, 16);
 			this.lypLWI6pWI.TabIndex = 204;
 			this.lypLWI6pWI.Text = "7 -" + " Pensie +" + " Spor";
-			this.KuBLuY4pYA.DecimalValue = new decimal(new int[] {
+			this.sporNeuropsihicPrTextBox.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.KuBLuY4pYA.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.KuBLuY4pYA.Location = new System.Drawing.Point(256, 111);
-			this.KuBLuY4pYA.Margin = new System.Windows.Forms.Padding(2);
-			this.KuBLuY4pYA.MaxLength = 11;
-			this.KuBLuY4pYA.MaxTextLength = 0;
-			this.KuBLuY4pYA.MaxValue = new decimal(new int[] {
+			this.sporNeuropsihicPrTextBox.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sporNeuropsihicPrTextBox.Location = new System.Drawing.Point(256, 111);
+			this.sporNeuropsihicPrTextBox.Margin = new System.Windows.Forms.Padding(2);
+			this.sporNeuropsihicPrTextBox.MaxLength = 11;
+			this.sporNeuropsihicPrTextBox.MaxTextLength = 0;
+			this.sporNeuropsihicPrTextBox.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.KuBLuY4pYA.Name = "P" + "SN_S" + "P_1";
-			this.KuBLuY4pYA.ReadOnly = true;
-			this.KuBLuY4pYA.Size = new System.Drawing.Size(60, 22);
-			this.KuBLuY4pYA.SkipThousandsPlaces = false;
-			this.KuBLuY4pYA.TabIndex = 6;
-			this.KuBLuY4pYA.TabStop = false;
-			this.KuBLuY4pYA.Text = "0";
+			this.sporNeuropsihicPrTextBox.Name = "P" + "SN_S" + "P_1";
+			this.sporNeuropsihicPrTextBox.ReadOnly = true;
+			this.sporNeuropsihicPrTextBox.Size = new System.Drawing.Size(60, 22);
+			this.sporNeuropsihicPrTextBox.SkipThousandsPlaces = false;
+			this.sporNeuropsihicPrTextBox.TabIndex = 6;
+			this.sporNeuropsihicPrTextBox.TabStop = false;
+			this.sporNeuropsihicPrTextBox.Text = "0";
 
-			this.KuBLuY4pYA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.sporNeuropsihicPrTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// Font-based autoscaling with a 6 x 13 base rescales every Location and Size above
 			// when the system font differs, so the pixel numbers hold only at that base.
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

@@ -18,11 +18,11 @@ namespace WinSal.Controls
 		{
 			add
 			{
-				OBqqSPWxbl += value;
+				recalculareEvent += value;
 			}
 			remove
 			{
-				OBqqSPWxbl -= value;
+				recalculareEvent -= value;
 			}
 		}
 
@@ -38,11 +38,11 @@ namespace WinSal.Controls
 		{
 			get
 			{
-				return HJCq8lTMbm;
+				return okToUpdateCMFdSalarii;
 			}
 			set
 			{
-				HJCq8lTMbm = value;
+				okToUpdateCMFdSalarii = value;
 			}
 		}
 
@@ -50,11 +50,11 @@ namespace WinSal.Controls
 		{
 			get
 			{
-				return g2Bqv5M10s;
+				return okToUpdateCMFNUASS;
 			}
 			set
 			{
-				g2Bqv5M10s = value;
+				okToUpdateCMFNUASS = value;
 			}
 		}
 
@@ -62,11 +62,11 @@ namespace WinSal.Controls
 		{
 			get
 			{
-				return eokqtQcqKh;
+				return okToUpdateCMFAAMBP;
 			}
 			set
 			{
-				eokqtQcqKh = value;
+				okToUpdateCMFAAMBP = value;
 			}
 		}
 
@@ -74,11 +74,11 @@ namespace WinSal.Controls
 		{
 			get
 			{
-				return FjqqY2ICNt;
+				return isTotal;
 			}
 			set
 			{
-				FjqqY2ICNt = value;
+				isTotal = value;
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace WinSal.Controls
 		/// </summary>
 		public UCValoriRealizate()
 		{
-			B2bqUFnhyj = true;
+			isLoadingValues = true;
 			uiVersionManager = new UIVersionManager(this);
 			if ((int)Globals.GetUIVersion() < 146)
 			{
@@ -142,17 +142,17 @@ namespace WinSal.Controls
 
 		private void NotifyRecalculare()
 		{
-			if (OBqqSPWxbl != null)
+			if (recalculareEvent != null)
 			{
-				OBqqSPWxbl(this, new EventArgs());
+				recalculareEvent(this, new EventArgs());
 			}
 		}
 
 		private void txtIndemnizatieFdSalarii_Validated(object sender, EventArgs e)
 		{
-			// While B2bqUFnhyj is true, which the constructor sets, leaving the field neither
+			// While isLoadingValues is true, which the constructor sets, leaving the field neither
 			// clears the update flag here nor asks for a recalculation.
-			if (!B2bqUFnhyj)
+			if (!isLoadingValues)
 			{
 				OkToUpdateCMFdSalarii = false;
 				NotifyRecalculare();
@@ -162,14 +162,14 @@ namespace WinSal.Controls
 		private void txtIndemnizatieFdSalarii_Validating(object sender, EventArgs e)
 		{
 			// The flag is cleared as soon as the field is validated, whatever the state of
-			// B2bqUFnhyj, so even an edit during initial loading stops the leave amount from being
+			// isLoadingValues, so even an edit during initial loading stops the leave amount from being
 			// overwritten.
 			OkToUpdateCMFdSalarii = false;
 		}
 
 		private void txtIndemnizatieFNUASS_Validated(object sender, EventArgs e)
 		{
-			if (!B2bqUFnhyj)
+			if (!isLoadingValues)
 			{
 				OkToUpdateCMFNUASS = false;
 				NotifyRecalculare();
@@ -183,7 +183,7 @@ namespace WinSal.Controls
 
 		private void txtIndemnizatieFAAMBP_Validated(object sender, EventArgs e)
 		{
-			if (!B2bqUFnhyj)
+			if (!isLoadingValues)
 			{
 				OkToUpdateCMFAAMBP = false;
 				NotifyRecalculare();
@@ -301,7 +301,7 @@ namespace WinSal.Controls
 				row.SporComplexitateRealizat = new decimal?(sporComplexitateTextBox.DecimalValue);
 				// The same control feeds one of two columns, chosen by this flag; the other column
 				// is left as it was on the row.
-				if (bFCqP3ZI5J)
+				if (useMajorareSalarialaL153)
 				{
 					row.MajorareSalarialaL153 = new decimal?(majorareSalarialaTextBox.DecimalValue);
 				}

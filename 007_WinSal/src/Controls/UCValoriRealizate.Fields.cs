@@ -157,12 +157,12 @@ namespace WinSal.Controls
         private WinSal.Controls.WindowsControls.DecimalTextBox txtSalariu75;
         // State that the property accessors (UCValoriRealizate.8.cs) and SetStatPlata
         // (UCValoriRealizate.9.cs) keep and that no piece declares.
-        private EventHandler OBqqSPWxbl;
-        private bool HJCq8lTMbm;
-        private bool g2Bqv5M10s;
-        private bool eokqtQcqKh;
-        private bool FjqqY2ICNt;
-        private bool B2bqUFnhyj;
+        private EventHandler recalculareEvent;
+        private bool okToUpdateCMFdSalarii;
+        private bool okToUpdateCMFNUASS;
+        private bool okToUpdateCMFAAMBP;
+        private bool isTotal;
+        private bool isLoadingValues;
         private bool isSettingValues;
         private int idStatPlataValoriRealizate;
         private decimal zileConcediuOdihna;
