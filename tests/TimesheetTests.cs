@@ -48,8 +48,8 @@ namespace WinSal.Tests
                     TabControl foaie = DeclarationFixture.Field<TabControl>(container, "tabPontaj");
                     foaieSiCertificate = new[] { foaie.Bounds, DeclarationFixture.Field<Control>(container, "uCPersoanaCertificateMedicale1").Bounds };
                     UCPersoanaPontaj pontaj = (UCPersoanaPontaj)foaie.TabPages[0].Controls[0];
-                    DecimalTextBox lucrate = DeclarationFixture.Field<DecimalTextBox>(pontaj, "XJLUUFpFBWs");
-                    DecimalTextBox concediu = DeclarationFixture.Field<DecimalTextBox>(pontaj, "eewUUHbnV5R");
+                    DecimalTextBox lucrate = DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileLucrate");
+                    DecimalTextBox concediu = DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileCO");
                     zile = lucrate.Text + " " + concediu.Enabled;
                     concediu.Text = "5";
                     zile += " " + lucrate.Text;

@@ -101,17 +101,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // setter runs, or the names get the default 0.
                 if (value)
                 {
-                    xR7UUX9QVqp.Name = string.Format(StrRepo.Get(11782), this.xR7UUX9QVqp.Name, IDStatPlataIncadrare);
+                    txtZileLucratoareInLuna.Name = string.Format(StrRepo.Get(11782), this.txtZileLucratoareInLuna.Name, IDStatPlataIncadrare);
                     // This field may be null because not every layout version creates it, hence
                     // the check. Fields without a check are expected in every layout.
                     if (txtZileLucrate2 != null) txtZileLucrate2.Name = string.Format(StrRepo.Get(11782), txtZileLucrate2.Name, IDStatPlataIncadrare);
-                    XJLUUFpFBWs.Name = string.Format(StrRepo.Get(11782), this.XJLUUFpFBWs.Name, IDStatPlataIncadrare);
+                    txtZileLucrate.Name = string.Format(StrRepo.Get(11782), this.txtZileLucrate.Name, IDStatPlataIncadrare);
                     if (txtZileCO2 != null) txtZileCO2.Name = string.Format(StrRepo.Get(11782), txtZileCO2.Name, IDStatPlataIncadrare);
-                    eewUUHbnV5R.Name = string.Format(StrRepo.Get(11782), this.eewUUHbnV5R.Name, IDStatPlataIncadrare);
-                    if (CoAUUZIFZhg != null) CoAUUZIFZhg.Name = string.Format(StrRepo.Get(11782), CoAUUZIFZhg.Name, IDStatPlataIncadrare);
-                    pFiUUK1kYyC.Name = string.Format(StrRepo.Get(11782), this.pFiUUK1kYyC.Name, IDStatPlataIncadrare);
-                    nMIUUMNL4ij.Name = string.Format(StrRepo.Get(11782), this.nMIUUMNL4ij.Name, IDStatPlataIncadrare);
-                    F1BUUcrFkbf.Name = string.Format(StrRepo.Get(11782), this.F1BUUcrFkbf.Name, IDStatPlataIncadrare);
+                    txtZileCO.Name = string.Format(StrRepo.Get(11782), this.txtZileCO.Name, IDStatPlataIncadrare);
+                    if (txtOreCO != null) txtOreCO.Name = string.Format(StrRepo.Get(11782), txtOreCO.Name, IDStatPlataIncadrare);
+                    txtZileCM.Name = string.Format(StrRepo.Get(11782), this.txtZileCM.Name, IDStatPlataIncadrare);
+                    txtZileCFP.Name = string.Format(StrRepo.Get(11782), this.txtZileCFP.Name, IDStatPlataIncadrare);
+                    txtZileNemotivate.Name = string.Format(StrRepo.Get(11782), this.txtZileNemotivate.Name, IDStatPlataIncadrare);
                     if (txtZileAlte1 != null) txtZileAlte1.Name = string.Format(StrRepo.Get(11782), txtZileAlte1.Name, IDStatPlataIncadrare);
                     if (txtZileAlte2 != null) txtZileAlte2.Name = string.Format(StrRepo.Get(11782), txtZileAlte2.Name, IDStatPlataIncadrare);
                     if (txtZileAlte3 != null) txtZileAlte3.Name = string.Format(StrRepo.Get(11782), txtZileAlte3.Name, IDStatPlataIncadrare);
@@ -120,7 +120,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     if (txtZileAlte4 != null) txtZileAlte4.Name = string.Format(StrRepo.Get(11782), txtZileAlte4.Name, IDStatPlataIncadrare);
                     txtZileSuspendare.Name = string.Format(StrRepo.Get(11782), this.txtZileSuspendare.Name, IDStatPlataIncadrare);
                     if (txtZileAlte5 != null) txtZileAlte5.Name = string.Format(StrRepo.Get(11782), txtZileAlte5.Name, IDStatPlataIncadrare);
-                    weQUUbraQEK.Name = string.Format(StrRepo.Get(11782), this.weQUUbraQEK.Name, IDStatPlataIncadrare);
+                    txtZileInvoire.Name = string.Format(StrRepo.Get(11782), this.txtZileInvoire.Name, IDStatPlataIncadrare);
                     if (txtZileAlte6 != null) txtZileAlte6.Name = string.Format(StrRepo.Get(11782), txtZileAlte6.Name, IDStatPlataIncadrare);
                 }
             }
@@ -161,15 +161,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // The workday count is shown read-only. NrZileLucratoare is set from the manager, not
             // typed by the user.
-            xR7UUX9QVqp.ReadOnly = true;
+            txtZileLucratoareInLuna.ReadOnly = true;
             // Handlers are attached only after the layout is built, so they are wired to the
             // controls that the chosen version created.
-            CoreUtil.SetTextBoxTextChangedEvent(XJLUUFpFBWs, new EventHandler(txtZileLucrate_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(eewUUHbnV5R, new EventHandler(txtZileCO_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(pFiUUK1kYyC, new EventHandler(txtZileCM_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(nMIUUMNL4ij, new EventHandler(txtZileCFP_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(F1BUUcrFkbf, new EventHandler(txtZileNemotivate_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(weQUUbraQEK, new EventHandler(txtZileInvoire_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileLucrate, new EventHandler(txtZileLucrate_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileCO, new EventHandler(txtZileCO_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileCM, new EventHandler(txtZileCM_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileCFP, new EventHandler(txtZileCFP_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileNemotivate, new EventHandler(txtZileNemotivate_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileInvoire, new EventHandler(txtZileInvoire_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileConcediu, new EventHandler(txtZileConcediu_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileSuspendare, new EventHandler(txtZileSuspendare_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtSumaCorectie, new EventHandler(txtSumaCorectie_TextChanged));
@@ -200,20 +200,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Day counts are limited to two digits (at most 99). Hour fields allow four
             // characters.
-            XJLUUFpFBWs.MaxTextLength = 2;
+            txtZileLucrate.MaxTextLength = 2;
 
             // The CO hours field and the two-digit CO day limit come only with database version
             // 197 or later, and only when that layout has the hours box. Otherwise the CO days box keeps
             // its designer limit.
-            if ((int)Globals.GetUIVersion() >= 197 && CoAUUZIFZhg != null)
+            if ((int)Globals.GetUIVersion() >= 197 && txtOreCO != null)
             {
-                CoAUUZIFZhg.MaxTextLength = 4;
-                eewUUHbnV5R.MaxTextLength = 2;
+                txtOreCO.MaxTextLength = 4;
+                txtZileCO.MaxTextLength = 2;
             }
-            pFiUUK1kYyC.MaxTextLength = 2;
-            nMIUUMNL4ij.MaxTextLength = 2;
-            F1BUUcrFkbf.MaxTextLength = 2;
-            xR7UUX9QVqp.MaxTextLength = 2;
+            txtZileCM.MaxTextLength = 2;
+            txtZileCFP.MaxTextLength = 2;
+            txtZileNemotivate.MaxTextLength = 2;
+            txtZileLucratoareInLuna.MaxTextLength = 2;
             txtZileConcediu.MaxTextLength = 2;
             txtOreSuplimentare.MaxTextLength = 4;
 

@@ -23,109 +23,109 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             KThUAF3fXVn = new System.Windows.Forms.HelpProvider();
             groupBoxPontaj = new SalGroupBox();
             ligU8SWRUph = new System.Windows.Forms.Label();
-            dBEU8ULiRi3 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreCOArt30 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             BMxU8AL2Fu9 = new System.Windows.Forms.Label();
-            EvIU88KfJDE = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            hq6UAeCKSgb = new SalGroupBox();
-            XR4UAkHZJWy = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileCOArt30 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            gbTelemunca = new SalGroupBox();
+            txtOreTelemunca = new WinSal.Controls.WindowsControls.DecimalTextBox();
             u94UAsuJMtY = new System.Windows.Forms.Label();
-            CdaUA48QlT7 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileTelemunca = new WinSal.Controls.WindowsControls.DecimalTextBox();
             WS3UAIUtJMj = new System.Windows.Forms.Label();
-            lFKUAb1Q8Jb = new SalGroupBox();
+            gbDecizieDelegare = new SalGroupBox();
             ENHUAZBrEg9 = new System.Windows.Forms.Label();
-            APDUAob6WOf = new System.Windows.Forms.TextBox();
+            txtEmitentDecizDelegareDir = new System.Windows.Forms.TextBox();
             FjHUATYtqxq = new System.Windows.Forms.Label();
-            c03UAgAiovT = new WinSal.Controls.Utilitare.UCCalendar();
-            EoEUAu5fyEF = new System.Windows.Forms.TextBox();
+            dtpDataDecizDelegareDir = new WinSal.Controls.Utilitare.UCCalendar();
+            txtNrDecizDelegareDir = new System.Windows.Forms.TextBox();
             DD5UAjlCDVt = new System.Windows.Forms.Label();
             iO8UApVLGPM = new System.Windows.Forms.Label();
-            mR1UA9LoTku = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreLibereL19 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             rpEUAMZLEY4 = new System.Windows.Forms.Label();
-            OJ6UAD6Zx2Z = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            awNUAGhGSJN = new SalGroupBox();
-            DxeUAzJ0G3b = new System.Windows.Forms.TextBox();
+            txtZileLibereL19 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            gbCO = new SalGroupBox();
+            txtZileCONeefDecAnAnterior = new System.Windows.Forms.TextBox();
             sm4UAdMmhrP = new System.Windows.Forms.Label();
-            epjUA5heAKS = new System.Windows.Forms.TextBox();
-            GWQUA03QaSq = new System.Windows.Forms.TextBox();
+            txtZileCOCfAdevRamase = new System.Windows.Forms.TextBox();
+            txtZileCOCfAdev = new System.Windows.Forms.TextBox();
             Q1lUAwv8TJS = new System.Windows.Forms.Label();
             TpmUAWKxlxf = new SalButton();
-            kPJUAKe8frR = new System.Windows.Forms.TextBox();
-            vs8UAnT0S6i = new System.Windows.Forms.TextBox();
+            txtZileCOAniAnterioriRamase = new System.Windows.Forms.TextBox();
+            txtZileCOAniAnteriori = new System.Windows.Forms.TextBox();
             pJ5UAH3PqBV = new System.Windows.Forms.Label();
-            e7FUA3bqsLj = new System.Windows.Forms.TextBox();
-            ha4UAPUo3Ln = new System.Windows.Forms.TextBox();
-            vrDUAieOKKX = new System.Windows.Forms.TextBox();
+            txtZileCORestanteRamase = new System.Windows.Forms.TextBox();
+            txtZileCOSuplimentareRamase = new System.Windows.Forms.TextBox();
+            txtZileCOAnCurentRamase = new System.Windows.Forms.TextBox();
             W9hUAcqoPnL = new System.Windows.Forms.Label();
             XDuUAXPxP8n = new System.Windows.Forms.Label();
-            XRmUA7hZIMQ = new System.Windows.Forms.TextBox();
-            YiIUA1JEG23 = new System.Windows.Forms.TextBox();
+            txtZileCOEfectuate = new System.Windows.Forms.TextBox();
+            txtTotalZileCONeefectuate = new System.Windows.Forms.TextBox();
             jGbUAq0xH8Q = new System.Windows.Forms.Label();
             R9MUALN1qqT = new System.Windows.Forms.Label();
             m0JUAfiEMot = new System.Windows.Forms.Label();
-            OxfUARGtaZ5 = new System.Windows.Forms.TextBox();
+            txtZileCOAnCurentCfContract = new System.Windows.Forms.TextBox();
             ER3UAybW6Yl = new SalButton();
-            mU3UA6hD5xk = new System.Windows.Forms.TextBox();
-            BBgUAN3Ylqw = new System.Windows.Forms.TextBox();
+            txtZileCOSuplimentare = new System.Windows.Forms.TextBox();
+            txtZileCORestante = new System.Windows.Forms.TextBox();
             hnoUAmF64Km = new System.Windows.Forms.Label();
             K9wUABqCDqs = new System.Windows.Forms.Label();
-            gCrUAV1HirW = new System.Windows.Forms.TextBox();
+            txtZileCOAnCurent = new System.Windows.Forms.TextBox();
             SiNUACp5m7i = new System.Windows.Forms.Label();
-            FpAUAObaUhH = new SalGroupBox();
-            YuaUAlDWQ2C = new System.Windows.Forms.TextBox();
+            gbCerere = new SalGroupBox();
+            txtResponsabil = new System.Windows.Forms.TextBox();
             hf0UAEUCcgJ = new System.Windows.Forms.Label();
             Ht1UA2aNxx7 = new System.Windows.Forms.Label();
             HhsUAJTHwTF = new System.Windows.Forms.Label();
-            REYUAapr80J = new System.Windows.Forms.TextBox();
-            hQOUAhNr4ye = new WinSal.Controls.Utilitare.UCCalendar();
+            txtNumarContract = new System.Windows.Forms.TextBox();
+            dtpDataCerere = new WinSal.Controls.Utilitare.UCCalendar();
             TjPUAtZvtwt = new System.Windows.Forms.Label();
-            xf1UAY8QaUn = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreLibereMECS = new WinSal.Controls.WindowsControls.DecimalTextBox();
             uvKUAQp4iVk = new System.Windows.Forms.Label();
-            yauUArpj4MX = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileLibereMECS = new WinSal.Controls.WindowsControls.DecimalTextBox();
             rlnUUzngMb7 = new System.Windows.Forms.Label();
             BxDUU3t3jim = new System.Windows.Forms.Label();
             pgIUAU4nRor = new System.Windows.Forms.Label();
-            oZdUAAGQASP = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreConcediuDeStudii = new WinSal.Controls.WindowsControls.DecimalTextBox();
             Kl9UA8UFrnA = new System.Windows.Forms.Label();
-            V4wUAvyYNPE = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileConcediuDeStudii = new WinSal.Controls.WindowsControls.DecimalTextBox();
             vsfUUwkA9PG = new System.Windows.Forms.Label();
-            k94UUdfo4fT = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            KogUASPRDQ7 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreCOEvSpec = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileCOEvSpec = new WinSal.Controls.WindowsControls.DecimalTextBox();
             MTMUUe54n1l = new System.Windows.Forms.Label();
-            WDQUUWqaC65 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreCFP = new WinSal.Controls.WindowsControls.DecimalTextBox();
             x2WUU5UqYnY = new System.Windows.Forms.Label();
-            sR6UU0hUR3u = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreCM = new WinSal.Controls.WindowsControls.DecimalTextBox();
             fhVUUIZiKWQ = new System.Windows.Forms.Label();
-            QgAUU4YJ7Nc = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreInvoiri = new WinSal.Controls.WindowsControls.DecimalTextBox();
             PNcUUoqJm0K = new System.Windows.Forms.Label();
-            uWtUUT3hHcU = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreLucratoareInLuna = new WinSal.Controls.WindowsControls.DecimalTextBox();
             iDmUUgXSaVC = new System.Windows.Forms.Label();
-            LQeUUj7ILVu = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreAbsente = new WinSal.Controls.WindowsControls.DecimalTextBox();
             xXuUUuEn4mM = new System.Windows.Forms.Label();
-            CoAUUZIFZhg = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreCO = new WinSal.Controls.WindowsControls.DecimalTextBox();
             kjqUUs3U1Hr = new System.Windows.Forms.Label();
-            g7yUUkwu8q8 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreLucrate = new WinSal.Controls.WindowsControls.DecimalTextBox();
             LIhUUD7wuwv = new System.Windows.Forms.Label();
-            weQUUbraQEK = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileInvoire = new WinSal.Controls.WindowsControls.DecimalTextBox();
             z2XUU9fCy1O = new System.Windows.Forms.Label();
-            nMIUUMNL4ij = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileCFP = new WinSal.Controls.WindowsControls.DecimalTextBox();
             sIoUU17tmgV = new System.Windows.Forms.Label();
-            xR7UUX9QVqp = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileLucratoareInLuna = new WinSal.Controls.WindowsControls.DecimalTextBox();
             SR9UU7SCEsB = new System.Windows.Forms.Label();
-            F1BUUcrFkbf = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            iFvUUPrIqoR = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileNemotivate = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtOreNoapte = new WinSal.Controls.WindowsControls.DecimalTextBox();
             DZsUUioXJ0M = new System.Windows.Forms.Label();
-            pFiUUK1kYyC = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileCM = new WinSal.Controls.WindowsControls.DecimalTextBox();
             FIRUUnNh3UP = new System.Windows.Forms.Label();
-            eewUUHbnV5R = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileCO = new WinSal.Controls.WindowsControls.DecimalTextBox();
             M4EUUx3JlMu = new System.Windows.Forms.Label();
-            XJLUUFpFBWs = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            txtZileLucrate = new WinSal.Controls.WindowsControls.DecimalTextBox();
 
             ((System.ComponentModel.ISupportInitialize)(this.OBoUUp0AYsH)).BeginInit();
             this.groupBoxPontaj.SuspendLayout();
-            this.hq6UAeCKSgb.SuspendLayout();
-            this.lFKUAb1Q8Jb.SuspendLayout();
-            this.awNUAGhGSJN.SuspendLayout();
-            this.FpAUAObaUhH.SuspendLayout();
+            this.gbTelemunca.SuspendLayout();
+            this.gbDecizieDelegare.SuspendLayout();
+            this.gbCO.SuspendLayout();
+            this.gbCerere.SuspendLayout();
             this.SuspendLayout();
             this.OBoUUp0AYsH.ContainerControl = this;
             this.sCrU8vShKmo.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171282))));
@@ -148,59 +148,59 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.sCrU8vShKmo.Visible = false;
             this.sCrU8vShKmo.Enabled = false;
             this.groupBoxPontaj.Controls.Add(this.ligU8SWRUph);
-            this.groupBoxPontaj.Controls.Add(this.dBEU8ULiRi3);
+            this.groupBoxPontaj.Controls.Add(this.txtOreCOArt30);
             this.groupBoxPontaj.Controls.Add(this.BMxU8AL2Fu9);
-            this.groupBoxPontaj.Controls.Add(this.EvIU88KfJDE);
-            this.groupBoxPontaj.Controls.Add(this.hq6UAeCKSgb);
-            this.groupBoxPontaj.Controls.Add(this.lFKUAb1Q8Jb);
+            this.groupBoxPontaj.Controls.Add(this.txtZileCOArt30);
+            this.groupBoxPontaj.Controls.Add(this.gbTelemunca);
+            this.groupBoxPontaj.Controls.Add(this.gbDecizieDelegare);
             this.groupBoxPontaj.Controls.Add(this.iO8UApVLGPM);
-            this.groupBoxPontaj.Controls.Add(this.mR1UA9LoTku);
+            this.groupBoxPontaj.Controls.Add(this.txtOreLibereL19);
             this.groupBoxPontaj.Controls.Add(this.rpEUAMZLEY4);
-            this.groupBoxPontaj.Controls.Add(this.OJ6UAD6Zx2Z);
-            this.groupBoxPontaj.Controls.Add(this.awNUAGhGSJN);
-            this.groupBoxPontaj.Controls.Add(this.FpAUAObaUhH);
+            this.groupBoxPontaj.Controls.Add(this.txtZileLibereL19);
+            this.groupBoxPontaj.Controls.Add(this.gbCO);
+            this.groupBoxPontaj.Controls.Add(this.gbCerere);
             this.groupBoxPontaj.Controls.Add(this.TjPUAtZvtwt);
-            this.groupBoxPontaj.Controls.Add(this.xf1UAY8QaUn);
+            this.groupBoxPontaj.Controls.Add(this.txtOreLibereMECS);
             this.groupBoxPontaj.Controls.Add(this.uvKUAQp4iVk);
-            this.groupBoxPontaj.Controls.Add(this.yauUArpj4MX);
+            this.groupBoxPontaj.Controls.Add(this.txtZileLibereMECS);
             this.groupBoxPontaj.Controls.Add(this.rlnUUzngMb7);
             this.groupBoxPontaj.Controls.Add(this.BxDUU3t3jim);
             this.groupBoxPontaj.Controls.Add(this.pgIUAU4nRor);
-            this.groupBoxPontaj.Controls.Add(this.oZdUAAGQASP);
+            this.groupBoxPontaj.Controls.Add(this.txtOreConcediuDeStudii);
             this.groupBoxPontaj.Controls.Add(this.Kl9UA8UFrnA);
-            this.groupBoxPontaj.Controls.Add(this.V4wUAvyYNPE);
+            this.groupBoxPontaj.Controls.Add(this.txtZileConcediuDeStudii);
             this.groupBoxPontaj.Controls.Add(this.vsfUUwkA9PG);
-            this.groupBoxPontaj.Controls.Add(this.k94UUdfo4fT);
-            this.groupBoxPontaj.Controls.Add(this.KogUASPRDQ7);
+            this.groupBoxPontaj.Controls.Add(this.txtOreCOEvSpec);
+            this.groupBoxPontaj.Controls.Add(this.txtZileCOEvSpec);
             this.groupBoxPontaj.Controls.Add(this.MTMUUe54n1l);
-            this.groupBoxPontaj.Controls.Add(this.WDQUUWqaC65);
+            this.groupBoxPontaj.Controls.Add(this.txtOreCFP);
             this.groupBoxPontaj.Controls.Add(this.x2WUU5UqYnY);
-            this.groupBoxPontaj.Controls.Add(this.sR6UU0hUR3u);
+            this.groupBoxPontaj.Controls.Add(this.txtOreCM);
             this.groupBoxPontaj.Controls.Add(this.fhVUUIZiKWQ);
-            this.groupBoxPontaj.Controls.Add(this.QgAUU4YJ7Nc);
+            this.groupBoxPontaj.Controls.Add(this.txtOreInvoiri);
             this.groupBoxPontaj.Controls.Add(this.PNcUUoqJm0K);
-            this.groupBoxPontaj.Controls.Add(this.uWtUUT3hHcU);
+            this.groupBoxPontaj.Controls.Add(this.txtOreLucratoareInLuna);
             this.groupBoxPontaj.Controls.Add(this.iDmUUgXSaVC);
-            this.groupBoxPontaj.Controls.Add(this.LQeUUj7ILVu);
+            this.groupBoxPontaj.Controls.Add(this.txtOreAbsente);
             this.groupBoxPontaj.Controls.Add(this.xXuUUuEn4mM);
-            this.groupBoxPontaj.Controls.Add(this.CoAUUZIFZhg);
+            this.groupBoxPontaj.Controls.Add(this.txtOreCO);
             this.groupBoxPontaj.Controls.Add(this.kjqUUs3U1Hr);
-            this.groupBoxPontaj.Controls.Add(this.g7yUUkwu8q8);
+            this.groupBoxPontaj.Controls.Add(this.txtOreLucrate);
             this.groupBoxPontaj.Controls.Add(this.LIhUUD7wuwv);
-            this.groupBoxPontaj.Controls.Add(this.weQUUbraQEK);
+            this.groupBoxPontaj.Controls.Add(this.txtZileInvoire);
             this.groupBoxPontaj.Controls.Add(this.z2XUU9fCy1O);
-            this.groupBoxPontaj.Controls.Add(this.nMIUUMNL4ij);
+            this.groupBoxPontaj.Controls.Add(this.txtZileCFP);
             this.groupBoxPontaj.Controls.Add(this.sIoUU17tmgV);
-            this.groupBoxPontaj.Controls.Add(this.xR7UUX9QVqp);
+            this.groupBoxPontaj.Controls.Add(this.txtZileLucratoareInLuna);
             this.groupBoxPontaj.Controls.Add(this.SR9UU7SCEsB);
-            this.groupBoxPontaj.Controls.Add(this.F1BUUcrFkbf);
-            this.groupBoxPontaj.Controls.Add(this.iFvUUPrIqoR);
+            this.groupBoxPontaj.Controls.Add(this.txtZileNemotivate);
+            this.groupBoxPontaj.Controls.Add(this.txtOreNoapte);
             this.groupBoxPontaj.Controls.Add(this.DZsUUioXJ0M);
-            this.groupBoxPontaj.Controls.Add(this.pFiUUK1kYyC);
+            this.groupBoxPontaj.Controls.Add(this.txtZileCM);
             this.groupBoxPontaj.Controls.Add(this.FIRUUnNh3UP);
-            this.groupBoxPontaj.Controls.Add(this.eewUUHbnV5R);
+            this.groupBoxPontaj.Controls.Add(this.txtZileCO);
             this.groupBoxPontaj.Controls.Add(this.M4EUUx3JlMu);
-            this.groupBoxPontaj.Controls.Add(this.XJLUUFpFBWs);
+            this.groupBoxPontaj.Controls.Add(this.txtZileLucrate);
             this.groupBoxPontaj.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBoxPontaj.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
             this.groupBoxPontaj.IsStatAvansComenzi = false;
@@ -222,30 +222,30 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ligU8SWRUph.TabIndex = 229;
             this.ligU8SWRUph.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171406);
             this.ligU8SWRUph.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.dBEU8ULiRi3.BackColor = System.Drawing.SystemColors.Control;
-            this.dBEU8ULiRi3.DecimalValue = new decimal(new int[] {
+            this.txtOreCOArt30.BackColor = System.Drawing.SystemColors.Control;
+            this.txtOreCOArt30.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.dBEU8ULiRi3.Enabled = false;
-            this.dBEU8ULiRi3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dBEU8ULiRi3.Location = new System.Drawing.Point(571, 129);
-            this.dBEU8ULiRi3.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.dBEU8ULiRi3.MaxLength = 11;
-            this.dBEU8ULiRi3.MaxTextLength = 0;
-            this.dBEU8ULiRi3.MaxValue = new decimal(new int[] {
+            this.txtOreCOArt30.Enabled = false;
+            this.txtOreCOArt30.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreCOArt30.Location = new System.Drawing.Point(571, 129);
+            this.txtOreCOArt30.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreCOArt30.MaxLength = 11;
+            this.txtOreCOArt30.MaxTextLength = 0;
+            this.txtOreCOArt30.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.dBEU8ULiRi3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171456);
-            this.dBEU8ULiRi3.ReadOnly = true;
-            this.dBEU8ULiRi3.Size = new System.Drawing.Size(65, 26);
-            this.dBEU8ULiRi3.SkipThousandsPlaces = false;
-            this.dBEU8ULiRi3.TabIndex = 227;
-            this.dBEU8ULiRi3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.dBEU8ULiRi3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreCOArt30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171456);
+            this.txtOreCOArt30.ReadOnly = true;
+            this.txtOreCOArt30.Size = new System.Drawing.Size(65, 26);
+            this.txtOreCOArt30.SkipThousandsPlaces = false;
+            this.txtOreCOArt30.TabIndex = 227;
+            this.txtOreCOArt30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreCOArt30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.BMxU8AL2Fu9.BackColor = System.Drawing.Color.Transparent;
             this.BMxU8AL2Fu9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BMxU8AL2Fu9.Location = new System.Drawing.Point(30, 131);
@@ -254,66 +254,66 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.BMxU8AL2Fu9.TabIndex = 228;
             this.BMxU8AL2Fu9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171508);
             this.BMxU8AL2Fu9.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.EvIU88KfJDE.BackColor = System.Drawing.SystemColors.Control;
-            this.EvIU88KfJDE.DecimalValue = new decimal(new int[] {
+            this.txtZileCOArt30.BackColor = System.Drawing.SystemColors.Control;
+            this.txtZileCOArt30.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.EvIU88KfJDE.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.EvIU88KfJDE.Location = new System.Drawing.Point(249, 129);
-            this.EvIU88KfJDE.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.EvIU88KfJDE.MaxLength = 11;
-            this.EvIU88KfJDE.MaxTextLength = 0;
-            this.EvIU88KfJDE.MaxValue = new decimal(new int[] {
+            this.txtZileCOArt30.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOArt30.Location = new System.Drawing.Point(249, 129);
+            this.txtZileCOArt30.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOArt30.MaxLength = 11;
+            this.txtZileCOArt30.MaxTextLength = 0;
+            this.txtZileCOArt30.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.EvIU88KfJDE.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171562);
-            this.EvIU88KfJDE.Size = new System.Drawing.Size(65, 26);
-            this.EvIU88KfJDE.SkipThousandsPlaces = false;
-            this.EvIU88KfJDE.TabIndex = 226;
-            this.EvIU88KfJDE.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.EvIU88KfJDE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.hq6UAeCKSgb.Controls.Add(this.XR4UAkHZJWy);
-            this.hq6UAeCKSgb.Controls.Add(this.u94UAsuJMtY);
-            this.hq6UAeCKSgb.Controls.Add(this.CdaUA48QlT7);
-            this.hq6UAeCKSgb.Controls.Add(this.WS3UAIUtJMj);
-            this.hq6UAeCKSgb.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-            this.hq6UAeCKSgb.IsStatAvansComenzi = false;
-            this.hq6UAeCKSgb.IsStatPersonalComenzi = false;
-            this.hq6UAeCKSgb.IsStatPlataComenzi = false;
-            this.hq6UAeCKSgb.Location = new System.Drawing.Point(0, 463);
-            this.hq6UAeCKSgb.Margin = new System.Windows.Forms.Padding(4);
-            this.hq6UAeCKSgb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171616);
-            this.hq6UAeCKSgb.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
-            this.hq6UAeCKSgb.Size = new System.Drawing.Size(645, 74);
-            this.hq6UAeCKSgb.TabIndex = 225;
-            this.hq6UAeCKSgb.TabStop = false;
-            this.hq6UAeCKSgb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171654);
-            this.XR4UAkHZJWy.DecimalValue = new decimal(new int[] {
+            this.txtZileCOArt30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171562);
+            this.txtZileCOArt30.Size = new System.Drawing.Size(65, 26);
+            this.txtZileCOArt30.SkipThousandsPlaces = false;
+            this.txtZileCOArt30.TabIndex = 226;
+            this.txtZileCOArt30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileCOArt30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.gbTelemunca.Controls.Add(this.txtOreTelemunca);
+            this.gbTelemunca.Controls.Add(this.u94UAsuJMtY);
+            this.gbTelemunca.Controls.Add(this.txtZileTelemunca);
+            this.gbTelemunca.Controls.Add(this.WS3UAIUtJMj);
+            this.gbTelemunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.gbTelemunca.IsStatAvansComenzi = false;
+            this.gbTelemunca.IsStatPersonalComenzi = false;
+            this.gbTelemunca.IsStatPlataComenzi = false;
+            this.gbTelemunca.Location = new System.Drawing.Point(0, 463);
+            this.gbTelemunca.Margin = new System.Windows.Forms.Padding(4);
+            this.gbTelemunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171616);
+            this.gbTelemunca.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
+            this.gbTelemunca.Size = new System.Drawing.Size(645, 74);
+            this.gbTelemunca.TabIndex = 225;
+            this.gbTelemunca.TabStop = false;
+            this.gbTelemunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171654);
+            this.txtOreTelemunca.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.XR4UAkHZJWy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.XR4UAkHZJWy.Location = new System.Drawing.Point(568, 39);
-            this.XR4UAkHZJWy.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.XR4UAkHZJWy.MaxLength = 2;
-            this.XR4UAkHZJWy.MaxTextLength = 0;
-            this.XR4UAkHZJWy.MaxValue = new decimal(new int[] {
+            this.txtOreTelemunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreTelemunca.Location = new System.Drawing.Point(568, 39);
+            this.txtOreTelemunca.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreTelemunca.MaxLength = 2;
+            this.txtOreTelemunca.MaxTextLength = 0;
+            this.txtOreTelemunca.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.XR4UAkHZJWy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171676);
-            this.XR4UAkHZJWy.ReadOnly = true;
-            this.XR4UAkHZJWy.Size = new System.Drawing.Size(65, 26);
-            this.XR4UAkHZJWy.SkipThousandsPlaces = false;
-            this.XR4UAkHZJWy.TabIndex = 223;
-            this.XR4UAkHZJWy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.XR4UAkHZJWy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreTelemunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171676);
+            this.txtOreTelemunca.ReadOnly = true;
+            this.txtOreTelemunca.Size = new System.Drawing.Size(65, 26);
+            this.txtOreTelemunca.SkipThousandsPlaces = false;
+            this.txtOreTelemunca.TabIndex = 223;
+            this.txtOreTelemunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreTelemunca.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.u94UAsuJMtY.BackColor = System.Drawing.Color.Transparent;
             this.u94UAsuJMtY.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.u94UAsuJMtY.Location = new System.Drawing.Point(380, 43);
@@ -322,27 +322,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.u94UAsuJMtY.TabIndex = 224;
             this.u94UAsuJMtY.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171740);
             this.u94UAsuJMtY.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.CdaUA48QlT7.DecimalValue = new decimal(new int[] {
+            this.txtZileTelemunca.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.CdaUA48QlT7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CdaUA48QlT7.Location = new System.Drawing.Point(240, 39);
-            this.CdaUA48QlT7.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.CdaUA48QlT7.MaxLength = 2;
-            this.CdaUA48QlT7.MaxTextLength = 0;
-            this.CdaUA48QlT7.MaxValue = new decimal(new int[] {
+            this.txtZileTelemunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileTelemunca.Location = new System.Drawing.Point(240, 39);
+            this.txtZileTelemunca.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileTelemunca.MaxLength = 2;
+            this.txtZileTelemunca.MaxTextLength = 0;
+            this.txtZileTelemunca.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.CdaUA48QlT7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171774);
-            this.CdaUA48QlT7.Size = new System.Drawing.Size(65, 26);
-            this.CdaUA48QlT7.SkipThousandsPlaces = false;
-            this.CdaUA48QlT7.TabIndex = 221;
-            this.CdaUA48QlT7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.CdaUA48QlT7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileTelemunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171774);
+            this.txtZileTelemunca.Size = new System.Drawing.Size(65, 26);
+            this.txtZileTelemunca.SkipThousandsPlaces = false;
+            this.txtZileTelemunca.TabIndex = 221;
+            this.txtZileTelemunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileTelemunca.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.WS3UAIUtJMj.BackColor = System.Drawing.Color.Transparent;
             this.WS3UAIUtJMj.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.WS3UAIUtJMj.Location = new System.Drawing.Point(7, 43);
@@ -351,24 +351,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.WS3UAIUtJMj.TabIndex = 222;
             this.WS3UAIUtJMj.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171846);
             this.WS3UAIUtJMj.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.lFKUAb1Q8Jb.Controls.Add(this.ENHUAZBrEg9);
-            this.lFKUAb1Q8Jb.Controls.Add(this.APDUAob6WOf);
-            this.lFKUAb1Q8Jb.Controls.Add(this.FjHUATYtqxq);
-            this.lFKUAb1Q8Jb.Controls.Add(this.c03UAgAiovT);
-            this.lFKUAb1Q8Jb.Controls.Add(this.EoEUAu5fyEF);
-            this.lFKUAb1Q8Jb.Controls.Add(this.DD5UAjlCDVt);
-            this.lFKUAb1Q8Jb.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-            this.lFKUAb1Q8Jb.IsStatAvansComenzi = false;
-            this.lFKUAb1Q8Jb.IsStatPersonalComenzi = false;
-            this.lFKUAb1Q8Jb.IsStatPlataComenzi = false;
-            this.lFKUAb1Q8Jb.Location = new System.Drawing.Point(1001, 33);
-            this.lFKUAb1Q8Jb.Margin = new System.Windows.Forms.Padding(4);
-            this.lFKUAb1Q8Jb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171882);
-            this.lFKUAb1Q8Jb.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
-            this.lFKUAb1Q8Jb.Size = new System.Drawing.Size(289, 149);
-            this.lFKUAb1Q8Jb.TabIndex = 220;
-            this.lFKUAb1Q8Jb.TabStop = false;
-            this.lFKUAb1Q8Jb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171926);
+            this.gbDecizieDelegare.Controls.Add(this.ENHUAZBrEg9);
+            this.gbDecizieDelegare.Controls.Add(this.txtEmitentDecizDelegareDir);
+            this.gbDecizieDelegare.Controls.Add(this.FjHUATYtqxq);
+            this.gbDecizieDelegare.Controls.Add(this.dtpDataDecizDelegareDir);
+            this.gbDecizieDelegare.Controls.Add(this.txtNrDecizDelegareDir);
+            this.gbDecizieDelegare.Controls.Add(this.DD5UAjlCDVt);
+            this.gbDecizieDelegare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.gbDecizieDelegare.IsStatAvansComenzi = false;
+            this.gbDecizieDelegare.IsStatPersonalComenzi = false;
+            this.gbDecizieDelegare.IsStatPlataComenzi = false;
+            this.gbDecizieDelegare.Location = new System.Drawing.Point(1001, 33);
+            this.gbDecizieDelegare.Margin = new System.Windows.Forms.Padding(4);
+            this.gbDecizieDelegare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171882);
+            this.gbDecizieDelegare.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
+            this.gbDecizieDelegare.Size = new System.Drawing.Size(289, 149);
+            this.gbDecizieDelegare.TabIndex = 220;
+            this.gbDecizieDelegare.TabStop = false;
+            this.gbDecizieDelegare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171926);
             this.ENHUAZBrEg9.AutoSize = true;
             this.ENHUAZBrEg9.BackColor = System.Drawing.Color.Transparent;
             this.ENHUAZBrEg9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -377,13 +377,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ENHUAZBrEg9.Size = new System.Drawing.Size(47, 22);
             this.ENHUAZBrEg9.TabIndex = 216;
             this.ENHUAZBrEg9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(171992);
-            this.APDUAob6WOf.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.APDUAob6WOf.Location = new System.Drawing.Point(87, 103);
-            this.APDUAob6WOf.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.APDUAob6WOf.MaxLength = 100;
-            this.APDUAob6WOf.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172008);
-            this.APDUAob6WOf.Size = new System.Drawing.Size(172, 26);
-            this.APDUAob6WOf.TabIndex = 215;
+            this.txtEmitentDecizDelegareDir.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEmitentDecizDelegareDir.Location = new System.Drawing.Point(87, 103);
+            this.txtEmitentDecizDelegareDir.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtEmitentDecizDelegareDir.MaxLength = 100;
+            this.txtEmitentDecizDelegareDir.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172008);
+            this.txtEmitentDecizDelegareDir.Size = new System.Drawing.Size(172, 26);
+            this.txtEmitentDecizDelegareDir.TabIndex = 215;
             this.FjHUATYtqxq.AutoSize = true;
             this.FjHUATYtqxq.BackColor = System.Drawing.Color.Transparent;
             this.FjHUATYtqxq.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -392,23 +392,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.FjHUATYtqxq.Size = new System.Drawing.Size(62, 22);
             this.FjHUATYtqxq.TabIndex = 211;
             this.FjHUATYtqxq.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172062);
-            this.c03UAgAiovT.DisableLeaveEvent = false;
-            this.c03UAgAiovT.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-            this.c03UAgAiovT.FormatLLAAAA = false;
-            this.c03UAgAiovT.IgnoreThrownException = false;
-            this.c03UAgAiovT.Location = new System.Drawing.Point(87, 71);
-            this.c03UAgAiovT.Margin = new System.Windows.Forms.Padding(4);
-            this.c03UAgAiovT.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172080);
-            this.c03UAgAiovT.Size = new System.Drawing.Size(173, 27);
-            this.c03UAgAiovT.TabIndex = 210;
-            this.c03UAgAiovT.Value = null;
-            this.EoEUAu5fyEF.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.EoEUAu5fyEF.Location = new System.Drawing.Point(87, 41);
-            this.EoEUAu5fyEF.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.EoEUAu5fyEF.MaxLength = 12;
-            this.EoEUAu5fyEF.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172130);
-            this.EoEUAu5fyEF.Size = new System.Drawing.Size(169, 26);
-            this.EoEUAu5fyEF.TabIndex = 209;
+            this.dtpDataDecizDelegareDir.DisableLeaveEvent = false;
+            this.dtpDataDecizDelegareDir.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.dtpDataDecizDelegareDir.FormatLLAAAA = false;
+            this.dtpDataDecizDelegareDir.IgnoreThrownException = false;
+            this.dtpDataDecizDelegareDir.Location = new System.Drawing.Point(87, 71);
+            this.dtpDataDecizDelegareDir.Margin = new System.Windows.Forms.Padding(4);
+            this.dtpDataDecizDelegareDir.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172080);
+            this.dtpDataDecizDelegareDir.Size = new System.Drawing.Size(173, 27);
+            this.dtpDataDecizDelegareDir.TabIndex = 210;
+            this.dtpDataDecizDelegareDir.Value = null;
+            this.txtNrDecizDelegareDir.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNrDecizDelegareDir.Location = new System.Drawing.Point(87, 41);
+            this.txtNrDecizDelegareDir.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtNrDecizDelegareDir.MaxLength = 12;
+            this.txtNrDecizDelegareDir.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172130);
+            this.txtNrDecizDelegareDir.Size = new System.Drawing.Size(169, 26);
+            this.txtNrDecizDelegareDir.TabIndex = 209;
             this.DD5UAjlCDVt.AutoSize = true;
             this.DD5UAjlCDVt.BackColor = System.Drawing.Color.Transparent;
             this.DD5UAjlCDVt.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -425,28 +425,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.iO8UApVLGPM.TabIndex = 219;
             this.iO8UApVLGPM.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172230);
             this.iO8UApVLGPM.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.mR1UA9LoTku.DecimalValue = new decimal(new int[] {
+            this.txtOreLibereL19.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.mR1UA9LoTku.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.mR1UA9LoTku.Location = new System.Drawing.Point(571, 395);
-            this.mR1UA9LoTku.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.mR1UA9LoTku.MaxLength = 2;
-            this.mR1UA9LoTku.MaxTextLength = 0;
-            this.mR1UA9LoTku.MaxValue = new decimal(new int[] {
+            this.txtOreLibereL19.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreLibereL19.Location = new System.Drawing.Point(571, 395);
+            this.txtOreLibereL19.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreLibereL19.MaxLength = 2;
+            this.txtOreLibereL19.MaxTextLength = 0;
+            this.txtOreLibereL19.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.mR1UA9LoTku.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172276);
-            this.mR1UA9LoTku.ReadOnly = true;
-            this.mR1UA9LoTku.Size = new System.Drawing.Size(65, 26);
-            this.mR1UA9LoTku.SkipThousandsPlaces = false;
-            this.mR1UA9LoTku.TabIndex = 218;
-            this.mR1UA9LoTku.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.mR1UA9LoTku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreLibereL19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172276);
+            this.txtOreLibereL19.ReadOnly = true;
+            this.txtOreLibereL19.Size = new System.Drawing.Size(65, 26);
+            this.txtOreLibereL19.SkipThousandsPlaces = false;
+            this.txtOreLibereL19.TabIndex = 218;
+            this.txtOreLibereL19.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreLibereL19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.rpEUAMZLEY4.BackColor = System.Drawing.Color.Transparent;
             this.rpEUAMZLEY4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rpEUAMZLEY4.Location = new System.Drawing.Point(15, 398);
@@ -455,77 +455,77 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.rpEUAMZLEY4.TabIndex = 217;
             this.rpEUAMZLEY4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172310);
             this.rpEUAMZLEY4.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.OJ6UAD6Zx2Z.DecimalValue = new decimal(new int[] {
+            this.txtZileLibereL19.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.OJ6UAD6Zx2Z.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OJ6UAD6Zx2Z.Location = new System.Drawing.Point(249, 395);
-            this.OJ6UAD6Zx2Z.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.OJ6UAD6Zx2Z.MaxLength = 2;
-            this.OJ6UAD6Zx2Z.MaxTextLength = 0;
-            this.OJ6UAD6Zx2Z.MaxValue = new decimal(new int[] {
+            this.txtZileLibereL19.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileLibereL19.Location = new System.Drawing.Point(249, 395);
+            this.txtZileLibereL19.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileLibereL19.MaxLength = 2;
+            this.txtZileLibereL19.MaxTextLength = 0;
+            this.txtZileLibereL19.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.OJ6UAD6Zx2Z.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(105058);
-            this.OJ6UAD6Zx2Z.Size = new System.Drawing.Size(65, 26);
-            this.OJ6UAD6Zx2Z.SkipThousandsPlaces = false;
-            this.OJ6UAD6Zx2Z.TabIndex = 216;
-            this.OJ6UAD6Zx2Z.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.OJ6UAD6Zx2Z.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.awNUAGhGSJN.Controls.Add(this.sCrU8vShKmo);
-            this.awNUAGhGSJN.Controls.Add(this.DxeUAzJ0G3b);
-            this.awNUAGhGSJN.Controls.Add(this.sm4UAdMmhrP);
-            this.awNUAGhGSJN.Controls.Add(this.epjUA5heAKS);
-            this.awNUAGhGSJN.Controls.Add(this.GWQUA03QaSq);
-            this.awNUAGhGSJN.Controls.Add(this.Q1lUAwv8TJS);
-            this.awNUAGhGSJN.Controls.Add(this.TpmUAWKxlxf);
-            this.awNUAGhGSJN.Controls.Add(this.kPJUAKe8frR);
-            this.awNUAGhGSJN.Controls.Add(this.vs8UAnT0S6i);
-            this.awNUAGhGSJN.Controls.Add(this.pJ5UAH3PqBV);
-            this.awNUAGhGSJN.Controls.Add(this.e7FUA3bqsLj);
-            this.awNUAGhGSJN.Controls.Add(this.ha4UAPUo3Ln);
-            this.awNUAGhGSJN.Controls.Add(this.vrDUAieOKKX);
-            this.awNUAGhGSJN.Controls.Add(this.W9hUAcqoPnL);
-            this.awNUAGhGSJN.Controls.Add(this.XDuUAXPxP8n);
-            this.awNUAGhGSJN.Controls.Add(this.XRmUA7hZIMQ);
-            this.awNUAGhGSJN.Controls.Add(this.YiIUA1JEG23);
-            this.awNUAGhGSJN.Controls.Add(this.jGbUAq0xH8Q);
-            this.awNUAGhGSJN.Controls.Add(this.R9MUALN1qqT);
-            this.awNUAGhGSJN.Controls.Add(this.m0JUAfiEMot);
-            this.awNUAGhGSJN.Controls.Add(this.OxfUARGtaZ5);
-            this.awNUAGhGSJN.Controls.Add(this.ER3UAybW6Yl);
-            this.awNUAGhGSJN.Controls.Add(this.mU3UA6hD5xk);
-            this.awNUAGhGSJN.Controls.Add(this.BBgUAN3Ylqw);
-            this.awNUAGhGSJN.Controls.Add(this.hnoUAmF64Km);
-            this.awNUAGhGSJN.Controls.Add(this.K9wUABqCDqs);
-            this.awNUAGhGSJN.Controls.Add(this.gCrUAV1HirW);
-            this.awNUAGhGSJN.Controls.Add(this.SiNUACp5m7i);
-            this.awNUAGhGSJN.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-            this.awNUAGhGSJN.IsStatAvansComenzi = false;
-            this.awNUAGhGSJN.IsStatPersonalComenzi = false;
-            this.awNUAGhGSJN.IsStatPlataComenzi = false;
-            this.awNUAGhGSJN.Location = new System.Drawing.Point(653, 190);
-            this.awNUAGhGSJN.Margin = new System.Windows.Forms.Padding(4);
-            this.awNUAGhGSJN.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172358);
-            this.awNUAGhGSJN.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
-            this.awNUAGhGSJN.Size = new System.Drawing.Size(637, 347);
-            this.awNUAGhGSJN.TabIndex = 215;
-            this.awNUAGhGSJN.TabStop = false;
-            this.awNUAGhGSJN.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172408);
-            this.awNUAGhGSJN.Visible = false;
-            this.DxeUAzJ0G3b.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DxeUAzJ0G3b.Location = new System.Drawing.Point(519, 246);
-            this.DxeUAzJ0G3b.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.DxeUAzJ0G3b.MaxLength = 12;
-            this.DxeUAzJ0G3b.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172448);
-            this.DxeUAzJ0G3b.ReadOnly = true;
-            this.DxeUAzJ0G3b.Size = new System.Drawing.Size(97, 26);
-            this.DxeUAzJ0G3b.TabIndex = 240;
-            this.DxeUAzJ0G3b.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileLibereL19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(105058);
+            this.txtZileLibereL19.Size = new System.Drawing.Size(65, 26);
+            this.txtZileLibereL19.SkipThousandsPlaces = false;
+            this.txtZileLibereL19.TabIndex = 216;
+            this.txtZileLibereL19.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileLibereL19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.gbCO.Controls.Add(this.sCrU8vShKmo);
+            this.gbCO.Controls.Add(this.txtZileCONeefDecAnAnterior);
+            this.gbCO.Controls.Add(this.sm4UAdMmhrP);
+            this.gbCO.Controls.Add(this.txtZileCOCfAdevRamase);
+            this.gbCO.Controls.Add(this.txtZileCOCfAdev);
+            this.gbCO.Controls.Add(this.Q1lUAwv8TJS);
+            this.gbCO.Controls.Add(this.TpmUAWKxlxf);
+            this.gbCO.Controls.Add(this.txtZileCOAniAnterioriRamase);
+            this.gbCO.Controls.Add(this.txtZileCOAniAnteriori);
+            this.gbCO.Controls.Add(this.pJ5UAH3PqBV);
+            this.gbCO.Controls.Add(this.txtZileCORestanteRamase);
+            this.gbCO.Controls.Add(this.txtZileCOSuplimentareRamase);
+            this.gbCO.Controls.Add(this.txtZileCOAnCurentRamase);
+            this.gbCO.Controls.Add(this.W9hUAcqoPnL);
+            this.gbCO.Controls.Add(this.XDuUAXPxP8n);
+            this.gbCO.Controls.Add(this.txtZileCOEfectuate);
+            this.gbCO.Controls.Add(this.txtTotalZileCONeefectuate);
+            this.gbCO.Controls.Add(this.jGbUAq0xH8Q);
+            this.gbCO.Controls.Add(this.R9MUALN1qqT);
+            this.gbCO.Controls.Add(this.m0JUAfiEMot);
+            this.gbCO.Controls.Add(this.txtZileCOAnCurentCfContract);
+            this.gbCO.Controls.Add(this.ER3UAybW6Yl);
+            this.gbCO.Controls.Add(this.txtZileCOSuplimentare);
+            this.gbCO.Controls.Add(this.txtZileCORestante);
+            this.gbCO.Controls.Add(this.hnoUAmF64Km);
+            this.gbCO.Controls.Add(this.K9wUABqCDqs);
+            this.gbCO.Controls.Add(this.txtZileCOAnCurent);
+            this.gbCO.Controls.Add(this.SiNUACp5m7i);
+            this.gbCO.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.gbCO.IsStatAvansComenzi = false;
+            this.gbCO.IsStatPersonalComenzi = false;
+            this.gbCO.IsStatPlataComenzi = false;
+            this.gbCO.Location = new System.Drawing.Point(653, 190);
+            this.gbCO.Margin = new System.Windows.Forms.Padding(4);
+            this.gbCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172358);
+            this.gbCO.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
+            this.gbCO.Size = new System.Drawing.Size(637, 347);
+            this.gbCO.TabIndex = 215;
+            this.gbCO.TabStop = false;
+            this.gbCO.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172408);
+            this.gbCO.Visible = false;
+            this.txtZileCONeefDecAnAnterior.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCONeefDecAnAnterior.Location = new System.Drawing.Point(519, 246);
+            this.txtZileCONeefDecAnAnterior.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCONeefDecAnAnterior.MaxLength = 12;
+            this.txtZileCONeefDecAnAnterior.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172448);
+            this.txtZileCONeefDecAnAnterior.ReadOnly = true;
+            this.txtZileCONeefDecAnAnterior.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCONeefDecAnAnterior.TabIndex = 240;
+            this.txtZileCONeefDecAnAnterior.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.sm4UAdMmhrP.BackColor = System.Drawing.Color.Transparent;
             this.sm4UAdMmhrP.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.sm4UAdMmhrP.Location = new System.Drawing.Point(515, 157);
@@ -534,24 +534,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.sm4UAdMmhrP.TabIndex = 239;
             this.sm4UAdMmhrP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172482);
             this.sm4UAdMmhrP.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.epjUA5heAKS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.epjUA5heAKS.Location = new System.Drawing.Point(392, 98);
-            this.epjUA5heAKS.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.epjUA5heAKS.MaxLength = 12;
-            this.epjUA5heAKS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172558);
-            this.epjUA5heAKS.ReadOnly = true;
-            this.epjUA5heAKS.Size = new System.Drawing.Size(97, 26);
-            this.epjUA5heAKS.TabIndex = 238;
-            this.epjUA5heAKS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.GWQUA03QaSq.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.GWQUA03QaSq.Location = new System.Drawing.Point(268, 98);
-            this.GWQUA03QaSq.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.GWQUA03QaSq.MaxLength = 12;
-            this.GWQUA03QaSq.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172594);
-            this.GWQUA03QaSq.ReadOnly = true;
-            this.GWQUA03QaSq.Size = new System.Drawing.Size(97, 26);
-            this.GWQUA03QaSq.TabIndex = 237;
-            this.GWQUA03QaSq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOCfAdevRamase.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOCfAdevRamase.Location = new System.Drawing.Point(392, 98);
+            this.txtZileCOCfAdevRamase.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOCfAdevRamase.MaxLength = 12;
+            this.txtZileCOCfAdevRamase.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172558);
+            this.txtZileCOCfAdevRamase.ReadOnly = true;
+            this.txtZileCOCfAdevRamase.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOCfAdevRamase.TabIndex = 238;
+            this.txtZileCOCfAdevRamase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOCfAdev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOCfAdev.Location = new System.Drawing.Point(268, 98);
+            this.txtZileCOCfAdev.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOCfAdev.MaxLength = 12;
+            this.txtZileCOCfAdev.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172594);
+            this.txtZileCOCfAdev.ReadOnly = true;
+            this.txtZileCOCfAdev.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOCfAdev.TabIndex = 237;
+            this.txtZileCOCfAdev.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.Q1lUAwv8TJS.BackColor = System.Drawing.Color.Transparent;
             this.Q1lUAwv8TJS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Q1lUAwv8TJS.Location = new System.Drawing.Point(12, 101);
@@ -577,24 +577,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.TpmUAWKxlxf.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172788);
             this.TpmUAWKxlxf.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.TpmUAWKxlxf.UseMnemonic = true;
-            this.kPJUAKe8frR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.kPJUAKe8frR.Location = new System.Drawing.Point(392, 189);
-            this.kPJUAKe8frR.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.kPJUAKe8frR.MaxLength = 12;
-            this.kPJUAKe8frR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172818);
-            this.kPJUAKe8frR.ReadOnly = true;
-            this.kPJUAKe8frR.Size = new System.Drawing.Size(97, 26);
-            this.kPJUAKe8frR.TabIndex = 234;
-            this.kPJUAKe8frR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.vs8UAnT0S6i.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.vs8UAnT0S6i.Location = new System.Drawing.Point(268, 189);
-            this.vs8UAnT0S6i.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.vs8UAnT0S6i.MaxLength = 12;
-            this.vs8UAnT0S6i.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172886);
-            this.vs8UAnT0S6i.ReadOnly = true;
-            this.vs8UAnT0S6i.Size = new System.Drawing.Size(97, 26);
-            this.vs8UAnT0S6i.TabIndex = 233;
-            this.vs8UAnT0S6i.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOAniAnterioriRamase.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOAniAnterioriRamase.Location = new System.Drawing.Point(392, 189);
+            this.txtZileCOAniAnterioriRamase.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOAniAnterioriRamase.MaxLength = 12;
+            this.txtZileCOAniAnterioriRamase.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172818);
+            this.txtZileCOAniAnterioriRamase.ReadOnly = true;
+            this.txtZileCOAniAnterioriRamase.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOAniAnterioriRamase.TabIndex = 234;
+            this.txtZileCOAniAnterioriRamase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOAniAnteriori.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOAniAnteriori.Location = new System.Drawing.Point(268, 189);
+            this.txtZileCOAniAnteriori.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOAniAnteriori.MaxLength = 12;
+            this.txtZileCOAniAnteriori.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172886);
+            this.txtZileCOAniAnteriori.ReadOnly = true;
+            this.txtZileCOAniAnteriori.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOAniAnteriori.TabIndex = 233;
+            this.txtZileCOAniAnteriori.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.pJ5UAH3PqBV.BackColor = System.Drawing.Color.Transparent;
             this.pJ5UAH3PqBV.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.pJ5UAH3PqBV.Location = new System.Drawing.Point(12, 192);
@@ -603,33 +603,33 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.pJ5UAH3PqBV.TabIndex = 232;
             this.pJ5UAH3PqBV.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(172940);
             this.pJ5UAH3PqBV.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.e7FUA3bqsLj.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.e7FUA3bqsLj.Location = new System.Drawing.Point(392, 159);
-            this.e7FUA3bqsLj.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.e7FUA3bqsLj.MaxLength = 12;
-            this.e7FUA3bqsLj.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173026);
-            this.e7FUA3bqsLj.ReadOnly = true;
-            this.e7FUA3bqsLj.Size = new System.Drawing.Size(97, 26);
-            this.e7FUA3bqsLj.TabIndex = 231;
-            this.e7FUA3bqsLj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ha4UAPUo3Ln.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ha4UAPUo3Ln.Location = new System.Drawing.Point(392, 128);
-            this.ha4UAPUo3Ln.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.ha4UAPUo3Ln.MaxLength = 12;
-            this.ha4UAPUo3Ln.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173090);
-            this.ha4UAPUo3Ln.ReadOnly = true;
-            this.ha4UAPUo3Ln.Size = new System.Drawing.Size(97, 26);
-            this.ha4UAPUo3Ln.TabIndex = 230;
-            this.ha4UAPUo3Ln.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.vrDUAieOKKX.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.vrDUAieOKKX.Location = new System.Drawing.Point(392, 68);
-            this.vrDUAieOKKX.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.vrDUAieOKKX.MaxLength = 12;
-            this.vrDUAieOKKX.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173136);
-            this.vrDUAieOKKX.ReadOnly = true;
-            this.vrDUAieOKKX.Size = new System.Drawing.Size(97, 26);
-            this.vrDUAieOKKX.TabIndex = 229;
-            this.vrDUAieOKKX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCORestanteRamase.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCORestanteRamase.Location = new System.Drawing.Point(392, 159);
+            this.txtZileCORestanteRamase.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCORestanteRamase.MaxLength = 12;
+            this.txtZileCORestanteRamase.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173026);
+            this.txtZileCORestanteRamase.ReadOnly = true;
+            this.txtZileCORestanteRamase.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCORestanteRamase.TabIndex = 231;
+            this.txtZileCORestanteRamase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOSuplimentareRamase.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOSuplimentareRamase.Location = new System.Drawing.Point(392, 128);
+            this.txtZileCOSuplimentareRamase.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOSuplimentareRamase.MaxLength = 12;
+            this.txtZileCOSuplimentareRamase.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173090);
+            this.txtZileCOSuplimentareRamase.ReadOnly = true;
+            this.txtZileCOSuplimentareRamase.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOSuplimentareRamase.TabIndex = 230;
+            this.txtZileCOSuplimentareRamase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOAnCurentRamase.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOAnCurentRamase.Location = new System.Drawing.Point(392, 68);
+            this.txtZileCOAnCurentRamase.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOAnCurentRamase.MaxLength = 12;
+            this.txtZileCOAnCurentRamase.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173136);
+            this.txtZileCOAnCurentRamase.ReadOnly = true;
+            this.txtZileCOAnCurentRamase.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOAnCurentRamase.TabIndex = 229;
+            this.txtZileCOAnCurentRamase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.W9hUAcqoPnL.BackColor = System.Drawing.Color.Transparent;
             this.W9hUAcqoPnL.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.W9hUAcqoPnL.Location = new System.Drawing.Point(368, 16);
@@ -646,24 +646,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.XDuUAXPxP8n.TabIndex = 227;
             this.XDuUAXPxP8n.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173262);
             this.XDuUAXPxP8n.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.XRmUA7hZIMQ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.XRmUA7hZIMQ.Location = new System.Drawing.Point(268, 220);
-            this.XRmUA7hZIMQ.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.XRmUA7hZIMQ.MaxLength = 12;
-            this.XRmUA7hZIMQ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173346);
-            this.XRmUA7hZIMQ.ReadOnly = true;
-            this.XRmUA7hZIMQ.Size = new System.Drawing.Size(97, 26);
-            this.XRmUA7hZIMQ.TabIndex = 226;
-            this.XRmUA7hZIMQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.YiIUA1JEG23.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.YiIUA1JEG23.Location = new System.Drawing.Point(392, 246);
-            this.YiIUA1JEG23.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.YiIUA1JEG23.MaxLength = 12;
-            this.YiIUA1JEG23.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173376);
-            this.YiIUA1JEG23.ReadOnly = true;
-            this.YiIUA1JEG23.Size = new System.Drawing.Size(97, 26);
-            this.YiIUA1JEG23.TabIndex = 223;
-            this.YiIUA1JEG23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOEfectuate.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOEfectuate.Location = new System.Drawing.Point(268, 220);
+            this.txtZileCOEfectuate.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOEfectuate.MaxLength = 12;
+            this.txtZileCOEfectuate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173346);
+            this.txtZileCOEfectuate.ReadOnly = true;
+            this.txtZileCOEfectuate.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOEfectuate.TabIndex = 226;
+            this.txtZileCOEfectuate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTotalZileCONeefectuate.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtTotalZileCONeefectuate.Location = new System.Drawing.Point(392, 246);
+            this.txtTotalZileCONeefectuate.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtTotalZileCONeefectuate.MaxLength = 12;
+            this.txtTotalZileCONeefectuate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173376);
+            this.txtTotalZileCONeefectuate.ReadOnly = true;
+            this.txtTotalZileCONeefectuate.Size = new System.Drawing.Size(97, 26);
+            this.txtTotalZileCONeefectuate.TabIndex = 223;
+            this.txtTotalZileCONeefectuate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.jGbUAq0xH8Q.AutoSize = true;
             this.jGbUAq0xH8Q.BackColor = System.Drawing.Color.Transparent;
             this.jGbUAq0xH8Q.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -687,15 +687,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.m0JUAfiEMot.TabIndex = 219;
             this.m0JUAfiEMot.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173504);
             this.m0JUAfiEMot.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.OxfUARGtaZ5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OxfUARGtaZ5.Location = new System.Drawing.Point(268, 37);
-            this.OxfUARGtaZ5.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.OxfUARGtaZ5.MaxLength = 12;
-            this.OxfUARGtaZ5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173570);
-            this.OxfUARGtaZ5.ReadOnly = true;
-            this.OxfUARGtaZ5.Size = new System.Drawing.Size(97, 26);
-            this.OxfUARGtaZ5.TabIndex = 218;
-            this.OxfUARGtaZ5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOAnCurentCfContract.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOAnCurentCfContract.Location = new System.Drawing.Point(268, 37);
+            this.txtZileCOAnCurentCfContract.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOAnCurentCfContract.MaxLength = 12;
+            this.txtZileCOAnCurentCfContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173570);
+            this.txtZileCOAnCurentCfContract.ReadOnly = true;
+            this.txtZileCOAnCurentCfContract.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOAnCurentCfContract.TabIndex = 218;
+            this.txtZileCOAnCurentCfContract.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ER3UAybW6Yl.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173610))));
             this.ER3UAybW6Yl.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ER3UAybW6Yl.DialogResult = System.Windows.Forms.DialogResult.None;
@@ -713,24 +713,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ER3UAybW6Yl.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(24012);
             this.ER3UAybW6Yl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ER3UAybW6Yl.UseMnemonic = true;
-            this.mU3UA6hD5xk.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.mU3UA6hD5xk.Location = new System.Drawing.Point(268, 128);
-            this.mU3UA6hD5xk.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.mU3UA6hD5xk.MaxLength = 12;
-            this.mU3UA6hD5xk.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173702);
-            this.mU3UA6hD5xk.ReadOnly = true;
-            this.mU3UA6hD5xk.Size = new System.Drawing.Size(97, 26);
-            this.mU3UA6hD5xk.TabIndex = 215;
-            this.mU3UA6hD5xk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.BBgUAN3Ylqw.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BBgUAN3Ylqw.Location = new System.Drawing.Point(268, 159);
-            this.BBgUAN3Ylqw.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.BBgUAN3Ylqw.MaxLength = 12;
-            this.BBgUAN3Ylqw.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173736);
-            this.BBgUAN3Ylqw.ReadOnly = true;
-            this.BBgUAN3Ylqw.Size = new System.Drawing.Size(97, 26);
-            this.BBgUAN3Ylqw.TabIndex = 216;
-            this.BBgUAN3Ylqw.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOSuplimentare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOSuplimentare.Location = new System.Drawing.Point(268, 128);
+            this.txtZileCOSuplimentare.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOSuplimentare.MaxLength = 12;
+            this.txtZileCOSuplimentare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173702);
+            this.txtZileCOSuplimentare.ReadOnly = true;
+            this.txtZileCOSuplimentare.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOSuplimentare.TabIndex = 215;
+            this.txtZileCOSuplimentare.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCORestante.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCORestante.Location = new System.Drawing.Point(268, 159);
+            this.txtZileCORestante.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCORestante.MaxLength = 12;
+            this.txtZileCORestante.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173736);
+            this.txtZileCORestante.ReadOnly = true;
+            this.txtZileCORestante.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCORestante.TabIndex = 216;
+            this.txtZileCORestante.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.hnoUAmF64Km.BackColor = System.Drawing.Color.Transparent;
             this.hnoUAmF64Km.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.hnoUAmF64Km.Location = new System.Drawing.Point(12, 131);
@@ -747,15 +747,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.K9wUABqCDqs.TabIndex = 211;
             this.K9wUABqCDqs.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173842);
             this.K9wUABqCDqs.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.gCrUAV1HirW.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.gCrUAV1HirW.Location = new System.Drawing.Point(268, 68);
-            this.gCrUAV1HirW.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.gCrUAV1HirW.MaxLength = 12;
-            this.gCrUAV1HirW.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173908);
-            this.gCrUAV1HirW.ReadOnly = true;
-            this.gCrUAV1HirW.Size = new System.Drawing.Size(97, 26);
-            this.gCrUAV1HirW.TabIndex = 209;
-            this.gCrUAV1HirW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOAnCurent.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOAnCurent.Location = new System.Drawing.Point(268, 68);
+            this.txtZileCOAnCurent.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOAnCurent.MaxLength = 12;
+            this.txtZileCOAnCurent.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173908);
+            this.txtZileCOAnCurent.ReadOnly = true;
+            this.txtZileCOAnCurent.Size = new System.Drawing.Size(97, 26);
+            this.txtZileCOAnCurent.TabIndex = 209;
+            this.txtZileCOAnCurent.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.SiNUACp5m7i.BackColor = System.Drawing.Color.Transparent;
             this.SiNUACp5m7i.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SiNUACp5m7i.Location = new System.Drawing.Point(12, 162);
@@ -764,31 +764,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.SiNUACp5m7i.TabIndex = 213;
             this.SiNUACp5m7i.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(173944);
             this.SiNUACp5m7i.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.FpAUAObaUhH.Controls.Add(this.YuaUAlDWQ2C);
-            this.FpAUAObaUhH.Controls.Add(this.hf0UAEUCcgJ);
-            this.FpAUAObaUhH.Controls.Add(this.Ht1UA2aNxx7);
-            this.FpAUAObaUhH.Controls.Add(this.HhsUAJTHwTF);
-            this.FpAUAObaUhH.Controls.Add(this.REYUAapr80J);
-            this.FpAUAObaUhH.Controls.Add(this.hQOUAhNr4ye);
-            this.FpAUAObaUhH.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-            this.FpAUAObaUhH.IsStatAvansComenzi = false;
-            this.FpAUAObaUhH.IsStatPersonalComenzi = false;
-            this.FpAUAObaUhH.IsStatPlataComenzi = false;
-            this.FpAUAObaUhH.Location = new System.Drawing.Point(652, 33);
-            this.FpAUAObaUhH.Margin = new System.Windows.Forms.Padding(4);
-            this.FpAUAObaUhH.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170470);
-            this.FpAUAObaUhH.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
-            this.FpAUAObaUhH.Size = new System.Drawing.Size(327, 149);
-            this.FpAUAObaUhH.TabIndex = 214;
-            this.FpAUAObaUhH.TabStop = false;
-            this.FpAUAObaUhH.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170508);
-            this.YuaUAlDWQ2C.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.YuaUAlDWQ2C.Location = new System.Drawing.Point(104, 103);
-            this.YuaUAlDWQ2C.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.YuaUAlDWQ2C.MaxLength = 100;
-            this.YuaUAlDWQ2C.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170594);
-            this.YuaUAlDWQ2C.Size = new System.Drawing.Size(161, 26);
-            this.YuaUAlDWQ2C.TabIndex = 215;
+            this.gbCerere.Controls.Add(this.txtResponsabil);
+            this.gbCerere.Controls.Add(this.hf0UAEUCcgJ);
+            this.gbCerere.Controls.Add(this.Ht1UA2aNxx7);
+            this.gbCerere.Controls.Add(this.HhsUAJTHwTF);
+            this.gbCerere.Controls.Add(this.txtNumarContract);
+            this.gbCerere.Controls.Add(this.dtpDataCerere);
+            this.gbCerere.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.gbCerere.IsStatAvansComenzi = false;
+            this.gbCerere.IsStatPersonalComenzi = false;
+            this.gbCerere.IsStatPlataComenzi = false;
+            this.gbCerere.Location = new System.Drawing.Point(652, 33);
+            this.gbCerere.Margin = new System.Windows.Forms.Padding(4);
+            this.gbCerere.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170470);
+            this.gbCerere.Padding = new System.Windows.Forms.Padding(4, 52, 4, 4);
+            this.gbCerere.Size = new System.Drawing.Size(327, 149);
+            this.gbCerere.TabIndex = 214;
+            this.gbCerere.TabStop = false;
+            this.gbCerere.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170508);
+            this.txtResponsabil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtResponsabil.Location = new System.Drawing.Point(104, 103);
+            this.txtResponsabil.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtResponsabil.MaxLength = 100;
+            this.txtResponsabil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170594);
+            this.txtResponsabil.Size = new System.Drawing.Size(161, 26);
+            this.txtResponsabil.TabIndex = 215;
             this.hf0UAEUCcgJ.AutoSize = true;
             this.hf0UAEUCcgJ.BackColor = System.Drawing.Color.Transparent;
             this.hf0UAEUCcgJ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -813,23 +813,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.HhsUAJTHwTF.Size = new System.Drawing.Size(96, 22);
             this.HhsUAJTHwTF.TabIndex = 213;
             this.HhsUAJTHwTF.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170740);
-            this.REYUAapr80J.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.REYUAapr80J.Location = new System.Drawing.Point(104, 41);
-            this.REYUAapr80J.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.REYUAapr80J.MaxLength = 12;
-            this.REYUAapr80J.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145872);
-            this.REYUAapr80J.Size = new System.Drawing.Size(161, 26);
-            this.REYUAapr80J.TabIndex = 209;
-            this.hQOUAhNr4ye.DisableLeaveEvent = false;
-            this.hQOUAhNr4ye.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-            this.hQOUAhNr4ye.FormatLLAAAA = false;
-            this.hQOUAhNr4ye.IgnoreThrownException = false;
-            this.hQOUAhNr4ye.Location = new System.Drawing.Point(104, 71);
-            this.hQOUAhNr4ye.Margin = new System.Windows.Forms.Padding(4);
-            this.hQOUAhNr4ye.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170696);
-            this.hQOUAhNr4ye.Size = new System.Drawing.Size(163, 27);
-            this.hQOUAhNr4ye.TabIndex = 210;
-            this.hQOUAhNr4ye.Value = null;
+            this.txtNumarContract.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNumarContract.Location = new System.Drawing.Point(104, 41);
+            this.txtNumarContract.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtNumarContract.MaxLength = 12;
+            this.txtNumarContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145872);
+            this.txtNumarContract.Size = new System.Drawing.Size(161, 26);
+            this.txtNumarContract.TabIndex = 209;
+            this.dtpDataCerere.DisableLeaveEvent = false;
+            this.dtpDataCerere.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.dtpDataCerere.FormatLLAAAA = false;
+            this.dtpDataCerere.IgnoreThrownException = false;
+            this.dtpDataCerere.Location = new System.Drawing.Point(104, 71);
+            this.dtpDataCerere.Margin = new System.Windows.Forms.Padding(4);
+            this.dtpDataCerere.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170696);
+            this.dtpDataCerere.Size = new System.Drawing.Size(163, 27);
+            this.dtpDataCerere.TabIndex = 210;
+            this.dtpDataCerere.Value = null;
             this.TjPUAtZvtwt.BackColor = System.Drawing.Color.Transparent;
             this.TjPUAtZvtwt.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TjPUAtZvtwt.Location = new System.Drawing.Point(317, 362);
@@ -838,28 +838,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.TjPUAtZvtwt.TabIndex = 152;
             this.TjPUAtZvtwt.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174034);
             this.TjPUAtZvtwt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.xf1UAY8QaUn.DecimalValue = new decimal(new int[] {
+            this.txtOreLibereMECS.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.xf1UAY8QaUn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xf1UAY8QaUn.Location = new System.Drawing.Point(571, 361);
-            this.xf1UAY8QaUn.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.xf1UAY8QaUn.MaxLength = 11;
-            this.xf1UAY8QaUn.MaxTextLength = 0;
-            this.xf1UAY8QaUn.MaxValue = new decimal(new int[] {
+            this.txtOreLibereMECS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreLibereMECS.Location = new System.Drawing.Point(571, 361);
+            this.txtOreLibereMECS.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreLibereMECS.MaxLength = 11;
+            this.txtOreLibereMECS.MaxTextLength = 0;
+            this.txtOreLibereMECS.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.xf1UAY8QaUn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168908);
-            this.xf1UAY8QaUn.ReadOnly = true;
-            this.xf1UAY8QaUn.Size = new System.Drawing.Size(65, 26);
-            this.xf1UAY8QaUn.SkipThousandsPlaces = false;
-            this.xf1UAY8QaUn.TabIndex = 19;
-            this.xf1UAY8QaUn.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.xf1UAY8QaUn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreLibereMECS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168908);
+            this.txtOreLibereMECS.ReadOnly = true;
+            this.txtOreLibereMECS.Size = new System.Drawing.Size(65, 26);
+            this.txtOreLibereMECS.SkipThousandsPlaces = false;
+            this.txtOreLibereMECS.TabIndex = 19;
+            this.txtOreLibereMECS.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreLibereMECS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.uvKUAQp4iVk.BackColor = System.Drawing.Color.Transparent;
             this.uvKUAQp4iVk.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.uvKUAQp4iVk.Location = new System.Drawing.Point(7, 361);
@@ -868,27 +868,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.uvKUAQp4iVk.TabIndex = 151;
             this.uvKUAQp4iVk.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174094);
             this.uvKUAQp4iVk.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.yauUArpj4MX.DecimalValue = new decimal(new int[] {
+            this.txtZileLibereMECS.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.yauUArpj4MX.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.yauUArpj4MX.Location = new System.Drawing.Point(249, 361);
-            this.yauUArpj4MX.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.yauUArpj4MX.MaxLength = 11;
-            this.yauUArpj4MX.MaxTextLength = 0;
-            this.yauUArpj4MX.MaxValue = new decimal(new int[] {
+            this.txtZileLibereMECS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileLibereMECS.Location = new System.Drawing.Point(249, 361);
+            this.txtZileLibereMECS.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileLibereMECS.MaxLength = 11;
+            this.txtZileLibereMECS.MaxTextLength = 0;
+            this.txtZileLibereMECS.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.yauUArpj4MX.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169046);
-            this.yauUArpj4MX.Size = new System.Drawing.Size(65, 26);
-            this.yauUArpj4MX.SkipThousandsPlaces = false;
-            this.yauUArpj4MX.TabIndex = 18;
-            this.yauUArpj4MX.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.yauUArpj4MX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileLibereMECS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169046);
+            this.txtZileLibereMECS.Size = new System.Drawing.Size(65, 26);
+            this.txtZileLibereMECS.SkipThousandsPlaces = false;
+            this.txtZileLibereMECS.TabIndex = 18;
+            this.txtZileLibereMECS.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileLibereMECS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.rlnUUzngMb7.BackColor = System.Drawing.Color.Transparent;
             this.rlnUUzngMb7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.rlnUUzngMb7.Location = new System.Drawing.Point(15, 287);
@@ -913,28 +913,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.pgIUAU4nRor.TabIndex = 148;
             this.pgIUAU4nRor.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174284);
             this.pgIUAU4nRor.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.oZdUAAGQASP.DecimalValue = new decimal(new int[] {
+            this.txtOreConcediuDeStudii.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.oZdUAAGQASP.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.oZdUAAGQASP.Location = new System.Drawing.Point(571, 329);
-            this.oZdUAAGQASP.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.oZdUAAGQASP.MaxLength = 11;
-            this.oZdUAAGQASP.MaxTextLength = 0;
-            this.oZdUAAGQASP.MaxValue = new decimal(new int[] {
+            this.txtOreConcediuDeStudii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreConcediuDeStudii.Location = new System.Drawing.Point(571, 329);
+            this.txtOreConcediuDeStudii.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreConcediuDeStudii.MaxLength = 11;
+            this.txtOreConcediuDeStudii.MaxTextLength = 0;
+            this.txtOreConcediuDeStudii.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.oZdUAAGQASP.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169264);
-            this.oZdUAAGQASP.ReadOnly = true;
-            this.oZdUAAGQASP.Size = new System.Drawing.Size(65, 26);
-            this.oZdUAAGQASP.SkipThousandsPlaces = false;
-            this.oZdUAAGQASP.TabIndex = 17;
-            this.oZdUAAGQASP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.oZdUAAGQASP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreConcediuDeStudii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169264);
+            this.txtOreConcediuDeStudii.ReadOnly = true;
+            this.txtOreConcediuDeStudii.Size = new System.Drawing.Size(65, 26);
+            this.txtOreConcediuDeStudii.SkipThousandsPlaces = false;
+            this.txtOreConcediuDeStudii.TabIndex = 17;
+            this.txtOreConcediuDeStudii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreConcediuDeStudii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.Kl9UA8UFrnA.BackColor = System.Drawing.Color.Transparent;
             this.Kl9UA8UFrnA.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Kl9UA8UFrnA.Location = new System.Drawing.Point(15, 332);
@@ -943,27 +943,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Kl9UA8UFrnA.TabIndex = 147;
             this.Kl9UA8UFrnA.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174344);
             this.Kl9UA8UFrnA.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.V4wUAvyYNPE.DecimalValue = new decimal(new int[] {
+            this.txtZileConcediuDeStudii.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.V4wUAvyYNPE.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.V4wUAvyYNPE.Location = new System.Drawing.Point(249, 329);
-            this.V4wUAvyYNPE.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.V4wUAvyYNPE.MaxLength = 11;
-            this.V4wUAvyYNPE.MaxTextLength = 0;
-            this.V4wUAvyYNPE.MaxValue = new decimal(new int[] {
+            this.txtZileConcediuDeStudii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileConcediuDeStudii.Location = new System.Drawing.Point(249, 329);
+            this.txtZileConcediuDeStudii.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileConcediuDeStudii.MaxLength = 11;
+            this.txtZileConcediuDeStudii.MaxTextLength = 0;
+            this.txtZileConcediuDeStudii.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.V4wUAvyYNPE.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169398);
-            this.V4wUAvyYNPE.Size = new System.Drawing.Size(65, 26);
-            this.V4wUAvyYNPE.SkipThousandsPlaces = false;
-            this.V4wUAvyYNPE.TabIndex = 16;
-            this.V4wUAvyYNPE.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.V4wUAvyYNPE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileConcediuDeStudii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169398);
+            this.txtZileConcediuDeStudii.Size = new System.Drawing.Size(65, 26);
+            this.txtZileConcediuDeStudii.SkipThousandsPlaces = false;
+            this.txtZileConcediuDeStudii.TabIndex = 16;
+            this.txtZileConcediuDeStudii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileConcediuDeStudii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.vsfUUwkA9PG.BackColor = System.Drawing.Color.Transparent;
             this.vsfUUwkA9PG.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.vsfUUwkA9PG.Location = new System.Drawing.Point(338, 286);
@@ -972,49 +972,49 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.vsfUUwkA9PG.TabIndex = 144;
             this.vsfUUwkA9PG.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174406);
             this.vsfUUwkA9PG.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.k94UUdfo4fT.DecimalValue = new decimal(new int[] {
+            this.txtOreCOEvSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.k94UUdfo4fT.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.k94UUdfo4fT.Location = new System.Drawing.Point(571, 294);
-            this.k94UUdfo4fT.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.k94UUdfo4fT.MaxLength = 11;
-            this.k94UUdfo4fT.MaxTextLength = 0;
-            this.k94UUdfo4fT.MaxValue = new decimal(new int[] {
+            this.txtOreCOEvSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreCOEvSpec.Location = new System.Drawing.Point(571, 294);
+            this.txtOreCOEvSpec.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreCOEvSpec.MaxLength = 11;
+            this.txtOreCOEvSpec.MaxTextLength = 0;
+            this.txtOreCOEvSpec.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.k94UUdfo4fT.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169564);
-            this.k94UUdfo4fT.ReadOnly = true;
-            this.k94UUdfo4fT.Size = new System.Drawing.Size(65, 26);
-            this.k94UUdfo4fT.SkipThousandsPlaces = false;
-            this.k94UUdfo4fT.TabIndex = 15;
-            this.k94UUdfo4fT.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.k94UUdfo4fT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.KogUASPRDQ7.DecimalValue = new decimal(new int[] {
+            this.txtOreCOEvSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169564);
+            this.txtOreCOEvSpec.ReadOnly = true;
+            this.txtOreCOEvSpec.Size = new System.Drawing.Size(65, 26);
+            this.txtOreCOEvSpec.SkipThousandsPlaces = false;
+            this.txtOreCOEvSpec.TabIndex = 15;
+            this.txtOreCOEvSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreCOEvSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOEvSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.KogUASPRDQ7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.KogUASPRDQ7.Location = new System.Drawing.Point(249, 294);
-            this.KogUASPRDQ7.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.KogUASPRDQ7.MaxLength = 11;
-            this.KogUASPRDQ7.MaxTextLength = 0;
-            this.KogUASPRDQ7.MaxValue = new decimal(new int[] {
+            this.txtZileCOEvSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCOEvSpec.Location = new System.Drawing.Point(249, 294);
+            this.txtZileCOEvSpec.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCOEvSpec.MaxLength = 11;
+            this.txtZileCOEvSpec.MaxTextLength = 0;
+            this.txtZileCOEvSpec.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.KogUASPRDQ7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132140);
-            this.KogUASPRDQ7.Size = new System.Drawing.Size(65, 26);
-            this.KogUASPRDQ7.SkipThousandsPlaces = false;
-            this.KogUASPRDQ7.TabIndex = 14;
-            this.KogUASPRDQ7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.KogUASPRDQ7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCOEvSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132140);
+            this.txtZileCOEvSpec.Size = new System.Drawing.Size(65, 26);
+            this.txtZileCOEvSpec.SkipThousandsPlaces = false;
+            this.txtZileCOEvSpec.TabIndex = 14;
+            this.txtZileCOEvSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileCOEvSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.MTMUUe54n1l.BackColor = System.Drawing.Color.Transparent;
             this.MTMUUe54n1l.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MTMUUe54n1l.Location = new System.Drawing.Point(338, 231);
@@ -1023,28 +1023,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.MTMUUe54n1l.TabIndex = 140;
             this.MTMUUe54n1l.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174504);
             this.MTMUUe54n1l.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.WDQUUWqaC65.DecimalValue = new decimal(new int[] {
+            this.txtOreCFP.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.WDQUUWqaC65.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.WDQUUWqaC65.Location = new System.Drawing.Point(571, 228);
-            this.WDQUUWqaC65.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.WDQUUWqaC65.MaxLength = 11;
-            this.WDQUUWqaC65.MaxTextLength = 0;
-            this.WDQUUWqaC65.MaxValue = new decimal(new int[] {
+            this.txtOreCFP.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreCFP.Location = new System.Drawing.Point(571, 228);
+            this.txtOreCFP.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreCFP.MaxLength = 11;
+            this.txtOreCFP.MaxTextLength = 0;
+            this.txtOreCFP.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.WDQUUWqaC65.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169694);
-            this.WDQUUWqaC65.ReadOnly = true;
-            this.WDQUUWqaC65.Size = new System.Drawing.Size(65, 26);
-            this.WDQUUWqaC65.SkipThousandsPlaces = false;
-            this.WDQUUWqaC65.TabIndex = 11;
-            this.WDQUUWqaC65.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.WDQUUWqaC65.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreCFP.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169694);
+            this.txtOreCFP.ReadOnly = true;
+            this.txtOreCFP.Size = new System.Drawing.Size(65, 26);
+            this.txtOreCFP.SkipThousandsPlaces = false;
+            this.txtOreCFP.TabIndex = 11;
+            this.txtOreCFP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreCFP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.x2WUU5UqYnY.BackColor = System.Drawing.Color.Transparent;
             this.x2WUU5UqYnY.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.x2WUU5UqYnY.Location = new System.Drawing.Point(338, 163);
@@ -1053,28 +1053,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.x2WUU5UqYnY.TabIndex = 138;
             this.x2WUU5UqYnY.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174526);
             this.x2WUU5UqYnY.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.sR6UU0hUR3u.DecimalValue = new decimal(new int[] {
+            this.txtOreCM.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.sR6UU0hUR3u.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.sR6UU0hUR3u.Location = new System.Drawing.Point(571, 160);
-            this.sR6UU0hUR3u.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.sR6UU0hUR3u.MaxLength = 11;
-            this.sR6UU0hUR3u.MaxTextLength = 0;
-            this.sR6UU0hUR3u.MaxValue = new decimal(new int[] {
+            this.txtOreCM.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreCM.Location = new System.Drawing.Point(571, 160);
+            this.txtOreCM.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreCM.MaxLength = 11;
+            this.txtOreCM.MaxTextLength = 0;
+            this.txtOreCM.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.sR6UU0hUR3u.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169812);
-            this.sR6UU0hUR3u.ReadOnly = true;
-            this.sR6UU0hUR3u.Size = new System.Drawing.Size(65, 26);
-            this.sR6UU0hUR3u.SkipThousandsPlaces = false;
-            this.sR6UU0hUR3u.TabIndex = 7;
-            this.sR6UU0hUR3u.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.sR6UU0hUR3u.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreCM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169812);
+            this.txtOreCM.ReadOnly = true;
+            this.txtOreCM.Size = new System.Drawing.Size(65, 26);
+            this.txtOreCM.SkipThousandsPlaces = false;
+            this.txtOreCM.TabIndex = 7;
+            this.txtOreCM.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreCM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.fhVUUIZiKWQ.BackColor = System.Drawing.Color.Transparent;
             this.fhVUUIZiKWQ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.fhVUUIZiKWQ.Location = new System.Drawing.Point(338, 263);
@@ -1083,27 +1083,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.fhVUUIZiKWQ.TabIndex = 136;
             this.fhVUUIZiKWQ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174574);
             this.fhVUUIZiKWQ.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.QgAUU4YJ7Nc.DecimalValue = new decimal(new int[] {
+            this.txtOreInvoiri.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.QgAUU4YJ7Nc.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.QgAUU4YJ7Nc.Location = new System.Drawing.Point(571, 260);
-            this.QgAUU4YJ7Nc.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.QgAUU4YJ7Nc.MaxLength = 11;
-            this.QgAUU4YJ7Nc.MaxTextLength = 0;
-            this.QgAUU4YJ7Nc.MaxValue = new decimal(new int[] {
+            this.txtOreInvoiri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreInvoiri.Location = new System.Drawing.Point(571, 260);
+            this.txtOreInvoiri.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreInvoiri.MaxLength = 11;
+            this.txtOreInvoiri.MaxTextLength = 0;
+            this.txtOreInvoiri.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.QgAUU4YJ7Nc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169912);
-            this.QgAUU4YJ7Nc.Size = new System.Drawing.Size(65, 26);
-            this.QgAUU4YJ7Nc.SkipThousandsPlaces = false;
-            this.QgAUU4YJ7Nc.TabIndex = 13;
-            this.QgAUU4YJ7Nc.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.QgAUU4YJ7Nc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreInvoiri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(169912);
+            this.txtOreInvoiri.Size = new System.Drawing.Size(65, 26);
+            this.txtOreInvoiri.SkipThousandsPlaces = false;
+            this.txtOreInvoiri.TabIndex = 13;
+            this.txtOreInvoiri.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreInvoiri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.PNcUUoqJm0K.BackColor = System.Drawing.Color.Transparent;
             this.PNcUUoqJm0K.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PNcUUoqJm0K.Location = new System.Drawing.Point(338, 38);
@@ -1112,28 +1112,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.PNcUUoqJm0K.TabIndex = 134;
             this.PNcUUoqJm0K.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174604);
             this.PNcUUoqJm0K.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.uWtUUT3hHcU.DecimalValue = new decimal(new int[] {
+            this.txtOreLucratoareInLuna.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uWtUUT3hHcU.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uWtUUT3hHcU.Location = new System.Drawing.Point(571, 35);
-            this.uWtUUT3hHcU.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.uWtUUT3hHcU.MaxLength = 11;
-            this.uWtUUT3hHcU.MaxTextLength = 0;
-            this.uWtUUT3hHcU.MaxValue = new decimal(new int[] {
+            this.txtOreLucratoareInLuna.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreLucratoareInLuna.Location = new System.Drawing.Point(571, 35);
+            this.txtOreLucratoareInLuna.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreLucratoareInLuna.MaxLength = 11;
+            this.txtOreLucratoareInLuna.MaxTextLength = 0;
+            this.txtOreLucratoareInLuna.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uWtUUT3hHcU.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170018);
-            this.uWtUUT3hHcU.ReadOnly = true;
-            this.uWtUUT3hHcU.Size = new System.Drawing.Size(65, 26);
-            this.uWtUUT3hHcU.SkipThousandsPlaces = false;
-            this.uWtUUT3hHcU.TabIndex = 1;
-            this.uWtUUT3hHcU.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.uWtUUT3hHcU.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreLucratoareInLuna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170018);
+            this.txtOreLucratoareInLuna.ReadOnly = true;
+            this.txtOreLucratoareInLuna.Size = new System.Drawing.Size(65, 26);
+            this.txtOreLucratoareInLuna.SkipThousandsPlaces = false;
+            this.txtOreLucratoareInLuna.TabIndex = 1;
+            this.txtOreLucratoareInLuna.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreLucratoareInLuna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.iDmUUgXSaVC.BackColor = System.Drawing.Color.Transparent;
             this.iDmUUgXSaVC.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.iDmUUgXSaVC.Location = new System.Drawing.Point(338, 197);
@@ -1142,27 +1142,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.iDmUUgXSaVC.TabIndex = 133;
             this.iDmUUgXSaVC.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174656);
             this.iDmUUgXSaVC.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.LQeUUj7ILVu.DecimalValue = new decimal(new int[] {
+            this.txtOreAbsente.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.LQeUUj7ILVu.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LQeUUj7ILVu.Location = new System.Drawing.Point(571, 194);
-            this.LQeUUj7ILVu.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.LQeUUj7ILVu.MaxLength = 11;
-            this.LQeUUj7ILVu.MaxTextLength = 0;
-            this.LQeUUj7ILVu.MaxValue = new decimal(new int[] {
+            this.txtOreAbsente.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreAbsente.Location = new System.Drawing.Point(571, 194);
+            this.txtOreAbsente.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreAbsente.MaxLength = 11;
+            this.txtOreAbsente.MaxTextLength = 0;
+            this.txtOreAbsente.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.LQeUUj7ILVu.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170108);
-            this.LQeUUj7ILVu.Size = new System.Drawing.Size(65, 26);
-            this.LQeUUj7ILVu.SkipThousandsPlaces = false;
-            this.LQeUUj7ILVu.TabIndex = 9;
-            this.LQeUUj7ILVu.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.LQeUUj7ILVu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreAbsente.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170108);
+            this.txtOreAbsente.Size = new System.Drawing.Size(65, 26);
+            this.txtOreAbsente.SkipThousandsPlaces = false;
+            this.txtOreAbsente.TabIndex = 9;
+            this.txtOreAbsente.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreAbsente.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.xXuUUuEn4mM.BackColor = System.Drawing.Color.Transparent;
             this.xXuUUuEn4mM.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xXuUUuEn4mM.Location = new System.Drawing.Point(338, 102);
@@ -1171,28 +1171,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.xXuUUuEn4mM.TabIndex = 131;
             this.xXuUUuEn4mM.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174686);
             this.xXuUUuEn4mM.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.CoAUUZIFZhg.DecimalValue = new decimal(new int[] {
+            this.txtOreCO.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.CoAUUZIFZhg.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CoAUUZIFZhg.Location = new System.Drawing.Point(571, 99);
-            this.CoAUUZIFZhg.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.CoAUUZIFZhg.MaxLength = 11;
-            this.CoAUUZIFZhg.MaxTextLength = 0;
-            this.CoAUUZIFZhg.MaxValue = new decimal(new int[] {
+            this.txtOreCO.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreCO.Location = new System.Drawing.Point(571, 99);
+            this.txtOreCO.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreCO.MaxLength = 11;
+            this.txtOreCO.MaxTextLength = 0;
+            this.txtOreCO.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.CoAUUZIFZhg.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170214);
-            this.CoAUUZIFZhg.ReadOnly = true;
-            this.CoAUUZIFZhg.Size = new System.Drawing.Size(65, 26);
-            this.CoAUUZIFZhg.SkipThousandsPlaces = false;
-            this.CoAUUZIFZhg.TabIndex = 5;
-            this.CoAUUZIFZhg.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.CoAUUZIFZhg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170214);
+            this.txtOreCO.ReadOnly = true;
+            this.txtOreCO.Size = new System.Drawing.Size(65, 26);
+            this.txtOreCO.SkipThousandsPlaces = false;
+            this.txtOreCO.TabIndex = 5;
+            this.txtOreCO.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.kjqUUs3U1Hr.BackColor = System.Drawing.Color.Transparent;
             this.kjqUUs3U1Hr.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.kjqUUs3U1Hr.Location = new System.Drawing.Point(338, 70);
@@ -1201,28 +1201,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.kjqUUs3U1Hr.TabIndex = 129;
             this.kjqUUs3U1Hr.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174738);
             this.kjqUUs3U1Hr.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.g7yUUkwu8q8.DecimalValue = new decimal(new int[] {
+            this.txtOreLucrate.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.g7yUUkwu8q8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.g7yUUkwu8q8.Location = new System.Drawing.Point(571, 67);
-            this.g7yUUkwu8q8.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.g7yUUkwu8q8.MaxLength = 11;
-            this.g7yUUkwu8q8.MaxTextLength = 0;
-            this.g7yUUkwu8q8.MaxValue = new decimal(new int[] {
+            this.txtOreLucrate.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreLucrate.Location = new System.Drawing.Point(571, 67);
+            this.txtOreLucrate.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreLucrate.MaxLength = 11;
+            this.txtOreLucrate.MaxTextLength = 0;
+            this.txtOreLucrate.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.g7yUUkwu8q8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170314);
-            this.g7yUUkwu8q8.ReadOnly = true;
-            this.g7yUUkwu8q8.Size = new System.Drawing.Size(65, 26);
-            this.g7yUUkwu8q8.SkipThousandsPlaces = false;
-            this.g7yUUkwu8q8.TabIndex = 3;
-            this.g7yUUkwu8q8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.g7yUUkwu8q8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreLucrate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(170314);
+            this.txtOreLucrate.ReadOnly = true;
+            this.txtOreLucrate.Size = new System.Drawing.Size(65, 26);
+            this.txtOreLucrate.SkipThousandsPlaces = false;
+            this.txtOreLucrate.TabIndex = 3;
+            this.txtOreLucrate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreLucrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.LIhUUD7wuwv.BackColor = System.Drawing.Color.Transparent;
             this.LIhUUD7wuwv.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LIhUUD7wuwv.Location = new System.Drawing.Point(15, 263);
@@ -1231,27 +1231,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.LIhUUD7wuwv.TabIndex = 121;
             this.LIhUUD7wuwv.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174768);
             this.LIhUUD7wuwv.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.weQUUbraQEK.DecimalValue = new decimal(new int[] {
+            this.txtZileInvoire.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.weQUUbraQEK.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.weQUUbraQEK.Location = new System.Drawing.Point(249, 260);
-            this.weQUUbraQEK.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.weQUUbraQEK.MaxLength = 11;
-            this.weQUUbraQEK.MaxTextLength = 0;
-            this.weQUUbraQEK.MaxValue = new decimal(new int[] {
+            this.txtZileInvoire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileInvoire.Location = new System.Drawing.Point(249, 260);
+            this.txtZileInvoire.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileInvoire.MaxLength = 11;
+            this.txtZileInvoire.MaxTextLength = 0;
+            this.txtZileInvoire.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.weQUUbraQEK.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130912);
-            this.weQUUbraQEK.Size = new System.Drawing.Size(65, 26);
-            this.weQUUbraQEK.SkipThousandsPlaces = false;
-            this.weQUUbraQEK.TabIndex = 12;
-            this.weQUUbraQEK.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.weQUUbraQEK.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileInvoire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130912);
+            this.txtZileInvoire.Size = new System.Drawing.Size(65, 26);
+            this.txtZileInvoire.SkipThousandsPlaces = false;
+            this.txtZileInvoire.TabIndex = 12;
+            this.txtZileInvoire.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileInvoire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.z2XUU9fCy1O.BackColor = System.Drawing.Color.Transparent;
             this.z2XUU9fCy1O.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.z2XUU9fCy1O.Location = new System.Drawing.Point(15, 231);
@@ -1260,27 +1260,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.z2XUU9fCy1O.TabIndex = 119;
             this.z2XUU9fCy1O.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174800);
             this.z2XUU9fCy1O.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.nMIUUMNL4ij.DecimalValue = new decimal(new int[] {
+            this.txtZileCFP.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.nMIUUMNL4ij.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.nMIUUMNL4ij.Location = new System.Drawing.Point(249, 228);
-            this.nMIUUMNL4ij.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.nMIUUMNL4ij.MaxLength = 11;
-            this.nMIUUMNL4ij.MaxTextLength = 0;
-            this.nMIUUMNL4ij.MaxValue = new decimal(new int[] {
+            this.txtZileCFP.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCFP.Location = new System.Drawing.Point(249, 228);
+            this.txtZileCFP.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCFP.MaxLength = 11;
+            this.txtZileCFP.MaxTextLength = 0;
+            this.txtZileCFP.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.nMIUUMNL4ij.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130992);
-            this.nMIUUMNL4ij.Size = new System.Drawing.Size(65, 26);
-            this.nMIUUMNL4ij.SkipThousandsPlaces = false;
-            this.nMIUUMNL4ij.TabIndex = 10;
-            this.nMIUUMNL4ij.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.nMIUUMNL4ij.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCFP.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130992);
+            this.txtZileCFP.Size = new System.Drawing.Size(65, 26);
+            this.txtZileCFP.SkipThousandsPlaces = false;
+            this.txtZileCFP.TabIndex = 10;
+            this.txtZileCFP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileCFP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.sIoUU17tmgV.BackColor = System.Drawing.Color.Transparent;
             this.sIoUU17tmgV.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.sIoUU17tmgV.Location = new System.Drawing.Point(15, 38);
@@ -1289,28 +1289,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.sIoUU17tmgV.TabIndex = 111;
             this.sIoUU17tmgV.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174824);
             this.sIoUU17tmgV.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.xR7UUX9QVqp.DecimalValue = new decimal(new int[] {
+            this.txtZileLucratoareInLuna.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.xR7UUX9QVqp.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xR7UUX9QVqp.Location = new System.Drawing.Point(249, 35);
-            this.xR7UUX9QVqp.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.xR7UUX9QVqp.MaxLength = 11;
-            this.xR7UUX9QVqp.MaxTextLength = 0;
-            this.xR7UUX9QVqp.MaxValue = new decimal(new int[] {
+            this.txtZileLucratoareInLuna.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileLucratoareInLuna.Location = new System.Drawing.Point(249, 35);
+            this.txtZileLucratoareInLuna.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileLucratoareInLuna.MaxLength = 11;
+            this.txtZileLucratoareInLuna.MaxTextLength = 0;
+            this.txtZileLucratoareInLuna.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.xR7UUX9QVqp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
-            this.xR7UUX9QVqp.ReadOnly = true;
-            this.xR7UUX9QVqp.Size = new System.Drawing.Size(65, 26);
-            this.xR7UUX9QVqp.SkipThousandsPlaces = false;
-            this.xR7UUX9QVqp.TabIndex = 0;
-            this.xR7UUX9QVqp.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.xR7UUX9QVqp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileLucratoareInLuna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
+            this.txtZileLucratoareInLuna.ReadOnly = true;
+            this.txtZileLucratoareInLuna.Size = new System.Drawing.Size(65, 26);
+            this.txtZileLucratoareInLuna.SkipThousandsPlaces = false;
+            this.txtZileLucratoareInLuna.TabIndex = 0;
+            this.txtZileLucratoareInLuna.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileLucratoareInLuna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.SR9UU7SCEsB.BackColor = System.Drawing.Color.Transparent;
             this.SR9UU7SCEsB.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SR9UU7SCEsB.Location = new System.Drawing.Point(15, 189);
@@ -1319,48 +1319,48 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.SR9UU7SCEsB.TabIndex = 109;
             this.SR9UU7SCEsB.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174878);
             this.SR9UU7SCEsB.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.F1BUUcrFkbf.DecimalValue = new decimal(new int[] {
+            this.txtZileNemotivate.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.F1BUUcrFkbf.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.F1BUUcrFkbf.Location = new System.Drawing.Point(249, 194);
-            this.F1BUUcrFkbf.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.F1BUUcrFkbf.MaxLength = 11;
-            this.F1BUUcrFkbf.MaxTextLength = 0;
-            this.F1BUUcrFkbf.MaxValue = new decimal(new int[] {
+            this.txtZileNemotivate.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileNemotivate.Location = new System.Drawing.Point(249, 194);
+            this.txtZileNemotivate.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileNemotivate.MaxLength = 11;
+            this.txtZileNemotivate.MaxTextLength = 0;
+            this.txtZileNemotivate.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.F1BUUcrFkbf.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
-            this.F1BUUcrFkbf.Size = new System.Drawing.Size(65, 26);
-            this.F1BUUcrFkbf.SkipThousandsPlaces = false;
-            this.F1BUUcrFkbf.TabIndex = 8;
-            this.F1BUUcrFkbf.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.F1BUUcrFkbf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.iFvUUPrIqoR.DecimalValue = new decimal(new int[] {
+            this.txtZileNemotivate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
+            this.txtZileNemotivate.Size = new System.Drawing.Size(65, 26);
+            this.txtZileNemotivate.SkipThousandsPlaces = false;
+            this.txtZileNemotivate.TabIndex = 8;
+            this.txtZileNemotivate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileNemotivate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreNoapte.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.iFvUUPrIqoR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.iFvUUPrIqoR.Location = new System.Drawing.Point(571, 428);
-            this.iFvUUPrIqoR.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.iFvUUPrIqoR.MaxLength = 11;
-            this.iFvUUPrIqoR.MaxTextLength = 0;
-            this.iFvUUPrIqoR.MaxValue = new decimal(new int[] {
+            this.txtOreNoapte.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOreNoapte.Location = new System.Drawing.Point(571, 428);
+            this.txtOreNoapte.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtOreNoapte.MaxLength = 11;
+            this.txtOreNoapte.MaxTextLength = 0;
+            this.txtOreNoapte.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.iFvUUPrIqoR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
-            this.iFvUUPrIqoR.Size = new System.Drawing.Size(65, 26);
-            this.iFvUUPrIqoR.SkipThousandsPlaces = false;
-            this.iFvUUPrIqoR.TabIndex = 20;
-            this.iFvUUPrIqoR.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.iFvUUPrIqoR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtOreNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
+            this.txtOreNoapte.Size = new System.Drawing.Size(65, 26);
+            this.txtOreNoapte.SkipThousandsPlaces = false;
+            this.txtOreNoapte.TabIndex = 20;
+            this.txtOreNoapte.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtOreNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.DZsUUioXJ0M.BackColor = System.Drawing.Color.Transparent;
             this.DZsUUioXJ0M.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DZsUUioXJ0M.Location = new System.Drawing.Point(15, 163);
@@ -1369,28 +1369,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.DZsUUioXJ0M.TabIndex = 101;
             this.DZsUUioXJ0M.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174946);
             this.DZsUUioXJ0M.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.pFiUUK1kYyC.DecimalValue = new decimal(new int[] {
+            this.txtZileCM.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.pFiUUK1kYyC.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pFiUUK1kYyC.Location = new System.Drawing.Point(249, 160);
-            this.pFiUUK1kYyC.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.pFiUUK1kYyC.MaxLength = 11;
-            this.pFiUUK1kYyC.MaxTextLength = 0;
-            this.pFiUUK1kYyC.MaxValue = new decimal(new int[] {
+            this.txtZileCM.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCM.Location = new System.Drawing.Point(249, 160);
+            this.txtZileCM.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCM.MaxLength = 11;
+            this.txtZileCM.MaxTextLength = 0;
+            this.txtZileCM.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.pFiUUK1kYyC.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
-            this.pFiUUK1kYyC.ReadOnly = true;
-            this.pFiUUK1kYyC.Size = new System.Drawing.Size(65, 26);
-            this.pFiUUK1kYyC.SkipThousandsPlaces = false;
-            this.pFiUUK1kYyC.TabIndex = 6;
-            this.pFiUUK1kYyC.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.pFiUUK1kYyC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
+            this.txtZileCM.ReadOnly = true;
+            this.txtZileCM.Size = new System.Drawing.Size(65, 26);
+            this.txtZileCM.SkipThousandsPlaces = false;
+            this.txtZileCM.TabIndex = 6;
+            this.txtZileCM.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileCM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.FIRUUnNh3UP.BackColor = System.Drawing.Color.Transparent;
             this.FIRUUnNh3UP.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FIRUUnNh3UP.Location = new System.Drawing.Point(43, 103);
@@ -1399,28 +1399,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.FIRUUnNh3UP.TabIndex = 99;
             this.FIRUUnNh3UP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(174996);
             this.FIRUUnNh3UP.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.eewUUHbnV5R.BackColor = System.Drawing.SystemColors.Control;
-            this.eewUUHbnV5R.DecimalValue = new decimal(new int[] {
+            this.txtZileCO.BackColor = System.Drawing.SystemColors.Control;
+            this.txtZileCO.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.eewUUHbnV5R.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.eewUUHbnV5R.Location = new System.Drawing.Point(249, 99);
-            this.eewUUHbnV5R.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.eewUUHbnV5R.MaxLength = 11;
-            this.eewUUHbnV5R.MaxTextLength = 0;
-            this.eewUUHbnV5R.MaxValue = new decimal(new int[] {
+            this.txtZileCO.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileCO.Location = new System.Drawing.Point(249, 99);
+            this.txtZileCO.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileCO.MaxLength = 11;
+            this.txtZileCO.MaxTextLength = 0;
+            this.txtZileCO.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.eewUUHbnV5R.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
-            this.eewUUHbnV5R.Size = new System.Drawing.Size(65, 26);
-            this.eewUUHbnV5R.SkipThousandsPlaces = false;
-            this.eewUUHbnV5R.TabIndex = 4;
-            this.eewUUHbnV5R.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.eewUUHbnV5R.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
+            this.txtZileCO.Size = new System.Drawing.Size(65, 26);
+            this.txtZileCO.SkipThousandsPlaces = false;
+            this.txtZileCO.TabIndex = 4;
+            this.txtZileCO.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.M4EUUx3JlMu.BackColor = System.Drawing.Color.Transparent;
             this.M4EUUx3JlMu.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.M4EUUx3JlMu.Location = new System.Drawing.Point(15, 70);
@@ -1429,28 +1429,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.M4EUUx3JlMu.TabIndex = 97;
             this.M4EUUx3JlMu.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175050);
             this.M4EUUx3JlMu.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.XJLUUFpFBWs.DecimalValue = new decimal(new int[] {
+            this.txtZileLucrate.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.XJLUUFpFBWs.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.XJLUUFpFBWs.Location = new System.Drawing.Point(249, 67);
-            this.XJLUUFpFBWs.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.XJLUUFpFBWs.MaxLength = 11;
-            this.XJLUUFpFBWs.MaxTextLength = 0;
-            this.XJLUUFpFBWs.MaxValue = new decimal(new int[] {
+            this.txtZileLucrate.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtZileLucrate.Location = new System.Drawing.Point(249, 67);
+            this.txtZileLucrate.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtZileLucrate.MaxLength = 11;
+            this.txtZileLucrate.MaxTextLength = 0;
+            this.txtZileLucrate.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.XJLUUFpFBWs.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
-            this.XJLUUFpFBWs.ReadOnly = true;
-            this.XJLUUFpFBWs.Size = new System.Drawing.Size(65, 26);
-            this.XJLUUFpFBWs.SkipThousandsPlaces = false;
-            this.XJLUUFpFBWs.TabIndex = 2;
-            this.XJLUUFpFBWs.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.XJLUUFpFBWs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtZileLucrate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
+            this.txtZileLucrate.ReadOnly = true;
+            this.txtZileLucrate.Size = new System.Drawing.Size(65, 26);
+            this.txtZileLucrate.SkipThousandsPlaces = false;
+            this.txtZileLucrate.TabIndex = 2;
+            this.txtZileLucrate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtZileLucrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.groupBoxPontaj);
@@ -1460,14 +1460,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             ((System.ComponentModel.ISupportInitialize)(this.OBoUUp0AYsH)).EndInit();
             this.groupBoxPontaj.ResumeLayout(false);
             this.groupBoxPontaj.PerformLayout();
-            this.hq6UAeCKSgb.ResumeLayout(false);
-            this.hq6UAeCKSgb.PerformLayout();
-            this.lFKUAb1Q8Jb.ResumeLayout(false);
-            this.lFKUAb1Q8Jb.PerformLayout();
-            this.awNUAGhGSJN.ResumeLayout(false);
-            this.awNUAGhGSJN.PerformLayout();
-            this.FpAUAObaUhH.ResumeLayout(false);
-            this.FpAUAObaUhH.PerformLayout();
+            this.gbTelemunca.ResumeLayout(false);
+            this.gbTelemunca.PerformLayout();
+            this.gbDecizieDelegare.ResumeLayout(false);
+            this.gbDecizieDelegare.PerformLayout();
+            this.gbCO.ResumeLayout(false);
+            this.gbCO.PerformLayout();
+            this.gbCerere.ResumeLayout(false);
+            this.gbCerere.PerformLayout();
             this.ResumeLayout(false);
 
         }

@@ -41,14 +41,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Setting DecimalValue on the controls below raises their own EditValueChanged
             // handlers. This flag makes those nested calls return at once, so the recalculation
             // does not recurse.
-            if (fUPUUhRLGpE)
+            if (isSettingValues)
                 return;
 
-            fUPUUhRLGpE = true;
+            isSettingValues = true;
             var pontaj = ComputePontaj();
 
             // This must come before ReadPontaj, which reads the worked days from this control.
-            XJLUUFpFBWs.DecimalValue = pontaj.ZileLucrate;
+            txtZileLucrate.DecimalValue = pontaj.ZileLucrate;
             var pontajCurent = ReadPontaj();
             if (setPontajOre != null)
             {
@@ -62,14 +62,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, pontajEditManager.TipContract);
 
             // The worked-hours control can be absent. The hours are still computed but not shown.
-            if (g7yUUkwu8q8 != null)
+            if (txtOreLucrate != null)
             {
-                g7yUUkwu8q8.DecimalValue = pontajCurent.OreLucrate;
+                txtOreLucrate.DecimalValue = pontajCurent.OreLucrate;
             }
 
             // The flag is cleared before OnRecalcClick so that listeners reacting to the event are
             // not blocked by it.
-            fUPUUhRLGpE = false;
+            isSettingValues = false;
             OnRecalcClick(sender, e);
         }
 
@@ -79,42 +79,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         private void btnRecalc_Click(object sender, EventArgs e)
         {
-            if (fUPUUhRLGpE)
+            if (isSettingValues)
                 return;
 
-            fUPUUhRLGpE = true;
+            isSettingValues = true;
             var pontaj = ComputePontaj();
 
-            XJLUUFpFBWs.DecimalValue = pontaj.ZileLucrate;
+            txtZileLucrate.DecimalValue = pontaj.ZileLucrate;
             var pontajCurent = ReadPontaj();
             pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, pontajEditManager.TipContract);
 
-            if (g7yUUkwu8q8 != null)
+            if (txtOreLucrate != null)
             {
-                g7yUUkwu8q8.DecimalValue = pontajCurent.OreLucrate;
+                txtOreLucrate.DecimalValue = pontajCurent.OreLucrate;
             }
 
-            fUPUUhRLGpE = false;
+            isSettingValues = false;
 
             OnRecalcClick(sender, e);
         }
 
         private void decOreLucrate_EditValueChanged(object sender, EventArgs e)
         {
-            if (fUPUUhRLGpE)
+            if (isSettingValues)
                 return;
 
-            fUPUUhRLGpE = true;
+            isSettingValues = true;
 
             // Only the absence and leave-of-absence hours are refreshed from their boxes. Worked
             // hours are then recomputed from them without touching the days.
             var pontajCurent = ReadPontaj();
 
-            pontajCurent.OreAbsente = CoreUtil.GetIntValueFromDecimalTextBox(LQeUUj7ILVu);
-            pontajCurent.OreInvoiri = CoreUtil.GetIntValueFromDecimalTextBox(QgAUU4YJ7Nc);
+            pontajCurent.OreAbsente = CoreUtil.GetIntValueFromDecimalTextBox(txtOreAbsente);
+            pontajCurent.OreInvoiri = CoreUtil.GetIntValueFromDecimalTextBox(txtOreInvoiri);
             pontajCurent.SetOreLucrate(pontajEditManager.TipContract);
-            g7yUUkwu8q8.DecimalValue = pontajCurent.OreLucrate;
-            fUPUUhRLGpE = false;
+            txtOreLucrate.DecimalValue = pontajCurent.OreLucrate;
+            isSettingValues = false;
             OnRecalcClick(sender, e);
         }
 
@@ -127,7 +127,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             // Changes made during a recalculation do not raise the modified event. The
             // recalculation raises its own event afterwards.
-            if (!fUPUUhRLGpE)
+            if (!isSettingValues)
             {
                 RecalculareEvent?.Invoke(sender, new RecalculareValoriEventArgs(false, false, false, false, true));
             }
@@ -152,9 +152,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
                 // A non-numeric value makes Convert.ToInt32 throw. The general catch below then
                 // reports it as an add error.
-                if (OxfUARGtaZ5.Text.Trim().Length > 0 && Convert.ToInt32(OxfUARGtaZ5.Text) > 0)
+                if (txtZileCOAnCurentCfContract.Text.Trim().Length > 0 && Convert.ToInt32(txtZileCOAnCurentCfContract.Text) > 0)
                 {
-                    cONeefectuatCfAdev = Convert.ToInt32(OxfUARGtaZ5.Text);
+                    cONeefectuatCfAdev = Convert.ToInt32(txtZileCOAnCurentCfContract.Text);
                 }
                 FrmPersoaneCO frm = new FrmPersoaneCO(EditManager.DetaliiPersoana, Incadrare, cONeefectuatCfAdev);
 
@@ -239,74 +239,74 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         private void SetPontajDecNrZileInvoiri(PontajRow b)
         {
-            b.SetZileSiOreInvoiri((int)weQUUbraQEK.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(QgAUU4YJ7Nc, b.OreInvoiri);
+            b.SetZileSiOreInvoiri((int)txtZileInvoire.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreInvoiri, b.OreInvoiri);
         }
 
         private void SetPontajDecNrZileAbsente(PontajRow b)
         {
-            b.SetZileSiOreAbsente((int)F1BUUcrFkbf.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(LQeUUj7ILVu, b.OreAbsente);
+            b.SetZileSiOreAbsente((int)txtZileNemotivate.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreAbsente, b.OreAbsente);
         }
         
         private void SetPontajDecNrZileConcediuDeOdihna(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeOdihna((int)eewUUHbnV5R.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(CoAUUZIFZhg, b.OreConcediuDeOdihna);        
+            b.SetZileSiOreConcediuDeOdihna((int)txtZileCO.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreCO, b.OreConcediuDeOdihna);        
         }
 
         private void SetPontajDecNrZileConcediuDeOdihnaArt30(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeOdihna((int)EvIU88KfJDE.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(dBEU8ULiRi3, b.OreConcediuDeOdihna);
+            b.SetZileSiOreConcediuDeOdihna((int)txtZileCOArt30.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreCOArt30, b.OreConcediuDeOdihna);
         }
 
         private void SetPontajDecNrZileConcediuDeOdihnaEvSpec(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeOdihnaEvSpec((int)KogUASPRDQ7.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(k94UUdfo4fT, b.OreConcediuDeOdihnaEvSpec);
+            b.SetZileSiOreConcediuDeOdihnaEvSpec((int)txtZileCOEvSpec.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreCOEvSpec, b.OreConcediuDeOdihnaEvSpec);
         }
 
         private void SetPontajDecNrZileConcediuDeStudii(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeStudii((int)V4wUAvyYNPE.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(oZdUAAGQASP, b.OreConcediuDeStudii);
+            b.SetZileSiOreConcediuDeStudii((int)txtZileConcediuDeStudii.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreConcediuDeStudii, b.OreConcediuDeStudii);
         }
 
         private void SetPontajDecNrZilele19(PontajRow b)
         {
-            b.SetZileSiOreLibereMECS((int)yauUArpj4MX.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(xf1UAY8QaUn, b.OreLibereMECS);
+            b.SetZileSiOreLibereMECS((int)txtZileLibereMECS.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreLibereMECS, b.OreLibereMECS);
         }
 
         private void SetPontajDecNrZileCFP(PontajRow b)
         {
-            b.SetZileSiOreCFP((int)nMIUUMNL4ij.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(WDQUUWqaC65, b.OreCFP);
+            b.SetZileSiOreCFP((int)txtZileCFP.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreCFP, b.OreCFP);
         }
 
         private void SetPontajDecNrZileL19(PontajRow b)
         {
-            b.SetZileSiOreL19((int)OJ6UAD6Zx2Z.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(mR1UA9LoTku, b.OreLibereL19);
+            b.SetZileSiOreL19((int)txtZileLibereL19.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreLibereL19, b.OreLibereL19);
         }
 
         private void SetPontajDecNrZileTelemunca(PontajRow b)
         {
-            b.SetZileSiOreTelemunca((int)CdaUA48QlT7.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(XR4UAkHZJWy, b.OreTelemunca);
+            b.SetZileSiOreTelemunca((int)txtZileTelemunca.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreTelemunca, b.OreTelemunca);
         }
 
         private void SetZileLucrate(PontajRow b)
         {
-            b.SetZileSiOreLucrate((int)XJLUUFpFBWs.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(g7yUUkwu8q8, b.OreLucrate);
+            b.SetZileSiOreLucrate((int)txtZileLucrate.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreLucrate, b.OreLucrate);
         }
 
         private void SetZileCM(PontajRow b)
         {
-            b.SetZileSiOreConcediuMedical((int)pFiUUK1kYyC.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(sR6UU0hUR3u, b.OreConcediuMedical);
+            b.SetZileSiOreConcediuMedical((int)txtZileCM.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreCM, b.OreConcediuMedical);
         }
 
         private void btnToogle_Click(object sender, EventArgs e)
@@ -320,17 +320,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // L19 and telework controls can be absent, in which case they count as zero.
             var items = pontajEditManager.Compute(new PontajRow
             {
-                ZileConcediuDeOdihna = (int)eewUUHbnV5R.DecimalValue
-                , ZileConcediuDeOdihnaArt30 = (int)EvIU88KfJDE.DecimalValue
-                , ZileConcediuDeOdihnaEvSpec = (int)KogUASPRDQ7.DecimalValue
-                , ZileConcediuDeStudii = (int)V4wUAvyYNPE.DecimalValue
-                , ZileLibereMECS = (int)yauUArpj4MX.DecimalValue
-                , ZileConcediuMedical = (int)pFiUUK1kYyC.DecimalValue
-                , ZileAbsente = (int)F1BUUcrFkbf.DecimalValue
-                , ZileCFP = (int)nMIUUMNL4ij.DecimalValue
-                , ZileInvoiri = (int)weQUUbraQEK.DecimalValue
-                , ZileLibereL19 = (int)(OJ6UAD6Zx2Z?.DecimalValue ?? decimal.Zero)
-                , ZileTelemunca = (int)(CdaUA48QlT7?.DecimalValue ?? decimal.Zero)
+                ZileConcediuDeOdihna = (int)txtZileCO.DecimalValue
+                , ZileConcediuDeOdihnaArt30 = (int)txtZileCOArt30.DecimalValue
+                , ZileConcediuDeOdihnaEvSpec = (int)txtZileCOEvSpec.DecimalValue
+                , ZileConcediuDeStudii = (int)txtZileConcediuDeStudii.DecimalValue
+                , ZileLibereMECS = (int)txtZileLibereMECS.DecimalValue
+                , ZileConcediuMedical = (int)txtZileCM.DecimalValue
+                , ZileAbsente = (int)txtZileNemotivate.DecimalValue
+                , ZileCFP = (int)txtZileCFP.DecimalValue
+                , ZileInvoiri = (int)txtZileInvoire.DecimalValue
+                , ZileLibereL19 = (int)(txtZileLibereL19?.DecimalValue ?? decimal.Zero)
+                , ZileTelemunca = (int)(txtZileTelemunca?.DecimalValue ?? decimal.Zero)
             }, skipAutoAbsente: false);
 
             return items;
@@ -340,18 +340,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             var summary = PersoaneCOManager.CalculCoNeefectuat(EditManager.DetaliiPersoana, Incadrare, Globals.GetStatPersonal().LunaAn, pontaj);
 
-            OxfUARGtaZ5.Text = summary.ZileCOAnCurentCfContract.ToString();
-            gCrUAV1HirW.Text = summary.ZileCOAnCurent.ToString();
-            vrDUAieOKKX.Text = summary.ZileCOAnCurentRamase.ToString();
+            txtZileCOAnCurentCfContract.Text = summary.ZileCOAnCurentCfContract.ToString();
+            txtZileCOAnCurent.Text = summary.ZileCOAnCurent.ToString();
+            txtZileCOAnCurentRamase.Text = summary.ZileCOAnCurentRamase.ToString();
 
-            GWQUA03QaSq.Text = summary.ZileCOCfAdev.ToString();
-            epjUA5heAKS.Text = summary.ZileCOCfAdevRamase.ToString();
+            txtZileCOCfAdev.Text = summary.ZileCOCfAdev.ToString();
+            txtZileCOCfAdevRamase.Text = summary.ZileCOCfAdevRamase.ToString();
 
-            mU3UA6hD5xk.Text = summary.ZileCOSuplimentare.ToString();
-            ha4UAPUo3Ln.Text = summary.ZileCOSuplimentareRamase.ToString();
+            txtZileCOSuplimentare.Text = summary.ZileCOSuplimentare.ToString();
+            txtZileCOSuplimentareRamase.Text = summary.ZileCOSuplimentareRamase.ToString();
 
-            BBgUAN3Ylqw.Text = summary.ZileCORestante.ToString();
-            e7FUA3bqsLj.Text = summary.ZileCORestanteRamase.ToString();
+            txtZileCORestante.Text = summary.ZileCORestante.ToString();
+            txtZileCORestanteRamase.Text = summary.ZileCORestanteRamase.ToString();
 
             // Default carried-over value. The two Didactic checks below may replace it, and the
             // later one wins, so their order matters.
@@ -411,21 +411,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
 
 
-            DxeUAzJ0G3b.Text = summary.ZileCONeefDecAnAnterior.ToString();
+            txtZileCONeefDecAnAnterior.Text = summary.ZileCONeefDecAnAnterior.ToString();
             
-            vs8UAnT0S6i.Text = summary.ZileCOAniAnteriori.ToString();
-            kPJUAKe8frR.Text = summary.ZileCOAniAnterioriRamase.ToString();
+            txtZileCOAniAnteriori.Text = summary.ZileCOAniAnteriori.ToString();
+            txtZileCOAniAnterioriRamase.Text = summary.ZileCOAniAnterioriRamase.ToString();
 
             var coRamaseDateLimit = new DateTime(Globals.GetStatPersonal().LunaAn.Year, 6, 30);
             // Earlier-year leave still left after 30 June of the working year gets the expired
             // tooltip. Nothing here removes the tooltip once it is set.
             if (summary.ZileCOAniAnterioriRamase > 0 && Globals.GetStatPersonal().LunaAn > coRamaseDateLimit)
             {
-                o6bUAxfQZdQ.SetToolTip(kPJUAKe8frR, Resurse.ESDB_4141_MSG_CO_EXPIRED);
+                o6bUAxfQZdQ.SetToolTip(txtZileCOAniAnterioriRamase, Resurse.ESDB_4141_MSG_CO_EXPIRED);
             }
 
-            XRmUA7hZIMQ.Text = summary.ZileCOEfectuate.ToString();
-            YiIUA1JEG23.Text = summary.TotalZileCONeefectuate.ToString();
+            txtZileCOEfectuate.Text = summary.ZileCOEfectuate.ToString();
+            txtTotalZileCONeefectuate.Text = summary.TotalZileCONeefectuate.ToString();
 
             VechimeNeintrAni = EditManager.DetaliiPersoana.VechimeNeintrAni.GetValueOrDefault();
             VechimeNeintrLuni = EditManager.DetaliiPersoana.VechimeNeintrLuni.GetValueOrDefault();
@@ -450,67 +450,67 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         public PontajRow ReadPontaj(PontajRow pontaj)
         {
-            pontaj.ZileLucrate = (int)XJLUUFpFBWs.DecimalValue;
+            pontaj.ZileLucrate = (int)txtZileLucrate.DecimalValue;
 
-            pontaj.OreNoapte = (int)iFvUUPrIqoR.DecimalValue;
+            pontaj.OreNoapte = (int)txtOreNoapte.DecimalValue;
 
-            pontaj.ZileAbsente = (int)F1BUUcrFkbf.DecimalValue;
-            pontaj.ZileConcediuDeOdihna = (int)eewUUHbnV5R.DecimalValue;
+            pontaj.ZileAbsente = (int)txtZileNemotivate.DecimalValue;
+            pontaj.ZileConcediuDeOdihna = (int)txtZileCO.DecimalValue;
 
-            pontaj.ZileConcediuDeOdihnaArt30 = (int)EvIU88KfJDE.DecimalValue;
-            pontaj.ZileConcediuDeOdihnaEvSpec = (int)KogUASPRDQ7.DecimalValue;
+            pontaj.ZileConcediuDeOdihnaArt30 = (int)txtZileCOArt30.DecimalValue;
+            pontaj.ZileConcediuDeOdihnaEvSpec = (int)txtZileCOEvSpec.DecimalValue;
 
-            pontaj.ZileConcediuDeStudii = (int)V4wUAvyYNPE.DecimalValue;
-            pontaj.ZileLibereMECS = (int)yauUArpj4MX.DecimalValue;
-            pontaj.ZileCFP = (int)nMIUUMNL4ij.DecimalValue;
-            pontaj.ZileInvoiri = (int)weQUUbraQEK.DecimalValue;
-            pontaj.ZileConcediuMedical = (int)pFiUUK1kYyC.DecimalValue;
+            pontaj.ZileConcediuDeStudii = (int)txtZileConcediuDeStudii.DecimalValue;
+            pontaj.ZileLibereMECS = (int)txtZileLibereMECS.DecimalValue;
+            pontaj.ZileCFP = (int)txtZileCFP.DecimalValue;
+            pontaj.ZileInvoiri = (int)txtZileInvoire.DecimalValue;
+            pontaj.ZileConcediuMedical = (int)txtZileCM.DecimalValue;
 
-            pontaj.ZileLibereL19 = CoreUtil.GetIntValueFromDecimalTextBox(OJ6UAD6Zx2Z);
-            pontaj.ZileTelemunca = CoreUtil.GetIntValueFromDecimalTextBox(CdaUA48QlT7);
+            pontaj.ZileLibereL19 = CoreUtil.GetIntValueFromDecimalTextBox(txtZileLibereL19);
+            pontaj.ZileTelemunca = CoreUtil.GetIntValueFromDecimalTextBox(txtZileTelemunca);
 
-            pontaj.OreLucratoareInLuna = CoreUtil.GetIntValueFromDecimalTextBox(uWtUUT3hHcU);
-            pontaj.OreConcediuDeOdihna = CoreUtil.GetIntValueFromDecimalTextBox(CoAUUZIFZhg);
-            pontaj.OreConcediuDeOdihnaArt30 = CoreUtil.GetIntValueFromDecimalTextBox(dBEU8ULiRi3);
-            pontaj.OreConcediuDeOdihnaEvSpec = CoreUtil.GetIntValueFromDecimalTextBox(k94UUdfo4fT);
+            pontaj.OreLucratoareInLuna = CoreUtil.GetIntValueFromDecimalTextBox(txtOreLucratoareInLuna);
+            pontaj.OreConcediuDeOdihna = CoreUtil.GetIntValueFromDecimalTextBox(txtOreCO);
+            pontaj.OreConcediuDeOdihnaArt30 = CoreUtil.GetIntValueFromDecimalTextBox(txtOreCOArt30);
+            pontaj.OreConcediuDeOdihnaEvSpec = CoreUtil.GetIntValueFromDecimalTextBox(txtOreCOEvSpec);
 
-            pontaj.OreConcediuDeStudii = CoreUtil.GetIntValueFromDecimalTextBox(oZdUAAGQASP);
-            pontaj.OreLibereMECS = CoreUtil.GetIntValueFromDecimalTextBox(xf1UAY8QaUn);
-            pontaj.OreLucrate = CoreUtil.GetIntValueFromDecimalTextBox(g7yUUkwu8q8);
-            pontaj.OreConcediuMedical = CoreUtil.GetIntValueFromDecimalTextBox(sR6UU0hUR3u);
-            pontaj.OreAbsente = CoreUtil.GetIntValueFromDecimalTextBox(LQeUUj7ILVu);
-            pontaj.OreCFP = CoreUtil.GetIntValueFromDecimalTextBox(WDQUUWqaC65);
-            pontaj.OreInvoiri = CoreUtil.GetIntValueFromDecimalTextBox(QgAUU4YJ7Nc);
+            pontaj.OreConcediuDeStudii = CoreUtil.GetIntValueFromDecimalTextBox(txtOreConcediuDeStudii);
+            pontaj.OreLibereMECS = CoreUtil.GetIntValueFromDecimalTextBox(txtOreLibereMECS);
+            pontaj.OreLucrate = CoreUtil.GetIntValueFromDecimalTextBox(txtOreLucrate);
+            pontaj.OreConcediuMedical = CoreUtil.GetIntValueFromDecimalTextBox(txtOreCM);
+            pontaj.OreAbsente = CoreUtil.GetIntValueFromDecimalTextBox(txtOreAbsente);
+            pontaj.OreCFP = CoreUtil.GetIntValueFromDecimalTextBox(txtOreCFP);
+            pontaj.OreInvoiri = CoreUtil.GetIntValueFromDecimalTextBox(txtOreInvoiri);
 
-            pontaj.OreLibereL19 = CoreUtil.GetIntValueFromDecimalTextBox(mR1UA9LoTku);
-            pontaj.OreTelemunca = CoreUtil.GetIntValueFromDecimalTextBox(XR4UAkHZJWy);
+            pontaj.OreLibereL19 = CoreUtil.GetIntValueFromDecimalTextBox(txtOreLibereL19);
+            pontaj.OreTelemunca = CoreUtil.GetIntValueFromDecimalTextBox(txtOreTelemunca);
 
-            pontaj.NumarContract = REYUAapr80J.Text;
-            pontaj.DataCerere = hQOUAhNr4ye.Value;
-            pontaj.Responsabil = YuaUAlDWQ2C.Text;
+            pontaj.NumarContract = txtNumarContract.Text;
+            pontaj.DataCerere = dtpDataCerere.Value;
+            pontaj.Responsabil = txtResponsabil.Text;
 
             // The delegation fields are written only when that group of controls exists. Otherwise
             // the row keeps its previous values for them.
-            if (EoEUAu5fyEF != null)
+            if (txtNrDecizDelegareDir != null)
             {
-                pontaj.NrDecizDelegareDir = EoEUAu5fyEF.Text;
-                pontaj.DataDecizDelegareDir = c03UAgAiovT.Value;
-                pontaj.EmitentDecizDelegareDir = APDUAob6WOf.Text;
+                pontaj.NrDecizDelegareDir = txtNrDecizDelegareDir.Text;
+                pontaj.DataDecizDelegareDir = dtpDataDecizDelegareDir.Value;
+                pontaj.EmitentDecizDelegareDir = txtEmitentDecizDelegareDir.Text;
             }
             pontaj.IncadrareGuid = Incadrare.IncadrareGuid;
             // Without the leave panel, the leave-entitlement fields of the row are left untouched.
             if (HasCOPanel)
             {
-                pontaj.COCfContract = WinSal.Classes.Utils.Util.IntFromString(OxfUARGtaZ5.Text);
-                pontaj.COAnCurent = WinSal.Classes.Utils.Util.IntFromString(gCrUAV1HirW.Text);
+                pontaj.COCfContract = WinSal.Classes.Utils.Util.IntFromString(txtZileCOAnCurentCfContract.Text);
+                pontaj.COAnCurent = WinSal.Classes.Utils.Util.IntFromString(txtZileCOAnCurent.Text);
                 // Unlike the other leave fields, this one is not nullable, so an empty or
                 // non-numeric box is stored as 0.
-                pontaj.COCfAdev = WinSal.Classes.Utils.Util.IntFromString(GWQUA03QaSq.Text).GetValueOrDefault();
-                pontaj.COSuplimentare = WinSal.Classes.Utils.Util.IntFromString(mU3UA6hD5xk.Text);
-                pontaj.CORestante = WinSal.Classes.Utils.Util.IntFromString(BBgUAN3Ylqw.Text);
-                pontaj.COEfectuate = WinSal.Classes.Utils.Util.IntFromString(XRmUA7hZIMQ.Text);
-                pontaj.COAniAnteriori = WinSal.Classes.Utils.Util.IntFromString(vs8UAnT0S6i.Text);
-                pontaj.COTotalZileCO = WinSal.Classes.Utils.Util.IntFromString(YiIUA1JEG23.Text);
+                pontaj.COCfAdev = WinSal.Classes.Utils.Util.IntFromString(txtZileCOCfAdev.Text).GetValueOrDefault();
+                pontaj.COSuplimentare = WinSal.Classes.Utils.Util.IntFromString(txtZileCOSuplimentare.Text);
+                pontaj.CORestante = WinSal.Classes.Utils.Util.IntFromString(txtZileCORestante.Text);
+                pontaj.COEfectuate = WinSal.Classes.Utils.Util.IntFromString(txtZileCOEfectuate.Text);
+                pontaj.COAniAnteriori = WinSal.Classes.Utils.Util.IntFromString(txtZileCOAniAnteriori.Text);
+                pontaj.COTotalZileCO = WinSal.Classes.Utils.Util.IntFromString(txtTotalZileCONeefectuate.Text);
             }
             return pontaj;
         }

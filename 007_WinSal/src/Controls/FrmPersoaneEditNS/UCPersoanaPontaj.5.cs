@@ -21,7 +21,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // The flag stays set while controls are filled and is cleared only after the last
             // value is written, so change handlers that check it can tell loading from user edits;
             // an exception before that point leaves it set.
-            fUPUUhRLGpE = true;
+            isSettingValues = true;
             EditManager = editManager;
             Incadrare = incadrare;
 
@@ -30,35 +30,35 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if (updateChangingValues)
             {
                 // pt. toate incadrarile
-                iFvUUPrIqoR.DecimalValue = pontaj.OreNoapte;
-                F1BUUcrFkbf.DecimalValue = pontaj.ZileAbsente;
-                eewUUHbnV5R.DecimalValue = pontaj.ZileConcediuDeOdihna;
+                txtOreNoapte.DecimalValue = pontaj.OreNoapte;
+                txtZileNemotivate.DecimalValue = pontaj.ZileAbsente;
+                txtZileCO.DecimalValue = pontaj.ZileConcediuDeOdihna;
                 // Article 30 leave days are shown only from month index 197 on, and only when that
                 // control exists on this layout.
                 if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
                 {
-                    if (EvIU88KfJDE != null)
-                        EvIU88KfJDE.DecimalValue = pontaj.ZileConcediuDeOdihnaArt30;
+                    if (txtZileCOArt30 != null)
+                        txtZileCOArt30.DecimalValue = pontaj.ZileConcediuDeOdihnaArt30;
                 }
 
-                KogUASPRDQ7.DecimalValue = pontaj.ZileConcediuDeOdihnaEvSpec;
-                V4wUAvyYNPE.DecimalValue = pontaj.ZileConcediuDeStudii;
-                yauUArpj4MX.DecimalValue = pontaj.ZileLibereMECS;
-                nMIUUMNL4ij.DecimalValue = pontaj.ZileCFP;
-                CoreUtil.SetValueToDecimalTextBox(weQUUbraQEK, pontaj.ZileInvoiri);
-                CoreUtil.SetValueToDecimalTextBox(OJ6UAD6Zx2Z, pontaj.ZileLibereL19);
-                CoreUtil.SetValueToDecimalTextBox(CdaUA48QlT7, pontaj.ZileTelemunca);
+                txtZileCOEvSpec.DecimalValue = pontaj.ZileConcediuDeOdihnaEvSpec;
+                txtZileConcediuDeStudii.DecimalValue = pontaj.ZileConcediuDeStudii;
+                txtZileLibereMECS.DecimalValue = pontaj.ZileLibereMECS;
+                txtZileCFP.DecimalValue = pontaj.ZileCFP;
+                CoreUtil.SetValueToDecimalTextBox(txtZileInvoire, pontaj.ZileInvoiri);
+                CoreUtil.SetValueToDecimalTextBox(txtZileLibereL19, pontaj.ZileLibereL19);
+                CoreUtil.SetValueToDecimalTextBox(txtZileTelemunca, pontaj.ZileTelemunca);
 
-                CoreUtil.SetValueToDecimalTextBox(LQeUUj7ILVu, pontaj.OreAbsente);
-                CoreUtil.SetValueToDecimalTextBox(QgAUU4YJ7Nc, pontaj.OreInvoiri);
-                CoreUtil.SetValueToDecimalTextBox(CoAUUZIFZhg, pontaj.OreConcediuDeOdihna);
-                CoreUtil.SetValueToDecimalTextBox(dBEU8ULiRi3, pontaj.OreConcediuDeOdihnaArt30);
-                CoreUtil.SetValueToDecimalTextBox(k94UUdfo4fT, pontaj.OreConcediuDeOdihnaEvSpec);
-                CoreUtil.SetValueToDecimalTextBox(xf1UAY8QaUn, pontaj.OreLibereMECS);
-                CoreUtil.SetValueToDecimalTextBox(oZdUAAGQASP, pontaj.OreConcediuDeStudii);
-                CoreUtil.SetValueToDecimalTextBox(WDQUUWqaC65, pontaj.OreCFP);
-                CoreUtil.SetValueToDecimalTextBox(mR1UA9LoTku, pontaj.OreLibereL19);
-                CoreUtil.SetValueToDecimalTextBox(XR4UAkHZJWy, pontaj.OreTelemunca);
+                CoreUtil.SetValueToDecimalTextBox(txtOreAbsente, pontaj.OreAbsente);
+                CoreUtil.SetValueToDecimalTextBox(txtOreInvoiri, pontaj.OreInvoiri);
+                CoreUtil.SetValueToDecimalTextBox(txtOreCO, pontaj.OreConcediuDeOdihna);
+                CoreUtil.SetValueToDecimalTextBox(txtOreCOArt30, pontaj.OreConcediuDeOdihnaArt30);
+                CoreUtil.SetValueToDecimalTextBox(txtOreCOEvSpec, pontaj.OreConcediuDeOdihnaEvSpec);
+                CoreUtil.SetValueToDecimalTextBox(txtOreLibereMECS, pontaj.OreLibereMECS);
+                CoreUtil.SetValueToDecimalTextBox(txtOreConcediuDeStudii, pontaj.OreConcediuDeStudii);
+                CoreUtil.SetValueToDecimalTextBox(txtOreCFP, pontaj.OreCFP);
+                CoreUtil.SetValueToDecimalTextBox(txtOreLibereL19, pontaj.OreLibereL19);
+                CoreUtil.SetValueToDecimalTextBox(txtOreTelemunca, pontaj.OreTelemunca);
 
                 // From month index 151, a job category 1 row has the request fields locked unless
                 // its management role is in the exception list; with no role at all they are
@@ -72,9 +72,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                         // be safe.
                         if (incadrare.IdNomFunctieConducere == null || !Classes.Core.Communication.RequestStatPlataSenderManager.ExceptionEmploymentIDs.Contains(EditManager.Incadrarea.IdNomFunctieConducere.Value))
                         {
-                            REYUAapr80J.Enabled = false;
-                            hQOUAhNr4ye.Enabled = false;
-                            YuaUAlDWQ2C.Enabled = false;
+                            txtNumarContract.Enabled = false;
+                            dtpDataCerere.Enabled = false;
+                            txtResponsabil.Enabled = false;
 
                         }
 
@@ -83,19 +83,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
                 // Delegation decision fields apply from January 2021 on; for earlier working
                 // months they are locked.
-                if (WinSal.Classes.Globals.GetStatPersonal().LunaAn < new DateTime(2021, 1, 1) && EoEUAu5fyEF != null)
+                if (WinSal.Classes.Globals.GetStatPersonal().LunaAn < new DateTime(2021, 1, 1) && txtNrDecizDelegareDir != null)
                 {
-                    EoEUAu5fyEF.Enabled = false;
-                    c03UAgAiovT.Enabled = false;
-                    APDUAob6WOf.Enabled = false;
+                    txtNrDecizDelegareDir.Enabled = false;
+                    dtpDataDecizDelegareDir.Enabled = false;
+                    txtEmitentDecizDelegareDir.Enabled = false;
                 }
 
                 // From September 2021 these two controls are locked; the second is also shown only
                 // for the main employment, as set at the end of the method.
-                if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2021, 9, 1) && lFKUAb1Q8Jb != null)
+                if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2021, 9, 1) && gbDecizieDelegare != null)
                 {
-                    lFKUAb1Q8Jb.Enabled = false;
-                    FpAUAObaUhH.Enabled = false;
+                    gbDecizieDelegare.Enabled = false;
+                    gbCerere.Enabled = false;
                 }
 
                 // Panel visibility and the rest-leave lock are decided only on the first load;
@@ -115,7 +115,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                         CalculeazaCONeefectuat(pontaj);
                         // Hidden when the pay statement state is 5.
                         ER3UAybW6Yl.Visible = !(WinSal.Classes.Globals.GetStatPlata().Stare == 5);
-                        awNUAGhGSJN.Visible = true;
+                        gbCO.Visible = true;
                         HasCOPanel = true;
                     }
 
@@ -131,12 +131,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
                     // Rest-leave days start locked and each rule below may unlock or relock them;
                     // the order matters because the later unlocks override the earlier locks.
-                    eewUUHbnV5R.Enabled = false;
+                    txtZileCO.Enabled = false;
 
                     // A secondary function with a positive cumulative norm always stays editable,
                     // which the final EsteIncMaxNE check also repeats after the other rules.
                     if (incadrare.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Nu && incadrare.NormaCumul > 0)
-                        eewUUHbnV5R.Enabled = true;
+                        txtZileCO.Enabled = true;
                     else
                     {
                         // Category 1 staff are locked from September 2021 and month index 187,
@@ -148,24 +148,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                             && !(DidacticAuxiliar & IsFirstYear);
 
                         if (DezactivatDidactic)
-                            eewUUHbnV5R.Enabled = false;
+                            txtZileCO.Enabled = false;
                         else if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 1, 1) & Lider && !LiderSuper && !Medic)
-                            eewUUHbnV5R.Enabled = false;
+                            txtZileCO.Enabled = false;
                     }
 
                     // These unlocks run after every lock above, so management roles from index
                     // 194, role 15 from 2022, medical staff and first-year category 1 staff always
                     // end up editable.
                     if ((int)WinSal.Classes.Globals.GetUIVersion() >= 194 & FunctieConducere)
-                        eewUUHbnV5R.Enabled = true;
+                        txtZileCO.Enabled = true;
                     if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 1, 1) & LiderSuper)
-                        eewUUHbnV5R.Enabled = true;
+                        txtZileCO.Enabled = true;
                     if (Medic)
-                        eewUUHbnV5R.Enabled = true;
+                        txtZileCO.Enabled = true;
                     if ((int)WinSal.Classes.Globals.GetUIVersion() >= 187 && DidacticAuxiliar & IsFirstYear)
-                        eewUUHbnV5R.Enabled = true;
+                        txtZileCO.Enabled = true;
                     if (EsteIncMaxNE)
-                        eewUUHbnV5R.Enabled = true;
+                        txtZileCO.Enabled = true;
 
                 }
                 else if (HasCOPanel)
@@ -179,33 +179,33 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             }
             // read and hide what is necessary
-            REYUAapr80J.Text = pontaj.NumarContract;
-            hQOUAhNr4ye.Value = pontaj.DataCerere;
-            YuaUAlDWQ2C.Text = pontaj.Responsabil;
+            txtNumarContract.Text = pontaj.NumarContract;
+            dtpDataCerere.Value = pontaj.DataCerere;
+            txtResponsabil.Text = pontaj.Responsabil;
 
-            if (EoEUAu5fyEF != null)
+            if (txtNrDecizDelegareDir != null)
             {
-                EoEUAu5fyEF.Text = pontaj.NrDecizDelegareDir;
-                c03UAgAiovT.Value = pontaj.DataDecizDelegareDir;
-                APDUAob6WOf.Text = pontaj.EmitentDecizDelegareDir;
+                txtNrDecizDelegareDir.Text = pontaj.NrDecizDelegareDir;
+                dtpDataDecizDelegareDir.Value = pontaj.DataDecizDelegareDir;
+                txtEmitentDecizDelegareDir.Text = pontaj.EmitentDecizDelegareDir;
             }
 
-            xR7UUX9QVqp.DecimalValue = pontaj.ZileLucratoareInLuna;
-            XJLUUFpFBWs.DecimalValue = pontaj.ZileLucrate;
-            CoreUtil.SetValueToDecimalTextBox(pFiUUK1kYyC, pontaj.ZileConcediuMedical);
-            CoreUtil.SetValueToDecimalTextBox(uWtUUT3hHcU, pontaj.OreLucratoareInLuna);
-            CoreUtil.SetValueToDecimalTextBox(g7yUUkwu8q8, pontaj.OreLucrate);
-            CoreUtil.SetValueToDecimalTextBox(sR6UU0hUR3u, pontaj.OreConcediuMedical);
+            txtZileLucratoareInLuna.DecimalValue = pontaj.ZileLucratoareInLuna;
+            txtZileLucrate.DecimalValue = pontaj.ZileLucrate;
+            CoreUtil.SetValueToDecimalTextBox(txtZileCM, pontaj.ZileConcediuMedical);
+            CoreUtil.SetValueToDecimalTextBox(txtOreLucratoareInLuna, pontaj.OreLucratoareInLuna);
+            CoreUtil.SetValueToDecimalTextBox(txtOreLucrate, pontaj.OreLucrate);
+            CoreUtil.SetValueToDecimalTextBox(txtOreCM, pontaj.OreConcediuMedical);
 
             // Cleared before the identity fields are stored, so those assignments run as normal
             // changes.
-            fUPUUhRLGpE = false;
+            isSettingValues = false;
             PontajCurent = pontaj;
 
             IdPontaj = pontaj.IdPontaj;
             IDStatPlataIncadrare = pontaj.IncadrareId;
             EsteIncadrareaPrincipala = pontaj.EsteIncadrareaPrincipala;
-            FpAUAObaUhH.Visible = EsteIncadrareaPrincipala;
+            gbCerere.Visible = EsteIncadrareaPrincipala;
             FormLoaded = true;
         }
 

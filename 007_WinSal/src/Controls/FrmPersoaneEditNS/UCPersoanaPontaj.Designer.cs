@@ -10,41 +10,41 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)rlnUUzngMb7);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)BxDUU3t3jim);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)pgIUAU4nRor);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)oZdUAAGQASP);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreConcediuDeStudii);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)Kl9UA8UFrnA);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)V4wUAvyYNPE);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileConcediuDeStudii);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)vsfUUwkA9PG);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)k94UUdfo4fT);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)KogUASPRDQ7);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreCOEvSpec);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileCOEvSpec);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)MTMUUe54n1l);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)WDQUUWqaC65);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreCFP);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)x2WUU5UqYnY);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)sR6UU0hUR3u);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreCM);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)fhVUUIZiKWQ);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)QgAUU4YJ7Nc);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreInvoiri);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)PNcUUoqJm0K);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)uWtUUT3hHcU);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreLucratoareInLuna);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)iDmUUgXSaVC);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)LQeUUj7ILVu);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreAbsente);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)xXuUUuEn4mM);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)CoAUUZIFZhg);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreCO);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)kjqUUs3U1Hr);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)g7yUUkwu8q8);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreLucrate);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)LIhUUD7wuwv);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)weQUUbraQEK);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileInvoire);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)z2XUU9fCy1O);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)nMIUUMNL4ij);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileCFP);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)sIoUU17tmgV);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)xR7UUX9QVqp);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileLucratoareInLuna);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)SR9UU7SCEsB);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)F1BUUcrFkbf);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)iFvUUPrIqoR);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileNemotivate);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtOreNoapte);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)DZsUUioXJ0M);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)pFiUUK1kYyC);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileCM);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)FIRUUnNh3UP);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)eewUUHbnV5R);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileCO);
 			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)M4EUUx3JlMu);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)XJLUUFpFBWs);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtZileLucrate);
 			groupBoxPontaj.Dock = System.Windows.Forms.DockStyle.Fill;
 			groupBoxPontaj.Font = new System.Drawing.Font(EncodedStrings.
 	Table.Get(13604), 9F, System.Drawing.FontStyle.Bold);
@@ -66,28 +66,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			TjPUAtZvtwt.TabIndex = 152;
 			TjPUAtZvtwt.Text = EncodedStrings.Table.Get(168872);
 			TjPUAtZvtwt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			xf1UAY8QaUn.DecimalValue = new decimal(new int[] {
+			txtOreLibereMECS.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			xf1UAY8QaUn.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			xf1UAY8QaUn.Location = new System.Drawing.Point(529, 286);
-			xf1UAY8QaUn.Margin = new System.Windows.Forms.Padding(2);
-			xf1UAY8QaUn.MaxLength = 11;
-			xf1UAY8QaUn.MaxTextLength = 0;
-			xf1UAY8QaUn.MaxValue = new decimal(new int[] {
+			txtOreLibereMECS.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreLibereMECS.Location = new System.Drawing.Point(529, 286);
+			txtOreLibereMECS.Margin = new System.Windows.Forms.Padding(2);
+			txtOreLibereMECS.MaxLength = 11;
+			txtOreLibereMECS.MaxTextLength = 0;
+			txtOreLibereMECS.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			xf1UAY8QaUn.Name = EncodedStrings.Table.Get(168908);
-			xf1UAY8QaUn.ReadOnly = true;
-			xf1UAY8QaUn.Size = new System.Drawing.Size(90, 22);
-			xf1UAY8QaUn.SkipThousandsPlaces = false;
-			xf1UAY8QaUn.TabIndex = 19;
-			xf1UAY8QaUn.Text = EncodedStrings.Table.Get(22688);
-			xf1UAY8QaUn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreLibereMECS.Name = EncodedStrings.Table.Get(168908);
+			txtOreLibereMECS.ReadOnly = true;
+			txtOreLibereMECS.Size = new System.Drawing.Size(90, 22);
+			txtOreLibereMECS.SkipThousandsPlaces = false;
+			txtOreLibereMECS.TabIndex = 19;
+			txtOreLibereMECS.Text = EncodedStrings.Table.Get(22688);
+			txtOreLibereMECS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			uvKUAQp4iVk.AutoSize = true;
 			uvKUAQp4iVk.BackColor = System.Drawing.Color.Transparent;
 			uvKUAQp4iVk.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -98,27 +98,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			uvKUAQp4iVk.TabIndex = 151;
 			uvKUAQp4iVk.Text = EncodedStrings.Table.Get(169008);
 			uvKUAQp4iVk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			yauUArpj4MX.DecimalValue = new decimal(new int[] {
+			txtZileLibereMECS.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			yauUArpj4MX.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			yauUArpj4MX.Location = new System.Drawing.Point(236, 287);
-			yauUArpj4MX.Margin = new System.Windows.Forms.Padding(2);
-			yauUArpj4MX.MaxLength = 11;
-			yauUArpj4MX.MaxTextLength = 0;
-			yauUArpj4MX.MaxValue = new decimal(new int[] {
+			txtZileLibereMECS.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileLibereMECS.Location = new System.Drawing.Point(236, 287);
+			txtZileLibereMECS.Margin = new System.Windows.Forms.Padding(2);
+			txtZileLibereMECS.MaxLength = 11;
+			txtZileLibereMECS.MaxTextLength = 0;
+			txtZileLibereMECS.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			yauUArpj4MX.Name = EncodedStrings.Table.Get(169046);
-			yauUArpj4MX.Size = new System.Drawing.Size(90, 22);
-			yauUArpj4MX.SkipThousandsPlaces = false;
-			yauUArpj4MX.TabIndex = 18;
-			yauUArpj4MX.Text = EncodedStrings.Table.Get(22688);
-			yauUArpj4MX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileLibereMECS.Name = EncodedStrings.Table.Get(169046);
+			txtZileLibereMECS.Size = new System.Drawing.Size(90, 22);
+			txtZileLibereMECS.SkipThousandsPlaces = false;
+			txtZileLibereMECS.TabIndex = 18;
+			txtZileLibereMECS.Text = EncodedStrings.Table.Get(22688);
+			txtZileLibereMECS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			rlnUUzngMb7.BackColor = System.Drawing.Color.Transparent;
 			rlnUUzngMb7.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			rlnUUzngMb7.Location = new System.Drawing.Point(37, 227);
@@ -147,28 +147,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			pgIUAU4nRor.TabIndex = 148;
 			pgIUAU4nRor.Text = EncodedStrings.Table.Get(169202);
 			pgIUAU4nRor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			oZdUAAGQASP.DecimalValue = new decimal(new int[] {
+			txtOreConcediuDeStudii.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			oZdUAAGQASP.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			oZdUAAGQASP.Location = new System.Drawing.Point(529, 260);
-			oZdUAAGQASP.Margin = new System.Windows.Forms.Padding(2);
-			oZdUAAGQASP.MaxLength = 11;
-			oZdUAAGQASP.MaxTextLength = 0;
-			oZdUAAGQASP.MaxValue = new decimal(new int[] {
+			txtOreConcediuDeStudii.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreConcediuDeStudii.Location = new System.Drawing.Point(529, 260);
+			txtOreConcediuDeStudii.Margin = new System.Windows.Forms.Padding(2);
+			txtOreConcediuDeStudii.MaxLength = 11;
+			txtOreConcediuDeStudii.MaxTextLength = 0;
+			txtOreConcediuDeStudii.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			oZdUAAGQASP.Name = EncodedStrings.Table.Get(169264);
-			oZdUAAGQASP.ReadOnly = true;
-			oZdUAAGQASP.Size = new System.Drawing.Size(90, 22);
-			oZdUAAGQASP.SkipThousandsPlaces = false;
-			oZdUAAGQASP.TabIndex = 17;
-			oZdUAAGQASP.Text = EncodedStrings.Table.Get(22688);
-			oZdUAAGQASP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreConcediuDeStudii.Name = EncodedStrings.Table.Get(169264);
+			txtOreConcediuDeStudii.ReadOnly = true;
+			txtOreConcediuDeStudii.Size = new System.Drawing.Size(90, 22);
+			txtOreConcediuDeStudii.SkipThousandsPlaces = false;
+			txtOreConcediuDeStudii.TabIndex = 17;
+			txtOreConcediuDeStudii.Text = EncodedStrings.Table.Get(22688);
+			txtOreConcediuDeStudii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			Kl9UA8UFrnA.AutoSize = true;
 			Kl9UA8UFrnA.BackColor = System.Drawing.Color.Transparent;
 			Kl9UA8UFrnA.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -179,27 +179,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			Kl9UA8UFrnA.TabIndex = 147;
 			Kl9UA8UFrnA.Text = EncodedStrings.Table.Get(169334);
 			Kl9UA8UFrnA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			V4wUAvyYNPE.DecimalValue = new decimal(new int[] {
+			txtZileConcediuDeStudii.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			V4wUAvyYNPE.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			V4wUAvyYNPE.Location = new System.Drawing.Point(236, 261);
-			V4wUAvyYNPE.Margin = new System.Windows.Forms.Padding(2);
-			V4wUAvyYNPE.MaxLength = 11;
-			V4wUAvyYNPE.MaxTextLength = 0;
-			V4wUAvyYNPE.MaxValue = new decimal(new int[] {
+			txtZileConcediuDeStudii.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileConcediuDeStudii.Location = new System.Drawing.Point(236, 261);
+			txtZileConcediuDeStudii.Margin = new System.Windows.Forms.Padding(2);
+			txtZileConcediuDeStudii.MaxLength = 11;
+			txtZileConcediuDeStudii.MaxTextLength = 0;
+			txtZileConcediuDeStudii.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			V4wUAvyYNPE.Name = EncodedStrings.Table.Get(169398);
-			V4wUAvyYNPE.Size = new System.Drawing.Size(90, 22);
-			V4wUAvyYNPE.SkipThousandsPlaces = false;
-			V4wUAvyYNPE.TabIndex = 16;
-			V4wUAvyYNPE.Text = EncodedStrings.Table.Get(22688);
-			V4wUAvyYNPE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileConcediuDeStudii.Name = EncodedStrings.Table.Get(169398);
+			txtZileConcediuDeStudii.Size = new System.Drawing.Size(90, 22);
+			txtZileConcediuDeStudii.SkipThousandsPlaces = false;
+			txtZileConcediuDeStudii.TabIndex = 16;
+			txtZileConcediuDeStudii.Text = EncodedStrings.Table.Get(22688);
+			txtZileConcediuDeStudii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			vsfUUwkA9PG.BackColor = System.Drawing.Color.Transparent;
 			vsfUUwkA9PG.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			vsfUUwkA9PG.Location = new System.Drawing.Point(357, 227);
@@ -209,49 +209,49 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			vsfUUwkA9PG.TabIndex = 144;
 			vsfUUwkA9PG.Text = EncodedStrings.Table.Get(169470);
 			vsfUUwkA9PG.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			k94UUdfo4fT.DecimalValue = new decimal(new int[] {
+			txtOreCOEvSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			k94UUdfo4fT.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			k94UUdfo4fT.Location = new System.Drawing.Point(529, 231);
-			k94UUdfo4fT.Margin = new System.Windows.Forms.Padding(2);
-			k94UUdfo4fT.MaxLength = 11;
-			k94UUdfo4fT.MaxTextLength = 0;
-			k94UUdfo4fT.MaxValue = new decimal(new int[] {
+			txtOreCOEvSpec.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreCOEvSpec.Location = new System.Drawing.Point(529, 231);
+			txtOreCOEvSpec.Margin = new System.Windows.Forms.Padding(2);
+			txtOreCOEvSpec.MaxLength = 11;
+			txtOreCOEvSpec.MaxTextLength = 0;
+			txtOreCOEvSpec.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			k94UUdfo4fT.Name = EncodedStrings.Table.Get(169564);
-			k94UUdfo4fT.ReadOnly = true;
-			k94UUdfo4fT.Size = new System.Drawing.Size(90, 22);
-			k94UUdfo4fT.SkipThousandsPlaces = false;
-			k94UUdfo4fT.TabIndex = 15;
-			k94UUdfo4fT.Text = EncodedStrings.Table.Get(22688);
-			k94UUdfo4fT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			KogUASPRDQ7.DecimalValue = new decimal(new int[] {
+			txtOreCOEvSpec.Name = EncodedStrings.Table.Get(169564);
+			txtOreCOEvSpec.ReadOnly = true;
+			txtOreCOEvSpec.Size = new System.Drawing.Size(90, 22);
+			txtOreCOEvSpec.SkipThousandsPlaces = false;
+			txtOreCOEvSpec.TabIndex = 15;
+			txtOreCOEvSpec.Text = EncodedStrings.Table.Get(22688);
+			txtOreCOEvSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileCOEvSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			KogUASPRDQ7.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			KogUASPRDQ7.Location = new System.Drawing.Point(236, 232);
-			KogUASPRDQ7.Margin = new System.Windows.Forms.Padding(2);
-			KogUASPRDQ7.MaxLength = 11;
-			KogUASPRDQ7.MaxTextLength = 0;
-			KogUASPRDQ7.MaxValue = new decimal(new int[] {
+			txtZileCOEvSpec.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileCOEvSpec.Location = new System.Drawing.Point(236, 232);
+			txtZileCOEvSpec.Margin = new System.Windows.Forms.Padding(2);
+			txtZileCOEvSpec.MaxLength = 11;
+			txtZileCOEvSpec.MaxTextLength = 0;
+			txtZileCOEvSpec.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			KogUASPRDQ7.Name = EncodedStrings.Table.Get(132140);
-			KogUASPRDQ7.Size = new System.Drawing.Size(90, 22);
-			KogUASPRDQ7.SkipThousandsPlaces = false;
-			KogUASPRDQ7.TabIndex = 14;
-			KogUASPRDQ7.Text = EncodedStrings.Table.Get(22688);
-			KogUASPRDQ7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileCOEvSpec.Name = EncodedStrings.Table.Get(132140);
+			txtZileCOEvSpec.Size = new System.Drawing.Size(90, 22);
+			txtZileCOEvSpec.SkipThousandsPlaces = false;
+			txtZileCOEvSpec.TabIndex = 14;
+			txtZileCOEvSpec.Text = EncodedStrings.Table.Get(22688);
+			txtZileCOEvSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			MTMUUe54n1l.AutoSize = true;
 			MTMUUe54n1l.BackColor = System.Drawing.Color.Transparent;
 			MTMUUe54n1l.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -261,28 +261,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			MTMUUe54n1l.Size = new System.Drawing.Size(68, 16);
 			MTMUUe54n1l.TabIndex = 140;
 			MTMUUe54n1l.Text = EncodedStrings.Table.Get(169670);
-			WDQUUWqaC65.DecimalValue = new decimal(new int[] {
+			txtOreCFP.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			WDQUUWqaC65.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			WDQUUWqaC65.Location = new System.Drawing.Point(529, 175);
-			WDQUUWqaC65.Margin = new System.Windows.Forms.Padding(2);
-			WDQUUWqaC65.MaxLength = 11;
-			WDQUUWqaC65.MaxTextLength = 0;
-			WDQUUWqaC65.MaxValue = new decimal(new int[] {
+			txtOreCFP.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreCFP.Location = new System.Drawing.Point(529, 175);
+			txtOreCFP.Margin = new System.Windows.Forms.Padding(2);
+			txtOreCFP.MaxLength = 11;
+			txtOreCFP.MaxTextLength = 0;
+			txtOreCFP.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			WDQUUWqaC65.Name = EncodedStrings.Table.Get(169694);
-			WDQUUWqaC65.ReadOnly = true;
-			WDQUUWqaC65.Size = new System.Drawing.Size(90, 22);
-			WDQUUWqaC65.SkipThousandsPlaces = false;
-			WDQUUWqaC65.TabIndex = 11;
-			WDQUUWqaC65.Text = EncodedStrings.Table.Get(22688);
-			WDQUUWqaC65.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreCFP.Name = EncodedStrings.Table.Get(169694);
+			txtOreCFP.ReadOnly = true;
+			txtOreCFP.Size = new System.Drawing.Size(90, 22);
+			txtOreCFP.SkipThousandsPlaces = false;
+			txtOreCFP.TabIndex = 11;
+			txtOreCFP.Text = EncodedStrings.Table.Get(22688);
+			txtOreCFP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			x2WUU5UqYnY.AutoSize = true;
 			x2WUU5UqYnY.BackColor = System.Drawing.Color.Transparent;
 			x2WUU5UqYnY.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -292,28 +292,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			x2WUU5UqYnY.Size = new System.Drawing.Size(148, 16);
 			x2WUU5UqYnY.TabIndex = 138;
 			x2WUU5UqYnY.Text = EncodedStrings.Table.Get(169762);
-			sR6UU0hUR3u.DecimalValue = new decimal(new int[] {
+			txtOreCM.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			sR6UU0hUR3u.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			sR6UU0hUR3u.Location = new System.Drawing.Point(529, 123);
-			sR6UU0hUR3u.Margin = new System.Windows.Forms.Padding(2);
-			sR6UU0hUR3u.MaxLength = 11;
-			sR6UU0hUR3u.MaxTextLength = 0;
-			sR6UU0hUR3u.MaxValue = new decimal(new int[] {
+			txtOreCM.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreCM.Location = new System.Drawing.Point(529, 123);
+			txtOreCM.Margin = new System.Windows.Forms.Padding(2);
+			txtOreCM.MaxLength = 11;
+			txtOreCM.MaxTextLength = 0;
+			txtOreCM.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			sR6UU0hUR3u.Name = EncodedStrings.Table.Get(169812);
-			sR6UU0hUR3u.ReadOnly = true;
-			sR6UU0hUR3u.Size = new System.Drawing.Size(90, 22);
-			sR6UU0hUR3u.SkipThousandsPlaces = false;
-			sR6UU0hUR3u.TabIndex = 7;
-			sR6UU0hUR3u.Text = EncodedStrings.Table.Get(22688);
-			sR6UU0hUR3u.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreCM.Name = EncodedStrings.Table.Get(169812);
+			txtOreCM.ReadOnly = true;
+			txtOreCM.Size = new System.Drawing.Size(90, 22);
+			txtOreCM.SkipThousandsPlaces = false;
+			txtOreCM.TabIndex = 7;
+			txtOreCM.Text = EncodedStrings.Table.Get(22688);
+			txtOreCM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			fhVUUIZiKWQ.AutoSize = true;
 			fhVUUIZiKWQ.BackColor = System.Drawing.Color.Transparent;
 			fhVUUIZiKWQ.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -323,27 +323,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			fhVUUIZiKWQ.Size = new System.Drawing.Size(77, 16);
 			fhVUUIZiKWQ.TabIndex = 136;
 			fhVUUIZiKWQ.Text = EncodedStrings.Table.Get(169880);
-			QgAUU4YJ7Nc.DecimalValue = new decimal(new int[] {
+			txtOreInvoiri.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			QgAUU4YJ7Nc.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			QgAUU4YJ7Nc.Location = new System.Drawing.Point(529, 201);
-			QgAUU4YJ7Nc.Margin = new System.Windows.Forms.Padding(2);
-			QgAUU4YJ7Nc.MaxLength = 11;
-			QgAUU4YJ7Nc.MaxTextLength = 0;
-			QgAUU4YJ7Nc.MaxValue = new decimal(new int[] {
+			txtOreInvoiri.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreInvoiri.Location = new System.Drawing.Point(529, 201);
+			txtOreInvoiri.Margin = new System.Windows.Forms.Padding(2);
+			txtOreInvoiri.MaxLength = 11;
+			txtOreInvoiri.MaxTextLength = 0;
+			txtOreInvoiri.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			QgAUU4YJ7Nc.Name = EncodedStrings.Table.Get(169912);
-			QgAUU4YJ7Nc.Size = new System.Drawing.Size(90, 22);
-			QgAUU4YJ7Nc.SkipThousandsPlaces = false;
-			QgAUU4YJ7Nc.TabIndex = 13;
-			QgAUU4YJ7Nc.Text = EncodedStrings.Table.Get(22688);
-			QgAUU4YJ7Nc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreInvoiri.Name = EncodedStrings.Table.Get(169912);
+			txtOreInvoiri.Size = new System.Drawing.Size(90, 22);
+			txtOreInvoiri.SkipThousandsPlaces = false;
+			txtOreInvoiri.TabIndex = 13;
+			txtOreInvoiri.Text = EncodedStrings.Table.Get(22688);
+			txtOreInvoiri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			PNcUUoqJm0K.AutoSize = true;
 			PNcUUoqJm0K.BackColor = System.Drawing.Color.Transparent;
 			PNcUUoqJm0K.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -353,28 +353,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			PNcUUoqJm0K.Size = new System.Drawing.Size(143, 16);
 			PNcUUoqJm0K.TabIndex = 134;
 			PNcUUoqJm0K.Text = EncodedStrings.Table.Get(169964);
-			uWtUUT3hHcU.DecimalValue = new decimal(new int[] {
+			txtOreLucratoareInLuna.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			uWtUUT3hHcU.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			uWtUUT3hHcU.Location = new System.Drawing.Point(529, 45);
-			uWtUUT3hHcU.Margin = new System.Windows.Forms.Padding(2);
-			uWtUUT3hHcU.MaxLength = 11;
-			uWtUUT3hHcU.MaxTextLength = 0;
-			uWtUUT3hHcU.MaxValue = new decimal(new int[] {
+			txtOreLucratoareInLuna.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreLucratoareInLuna.Location = new System.Drawing.Point(529, 45);
+			txtOreLucratoareInLuna.Margin = new System.Windows.Forms.Padding(2);
+			txtOreLucratoareInLuna.MaxLength = 11;
+			txtOreLucratoareInLuna.MaxTextLength = 0;
+			txtOreLucratoareInLuna.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			uWtUUT3hHcU.Name = EncodedStrings.Table.Get(170018);
-			uWtUUT3hHcU.ReadOnly = true;
-			uWtUUT3hHcU.Size = new System.Drawing.Size(90, 22);
-			uWtUUT3hHcU.SkipThousandsPlaces = false;
-			uWtUUT3hHcU.TabIndex = 1;
-			uWtUUT3hHcU.Text = EncodedStrings.Table.Get(22688);
-			uWtUUT3hHcU.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreLucratoareInLuna.Name = EncodedStrings.Table.Get(170018);
+			txtOreLucratoareInLuna.ReadOnly = true;
+			txtOreLucratoareInLuna.Size = new System.Drawing.Size(90, 22);
+			txtOreLucratoareInLuna.SkipThousandsPlaces = false;
+			txtOreLucratoareInLuna.TabIndex = 1;
+			txtOreLucratoareInLuna.Text = EncodedStrings.Table.Get(22688);
+			txtOreLucratoareInLuna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			iDmUUgXSaVC.AutoSize = true;
 			iDmUUgXSaVC.BackColor = System.Drawing.Color.Transparent;
 			iDmUUgXSaVC.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -384,27 +384,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			iDmUUgXSaVC.Size = new System.Drawing.Size(91, 16);
 			iDmUUgXSaVC.TabIndex = 133;
 			iDmUUgXSaVC.Text = EncodedStrings.Table.Get(170076);
-			LQeUUj7ILVu.DecimalValue = new decimal(new int[] {
+			txtOreAbsente.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			LQeUUj7ILVu.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			LQeUUj7ILVu.Location = new System.Drawing.Point(529, 149);
-			LQeUUj7ILVu.Margin = new System.Windows.Forms.Padding(2);
-			LQeUUj7ILVu.MaxLength = 11;
-			LQeUUj7ILVu.MaxTextLength = 0;
-			LQeUUj7ILVu.MaxValue = new decimal(new int[] {
+			txtOreAbsente.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreAbsente.Location = new System.Drawing.Point(529, 149);
+			txtOreAbsente.Margin = new System.Windows.Forms.Padding(2);
+			txtOreAbsente.MaxLength = 11;
+			txtOreAbsente.MaxTextLength = 0;
+			txtOreAbsente.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			LQeUUj7ILVu.Name = EncodedStrings.Table.Get(170108);
-			LQeUUj7ILVu.Size = new System.Drawing.Size(90, 22);
-			LQeUUj7ILVu.SkipThousandsPlaces = false;
-			LQeUUj7ILVu.TabIndex = 9;
-			LQeUUj7ILVu.Text = EncodedStrings.Table.Get(22688);
-			LQeUUj7ILVu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreAbsente.Name = EncodedStrings.Table.Get(170108);
+			txtOreAbsente.Size = new System.Drawing.Size(90, 22);
+			txtOreAbsente.SkipThousandsPlaces = false;
+			txtOreAbsente.TabIndex = 9;
+			txtOreAbsente.Text = EncodedStrings.Table.Get(22688);
+			txtOreAbsente.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			xXuUUuEn4mM.AutoSize = true;
 			xXuUUuEn4mM.BackColor = System.Drawing.Color.Transparent;
 			xXuUUuEn4mM.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -414,28 +414,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			xXuUUuEn4mM.Size = new System.Drawing.Size(160, 16);
 			xXuUUuEn4mM.TabIndex = 131;
 			xXuUUuEn4mM.Text = EncodedStrings.Table.Get(170160);
-			CoAUUZIFZhg.DecimalValue = new decimal(new int[] {
+			txtOreCO.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			CoAUUZIFZhg.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			CoAUUZIFZhg.Location = new System.Drawing.Point(529, 97);
-			CoAUUZIFZhg.Margin = new System.Windows.Forms.Padding(2);
-			CoAUUZIFZhg.MaxLength = 11;
-			CoAUUZIFZhg.MaxTextLength = 0;
-			CoAUUZIFZhg.MaxValue = new decimal(new int[] {
+			txtOreCO.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreCO.Location = new System.Drawing.Point(529, 97);
+			txtOreCO.Margin = new System.Windows.Forms.Padding(2);
+			txtOreCO.MaxLength = 11;
+			txtOreCO.MaxTextLength = 0;
+			txtOreCO.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			CoAUUZIFZhg.Name = EncodedStrings.Table.Get(170214);
-			CoAUUZIFZhg.ReadOnly = true;
-			CoAUUZIFZhg.Size = new System.Drawing.Size(90, 22);
-			CoAUUZIFZhg.SkipThousandsPlaces = false;
-			CoAUUZIFZhg.TabIndex = 5;
-			CoAUUZIFZhg.Text = EncodedStrings.Table.Get(22688);
-			CoAUUZIFZhg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreCO.Name = EncodedStrings.Table.Get(170214);
+			txtOreCO.ReadOnly = true;
+			txtOreCO.Size = new System.Drawing.Size(90, 22);
+			txtOreCO.SkipThousandsPlaces = false;
+			txtOreCO.TabIndex = 5;
+			txtOreCO.Text = EncodedStrings.Table.Get(22688);
+			txtOreCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			kjqUUs3U1Hr.AutoSize = true;
 			kjqUUs3U1Hr.BackColor = System.Drawing.Color.Transparent;
 			kjqUUs3U1Hr.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -445,28 +445,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			kjqUUs3U1Hr.Size = new System.Drawing.Size(82, 16);
 			kjqUUs3U1Hr.TabIndex = 129;
 			kjqUUs3U1Hr.Text = EncodedStrings.Table.Get(170282);
-			g7yUUkwu8q8.DecimalValue = new decimal(new int[] {
+			txtOreLucrate.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			g7yUUkwu8q8.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			g7yUUkwu8q8.Location = new System.Drawing.Point(529, 71);
-			g7yUUkwu8q8.Margin = new System.Windows.Forms.Padding(2);
-			g7yUUkwu8q8.MaxLength = 11;
-			g7yUUkwu8q8.MaxTextLength = 0;
-			g7yUUkwu8q8.MaxValue = new decimal(new int[] {
+			txtOreLucrate.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreLucrate.Location = new System.Drawing.Point(529, 71);
+			txtOreLucrate.Margin = new System.Windows.Forms.Padding(2);
+			txtOreLucrate.MaxLength = 11;
+			txtOreLucrate.MaxTextLength = 0;
+			txtOreLucrate.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			g7yUUkwu8q8.Name = EncodedStrings.Table.Get(170314);
-			g7yUUkwu8q8.ReadOnly = true;
-			g7yUUkwu8q8.Size = new System.Drawing.Size(90, 22);
-			g7yUUkwu8q8.SkipThousandsPlaces = false;
-			g7yUUkwu8q8.TabIndex = 3;
-			g7yUUkwu8q8.Text = EncodedStrings.Table.Get(22688);
-			g7yUUkwu8q8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreLucrate.Name = EncodedStrings.Table.Get(170314);
+			txtOreLucrate.ReadOnly = true;
+			txtOreLucrate.Size = new System.Drawing.Size(90, 22);
+			txtOreLucrate.SkipThousandsPlaces = false;
+			txtOreLucrate.TabIndex = 3;
+			txtOreLucrate.Text = EncodedStrings.Table.Get(22688);
+			txtOreLucrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			LIhUUD7wuwv.AutoSize = true;
 			LIhUUD7wuwv.BackColor = System.Drawing.Color.Transparent;
 			LIhUUD7wuwv.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -476,27 +476,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			LIhUUD7wuwv.Size = new System.Drawing.Size(77, 16);
 			LIhUUD7wuwv.TabIndex = 121;
 			LIhUUD7wuwv.Text = EncodedStrings.Table.Get(130878);
-			weQUUbraQEK.DecimalValue = new decimal(new int[] {
+			txtZileInvoire.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			weQUUbraQEK.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			weQUUbraQEK.Location = new System.Drawing.Point(236, 202);
-			weQUUbraQEK.Margin = new System.Windows.Forms.Padding(2);
-			weQUUbraQEK.MaxLength = 11;
-			weQUUbraQEK.MaxTextLength = 0;
-			weQUUbraQEK.MaxValue = new decimal(new int[] {
+			txtZileInvoire.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileInvoire.Location = new System.Drawing.Point(236, 202);
+			txtZileInvoire.Margin = new System.Windows.Forms.Padding(2);
+			txtZileInvoire.MaxLength = 11;
+			txtZileInvoire.MaxTextLength = 0;
+			txtZileInvoire.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			weQUUbraQEK.Name = EncodedStrings.Table.Get(130912);
-			weQUUbraQEK.Size = new System.Drawing.Size(90, 22);
-			weQUUbraQEK.SkipThousandsPlaces = false;
-			weQUUbraQEK.TabIndex = 12;
-			weQUUbraQEK.Text = EncodedStrings.Table.Get(22688);
-			weQUUbraQEK.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileInvoire.Name = EncodedStrings.Table.Get(130912);
+			txtZileInvoire.Size = new System.Drawing.Size(90, 22);
+			txtZileInvoire.SkipThousandsPlaces = false;
+			txtZileInvoire.TabIndex = 12;
+			txtZileInvoire.Text = EncodedStrings.Table.Get(22688);
+			txtZileInvoire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			z2XUU9fCy1O.AutoSize = true;
 			z2XUU9fCy1O.BackColor = System.Drawing.Color.Transparent;
 			z2XUU9fCy1O.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -506,27 +506,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			z2XUU9fCy1O.Size = new System.Drawing.Size(68, 16);
 			z2XUU9fCy1O.TabIndex = 119;
 			z2XUU9fCy1O.Text = EncodedStrings.Table.Get(130966);
-			nMIUUMNL4ij.DecimalValue = new decimal(new int[] {
+			txtZileCFP.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			nMIUUMNL4ij.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			nMIUUMNL4ij.Location = new System.Drawing.Point(236, 176);
-			nMIUUMNL4ij.Margin = new System.Windows.Forms.Padding(2);
-			nMIUUMNL4ij.MaxLength = 11;
-			nMIUUMNL4ij.MaxTextLength = 0;
-			nMIUUMNL4ij.MaxValue = new decimal(new int[] {
+			txtZileCFP.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileCFP.Location = new System.Drawing.Point(236, 176);
+			txtZileCFP.Margin = new System.Windows.Forms.Padding(2);
+			txtZileCFP.MaxLength = 11;
+			txtZileCFP.MaxTextLength = 0;
+			txtZileCFP.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			nMIUUMNL4ij.Name = EncodedStrings.Table.Get(130992);
-			nMIUUMNL4ij.Size = new System.Drawing.Size(90, 22);
-			nMIUUMNL4ij.SkipThousandsPlaces = false;
-			nMIUUMNL4ij.TabIndex = 10;
-			nMIUUMNL4ij.Text = EncodedStrings.Table.Get(22688);
-			nMIUUMNL4ij.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileCFP.Name = EncodedStrings.Table.Get(130992);
+			txtZileCFP.Size = new System.Drawing.Size(90, 22);
+			txtZileCFP.SkipThousandsPlaces = false;
+			txtZileCFP.TabIndex = 10;
+			txtZileCFP.Text = EncodedStrings.Table.Get(22688);
+			txtZileCFP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			sIoUU17tmgV.AutoSize = true;
 			sIoUU17tmgV.BackColor = System.Drawing.Color.Transparent;
 			sIoUU17tmgV.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -536,28 +536,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			sIoUU17tmgV.Size = new System.Drawing.Size(143, 16);
 			sIoUU17tmgV.TabIndex = 111;
 			sIoUU17tmgV.Text = EncodedStrings.Table.Get(131370);
-			xR7UUX9QVqp.DecimalValue = new decimal(new int[] {
+			txtZileLucratoareInLuna.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			xR7UUX9QVqp.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			xR7UUX9QVqp.Location = new System.Drawing.Point(236, 46);
-			xR7UUX9QVqp.Margin = new System.Windows.Forms.Padding(2);
-			xR7UUX9QVqp.MaxLength = 11;
-			xR7UUX9QVqp.MaxTextLength = 0;
-			xR7UUX9QVqp.MaxValue = new decimal(new int[] {
+			txtZileLucratoareInLuna.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileLucratoareInLuna.Location = new System.Drawing.Point(236, 46);
+			txtZileLucratoareInLuna.Margin = new System.Windows.Forms.Padding(2);
+			txtZileLucratoareInLuna.MaxLength = 11;
+			txtZileLucratoareInLuna.MaxTextLength = 0;
+			txtZileLucratoareInLuna.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			xR7UUX9QVqp.Name = EncodedStrings.Table.Get(131426);
-			xR7UUX9QVqp.ReadOnly = true;
-			xR7UUX9QVqp.Size = new System.Drawing.Size(90, 22);
-			xR7UUX9QVqp.SkipThousandsPlaces = false;
-			xR7UUX9QVqp.TabIndex = 0;
-			xR7UUX9QVqp.Text = EncodedStrings.Table.Get(22688);
-			xR7UUX9QVqp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileLucratoareInLuna.Name = EncodedStrings.Table.Get(131426);
+			txtZileLucratoareInLuna.ReadOnly = true;
+			txtZileLucratoareInLuna.Size = new System.Drawing.Size(90, 22);
+			txtZileLucratoareInLuna.SkipThousandsPlaces = false;
+			txtZileLucratoareInLuna.TabIndex = 0;
+			txtZileLucratoareInLuna.Text = EncodedStrings.Table.Get(22688);
+			txtZileLucratoareInLuna.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			SR9UU7SCEsB.AutoSize = true;
 			SR9UU7SCEsB.BackColor = System.Drawing.Color.Transparent;
 			SR9UU7SCEsB.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -567,48 +567,48 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			SR9UU7SCEsB.Size = new System.Drawing.Size(91, 16);
 			SR9UU7SCEsB.TabIndex = 109;
 			SR9UU7SCEsB.Text = EncodedStrings.Table.Get(170366);
-			F1BUUcrFkbf.DecimalValue = new decimal(new int[] {
+			txtZileNemotivate.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			F1BUUcrFkbf.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			F1BUUcrFkbf.Location = new System.Drawing.Point(236, 150);
-			F1BUUcrFkbf.Margin = new System.Windows.Forms.Padding(2);
-			F1BUUcrFkbf.MaxLength = 11;
-			F1BUUcrFkbf.MaxTextLength = 0;
-			F1BUUcrFkbf.MaxValue = new decimal(new int[] {
+			txtZileNemotivate.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileNemotivate.Location = new System.Drawing.Point(236, 150);
+			txtZileNemotivate.Margin = new System.Windows.Forms.Padding(2);
+			txtZileNemotivate.MaxLength = 11;
+			txtZileNemotivate.MaxTextLength = 0;
+			txtZileNemotivate.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			F1BUUcrFkbf.Name = EncodedStrings.Table.Get(131550);
-			F1BUUcrFkbf.Size = new System.Drawing.Size(90, 22);
-			F1BUUcrFkbf.SkipThousandsPlaces = false;
-			F1BUUcrFkbf.TabIndex = 8;
-			F1BUUcrFkbf.Text = EncodedStrings.Table.Get(22688);
-			F1BUUcrFkbf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			iFvUUPrIqoR.DecimalValue = new decimal(new int[] {
+			txtZileNemotivate.Name = EncodedStrings.Table.Get(131550);
+			txtZileNemotivate.Size = new System.Drawing.Size(90, 22);
+			txtZileNemotivate.SkipThousandsPlaces = false;
+			txtZileNemotivate.TabIndex = 8;
+			txtZileNemotivate.Text = EncodedStrings.Table.Get(22688);
+			txtZileNemotivate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreNoapte.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			iFvUUPrIqoR.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			iFvUUPrIqoR.Location = new System.Drawing.Point(529, 287);
-			iFvUUPrIqoR.Margin = new System.Windows.Forms.Padding(2);
-			iFvUUPrIqoR.MaxLength = 11;
-			iFvUUPrIqoR.MaxTextLength = 0;
-			iFvUUPrIqoR.MaxValue = new decimal(new int[] {
+			txtOreNoapte.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtOreNoapte.Location = new System.Drawing.Point(529, 287);
+			txtOreNoapte.Margin = new System.Windows.Forms.Padding(2);
+			txtOreNoapte.MaxLength = 11;
+			txtOreNoapte.MaxTextLength = 0;
+			txtOreNoapte.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			iFvUUPrIqoR.Name = EncodedStrings.Table.Get(131664);
-			iFvUUPrIqoR.Size = new System.Drawing.Size(90, 22);
-			iFvUUPrIqoR.SkipThousandsPlaces = false;
-			iFvUUPrIqoR.TabIndex = 20;
-			iFvUUPrIqoR.Text = EncodedStrings.Table.Get(22688);
-			iFvUUPrIqoR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtOreNoapte.Name = EncodedStrings.Table.Get(131664);
+			txtOreNoapte.Size = new System.Drawing.Size(90, 22);
+			txtOreNoapte.SkipThousandsPlaces = false;
+			txtOreNoapte.TabIndex = 20;
+			txtOreNoapte.Text = EncodedStrings.Table.Get(22688);
+			txtOreNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			DZsUUioXJ0M.AutoSize = true;
 			DZsUUioXJ0M.BackColor = System.Drawing.Color.Transparent;
 			DZsUUioXJ0M.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -618,28 +618,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			DZsUUioXJ0M.Size = new System.Drawing.Size(148, 16);
 			DZsUUioXJ0M.TabIndex = 101;
 			DZsUUioXJ0M.Text = EncodedStrings.Table.Get(131766);
-			pFiUUK1kYyC.DecimalValue = new decimal(new int[] {
+			txtZileCM.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			pFiUUK1kYyC.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			pFiUUK1kYyC.Location = new System.Drawing.Point(236, 124);
-			pFiUUK1kYyC.Margin = new System.Windows.Forms.Padding(2);
-			pFiUUK1kYyC.MaxLength = 11;
-			pFiUUK1kYyC.MaxTextLength = 0;
-			pFiUUK1kYyC.MaxValue = new decimal(new int[] {
+			txtZileCM.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileCM.Location = new System.Drawing.Point(236, 124);
+			txtZileCM.Margin = new System.Windows.Forms.Padding(2);
+			txtZileCM.MaxLength = 11;
+			txtZileCM.MaxTextLength = 0;
+			txtZileCM.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			pFiUUK1kYyC.Name = EncodedStrings.Table.Get(131818);
-			pFiUUK1kYyC.ReadOnly = true;
-			pFiUUK1kYyC.Size = new System.Drawing.Size(90, 22);
-			pFiUUK1kYyC.SkipThousandsPlaces = false;
-			pFiUUK1kYyC.TabIndex = 6;
-			pFiUUK1kYyC.Text = EncodedStrings.Table.Get(22688);
-			pFiUUK1kYyC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileCM.Name = EncodedStrings.Table.Get(131818);
+			txtZileCM.ReadOnly = true;
+			txtZileCM.Size = new System.Drawing.Size(90, 22);
+			txtZileCM.SkipThousandsPlaces = false;
+			txtZileCM.TabIndex = 6;
+			txtZileCM.Text = EncodedStrings.Table.Get(22688);
+			txtZileCM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			FIRUUnNh3UP.AutoSize = true;
 			FIRUUnNh3UP.BackColor = System.Drawing.Color.Transparent;
 			FIRUUnNh3UP.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -649,27 +649,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			FIRUUnNh3UP.Size = new System.Drawing.Size(160, 16);
 			FIRUUnNh3UP.TabIndex = 99;
 			FIRUUnNh3UP.Text = EncodedStrings.Table.Get(131916);
-			eewUUHbnV5R.DecimalValue = new decimal(new int[] {
+			txtZileCO.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			eewUUHbnV5R.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			eewUUHbnV5R.Location = new System.Drawing.Point(236, 98);
-			eewUUHbnV5R.Margin = new System.Windows.Forms.Padding(2);
-			eewUUHbnV5R.MaxLength = 11;
-			eewUUHbnV5R.MaxTextLength = 0;
-			eewUUHbnV5R.MaxValue = new decimal(new int[] {
+			txtZileCO.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileCO.Location = new System.Drawing.Point(236, 98);
+			txtZileCO.Margin = new System.Windows.Forms.Padding(2);
+			txtZileCO.MaxLength = 11;
+			txtZileCO.MaxTextLength = 0;
+			txtZileCO.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			eewUUHbnV5R.Name = EncodedStrings.Table.Get(131972);
-			eewUUHbnV5R.Size = new System.Drawing.Size(90, 22);
-			eewUUHbnV5R.SkipThousandsPlaces = false;
-			eewUUHbnV5R.TabIndex = 4;
-			eewUUHbnV5R.Text = EncodedStrings.Table.Get(22688);
-			eewUUHbnV5R.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileCO.Name = EncodedStrings.Table.Get(131972);
+			txtZileCO.Size = new System.Drawing.Size(90, 22);
+			txtZileCO.SkipThousandsPlaces = false;
+			txtZileCO.TabIndex = 4;
+			txtZileCO.Text = EncodedStrings.Table.Get(22688);
+			txtZileCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			M4EUUx3JlMu.AutoSize = true;
 			M4EUUx3JlMu.BackColor = System.Drawing.Color.Transparent;
 			M4EUUx3JlMu.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -679,28 +679,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			M4EUUx3JlMu.Size = new System.Drawing.Size(82, 16);
 			M4EUUx3JlMu.TabIndex = 97;
 			M4EUUx3JlMu.Text = EncodedStrings.Table.Get(132052);
-			XJLUUFpFBWs.DecimalValue = new decimal(new int[] {
+			txtZileLucrate.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			XJLUUFpFBWs.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			XJLUUFpFBWs.Location = new System.Drawing.Point(236, 72);
-			XJLUUFpFBWs.Margin = new System.Windows.Forms.Padding(2);
-			XJLUUFpFBWs.MaxLength = 11;
-			XJLUUFpFBWs.MaxTextLength = 0;
-			XJLUUFpFBWs.MaxValue = new decimal(new int[] {
+			txtZileLucrate.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			txtZileLucrate.Location = new System.Drawing.Point(236, 72);
+			txtZileLucrate.Margin = new System.Windows.Forms.Padding(2);
+			txtZileLucrate.MaxLength = 11;
+			txtZileLucrate.MaxTextLength = 0;
+			txtZileLucrate.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			XJLUUFpFBWs.Name = EncodedStrings.Table.Get(132086);
-			XJLUUFpFBWs.ReadOnly = true;
-			XJLUUFpFBWs.Size = new System.Drawing.Size(90, 22);
-			XJLUUFpFBWs.SkipThousandsPlaces = false;
-			XJLUUFpFBWs.TabIndex = 2;
-			XJLUUFpFBWs.Text = EncodedStrings.Table.Get(22688);
-			XJLUUFpFBWs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			txtZileLucrate.Name = EncodedStrings.Table.Get(132086);
+			txtZileLucrate.ReadOnly = true;
+			txtZileLucrate.Size = new System.Drawing.Size(90, 22);
+			txtZileLucrate.SkipThousandsPlaces = false;
+			txtZileLucrate.TabIndex = 2;
+			txtZileLucrate.Text = EncodedStrings.Table.Get(22688);
+			txtZileLucrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Controls.Add((System.Windows.Forms.Control)groupBoxPontaj);

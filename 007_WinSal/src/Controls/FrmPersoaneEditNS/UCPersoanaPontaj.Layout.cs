@@ -76,7 +76,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private DecimalTextBox TxtBursaPrivat;
         private Label LblBursaPrivat;
         private DecimalTextBox TxtBursaEfectiv;
-        private bool fUPUUhRLGpE;
+        private bool isSettingValues;
         private bool isCumul;
         private bool peRectificativ;
         private bool OreLucrateEditAllowed;

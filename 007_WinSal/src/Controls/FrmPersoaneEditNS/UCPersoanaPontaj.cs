@@ -15,21 +15,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// Controls.Add puts the first-added control at index 0, the top of the z-order. This
 			// order decides which control draws on top where bounds touch.
 			this.groupBoxPontaj.Controls.Add(this.LIhUUD7wuwv);
-			this.groupBoxPontaj.Controls.Add(this.weQUUbraQEK);
+			this.groupBoxPontaj.Controls.Add(this.txtZileInvoire);
 			this.groupBoxPontaj.Controls.Add(this.z2XUU9fCy1O);
-			this.groupBoxPontaj.Controls.Add(this.nMIUUMNL4ij);
+			this.groupBoxPontaj.Controls.Add(this.txtZileCFP);
 			this.groupBoxPontaj.Controls.Add(this.sIoUU17tmgV);
-			this.groupBoxPontaj.Controls.Add(this.xR7UUX9QVqp);
+			this.groupBoxPontaj.Controls.Add(this.txtZileLucratoareInLuna);
 			this.groupBoxPontaj.Controls.Add(this.SR9UU7SCEsB);
-			this.groupBoxPontaj.Controls.Add(this.F1BUUcrFkbf);
+			this.groupBoxPontaj.Controls.Add(this.txtZileNemotivate);
 			this.groupBoxPontaj.Controls.Add(this.BxDUU3t3jim);
-			this.groupBoxPontaj.Controls.Add(this.iFvUUPrIqoR);
+			this.groupBoxPontaj.Controls.Add(this.txtOreNoapte);
 			this.groupBoxPontaj.Controls.Add(this.DZsUUioXJ0M);
-			this.groupBoxPontaj.Controls.Add(this.pFiUUK1kYyC);
+			this.groupBoxPontaj.Controls.Add(this.txtZileCM);
 			this.groupBoxPontaj.Controls.Add(this.FIRUUnNh3UP);
-			this.groupBoxPontaj.Controls.Add(this.eewUUHbnV5R);
+			this.groupBoxPontaj.Controls.Add(this.txtZileCO);
 			this.groupBoxPontaj.Controls.Add(this.M4EUUx3JlMu);
-			this.groupBoxPontaj.Controls.Add(this.XJLUUFpFBWs);
+			this.groupBoxPontaj.Controls.Add(this.txtZileLucrate);
 			// Docked to fill, the frame tracks the user control's size. Its 767x275 design size
 			// matches the size set on the control at the end.
 			this.groupBoxPontaj.Dock = DockStyle.Fill;
@@ -66,32 +66,32 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The box starts at decimal zero while showing the shared initial text below. The same
 			// text resource is used for every box, so both must agree on what an empty value looks
 			// like.
-			this.weQUUbraQEK.DecimalValue = default(decimal);
-			this.weQUUbraQEK.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.weQUUbraQEK.Location = new System.Drawing.Point(236, 219);
-			this.weQUUbraQEK.Margin = new System.Windows.Forms.Padding(2);
-			this.weQUUbraQEK.MaxLength = 11;
+			this.txtZileInvoire.DecimalValue = default(decimal);
+			this.txtZileInvoire.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtZileInvoire.Location = new System.Drawing.Point(236, 219);
+			this.txtZileInvoire.Margin = new System.Windows.Forms.Padding(2);
+			this.txtZileInvoire.MaxLength = 11;
 			// MaxTextLength is 0 on every box, while MaxLength 11 is set separately. Change the
 			// two together if the input limit changes.
-			this.weQUUbraQEK.MaxTextLength = 0;
+			this.txtZileInvoire.MaxTextLength = 0;
 			// These four ints set every bit of the 96-bit magnitude with sign and scale zero,
 			// which is decimal.MaxValue (79,228,162,514,264,337,593,543,950,335). So the upper
 			// limit never stops an entry, and MaxLength 11 is the real cap on what can be typed.
 			// The same pattern repeats for every box below.
-			this.weQUUbraQEK.MaxValue = new decimal(new int[]
+			this.txtZileInvoire.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.weQUUbraQEK.Name = EncodedStrings.Get(130912);
-			this.weQUUbraQEK.Size = new System.Drawing.Size(90, 22);
-			this.weQUUbraQEK.SkipThousandsPlaces = false;
-			this.weQUUbraQEK.TabIndex = 120;
-			this.weQUUbraQEK.Text = EncodedStrings.Get(22688);
-			this.weQUUbraQEK.TextAlign = HorizontalAlignment.Right;
-			this.weQUUbraQEK.Visible = false;
+			this.txtZileInvoire.Name = EncodedStrings.Get(130912);
+			this.txtZileInvoire.Size = new System.Drawing.Size(90, 22);
+			this.txtZileInvoire.SkipThousandsPlaces = false;
+			this.txtZileInvoire.TabIndex = 120;
+			this.txtZileInvoire.Text = EncodedStrings.Get(22688);
+			this.txtZileInvoire.TextAlign = HorizontalAlignment.Right;
+			this.txtZileInvoire.Visible = false;
 			this.z2XUU9fCy1O.AutoSize = true;
 			this.z2XUU9fCy1O.BackColor = System.Drawing.Color.Transparent;
 			this.z2XUU9fCy1O.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -102,26 +102,26 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.z2XUU9fCy1O.TabIndex = 119;
 			this.z2XUU9fCy1O.Text = EncodedStrings.Get(130966);
 			this.z2XUU9fCy1O.Visible = false;
-			this.nMIUUMNL4ij.DecimalValue = default(decimal);
-			this.nMIUUMNL4ij.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.nMIUUMNL4ij.Location = new System.Drawing.Point(236, 193);
-			this.nMIUUMNL4ij.Margin = new System.Windows.Forms.Padding(2);
-			this.nMIUUMNL4ij.MaxLength = 11;
-			this.nMIUUMNL4ij.MaxTextLength = 0;
-			this.nMIUUMNL4ij.MaxValue = new decimal(new int[]
+			this.txtZileCFP.DecimalValue = default(decimal);
+			this.txtZileCFP.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtZileCFP.Location = new System.Drawing.Point(236, 193);
+			this.txtZileCFP.Margin = new System.Windows.Forms.Padding(2);
+			this.txtZileCFP.MaxLength = 11;
+			this.txtZileCFP.MaxTextLength = 0;
+			this.txtZileCFP.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.nMIUUMNL4ij.Name = EncodedStrings.Get(130992);
-			this.nMIUUMNL4ij.Size = new System.Drawing.Size(90, 22);
-			this.nMIUUMNL4ij.SkipThousandsPlaces = false;
-			this.nMIUUMNL4ij.TabIndex = 118;
-			this.nMIUUMNL4ij.Text = EncodedStrings.Get(22688);
-			this.nMIUUMNL4ij.TextAlign = HorizontalAlignment.Right;
-			this.nMIUUMNL4ij.Visible = false;
+			this.txtZileCFP.Name = EncodedStrings.Get(130992);
+			this.txtZileCFP.Size = new System.Drawing.Size(90, 22);
+			this.txtZileCFP.SkipThousandsPlaces = false;
+			this.txtZileCFP.TabIndex = 118;
+			this.txtZileCFP.Text = EncodedStrings.Get(22688);
+			this.txtZileCFP.TextAlign = HorizontalAlignment.Right;
+			this.txtZileCFP.Visible = false;
 			this.sIoUU17tmgV.AutoSize = true;
 			this.sIoUU17tmgV.BackColor = System.Drawing.Color.Transparent;
 			this.sIoUU17tmgV.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -131,30 +131,30 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.sIoUU17tmgV.Size = new System.Drawing.Size(143, 16);
 			this.sIoUU17tmgV.TabIndex = 111;
 			this.sIoUU17tmgV.Text = EncodedStrings.Get(131370);
-			this.xR7UUX9QVqp.DecimalValue = default(decimal);
-			this.xR7UUX9QVqp.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.xR7UUX9QVqp.Location = new System.Drawing.Point(236, 48);
-			this.xR7UUX9QVqp.Margin = new System.Windows.Forms.Padding(2);
-			this.xR7UUX9QVqp.MaxLength = 11;
-			this.xR7UUX9QVqp.MaxTextLength = 0;
-			this.xR7UUX9QVqp.MaxValue = new decimal(new int[]
+			this.txtZileLucratoareInLuna.DecimalValue = default(decimal);
+			this.txtZileLucratoareInLuna.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtZileLucratoareInLuna.Location = new System.Drawing.Point(236, 48);
+			this.txtZileLucratoareInLuna.Margin = new System.Windows.Forms.Padding(2);
+			this.txtZileLucratoareInLuna.MaxLength = 11;
+			this.txtZileLucratoareInLuna.MaxTextLength = 0;
+			this.txtZileLucratoareInLuna.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.xR7UUX9QVqp.Name = EncodedStrings.Get(131426);
+			this.txtZileLucratoareInLuna.Name = EncodedStrings.Get(131426);
 			// Read-only boxes keep their place in the tab order. This one is TabIndex 0, so focus
 			// still lands on it first.
-			this.xR7UUX9QVqp.ReadOnly = true;
-			this.xR7UUX9QVqp.Size = new System.Drawing.Size(90, 22);
-			this.xR7UUX9QVqp.SkipThousandsPlaces = false;
+			this.txtZileLucratoareInLuna.ReadOnly = true;
+			this.txtZileLucratoareInLuna.Size = new System.Drawing.Size(90, 22);
+			this.txtZileLucratoareInLuna.SkipThousandsPlaces = false;
 			// Boxes use TabIndex 0 to 7 and captions use 97 to 121, so the tab order runs down the
 			// boxes. The hidden boxes at 118 and 120 come after all the visible ones.
-			this.xR7UUX9QVqp.TabIndex = 0;
-			this.xR7UUX9QVqp.Text = EncodedStrings.Get(22688);
-			this.xR7UUX9QVqp.TextAlign = HorizontalAlignment.Right;
+			this.txtZileLucratoareInLuna.TabIndex = 0;
+			this.txtZileLucratoareInLuna.Text = EncodedStrings.Get(22688);
+			this.txtZileLucratoareInLuna.TextAlign = HorizontalAlignment.Right;
 			this.SR9UU7SCEsB.AutoSize = true;
 			this.SR9UU7SCEsB.BackColor = System.Drawing.Color.Transparent;
 			this.SR9UU7SCEsB.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -164,25 +164,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.SR9UU7SCEsB.Size = new System.Drawing.Size(91, 16);
 			this.SR9UU7SCEsB.TabIndex = 109;
 			this.SR9UU7SCEsB.Text = EncodedStrings.Get(131516);
-			this.F1BUUcrFkbf.DecimalValue = default(decimal);
-			this.F1BUUcrFkbf.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.F1BUUcrFkbf.Location = new System.Drawing.Point(236, 167);
-			this.F1BUUcrFkbf.Margin = new System.Windows.Forms.Padding(2);
-			this.F1BUUcrFkbf.MaxLength = 11;
-			this.F1BUUcrFkbf.MaxTextLength = 0;
-			this.F1BUUcrFkbf.MaxValue = new decimal(new int[]
+			this.txtZileNemotivate.DecimalValue = default(decimal);
+			this.txtZileNemotivate.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtZileNemotivate.Location = new System.Drawing.Point(236, 167);
+			this.txtZileNemotivate.Margin = new System.Windows.Forms.Padding(2);
+			this.txtZileNemotivate.MaxLength = 11;
+			this.txtZileNemotivate.MaxTextLength = 0;
+			this.txtZileNemotivate.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.F1BUUcrFkbf.Name = EncodedStrings.Get(131550);
-			this.F1BUUcrFkbf.Size = new System.Drawing.Size(90, 22);
-			this.F1BUUcrFkbf.SkipThousandsPlaces = false;
-			this.F1BUUcrFkbf.TabIndex = 7;
-			this.F1BUUcrFkbf.Text = EncodedStrings.Get(22688);
-			this.F1BUUcrFkbf.TextAlign = HorizontalAlignment.Right;
+			this.txtZileNemotivate.Name = EncodedStrings.Get(131550);
+			this.txtZileNemotivate.Size = new System.Drawing.Size(90, 22);
+			this.txtZileNemotivate.SkipThousandsPlaces = false;
+			this.txtZileNemotivate.TabIndex = 7;
+			this.txtZileNemotivate.Text = EncodedStrings.Get(22688);
+			this.txtZileNemotivate.TextAlign = HorizontalAlignment.Right;
 			this.BxDUU3t3jim.AutoSize = true;
 			this.BxDUU3t3jim.BackColor = System.Drawing.Color.Transparent;
 			this.BxDUU3t3jim.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -192,25 +192,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.BxDUU3t3jim.Size = new System.Drawing.Size(84, 16);
 			this.BxDUU3t3jim.TabIndex = 105;
 			this.BxDUU3t3jim.Text = EncodedStrings.Get(131634);
-			this.iFvUUPrIqoR.DecimalValue = default(decimal);
-			this.iFvUUPrIqoR.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.iFvUUPrIqoR.Location = new System.Drawing.Point(236, 144);
-			this.iFvUUPrIqoR.Margin = new System.Windows.Forms.Padding(2);
-			this.iFvUUPrIqoR.MaxLength = 11;
-			this.iFvUUPrIqoR.MaxTextLength = 0;
-			this.iFvUUPrIqoR.MaxValue = new decimal(new int[]
+			this.txtOreNoapte.DecimalValue = default(decimal);
+			this.txtOreNoapte.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtOreNoapte.Location = new System.Drawing.Point(236, 144);
+			this.txtOreNoapte.Margin = new System.Windows.Forms.Padding(2);
+			this.txtOreNoapte.MaxLength = 11;
+			this.txtOreNoapte.MaxTextLength = 0;
+			this.txtOreNoapte.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.iFvUUPrIqoR.Name = EncodedStrings.Get(131664);
-			this.iFvUUPrIqoR.Size = new System.Drawing.Size(90, 22);
-			this.iFvUUPrIqoR.SkipThousandsPlaces = false;
-			this.iFvUUPrIqoR.TabIndex = 4;
-			this.iFvUUPrIqoR.Text = EncodedStrings.Get(22688);
-			this.iFvUUPrIqoR.TextAlign = HorizontalAlignment.Right;
+			this.txtOreNoapte.Name = EncodedStrings.Get(131664);
+			this.txtOreNoapte.Size = new System.Drawing.Size(90, 22);
+			this.txtOreNoapte.SkipThousandsPlaces = false;
+			this.txtOreNoapte.TabIndex = 4;
+			this.txtOreNoapte.Text = EncodedStrings.Get(22688);
+			this.txtOreNoapte.TextAlign = HorizontalAlignment.Right;
 			this.DZsUUioXJ0M.AutoSize = true;
 			this.DZsUUioXJ0M.BackColor = System.Drawing.Color.Transparent;
 			this.DZsUUioXJ0M.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -220,28 +220,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.DZsUUioXJ0M.Size = new System.Drawing.Size(148, 16);
 			this.DZsUUioXJ0M.TabIndex = 101;
 			this.DZsUUioXJ0M.Text = EncodedStrings.Get(131766);
-			this.pFiUUK1kYyC.DecimalValue = default(decimal);
-			this.pFiUUK1kYyC.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.pFiUUK1kYyC.Location = new System.Drawing.Point(236, 120);
-			this.pFiUUK1kYyC.Margin = new System.Windows.Forms.Padding(2);
-			this.pFiUUK1kYyC.MaxLength = 11;
-			this.pFiUUK1kYyC.MaxTextLength = 0;
-			this.pFiUUK1kYyC.MaxValue = new decimal(new int[]
+			this.txtZileCM.DecimalValue = default(decimal);
+			this.txtZileCM.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtZileCM.Location = new System.Drawing.Point(236, 120);
+			this.txtZileCM.Margin = new System.Windows.Forms.Padding(2);
+			this.txtZileCM.MaxLength = 11;
+			this.txtZileCM.MaxTextLength = 0;
+			this.txtZileCM.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.pFiUUK1kYyC.Name = EncodedStrings.Get(131818);
+			this.txtZileCM.Name = EncodedStrings.Get(131818);
 			// This second read-only box is TabIndex 3. Focus passes through it between the
 			// editable boxes at 2 and 4.
-			this.pFiUUK1kYyC.ReadOnly = true;
-			this.pFiUUK1kYyC.Size = new System.Drawing.Size(90, 22);
-			this.pFiUUK1kYyC.SkipThousandsPlaces = false;
-			this.pFiUUK1kYyC.TabIndex = 3;
-			this.pFiUUK1kYyC.Text = EncodedStrings.Get(22688);
-			this.pFiUUK1kYyC.TextAlign = HorizontalAlignment.Right;
+			this.txtZileCM.ReadOnly = true;
+			this.txtZileCM.Size = new System.Drawing.Size(90, 22);
+			this.txtZileCM.SkipThousandsPlaces = false;
+			this.txtZileCM.TabIndex = 3;
+			this.txtZileCM.Text = EncodedStrings.Get(22688);
+			this.txtZileCM.TextAlign = HorizontalAlignment.Right;
 			this.FIRUUnNh3UP.AutoSize = true;
 			this.FIRUUnNh3UP.BackColor = System.Drawing.Color.Transparent;
 			this.FIRUUnNh3UP.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -251,25 +251,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.FIRUUnNh3UP.Size = new System.Drawing.Size(160, 16);
 			this.FIRUUnNh3UP.TabIndex = 99;
 			this.FIRUUnNh3UP.Text = EncodedStrings.Get(131916);
-			this.eewUUHbnV5R.DecimalValue = default(decimal);
-			this.eewUUHbnV5R.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.eewUUHbnV5R.Location = new System.Drawing.Point(236, 96);
-			this.eewUUHbnV5R.Margin = new System.Windows.Forms.Padding(2);
-			this.eewUUHbnV5R.MaxLength = 11;
-			this.eewUUHbnV5R.MaxTextLength = 0;
-			this.eewUUHbnV5R.MaxValue = new decimal(new int[]
+			this.txtZileCO.DecimalValue = default(decimal);
+			this.txtZileCO.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtZileCO.Location = new System.Drawing.Point(236, 96);
+			this.txtZileCO.Margin = new System.Windows.Forms.Padding(2);
+			this.txtZileCO.MaxLength = 11;
+			this.txtZileCO.MaxTextLength = 0;
+			this.txtZileCO.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.eewUUHbnV5R.Name = EncodedStrings.Get(131972);
-			this.eewUUHbnV5R.Size = new System.Drawing.Size(90, 22);
-			this.eewUUHbnV5R.SkipThousandsPlaces = false;
-			this.eewUUHbnV5R.TabIndex = 2;
-			this.eewUUHbnV5R.Text = EncodedStrings.Get(22688);
-			this.eewUUHbnV5R.TextAlign = HorizontalAlignment.Right;
+			this.txtZileCO.Name = EncodedStrings.Get(131972);
+			this.txtZileCO.Size = new System.Drawing.Size(90, 22);
+			this.txtZileCO.SkipThousandsPlaces = false;
+			this.txtZileCO.TabIndex = 2;
+			this.txtZileCO.Text = EncodedStrings.Get(22688);
+			this.txtZileCO.TextAlign = HorizontalAlignment.Right;
 			this.M4EUUx3JlMu.AutoSize = true;
 			this.M4EUUx3JlMu.BackColor = System.Drawing.Color.Transparent;
 			this.M4EUUx3JlMu.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -279,25 +279,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.M4EUUx3JlMu.Size = new System.Drawing.Size(82, 16);
 			this.M4EUUx3JlMu.TabIndex = 97;
 			this.M4EUUx3JlMu.Text = EncodedStrings.Get(132052);
-			this.XJLUUFpFBWs.DecimalValue = default(decimal);
-			this.XJLUUFpFBWs.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-			this.XJLUUFpFBWs.Location = new System.Drawing.Point(236, 72);
-			this.XJLUUFpFBWs.Margin = new System.Windows.Forms.Padding(2);
-			this.XJLUUFpFBWs.MaxLength = 11;
-			this.XJLUUFpFBWs.MaxTextLength = 0;
-			this.XJLUUFpFBWs.MaxValue = new decimal(new int[]
+			this.txtZileLucrate.DecimalValue = default(decimal);
+			this.txtZileLucrate.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.txtZileLucrate.Location = new System.Drawing.Point(236, 72);
+			this.txtZileLucrate.Margin = new System.Windows.Forms.Padding(2);
+			this.txtZileLucrate.MaxLength = 11;
+			this.txtZileLucrate.MaxTextLength = 0;
+			this.txtZileLucrate.MaxValue = new decimal(new int[]
 			{
 				-1,
 				-1,
 				-1,
 				0
 			});
-			this.XJLUUFpFBWs.Name = EncodedStrings.Get(132086);
-			this.XJLUUFpFBWs.Size = new System.Drawing.Size(90, 22);
-			this.XJLUUFpFBWs.SkipThousandsPlaces = false;
-			this.XJLUUFpFBWs.TabIndex = 1;
-			this.XJLUUFpFBWs.Text = EncodedStrings.Get(22688);
-			this.XJLUUFpFBWs.TextAlign = HorizontalAlignment.Right;
+			this.txtZileLucrate.Name = EncodedStrings.Get(132086);
+			this.txtZileLucrate.Size = new System.Drawing.Size(90, 22);
+			this.txtZileLucrate.SkipThousandsPlaces = false;
+			this.txtZileLucrate.TabIndex = 1;
+			this.txtZileLucrate.Text = EncodedStrings.Get(22688);
+			this.txtZileLucrate.TextAlign = HorizontalAlignment.Right;
 			// Coordinates above were laid out for a 6x13 font unit. With Font scaling, every
 			// location and size is multiplied by the ratio of the runtime font to this, so change
 			// both numbers or neither.

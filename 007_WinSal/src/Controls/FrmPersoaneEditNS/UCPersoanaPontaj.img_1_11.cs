@@ -36,17 +36,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		private System.ComponentModel.IContainer components;
 		private SalGroupBox groupBoxPontaj;
 		private System.Windows.Forms.Label sIoUU17tmgV;
-		private DecimalTextBox xR7UUX9QVqp;
+		private DecimalTextBox txtZileLucratoareInLuna;
 		private System.Windows.Forms.Label SR9UU7SCEsB;
-		private DecimalTextBox F1BUUcrFkbf;
+		private DecimalTextBox txtZileNemotivate;
 		private System.Windows.Forms.Label BxDUU3t3jim;
-		private DecimalTextBox iFvUUPrIqoR;
+		private DecimalTextBox txtOreNoapte;
 		private System.Windows.Forms.Label DZsUUioXJ0M;
-		private DecimalTextBox pFiUUK1kYyC;
+		private DecimalTextBox txtZileCM;
 		private System.Windows.Forms.Label FIRUUnNh3UP;
-		private DecimalTextBox eewUUHbnV5R;
+		private DecimalTextBox txtZileCO;
 		private System.Windows.Forms.Label M4EUUx3JlMu;
-		private DecimalTextBox XJLUUFpFBWs;
+		private DecimalTextBox txtZileLucrate;
 		private System.Windows.Forms.ErrorProvider errorProvider;
 		private System.Windows.Forms.Label label1;
 		private DecimalTextBox decimalTextBox1;
@@ -181,16 +181,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.label1 = new System.Windows.Forms.Label();
             this.decimalTextBox1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.sIoUU17tmgV = new System.Windows.Forms.Label();
-            this.xR7UUX9QVqp = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtZileLucratoareInLuna = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.SR9UU7SCEsB = new System.Windows.Forms.Label();
-            this.F1BUUcrFkbf = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.iFvUUPrIqoR = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtZileNemotivate = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtOreNoapte = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.DZsUUioXJ0M = new System.Windows.Forms.Label();
-            this.pFiUUK1kYyC = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtZileCM = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.FIRUUnNh3UP = new System.Windows.Forms.Label();
-            this.eewUUHbnV5R = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtZileCO = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.M4EUUx3JlMu = new System.Windows.Forms.Label();
-            this.XJLUUFpFBWs = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtZileLucrate = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.textBox2 = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.groupBoxPontaj.SuspendLayout();
@@ -213,17 +213,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// InitializeComponent_Common are created but never placed in this layout, so they do
 			// not appear on screen.
 			this.groupBoxPontaj.Controls.Add(this.sIoUU17tmgV);
-			this.groupBoxPontaj.Controls.Add(this.xR7UUX9QVqp);
+			this.groupBoxPontaj.Controls.Add(this.txtZileLucratoareInLuna);
 			this.groupBoxPontaj.Controls.Add(this.SR9UU7SCEsB);
-			this.groupBoxPontaj.Controls.Add(this.F1BUUcrFkbf);
+			this.groupBoxPontaj.Controls.Add(this.txtZileNemotivate);
 			this.groupBoxPontaj.Controls.Add(this.BxDUU3t3jim);
-			this.groupBoxPontaj.Controls.Add(this.iFvUUPrIqoR);
+			this.groupBoxPontaj.Controls.Add(this.txtOreNoapte);
 			this.groupBoxPontaj.Controls.Add(this.DZsUUioXJ0M);
-			this.groupBoxPontaj.Controls.Add(this.pFiUUK1kYyC);
+			this.groupBoxPontaj.Controls.Add(this.txtZileCM);
 			this.groupBoxPontaj.Controls.Add(this.FIRUUnNh3UP);
-			this.groupBoxPontaj.Controls.Add(this.eewUUHbnV5R);
+			this.groupBoxPontaj.Controls.Add(this.txtZileCO);
 			this.groupBoxPontaj.Controls.Add(this.M4EUUx3JlMu);
-			this.groupBoxPontaj.Controls.Add(this.XJLUUFpFBWs);
+			this.groupBoxPontaj.Controls.Add(this.txtZileLucrate);
 			// The group fills the whole user control, and both are sized 767 by 267, so the group
 			// box is the only visible content.
 			this.groupBoxPontaj.Dock = DockStyle.Fill;
@@ -251,18 +251,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.sIoUU17tmgV.TabIndex = 111;
 			this.sIoUU17tmgV.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131370);
 
-			this.xR7UUX9QVqp.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.xR7UUX9QVqp.Location = new Point(236, 48);
-			this.xR7UUX9QVqp.Margin = new Padding(2);
-			this.xR7UUX9QVqp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
+			this.txtZileLucratoareInLuna.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileLucratoareInLuna.Location = new Point(236, 48);
+			this.txtZileLucratoareInLuna.Margin = new Padding(2);
+			this.txtZileLucratoareInLuna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
 			// Row 1 is read-only, and so is row 4. Row 4 is still part of the sum that is
 			// validated, so an over-limit total can flag a field the user cannot edit directly.
-			this.xR7UUX9QVqp.ReadOnly = true;
-			this.xR7UUX9QVqp.Size = new Size(90, 22);
+			this.txtZileLucratoareInLuna.ReadOnly = true;
+			this.txtZileLucratoareInLuna.Size = new Size(90, 22);
 			// The tab order follows rows 1 to 5 as 0 to 4, then jumps to 7 for row 6. Tab indexes
 			// 5 and 6 are not used by any field in this group.
-			this.xR7UUX9QVqp.TabIndex = 0;
-			this.xR7UUX9QVqp.TextAlign = HorizontalAlignment.Right;
+			this.txtZileLucratoareInLuna.TabIndex = 0;
+			this.txtZileLucratoareInLuna.TextAlign = HorizontalAlignment.Right;
 
 			this.SR9UU7SCEsB.AutoSize = true;
 			this.SR9UU7SCEsB.BackColor = Color.Transparent;
@@ -277,13 +277,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.SR9UU7SCEsB.TabIndex = 109;
 			this.SR9UU7SCEsB.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131516);
 
-			this.F1BUUcrFkbf.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.F1BUUcrFkbf.Location = new Point(236, 167);
-			this.F1BUUcrFkbf.Margin = new Padding(2);
-			this.F1BUUcrFkbf.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
-			this.F1BUUcrFkbf.Size = new Size(90, 22);
-			this.F1BUUcrFkbf.TabIndex = 7;
-			this.F1BUUcrFkbf.TextAlign = HorizontalAlignment.Right;
+			this.txtZileNemotivate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileNemotivate.Location = new Point(236, 167);
+			this.txtZileNemotivate.Margin = new Padding(2);
+			this.txtZileNemotivate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
+			this.txtZileNemotivate.Size = new Size(90, 22);
+			this.txtZileNemotivate.TabIndex = 7;
+			this.txtZileNemotivate.TextAlign = HorizontalAlignment.Right;
 
 			this.BxDUU3t3jim.AutoSize = true;
 			this.BxDUU3t3jim.BackColor = Color.Transparent;
@@ -295,13 +295,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.BxDUU3t3jim.TabIndex = 105;
 			this.BxDUU3t3jim.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131634);
 
-			this.iFvUUPrIqoR.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.iFvUUPrIqoR.Location = new Point(236, 144);
-			this.iFvUUPrIqoR.Margin = new Padding(2);
-			this.iFvUUPrIqoR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
-			this.iFvUUPrIqoR.Size = new Size(90, 22);
-			this.iFvUUPrIqoR.TabIndex = 4;
-			this.iFvUUPrIqoR.TextAlign = HorizontalAlignment.Right;
+			this.txtOreNoapte.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtOreNoapte.Location = new Point(236, 144);
+			this.txtOreNoapte.Margin = new Padding(2);
+			this.txtOreNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
+			this.txtOreNoapte.Size = new Size(90, 22);
+			this.txtOreNoapte.TabIndex = 4;
+			this.txtOreNoapte.TextAlign = HorizontalAlignment.Right;
 
 			this.DZsUUioXJ0M.AutoSize = true;
 			this.DZsUUioXJ0M.BackColor = Color.Transparent;
@@ -313,14 +313,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.DZsUUioXJ0M.TabIndex = 101;
 			this.DZsUUioXJ0M.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131766);
 
-			this.pFiUUK1kYyC.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.pFiUUK1kYyC.Location = new Point(236, 120);
-			this.pFiUUK1kYyC.Margin = new Padding(2);
-			this.pFiUUK1kYyC.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
-			this.pFiUUK1kYyC.ReadOnly = true;
-			this.pFiUUK1kYyC.Size = new Size(90, 22);
-			this.pFiUUK1kYyC.TabIndex = 3;
-			this.pFiUUK1kYyC.TextAlign = HorizontalAlignment.Right;
+			this.txtZileCM.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileCM.Location = new Point(236, 120);
+			this.txtZileCM.Margin = new Padding(2);
+			this.txtZileCM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
+			this.txtZileCM.ReadOnly = true;
+			this.txtZileCM.Size = new Size(90, 22);
+			this.txtZileCM.TabIndex = 3;
+			this.txtZileCM.TextAlign = HorizontalAlignment.Right;
 
 			this.FIRUUnNh3UP.AutoSize = true;
 			this.FIRUUnNh3UP.BackColor = Color.Transparent;
@@ -332,13 +332,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.FIRUUnNh3UP.TabIndex = 99;
 			this.FIRUUnNh3UP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131916);
 
-			this.eewUUHbnV5R.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.eewUUHbnV5R.Location = new Point(236, 96);
-			this.eewUUHbnV5R.Margin = new Padding(2);
-			this.eewUUHbnV5R.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
-			this.eewUUHbnV5R.Size = new Size(90, 22);
-			this.eewUUHbnV5R.TabIndex = 2;
-			this.eewUUHbnV5R.TextAlign = HorizontalAlignment.Right;
+			this.txtZileCO.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileCO.Location = new Point(236, 96);
+			this.txtZileCO.Margin = new Padding(2);
+			this.txtZileCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
+			this.txtZileCO.Size = new Size(90, 22);
+			this.txtZileCO.TabIndex = 2;
+			this.txtZileCO.TextAlign = HorizontalAlignment.Right;
 
 			this.M4EUUx3JlMu.AutoSize = true;
 			this.M4EUUx3JlMu.BackColor = Color.Transparent;
@@ -350,13 +350,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.M4EUUx3JlMu.TabIndex = 97;
 			this.M4EUUx3JlMu.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132052);
 
-			this.XJLUUFpFBWs.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.XJLUUFpFBWs.Location = new Point(236, 72);
-			this.XJLUUFpFBWs.Margin = new Padding(2);
-			this.XJLUUFpFBWs.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
-			this.XJLUUFpFBWs.Size = new Size(90, 22);
-			this.XJLUUFpFBWs.TabIndex = 1;
-			this.XJLUUFpFBWs.TextAlign = HorizontalAlignment.Right;
+			this.txtZileLucrate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileLucrate.Location = new Point(236, 72);
+			this.txtZileLucrate.Margin = new Padding(2);
+			this.txtZileLucrate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
+			this.txtZileLucrate.Size = new Size(90, 22);
+			this.txtZileLucrate.TabIndex = 1;
+			this.txtZileLucrate.TextAlign = HorizontalAlignment.Right;
 
 			// Auto-scaling by font is based on the 6 by 13 design font, so the hard-coded
 			// positions and sizes grow with the system font instead of staying fixed.
@@ -388,10 +388,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Each day count is cast from decimal to int, which truncates toward zero, so a value
             // of 2.9 counts as 2 and -0.5 counts as 0. Fractional days therefore never add to the
             // total that is checked against the working days.
-            int zileRand3 = (int)this.eewUUHbnV5R.DecimalValue;
-            int zileRand4 = (int)this.pFiUUK1kYyC.DecimalValue;
-            int zileRand2 = (int)this.XJLUUFpFBWs.DecimalValue;
-            int zileRand6 = (int)this.F1BUUcrFkbf.DecimalValue;
+            int zileRand3 = (int)this.txtZileCO.DecimalValue;
+            int zileRand4 = (int)this.txtZileCM.DecimalValue;
+            int zileRand2 = (int)this.txtZileLucrate.DecimalValue;
+            int zileRand6 = (int)this.txtZileNemotivate.DecimalValue;
 
             // The four day counts from rows 2, 3, 4 and 6 must not exceed the month's working
             // days, and a total equal to NrZileLucratoare passes. For example, with 21 working
@@ -402,10 +402,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // All four fields get an error icon, each with its own message, because the sum as
                 // a whole is too large and no single field is at fault. This way the user sees
                 // every value that has to be reduced.
-                this.errorProvider.SetError(this.eewUUHbnV5R, WinSal.Resources.MesajeValidare.EDSD_0107);
-                this.errorProvider.SetError(this.pFiUUK1kYyC, WinSal.Resources.MesajeValidare.EDSD_0108);
-                this.errorProvider.SetError(this.XJLUUFpFBWs, WinSal.Resources.MesajeValidare.EDSD_0109);
-                this.errorProvider.SetError(this.F1BUUcrFkbf, WinSal.Resources.MesajeValidare.EDSD_0110);
+                this.errorProvider.SetError(this.txtZileCO, WinSal.Resources.MesajeValidare.EDSD_0107);
+                this.errorProvider.SetError(this.txtZileCM, WinSal.Resources.MesajeValidare.EDSD_0108);
+                this.errorProvider.SetError(this.txtZileLucrate, WinSal.Resources.MesajeValidare.EDSD_0109);
+                this.errorProvider.SetError(this.txtZileNemotivate, WinSal.Resources.MesajeValidare.EDSD_0110);
                 return false;
             }
             return true;
