@@ -371,7 +371,7 @@ namespace WinSal.Tests
                 panou?.Add(Panou(form));
                 if (poprire)
                 {
-                    DeclarationFixture.Field<TextBox>(retineri, "U3DU8cqlJl9").Text = "300";
+                    DeclarationFixture.Field<TextBox>(retineri, "txtPopriri").Text = "300";
                     panou?.Add(Panou(form));
                 }
                 DeclarationFixture.Field<Button>(form, "btnSalveaza").PerformClick();

@@ -20,18 +20,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // Each one is placed inside the group, so its Location is measured from the
                     // group's top-left corner, not from this control.
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.NYeU8VIE4pb);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.KC9U8HBM0RW);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.r7VU8NYtsrc);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtCAR);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtSindicatNedeductibil);
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.JLbU8yc2ghT);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.bGkU8fyJBco);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.jKLU8KkMl42);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtDeducerePensieFacultativa);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtDeducerePensieFacultativaNedeductibila);
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.mmkU8xGu8CY);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.U3DU8cqlJl9);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.IfgU8RplCIn);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.j22U87pjLkI);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtPopriri);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtSindicat);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtAlteRetineri);
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.NHDU8LJmiN3);
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.ImJU81uTvEw);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.gORU8XalEyl);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtPensieAlimentara);
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.LV1U89JnIoy);
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.V7wU8FtomjL);
                     this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.OyMU8pDOKQy);
@@ -58,24 +58,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // This box and the next one are added to the control itself, not to the group.
                     // Their x of 552 puts them to the right of the group's right edge at 328, so
                     // they only take space once made visible.
-                    this.emVU86hXR1B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.emVU86hXR1B.Location = new System.Drawing.Point(552, 181);
-                    this.emVU86hXR1B.Margin = new System.Windows.Forms.Padding(2);
-                    this.emVU86hXR1B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177216);
-                    this.emVU86hXR1B.Size = new System.Drawing.Size(90, 22);
-                    this.emVU86hXR1B.TabIndex = 123;
-                    this.emVU86hXR1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtDebite.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtDebite.Location = new System.Drawing.Point(552, 181);
+                    this.txtDebite.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtDebite.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177216);
+                    this.txtDebite.Size = new System.Drawing.Size(90, 22);
+                    this.txtDebite.TabIndex = 123;
+                    this.txtDebite.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     // Hidden on start. Anything that shows it must also show its label, which is
                     // set up separately and also starts hidden.
-                    this.emVU86hXR1B.Visible = false;
-                    this.AFoU8mlooYe.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.AFoU8mlooYe.Location = new System.Drawing.Point(552, 154);
-                    this.AFoU8mlooYe.Margin = new System.Windows.Forms.Padding(2);
-                    this.AFoU8mlooYe.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177240);
-                    this.AFoU8mlooYe.Size = new System.Drawing.Size(90, 22);
-                    this.AFoU8mlooYe.TabIndex = 122;
-                    this.AFoU8mlooYe.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.AFoU8mlooYe.Visible = false;
+                    this.txtDebite.Visible = false;
+                    this.txtTitluriExecutorii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtTitluriExecutorii.Location = new System.Drawing.Point(552, 154);
+                    this.txtTitluriExecutorii.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtTitluriExecutorii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177240);
+                    this.txtTitluriExecutorii.Size = new System.Drawing.Size(90, 22);
+                    this.txtTitluriExecutorii.TabIndex = 122;
+                    this.txtTitluriExecutorii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtTitluriExecutorii.Visible = false;
                     // AutoSize lets the label grow to fit its caption text. The Size given below
                     // is only the starting size, and it changes with the resolved text and font.
                     this.aAvU8BuQuIZ.AutoSize = true;
@@ -115,16 +115,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.NYeU8VIE4pb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176904);
                     // Every amount box inside the group sits at x 214, is 90 pixels wide, and has
                     // right-aligned text, so the figures line up by their last digit.
-                    this.r7VU8NYtsrc.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.r7VU8NYtsrc.Location = new System.Drawing.Point(214, 72);
-                    this.r7VU8NYtsrc.Margin = new System.Windows.Forms.Padding(2);
-                    this.r7VU8NYtsrc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177354);
-                    this.r7VU8NYtsrc.Size = new System.Drawing.Size(90, 22);
+                    this.txtSindicatNedeductibil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtSindicatNedeductibil.Location = new System.Drawing.Point(214, 72);
+                    this.txtSindicatNedeductibil.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtSindicatNedeductibil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177354);
+                    this.txtSindicatNedeductibil.Size = new System.Drawing.Size(90, 22);
                     // Tab order inside the group runs from 0 to 7 by these values, not by position
                     // on screen. This box and the one at y 97 both use 1, and between equal values
                     // WinForms falls back to the order the controls were added.
-                    this.r7VU8NYtsrc.TabIndex = 1;
-                    this.r7VU8NYtsrc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtSindicatNedeductibil.TabIndex = 1;
+                    this.txtSindicatNedeductibil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     this.JLbU8yc2ghT.AutoSize = true;
                     this.JLbU8yc2ghT.BackColor = System.Drawing.Color.Transparent;
                     this.JLbU8yc2ghT.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -134,21 +134,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.JLbU8yc2ghT.Size = new System.Drawing.Size(126, 16);
                     this.JLbU8yc2ghT.TabIndex = 93;
                     this.JLbU8yc2ghT.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177456);
-                    this.bGkU8fyJBco.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.bGkU8fyJBco.Location = new System.Drawing.Point(214, 123);
-                    this.bGkU8fyJBco.Margin = new System.Windows.Forms.Padding(2);
-                    this.bGkU8fyJBco.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177504);
-                    this.bGkU8fyJBco.Size = new System.Drawing.Size(90, 22);
-                    this.bGkU8fyJBco.TabIndex = 2;
-                    this.bGkU8fyJBco.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.IfgU8RplCIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtDeducerePensieFacultativa.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtDeducerePensieFacultativa.Location = new System.Drawing.Point(214, 123);
+                    this.txtDeducerePensieFacultativa.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtDeducerePensieFacultativa.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177504);
+                    this.txtDeducerePensieFacultativa.Size = new System.Drawing.Size(90, 22);
+                    this.txtDeducerePensieFacultativa.TabIndex = 2;
+                    this.txtDeducerePensieFacultativa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtSindicat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     // TabIndex 0 makes this top box, at y 48, the first to get focus in the group.
-                    this.IfgU8RplCIn.Location = new System.Drawing.Point(214, 48);
-                    this.IfgU8RplCIn.Margin = new System.Windows.Forms.Padding(2);
-                    this.IfgU8RplCIn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177584);
-                    this.IfgU8RplCIn.Size = new System.Drawing.Size(90, 22);
-                    this.IfgU8RplCIn.TabIndex = 0;
-                    this.IfgU8RplCIn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtSindicat.Location = new System.Drawing.Point(214, 48);
+                    this.txtSindicat.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtSindicat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177584);
+                    this.txtSindicat.Size = new System.Drawing.Size(90, 22);
+                    this.txtSindicat.TabIndex = 0;
+                    this.txtSindicat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     // The widest visible label, 19 + 191 = 210, still ends at the shared label
                     // edge.
                     this.NHDU8LJmiN3.AutoSize = true;
@@ -169,29 +169,29 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.ImJU81uTvEw.Size = new System.Drawing.Size(125, 16);
                     this.ImJU81uTvEw.TabIndex = 97;
                     this.ImJU81uTvEw.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177612);
-                    this.gORU8XalEyl.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.gORU8XalEyl.Location = new System.Drawing.Point(214, 97);
-                    this.gORU8XalEyl.Margin = new System.Windows.Forms.Padding(2);
-                    this.gORU8XalEyl.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177656);
-                    this.gORU8XalEyl.Size = new System.Drawing.Size(90, 22);
-                    this.gORU8XalEyl.TabIndex = 1;
-                    this.gORU8XalEyl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.j22U87pjLkI.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtPensieAlimentara.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtPensieAlimentara.Location = new System.Drawing.Point(214, 97);
+                    this.txtPensieAlimentara.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtPensieAlimentara.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177656);
+                    this.txtPensieAlimentara.Size = new System.Drawing.Size(90, 22);
+                    this.txtPensieAlimentara.TabIndex = 1;
+                    this.txtPensieAlimentara.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtAlteRetineri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     // This is the lowest box in the group and sets how tall the group must be, as
                     // worked out at the group's Size line.
-                    this.j22U87pjLkI.Location = new System.Drawing.Point(214, 231);
-                    this.j22U87pjLkI.Margin = new System.Windows.Forms.Padding(2);
-                    this.j22U87pjLkI.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177720);
-                    this.j22U87pjLkI.Size = new System.Drawing.Size(90, 22);
-                    this.j22U87pjLkI.TabIndex = 7;
-                    this.j22U87pjLkI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.U3DU8cqlJl9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.U3DU8cqlJl9.Location = new System.Drawing.Point(214, 204);
-                    this.U3DU8cqlJl9.Margin = new System.Windows.Forms.Padding(2);
-                    this.U3DU8cqlJl9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177756);
-                    this.U3DU8cqlJl9.Size = new System.Drawing.Size(90, 22);
-                    this.U3DU8cqlJl9.TabIndex = 6;
-                    this.U3DU8cqlJl9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtAlteRetineri.Location = new System.Drawing.Point(214, 231);
+                    this.txtAlteRetineri.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtAlteRetineri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177720);
+                    this.txtAlteRetineri.Size = new System.Drawing.Size(90, 22);
+                    this.txtAlteRetineri.TabIndex = 7;
+                    this.txtAlteRetineri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtPopriri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtPopriri.Location = new System.Drawing.Point(214, 204);
+                    this.txtPopriri.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtPopriri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177756);
+                    this.txtPopriri.Size = new System.Drawing.Size(90, 22);
+                    this.txtPopriri.TabIndex = 6;
+                    this.txtPopriri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     // This label and the two after it get position, text and visibility here, but
                     // this method does not add them to any Controls collection.
                     this.bxBU83EAwSy.AutoSize = true;
@@ -216,21 +216,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.YJaU8PY2bYQ.Visible = false;
                     // This box is added to the control itself, at x 552, beside the group, and it
                     // starts hidden like the other boxes outside the group.
-                    this.xQTU8iISFE4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.xQTU8iISFE4.Location = new System.Drawing.Point(552, 31);
-                    this.xQTU8iISFE4.Margin = new System.Windows.Forms.Padding(2);
-                    this.xQTU8iISFE4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177782);
-                    this.xQTU8iISFE4.Size = new System.Drawing.Size(90, 22);
-                    this.xQTU8iISFE4.TabIndex = 4;
-                    this.xQTU8iISFE4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.xQTU8iISFE4.Visible = false;
-                    this.jKLU8KkMl42.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.jKLU8KkMl42.Location = new System.Drawing.Point(214, 149);
-                    this.jKLU8KkMl42.Margin = new System.Windows.Forms.Padding(2);
-                    this.jKLU8KkMl42.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177810);
-                    this.jKLU8KkMl42.Size = new System.Drawing.Size(90, 22);
-                    this.jKLU8KkMl42.TabIndex = 3;
-                    this.jKLU8KkMl42.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtGarantii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtGarantii.Location = new System.Drawing.Point(552, 31);
+                    this.txtGarantii.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtGarantii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177782);
+                    this.txtGarantii.Size = new System.Drawing.Size(90, 22);
+                    this.txtGarantii.TabIndex = 4;
+                    this.txtGarantii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtGarantii.Visible = false;
+                    this.txtDeducerePensieFacultativaNedeductibila.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtDeducerePensieFacultativaNedeductibila.Location = new System.Drawing.Point(214, 149);
+                    this.txtDeducerePensieFacultativaNedeductibila.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtDeducerePensieFacultativaNedeductibila.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177810);
+                    this.txtDeducerePensieFacultativaNedeductibila.Size = new System.Drawing.Size(90, 22);
+                    this.txtDeducerePensieFacultativaNedeductibila.TabIndex = 3;
+                    this.txtDeducerePensieFacultativaNedeductibila.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     this.jJeU8nqt81T.AutoSize = true;
                     this.jJeU8nqt81T.BackColor = System.Drawing.Color.Transparent;
                     this.jJeU8nqt81T.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -241,13 +241,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.jJeU8nqt81T.TabIndex = 107;
                     this.jJeU8nqt81T.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
                     this.jJeU8nqt81T.Visible = false;
-                    this.KC9U8HBM0RW.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                    this.KC9U8HBM0RW.Location = new System.Drawing.Point(214, 178);
-                    this.KC9U8HBM0RW.Margin = new System.Windows.Forms.Padding(2);
-                    this.KC9U8HBM0RW.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176338);
-                    this.KC9U8HBM0RW.Size = new System.Drawing.Size(90, 22);
-                    this.KC9U8HBM0RW.TabIndex = 5;
-                    this.KC9U8HBM0RW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.txtCAR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtCAR.Location = new System.Drawing.Point(214, 178);
+                    this.txtCAR.Margin = new System.Windows.Forms.Padding(2);
+                    this.txtCAR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176338);
+                    this.txtCAR.Size = new System.Drawing.Size(90, 22);
+                    this.txtCAR.TabIndex = 5;
+                    this.txtCAR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     this.mmkU8xGu8CY.AutoSize = true;
                     this.mmkU8xGu8CY.BackColor = System.Drawing.Color.Transparent;
                     this.mmkU8xGu8CY.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -305,11 +305,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
                     // Controls added earlier sit on top in z-order. The hidden boxes and labels
                     // therefore draw above the group if they ever overlap it.
-                    this.Controls.Add((System.Windows.Forms.Control)this.emVU86hXR1B);
-                    this.Controls.Add((System.Windows.Forms.Control)this.AFoU8mlooYe);
+                    this.Controls.Add((System.Windows.Forms.Control)this.txtDebite);
+                    this.Controls.Add((System.Windows.Forms.Control)this.txtTitluriExecutorii);
                     this.Controls.Add((System.Windows.Forms.Control)this.aAvU8BuQuIZ);
                     this.Controls.Add((System.Windows.Forms.Control)this.GudU8C897F8);
-                    this.Controls.Add((System.Windows.Forms.Control)this.xQTU8iISFE4);
+                    this.Controls.Add((System.Windows.Forms.Control)this.txtGarantii);
                     this.Controls.Add((System.Windows.Forms.Control)this.q5qU8MS8Nw0);
                     // The group is added last, so it is at the bottom of this control's z-order.
                     this.Controls.Add((System.Windows.Forms.Control)this.vfBU8GbgRq8);

@@ -21,7 +21,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		void RecalculareValoriEventHandler4(object sender, EventArgs e)
 		{
 			// Forwards with this panel as sender.
-			Ld9U8O8Ay2W.Invoke(this, e);
+			recalculareValoriEvent.Invoke(this, e);
 		}
 	}
 }

@@ -17,18 +17,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             // The length limit is set before UpdateControl_1_13 runs, so whatever that call loads
             // into the field is subject to the four-character cap.
-            LjUU8j3YXaq.MaxTextLength = 4;
+            txtRegularizareImpozitSumaNeta.MaxTextLength = 4;
             UpdateControl_1_13(spdRow, persoanaGuid, m_operationType);
         }
         public void ReadFormData_1_14(StatPlataDetaliiRow row)
         {
-            row.RegularizareImpozitSumaNeta = LjUU8j3YXaq.DecimalValue;
+            row.RegularizareImpozitSumaNeta = txtRegularizareImpozitSumaNeta.DecimalValue;
         }
         public void SetFormData_1_14(WinSal.Classes.Core.StatPlata.Detalii.StatPlataDetaliiEditManager editDate)
         {
             // Value throws if RegularizareImpozitSumaNeta holds no value, so the stored detail row
             // must have it set.
-            LjUU8j3YXaq.DecimalValue = editDate.StatDetaliu.RegularizareImpozitSumaNeta.Value;
+            txtRegularizareImpozitSumaNeta.DecimalValue = editDate.StatDetaliu.RegularizareImpozitSumaNeta.Value;
         }
     }
 }

@@ -20,8 +20,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 		/// <summary>Controlul informeaza parintele ca au fost actualizate valorile</summary>
 		public event EventHandler RecalculareValoriEventHandler {
-			add { Ld9U8O8Ay2W += value; }
-			remove { Ld9U8O8Ay2W -= value; }
+			add { recalculareValoriEvent += value; }
+			remove { recalculareValoriEvent -= value; }
 		}
 
 		/// <summary>Lansează evenimentul RecalculareValoriEventHandler</summary>
@@ -29,8 +29,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The flag is true during construction and while SetFormData loads values, so
 			// programmatic text changes do not make the parent recalculate; it is cleared only at
 			// the end of SetFormData.
-			if (!PpiU8EkNHIN && Ld9U8O8Ay2W != null)
-				Ld9U8O8Ay2W(this, new RecalculareValoriEventArgs());
+			if (!isSettingValues && recalculareValoriEvent != null)
+				recalculareValoriEvent(this, new RecalculareValoriEventArgs());
 		}
 
 		private void OnRecalculareValori(object sender, EventArgs e) {
@@ -43,20 +43,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public UCPersoanaRetineri() {
 			// Start with recalculation events suppressed, since building the controls sets their
 			// text.
-			this.PpiU8EkNHIN = true;
-			this.tkwU82wFlNe = new UIVersionManager(this);
+			this.isSettingValues = true;
+			this.uiVersionManager = new UIVersionManager(this);
 			// DesignMode is normally still false inside a constructor, so at run time the version
 			// manager builds the controls.
 			if (DesignMode) {
 				InitializeComponent();
 			} else {
-				this.tkwU82wFlNe.InitializeComponent();
+				this.uiVersionManager.InitializeComponent();
 			}
 			InitializeLayout();
 
 			// This handler is attached for every UI version; UpdateControl_1_14_4 attaches more
 			// for the fields added in that version.
-			this.U3DU8cqlJl9.TextChanged += OnRecalculareValori;
+			this.txtPopriri.TextChanged += OnRecalculareValori;
 			// Versions are compared by their numeric enum value, so this label text applies to
 			// this version and every later one.
 			if ((int)WinSal.Classes.Globals.GetUIVersion() >= 158) {
@@ -70,9 +70,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			if(UIVersion.PlusOUG2010 == WinSal.Classes.Globals.GetUIVersion()
 				&& !ComputeUtil.SindicatVisible(WinSal.Classes.Globals.GetStatPersonal().LunaAn)) {
 				this.JLbU8yc2ghT.Visible = false;
-				this.IfgU8RplCIn.Visible = false;
+				this.txtSindicat.Visible = false;
 				this.NYeU8VIE4pb.Visible = false;
-				this.r7VU8NYtsrc.Visible = false;
+				this.txtSindicatNedeductibil.Visible = false;
 				// Moves every control in the container up by 49 pixels to close the gap left by
 				// the hidden union-dues rows. The shift happens each time this runs, so it must
 				// run only once per layout.
@@ -88,7 +88,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		/// <param name="frmPersoaneState">Modalitatea de deschidere</param>
 		public void SetControlState(FrmPersoanaState frmPersoaneState) {
 			// Kept so the first UpdateControl call in SetFormData gets the same open mode.
-			seeU8hiakke = frmPersoaneState;
+			persoanaState = frmPersoaneState;
 			if (this.frmDocuments != null)
 				this.frmDocuments.SetControlState(frmPersoaneState);
 		}
@@ -97,47 +97,47 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public void SetFormData(PersonEditManager editDatePers) {
 			// Suppress recalculation events while the fields are filled from the record; the flag
 			// is cleared at the end so later user edits reach the parent.
-			this.PpiU8EkNHIN = true;
+			this.isSettingValues = true;
 			StatPlataDetaliiEditManager editDate = (StatPlataDetaliiEditManager)editDatePers;
 			StatPlataDetaliiRow spdRow = editDate.StatDetaliu;
 			// This assignment dereferences spdRow before the null check below, so a null
 			// StatDetaliu throws here rather than skipping the load.
 			spdRow.IDNomCategorieAngajare = editDate.Incadrarea.IDNomCategorieAngajare;
 			if (spdRow != null) {
-				this.IfgU8RplCIn.DecimalValue = spdRow.Sindicat.Value;
-				this.r7VU8NYtsrc.DecimalValue = spdRow.SindicatNedeductibil.Value;
-				this.gORU8XalEyl.DecimalValue = spdRow.PensieAlimentara.Value;
-				this.jKLU8KkMl42.DecimalValue = spdRow.DeducerePensieFacultativaNedeductibila.Value;
+				this.txtSindicat.DecimalValue = spdRow.Sindicat.Value;
+				this.txtSindicatNedeductibil.DecimalValue = spdRow.SindicatNedeductibil.Value;
+				this.txtPensieAlimentara.DecimalValue = spdRow.PensieAlimentara.Value;
+				this.txtDeducerePensieFacultativaNedeductibila.DecimalValue = spdRow.DeducerePensieFacultativaNedeductibila.Value;
 				// This field shows the sum of six deduction columns, e.g. 100 + 50 + 0 + 0 + 20 +
 				// 30 shows 200. ReadFormData does not write it back, so the sum is display only.
-				this.bGkU8fyJBco.DecimalValue = spdRow.DeducerePensieFacultativa.Value
+				this.txtDeducerePensieFacultativa.DecimalValue = spdRow.DeducerePensieFacultativa.Value
 					+ spdRow.DeducereAbonamentefacilitatisportive.Value + spdRow.DeducereAsigurareVoluntaraSanatate.Value
 					+ spdRow.DeducereActiuniObligatiuni.Value + spdRow.DeducereCazareContravaloareChirii.Value + spdRow.DeducereHranaAngajatiProprii.Value;
-				this.xQTU8iISFE4.DecimalValue = spdRow.Garantii.Value;
-				this.KC9U8HBM0RW.DecimalValue = spdRow.CAR.Value;
-				this.U3DU8cqlJl9.DecimalValue = spdRow.Popriri.Value;
-				this.j22U87pjLkI.DecimalValue = spdRow.AlteRetineri.Value;
-				this.emVU86hXR1B.DecimalValue = spdRow.Debite.Value;
-				this.AFoU8mlooYe.DecimalValue = spdRow.TitluriExecutorii.Value;
-				this.PVoU8DZQc5u.DecimalValue = spdRow.GarantieGestionari.Value;
-				this.GreU8TSRbAA.DecimalValue = spdRow.RegularizareImpozit.Value;
-				this.JDiU8qqvajU.DecimalValue = spdRow.DeducereSindicat.Value;
-				this.N2fU8WfcVYJ.DecimalValue = spdRow.Garantie.Value;
+				this.txtGarantii.DecimalValue = spdRow.Garantii.Value;
+				this.txtCAR.DecimalValue = spdRow.CAR.Value;
+				this.txtPopriri.DecimalValue = spdRow.Popriri.Value;
+				this.txtAlteRetineri.DecimalValue = spdRow.AlteRetineri.Value;
+				this.txtDebite.DecimalValue = spdRow.Debite.Value;
+				this.txtTitluriExecutorii.DecimalValue = spdRow.TitluriExecutorii.Value;
+				this.txtGarantieGestionari.DecimalValue = spdRow.GarantieGestionari.Value;
+				this.txtRegularizareImpozit.DecimalValue = spdRow.RegularizareImpozit.Value;
+				this.txtDeducereSindicat.DecimalValue = spdRow.DeducereSindicat.Value;
+				this.txtGarantie.DecimalValue = spdRow.Garantie.Value;
 				this.olFU84TU0ip.DecimalValue = spdRow.PlataIntretinere.Value;
 
 				// The version manager's UpdateControl runs once per control instance; later loads
 				// only refresh values, so event handlers attached there are not added twice.
-				if (!NhVU8JecZ7L) {
-					tkwU82wFlNe.UpdateControl(new object[] { spdRow, spdRow.PersoanaGuid, seeU8hiakke });
-					NhVU8JecZ7L = true;
+				if (!isControlUpdated) {
+					uiVersionManager.UpdateControl(new object[] { spdRow, spdRow.PersoanaGuid, persoanaState });
+					isControlUpdated = true;
 				}
-				tkwU82wFlNe.SetFormData(new object[] { editDate });
+				uiVersionManager.SetFormData(new object[] { editDate });
 				if (this.frmDocuments != null)
 					this.frmDocuments.SetFormData(editDate);
 			}
 			// Cleared even when the record is null, so edits made after this point raise the
 			// recalculation event.
-			this.PpiU8EkNHIN = false;
+			this.isSettingValues = false;
 		}
 
 		/// <summary>Citește datele din formă</summary>
@@ -146,23 +146,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			StatPlataDetaliiRow spdRow = editDate.StatDetaliu;
 			// The combined deduction field is not written back here; those columns keep their
 			// stored values.
-			spdRow.AlteRetineri = this.j22U87pjLkI.DecimalValue;
-			spdRow.CAR = this.KC9U8HBM0RW.DecimalValue;
-			spdRow.Garantii = this.xQTU8iISFE4.DecimalValue;
-			spdRow.DeducerePensieFacultativaNedeductibila = this.jKLU8KkMl42.DecimalValue;
-			spdRow.PensieAlimentara = this.gORU8XalEyl.DecimalValue;
-			spdRow.Popriri = this.U3DU8cqlJl9.DecimalValue;
-			spdRow.Sindicat = this.IfgU8RplCIn.DecimalValue;
-			spdRow.SindicatNedeductibil = this.r7VU8NYtsrc.DecimalValue;
-			spdRow.Debite = this.emVU86hXR1B.DecimalValue;
-			spdRow.TitluriExecutorii = this.AFoU8mlooYe.DecimalValue;
-			spdRow.GarantieGestionari = this.PVoU8DZQc5u.DecimalValue;
-			spdRow.RegularizareImpozit = this.GreU8TSRbAA.DecimalValue;
-			spdRow.DeducereSindicat = this.JDiU8qqvajU.DecimalValue;
-			spdRow.Garantie = this.N2fU8WfcVYJ.DecimalValue;
+			spdRow.AlteRetineri = this.txtAlteRetineri.DecimalValue;
+			spdRow.CAR = this.txtCAR.DecimalValue;
+			spdRow.Garantii = this.txtGarantii.DecimalValue;
+			spdRow.DeducerePensieFacultativaNedeductibila = this.txtDeducerePensieFacultativaNedeductibila.DecimalValue;
+			spdRow.PensieAlimentara = this.txtPensieAlimentara.DecimalValue;
+			spdRow.Popriri = this.txtPopriri.DecimalValue;
+			spdRow.Sindicat = this.txtSindicat.DecimalValue;
+			spdRow.SindicatNedeductibil = this.txtSindicatNedeductibil.DecimalValue;
+			spdRow.Debite = this.txtDebite.DecimalValue;
+			spdRow.TitluriExecutorii = this.txtTitluriExecutorii.DecimalValue;
+			spdRow.GarantieGestionari = this.txtGarantieGestionari.DecimalValue;
+			spdRow.RegularizareImpozit = this.txtRegularizareImpozit.DecimalValue;
+			spdRow.DeducereSindicat = this.txtDeducereSindicat.DecimalValue;
+			spdRow.Garantie = this.txtGarantie.DecimalValue;
 			spdRow.PlataIntretinere = this.olFU84TU0ip.DecimalValue;
 			// The version manager writes the fields that exist only in newer UI versions.
-			tkwU82wFlNe.ReadFormData(new object[] { spdRow });
+			uiVersionManager.ReadFormData(new object[] { spdRow });
 		}
 
 
@@ -192,9 +192,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 			// These three fields exist from this version on, so their change handlers are attached
 			// here and not in the constructor.
-			KC9U8HBM0RW.TextChanged += new System.EventHandler(this.OnRecalculareValori);
-			kJqU8ZPng4J.TextChanged += new System.EventHandler(this.OnRecalculareValori);
-			SbTU8kEeHAB.TextChanged += new System.EventHandler(this.OnRecalculareValori);
+			txtCAR.TextChanged += new System.EventHandler(this.OnRecalculareValori);
+			txtRateBanci.TextChanged += new System.EventHandler(this.OnRecalculareValori);
+			txtSindicatMai2012.TextChanged += new System.EventHandler(this.OnRecalculareValori);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,17 +202,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			ReadFormData_1_14(row);
 			// CAR is also written by ReadFormData; both take the same control, so the order does
 			// not change the result.
-			row.CAR = this.KC9U8HBM0RW.DecimalValue;
-			row.RateBanci = this.kJqU8ZPng4J.DecimalValue;
-			row.SindicatMai2012 = this.SbTU8kEeHAB.DecimalValue;
+			row.CAR = this.txtCAR.DecimalValue;
+			row.RateBanci = this.txtRateBanci.DecimalValue;
+			row.SindicatMai2012 = this.txtSindicatMai2012.DecimalValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetFormData_1_14_4(StatPlataDetaliiEditManager editDate) {
 			SetFormData_1_14(editDate);
-			this.KC9U8HBM0RW.DecimalValue = editDate.StatDetaliu.CAR.Value;
-			this.kJqU8ZPng4J.DecimalValue = editDate.StatDetaliu.RateBanci.Value;
-			this.SbTU8kEeHAB.DecimalValue = editDate.StatDetaliu.SindicatMai2012.Value;
+			this.txtCAR.DecimalValue = editDate.StatDetaliu.CAR.Value;
+			this.txtRateBanci.DecimalValue = editDate.StatDetaliu.RateBanci.Value;
+			this.txtSindicatMai2012.DecimalValue = editDate.StatDetaliu.SindicatMai2012.Value;
 		}
 		#endregion
 
@@ -313,7 +313,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		/// <returns>Returneaza true daca validarea e cu succes</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ValidationPassed(SalErrorProvider errorProvider) {
-			return this.tkwU82wFlNe.ValidationPassed(new object[] { errorProvider });
+			return this.uiVersionManager.ValidationPassed(new object[] { errorProvider });
 		}
 
 		/// <summary>
@@ -324,31 +324,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public void SetTotalDebtsError(SalErrorProvider errorProvider) {
 			// Marks every withholding field with an error, not only the ones that caused the
 			// invalid total, so the user sees every amount that makes up the total.
-			errorProvider.SetError(gORU8XalEyl, WinSal.Resources.MesajeValidare.EDSD_0115);
-			errorProvider.SetError(bGkU8fyJBco, WinSal.Resources.MesajeValidare.EDSD_0116);
-			errorProvider.SetError(jKLU8KkMl42, WinSal.Resources.MesajeValidare.EDSD_0117);
-			errorProvider.SetError(KC9U8HBM0RW, WinSal.Resources.MesajeValidare.EDSD_0118);
-			errorProvider.SetError(U3DU8cqlJl9, WinSal.Resources.MesajeValidare.EDSD_0119);
-			errorProvider.SetError(j22U87pjLkI, WinSal.Resources.MesajeValidare.EDSD_0120);
-			errorProvider.SetError(IfgU8RplCIn, WinSal.Resources.MesajeValidare.EDSD_0118);
-			errorProvider.SetError(r7VU8NYtsrc, WinSal.Resources.MesajeValidare.EDSD_0118);
-			errorProvider.SetError(emVU86hXR1B, WinSal.Resources.MesajeValidare.EDSD_0118);
-			errorProvider.SetError(AFoU8mlooYe, WinSal.Resources.MesajeValidare.EDSD_0118);
-			errorProvider.SetError(PVoU8DZQc5u, WinSal.Resources.MesajeValidare.EDSD_0115);
-			errorProvider.SetError(LjUU8j3YXaq, WinSal.Resources.MesajeValidare.EDSD_0115);
-			errorProvider.SetError(N2fU8WfcVYJ, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(txtPensieAlimentara, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(txtDeducerePensieFacultativa, WinSal.Resources.MesajeValidare.EDSD_0116);
+			errorProvider.SetError(txtDeducerePensieFacultativaNedeductibila, WinSal.Resources.MesajeValidare.EDSD_0117);
+			errorProvider.SetError(txtCAR, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(txtPopriri, WinSal.Resources.MesajeValidare.EDSD_0119);
+			errorProvider.SetError(txtAlteRetineri, WinSal.Resources.MesajeValidare.EDSD_0120);
+			errorProvider.SetError(txtSindicat, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(txtSindicatNedeductibil, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(txtDebite, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(txtTitluriExecutorii, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(txtGarantieGestionari, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(txtRegularizareImpozitSumaNeta, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(txtGarantie, WinSal.Resources.MesajeValidare.EDSD_0115);
 			errorProvider.SetError(olFU84TU0ip, WinSal.Resources.MesajeValidare.EDSD_0115);
 
 			// These controls are created only in newer UI versions, so each one is checked before
 			// use.
-			if (kJqU8ZPng4J != null) {
-				errorProvider.SetError(this.kJqU8ZPng4J, WinSal.Resources.MesajeValidare.EDSD_0118);
+			if (txtRateBanci != null) {
+				errorProvider.SetError(this.txtRateBanci, WinSal.Resources.MesajeValidare.EDSD_0118);
 			}
-			if (KC9U8HBM0RW != null) {
-				errorProvider.SetError(this.KC9U8HBM0RW, WinSal.Resources.MesajeValidare.EDSD_0118);
+			if (txtCAR != null) {
+				errorProvider.SetError(this.txtCAR, WinSal.Resources.MesajeValidare.EDSD_0118);
 			}
-			if (SbTU8kEeHAB != null) {
-				errorProvider.SetError(this.SbTU8kEeHAB, WinSal.Resources.MesajeValidare.EDSD_0118);
+			if (txtSindicatMai2012 != null) {
+				errorProvider.SetError(this.txtSindicatMai2012, WinSal.Resources.MesajeValidare.EDSD_0118);
 			}
 		}
 

@@ -25,18 +25,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Adding these controls to the group's collection makes their Locations relative to
             // the group's client area, not the panel. Moving the group moves all of them with it.
-            this.gbAlteVenituri.Controls.Add(this.emVU86hXR1B);
-            this.gbAlteVenituri.Controls.Add(this.AFoU8mlooYe);
+            this.gbAlteVenituri.Controls.Add(this.txtDebite);
+            this.gbAlteVenituri.Controls.Add(this.txtTitluriExecutorii);
             this.gbAlteVenituri.Controls.Add(this.aAvU8BuQuIZ);
             this.gbAlteVenituri.Controls.Add(this.GudU8C897F8);
             this.gbAlteVenituri.Controls.Add(this.NYeU8VIE4pb);
-            this.gbAlteVenituri.Controls.Add(this.r7VU8NYtsrc);
+            this.gbAlteVenituri.Controls.Add(this.txtSindicatNedeductibil);
             this.gbAlteVenituri.Controls.Add(this.JLbU8yc2ghT);
-            this.gbAlteVenituri.Controls.Add(this.bGkU8fyJBco);
-            this.gbAlteVenituri.Controls.Add(this.IfgU8RplCIn);
+            this.gbAlteVenituri.Controls.Add(this.txtDeducerePensieFacultativa);
+            this.gbAlteVenituri.Controls.Add(this.txtSindicat);
             this.gbAlteVenituri.Controls.Add(this.NHDU8LJmiN3);
             this.gbAlteVenituri.Controls.Add(this.ImJU81uTvEw);
-            this.gbAlteVenituri.Controls.Add(this.gORU8XalEyl);
+            this.gbAlteVenituri.Controls.Add(this.txtPensieAlimentara);
             // The group's bold 9-point font would flow down to every child as the ambient font.
             // Each child below sets its own regular 9.75-point font to override it, so only the
             // caption is bold.
@@ -58,25 +58,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.gbAlteVenituri.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(30230);
             // Every entry field in the group shares x=214 and width 90, so their right edges line
             // up at 304. That leaves 21 pixels inside the 325-wide group.
-            this.emVU86hXR1B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDebite.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // The rows run about 25 pixels apart: 48, 73, 98, 123, 148 and 175. A new row should
             // continue that step and may need the group height of 206 raised.
-            this.emVU86hXR1B.Location = new System.Drawing.Point(214, 175);
+            this.txtDebite.Location = new System.Drawing.Point(214, 175);
             // Entry fields get a 2-pixel margin on all sides, while labels get margin only left
             // and right. This keeps labels tight vertically against their rows.
-            this.emVU86hXR1B.Margin = new System.Windows.Forms.Padding(2);
-            this.emVU86hXR1B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177216);
-            this.emVU86hXR1B.Size = new System.Drawing.Size(90, 22);
-            this.emVU86hXR1B.TabIndex = 123;
+            this.txtDebite.Margin = new System.Windows.Forms.Padding(2);
+            this.txtDebite.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177216);
+            this.txtDebite.Size = new System.Drawing.Size(90, 22);
+            this.txtDebite.TabIndex = 123;
             // Right alignment keeps the decimal amounts in every row lined up at the same edge.
-            this.emVU86hXR1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.AFoU8mlooYe.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.AFoU8mlooYe.Location = new System.Drawing.Point(214, 148);
-            this.AFoU8mlooYe.Margin = new System.Windows.Forms.Padding(2);
-            this.AFoU8mlooYe.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177240);
-            this.AFoU8mlooYe.Size = new System.Drawing.Size(90, 22);
-            this.AFoU8mlooYe.TabIndex = 122;
-            this.AFoU8mlooYe.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtDebite.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTitluriExecutorii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtTitluriExecutorii.Location = new System.Drawing.Point(214, 148);
+            this.txtTitluriExecutorii.Margin = new System.Windows.Forms.Padding(2);
+            this.txtTitluriExecutorii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177240);
+            this.txtTitluriExecutorii.Size = new System.Drawing.Size(90, 22);
+            this.txtTitluriExecutorii.TabIndex = 122;
+            this.txtTitluriExecutorii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // With AutoSize on, the label resizes to its text at runtime. The Size set below is
             // only the starting value, so the right edge at 210 holds only while the text width
             // matches it.
@@ -112,13 +112,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.NYeU8VIE4pb.Size = new System.Drawing.Size(141, 16);
             this.NYeU8VIE4pb.TabIndex = 119;
             this.NYeU8VIE4pb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176904);
-            this.r7VU8NYtsrc.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.r7VU8NYtsrc.Location = new System.Drawing.Point(214, 73);
-            this.r7VU8NYtsrc.Margin = new System.Windows.Forms.Padding(2);
-            this.r7VU8NYtsrc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177354);
-            this.r7VU8NYtsrc.Size = new System.Drawing.Size(90, 22);
-            this.r7VU8NYtsrc.TabIndex = 1;
-            this.r7VU8NYtsrc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtSindicatNedeductibil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSindicatNedeductibil.Location = new System.Drawing.Point(214, 73);
+            this.txtSindicatNedeductibil.Margin = new System.Windows.Forms.Padding(2);
+            this.txtSindicatNedeductibil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177354);
+            this.txtSindicatNedeductibil.Size = new System.Drawing.Size(90, 22);
+            this.txtSindicatNedeductibil.TabIndex = 1;
+            this.txtSindicatNedeductibil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.JLbU8yc2ghT.AutoSize = true;
             this.JLbU8yc2ghT.BackColor = System.Drawing.Color.Transparent;
             this.JLbU8yc2ghT.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -128,22 +128,22 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.JLbU8yc2ghT.Size = new System.Drawing.Size(126, 16);
             this.JLbU8yc2ghT.TabIndex = 93;
             this.JLbU8yc2ghT.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177456);
-            this.bGkU8fyJBco.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bGkU8fyJBco.Location = new System.Drawing.Point(214, 123);
-            this.bGkU8fyJBco.Margin = new System.Windows.Forms.Padding(2);
-            this.bGkU8fyJBco.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177504);
-            this.bGkU8fyJBco.Size = new System.Drawing.Size(90, 22);
-            this.bGkU8fyJBco.TabIndex = 2;
-            this.bGkU8fyJBco.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.IfgU8RplCIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.IfgU8RplCIn.Location = new System.Drawing.Point(214, 48);
-            this.IfgU8RplCIn.Margin = new System.Windows.Forms.Padding(2);
-            this.IfgU8RplCIn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177584);
-            this.IfgU8RplCIn.Size = new System.Drawing.Size(90, 22);
+            this.txtDeducerePensieFacultativa.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDeducerePensieFacultativa.Location = new System.Drawing.Point(214, 123);
+            this.txtDeducerePensieFacultativa.Margin = new System.Windows.Forms.Padding(2);
+            this.txtDeducerePensieFacultativa.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177504);
+            this.txtDeducerePensieFacultativa.Size = new System.Drawing.Size(90, 22);
+            this.txtDeducerePensieFacultativa.TabIndex = 2;
+            this.txtDeducerePensieFacultativa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtSindicat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSindicat.Location = new System.Drawing.Point(214, 48);
+            this.txtSindicat.Margin = new System.Windows.Forms.Padding(2);
+            this.txtSindicat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177584);
+            this.txtSindicat.Size = new System.Drawing.Size(90, 22);
             // Within the group, Tab moves by TabIndex from lowest to highest, so this field at
             // index 0 receives focus first. The other fields follow by their own TabIndex values.
-            this.IfgU8RplCIn.TabIndex = 0;
-            this.IfgU8RplCIn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtSindicat.TabIndex = 0;
+            this.txtSindicat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NHDU8LJmiN3.AutoSize = true;
             this.NHDU8LJmiN3.BackColor = System.Drawing.Color.Transparent;
             this.NHDU8LJmiN3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -162,35 +162,35 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ImJU81uTvEw.Size = new System.Drawing.Size(125, 16);
             this.ImJU81uTvEw.TabIndex = 97;
             this.ImJU81uTvEw.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177612);
-            this.gORU8XalEyl.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.gORU8XalEyl.Location = new System.Drawing.Point(214, 98);
-            this.gORU8XalEyl.Margin = new System.Windows.Forms.Padding(2);
-            this.gORU8XalEyl.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177656);
-            this.gORU8XalEyl.Size = new System.Drawing.Size(90, 22);
-            this.gORU8XalEyl.TabIndex = 1;
-            this.gORU8XalEyl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPensieAlimentara.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPensieAlimentara.Location = new System.Drawing.Point(214, 98);
+            this.txtPensieAlimentara.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPensieAlimentara.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177656);
+            this.txtPensieAlimentara.Size = new System.Drawing.Size(90, 22);
+            this.txtPensieAlimentara.TabIndex = 1;
+            this.txtPensieAlimentara.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // This field and the ones after it are not inside the group, so their coordinates are
             // measured from the panel's top-left corner.
-            this.j22U87pjLkI.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAlteRetineri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // The hidden fields on the right share x=552 and width 90, so they end at 642, inside
             // the panel width of 658.
-            this.j22U87pjLkI.Location = new System.Drawing.Point(552, 110);
-            this.j22U87pjLkI.Margin = new System.Windows.Forms.Padding(2);
-            this.j22U87pjLkI.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177720);
-            this.j22U87pjLkI.Size = new System.Drawing.Size(90, 22);
-            this.j22U87pjLkI.TabIndex = 7;
-            this.j22U87pjLkI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAlteRetineri.Location = new System.Drawing.Point(552, 110);
+            this.txtAlteRetineri.Margin = new System.Windows.Forms.Padding(2);
+            this.txtAlteRetineri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177720);
+            this.txtAlteRetineri.Size = new System.Drawing.Size(90, 22);
+            this.txtAlteRetineri.TabIndex = 7;
+            this.txtAlteRetineri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // This field starts hidden. It is still placed and sized, so showing it at runtime
             // needs no layout code, just Visible = true.
-            this.j22U87pjLkI.Visible = false;
-            this.U3DU8cqlJl9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.U3DU8cqlJl9.Location = new System.Drawing.Point(552, 83);
-            this.U3DU8cqlJl9.Margin = new System.Windows.Forms.Padding(2);
-            this.U3DU8cqlJl9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177756);
-            this.U3DU8cqlJl9.Size = new System.Drawing.Size(90, 22);
-            this.U3DU8cqlJl9.TabIndex = 6;
-            this.U3DU8cqlJl9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.U3DU8cqlJl9.Visible = false;
+            this.txtAlteRetineri.Visible = false;
+            this.txtPopriri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPopriri.Location = new System.Drawing.Point(552, 83);
+            this.txtPopriri.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPopriri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177756);
+            this.txtPopriri.Size = new System.Drawing.Size(90, 22);
+            this.txtPopriri.TabIndex = 6;
+            this.txtPopriri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPopriri.Visible = false;
             this.bxBU83EAwSy.AutoSize = true;
             this.bxBU83EAwSy.BackColor = System.Drawing.Color.Transparent;
             this.bxBU83EAwSy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -211,22 +211,22 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.YJaU8PY2bYQ.TabIndex = 117;
             this.YJaU8PY2bYQ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166140);
             this.YJaU8PY2bYQ.Visible = false;
-            this.xQTU8iISFE4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xQTU8iISFE4.Location = new System.Drawing.Point(552, 31);
-            this.xQTU8iISFE4.Margin = new System.Windows.Forms.Padding(2);
-            this.xQTU8iISFE4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177782);
-            this.xQTU8iISFE4.Size = new System.Drawing.Size(90, 22);
-            this.xQTU8iISFE4.TabIndex = 4;
-            this.xQTU8iISFE4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.xQTU8iISFE4.Visible = false;
-            this.jKLU8KkMl42.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.jKLU8KkMl42.Location = new System.Drawing.Point(552, 5);
-            this.jKLU8KkMl42.Margin = new System.Windows.Forms.Padding(2);
-            this.jKLU8KkMl42.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177810);
-            this.jKLU8KkMl42.Size = new System.Drawing.Size(90, 22);
-            this.jKLU8KkMl42.TabIndex = 3;
-            this.jKLU8KkMl42.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jKLU8KkMl42.Visible = false;
+            this.txtGarantii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtGarantii.Location = new System.Drawing.Point(552, 31);
+            this.txtGarantii.Margin = new System.Windows.Forms.Padding(2);
+            this.txtGarantii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177782);
+            this.txtGarantii.Size = new System.Drawing.Size(90, 22);
+            this.txtGarantii.TabIndex = 4;
+            this.txtGarantii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtGarantii.Visible = false;
+            this.txtDeducerePensieFacultativaNedeductibila.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDeducerePensieFacultativaNedeductibila.Location = new System.Drawing.Point(552, 5);
+            this.txtDeducerePensieFacultativaNedeductibila.Margin = new System.Windows.Forms.Padding(2);
+            this.txtDeducerePensieFacultativaNedeductibila.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177810);
+            this.txtDeducerePensieFacultativaNedeductibila.Size = new System.Drawing.Size(90, 22);
+            this.txtDeducerePensieFacultativaNedeductibila.TabIndex = 3;
+            this.txtDeducerePensieFacultativaNedeductibila.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtDeducerePensieFacultativaNedeductibila.Visible = false;
             this.jJeU8nqt81T.AutoSize = true;
             this.jJeU8nqt81T.BackColor = System.Drawing.Color.Transparent;
             this.jJeU8nqt81T.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -237,14 +237,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.jJeU8nqt81T.TabIndex = 107;
             this.jJeU8nqt81T.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
             this.jJeU8nqt81T.Visible = false;
-            this.KC9U8HBM0RW.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.KC9U8HBM0RW.Location = new System.Drawing.Point(552, 57);
-            this.KC9U8HBM0RW.Margin = new System.Windows.Forms.Padding(2);
-            this.KC9U8HBM0RW.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176338);
-            this.KC9U8HBM0RW.Size = new System.Drawing.Size(90, 22);
-            this.KC9U8HBM0RW.TabIndex = 5;
-            this.KC9U8HBM0RW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.KC9U8HBM0RW.Visible = false;
+            this.txtCAR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCAR.Location = new System.Drawing.Point(552, 57);
+            this.txtCAR.Margin = new System.Windows.Forms.Padding(2);
+            this.txtCAR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176338);
+            this.txtCAR.Size = new System.Drawing.Size(90, 22);
+            this.txtCAR.TabIndex = 5;
+            this.txtCAR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtCAR.Visible = false;
             this.mmkU8xGu8CY.AutoSize = true;
             this.mmkU8xGu8CY.BackColor = System.Drawing.Color.Transparent;
             this.mmkU8xGu8CY.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -308,11 +308,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // These ten controls go straight onto the user control, not into the group. Because of
             // that they keep their own coordinates relative to the panel and ignore the group's
             // bounds.
-            this.Controls.Add(this.KC9U8HBM0RW);
-            this.Controls.Add(this.U3DU8cqlJl9);
-            this.Controls.Add(this.j22U87pjLkI);
-            this.Controls.Add(this.xQTU8iISFE4);
-            this.Controls.Add(this.jKLU8KkMl42);
+            this.Controls.Add(this.txtCAR);
+            this.Controls.Add(this.txtPopriri);
+            this.Controls.Add(this.txtAlteRetineri);
+            this.Controls.Add(this.txtGarantii);
+            this.Controls.Add(this.txtDeducerePensieFacultativaNedeductibila);
             this.Controls.Add(this.mmkU8xGu8CY);
             this.Controls.Add(this.V7wU8FtomjL);
             this.Controls.Add(this.OyMU8pDOKQy);

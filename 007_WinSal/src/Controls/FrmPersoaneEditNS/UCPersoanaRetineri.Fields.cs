@@ -32,7 +32,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private WinSal.Controls.WindowsControls.DecimalTextBox PersFunctiaCorespSRUCodCOR;
         private WinSal.Controls.WindowsControls.DecimalTextBox PersFunctiePrincipalaCod;
         private WinSal.Controls.WindowsControls.DecimalTextBox PersNrContract;
-        private UIVersionManager tkwU82wFlNe;
+        private UIVersionManager uiVersionManager;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtCASS;
         private System.Windows.Forms.Label txtCASS_D;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtCASSDeScazut;
