@@ -54,14 +54,14 @@ public void InitializeComponent_1_11() { InitializeComponent_Common();
 			// gbConcediu
 			// 
 			this.QUeUSaPa1vR.Controls.Add(this.gZkUS2oZCZ8);
-			this.QUeUSaPa1vR.Controls.Add(this.PirUSh7KUNp);
-			this.QUeUSaPa1vR.Controls.Add(this.T7wUSJM8tH2);
+			this.QUeUSaPa1vR.Controls.Add(this.txtIndemnizatieExamen);
+			this.QUeUSaPa1vR.Controls.Add(this.chkVenitBrutDinSalariiEsteImpozabil);
 			this.QUeUSaPa1vR.Controls.Add(this.nqRUSOy0Ztt);
-			this.QUeUSaPa1vR.Controls.Add(this.VIlUSEcxyux);
-			this.QUeUSaPa1vR.Controls.Add(this.SK8USlAPPu0);
+			this.QUeUSaPa1vR.Controls.Add(this.txtVenitBrutDinSalarii);
+			this.QUeUSaPa1vR.Controls.Add(this.txtObservatiiAlteDrepturi);
 			this.QUeUSaPa1vR.Controls.Add(this.TDiUSG5g7q4);
-			this.QUeUSaPa1vR.Controls.Add(this.lr1US6inv6a);
-			this.QUeUSaPa1vR.Controls.Add(this.HRIUSmxlR7g);
+			this.QUeUSaPa1vR.Controls.Add(this.txtDiminuariBrute);
+			this.QUeUSaPa1vR.Controls.Add(this.txtDiferente);
 			this.QUeUSaPa1vR.Controls.Add(this.l4dUSCC1YqF);
 			this.QUeUSaPa1vR.Controls.Add(this.VUwUSN6bGV0);
 			// The group box caption is bold at 9 points, while the fields inside set their own
@@ -93,27 +93,27 @@ public void InitializeComponent_1_11() { InitializeComponent_Common();
 			// 
 			// txtBrutTotal
 			// 
-			this.PirUSh7KUNp.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.PirUSh7KUNp.Location = new System.Drawing.Point(148, 76);
-			this.PirUSh7KUNp.Margin = new System.Windows.Forms.Padding(2);
-			this.PirUSh7KUNp.Name = StringConstants.BEWJNZWA;
-			this.PirUSh7KUNp.Size = new System.Drawing.Size(90, 22);
+			this.txtIndemnizatieExamen.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtIndemnizatieExamen.Location = new System.Drawing.Point(148, 76);
+			this.txtIndemnizatieExamen.Margin = new System.Windows.Forms.Padding(2);
+			this.txtIndemnizatieExamen.Name = StringConstants.BEWJNZWA;
+			this.txtIndemnizatieExamen.Size = new System.Drawing.Size(90, 22);
 			// Tab indexes 1, 2, 3, 5, 6 and 7 give the keyboard order inside the group box,
 			// running from this field and the option down to the note field.
-			this.PirUSh7KUNp.TabIndex = 3;
-			this.PirUSh7KUNp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtIndemnizatieExamen.TabIndex = 3;
+			this.txtIndemnizatieExamen.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// txtNetDeBaza
 			// 
-			this.T7wUSJM8tH2.AutoSize = true;
-			this.T7wUSJM8tH2.BackColor = System.Drawing.Color.Transparent;
-			this.T7wUSJM8tH2.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F);
-			this.T7wUSJM8tH2.Location = new System.Drawing.Point(243, 52);
-			this.T7wUSJM8tH2.Name = StringConstants.TNUZUVCY;
-			this.T7wUSJM8tH2.Size = new System.Drawing.Size(85, 20);
-			this.T7wUSJM8tH2.TabIndex = 2;
-			this.T7wUSJM8tH2.Text = StringConstants.ENPHSNR;
-			this.T7wUSJM8tH2.UseVisualStyleBackColor = false;
+			this.chkVenitBrutDinSalariiEsteImpozabil.AutoSize = true;
+			this.chkVenitBrutDinSalariiEsteImpozabil.BackColor = System.Drawing.Color.Transparent;
+			this.chkVenitBrutDinSalariiEsteImpozabil.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F);
+			this.chkVenitBrutDinSalariiEsteImpozabil.Location = new System.Drawing.Point(243, 52);
+			this.chkVenitBrutDinSalariiEsteImpozabil.Name = StringConstants.TNUZUVCY;
+			this.chkVenitBrutDinSalariiEsteImpozabil.Size = new System.Drawing.Size(85, 20);
+			this.chkVenitBrutDinSalariiEsteImpozabil.TabIndex = 2;
+			this.chkVenitBrutDinSalariiEsteImpozabil.Text = StringConstants.ENPHSNR;
+			this.chkVenitBrutDinSalariiEsteImpozabil.UseVisualStyleBackColor = false;
 			// 
 			// lblComAnaliza
 			// 
@@ -129,27 +129,27 @@ public void InitializeComponent_1_11() { InitializeComponent_Common();
 			// 
 			// txtComAnaliza
 			// 
-			this.VIlUSEcxyux.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.VIlUSEcxyux.Location = new System.Drawing.Point(148, 50);
-			this.VIlUSEcxyux.Margin = new System.Windows.Forms.Padding(2);
+			this.txtVenitBrutDinSalarii.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtVenitBrutDinSalarii.Location = new System.Drawing.Point(148, 50);
+			this.txtVenitBrutDinSalarii.Margin = new System.Windows.Forms.Padding(2);
 			// Caps typed input at 9 characters, which also limits how large a typed amount can be.
-			this.VIlUSEcxyux.MaxLength = 9;
-			this.VIlUSEcxyux.Name = StringConstants.IHMSOPUW;
-			this.VIlUSEcxyux.Size = new System.Drawing.Size(90, 22);
-			this.VIlUSEcxyux.TabIndex = 1;
-			this.VIlUSEcxyux.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtVenitBrutDinSalarii.MaxLength = 9;
+			this.txtVenitBrutDinSalarii.Name = StringConstants.IHMSOPUW;
+			this.txtVenitBrutDinSalarii.Size = new System.Drawing.Size(90, 22);
+			this.txtVenitBrutDinSalarii.TabIndex = 1;
+			this.txtVenitBrutDinSalarii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// txtDataRez2
 			// 
-			this.SK8USlAPPu0.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.SK8USlAPPu0.Location = new System.Drawing.Point(148, 151);
-			this.SK8USlAPPu0.Margin = new System.Windows.Forms.Padding(2);
-			this.SK8USlAPPu0.Multiline = true;
-			this.SK8USlAPPu0.Name = StringConstants.IHMSOPUY;
-			this.SK8USlAPPu0.Size = new System.Drawing.Size(180, 78);
-			this.SK8USlAPPu0.TabIndex = 7;
+			this.txtObservatiiAlteDrepturi.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtObservatiiAlteDrepturi.Location = new System.Drawing.Point(148, 151);
+			this.txtObservatiiAlteDrepturi.Margin = new System.Windows.Forms.Padding(2);
+			this.txtObservatiiAlteDrepturi.Multiline = true;
+			this.txtObservatiiAlteDrepturi.Name = StringConstants.IHMSOPUY;
+			this.txtObservatiiAlteDrepturi.Size = new System.Drawing.Size(180, 78);
+			this.txtObservatiiAlteDrepturi.TabIndex = 7;
 			// The multiline note field accepts at most 256 characters.
-			this.SK8USlAPPu0.MaxLength = 256;
+			this.txtObservatiiAlteDrepturi.MaxLength = 256;
 			// 
 			// label24
 			// 
@@ -165,23 +165,23 @@ public void InitializeComponent_1_11() { InitializeComponent_Common();
 			// 
 			// txtCRM
 			// 
-			this.lr1US6inv6a.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.lr1US6inv6a.Location = new System.Drawing.Point(148, 127);
-			this.lr1US6inv6a.Margin = new System.Windows.Forms.Padding(2);
-			this.lr1US6inv6a.Name = StringConstants.IHMSOPUZ;
-			this.lr1US6inv6a.Size = new System.Drawing.Size(90, 22);
-			this.lr1US6inv6a.TabIndex = 6;
-			this.lr1US6inv6a.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtDiminuariBrute.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtDiminuariBrute.Location = new System.Drawing.Point(148, 127);
+			this.txtDiminuariBrute.Margin = new System.Windows.Forms.Padding(2);
+			this.txtDiminuariBrute.Name = StringConstants.IHMSOPUZ;
+			this.txtDiminuariBrute.Size = new System.Drawing.Size(90, 22);
+			this.txtDiminuariBrute.TabIndex = 6;
+			this.txtDiminuariBrute.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// txtDataRezCol
 			// 
-			this.HRIUSmxlR7g.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.HRIUSmxlR7g.Location = new System.Drawing.Point(148, 102);
-			this.HRIUSmxlR7g.Margin = new System.Windows.Forms.Padding(2);
-			this.HRIUSmxlR7g.Name = StringConstants.IHMSOPUD;
-			this.HRIUSmxlR7g.Size = new System.Drawing.Size(90, 22);
-			this.HRIUSmxlR7g.TabIndex = 5;
-			this.HRIUSmxlR7g.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtDiferente.Font = new System.Drawing.Font(StringConstants.eVlYxEjYrU, 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtDiferente.Location = new System.Drawing.Point(148, 102);
+			this.txtDiferente.Margin = new System.Windows.Forms.Padding(2);
+			this.txtDiferente.Name = StringConstants.IHMSOPUD;
+			this.txtDiferente.Size = new System.Drawing.Size(90, 22);
+			this.txtDiferente.TabIndex = 5;
+			this.txtDiferente.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// label23
 			// 
@@ -231,17 +231,17 @@ public void InitializeComponent_1_11() { InitializeComponent_Common();
 
 			// The range is inclusive: -20000 and 20000 both pass, while 20000.01 or -20000.01 sets
 			// an error on this field and fails validation.
-			if (HRIUSmxlR7g.DecimalValue < -20000 || HRIUSmxlR7g.DecimalValue > 20000)
+			if (txtDiferente.DecimalValue < -20000 || txtDiferente.DecimalValue > 20000)
 			{
-				errorProvider.SetError(HRIUSmxlR7g, string.Format(StringConstants.YkUTPUE, 10000, 20000.ToString()));
+				errorProvider.SetError(txtDiferente, string.Format(StringConstants.YkUTPUE, 10000, 20000.ToString()));
 				result = false;
 			}
 
 			// Only zero or a negative amount down to -20000 is accepted here, so 0 and -20000 pass
 			// but 0.01 fails.
-			if (lr1US6inv6a.DecimalValue < -20000 || lr1US6inv6a.DecimalValue > 0)
+			if (txtDiminuariBrute.DecimalValue < -20000 || txtDiminuariBrute.DecimalValue > 0)
 			{
-				errorProvider.SetError(lr1US6inv6a, string.Format(StringConstants.UEACUFP, 10000));
+				errorProvider.SetError(txtDiminuariBrute, string.Format(StringConstants.UEACUFP, 10000));
 				// This changes the blink style of the shared provider, so every error it shows
 				// afterwards uses it too, not only this field's error. It is set only when this
 				// check fails.

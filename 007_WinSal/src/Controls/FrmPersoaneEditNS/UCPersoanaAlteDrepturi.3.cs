@@ -30,21 +30,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             InitializeLayout();
 
             // These four amounts all trigger the default recalculation.
-            VIlUSEcxyux.TextChanged += new EventHandler(OnValoareChanged);
-            zZKUSV5VH8p.TextChanged += new EventHandler(OnValoareChanged);
-            HRIUSmxlR7g.TextChanged += new EventHandler(OnValoareChanged);
-            lr1US6inv6a.TextChanged += new EventHandler(OnValoareChanged); 
+            txtVenitBrutDinSalarii.TextChanged += new EventHandler(OnValoareChanged);
+            txtPremii.TextChanged += new EventHandler(OnValoareChanged);
+            txtDiferente.TextChanged += new EventHandler(OnValoareChanged);
+            txtDiminuariBrute.TextChanged += new EventHandler(OnValoareChanged); 
 
-            PirUSh7KUNp.TextChanged += new EventHandler(OnIndemnizatieExamenChanged);
-            T7wUSJM8tH2.CheckedChanged += new EventHandler(OnEsteImpozabilChanged);
-            EhYUSRWGOtl.TextChanged += new EventHandler(OnVenitImpozZilnicChanged);
+            txtIndemnizatieExamen.TextChanged += new EventHandler(OnIndemnizatieExamenChanged);
+            chkVenitBrutDinSalariiEsteImpozabil.CheckedChanged += new EventHandler(OnEsteImpozabilChanged);
+            txtVenitImpozDinAlteSalarii.TextChanged += new EventHandler(OnVenitImpozZilnicChanged);
 
             // These inputs accept at most 5 characters, for example 99999.
-            this.VIlUSEcxyux.MaxTextLength = 5;
-            this.PirUSh7KUNp.MaxTextLength = 5;
-            this.EhYUSRWGOtl.MaxTextLength = 5;
+            this.txtVenitBrutDinSalarii.MaxTextLength = 5;
+            this.txtIndemnizatieExamen.MaxTextLength = 5;
+            this.txtVenitImpozDinAlteSalarii.MaxTextLength = 5;
 
-            SK8USlAPPu0.TextChanged += new EventHandler(observatiiAlteDrepturiTextBox_TextChanged);
+            txtObservatiiAlteDrepturi.TextChanged += new EventHandler(observatiiAlteDrepturiTextBox_TextChanged);
         }
 
         void OnIndemnizatieExamenChanged(object sender, EventArgs e)
@@ -63,8 +63,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         void OnEsteImpozabilChanged(object sender, EventArgs e)
         {
-            aE5USApsxsN = true;
-            EhYUSRWGOtl.ReadOnly = !T7wUSJM8tH2.Checked;
+            updVenitImpozDinAlteSalarii = true;
+            txtVenitImpozDinAlteSalarii.ReadOnly = !chkVenitBrutDinSalariiEsteImpozabil.Checked;
             Recalulate();
         }
 
@@ -75,7 +75,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         void OnVenitImpozZilnicChanged(object sender, EventArgs e)
         {
-            aE5USApsxsN = false;
+            updVenitImpozDinAlteSalarii = false;
             Recalulate();
         }
 
@@ -362,22 +362,22 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // amount fields use .Value and require the row's nullable fields to be set.
             StatPlataDetaliiRow row = ((StatPlataDetaliiEditManager)editData).StatDetaliu;
 
-            VIlUSEcxyux.DecimalValue = row.VenitBrutDinSalarii.Value;
+            txtVenitBrutDinSalarii.DecimalValue = row.VenitBrutDinSalarii.Value;
             // A missing taxable flag is shown as unchecked.
-            T7wUSJM8tH2.Checked = row.VenitBrutDinSalariiEsteImpozabil.HasValue ? row.VenitBrutDinSalariiEsteImpozabil.Value : false;
-            zZKUSV5VH8p.DecimalValue = row.Premii.Value;
-            lr1US6inv6a.DecimalValue = row.DiminuariBrute.Value;
-            HRIUSmxlR7g.DecimalValue = row.Diferente.Value;
+            chkVenitBrutDinSalariiEsteImpozabil.Checked = row.VenitBrutDinSalariiEsteImpozabil.HasValue ? row.VenitBrutDinSalariiEsteImpozabil.Value : false;
+            txtPremii.DecimalValue = row.Premii.Value;
+            txtDiminuariBrute.DecimalValue = row.DiminuariBrute.Value;
+            txtDiferente.DecimalValue = row.Diferente.Value;
 
-            SK8USlAPPu0.Text = row.ObservatiiAlteDrepturi;
+            txtObservatiiAlteDrepturi.Text = row.ObservatiiAlteDrepturi;
 
-            PirUSh7KUNp.DecimalValue = row.IndemnizatieExamen.Value;
+            txtIndemnizatieExamen.DecimalValue = row.IndemnizatieExamen.Value;
             // Read-only is set after the flag is loaded, so the daily field follows the stored
             // flag.
-            EhYUSRWGOtl.ReadOnly = !T7wUSJM8tH2.Checked;
-            EhYUSRWGOtl.DecimalValue = row.VenitImpozDinAlteSalarii.Value;
+            txtVenitImpozDinAlteSalarii.ReadOnly = !chkVenitBrutDinSalariiEsteImpozabil.Checked;
+            txtVenitImpozDinAlteSalarii.DecimalValue = row.VenitImpozDinAlteSalarii.Value;
             // Loaded last, after the field assignments whose change handlers overwrite this flag.
-            aE5USApsxsN = row.UpdVenitImpozDinAlteSalarii.Value;
+            updVenitImpozDinAlteSalarii = row.UpdVenitImpozDinAlteSalarii.Value;
 
             versionManager.SetFormData(new object[] { editData });
         }
@@ -385,15 +385,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void ReadFormData(PersonEditManager editData)
         {
             StatPlataDetaliiRow row = ((StatPlataDetaliiEditManager)editData).StatDetaliu;
-            row.VenitBrutDinSalarii = VIlUSEcxyux.DecimalValue;
-            row.VenitBrutDinSalariiEsteImpozabil = T7wUSJM8tH2.Checked;
-            row.IndemnizatieExamen = PirUSh7KUNp.DecimalValue;
-            row.Premii = zZKUSV5VH8p.DecimalValue;
-            row.Diferente = HRIUSmxlR7g.DecimalValue;
-            row.DiminuariBrute = lr1US6inv6a.DecimalValue;
-            row.ObservatiiAlteDrepturi = SK8USlAPPu0.Text;
-            row.VenitImpozDinAlteSalarii = EhYUSRWGOtl.DecimalValue;
-            row.UpdVenitImpozDinAlteSalarii = aE5USApsxsN;
+            row.VenitBrutDinSalarii = txtVenitBrutDinSalarii.DecimalValue;
+            row.VenitBrutDinSalariiEsteImpozabil = chkVenitBrutDinSalariiEsteImpozabil.Checked;
+            row.IndemnizatieExamen = txtIndemnizatieExamen.DecimalValue;
+            row.Premii = txtPremii.DecimalValue;
+            row.Diferente = txtDiferente.DecimalValue;
+            row.DiminuariBrute = txtDiminuariBrute.DecimalValue;
+            row.ObservatiiAlteDrepturi = txtObservatiiAlteDrepturi.Text;
+            row.VenitImpozDinAlteSalarii = txtVenitImpozDinAlteSalarii.DecimalValue;
+            row.UpdVenitImpozDinAlteSalarii = updVenitImpozDinAlteSalarii;
 
             versionManager.ReadFormData(new object[] { editData });
         }

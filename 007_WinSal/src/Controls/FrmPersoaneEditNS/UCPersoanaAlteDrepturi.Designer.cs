@@ -45,17 +45,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             xgBUSreljLo.Visible = false;
 
             QUeUSaPa1vR.Controls.Add(gZkUS2oZCZ8);
-            QUeUSaPa1vR.Controls.Add(PirUSh7KUNp);
-            QUeUSaPa1vR.Controls.Add(T7wUSJM8tH2);
+            QUeUSaPa1vR.Controls.Add(txtIndemnizatieExamen);
+            QUeUSaPa1vR.Controls.Add(chkVenitBrutDinSalariiEsteImpozabil);
             QUeUSaPa1vR.Controls.Add(nqRUSOy0Ztt);
-            QUeUSaPa1vR.Controls.Add(VIlUSEcxyux);
-            QUeUSaPa1vR.Controls.Add(SK8USlAPPu0);
+            QUeUSaPa1vR.Controls.Add(txtVenitBrutDinSalarii);
+            QUeUSaPa1vR.Controls.Add(txtObservatiiAlteDrepturi);
             QUeUSaPa1vR.Controls.Add(TDiUSG5g7q4);
-            QUeUSaPa1vR.Controls.Add(lr1US6inv6a);
-            QUeUSaPa1vR.Controls.Add(HRIUSmxlR7g);
+            QUeUSaPa1vR.Controls.Add(txtDiminuariBrute);
+            QUeUSaPa1vR.Controls.Add(txtDiferente);
             QUeUSaPa1vR.Controls.Add(CL4USBKy6Cr);
             QUeUSaPa1vR.Controls.Add(l4dUSCC1YqF);
-            QUeUSaPa1vR.Controls.Add(zZKUSV5VH8p);
+            QUeUSaPa1vR.Controls.Add(txtPremii);
             QUeUSaPa1vR.Controls.Add(VUwUSN6bGV0);
             QUeUSaPa1vR.Font = new Font(StringResources.Default.GetString(13604), 9F, FontStyle.Bold);
             QUeUSaPa1vR.IsStatAvansComenzi = false;
@@ -78,23 +78,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             gZkUS2oZCZ8.TabIndex = 118;
             gZkUS2oZCZ8.Text = StringResources.Default.GetString(128990);
 
-            PirUSh7KUNp.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            PirUSh7KUNp.Location = new Point(148, 76);
-            PirUSh7KUNp.Margin = new Padding(2);
-            PirUSh7KUNp.Name = StringResources.Default.GetString(166242);
-            PirUSh7KUNp.Size = new Size(90, 22);
-            PirUSh7KUNp.TabIndex = 3;
-            PirUSh7KUNp.TextAlign = HorizontalAlignment.Right;
+            txtIndemnizatieExamen.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            txtIndemnizatieExamen.Location = new Point(148, 76);
+            txtIndemnizatieExamen.Margin = new Padding(2);
+            txtIndemnizatieExamen.Name = StringResources.Default.GetString(166242);
+            txtIndemnizatieExamen.Size = new Size(90, 22);
+            txtIndemnizatieExamen.TabIndex = 3;
+            txtIndemnizatieExamen.TextAlign = HorizontalAlignment.Right;
 
-            T7wUSJM8tH2.AutoSize = true;
-            T7wUSJM8tH2.BackColor = Color.Transparent;
-            T7wUSJM8tH2.Font = new Font(StringResources.Default.GetString(4422), 9.75F);
-            T7wUSJM8tH2.Location = new Point(243, 52);
-            T7wUSJM8tH2.Name = StringResources.Default.GetString(129038);
-            T7wUSJM8tH2.Size = new Size(85, 20);
-            T7wUSJM8tH2.TabIndex = 2;
-            T7wUSJM8tH2.Text = StringResources.Default.GetString(166290);
-            T7wUSJM8tH2.UseVisualStyleBackColor = false;
+            chkVenitBrutDinSalariiEsteImpozabil.AutoSize = true;
+            chkVenitBrutDinSalariiEsteImpozabil.BackColor = Color.Transparent;
+            chkVenitBrutDinSalariiEsteImpozabil.Font = new Font(StringResources.Default.GetString(4422), 9.75F);
+            chkVenitBrutDinSalariiEsteImpozabil.Location = new Point(243, 52);
+            chkVenitBrutDinSalariiEsteImpozabil.Name = StringResources.Default.GetString(129038);
+            chkVenitBrutDinSalariiEsteImpozabil.Size = new Size(85, 20);
+            chkVenitBrutDinSalariiEsteImpozabil.TabIndex = 2;
+            chkVenitBrutDinSalariiEsteImpozabil.Text = StringResources.Default.GetString(166290);
+            chkVenitBrutDinSalariiEsteImpozabil.UseVisualStyleBackColor = false;
 
             nqRUSOy0Ztt.AutoSize = true;
             nqRUSOy0Ztt.BackColor = Color.Transparent;
@@ -106,23 +106,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             nqRUSOy0Ztt.TabIndex = 116;
             nqRUSOy0Ztt.Text = StringResources.Default.GetString(129106);
 
-            VIlUSEcxyux.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            VIlUSEcxyux.Location = new Point(148, 50);
-            VIlUSEcxyux.Margin = new Padding(2);
-            VIlUSEcxyux.MaxLength = 9;
-            VIlUSEcxyux.Name = StringResources.Default.GetString(166312);
-            VIlUSEcxyux.Size = new Size(90, 22);
-            VIlUSEcxyux.TabIndex = 1;
-            VIlUSEcxyux.TextAlign = HorizontalAlignment.Right;
+            txtVenitBrutDinSalarii.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            txtVenitBrutDinSalarii.Location = new Point(148, 50);
+            txtVenitBrutDinSalarii.Margin = new Padding(2);
+            txtVenitBrutDinSalarii.MaxLength = 9;
+            txtVenitBrutDinSalarii.Name = StringResources.Default.GetString(166312);
+            txtVenitBrutDinSalarii.Size = new Size(90, 22);
+            txtVenitBrutDinSalarii.TabIndex = 1;
+            txtVenitBrutDinSalarii.TextAlign = HorizontalAlignment.Right;
 
-            SK8USlAPPu0.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            SK8USlAPPu0.Location = new Point(148, 176);
-            SK8USlAPPu0.Margin = new Padding(2);
-            SK8USlAPPu0.Multiline = true;
-            SK8USlAPPu0.Name = StringResources.Default.GetString(166362);
-            SK8USlAPPu0.Size = new Size(180, 78);
-            SK8USlAPPu0.TabIndex = 7;
-            SK8USlAPPu0.MaxLength = 256;
+            txtObservatiiAlteDrepturi.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            txtObservatiiAlteDrepturi.Location = new Point(148, 176);
+            txtObservatiiAlteDrepturi.Margin = new Padding(2);
+            txtObservatiiAlteDrepturi.Multiline = true;
+            txtObservatiiAlteDrepturi.Name = StringResources.Default.GetString(166362);
+            txtObservatiiAlteDrepturi.Size = new Size(180, 78);
+            txtObservatiiAlteDrepturi.TabIndex = 7;
+            txtObservatiiAlteDrepturi.MaxLength = 256;
 
             TDiUSG5g7q4.AutoSize = true;
             TDiUSG5g7q4.BackColor = Color.Transparent;
@@ -134,21 +134,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             TDiUSG5g7q4.TabIndex = 114;
             TDiUSG5g7q4.Text = StringResources.Default.GetString(129288);
 
-            lr1US6inv6a.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            lr1US6inv6a.Location = new Point(148, 152);
-            lr1US6inv6a.Margin = new Padding(2);
-            lr1US6inv6a.Name = StringResources.Default.GetString(166452);
-            lr1US6inv6a.Size = new Size(90, 22);
-            lr1US6inv6a.TabIndex = 6;
-            lr1US6inv6a.TextAlign = HorizontalAlignment.Right;
+            txtDiminuariBrute.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            txtDiminuariBrute.Location = new Point(148, 152);
+            txtDiminuariBrute.Margin = new Padding(2);
+            txtDiminuariBrute.Name = StringResources.Default.GetString(166452);
+            txtDiminuariBrute.Size = new Size(90, 22);
+            txtDiminuariBrute.TabIndex = 6;
+            txtDiminuariBrute.TextAlign = HorizontalAlignment.Right;
 
-            HRIUSmxlR7g.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            HRIUSmxlR7g.Location = new Point(148, 127);
-            HRIUSmxlR7g.Margin = new Padding(2);
-            HRIUSmxlR7g.Name = StringResources.Default.GetString(166492);
-            HRIUSmxlR7g.Size = new Size(90, 22);
-            HRIUSmxlR7g.TabIndex = 5;
-            HRIUSmxlR7g.TextAlign = HorizontalAlignment.Right;
+            txtDiferente.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            txtDiferente.Location = new Point(148, 127);
+            txtDiferente.Margin = new Padding(2);
+            txtDiferente.Name = StringResources.Default.GetString(166492);
+            txtDiferente.Size = new Size(90, 22);
+            txtDiferente.TabIndex = 5;
+            txtDiferente.TextAlign = HorizontalAlignment.Right;
 
             CL4USBKy6Cr.AutoSize = true;
             CL4USBKy6Cr.BackColor = Color.Transparent;
@@ -170,13 +170,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             l4dUSCC1YqF.TabIndex = 107;
             l4dUSCC1YqF.Text = StringResources.Default.GetString(166612);
 
-            zZKUSV5VH8p.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            zZKUSV5VH8p.Location = new Point(148, 102);
-            zZKUSV5VH8p.Margin = new Padding(2);
-            zZKUSV5VH8p.Name = StringResources.Default.GetString(166652);
-            zZKUSV5VH8p.Size = new Size(90, 22);
-            zZKUSV5VH8p.TabIndex = 4;
-            zZKUSV5VH8p.TextAlign = HorizontalAlignment.Right;
+            txtPremii.Font = new Font(StringResources.Default.GetString(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            txtPremii.Location = new Point(148, 102);
+            txtPremii.Margin = new Padding(2);
+            txtPremii.Name = StringResources.Default.GetString(166652);
+            txtPremii.Size = new Size(90, 22);
+            txtPremii.TabIndex = 4;
+            txtPremii.TextAlign = HorizontalAlignment.Right;
 
             VUwUSN6bGV0.AutoSize = true;
             VUwUSN6bGV0.BackColor = Color.Transparent;
@@ -202,24 +202,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             BusinessLogic(errorProvider, ref isValid);
 
-            if (zZKUSV5VH8p.DecimalValue < 0 || zZKUSV5VH8p.DecimalValue > 10000)
+            if (txtPremii.DecimalValue < 0 || txtPremii.DecimalValue > 10000)
             {
-                errorProvider.SetError(zZKUSV5VH8p,
+                errorProvider.SetError(txtPremii,
                     string.Format(Resource_Message_Cautare_VB.EDSD_0064, 10000.ToString()));
 
                 isValid = false;
             }
 
-            if (HRIUSmxlR7g.DecimalValue < -20000 || HRIUSmxlR7g.DecimalValue > 20000)
+            if (txtDiferente.DecimalValue < -20000 || txtDiferente.DecimalValue > 20000)
             {
-                errorProvider.SetError(HRIUSmxlR7g,
+                errorProvider.SetError(txtDiferente,
                     string.Format(WinSal.Resources.Mesaje.EDSD_0066, 10000, 20000.ToString()));
                 isValid = false;
             }
 
-            if (lr1US6inv6a.DecimalValue < -20000 || lr1US6inv6a.DecimalValue > 0)
+            if (txtDiminuariBrute.DecimalValue < -20000 || txtDiminuariBrute.DecimalValue > 0)
             {
-                errorProvider.SetError(lr1US6inv6a,
+                errorProvider.SetError(txtDiminuariBrute,
                     string.Format(Resource_Message_Cautare_VB.EDSD_0068, 20000));
                 isValid = false;
             }
