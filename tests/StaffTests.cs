@@ -588,7 +588,7 @@ namespace WinSal.Tests
                         UCDropDownList functie = DeclarationFixture.Field<UCDropDownList>(incadrare, "cmbNomSalariuGrilaNedidactic");
                         functii = functie.Items.Cast<string>().ToArray();
                         functie.SelectedValue = 9031;
-                        grila = new[] { "EEJkoGARrt", "ShMkbr1P3p" }.Select(n => DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, n).DecimalValue).ToArray();
+                        grila = new[] { "txtSalariuGrilaMin", "txtSalariuGrilaMax" }.Select(n => DeclarationFixture.Field<WinSal.Controls.WindowsControls.DecimalTextBox>(incadrare, n).DecimalValue).ToArray();
                     }
                     finally
                     {

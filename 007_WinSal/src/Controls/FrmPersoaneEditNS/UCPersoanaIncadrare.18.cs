@@ -11,14 +11,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     {
         public event EventHandler RecalculareValoriEventHandler
         {
-            add { uy8s0uFWFQ += value; }
-            remove { uy8s0uFWFQ -= value; }
+            add { recalculareValoriEvent += value; }
+            remove { recalculareValoriEvent -= value; }
         }
 
         public event EventHandler FunctieOrSalariuGrilaChanged
         {
-            add { nk1swX4DEW += value; }
-            remove { nk1swX4DEW -= value; }
+            add { functieOrSalariuGrilaChanged += value; }
+            remove { functieOrSalariuGrilaChanged -= value; }
         }
 
         public Int32 IDStudii
@@ -34,11 +34,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             get
             {
-                return vaXk61Md6y;
+                return esteAltaIncadrare;
             }
             set
             {
-                vaXk61Md6y = value;
+                esteAltaIncadrare = value;
                 chkCalculeazaDeducereVenituriScutiteImp.Visible = !value;
                 if (!chkCalculeazaDeducereVenituriScutiteImp.Visible)
                 {
@@ -164,8 +164,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public bool OkToUpdateSporDoctor
         {
-            get { return cYOkCICH3b; }
-            set { cYOkCICH3b = value; }
+            get { return okToUpdateSporDoctor; }
+            set { okToUpdateSporDoctor = value; }
         }
 
         public int CategorieDidactica
@@ -199,24 +199,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public Nullable<Int32> IdPersoana
         {
-            get { return MP3kV6n8bH; }
-            set { MP3kV6n8bH = value; }
+            get { return idPersoana; }
+            set { idPersoana = value; }
         }
 
         public bool SkipUpdate
         {
             get
             {
-                return xCpkm97VhT;
+                return skipUpdate;
             }
             set
             {
-                xCpkm97VhT = value;
+                skipUpdate = value;
             }
         }
 
         /// <summary>
-        /// Shows or hides cmbScutireImpozit and k3CkuFW07q together. The getter reports only cmbScutireImpozit.
+        /// Shows or hides cmbScutireImpozit and lblScutireImpozit together. The getter reports only cmbScutireImpozit.
         /// </summary>
         [System.ComponentModel.DefaultValueAttribute(true)]
         public bool ShowScutitDeImpozit
@@ -224,7 +224,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             set
             {
                 cmbScutireImpozit.Visible = value;
-                k3CkuFW07q.Visible = value;
+                lblScutireImpozit.Visible = value;
             }
             get
             {
@@ -415,8 +415,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void ReadFormData_1_14(StatPlataDetaliiRow row)
         {
             ReadFormData_1_13(row);
-            row.IDNomFunctie2011 = lNhkvyYwMt;
-            row.SalariuTarifarNormat2011 = CIpkYudiWo;
+            row.IDNomFunctie2011 = idNomFunctie2011;
+            row.SalariuTarifarNormat2011 = salariuTarifarNormat2011;
         }
 
         /// <summary>
@@ -426,8 +426,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void SetFormData_1_14(StatPlataDetaliiRow spdRow)
         {
             SetFormData_1_13(spdRow);
-            lNhkvyYwMt = spdRow.IDNomFunctie2011;
-            CIpkYudiWo = spdRow.SalariuTarifarNormat2011;
+            idNomFunctie2011 = spdRow.IDNomFunctie2011;
+            salariuTarifarNormat2011 = spdRow.SalariuTarifarNormat2011;
         }
 
         /// <summary>

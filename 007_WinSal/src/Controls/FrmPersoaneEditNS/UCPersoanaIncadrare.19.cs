@@ -543,8 +543,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
           void OnRecalculareCeruta(object b ,EventArgs e)
         {
-            if(this.uy8s0uFWFQ != null)
-                this.uy8s0uFWFQ(this,EventArgs.Empty);
+            if(this.recalculareValoriEvent != null)
+                this.recalculareValoriEvent(this,EventArgs.Empty);
             this.calculAutomatSalariu = true;
             this.CalculSalariuGrilaNedidactic(this.idGradatie);
         }

@@ -28,7 +28,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             cmbFunctieDidactica.Enter += new EventHandler(cmbSender_Enter);
 
             NomSalariuGrilaNedidacticManager sgnm = new NomSalariuGrilaNedidacticManager();
-            this.kjpk8vnv7n = sgnm.SearchAsDataSource(null, null, null, null, null, null, null);
+            this.salariiGrilaNedidactic = sgnm.SearchAsDataSource(null, null, null, null, null, null, null);
 
             // One row a function: its first grade step (1, ReadFormData's default step).
             // Rows for employment categories 2 to 8 are collected. Their order does not matter
@@ -328,9 +328,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
 			// This guards against re-entry from the SelectedIndexChanged handlers that fire while
 			// the fields below are written.
-			if (!xCpkm97VhT)
+			if (!skipUpdate)
 			{
-				xCpkm97VhT = true;
+				skipUpdate = true;
 
 				// This marks that a didactic calculation has run. CalculSalariuGrilaNedidactic
 				// only overwrites the base value and raises the event when this is set.
@@ -379,7 +379,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 				// This flag must be cleared before the event is raised. OnRecalculareValoriChanged
 				// checks the same flag, so leaving it set would mean the event never fires.
-				xCpkm97VhT = false;
+				skipUpdate = false;
 
                 // Handlers may call back into the calculation. Setting CalculInCurs makes both
                 // CalculSalariuGrila methods return at once until the event has finished, which
@@ -414,8 +414,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             decimal[] values = GetMaxSalariuGrila(b);
 			if ((int)WinSal.Classes.Globals.GetUIVersion() < 71)
 			{
-				EEJkoGARrt.DecimalValue = values[0];
-				ShMkbr1P3p.DecimalValue = values[1];
+				txtSalariuGrilaMin.DecimalValue = values[0];
+				txtSalariuGrilaMax.DecimalValue = values[1];
 
 				if (UpdateSalariuGrila)
 				{
@@ -427,13 +427,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			}
 			else
 			{
-				EEJkoGARrt.DecimalValue = values[0];
-				ShMkbr1P3p.DecimalValue = values[1];
+				txtSalariuGrilaMin.DecimalValue = values[0];
+				txtSalariuGrilaMax.DecimalValue = values[1];
 
 				if (UpdateSalariuGrila)
 				{
 					// Take the larger of the two grid values. On a tie, values[1] is used.
-					if (EEJkoGARrt.DecimalValue > ShMkbr1P3p.DecimalValue)
+					if (txtSalariuGrilaMin.DecimalValue > txtSalariuGrilaMax.DecimalValue)
 					{
 						txtSalariuGrilaNormaCompleta.DecimalValue = values[0];
 					}
@@ -477,16 +477,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		{
 			// This uses the same flag as the didactic calculation, so the event is not raised
 			// again from inside its own handlers.
-			if (!xCpkm97VhT)
+			if (!skipUpdate)
 			{
-				xCpkm97VhT = true;
+				skipUpdate = true;
 
-				if (uy8s0uFWFQ != null)
+				if (recalculareValoriEvent != null)
 				{
-					uy8s0uFWFQ(this, new RecalculareValoriEventArgs());
+					recalculareValoriEvent(this, new RecalculareValoriEventArgs());
 				}
 
-				xCpkm97VhT = false;
+				skipUpdate = false;
 			}
 		}
 

@@ -62,9 +62,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         private void NotificaModificare()
         {
-            if (this.nk1swX4DEW != null)
+            if (this.functieOrSalariuGrilaChanged != null)
             {
-                this.nk1swX4DEW(this, EventArgs.Empty);
+                this.functieOrSalariuGrilaChanged(this, EventArgs.Empty);
             }
         }
 

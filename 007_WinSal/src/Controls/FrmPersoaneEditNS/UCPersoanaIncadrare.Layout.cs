@@ -82,8 +82,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private WinSal.Controls.WindowsControls.DecimalTextBox dcmSalariuGrilaOUG57Executie;
         private WinSal.Controls.WindowsControls.DecimalTextBox dcmSalariuTarifarNormatOUG57;
         private WinSal.Controls.WindowsControls.DecimalTextBox dcmSalariuTarifarNormatOUG57Executie;
-        private WinSal.Controls.WindowsControls.DecimalTextBox EEJkoGARrt;
-        private WinSal.Controls.WindowsControls.DecimalTextBox ShMkbr1P3p;
+        private WinSal.Controls.WindowsControls.DecimalTextBox txtSalariuGrilaMin;
+        private WinSal.Controls.WindowsControls.DecimalTextBox txtSalariuGrilaMax;
         private WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces txtCoeficientNormare;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtNormaCumul;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtNormaDegrevare;
@@ -147,7 +147,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private TextBox txtObservatiiScoala;
         private TextBox txtPCONumarContract;
         private TextBox Vir495VgNe;
-        private Label k3CkuFW07q;
+        private Label lblScutireImpozit;
         private Label lblDataSfarsit;
         private Label lblFunctieConducere;
         private Label lblGradatie1;
@@ -190,19 +190,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private bool UpdateOrePlataCuOra;
         private bool UpdateOrePlataCuOraMinoritati;
         private bool UpdateOrePlataCuOraSuplimentare;
-        private bool cYOkCICH3b;
-        private bool vaXk61Md6y;
-        private bool xCpkm97VhT;
+        private bool okToUpdateSporDoctor;
+        private bool esteAltaIncadrare;
+        private bool skipUpdate;
         private int idGradatie;
         private int stareTipActAditional;
         private int? idCategorie;
         private int? idFunctie;
         private int? idGrad;
-        private int? MP3kV6n8bH;
-        private int? lNhkvyYwMt;
+        private int? idPersoana;
+        private int? idNomFunctie2011;
         private decimal? salariuBaza;
         private decimal? salariuGrila;
-        private decimal? CIpkYudiWo;
+        private decimal? salariuTarifarNormat2011;
         private decimal numarOrePlataCuOraAnterior;
         private decimal numarOrePlataCuOraMinoritatiAnterior;
         private decimal numarOrePlataCuOraSuplimentareAnterior;
@@ -211,9 +211,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// The non-didactic grid rows valid in the working month, by employment category (Initializeaza fills it).
         /// </summary>
         private Dictionary<int, List<NomSalariuGrilaNedidacticRow>> FunctiiNedidactice = new Dictionary<int, List<NomSalariuGrilaNedidacticRow>>();
-        private List<NomSalariuGrilaNedidacticRow> kjpk8vnv7n;
-        private EventHandler uy8s0uFWFQ;
-        private EventHandler nk1swX4DEW;
+        private List<NomSalariuGrilaNedidacticRow> salariiGrilaNedidactic;
+        private EventHandler recalculareValoriEvent;
+        private EventHandler functieOrSalariuGrilaChanged;
 
         // Called by the logic pieces; the rule of each is in no file of the program.
         private void SetNModificator()
@@ -312,8 +312,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.dcmSalariuGrilaOUG57Executie = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.dcmSalariuTarifarNormatOUG57 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.dcmSalariuTarifarNormatOUG57Executie = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.EEJkoGARrt = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.ShMkbr1P3p = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtSalariuGrilaMin = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtSalariuGrilaMax = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtCoeficientNormare = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
             this.txtNormaCumul = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtNormaDegrevare = new WinSal.Controls.WindowsControls.DecimalTextBox();
@@ -377,7 +377,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtObservatiiScoala = new TextBox();
             this.txtPCONumarContract = new TextBox();
             this.Vir495VgNe = new TextBox();
-            this.k3CkuFW07q = new Label();
+            this.lblScutireImpozit = new Label();
             this.lblDataSfarsit = new Label();
             this.lblFunctieConducere = new Label();
             this.lblGradatie1 = new Label();
@@ -477,8 +477,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.dcmSalariuGrilaOUG57Executie.Name = "dcmSalariuGrilaOUG57Executie";
             this.dcmSalariuTarifarNormatOUG57.Name = "dcmSalariuTarifarNormatOUG57";
             this.dcmSalariuTarifarNormatOUG57Executie.Name = "dcmSalariuTarifarNormatOUG57Executie";
-            this.EEJkoGARrt.Name = "EEJkoGARrt";
-            this.ShMkbr1P3p.Name = "ShMkbr1P3p";
+            this.txtSalariuGrilaMin.Name = "txtSalariuGrilaMin";
+            this.txtSalariuGrilaMax.Name = "txtSalariuGrilaMax";
             this.txtCoeficientNormare.Name = "txtCoeficientNormare";
             this.txtNormaCumul.Name = "txtNormaCumul";
             this.txtNormaDegrevare.Name = "txtNormaDegrevare";
@@ -542,7 +542,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtObservatiiScoala.Name = "txtObservatiiScoala";
             this.txtPCONumarContract.Name = "txtPCONumarContract";
             this.Vir495VgNe.Name = "Vir495VgNe";
-            this.k3CkuFW07q.Name = "k3CkuFW07q";
+            this.lblScutireImpozit.Name = "lblScutireImpozit";
             this.lblDataSfarsit.Name = "lblDataSfarsit";
             this.lblFunctieConducere.Name = "lblFunctieConducere";
             this.lblGradatie1.Name = "lblGradatie1";
@@ -633,8 +633,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.flowLayoutIncadrare.Controls.Add(this.dcmSalariuGrilaOUG57Executie);
             this.flowLayoutIncadrare.Controls.Add(this.dcmSalariuTarifarNormatOUG57);
             this.flowLayoutIncadrare.Controls.Add(this.dcmSalariuTarifarNormatOUG57Executie);
-            this.flowLayoutIncadrare.Controls.Add(this.EEJkoGARrt);
-            this.flowLayoutIncadrare.Controls.Add(this.ShMkbr1P3p);
+            this.flowLayoutIncadrare.Controls.Add(this.txtSalariuGrilaMin);
+            this.flowLayoutIncadrare.Controls.Add(this.txtSalariuGrilaMax);
             this.flowLayoutIncadrare.Controls.Add(this.txtCoeficientNormare);
             this.flowLayoutIncadrare.Controls.Add(this.txtNormaCumul);
             this.flowLayoutIncadrare.Controls.Add(this.txtNormaDegrevare);
@@ -698,7 +698,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.flowLayoutIncadrare.Controls.Add(this.txtObservatiiScoala);
             this.flowLayoutIncadrare.Controls.Add(this.txtPCONumarContract);
             this.flowLayoutIncadrare.Controls.Add(this.Vir495VgNe);
-            this.flowLayoutIncadrare.Controls.Add(this.k3CkuFW07q);
+            this.flowLayoutIncadrare.Controls.Add(this.lblScutireImpozit);
             this.flowLayoutIncadrare.Controls.Add(this.lblDataSfarsit);
             this.flowLayoutIncadrare.Controls.Add(this.lblFunctieConducere);
             this.flowLayoutIncadrare.Controls.Add(this.lblGradatie1);
