@@ -123,7 +123,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 				this.txtRegularizareImpozit.DecimalValue = spdRow.RegularizareImpozit.Value;
 				this.txtDeducereSindicat.DecimalValue = spdRow.DeducereSindicat.Value;
 				this.txtGarantie.DecimalValue = spdRow.Garantie.Value;
-				this.olFU84TU0ip.DecimalValue = spdRow.PlataIntretinere.Value;
+				this.txtPlataIntretinere.DecimalValue = spdRow.PlataIntretinere.Value;
 
 				// The version manager's UpdateControl runs once per control instance; later loads
 				// only refresh values, so event handlers attached there are not added twice.
@@ -160,7 +160,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			spdRow.RegularizareImpozit = this.txtRegularizareImpozit.DecimalValue;
 			spdRow.DeducereSindicat = this.txtDeducereSindicat.DecimalValue;
 			spdRow.Garantie = this.txtGarantie.DecimalValue;
-			spdRow.PlataIntretinere = this.olFU84TU0ip.DecimalValue;
+			spdRow.PlataIntretinere = this.txtPlataIntretinere.DecimalValue;
 			// The version manager writes the fields that exist only in newer UI versions.
 			uiVersionManager.ReadFormData(new object[] { spdRow });
 		}
@@ -174,8 +174,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			if (disposing) {
 				// Only this component is disposed here; the base class disposes the child
 				// controls.
-				if (zpKU8lXfra1 != null) {
-					zpKU8lXfra1.Dispose();
+				if (components != null) {
+					components.Dispose();
 				}
 			}
 			base.Dispose(disposing);
@@ -337,7 +337,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			errorProvider.SetError(txtGarantieGestionari, WinSal.Resources.MesajeValidare.EDSD_0115);
 			errorProvider.SetError(txtRegularizareImpozitSumaNeta, WinSal.Resources.MesajeValidare.EDSD_0115);
 			errorProvider.SetError(txtGarantie, WinSal.Resources.MesajeValidare.EDSD_0115);
-			errorProvider.SetError(olFU84TU0ip, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(txtPlataIntretinere, WinSal.Resources.MesajeValidare.EDSD_0115);
 
 			// These controls are created only in newer UI versions, so each one is checked before
 			// use.

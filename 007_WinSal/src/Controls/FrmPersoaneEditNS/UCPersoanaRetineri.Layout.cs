@@ -24,7 +24,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private DecimalTextBox txtRegularizareImpozit;
         private DecimalTextBox txtDeducereSindicat;
         private DecimalTextBox txtGarantie;
-        private DecimalTextBox olFU84TU0ip;
+        private DecimalTextBox txtPlataIntretinere;
         private DecimalTextBox txtRateBanci;
         private DecimalTextBox txtSindicatMai2012;
         private DecimalTextBox txtRegularizareImpozitSumaNeta;
@@ -35,7 +35,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private bool isSettingValues;
         private bool isControlUpdated;
         private FrmPersoanaState persoanaState;
-        private System.ComponentModel.IContainer zpKU8lXfra1;
+        private System.ComponentModel.IContainer components;
         private TextBox txtAscunsE;
         private TextBox txtAscunsD;
         private Label lblAscunsE2;
@@ -117,8 +117,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtDeducereSindicat.Name = "txtDeducereSindicat";
             this.txtGarantie = new DecimalTextBox();
             this.txtGarantie.Name = "txtGarantie";
-            this.olFU84TU0ip = new DecimalTextBox();
-            this.olFU84TU0ip.Name = "olFU84TU0ip";
+            this.txtPlataIntretinere = new DecimalTextBox();
+            this.txtPlataIntretinere.Name = "txtPlataIntretinere";
             this.txtRateBanci = new DecimalTextBox();
             this.txtRateBanci.Name = "txtRateBanci";
             this.txtSindicatMai2012 = new DecimalTextBox();
@@ -147,7 +147,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.vfBU8GbgRq8.Controls.Add(this.txtRegularizareImpozit);
             this.vfBU8GbgRq8.Controls.Add(this.txtDeducereSindicat);
             this.vfBU8GbgRq8.Controls.Add(this.txtGarantie);
-            this.vfBU8GbgRq8.Controls.Add(this.olFU84TU0ip);
+            this.vfBU8GbgRq8.Controls.Add(this.txtPlataIntretinere);
             this.vfBU8GbgRq8.Controls.Add(this.txtRateBanci);
             this.vfBU8GbgRq8.Controls.Add(this.txtSindicatMai2012);
             this.vfBU8GbgRq8.Controls.Add(this.txtRegularizareImpozitSumaNeta);
