@@ -5,7 +5,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
     public partial class UCUtilitareMS : System.Windows.Forms.UserControl
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void msYURdR5ev6(object b, System.EventArgs e)
+        private void btnFisiereBanci_Click(object b, System.EventArgs e)
         {
             if (Globals.GetStatPlata() == null)
             {
@@ -26,7 +26,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void a3VURzcOv6O(object b, System.EventArgs e)
+        private void btnFisaFiscala_Click(object b, System.EventArgs e)
         {
             try
             {
@@ -60,7 +60,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void v4hUqSa9XJv(object b, System.EventArgs e)
+        private void btnRecoveryDB_Click(object b, System.EventArgs e)
         {
             WinSal.Forms.FrmRecoveryDB.Run();
         }
@@ -68,7 +68,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         private void UpdateGenerareOP()
         {
             bool enabled = Globals.GetStatPlata() != null && Globals.GetStatPlata().Stare == 5;
-            this.iXoUqVQa4jZ.Enabled = enabled || comboBoxAnLuna.Items.Count > 0;
+            this.btnSetariOP.Enabled = enabled || comboBoxAnLuna.Items.Count > 0;
         }
         /// <summary>
         /// Actualizam starea controlelor
@@ -81,57 +81,57 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             bool haveStatPersonal = Globals.GetStatPersonal() != null;
             bool monthClosed = false;
             monthClosed = new WinSal.Classes.Core.StatePersonal.StatePersonalManager().Search(null, null, null, WinSalUtils.Util.StatusStat.Inchis).Count > 0;
-            this.FSyUqySwLJ9.Enabled = controlsEnabled;
+            this.btnFisiereBanci.Enabled = controlsEnabled;
             this.UpdateGenerareOP();
-            this.OVYUqls1wG0.Enabled = controlsEnabled;
-            this.cAeUquilKWl.Enabled = controlsEnabled;
+            this.btnD112Precedent.Enabled = controlsEnabled;
+            this.btnIndemnizatieInspectii.Enabled = controlsEnabled;
             this.M3TULU48cYF.Enabled = controlsEnabled || HaveOPtoSelect;
-            this.pbFUq6k7R7A.Enabled = controlsEnabled || HaveOPtoSelect;
-            this.ADsUqBO51YW.Enabled = controlsEnabled;
-            this.qyyUqmI1Fm1.Enabled = controlsEnabled;
-            this.MnpUq1Ws4WQ.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
-            this.EefUqTY5n0K.Enabled = HaveOPtoSelect && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_02;
-            this.AoFUqCgDGBA.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
-            this.zujUqLqNqFQ.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
-            this.DgVUqXD9Zky.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_13;
-            this.PnDUqPhpcre.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
-            this.V0wUqbXZBuB.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
-            this.mn6Uqn83Er4.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
-            this.dm5Uqi0dkj9.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
-            this.icFUqzilKpT.Enabled = controlsEnabled && Globals.GetStatPersonal().LunaAn >= new System.DateTime(2021, 9, 1);
-            this.ejyUqdxul59.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_32;
-            this.iVkUqFH8Wgx.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
-            this.lwiUqMWgsTi.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
-            this.hOwUqpcsc87.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
-            this.J7nUqDQmstD.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
-            this.JbFUqgMqEJu.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_12;
-            this.taqUq95EfZT.Enabled = haveStatPersonal && monthClosed;
-            this.R87UqcuJwlL.Enabled = haveStatPersonal && monthClosed;
-            this.sllUqZ15ao1.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_17;
-            this.TXiUqjtT4im.Enabled = controlsEnabled;
-            this.pypUqI2JUn7.Enabled = controlsEnabled;
-            this.IyiUqsmqB3U.Enabled = controlsEnabled;
-            this.g2PUqkDm5WB.Enabled = controlsEnabled;
-            this.X2rUqRSMCCX.Enabled = controlsEnabled;
-            this.bfhUq4LrBHk.Enabled = controlsEnabled;
-            this.L1pUqeEPx3k.Enabled = controlsEnabled;
-            this.gpYUq5MZdM4.Enabled = controlsEnabled;
-            this.qmpUq0VhoZR.Enabled = controlsEnabled;
+            this.btnFluturasi.Enabled = controlsEnabled || HaveOPtoSelect;
+            this.btnCentralizatorStatPlata.Enabled = controlsEnabled;
+            this.btnCalculeazaToateTaxelePrecedent.Enabled = controlsEnabled;
+            this.btnStatPlataMEN.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.btnStatAvansPeNiveluri.Enabled = HaveOPtoSelect && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_02;
+            this.btnCentralizatorCategorieInvatamant.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.btnStatPlataPeNiveluri.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.btnRaportRecapitulatieStatSalarii.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_13;
+            this.btnBorderouRetineri.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.btnVechimeInMunca.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.btnPontaj.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.btnRaportNotaCalculCM.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.btnPlanificareCO.Enabled = controlsEnabled && Globals.GetStatPersonal().LunaAn >= new System.DateTime(2021, 9, 1);
+            this.btnRaportIndemnizatieExamenCIM.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_32;
+            this.btnHotJud.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.btnHotJudAnual.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.btnPermCal.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.btnBorderouSindicat.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.btnRaportVouchereVacanta.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_12;
+            this.btnAdeverintaCM.Enabled = haveStatPersonal && monthClosed;
+            this.btnD205Precedent.Enabled = haveStatPersonal && monthClosed;
+            this.btnContributiiPlafonate.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_17;
+            this.btnPontajOrar.Enabled = controlsEnabled;
+            this.btnRaportCO.Enabled = controlsEnabled;
+            this.btnEvidentaCO.Enabled = controlsEnabled;
+            this.btnRaportOrePlataCuOra.Enabled = controlsEnabled;
+            this.btnFisaSentinta.Enabled = controlsEnabled;
+            this.btnRaportIndemnizatieExamen.Enabled = controlsEnabled;
+            this.btnRaportDobanda.Enabled = controlsEnabled;
+            this.btnRaportSuma85.Enabled = controlsEnabled;
+            this.btnD100Precedent.Enabled = controlsEnabled;
 
             if (Globals.TipUnitate == 999)
-                this.mlKUqWHNKj3.Visible = true;
+                this.btnRecoveryDB.Visible = true;
             else
-                this.mlKUqWHNKj3.Visible = false;
+                this.btnRecoveryDB.Visible = false;
             this.SelectAvansuriPeLuna();
 
-            this.MTlUqKqS2eP.Enabled = controlsEnabled || this.comboBoxAnLuna.Items.Count > 0;
-            this.k1QUqxlFWdA.Enabled = controlsEnabled || this.comboBoxAnLuna.Items.Count > 0;
+            this.btnBorderouCash.Enabled = controlsEnabled || this.comboBoxAnLuna.Items.Count > 0;
+            this.btnBorderouCarduri.Enabled = controlsEnabled || this.comboBoxAnLuna.Items.Count > 0;
 
-            this.HICUqH94miB.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_15;
-            this.Qg7Uq3JHuLj.Visible = false;
+            this.btnBorderouCM.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_15;
+            this.btnFisaFiscala.Visible = false;
             if (Globals.GetStatPersonal() != null)
             {
-                this.Qg7Uq3JHuLj.Visible = Globals.GetStatPersonal().LunaAn.Year < 2012;
+                this.btnFisaFiscala.Visible = Globals.GetStatPersonal().LunaAn.Year < 2012;
             }
         }
 
@@ -153,9 +153,9 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     this.comboBoxAnLuna.Enabled = false;
             }
             if (this.comboBoxAnLuna.Items.Count > 0)
-                this.vkhUqO4AOTX.Enabled = true;
+                this.btnConfigurareFisiereBanci.Enabled = true;
             else
-                this.vkhUqO4AOTX.Enabled = false;
+                this.btnConfigurareFisiereBanci.Enabled = false;
 
             this.UpdateGenerareOP();
         }
@@ -163,7 +163,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void EnableDisableOP(bool enable)
         {
-            this.iXoUqVQa4jZ.Visible = enable;
+            this.btnSetariOP.Visible = enable;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -175,23 +175,23 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         public void LoadHelp()
         {
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(61452));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.pbFUq6k7R7A, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.ADsUqBO51YW, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.AoFUqCgDGBA, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.MnpUq1Ws4WQ, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.DgVUqXD9Zky, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.zujUqLqNqFQ, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.qyyUqmI1Fm1, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.iXoUqVQa4jZ, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.vkhUqO4AOTX, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnFluturasi, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCentralizatorStatPlata, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCentralizatorCategorieInvatamant, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnStatPlataMEN, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnRaportRecapitulatieStatSalarii, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnStatPlataPeNiveluri, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCalculeazaToateTaxelePrecedent, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnSetariOP, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnConfigurareFisiereBanci, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.comboBoxAnLuna, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.FSyUqySwLJ9, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.OVYUqls1wG0, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227736));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.R87UqcuJwlL, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227786));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnFisiereBanci, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnD112Precedent, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227736));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnD205Precedent, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227786));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void RpXUq8fqaKF(object b, System.EventArgs e)
+        private void btnContributiiPlafonate_Click(object b, System.EventArgs e)
         {
             System.Windows.Forms.Form frm = null;
 
@@ -257,7 +257,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void OBhUqvGhGPm(object b, System.EventArgs e)
+        private void btnIndemnizatieInspectii_Click(object b, System.EventArgs e)
         {
             System.Windows.Forms.Form frm = null;
 
@@ -318,7 +318,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 frm.ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void FJhUqtZQGGF(object b, System.EventArgs e)
+        private void btnStatPlataMEN_Click(object b, System.EventArgs e)
         {
             System.Windows.Forms.Form frm = null;
 
