@@ -155,8 +155,8 @@ namespace WinSal.Controls
         private WinSal.Controls.WindowsControls.DecimalTextBox txtRight08;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtRight09;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtSalariu75;
-        // State that the property accessors (UCValoriRealizate.8.cs) and SetStatPlata
-        // (UCValoriRealizate.9.cs) keep and that no piece declares.
+        // State that the property accessors (UCValoriRealizate.PropertiesAndReadStatPlata.cs) and SetStatPlata
+        // (UCValoriRealizate.SetStatPlata.cs) keep and that no piece declares.
         private EventHandler recalculareEvent;
         private bool okToUpdateCMFdSalarii;
         private bool okToUpdateCMFNUASS;

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace WinSal.Controls
 {
     /// <summary>
-    /// The layout of the fields that the logic pieces of UCValoriRealizate (.8 constructor and ReadStatPlata,
-    /// .9 SetStatPlata, .10 SetProcenti) use and that no layout piece declares, in its plainest working form:
+    /// The layout of the fields that the logic pieces of UCValoriRealizate (.PropertiesAndReadStatPlata constructor and ReadStatPlata,
+    /// .SetStatPlata SetStatPlata, .ProcentiAndValidation SetProcenti) use and that no layout piece declares, in its plainest working form:
     /// one FlowLayoutPanel below the designer's group box holding each field beside a caption made from its
     /// name, built by InitializeLayout() right after the constructor's InitializeComponent. The types follow
     /// each field's uses.
@@ -98,7 +98,7 @@ namespace WinSal.Controls
 
         /// <summary>
         /// Employment categories SetStatPlata tests. Conferentiar, Lector and Medic_primar are 3, 4 and 8:
-        /// ReadStatPlataAsDetaliu (.8) makes the same test with those ids.
+        /// ReadStatPlataAsDetaliu (.PropertiesAndReadStatPlata) makes the same test with those ids.
         /// </summary>
         private enum Categorii
         {

@@ -7,8 +7,8 @@ using WinSal.Classes.UI;
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
     /// <summary>
-    /// The layout of the fields that the logic pieces of UCPersoanaIncadrare (.18 properties, .19 constructor and
-    /// handlers, .20 lists and grid calculation, .21 SetControlState/SetFormData, ReadFormData in
+    /// The layout of the fields that the logic pieces of UCPersoanaIncadrare (.PropertiesAndVersions1_13To1_17 properties, .ConstructorAndEvents constructor and
+    /// handlers, .CalculSalariuGrila lists and grid calculation, .ControlStateAndFormData SetControlState/SetFormData, ReadFormData in
     /// 007_WinSal/src/UCPersoanaIncadrare.cs) use and that no layout piece declares, in its plainest working form:
     /// one FlowLayoutPanel on the control holding each field, built by InitializeLayout() right after the
     /// constructor's InitializeComponent. The types follow each field's uses.

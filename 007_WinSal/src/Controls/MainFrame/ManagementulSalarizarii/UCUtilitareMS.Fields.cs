@@ -7,7 +7,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
     /// <summary>
     /// Buttons that UpdateControls, SelectAvansuriPeLuna, EnableDisableOP and LoadHelp
     /// (UCUtilitareMS.Designer.cs) enable, show and give help to, but that no piece declares: the layout
-    /// that placed them is not in the tree (the built layout, UCUtilitareMS.2.Designer.cs, is another
+    /// that placed them is not in the tree (the built layout, UCUtilitareMS.InitializeComponent.Designer.cs, is another
     /// edition's, and only its one combo box, the closed-advance selector, could be told apart by type).
     /// PlaceButtons puts them on the panel in one flow, in UpdateControls' order, each wired to the
     /// handler the pieces' evidence gives it and captioned from that handler's name (the pictures are
