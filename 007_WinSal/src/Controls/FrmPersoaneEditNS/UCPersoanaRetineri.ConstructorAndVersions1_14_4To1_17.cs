@@ -76,7 +76,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 				// Moves every control in the container up by 49 pixels to close the gap left by
 				// the hidden union-dues rows. The shift happens each time this runs, so it must
 				// run only once per layout.
-				foreach (Control controlul in this.vfBU8GbgRq8.Controls){
+				foreach (Control controlul in this.grpRetineri.Controls){
                     controlul.Location = new System.Drawing.Point(controlul.Location.X, controlul.Location.Y - 49);
 				}
 			}

@@ -19,42 +19,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // These sixteen controls are the visible labels and amount boxes of the group.
                     // Each one is placed inside the group, so its Location is measured from the
                     // group's top-left corner, not from this control.
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.NYeU8VIE4pb);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtCAR);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtSindicatNedeductibil);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.JLbU8yc2ghT);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtDeducerePensieFacultativa);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtDeducerePensieFacultativaNedeductibila);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.mmkU8xGu8CY);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtPopriri);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtSindicat);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtAlteRetineri);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.NHDU8LJmiN3);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.ImJU81uTvEw);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.txtPensieAlimentara);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.LV1U89JnIoy);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.V7wU8FtomjL);
-                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.OyMU8pDOKQy);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.NYeU8VIE4pb);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtCAR);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtSindicatNedeductibil);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.JLbU8yc2ghT);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtDeducerePensieFacultativa);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtDeducerePensieFacultativaNedeductibila);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.mmkU8xGu8CY);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtPopriri);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtSindicat);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtAlteRetineri);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.NHDU8LJmiN3);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.ImJU81uTvEw);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.txtPensieAlimentara);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.LV1U89JnIoy);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.V7wU8FtomjL);
+                    this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.OyMU8pDOKQy);
                     // The group uses a bold 9-point caption font. Children that set their own Font
                     // below override it, so changing this line does not restyle the fields.
-                    this.vfBU8GbgRq8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+                    this.grpRetineri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
                     // Both flags are switched off for this group. The properties belong to the
                     // group's own type, so what they change happens inside that type.
-                    this.vfBU8GbgRq8.IsStatPersonalComenzi = false;
-                    this.vfBU8GbgRq8.IsStatPlataComenzi = false;
+                    this.grpRetineri.IsStatPersonalComenzi = false;
+                    this.grpRetineri.IsStatPlataComenzi = false;
                     // A 3-pixel inset from the control's edge. With the 325x259 size below, the
                     // group ends at 328x262, which fits inside this control's 658x269 client area.
-                    this.vfBU8GbgRq8.Location = new System.Drawing.Point(3, 3);
-                    this.vfBU8GbgRq8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177194);
+                    this.grpRetineri.Location = new System.Drawing.Point(3, 3);
+                    this.grpRetineri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177194);
                     // The group must stay tall enough for the lowest field inside it. That field
                     // sits at y 231 with height 22, so it ends at 253, leaving 6 pixels at the 259
                     // height.
-                    this.vfBU8GbgRq8.Size = new System.Drawing.Size(325, 259);
-                    this.vfBU8GbgRq8.TabIndex = 105;
+                    this.grpRetineri.Size = new System.Drawing.Size(325, 259);
+                    this.grpRetineri.TabIndex = 105;
                     // The group is not a tab stop itself. Keyboard focus passes straight to the
                     // boxes inside it.
-                    this.vfBU8GbgRq8.TabStop = false;
-                    this.vfBU8GbgRq8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(30230);
+                    this.grpRetineri.TabStop = false;
+                    this.grpRetineri.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(30230);
                     // This box and the next one are added to the control itself, not to the group.
                     // Their x of 552 puts them to the right of the group's right edge at 328, so
                     // they only take space once made visible.
@@ -312,7 +312,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.Controls.Add((System.Windows.Forms.Control)this.txtGarantii);
                     this.Controls.Add((System.Windows.Forms.Control)this.q5qU8MS8Nw0);
                     // The group is added last, so it is at the bottom of this control's z-order.
-                    this.Controls.Add((System.Windows.Forms.Control)this.vfBU8GbgRq8);
+                    this.Controls.Add((System.Windows.Forms.Control)this.grpRetineri);
                     this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177898);
                     // The 658 width holds the group plus the hidden column that reaches 552 + 90 =
                     // 642. The 269 height holds the group, which ends at 262.
@@ -320,8 +320,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // Layout resumes on the group before the control itself, so the children are
                     // arranged inside the group before the outer layout pass runs. Passing false
                     // delays layout until the explicit PerformLayout call that follows.
-                    this.vfBU8GbgRq8.ResumeLayout(false);
-                    this.vfBU8GbgRq8.PerformLayout();
+                    this.grpRetineri.ResumeLayout(false);
+                    this.grpRetineri.PerformLayout();
                     // The matching SuspendLayout calls must have run earlier, before this method.
                     // Without them, this resume and the layout pass after it would have nothing
                     // held back to apply.
