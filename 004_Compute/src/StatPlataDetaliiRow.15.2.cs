@@ -11,15 +11,15 @@ namespace Compute
     public void CopyForUpdate(StatPlataDetaliiRow sourceRow)
     {
       this.CopyPontaj(sourceRow);
-      this.xXFhHhnovP = sourceRow.IDStatPlataValoriRealizate;
-      this.i6xhQkWiHt = sourceRow.IDStatPlataIncadrare;
-      this.JmyRBZ32c8 = sourceRow.VenitBrutDinSalarii;
-      this.vUZ6RX9wU4 = sourceRow.VenitBrutDinSalariiEsteImpozabil;
-      this.lX0h7caRkj = sourceRow.UpdVenitImpozDinAlteSalarii;
-      this.wVqRUeufqC = sourceRow.Premii;
-      this.X1oRKUWcRP = sourceRow.DiminuariBrute;
-      this.X3iekmxDfQ = sourceRow.Diferente;
-      this.Wc9Rwxpx8N = sourceRow.ObservatiiAlteDrepturi;
+      this._iDStatPlataValoriRealizate = sourceRow.IDStatPlataValoriRealizate;
+      this._iDStatPlataIncadrare = sourceRow.IDStatPlataIncadrare;
+      this.venitBrutDinSalarii = sourceRow.VenitBrutDinSalarii;
+      this._VenitBrutDinSalariiEsteImpozabil = sourceRow.VenitBrutDinSalariiEsteImpozabil;
+      this._updVenitImpozDinAlteSalarii = sourceRow.UpdVenitImpozDinAlteSalarii;
+      this.premii = sourceRow.Premii;
+      this.diminuariBrute = sourceRow.DiminuariBrute;
+      this._diferente = sourceRow.Diferente;
+      this._observatiiAlteDrepturi = sourceRow.ObservatiiAlteDrepturi;
       this.IndemnizatieFNUASS = sourceRow.IndemnizatieFNUASS;
       this.IndemnizatieFAAMBP = sourceRow.IndemnizatieFAAMBP;
       this.IndemnizatieFdSalarii = sourceRow.IndemnizatieFdSalarii;
@@ -40,64 +40,64 @@ namespace Compute
       this.AlteDrepturi = new List<AlteDrepturiRow>();
       if (sourceRow.AlteDrepturi != null)
         this.AlteDrepturi.AddRange(sourceRow.AlteDrepturi.ToArray());
-      this.F0Ye7PV8XA = sourceRow.OreDidacticeEfectuate;
-      this.ULmRm4NFkt = sourceRow.OrePracticaPedagogica;
-      this.MqD6qEa4wN = sourceRow.OreEfectuateInCumul;
-      this.ICdeq8SU2R = sourceRow.Sindicat;
-      this.dq9eGsBWBq = sourceRow.SindicatNedeductibil;
-      this.LCvRirkYCX = sourceRow.PensieAlimentara;
-      this.wMNelor1x2 = sourceRow.DeducerePensieFacultativa;
-      this.FcHRnhZSDl = sourceRow.DeducerePensieFacultativaNedeductibila;
-      this.r58RVbRVSK = sourceRow.Garantii;
-      this.OhuRJrHE95 = sourceRow.Popriri;
-      this.GQSRXmR07y = sourceRow.AlteRetineri;
+      this._oreDidacticeEfectuate = sourceRow.OreDidacticeEfectuate;
+      this.orePracticaPedagogica = sourceRow.OrePracticaPedagogica;
+      this._OreEfectuateInCumul = sourceRow.OreEfectuateInCumul;
+      this._sindicat = sourceRow.Sindicat;
+      this._sindicatNedeductibil = sourceRow.SindicatNedeductibil;
+      this._pensieAlimentara = sourceRow.PensieAlimentara;
+      this._deducerePensieFacultativa = sourceRow.DeducerePensieFacultativa;
+      this.deducerePensieFacultativaNedeductibila = sourceRow.DeducerePensieFacultativaNedeductibila;
+      this._garantii = sourceRow.Garantii;
+      this.popriri = sourceRow.Popriri;
+      this._alteRetineri = sourceRow.AlteRetineri;
       this.FWfhJGxhjn = sourceRow.IndemnizatieExamen;
-      this.Ywphm4TmJP = sourceRow.TitluriExecutorii;
-      this.vWlhxW9wp7 = sourceRow.Debite;
-      this.dQEhISGkhX = sourceRow.GarantieGestionari;
-      this.N0ihsq03sd = sourceRow.RegularizareImpozit;
-      this.HVOh98FLkL = sourceRow.DeducereSindicat;
-      this.bVDTa5S7Bd = sourceRow.RegularizareImpozitSumaNeta;
-      this.SCG9wKnJF0 = sourceRow.Garantie;
-      this.ECa9O4p4L2 = sourceRow.PlataIntretinere;
-      this.VlHRuW3U5L = sourceRow.CAR;
-      this.wMNelor1x2 = sourceRow.DeducerePensieFacultativa;
-      this.zTATWnC6wi = sourceRow.RateBanci;
-      this.ejqT8meovW = sourceRow.SindicatMai2012;
-      this.IlYebTeFFt = sourceRow.Somaj;
-      this.e1srCvfPqh = sourceRow.SomajHJ;
-      this.wuKRRx4qiR = sourceRow.UpdateSomaj;
-      this.viweLTY3bZ = sourceRow.Sanatate;
-      this.c2UrohHY6Y = sourceRow.SanatateHJ;
+      this._titluriExecutorii = sourceRow.TitluriExecutorii;
+      this._debite = sourceRow.Debite;
+      this.GarantieGestionariValue = sourceRow.GarantieGestionari;
+      this.RegularizareImpozitValue = sourceRow.RegularizareImpozit;
+      this._deducereSindicat = sourceRow.DeducereSindicat;
+      this._regularizareImpozitSumaNeta = sourceRow.RegularizareImpozitSumaNeta;
+      this.garantie = sourceRow.Garantie;
+      this.plataIntretinere = sourceRow.PlataIntretinere;
+      this._car = sourceRow.CAR;
+      this._deducerePensieFacultativa = sourceRow.DeducerePensieFacultativa;
+      this._rateBanci = sourceRow.RateBanci;
+      this._sindicatMai2012 = sourceRow.SindicatMai2012;
+      this._somaj = sourceRow.Somaj;
+      this._somajHJ = sourceRow.SomajHJ;
+      this._updateSomaj = sourceRow.UpdateSomaj;
+      this._sanatate = sourceRow.Sanatate;
+      this._sanatateHJ = sourceRow.SanatateHJ;
       this.yWLR67UNGI = sourceRow.UpdateSanatate;
-      this.M1mec8TuLE = sourceRow.Pensie;
-      this.DA1rpqWTXr = sourceRow.PensieHJ;
-      this.RnFRhq7sir = sourceRow.UpdatePensie;
-      this.hXmezSJUjT = sourceRow.Impozit;
-      this.kW2rHQYEZh = sourceRow.ImpozitHJ;
-      this.T6HscyLDEW = sourceRow.ImpozitIndemnizatieExamen;
-      this.ITR9CxxZSD = sourceRow.ImpozitInspectieGrad;
-      this.gTxRTFNmmE = sourceRow.UpdateImpozit;
-      this.jAFRdKdP9k = sourceRow.Avans;
+      this._pensie = sourceRow.Pensie;
+      this._pensieHJ = sourceRow.PensieHJ;
+      this._updatePensie = sourceRow.UpdatePensie;
+      this._impozit = sourceRow.Impozit;
+      this._impozitHJ = sourceRow.ImpozitHJ;
+      this.impozitIndemnizatieExamen = sourceRow.ImpozitIndemnizatieExamen;
+      this.impozitInspectieGrad = sourceRow.ImpozitInspectieGrad;
+      this._updateImpozit = sourceRow.UpdateImpozit;
+      this._avans = sourceRow.Avans;
       this.obhRrpCvQg = sourceRow.UpdateAvans;
-      this.MNZ6eMDePk = sourceRow.UpdatePracticaPedagogicaCuvenit;
-      this.QoFTHk0Say = sourceRow.UpdateOrePlataCuOra;
-      this.GLBRDdWGx5 = sourceRow.NumarOrePlataCuOra;
-      this.Tj8IKGSSKa = sourceRow.NumarOrePlataCuOraMinoritati;
-      this.l7DIH4TZap = sourceRow.UpdateOrePlataCuOraMinoritati;
-      this.lgqImv9Hrv = sourceRow.NumarOrePlataCuOraSuplimentare;
-      this.ox8IMsbnJH = sourceRow.UpdateOrePlataCuOraSuplimentare;
-      this.vk2r6qNJAM = sourceRow.UpdateMajorareSalariala201503;
-      this.sYaIoRQxWX = sourceRow.UpdateMajorareSalariala201512;
-      this.IWNe9ntboS = sourceRow.MajorareSalariala;
-      this.koPs11nwD7 = sourceRow.MajorareSalarialaL153;
-      this.XmWee8CXMA = sourceRow.SporPracticaPedagogicaPr;
-      this.be961aDD5L = sourceRow.SporPracticaPedagogicaCuvenit;
-      this.MNZ6eMDePk = sourceRow.UpdatePracticaPedagogicaCuvenit;
-      this.nE02YhyBUk = sourceRow.LiderSindicatOMed;
+      this._UpdatePracticaPedagogicaCuvenit = sourceRow.UpdatePracticaPedagogicaCuvenit;
+      this._updateOrePlataCuOra = sourceRow.UpdateOrePlataCuOra;
+      this._numarOrePlataCuOra = sourceRow.NumarOrePlataCuOra;
+      this.NumarOrePlataCuOraMinoritatiValue = sourceRow.NumarOrePlataCuOraMinoritati;
+      this.UpdateOrePlataCuOraMinoritatiValue = sourceRow.UpdateOrePlataCuOraMinoritati;
+      this.NumarOrePlataCuOraSuplimentareValue = sourceRow.NumarOrePlataCuOraSuplimentare;
+      this.UpdateOrePlataCuOraSuplimentareValue = sourceRow.UpdateOrePlataCuOraSuplimentare;
+      this._updateMajorareSalariala201503 = sourceRow.UpdateMajorareSalariala201503;
+      this.UpdateMajorareSalariala201512Value = sourceRow.UpdateMajorareSalariala201512;
+      this._majorareSalariala = sourceRow.MajorareSalariala;
+      this._majorareSalarialaL153 = sourceRow.MajorareSalarialaL153;
+      this._sporPracticaPedagogicaPr = sourceRow.SporPracticaPedagogicaPr;
+      this._SporPracticaPedagogicaCuvenit = sourceRow.SporPracticaPedagogicaCuvenit;
+      this._UpdatePracticaPedagogicaCuvenit = sourceRow.UpdatePracticaPedagogicaCuvenit;
+      this._liderSindicatOMed = sourceRow.LiderSindicatOMed;
       this._liderSindicatOMEC = sourceRow.LiderSindicatOMEC;
-      this.fk023qLKVf = sourceRow.NumarClaseNormaPracticaPedagogica;
-      this.act2kAMYDg = sourceRow.CoordonatorPracticaPedagogica;
+      this._numarClaseNormaPracticaPedagogica = sourceRow.NumarClaseNormaPracticaPedagogica;
+      this._coordonatorPracticaPedagogica = sourceRow.CoordonatorPracticaPedagogica;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -169,37 +169,37 @@ namespace Compute
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void CopyRetineriFromStatDetalii(StatPlataDetaliiRow masterItem)
     {
-      this.HVOh98FLkL = masterItem.DeducereSindicat;
-      this.ICdeq8SU2R = masterItem.Sindicat;
-      this.ejqT8meovW = masterItem.SindicatMai2012;
-      this.dq9eGsBWBq = masterItem.SindicatNedeductibil;
-      this.N0ihsq03sd = masterItem.RegularizareImpozit;
-      this.M1mec8TuLE = masterItem.Pensie;
-      this.LCvRirkYCX = masterItem.PensieAlimentara;
-      this.wMNelor1x2 = masterItem.DeducerePensieFacultativa;
-      this.FcHRnhZSDl = masterItem.DeducerePensieFacultativaNedeductibila;
-      this.VlHRuW3U5L = masterItem.CAR;
-      this.Ywphm4TmJP = masterItem.TitluriExecutorii;
-      this.vWlhxW9wp7 = masterItem.Debite;
-      this.zTATWnC6wi = masterItem.RateBanci;
-      this.dQEhISGkhX = masterItem.GarantieGestionari;
-      this.r58RVbRVSK = masterItem.Garantii;
-      this.SCG9wKnJF0 = masterItem.Garantie;
-      this.ECa9O4p4L2 = masterItem.PlataIntretinere;
+      this._deducereSindicat = masterItem.DeducereSindicat;
+      this._sindicat = masterItem.Sindicat;
+      this._sindicatMai2012 = masterItem.SindicatMai2012;
+      this._sindicatNedeductibil = masterItem.SindicatNedeductibil;
+      this.RegularizareImpozitValue = masterItem.RegularizareImpozit;
+      this._pensie = masterItem.Pensie;
+      this._pensieAlimentara = masterItem.PensieAlimentara;
+      this._deducerePensieFacultativa = masterItem.DeducerePensieFacultativa;
+      this.deducerePensieFacultativaNedeductibila = masterItem.DeducerePensieFacultativaNedeductibila;
+      this._car = masterItem.CAR;
+      this._titluriExecutorii = masterItem.TitluriExecutorii;
+      this._debite = masterItem.Debite;
+      this._rateBanci = masterItem.RateBanci;
+      this.GarantieGestionariValue = masterItem.GarantieGestionari;
+      this._garantii = masterItem.Garantii;
+      this.garantie = masterItem.Garantie;
+      this.plataIntretinere = masterItem.PlataIntretinere;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void CopyAlteDrepturiFromStatDetalii(StatPlataDetaliiRow masterItem)
     {
-      this.JmyRBZ32c8 = masterItem.VenitBrutDinSalarii;
-      this.vUZ6RX9wU4 = masterItem.VenitBrutDinSalariiEsteImpozabil;
-      this.iDfhBEOUxc = masterItem.VenitImpozDinAlteSalarii;
-      this.Wc9Rwxpx8N = masterItem.ObservatiiAlteDrepturi;
+      this.venitBrutDinSalarii = masterItem.VenitBrutDinSalarii;
+      this._VenitBrutDinSalariiEsteImpozabil = masterItem.VenitBrutDinSalariiEsteImpozabil;
+      this._venitImpozDinAlteSalarii = masterItem.VenitImpozDinAlteSalarii;
+      this._observatiiAlteDrepturi = masterItem.ObservatiiAlteDrepturi;
       this.FWfhJGxhjn = masterItem.IndemnizatieExamen;
       // Unlike CopyForUpdate, this assigns the master's list reference itself, so both rows then
       // hold the same list object.
-      this.i6Th3SocKF = masterItem.AlteDrepturi;
-      this.lX0h7caRkj = masterItem.UpdVenitImpozDinAlteSalarii;
+      this._alteDrepturi = masterItem.AlteDrepturi;
+      this._updVenitImpozDinAlteSalarii = masterItem.UpdVenitImpozDinAlteSalarii;
     }
   }
 }

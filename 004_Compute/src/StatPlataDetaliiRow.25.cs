@@ -22,13 +22,13 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return (pYSW25ChGk.HasValue ? pYSW25ChGk.Value : false);
+            return (_updateIndemnizatieHrana.HasValue ? _updateIndemnizatieHrana.Value : false);
         }
         set
         {
             // The value is kept exactly as given, including null. After UpdateIndemnizatieHrana =
             // null, reading it returns false.
-            pYSW25ChGk = value;
+            _updateIndemnizatieHrana = value;
         }
     }
 
@@ -43,12 +43,12 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return fNmWFYHGE8 ?? 0;
+            return _sporComplexitatePr ?? 0;
         }
         set
         {
             // A null assigned here is stored as null, but every later read sees 0.
-            fNmWFYHGE8 = value;
+            _sporComplexitatePr = value;
         }
     }
 
@@ -70,11 +70,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return yGoWtWH8ax ?? 0;
+            return _sporComplexitateCuvenitL153 ?? 0;
         }
         set
         {
-            yGoWtWH8ax = value;
+            _sporComplexitateCuvenitL153 = value;
         }
     }
 
@@ -83,11 +83,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return OajWHagOsa ?? 0;
+            return _sporComplexitateRealizat ?? 0;
         }
         set
         {
-            OajWHagOsa = value;
+            _sporComplexitateRealizat = value;
         }
     }
 
@@ -97,11 +97,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
         get
         {
             // This HasValue form gives the same result as the "?? 0" used by the other amounts.
-            return (meIWphTU0U.HasValue ? meIWphTU0U.Value : decimal.Zero);
+            return (_diferenta1Pe4Realizat.HasValue ? _diferenta1Pe4Realizat.Value : decimal.Zero);
         }
         set
         {
-            meIWphTU0U = value;
+            _diferenta1Pe4Realizat = value;
         }
     }
 
@@ -110,11 +110,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return WJgW1PbAAJ ?? 0;
+            return _salariuGrilaNormaCompletaOUG20Executie ?? 0;
         }
         set
         {
-            WJgW1PbAAJ = value;
+            _salariuGrilaNormaCompletaOUG20Executie = value;
         }
     }
 
@@ -123,11 +123,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return iWZW8kWUPP ?? 0;
+            return _salariuTarifarNormatOUG20Executie ?? 0;
         }
         set
         {
-            iWZW8kWUPP = value;
+            _salariuTarifarNormatOUG20Executie = value;
         }
     }
 
@@ -136,11 +136,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return DoyWXA907Q ?? 0;
+            return _salariuGrilaNormaCompletaL250Executie ?? 0;
         }
         set
         {
-            DoyWXA907Q = value;
+            _salariuGrilaNormaCompletaL250Executie = value;
         }
     }
 
@@ -149,11 +149,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return RlfWhqrJQn ?? 0;
+            return _salariuTarifarNormatL250Executie ?? 0;
         }
         set
         {
-            RlfWhqrJQn = value;
+            _salariuTarifarNormatL250Executie = value;
         }
     }
 
@@ -162,11 +162,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return dQ5WueHk23 ?? 0;
+            return _salariuGrilaNormaCompletaL2022Executie ?? 0;
         }
         set
         {
-            dQ5WueHk23 = value;
+            _salariuGrilaNormaCompletaL2022Executie = value;
         }
     }
 
@@ -175,11 +175,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return AlHWsUCGI1 ?? 0;
+            return _salariuTarifarNormatL2022Executie ?? 0;
         }
         set
         {
-            AlHWsUCGI1 = value;
+            _salariuTarifarNormatL2022Executie = value;
         }
     }
 
@@ -201,11 +201,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return (SbEW7AqerQ.HasValue ? SbEW7AqerQ.Value : decimal.Zero);
+            return (_indemnizatieAfaraUnitatiiRealizat.HasValue ? _indemnizatieAfaraUnitatiiRealizat.Value : decimal.Zero);
         }
         set
         {
-            SbEW7AqerQ = value;
+            _indemnizatieAfaraUnitatiiRealizat = value;
         }
     }
 
@@ -219,11 +219,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return (cP6WPDUTuT.HasValue ? cP6WPDUTuT.Value : decimal.Zero);
+            return (_hotarariJudecatoresti2017Realizat.HasValue ? _hotarariJudecatoresti2017Realizat.Value : decimal.Zero);
         }
         set
         {
-            cP6WPDUTuT = value;
+            _hotarariJudecatoresti2017Realizat = value;
         }
     }
 
@@ -232,11 +232,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return zShWkL2vAj ?? 0;
+            return _pensieHJ2017 ?? 0;
         }
         set
         {
-            zShWkL2vAj = value;
+            _pensieHJ2017 = value;
         }
     }
 
@@ -245,11 +245,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return Qk0WYDkedx ?? 0;
+            return _sanatateHJ2017 ?? 0;
         }
         set
         {
-            Qk0WYDkedx = value;
+            _sanatateHJ2017 = value;
         }
     }
 
@@ -258,11 +258,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return Y60W940ea9 ?? 0;
+            return _somajHJ2017 ?? 0;
         }
         set
         {
-            Y60W940ea9 = value;
+            _somajHJ2017 = value;
         }
     }
 
@@ -271,11 +271,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return wuIWlZtqL5 ?? 0;
+            return _impozitHJ2017 ?? 0;
         }
         set
         {
-            wuIWlZtqL5 = value;
+            _impozitHJ2017 = value;
         }
     }
 
@@ -284,11 +284,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return xkYWOSEd2l ?? 0;
+            return _restDePlataHJ2017 ?? 0;
         }
         set
         {
-            xkYWOSEd2l = value;
+            _restDePlataHJ2017 = value;
         }
     }
 
@@ -301,11 +301,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return Ns2WJFElcm ?? 0;
+            return _indemnizatieExamenCIMRealizat ?? 0;
         }
         set
         {
-            Ns2WJFElcm = value;
+            _indemnizatieExamenCIMRealizat = value;
         }
     }
 
@@ -314,11 +314,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return QafWKm7bVH ?? 0;
+            return _pensieIndemnizatieExamenCIM ?? 0;
         }
         set
         {
-            QafWKm7bVH = value;
+            _pensieIndemnizatieExamenCIM = value;
         }
     }
 
@@ -327,11 +327,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return EdKWn2rjpe ?? 0;
+            return _sanatateIndemnizatieExamenCIM ?? 0;
         }
         set
         {
-            EdKWn2rjpe = value;
+            _sanatateIndemnizatieExamenCIM = value;
         }
     }
 
@@ -340,11 +340,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return Y6hWR638VZ ?? 0;
+            return _somajIndemnizatieExamenCIM ?? 0;
         }
         set
         {
-            Y6hWR638VZ = value;
+            _somajIndemnizatieExamenCIM = value;
         }
     }
 
@@ -353,11 +353,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return gK8WqpHXHZ ?? 0;
+            return _impozitIndemnizatieExamenCIM ?? 0;
         }
         set
         {
-            gK8WqpHXHZ = value;
+            _impozitIndemnizatieExamenCIM = value;
         }
     }
 
@@ -366,11 +366,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return wR7WwHrkqn ?? 0;
+            return _restDePlataIndemnizatieExamenCIM ?? 0;
         }
         set
         {
-            wR7WwHrkqn = value;
+            _restDePlataIndemnizatieExamenCIM = value;
         }
     }
 
@@ -383,11 +383,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return yCQWQmfC43;
+            return _docNumireNrContract;
         }
         set
         {
-            yCQWQmfC43 = value;
+            _docNumireNrContract = value;
         }
     }
 
@@ -399,11 +399,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return tWpW5yesmk;
+            return _docNumireDataContract;
         }
         set
         {
-            tWpW5yesmk = value;
+            _docNumireDataContract = value;
         }
     }
 
@@ -416,11 +416,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return RU3Wo8Vlwo;
+            return _indemnInvSpecCuvenitDiff14;
         }
         set
         {
-            RU3Wo8Vlwo = value;
+            _indemnInvSpecCuvenitDiff14 = value;
         }
     }
 
@@ -429,11 +429,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return nU8WTdpCXe;
+            return _gradMeritCuvenitDiff14;
         }
         set
         {
-            nU8WTdpCXe = value;
+            _gradMeritCuvenitDiff14 = value;
         }
     }
 
@@ -442,11 +442,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return V35W4TKHpu;
+            return _sporPredSimultanaCuvenitDiff14;
         }
         set
         {
-            V35W4TKHpu = value;
+            _sporPredSimultanaCuvenitDiff14 = value;
         }
     }
 
@@ -455,11 +455,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return e6eWSYksFG;
+            return _indemnDirigCuvenitDiff14;
         }
         set
         {
-            e6eWSYksFG = value;
+            _indemnDirigCuvenitDiff14 = value;
         }
     }
 
@@ -468,11 +468,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return mYcW0BukKa;
+            return _cFPCuvenitDiff14;
         }
         set
         {
-            mYcW0BukKa = value;
+            _cFPCuvenitDiff14 = value;
         }
     }
 
@@ -484,11 +484,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return M5bWc49udf ?? false;
+            return _persHandicapMediu ?? false;
         }
         set
         {
-            M5bWc49udf = value;
+            _persHandicapMediu = value;
         }
     }
 
@@ -501,11 +501,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return NnEWzSJukt;
+            return _indemZileLibereL19;
         }
         set
         {
-            NnEWzSJukt = value;
+            _indemZileLibereL19 = value;
         }
     }
 
@@ -517,11 +517,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return WbF7yndo8b;
+            return _idNomSursaNorma;
         }
         set
         {
-            WbF7yndo8b = value;
+            _idNomSursaNorma = value;
         }
     }
 
@@ -530,11 +530,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return N557rmoLaj;
+            return _zileCONeefectuat;
         }
         set
         {
-            N557rmoLaj = value;
+            _zileCONeefectuat = value;
         }
     }
 
@@ -543,11 +543,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return YFU7ekNBFd;
+            return _idMotivPlecare;
         }
         set
         {
-            YFU7ekNBFd = value;
+            _idMotivPlecare = value;
         }
     }
 
@@ -560,11 +560,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return DS17NoH7G6;
+            return _echivalareGradDidactic;
         }
         set
         {
-            DS17NoH7G6 = value;
+            _echivalareGradDidactic = value;
         }
     }
 
@@ -573,11 +573,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return PwI7ITVifd;
+            return _nrOrdinAcordareGrad;
         }
         set
         {
-            PwI7ITVifd = value;
+            _nrOrdinAcordareGrad = value;
         }
     }
 
@@ -586,11 +586,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return Yay7VCiMKf;
+            return _dataOrdinAcordareGrad;
         }
         set
         {
-            Yay7VCiMKf = value;
+            _dataOrdinAcordareGrad = value;
         }
     }
 
@@ -599,11 +599,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return vlE7dG49Qg;
+            return _sporStresPersMedicalPr;
         }
         set
         {
-            vlE7dG49Qg = value;
+            _sporStresPersMedicalPr = value;
         }
     }
 
@@ -612,11 +612,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return cvp7xXm38x;
+            return _sporStresPersMedicalCuvenit;
         }
         set
         {
-            cvp7xXm38x = value;
+            _sporStresPersMedicalCuvenit = value;
         }
     }
 
@@ -625,11 +625,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return aqg76VLKr0;
+            return _sporStresPersMedicalRealizat;
         }
         set
         {
-            aqg76VLKr0 = value;
+            _sporStresPersMedicalRealizat = value;
         }
     }
 
@@ -638,11 +638,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return eww7Dry3Ex;
+            return _normaPracticaPedag;
         }
         set
         {
-            eww7Dry3Ex = value;
+            _normaPracticaPedag = value;
         }
     }
 
@@ -654,11 +654,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return ybP7iw4h22;
+            return _idNomTipContractMunca;
         }
         set
         {
-            ybP7iw4h22 = value;
+            _idNomTipContractMunca = value;
         }
     }
 
@@ -667,11 +667,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return sn87A7RhmA;
+            return _dataIncetareContract;
         }
         set
         {
-            sn87A7RhmA = value;
+            _dataIncetareContract = value;
         }
     }
 
@@ -680,11 +680,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return rwC7b7QjHV;
+            return _nrOrdinGradatie;
         }
         set
         {
-            rwC7b7QjHV = value;
+            _nrOrdinGradatie = value;
         }
     }
 
@@ -693,11 +693,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return fLJ7f5AxLL;
+            return _dataOrdinGradatie;
         }
         set
         {
-            fLJ7f5AxLL = value;
+            _dataOrdinGradatie = value;
         }
     }
 
@@ -706,11 +706,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return jW47g6DnC7;
+            return _gradatieMeritCuvenitL250OUG10;
         }
         set
         {
-            jW47g6DnC7 = value;
+            _gradatieMeritCuvenitL250OUG10 = value;
         }
     }
 
@@ -723,11 +723,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return jGO7G2kX2B;
+            return _dinArhiva;
         }
         set
         {
-            jGO7G2kX2B = value;
+            _dinArhiva = value;
         }
     }
 
@@ -739,11 +739,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return DgX7a2gjyA;
+            return _valabilDeLa;
         }
         set
         {
-            DgX7a2gjyA = value;
+            _valabilDeLa = value;
         }
     }
 
@@ -756,11 +756,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return ePJ7ZkvPo6 ?? 0;
+            return _oUG48SumePlata2017 ?? 0;
         }
         set
         {
-            ePJ7ZkvPo6 = value;
+            _oUG48SumePlata2017 = value;
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Compute
                 // reads as 0, so XmlSerializer always writes p951 as 0 rather than leaving it out.
                 // Through this property, "not set" cannot be told apart from an explicit 0. The
                 // same holds for every nullable decimal below that falls back to 0.
-                return this.kZ07mxC5lX ?? 0;
+                return this._oUG48Inflatia2017 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -47,7 +47,7 @@ namespace Compute
             {
                 // Assigning null is accepted and only puts the value back on the 0 the getter
                 // falls back to.
-                this.kZ07mxC5lX = value;
+                this._oUG48Inflatia2017 = value;
             }
         }
 
@@ -57,13 +57,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.k2W7UkqZBx ?? 0;
+                return this._oUG48SumePlata20182021 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.k2W7UkqZBx = value;
+                this._oUG48SumePlata20182021 = value;
             }
         }
 
@@ -73,13 +73,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.EFL7EJ2aNG ?? 0;
+                return this._oUG48Inflatia20182021 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.EFL7EJ2aNG = value;
+                this._oUG48Inflatia20182021 = value;
             }
         }
 
@@ -93,13 +93,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Ba77jbb4Hg;
+                return this._hotarariJudecatoresti2017Inflatia;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Ba77jbb4Hg = value;
+                this._hotarariJudecatoresti2017Inflatia = value;
             }
         }
 
@@ -109,13 +109,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.hkn7v0QoTO;
+                return this._hotarariJudecatorestiInflatia;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.hkn7v0QoTO = value;
+                this._hotarariJudecatorestiInflatia = value;
             }
         }
 
@@ -125,13 +125,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.GAi7C7iYS2;
+                return this._sumaLegea85Inflatia;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.GAi7C7iYS2 = value;
+                this._sumaLegea85Inflatia = value;
             }
         }
 
@@ -145,13 +145,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.HRu73WrdCF ?? 0;
+                return this._deducereAsigurareVoluntaraSanatate ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.HRu73WrdCF = value;
+                this._deducereAsigurareVoluntaraSanatate = value;
             }
         }
 
@@ -161,13 +161,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.cac7MI7CyO ?? 0;
+                return this._deducereAbonamentefacilitatisportive ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.cac7MI7CyO = value;
+                this._deducereAbonamentefacilitatisportive = value;
             }
         }
 
@@ -177,13 +177,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.NRV7BwHCUm ?? 0;
+                return this._deducereHranaAngajatiProprii ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.NRV7BwHCUm = value;
+                this._deducereHranaAngajatiProprii = value;
             }
         }
 
@@ -193,13 +193,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.GbT72vwa2G ?? 0;
+                return this._deducereCazareContravaloareChirii ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.GbT72vwa2G = value;
+                this._deducereCazareContravaloareChirii = value;
             }
         }
 
@@ -213,13 +213,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.inH7F5kGYs;
+                return this._oUG48SumaD112;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.inH7F5kGYs = value;
+                this._oUG48SumaD112 = value;
             }
         }
 
@@ -245,13 +245,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.qEl7tG4ZLI ?? 0;
+                return this._deducerePeBazadeVenitsiVarsta ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.qEl7tG4ZLI = value;
+                this._deducerePeBazadeVenitsiVarsta = value;
             }
         }
 
@@ -261,13 +261,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.lAP7Hx5TPi ?? 0;
+                return this._deducere200ContributieSanatate ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.lAP7Hx5TPi = value;
+                this._deducere200ContributieSanatate = value;
             }
         }
 
@@ -277,13 +277,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.HpO7p0RF7g ?? 0;
+                return this._deducere200ContributiePensie ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.HpO7p0RF7g = value;
+                this._deducere200ContributiePensie = value;
             }
         }
 
@@ -293,13 +293,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.KvY71fLs8b ?? 0;
+                return this._deducere200ContributieImpozit ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.KvY71fLs8b = value;
+                this._deducere200ContributieImpozit = value;
             }
         }
 
@@ -309,13 +309,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.kFt78JWl6X ?? 0;
+                return this._deducere200ContributieCAM ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.kFt78JWl6X = value;
+                this._deducere200ContributieCAM = value;
             }
         }
 
@@ -325,13 +325,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.VEq7XXMjAX ?? 0;
+                return this._sporArt16L153_2022Pr ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.VEq7XXMjAX = value;
+                this._sporArt16L153_2022Pr = value;
             }
         }
 
@@ -341,13 +341,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.inP7hcdNAb ?? 0;
+                return this._sporArt16L153_2022 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.inP7hcdNAb = value;
+                this._sporArt16L153_2022 = value;
             }
         }
 
@@ -357,13 +357,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Aan7uqEYIO ?? 0;
+                return this._sporArt16L153_2022_cuvenit ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Aan7uqEYIO = value;
+                this._sporArt16L153_2022_cuvenit = value;
             }
         }
 
@@ -373,13 +373,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.E0k7siJt84 ?? 0;
+                return this._sporArt16L153_2022_L153 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.E0k7siJt84 = value;
+                this._sporArt16L153_2022_L153 = value;
             }
         }
 
@@ -410,13 +410,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Ghe77WNPew;
+                return this._retineriDeduceri;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Ghe77WNPew = value;
+                this._retineriDeduceri = value;
             }
         }
 
@@ -426,13 +426,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Cfi7PebSwo ?? 0;
+                return this._indemnizatieConcursPVRealizat ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Cfi7PebSwo = value;
+                this._indemnizatieConcursPVRealizat = value;
             }
         }
 
@@ -442,13 +442,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.hTq7kgDlyj ?? 0;
+                return this._salariuGrilaOUG57 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.hTq7kgDlyj = value;
+                this._salariuGrilaOUG57 = value;
             }
         }
 
@@ -458,13 +458,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Alq7Ykr0p6 ?? 0;
+                return this._salariuTarifarNormatOUG57 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Alq7Ykr0p6 = value;
+                this._salariuTarifarNormatOUG57 = value;
             }
         }
 
@@ -474,13 +474,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.yLO79N2pKa ?? 0;
+                return this._salariuGrilaOUG57Executie ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.yLO79N2pKa = value;
+                this._salariuGrilaOUG57Executie = value;
             }
         }
 
@@ -490,13 +490,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.UT37l2Zwql ?? 0;
+                return this._salariuTarifarNormatOUG57Executie ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.UT37l2Zwql = value;
+                this._salariuTarifarNormatOUG57Executie = value;
             }
         }
 
@@ -507,13 +507,13 @@ namespace Compute
             get
             {
                 // An unset id reads as 0 and is written as 0, the same as an explicitly stored 0.
-                return this.D6i7OaKBTn ?? 0;
+                return this._iDNomVechimeInvatamantOUG57 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.D6i7OaKBTn = value;
+                this._iDNomVechimeInvatamantOUG57 = value;
             }
         }
 
@@ -525,13 +525,13 @@ namespace Compute
             {
                 // An unset flag reads as false and is written as false. A row therefore never
                 // carries "unknown" for this flag.
-                return this.frc7JObaLU ?? false;
+                return this._liderSindicatOMed ?? false;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.frc7JObaLU = value;
+                this._liderSindicatOMed = value;
             }
         }
 
@@ -541,13 +541,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.vMS7Kdv6wy ?? 0;
+                return this._recuperareSumeOUG48 ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.vMS7Kdv6wy = value;
+                this._recuperareSumeOUG48 = value;
             }
         }
 
@@ -559,13 +559,13 @@ namespace Compute
             {
                 // Unlike the other numbers here, an unset value reads as 1 rather than 0, so "not
                 // set" counts as one class. That 1 is also the value written to the XML.
-                return this.sji7n3S1n5 ?? 1;
+                return this._numarClaseNormaPracticaPedagogica ?? 1;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.sji7n3S1n5 = value;
+                this._numarClaseNormaPracticaPedagogica = value;
             }
         }
 
@@ -689,13 +689,13 @@ namespace Compute
             {
                 // An unset value reads as false, so the serialized row always carries p984 as true
                 // or false.
-                return this.uJ17RLs1lF ?? false;
+                return this._coordonatorPracticaPedagogica ?? false;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.uJ17RLs1lF = value;
+                this._coordonatorPracticaPedagogica = value;
             }
         }
 
