@@ -12,7 +12,7 @@ namespace Compute
         /// step by step.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private decimal dPiOl1ToFf(StatPlataDetaliiRow detalii, int oreNorma)
+        private decimal CalculeazaSalariuPersonalAuxiliar(StatPlataDetaliiRow detalii, int oreNorma)
         {
             int procent = 100;
             int unitate = 1;

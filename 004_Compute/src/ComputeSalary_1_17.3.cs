@@ -143,7 +143,7 @@ namespace Compute {
             } else if (sp.IDNomCategorieAngajare == 1) {
                 return CalculeazaSalariu(sp, pNrZileLucratoareLuna);
             } else {
-                return dPiOl1ToFf(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariuPersonalAuxiliar(sp, pNrZileLucratoareLuna);
             }
         }
 
