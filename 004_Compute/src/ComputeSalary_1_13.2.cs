@@ -11,7 +11,7 @@ namespace Compute
         /// contributions. Returns 0 on success; any exception is logged and turned into -1, so
         /// callers must check the result.
         /// </summary>
-        private decimal SamardeagSalariaDEstudianti(StatPlataDetaliiRow d, int nrZileCalendaristice)
+        private decimal CalculeazaSalariuPersonalAuxiliar(StatPlataDetaliiRow d, int nrZileCalendaristice)
         {
             const decimal procent = 100;
             const decimal unu = 1;

@@ -177,7 +177,7 @@ namespace Compute
             // categories of 1_18). Every other value uses the auxiliary-staff computation. The
             // per-category helpers were lost under the names called here; the calls are joined to
             // the pieces by what they compute: CalculeazaSalariu zeroes the teaching allowances,
-            // CalculeazaStatPlata computes all of them, SamardeagSalariaDEstudianti computes merit
+            // CalculeazaStatPlata computes all of them, CalculeazaSalariuPersonalAuxiliar computes merit
             // and special-education pay but no form-master pay.
             if (sp.IDNomCategorieAngajare == 3)
             {
@@ -189,7 +189,7 @@ namespace Compute
             }
             else
             {
-                return SamardeagSalariaDEstudianti(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariuPersonalAuxiliar(sp, pNrZileLucratoareLuna);
             }
         }
 
