@@ -16,8 +16,7 @@ namespace Compute
         {
             // Both inputs are nullable; .Value throws if either is null. The sum is rounded to
             // whole units, halves away from zero: (1000 + 2) * 0.25 = 250.5 gives 251.
-            var tempIndemnizatieConducere = Math.Round((d.SalariuTarifarNormat.Value + d.IndemnizatieConducereCuvenit.Value) * 0.25m, MidpointRounding.AwayFromZero);
-            return tempIndemnizatieConducere;
+            return Math.Round((d.SalariuTarifarNormat.Value + d.IndemnizatieConducereCuvenit.Value) * 0.25m, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>8GA. Calculează baza de calcul a pensiei legale.</summary>
