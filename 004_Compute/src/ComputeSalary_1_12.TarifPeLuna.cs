@@ -12,10 +12,9 @@ namespace Compute
         {
             // Rounds the quarter to a whole unit, halves away from zero: tariff 1,000 plus
             // allowance 202 gives 300.5, which becomes 301.
-            decimal result = Math.Round(
+            return Math.Round(
                 ((d.SalariuTarifarNormat.Value + d.IndemnizatieConducereCuvenit.Value) * (decimal)0.25)
                 , MidpointRounding.AwayFromZero);
-            return result;
         }
         private decimal? tarifOrar = 0m;
         private bool estePrimaRulare = true;

@@ -47,7 +47,7 @@ namespace Compute
 		{
 			// Every withholding is read with .Value, so a null in any column throws instead of
 			// counting as zero.
-			decimal result = sp.Garantii.Value
+			return sp.Garantii.Value
 			+sp.PensieAlimentara.Value
 			+sp.CAR.Value
 			+sp.RateBanci.Value
@@ -61,7 +61,6 @@ namespace Compute
 			+sp.GarantieGestionari.Value
 			+sp.RegularizareImpozit.Value
 			+sp.RegularizareImpozitSumaNeta.Value;
-			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -12,10 +12,7 @@ namespace Compute
         private decimal ComputeBaseSalary(StatPlataDetaliiRow d)
         {
             // This always returns zero.
-            decimal DateCalculBrutNeimpozabil;
-            DateCalculBrutNeimpozabil = decimal.Zero;
-
-            return DateCalculBrutNeimpozabil;
+            return decimal.Zero;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
