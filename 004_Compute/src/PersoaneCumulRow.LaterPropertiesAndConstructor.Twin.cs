@@ -21,14 +21,11 @@ namespace Compute {
             this.WVjkRQbKCM = new Nullable<bool>(true);
             this.m5gk6rIcet = new Nullable<bool>(true);
             // default(decimal) is 0, so the nullable field below holds 0 with HasValue true, not
-            // null. The same holds for the other zeroAmount locals.
-            decimal zeroAmount1 = default(decimal);
-            this.FMMkTcccQc = new Nullable<decimal>(zeroAmount1);
+            // null. The same holds for the other default(decimal) values below.
+            this.FMMkTcccQc = new Nullable<decimal>(default(decimal));
             this.W3Uk9hYnGc = new Nullable<bool>(false);
-            decimal zeroAmount2 = default(decimal);
-            this.oFXkZeEQbf = new Nullable<decimal>(zeroAmount2);
-            decimal zeroAmount3 = default(decimal);
-            this.cdWk7k6IH1 = new Nullable<decimal>(zeroAmount3);
+            this.oFXkZeEQbf = new Nullable<decimal>(default(decimal));
+            this.cdWk7k6IH1 = new Nullable<decimal>(default(decimal));
             // Holds 0 rather than null, so a check for HasValue on this field is true on a new
             // row.
             this.nN54jMwXn3 = new Nullable<int>(0);
@@ -44,11 +41,10 @@ namespace Compute {
             this.sIZbIhcvZr = new Nullable<bool>(false);
             this.Tk1bBEfUTI = new Nullable<bool>(false);
             this.xROb4vmLSt = new Nullable<bool>(false);
-            decimal zeroAmount4 = default(decimal);
-            this.axxckjLu8u = new Nullable<decimal>(zeroAmount4);
+            this.axxckjLu8u = new Nullable<decimal>(default(decimal));
             // This field backs LiderSindicatOMEC, so a new row returns an empty string there
             // rather than null.
-            this.AN3L0YhQ9y = string.Empty;
+            this._liderSindicatOMEC = string.Empty;
         }
         
         /// <summary>
@@ -58,11 +54,11 @@ namespace Compute {
         public System.Nullable<int> IDNomVechimeInvatamantL153Anterior {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.a9JLdHi2C5;
+                return this._idNomVechimeInvatamantL153Anterior;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.a9JLdHi2C5 = value;
+                this._idNomVechimeInvatamantL153Anterior = value;
             }
         }
         
@@ -71,11 +67,11 @@ namespace Compute {
             get {
                 // Null is stored as given but read back as false, so the getter never returns
                 // null. Callers cannot tell "never set" from "set to false".
-                return new Nullable<bool>(this.OW4LiHEen1.GetValueOrDefault());
+                return new Nullable<bool>(this._reincadrareAnterior.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.OW4LiHEen1 = value;
+                this._reincadrareAnterior = value;
             }
         }
         
@@ -86,33 +82,33 @@ namespace Compute {
                 // null, then read, and the result is 0 with HasValue true. In lifted arithmetic
                 // 1500m + (decimal?)null would be null, but 1500m + SporSuprasNeuroPr gives 1500
                 // when nothing was set.
-                return new Nullable<decimal>(this.XFvLukotSv.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporSuprasNeuroPr.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.XFvLukotSv = value;
+                this._sporSuprasNeuroPr = value;
             }
         }
         
         public System.Nullable<decimal> SporSuprasNeuroCuvenit {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.mx7LVJ5y2e.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporSuprasNeuroCuvenit.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.mx7LVJ5y2e = value;
+                this._sporSuprasNeuroCuvenit = value;
             }
         }
         
         public System.Nullable<decimal> SporSuprasNeuroCuvenitL153 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.IAVLXDOmVY.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporSuprasNeuroCuvenitL153.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.IAVLXDOmVY = value;
+                this._sporSuprasNeuroCuvenitL153 = value;
             }
         }
         
@@ -121,11 +117,11 @@ namespace Compute {
             get {
                 // Same result as GetValueOrDefault: null reads as decimal.Zero, so the getter
                 // never returns null.
-                return new Nullable<decimal>(this.cWfLAxCL6u.HasValue? this.cWfLAxCL6u.Value : decimal.Zero);
+                return new Nullable<decimal>(this._diferenta1Pe4.HasValue? this._diferenta1Pe4.Value : decimal.Zero);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.cWfLAxCL6u = value;
+                this._diferenta1Pe4 = value;
             }
         }
         
@@ -134,11 +130,11 @@ namespace Compute {
             get {
                 // An unset meal allowance reads as 0, so sums that include it stay numeric instead
                 // of becoming null.
-                return new Nullable<decimal>(this.cIiLtBnhrj.HasValue? this.cIiLtBnhrj.Value : decimal.Zero);
+                return new Nullable<decimal>(this._indemnizatieHranaCuvenit.HasValue? this._indemnizatieHranaCuvenit.Value : decimal.Zero);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.cIiLtBnhrj = value;
+                this._indemnizatieHranaCuvenit = value;
             }
         }
         
@@ -147,11 +143,11 @@ namespace Compute {
             get {
                 // An unset flag reads as false, so "not set" and "do not update" give the same
                 // result.
-                return new Nullable<bool>(this.yrVLarhZDu.HasValue? this.yrVLarhZDu.Value : false);
+                return new Nullable<bool>(this._updateIndemnizatieHrana.HasValue? this._updateIndemnizatieHrana.Value : false);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.yrVLarhZDu = value;
+                this._updateIndemnizatieHrana = value;
             }
         }
         
@@ -163,33 +159,33 @@ namespace Compute {
         public System.Nullable<decimal> SporComplexitatePr {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.hs4LPA4vjx.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporComplexitatePr.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.hs4LPA4vjx = value;
+                this._sporComplexitatePr = value;
             }
         }
         
         public System.Nullable<decimal> SporComplexitateCuvenit {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.JjNLF9mQ5X.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporComplexitateCuvenit.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.JjNLF9mQ5X = value;
+                this._sporComplexitateCuvenit = value;
             }
         }
         
         public System.Nullable<decimal> SporComplexitateCuvenitL153 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.p73LyA6Rhu.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporComplexitateCuvenitL153.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.p73LyA6Rhu = value;
+                this._sporComplexitateCuvenitL153 = value;
             }
         }
         
@@ -199,77 +195,77 @@ namespace Compute {
         public System.Nullable<decimal> SalariuGrilaNormaCompletaOUG20Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.fw7LWn4Pbr.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuGrilaNormaCompletaOUG20Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.fw7LWn4Pbr = value;
+                this._salariuGrilaNormaCompletaOUG20Executie = value;
             }
         }
         
         public System.Nullable<decimal> SalariuTarifarNormatOUG20Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.SmdL8sf9xH.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuTarifarNormatOUG20Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.SmdL8sf9xH = value;
+                this._salariuTarifarNormatOUG20Executie = value;
             }
         }
         
         public System.Nullable<decimal> SalariuGrilaNormaCompletaL250Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.SxrLfmagG3.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuGrilaNormaCompletaL250Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.SxrLfmagG3 = value;
+                this._salariuGrilaNormaCompletaL250Executie = value;
             }
         }
         
         public System.Nullable<decimal> SalariuTarifarNormatL250Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.R3uLwjj7eE.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuTarifarNormatL250Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.R3uLwjj7eE = value;
+                this._salariuTarifarNormatL250Executie = value;
             }
         }
         
         public System.Nullable<decimal> SalariuGrilaNormaCompletaL2022Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.cslLOevD2Z.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuGrilaNormaCompletaL2022Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.cslLOevD2Z = value;
+                this._salariuGrilaNormaCompletaL2022Executie = value;
             }
         }
         
         public System.Nullable<decimal> SalariuTarifarNormatL2022Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.eeaLSLHA5I.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuTarifarNormatL2022Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.eeaLSLHA5I = value;
+                this._salariuTarifarNormatL2022Executie = value;
             }
         }
         
         public System.Nullable<bool> EsteDocumentarist {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<bool>(this.aOQLCfATBq.GetValueOrDefault());
+                return new Nullable<bool>(this._esteDocumentarist.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.aOQLCfATBq = value;
+                this._esteDocumentarist = value;
             }
         }
         
@@ -280,11 +276,11 @@ namespace Compute {
         public string DocNumireNrContract {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.IMhLpW5BXO;
+                return this._docNumireNrContract;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.IMhLpW5BXO = value;
+                this._docNumireNrContract = value;
             }
         }
         
@@ -295,11 +291,11 @@ namespace Compute {
         public System.Nullable<System.DateTime> DocNumireDataContract {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.jNVLo7wjjU;
+                return this._docNumireDataContract;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.jNVLo7wjjU = value;
+                this._docNumireDataContract = value;
             }
         }
         
@@ -310,55 +306,55 @@ namespace Compute {
         public System.Nullable<decimal> IndemnInvSpecCuvenitDiff14 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.ebULD9ikGD;
+                return this._indemnInvSpecCuvenitDiff14;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.ebULD9ikGD = value;
+                this._indemnInvSpecCuvenitDiff14 = value;
             }
         }
         
         public System.Nullable<decimal> GradMeritCuvenitDiff14 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.C2tLHRfOiv;
+                return this._gradMeritCuvenitDiff14;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.C2tLHRfOiv = value;
+                this._gradMeritCuvenitDiff14 = value;
             }
         }
         
         public System.Nullable<decimal> SporPredSimultanaCuvenitDiff14 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.e3MLKl2Egg;
+                return this._sporPredSimultanaCuvenitDiff14;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.e3MLKl2Egg = value;
+                this._sporPredSimultanaCuvenitDiff14 = value;
             }
         }
         
         public System.Nullable<decimal> IndemnDirigCuvenitDiff14 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.RVmLU6xOBF;
+                return this._indemnDirigCuvenitDiff14;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.RVmLU6xOBF = value;
+                this._indemnDirigCuvenitDiff14 = value;
             }
         }
         
         public System.Nullable<decimal> CFPCuvenitDiff14 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.pj1LJRTh3x;
+                return this._cfpCuvenitDiff14;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.pj1LJRTh3x = value;
+                this._cfpCuvenitDiff14 = value;
             }
         }
         
@@ -368,11 +364,11 @@ namespace Compute {
         public System.Nullable<int> IdNomSursaNorma {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.O1hLQQc3eC;
+                return this._idNomSursaNorma;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.O1hLQQc3eC = value;
+                this._idNomSursaNorma = value;
             }
         }
         
@@ -385,11 +381,11 @@ namespace Compute {
         public decimal NormaPracticaPedag {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.ivTLMmTbV5;
+                return this._normaPracticaPedag;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.ivTLMmTbV5 = value;
+                this._normaPracticaPedag = value;
             }
         }
         
@@ -400,33 +396,33 @@ namespace Compute {
         public decimal SporStresPersMedicalPr {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.aZsLmKVId1;
+                return this._sporStresPersMedicalPr;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.aZsLmKVId1 = value;
+                this._sporStresPersMedicalPr = value;
             }
         }
         
         public decimal SporStresPersMedicalCuvenit {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.JnDLxOAj6s;
+                return this._sporStresPersMedicalCuvenit;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.JnDLxOAj6s = value;
+                this._sporStresPersMedicalCuvenit = value;
             }
         }
         
         public decimal GradatieMeritCuvenitL250OUG10 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.HEEL5jLIRW;
+                return this._gradatieMeritCuvenitL250OUG10;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.HEEL5jLIRW = value;
+                this._gradatieMeritCuvenitL250OUG10 = value;
             }
         }
         
@@ -437,55 +433,55 @@ namespace Compute {
         public System.Nullable<decimal> SporArt16L153_2022Pr {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.hivL1moZDV.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporArt16L153_2022Pr.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.hivL1moZDV = value;
+                this._sporArt16L153_2022Pr = value;
             }
         }
         
         public System.Nullable<decimal> SporArt16L153_2022 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.qwXLeoKRmx.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporArt16L153_2022.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.qwXLeoKRmx = value;
+                this._sporArt16L153_2022 = value;
             }
         }
         
         public System.Nullable<decimal> SporArt16L153_2022_cuvenit {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.OrYLR437B4.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporArt16L153_2022_cuvenit.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.OrYLR437B4 = value;
+                this._sporArt16L153_2022_cuvenit = value;
             }
         }
         
         public System.Nullable<decimal> SporArt16L153_2022_L153 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.BKLL6rWMbE.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporArt16L153_2022_L153.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.BKLL6rWMbE = value;
+                this._sporArt16L153_2022_L153 = value;
             }
         }
         
         public System.Nullable<decimal> SporArt16L153_2022_L153_cuvenit {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.vtuLhcXb4Q.GetValueOrDefault());
+                return new Nullable<decimal>(this._sporArt16L153_2022_L153_cuvenit.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.vtuLhcXb4Q = value;
+                this._sporArt16L153_2022_L153_cuvenit = value;
             }
         }
         
@@ -495,44 +491,44 @@ namespace Compute {
         public System.Nullable<decimal> SalariuGrilaOUG57 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.MxkLTVb8I9.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuGrilaOUG57.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.MxkLTVb8I9 = value;
+                this._salariuGrilaOUG57 = value;
             }
         }
         
         public System.Nullable<decimal> SalariuTarifarNormatOUG57 {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.gGmLrxNN19.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuTarifarNormatOUG57.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.gGmLrxNN19 = value;
+                this._salariuTarifarNormatOUG57 = value;
             }
         }
         
         public System.Nullable<decimal> SalariuGrilaOUG57Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.NW5LIiv9O5.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuGrilaOUG57Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.NW5LIiv9O5 = value;
+                this._salariuGrilaOUG57Executie = value;
             }
         }
         
         public System.Nullable<decimal> SalariuTarifarNormatOUG57Executie {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return new Nullable<decimal>(this.mu0LscNY6W.GetValueOrDefault());
+                return new Nullable<decimal>(this._salariuTarifarNormatOUG57Executie.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.mu0LscNY6W = value;
+                this._salariuTarifarNormatOUG57Executie = value;
             }
         }
         
@@ -541,11 +537,11 @@ namespace Compute {
             get {
                 // Unlike IDNomVechimeInvatamantL153Anterior, an unset id reads as 0 here. Code
                 // that tests this property for null never sees null.
-                return new Nullable<int>(this.NMoL9oTOaD.GetValueOrDefault());
+                return new Nullable<int>(this._idNomVechimeInvatamantOUG57.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.NMoL9oTOaD = value;
+                this._idNomVechimeInvatamantOUG57 = value;
             }
         }
         
@@ -554,11 +550,11 @@ namespace Compute {
             get {
                 // Read as false when unset. This bool is separate from LiderSindicatOMEC, which is
                 // a string.
-                return new Nullable<bool>(this.gESL2JbD0G.GetValueOrDefault());
+                return new Nullable<bool>(this._liderSindicatOMed.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.gESL2JbD0G = value;
+                this._liderSindicatOMed = value;
             }
         }
         
@@ -566,11 +562,11 @@ namespace Compute {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // An unset class count reads as 0, so arithmetic with it never yields null.
-                return new Nullable<int>(this.ScaLBmA7gu.GetValueOrDefault());
+                return new Nullable<int>(this._numarClaseNormaPracticaPedagogica.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.ScaLBmA7gu = value;
+                this._numarClaseNormaPracticaPedagogica = value;
             }
         }
         
@@ -578,11 +574,11 @@ namespace Compute {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // Read as false when unset or when assigned null.
-                return new Nullable<bool>(this.oJhLg3aIPU.GetValueOrDefault());
+                return new Nullable<bool>(this._coordonatorPracticaPedagogica.GetValueOrDefault());
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.oJhLg3aIPU = value;
+                this._coordonatorPracticaPedagogica = value;
             }
         }
         
@@ -593,11 +589,11 @@ namespace Compute {
         public string LiderSindicatOMEC {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                return this.AN3L0YhQ9y;
+                return this._liderSindicatOMEC;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                this.AN3L0YhQ9y = value;
+                this._liderSindicatOMEC = value;
             }
         }
     }

@@ -12,11 +12,11 @@ namespace Compute
         {
             get
             {
-                return this.NnCQzliZkn;
+                return this._idNomVechimeInvatamantOUG20Anterior;
             }
             set
             {
-                this.NnCQzliZkn = value;
+                this._idNomVechimeInvatamantOUG20Anterior = value;
             }
         }
 
@@ -24,11 +24,11 @@ namespace Compute
         {
             get
             {
-                return this.gIp5yGLUuL;
+                return this._idNomVechimeInvatamantL153Anterior;
             }
             set
             {
-                this.gIp5yGLUuL = value;
+                this._idNomVechimeInvatamantL153Anterior = value;
             }
         }
 
@@ -42,11 +42,11 @@ namespace Compute
         {
             get
             {
-                return this.gLS5r3R5Pj.GetValueOrDefault();
+                return this._reincadrareAnterior.GetValueOrDefault();
             }
             set
             {
-                this.gLS5r3R5Pj = value;
+                this._reincadrareAnterior = value;
             }
         }
 
@@ -58,11 +58,11 @@ namespace Compute
         {
             get
             {
-                return this.NiC5ebxidn.GetValueOrDefault();
+                return this._sporSuprasNeuroPr.GetValueOrDefault();
             }
             set
             {
-                this.NiC5ebxidn = value;
+                this._sporSuprasNeuroPr = value;
             }
         }
 
@@ -70,11 +70,11 @@ namespace Compute
         {
             get
             {
-                return this.PfW5NtuJ6K.GetValueOrDefault();
+                return this._sporSuprasNeuroCuvenit.GetValueOrDefault();
             }
             set
             {
-                this.PfW5NtuJ6K = value;
+                this._sporSuprasNeuroCuvenit = value;
             }
         }
 
@@ -82,11 +82,11 @@ namespace Compute
         {
             get
             {
-                return this.k2B5In2Ldp.GetValueOrDefault();
+                return this._sporSuprasNeuroCuvenitL153.GetValueOrDefault();
             }
             set
             {
-                this.k2B5In2Ldp = value;
+                this._sporSuprasNeuroCuvenitL153 = value;
             }
         }
 
@@ -97,11 +97,11 @@ namespace Compute
         {
             get
             {
-                return this.E5O5VIWvPK.HasValue ? this.E5O5VIWvPK.Value : 0M;
+                return this._diferenta1Pe4.HasValue ? this._diferenta1Pe4.Value : 0M;
             }
             set
             {
-                this.E5O5VIWvPK = value;
+                this._diferenta1Pe4 = value;
             }
         }
 
@@ -109,11 +109,11 @@ namespace Compute
         {
             get
             {
-                return this.eCN5dyQACl.HasValue ? this.eCN5dyQACl.Value : 0M;
+                return this._indemnizatieHranaCuvenit.HasValue ? this._indemnizatieHranaCuvenit.Value : 0M;
             }
             set
             {
-                this.eCN5dyQACl = value;
+                this._indemnizatieHranaCuvenit = value;
             }
         }
 
@@ -124,11 +124,11 @@ namespace Compute
         {
             get
             {
-                return this.Ax65xZRA30.HasValue ? this.Ax65xZRA30.Value : false;
+                return this._updateIndemnizatieHrana.HasValue ? this._updateIndemnizatieHrana.Value : false;
             }
             set
             {
-                this.Ax65xZRA30 = value;
+                this._updateIndemnizatieHrana = value;
             }
         }
 
@@ -136,11 +136,11 @@ namespace Compute
         {
             get
             {
-                return this.Oyx56XqmIr.GetValueOrDefault();
+                return this._sporComplexitatePr.GetValueOrDefault();
             }
             set
             {
-                this.Oyx56XqmIr = value;
+                this._sporComplexitatePr = value;
             }
         }
 
@@ -148,11 +148,11 @@ namespace Compute
         {
             get
             {
-                return this.AZq5DWooik.GetValueOrDefault();
+                return this._sporComplexitateCuvenit.GetValueOrDefault();
             }
             set
             {
-                this.AZq5DWooik = value;
+                this._sporComplexitateCuvenit = value;
             }
         }
 
@@ -160,11 +160,11 @@ namespace Compute
         {
             get
             {
-                return this.Cis5iioyFu.GetValueOrDefault();
+                return this._sporComplexitateCuvenitL153.GetValueOrDefault();
             }
             set
             {
-                this.Cis5iioyFu = value;
+                this._sporComplexitateCuvenitL153 = value;
             }
         }
 
@@ -172,11 +172,11 @@ namespace Compute
         {
             get
             {
-                return this.Udl5Aq13Wq.GetValueOrDefault();
+                return this._salariuGrilaNormaCompletaOUG20Executie.GetValueOrDefault();
             }
             set
             {
-                this.Udl5Aq13Wq = value;
+                this._salariuGrilaNormaCompletaOUG20Executie = value;
             }
         }
 
@@ -184,11 +184,11 @@ namespace Compute
         {
             get
             {
-                return this.KTK5bjYE7r.GetValueOrDefault();
+                return this._salariuTarifarNormatOUG20Executie.GetValueOrDefault();
             }
             set
             {
-                this.KTK5bjYE7r = value;
+                this._salariuTarifarNormatOUG20Executie = value;
             }
         }
 
@@ -196,11 +196,11 @@ namespace Compute
         {
             get
             {
-                return this.BBT5fqXe1S.GetValueOrDefault();
+                return this._salariuGrilaNormaCompletaL250Executie.GetValueOrDefault();
             }
             set
             {
-                this.BBT5fqXe1S = value;
+                this._salariuGrilaNormaCompletaL250Executie = value;
             }
         }
 
@@ -208,11 +208,11 @@ namespace Compute
         {
             get
             {
-                return this.vPW5ge9mKo.GetValueOrDefault();
+                return this._salariuTarifarNormatL250Executie.GetValueOrDefault();
             }
             set
             {
-                this.vPW5ge9mKo = value;
+                this._salariuTarifarNormatL250Executie = value;
             }
         }
 
@@ -220,11 +220,11 @@ namespace Compute
         {
             get
             {
-                return this.lno5GQvowW.GetValueOrDefault();
+                return this._salariuGrilaNormaCompletaL2022Executie.GetValueOrDefault();
             }
             set
             {
-                this.lno5GQvowW = value;
+                this._salariuGrilaNormaCompletaL2022Executie = value;
             }
         }
 
@@ -232,11 +232,11 @@ namespace Compute
         {
             get
             {
-                return this.cjt5aGNwo5.GetValueOrDefault();
+                return this._salariuTarifarNormatL2022Executie.GetValueOrDefault();
             }
             set
             {
-                this.cjt5aGNwo5 = value;
+                this._salariuTarifarNormatL2022Executie = value;
             }
         }
 
@@ -244,11 +244,11 @@ namespace Compute
         {
             get
             {
-                return this.CFF5ZemEG6.GetValueOrDefault();
+                return this._esteDocumentarist.GetValueOrDefault();
             }
             set
             {
-                this.CFF5ZemEG6 = value;
+                this._esteDocumentarist = value;
             }
         }
 
@@ -260,11 +260,11 @@ namespace Compute
         {
             get
             {
-                return this.INf5mnHuFg;
+                return this._docNumireNrContract;
             }
             set
             {
-                this.INf5mnHuFg = value;
+                this._docNumireNrContract = value;
             }
         }
 
@@ -272,11 +272,11 @@ namespace Compute
         {
             get
             {
-                return this.hFD5U4ggKj;
+                return this._docNumireDataContract;
             }
             set
             {
-                this.hFD5U4ggKj = value;
+                this._docNumireDataContract = value;
             }
         }
 
@@ -289,11 +289,11 @@ namespace Compute
         {
             get
             {
-                return this.LiD5EO3bbY;
+                return this._indemnInvSpecCuvenitDiff14;
             }
             set
             {
-                this.LiD5EO3bbY = value;
+                this._indemnInvSpecCuvenitDiff14 = value;
             }
         }
 
@@ -301,11 +301,11 @@ namespace Compute
         {
             get
             {
-                return this.L1v5j6tH8G;
+                return this._gradMeritCuvenitDiff14;
             }
             set
             {
-                this.L1v5j6tH8G = value;
+                this._gradMeritCuvenitDiff14 = value;
             }
         }
 
@@ -313,11 +313,11 @@ namespace Compute
         {
             get
             {
-                return this.qlw5vG5KsD;
+                return this._sporPredSimultanaCuvenitDiff14;
             }
             set
             {
-                this.qlw5vG5KsD = value;
+                this._sporPredSimultanaCuvenitDiff14 = value;
             }
         }
 
@@ -325,11 +325,11 @@ namespace Compute
         {
             get
             {
-                return this.A1f5CFMCYq;
+                return this._indemnDirigCuvenitDiff14;
             }
             set
             {
-                this.A1f5CFMCYq = value;
+                this._indemnDirigCuvenitDiff14 = value;
             }
         }
 
@@ -337,11 +337,11 @@ namespace Compute
         {
             get
             {
-                return this.oCs53vqtM5;
+                return this._cfpCuvenitDiff14;
             }
             set
             {
-                this.oCs53vqtM5 = value;
+                this._cfpCuvenitDiff14 = value;
             }
         }
 
@@ -349,11 +349,11 @@ namespace Compute
         {
             get
             {
-                return this.LO65MeML5K;
+                return this._idNomSursaNorma;
             }
             set
             {
-                this.LO65MeML5K = value;
+                this._idNomSursaNorma = value;
             }
         }
 
@@ -367,11 +367,11 @@ namespace Compute
         {
             get
             {
-                return this.pZD5BhiRxu;
+                return this._normaPracticaPedag;
             }
             set
             {
-                this.pZD5BhiRxu = value;
+                this._normaPracticaPedag = value;
             }
         }
 
@@ -382,11 +382,11 @@ namespace Compute
         {
             get
             {
-                return this.Yt852dBupm;
+                return this._sporStresPersMedicalPr;
             }
             set
             {
-                this.Yt852dBupm = value;
+                this._sporStresPersMedicalPr = value;
             }
         }
 
@@ -394,11 +394,11 @@ namespace Compute
         {
             get
             {
-                return this.L5i5Fu1LD8;
+                return this._sporStresPersMedicalCuvenit;
             }
             set
             {
-                this.L5i5Fu1LD8 = value;
+                this._sporStresPersMedicalCuvenit = value;
             }
         }
 
@@ -406,11 +406,11 @@ namespace Compute
         {
             get
             {
-                return this.NXf5LiJZ7D;
+                return this._gradatieMeritCuvenitL250OUG10;
             }
             set
             {
-                this.NXf5LiJZ7D = value;
+                this._gradatieMeritCuvenitL250OUG10 = value;
             }
         }
 
@@ -418,11 +418,11 @@ namespace Compute
         {
             get
             {
-                return this.vqo5tb07YG.GetValueOrDefault();
+                return this._sporArt16L153_2022Pr.GetValueOrDefault();
             }
             set
             {
-                this.vqo5tb07YG = value;
+                this._sporArt16L153_2022Pr = value;
             }
         }
 
@@ -430,11 +430,11 @@ namespace Compute
         {
             get
             {
-                return this.g9E5HhV3pV.GetValueOrDefault();
+                return this._sporArt16L153_2022.GetValueOrDefault();
             }
             set
             {
-                this.g9E5HhV3pV = value;
+                this._sporArt16L153_2022 = value;
             }
         }
 
@@ -442,11 +442,11 @@ namespace Compute
         {
             get
             {
-                return this.cDo5pwG4nY.GetValueOrDefault();
+                return this._sporArt16L153_2022_cuvenit.GetValueOrDefault();
             }
             set
             {
-                this.cDo5pwG4nY = value;
+                this._sporArt16L153_2022_cuvenit = value;
             }
         }
 
@@ -454,11 +454,11 @@ namespace Compute
         {
             get
             {
-                return this.X0b51Whg37.GetValueOrDefault();
+                return this._sporArt16L153_2022_L153.GetValueOrDefault();
             }
             set
             {
-                this.X0b51Whg37 = value;
+                this._sporArt16L153_2022_L153 = value;
             }
         }
 
@@ -466,11 +466,11 @@ namespace Compute
         {
             get
             {
-                return this.bxu58gEOhj.GetValueOrDefault();
+                return this._sporArt16L153_2022_L153_cuvenit.GetValueOrDefault();
             }
             set
             {
-                this.bxu58gEOhj = value;
+                this._sporArt16L153_2022_L153_cuvenit = value;
             }
         }
 
@@ -478,11 +478,11 @@ namespace Compute
         {
             get
             {
-                return this.j3M5XEJYfw.GetValueOrDefault();
+                return this._salariuGrilaOUG57.GetValueOrDefault();
             }
             set
             {
-                this.j3M5XEJYfw = value;
+                this._salariuGrilaOUG57 = value;
             }
         }
 
@@ -490,11 +490,11 @@ namespace Compute
         {
             get
             {
-                return this.Rpv5hUpJyC.GetValueOrDefault();
+                return this._salariuTarifarNormatOUG57.GetValueOrDefault();
             }
             set
             {
-                this.Rpv5hUpJyC = value;
+                this._salariuTarifarNormatOUG57 = value;
             }
         }
 
@@ -502,11 +502,11 @@ namespace Compute
         {
             get
             {
-                return this.C0b5uNUPyO.GetValueOrDefault();
+                return this._salariuGrilaOUG57Executie.GetValueOrDefault();
             }
             set
             {
-                this.C0b5uNUPyO = value;
+                this._salariuGrilaOUG57Executie = value;
             }
         }
 
@@ -514,11 +514,11 @@ namespace Compute
         {
             get
             {
-                return this.SK15squN0R.GetValueOrDefault();
+                return this._salariuTarifarNormatOUG57Executie.GetValueOrDefault();
             }
             set
             {
-                this.SK15squN0R = value;
+                this._salariuTarifarNormatOUG57Executie = value;
             }
         }
 
@@ -530,11 +530,11 @@ namespace Compute
         {
             get
             {
-                return this.Etn5WKwDYQ.GetValueOrDefault();
+                return this._idNomVechimeInvatamantOUG57.GetValueOrDefault();
             }
             set
             {
-                this.Etn5WKwDYQ = value;
+                this._idNomVechimeInvatamantOUG57 = value;
             }
         }
 
@@ -542,11 +542,11 @@ namespace Compute
         {
             get
             {
-                return this.E8K57IaqPD.GetValueOrDefault();
+                return this._liderSindicatOMed.GetValueOrDefault();
             }
             set
             {
-                this.E8K57IaqPD = value;
+                this._liderSindicatOMed = value;
             }
         }
 
@@ -557,11 +557,11 @@ namespace Compute
         {
             get
             {
-                return this.rSy5P0ljdA.GetValueOrDefault();
+                return this._numarClaseNormaPracticaPedagogica.GetValueOrDefault();
             }
             set
             {
-                this.rSy5P0ljdA = value;
+                this._numarClaseNormaPracticaPedagogica = value;
             }
         }
 
@@ -569,11 +569,11 @@ namespace Compute
         {
             get
             {
-                return this.d385kEIMxp.GetValueOrDefault();
+                return this._coordonatorPracticaPedagogica.GetValueOrDefault();
             }
             set
             {
-                this.d385kEIMxp = value;
+                this._coordonatorPracticaPedagogica = value;
             }
         }
 
@@ -585,11 +585,11 @@ namespace Compute
         {
             get
             {
-                return this.XGa5Yq7C4B;
+                return this._liderSindicatOMEC;
             }
             set
             {
-                this.XGa5Yq7C4B = value;
+                this._liderSindicatOMEC = value;
             }
         }
 
@@ -619,7 +619,7 @@ namespace Compute
             this.j7jQRQQo6C = 0M;
             // Gives LiderSindicatOMEC an empty string instead of null, so a new row can be read
             // without a null check.
-            this.XGa5Yq7C4B = string.Empty;
+            this._liderSindicatOMEC = string.Empty;
         }
     }
 }

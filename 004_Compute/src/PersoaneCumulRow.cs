@@ -2,38 +2,18 @@ using System;
 
 namespace Compute {
 	public partial class PersoaneCumulRow {
-		/// <summary>
-		/// Being private, these fields can be read or set only by members declared in some part of
-		/// this partial class. The non-nullable int and decimal fields start at 0, so for them a
-		/// zero cannot be told apart from a value never assigned.
-		/// </summary>
 		private int yxynRaBMSL;
 		private int kk9nqjBtI4;
-		/// <summary>
-		/// Nullable&lt;int&gt; fields start as null, so an absent value can be told apart from an
-		/// explicit 0. Arithmetic on them gives null when either side is null instead of throwing:
-		/// null + 5 is null, not 5.
-		/// </summary>
 		private Nullable<int> Srdnwkn69c;
 		private Nullable<int> LoynQiD6cv;
 		private Nullable<int> vv3n54UVf4;
 		private Nullable<int> RQnnokc7MC;
 		private Nullable<int> JZFnTo47C4;
-		/// <summary>
-		/// Decimal keeps exact decimal fractions, so 0.1m + 0.2m equals 0.3m with no rounding drift
-		/// across summed amounts. Results beyond about 7.9e28 throw OverflowException rather than
-		/// wrapping, and division rounds only past 28 significant digits.
-		/// </summary>
 		private decimal AwGn4FtO9j;
 		private decimal L5XnShbopv;
 		private decimal NEWn0bAHkK;
 		private decimal JkSncYLW3q;
 		private decimal HKQnzQ8sjd;
-		/// <summary>
-		/// Comparisons on nullable decimals return false whenever a side is null, so for a null
-		/// field both x &gt; 0 and x &lt;= 0 are false. Code that branches on these amounts must
-		/// test HasValue first or substitute a value with ?? before comparing.
-		/// </summary>
 		private Nullable<decimal> gvCRyF6jt9;
 		private Nullable<decimal> B5aRrFZ1BH;
 		private Nullable<decimal> WxTReupEQd;
@@ -52,10 +32,6 @@ namespace Compute {
 		private Nullable<decimal> RCrRGalLOs;
 		private Nullable<decimal> e9SRaO5PAP;
 		private Nullable<decimal> MbLRZ3eS0D;
-		/// <summary>
-		/// String fields start as null, not empty. Calling a member such as Length or Trim on one
-		/// before it is assigned throws NullReferenceException.
-		/// </summary>
 		private string g5jRmRlqio;
 		private string tBvRUkLRoW;
 		private string kwFRE6x6tK;
@@ -69,12 +45,6 @@ namespace Compute {
 		private Nullable<decimal> WDiRFRykjp;
 		private Nullable<decimal> yvHRLUui8g;
 		private Nullable<decimal> SFnRtoLmTL;
-		/// <summary>
-		/// Nullable&lt;bool&gt; has three states: true, false and null. It cannot be used directly
-		/// as an if condition. Writing flag == true treats null the same as false, while flag !=
-		/// false treats null the same as true, so the form chosen decides how an unset flag
-		/// behaves.
-		/// </summary>
 		private Nullable<bool> IqnRHe2ZhB;
 		private Nullable<bool> VkRRp2mURb;
 		private Nullable<bool> McPR1bCpxR;
@@ -152,9 +122,6 @@ namespace Compute {
 		private Nullable<int> LxfqYv1Pus;
 		private Nullable<bool> C5Bq9gagV3;
 		private string gdjqlE7F8Q;
-		/// <summary>
-		/// The attribute applies only to FZcqOZ6YZN, not to the fields declared next to it.
-		/// </summary>
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		private System.Nullable<int> FZcqOZ6YZN;
 		private Nullable<int> UY3qJnMlwD;
@@ -202,10 +169,6 @@ namespace Compute {
 		private Nullable<bool> qdPw2Tnad0;
 		private Nullable<bool> irCwFKjpw2;
 		private Nullable<bool> aVHwLZjb1k;
-		/// <summary>
-		/// Guid is a value type, so this field is never null. It holds default(Guid) until
-		/// assigned, unlike the nullable fields around it.
-		/// </summary>
 		private System.Guid dF3wtUVrjG;
 		private string RLhwHuafcf;
 		private Nullable<bool> Q5owpRHDS1;
@@ -298,55 +261,51 @@ namespace Compute {
 		private Nullable<decimal> OagQ4EqeUc;
 		private Nullable<decimal> AkPQS84oU3;
 		private string NmIQ0ciVbH;
-		/// <summary>
-		/// A null date sorts neither before nor after any other date under &lt; and &gt;, since
-		/// both return false. Ordering or range checks need a separate path for null.
-		/// </summary>
 		private Nullable<System.DateTime> a1qQcEP8dW;
-		private Nullable<int> NnCQzliZkn;
-		private Nullable<int> gIp5yGLUuL;
-		private Nullable<bool> gLS5r3R5Pj;
-		private Nullable<decimal> NiC5ebxidn;
-		private Nullable<decimal> PfW5NtuJ6K;
-		private Nullable<decimal> k2B5In2Ldp;
-		private Nullable<decimal> E5O5VIWvPK;
-		private Nullable<decimal> eCN5dyQACl;
-		private Nullable<bool> Ax65xZRA30;
-		private Nullable<decimal> Oyx56XqmIr;
-		private Nullable<decimal> AZq5DWooik;
-		private Nullable<decimal> Cis5iioyFu;
-		private Nullable<decimal> Udl5Aq13Wq;
-		private Nullable<decimal> KTK5bjYE7r;
-		private Nullable<decimal> BBT5fqXe1S;
-		private Nullable<decimal> vPW5ge9mKo;
-		private Nullable<decimal> lno5GQvowW;
-		private Nullable<decimal> cjt5aGNwo5;
-		private Nullable<bool> CFF5ZemEG6;
-		private string INf5mnHuFg;
-		private Nullable<System.DateTime> hFD5U4ggKj;
-		private Nullable<decimal> LiD5EO3bbY;
-		private Nullable<decimal> L1v5j6tH8G;
-		private Nullable<decimal> qlw5vG5KsD;
-		private Nullable<decimal> A1f5CFMCYq;
-		private Nullable<decimal> oCs53vqtM5;
-		private Nullable<int> LO65MeML5K;
-		private decimal pZD5BhiRxu;
-		private decimal Yt852dBupm;
-		private decimal L5i5Fu1LD8;
-		private decimal NXf5LiJZ7D;
-		private Nullable<decimal> vqo5tb07YG;
-		private Nullable<decimal> g9E5HhV3pV;
-		private Nullable<decimal> cDo5pwG4nY;
-		private Nullable<decimal> X0b51Whg37;
-		private Nullable<decimal> bxu58gEOhj;
-		private Nullable<decimal> j3M5XEJYfw;
-		private Nullable<decimal> Rpv5hUpJyC;
-		private Nullable<decimal> C0b5uNUPyO;
-		private Nullable<decimal> SK15squN0R;
-		private Nullable<int> Etn5WKwDYQ;
-		private Nullable<bool> E8K57IaqPD;
-		private Nullable<int> rSy5P0ljdA;
-		private Nullable<bool> d385kEIMxp;
-		private string XGa5Yq7C4B;
+		private Nullable<int> _idNomVechimeInvatamantOUG20Anterior;
+		private Nullable<int> _idNomVechimeInvatamantL153Anterior;
+		private Nullable<bool> _reincadrareAnterior;
+		private Nullable<decimal> _sporSuprasNeuroPr;
+		private Nullable<decimal> _sporSuprasNeuroCuvenit;
+		private Nullable<decimal> _sporSuprasNeuroCuvenitL153;
+		private Nullable<decimal> _diferenta1Pe4;
+		private Nullable<decimal> _indemnizatieHranaCuvenit;
+		private Nullable<bool> _updateIndemnizatieHrana;
+		private Nullable<decimal> _sporComplexitatePr;
+		private Nullable<decimal> _sporComplexitateCuvenit;
+		private Nullable<decimal> _sporComplexitateCuvenitL153;
+		private Nullable<decimal> _salariuGrilaNormaCompletaOUG20Executie;
+		private Nullable<decimal> _salariuTarifarNormatOUG20Executie;
+		private Nullable<decimal> _salariuGrilaNormaCompletaL250Executie;
+		private Nullable<decimal> _salariuTarifarNormatL250Executie;
+		private Nullable<decimal> _salariuGrilaNormaCompletaL2022Executie;
+		private Nullable<decimal> _salariuTarifarNormatL2022Executie;
+		private Nullable<bool> _esteDocumentarist;
+		private string _docNumireNrContract;
+		private Nullable<System.DateTime> _docNumireDataContract;
+		private Nullable<decimal> _indemnInvSpecCuvenitDiff14;
+		private Nullable<decimal> _gradMeritCuvenitDiff14;
+		private Nullable<decimal> _sporPredSimultanaCuvenitDiff14;
+		private Nullable<decimal> _indemnDirigCuvenitDiff14;
+		private Nullable<decimal> _cfpCuvenitDiff14;
+		private Nullable<int> _idNomSursaNorma;
+		private decimal _normaPracticaPedag;
+		private decimal _sporStresPersMedicalPr;
+		private decimal _sporStresPersMedicalCuvenit;
+		private decimal _gradatieMeritCuvenitL250OUG10;
+		private Nullable<decimal> _sporArt16L153_2022Pr;
+		private Nullable<decimal> _sporArt16L153_2022;
+		private Nullable<decimal> _sporArt16L153_2022_cuvenit;
+		private Nullable<decimal> _sporArt16L153_2022_L153;
+		private Nullable<decimal> _sporArt16L153_2022_L153_cuvenit;
+		private Nullable<decimal> _salariuGrilaOUG57;
+		private Nullable<decimal> _salariuTarifarNormatOUG57;
+		private Nullable<decimal> _salariuGrilaOUG57Executie;
+		private Nullable<decimal> _salariuTarifarNormatOUG57Executie;
+		private Nullable<int> _idNomVechimeInvatamantOUG57;
+		private Nullable<bool> _liderSindicatOMed;
+		private Nullable<int> _numarClaseNormaPracticaPedagogica;
+		private Nullable<bool> _coordonatorPracticaPedagogica;
+		private string _liderSindicatOMEC;
 	}
 }
