@@ -12,98 +12,98 @@ namespace Compute
         /// Null is returned unchanged here, unlike the coalescing getters further down.
         /// </summary>
         [System.Xml.Serialization.XmlElement(ElementName ="p854")]
-        public DateTime? DocNumireDataContract { get => FNwNIJyeY4; set => FNwNIJyeY4=value; }
+        public DateTime? DocNumireDataContract { get => _docNumireDataContract; set => _docNumireDataContract=value; }
         /// <summary>
         /// These difference values are excluded from XML and are not carried through data exchange.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public decimal? IndemnInvSpecCuvenitDiff14 { get => wnqNsbm1SN; set => wnqNsbm1SN=value; }
+        public decimal? IndemnInvSpecCuvenitDiff14 { get => _indemnInvSpecCuvenitDiff14; set => _indemnInvSpecCuvenitDiff14=value; }
         [System.Xml.Serialization.XmlIgnore]
-        public decimal? GradMeritCuvenitDiff14 { get => Ki7N9CtGEv; set => Ki7N9CtGEv=value; }
+        public decimal? GradMeritCuvenitDiff14 { get => _gradMeritCuvenitDiff14; set => _gradMeritCuvenitDiff14=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p857")]
-        public decimal? SporPredSimultanaCuvenitDiff14 { get => ub3N2AuLo6; set => ub3N2AuLo6=value; }
+        public decimal? SporPredSimultanaCuvenitDiff14 { get => _sporPredSimultanaCuvenitDiff14; set => _sporPredSimultanaCuvenitDiff14=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p858")]
-        public decimal? IndemnDirigCuvenitDiff14 { get => U1nNBGMg6G; set => U1nNBGMg6G=value; }
+        public decimal? IndemnDirigCuvenitDiff14 { get => _indemnDirigCuvenitDiff14; set => _indemnDirigCuvenitDiff14=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p859")]
-        public decimal? CFPCuvenitDiff14 { get => ppCNg6B2Td; set => ppCNg6B2Td=value; }
+        public decimal? CFPCuvenitDiff14 { get => _cFPCuvenitDiff14; set => _cFPCuvenitDiff14=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p860")]
-        public bool? PersHandicapMediu { get => P0pN0SpfsJ??false;  set{P0pN0SpfsJ = value;} }
+        public bool? PersHandicapMediu { get => _persHandicapMediu??false;  set{_persHandicapMediu = value;} }
         [System.Xml.Serialization.XmlElement(ElementName ="p861")]
-        public int? IdNomSursaNorma { get => U30NZwf6s1; set=>U30NZwf6s1=value; }
+        public int? IdNomSursaNorma { get => _idNomSursaNorma; set=>_idNomSursaNorma=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p862")]
-        public int? IdMotivPlecare { get => BRaNvPpiEB; set=>BRaNvPpiEB=value; }
+        public int? IdMotivPlecare { get => _idMotivPlecare; set=>_idMotivPlecare=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p863")]
-        public bool? EchivalareGradDidactic { get => XWrNjVbqjb; set => XWrNjVbqjb=value; }
+        public bool? EchivalareGradDidactic { get => _echivalareGradDidactic; set => _echivalareGradDidactic=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p864")]
-        public string NrOrdinAcordareGrad { get => lvYNYe7L8F; set => lvYNYe7L8F=value; }
+        public string NrOrdinAcordareGrad { get => _nrOrdinAcordareGrad; set => _nrOrdinAcordareGrad=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p865")]
-        public DateTime? DataOrdinAcordareGrad { get => V5tN7OcF8D; set =>V5tN7OcF8D=value; }
+        public DateTime? DataOrdinAcordareGrad { get => _dataOrdinAcordareGrad; set =>_dataOrdinAcordareGrad=value; }
         /// <summary>
         /// These non-nullable amounts are always serialized, even when zero.
         /// </summary>
         [System.Xml.Serialization.XmlElement(ElementName ="p866")]
-        public decimal SporStresPersMedicalPr { get => lX3N3SOeMG; set => lX3N3SOeMG=value; }
+        public decimal SporStresPersMedicalPr { get => _sporStresPersMedicalPr; set => _sporStresPersMedicalPr=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p867")]
-        public decimal SporStresPersMedicalCuvenit { get => zpWNkLvox7; set => zpWNkLvox7=value; }
+        public decimal SporStresPersMedicalCuvenit { get => _sporStresPersMedicalCuvenit; set => _sporStresPersMedicalCuvenit=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p868")]
-        public decimal NormaPracticaPedag { get => DQAN4FyI3w; set => DQAN4FyI3w=value; }
+        public decimal NormaPracticaPedag { get => _normaPracticaPedag; set => _normaPracticaPedag=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p869")]
-        public int IdNomTipContractMunca { get => TZjNbfTdxR; set => TZjNbfTdxR=value; }
+        public int IdNomTipContractMunca { get => _idNomTipContractMunca; set => _idNomTipContractMunca=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p870")]
-        public DateTime? DataIncetareContract { get => NGrNcwqO13; set =>NGrNcwqO13=value; }
+        public DateTime? DataIncetareContract { get => _dataIncetareContract; set =>_dataIncetareContract=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p871")]
         public string NrOrdinGradatie { get =>  cqJNLDDYRO; set => cqJNLDDYRO=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p872")]
-        public DateTime? DataOrdinGradatie { get => UqCNnWClHy; set =>UqCNnWClHy=value; }
+        public DateTime? DataOrdinGradatie { get => _dataOrdinGradatie; set =>_dataOrdinGradatie=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p873")]
-        public decimal GradatieMeritCuvenitL250OUG10 { get => GTSNENS7np; set => GTSNENS7np=value; }
+        public decimal GradatieMeritCuvenitL250OUG10 { get => _gradatieMeritCuvenitL250OUG10; set => _gradatieMeritCuvenitL250OUG10=value; }
         /// <summary>
         /// The getter turns a stored null into 0, so this element is always written with a number
         /// and callers cannot tell null from zero. The money and grid properties below, through
         /// p973, follow the same rule.
         /// </summary>
         [XmlElement(ElementName = "p963")]
-        public decimal? SporArt16L153_2022Pr { get => PY3NqKm9VC??0M; set=>PY3NqKm9VC=value; }
+        public decimal? SporArt16L153_2022Pr { get => _sporArt16L153_2022Pr??0M; set=>_sporArt16L153_2022Pr=value; }
 
         [System.Xml.Serialization.XmlElement(ElementName ="p964")]
-        public decimal? SporArt16L153_2022 { get => oqJNGmPJJS??0M; set => oqJNGmPJJS=value; }
+        public decimal? SporArt16L153_2022 { get => _sporArt16L153_2022??0M; set => _sporArt16L153_2022=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p965")]
-        public decimal? SporArt16L153_2022_cuvenit { get => IWZNlu4jVK??0M; set => IWZNlu4jVK=value; }
+        public decimal? SporArt16L153_2022_cuvenit { get => _sporArt16L153_2022_cuvenit??0M; set => _sporArt16L153_2022_cuvenit=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p966")]
-        public decimal? SporArt16L153_2022_L153 { get => rkwNNd2gCi??0M; set => rkwNNd2gCi=value; }
+        public decimal? SporArt16L153_2022_L153 { get => _sporArt16L153_2022_L153??0M; set => _sporArt16L153_2022_L153=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p967")]
-        public decimal? SporArt16L153_2022_L153_cuvenit { get => uZkNzV6XVZ??0M; set => uZkNzV6XVZ=value; }
+        public decimal? SporArt16L153_2022_L153_cuvenit { get => _sporArt16L153_2022_L153_cuvenit??0M; set => _sporArt16L153_2022_L153_cuvenit=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p969")]
-        public decimal? SalariuGrilaOUG57 { get => htMzd0XPIC??0M; set => htMzd0XPIC=value; }
+        public decimal? SalariuGrilaOUG57 { get => _salariuGrilaOUG57??0M; set => _salariuGrilaOUG57=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p970")]
-        public decimal? SalariuTarifarNormatOUG57 { get => r2kzi688pF??0M; set => r2kzi688pF=value; }
+        public decimal? SalariuTarifarNormatOUG57 { get => _salariuTarifarNormatOUG57??0M; set => _salariuTarifarNormatOUG57=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p971")]
-        public decimal? SalariuGrilaOUG57Executie { get => Ow2zua0yR1??0M; set => Ow2zua0yR1=value; }
+        public decimal? SalariuGrilaOUG57Executie { get => _salariuGrilaOUG57Executie??0M; set => _salariuGrilaOUG57Executie=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p972")]
-        public decimal? SalariuTarifarNormatOUG57Executie { get => EeBzVWjpmS??0M; set => EeBzVWjpmS=value; }
+        public decimal? SalariuTarifarNormatOUG57Executie { get => _salariuTarifarNormatOUG57Executie??0M; set => _salariuTarifarNormatOUG57Executie=value; }
         /// <summary>
         /// Null reads as 0, so 0 serves as "no entry" for this id.
         /// </summary>
         [System.Xml.Serialization.XmlElement(ElementName ="p973")]
-        public int? IDNomVechimeInvatamantOUG57 { get => HuhzX1DDj7??0; set => HuhzX1DDj7=value;}
+        public int? IDNomVechimeInvatamantOUG57 { get => _iDNomVechimeInvatamantOUG57??0; set => _iDNomVechimeInvatamantOUG57=value;}
         /// <summary>
         /// DinArhiva and ValabilDeLa are never written to or read from the XML.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public bool DinArhiva { get => hLFzA72CIP; set => hLFzA72CIP=value; }
+        public bool DinArhiva { get => _dinArhiva; set => _dinArhiva=value; }
         [System.Xml.Serialization.XmlIgnore]
-        public DateTime? ValabilDeLa { get => PSpztyO88T; set=>PSpztyO88T=value; }
+        public DateTime? ValabilDeLa { get => _valabilDeLa; set=>_valabilDeLa=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p974")]
-        public bool? LiderSindicatOMed { get => dufzabUTi5 ?? false; set=>dufzabUTi5=value; }
+        public bool? LiderSindicatOMed { get => _liderSindicatOMed ?? false; set=>_liderSindicatOMed=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p975")]
-        public int? NumarClaseNormaPracticaPedagogica { get=>i5PzPWuvBI ?? 0; set=>i5PzPWuvBI=value; }
+        public int? NumarClaseNormaPracticaPedagogica { get=>_numarClaseNormaPracticaPedagogica ?? 0; set=>_numarClaseNormaPracticaPedagogica=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p976")]
-        public string LiderSindicatOMEC { get =>vr2zFAWdDD; set=>vr2zFAWdDD=value; }
+        public string LiderSindicatOMEC { get =>_liderSindicatOMEC; set=>_liderSindicatOMEC=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="f977")]
-        public bool? PostRezervat { get => WS5zyCLs2p ?? false; set=>WS5zyCLs2p=value ; }
+        public bool? PostRezervat { get => _postRezervat ?? false; set=>_postRezervat=value ; }
 
         [System.Xml.Serialization.XmlElement(ElementName ="p978")]
-        public bool? CoordonatorPracticaPedagogica { get => oQRzWojkpA ?? false; set=>oQRzWojkpA=value; }
+        public bool? CoordonatorPracticaPedagogica { get => _coordonatorPracticaPedagogica ?? false; set=>_coordonatorPracticaPedagogica=value; }
 
         /// <summary>
         /// XmlSerializer needs this public parameterless constructor and runs it before reading any
@@ -138,10 +138,10 @@ namespace Compute
 			this.xTANdHBDQI = 0M;
 			// LiderSindicatOMEC starts as an empty string rather than null, so a freshly built row
 			// can be used as a string without a null check.
-			this.vr2zFAWdDD = "";
+			this._liderSindicatOMEC = "";
 			// This default matches the false fallback in the PostRezervat getter, so an unset and
 			// a fresh row read the same.
-			this.WS5zyCLs2p = false;
+			this._postRezervat = false;
 		}
 
 
