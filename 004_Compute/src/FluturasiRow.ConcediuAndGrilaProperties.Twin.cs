@@ -19,13 +19,13 @@ namespace Compute
 			{
 				// A null field reads back as 0, so the string form shows a zero amount rather than
 				// nothing. A value set to null cannot be told apart from one set to 0.
-				return this.rguMgR2X5Y == null ? decimal.Zero : this.rguMgR2X5Y;
+				return this._indemnizatieConcediuOdihna == null ? decimal.Zero : this._indemnizatieConcediuOdihna;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				// Null is stored as given; the getter alone turns it into 0.
-				this.rguMgR2X5Y = value;
+				this._indemnizatieConcediuOdihna = value;
 			}
 		}
 		public string IndemnizatieConcediuOdihnaAsString
@@ -52,12 +52,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.l0dM09d6Yk == null ? decimal.Zero : this.l0dM09d6Yk;
+                return this._indemnizatieConcediuOdihnaArt30 == null ? decimal.Zero : this._indemnizatieConcediuOdihnaArt30;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.l0dM09d6Yk = value;
+                this._indemnizatieConcediuOdihnaArt30 = value;
             }
         }
         public string IndemnizatieConcediuOdihnaArt30AsString
@@ -78,12 +78,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.LMxMZEA8ST == null ? decimal.Zero : this.LMxMZEA8ST;
+                return this._zileConcediuOdihnaEvenSpec == null ? decimal.Zero : this._zileConcediuOdihnaEvenSpec;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.LMxMZEA8ST = value;
+                this._zileConcediuOdihnaEvenSpec = value;
             }
         }
         /// <summary>
@@ -109,12 +109,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.RouMv2caHa == null ? decimal.Zero : this.RouMv2caHa;
+                return this._indemnizatieConcediuOdihnaEvSpec == null ? decimal.Zero : this._indemnizatieConcediuOdihnaEvSpec;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.RouMv2caHa = value;
+                this._indemnizatieConcediuOdihnaEvSpec = value;
             }
         }
         public string IndemnizatieConcediuOdihnaEvSpecAsString
@@ -135,12 +135,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.pn6Mj1gxDA == null ? decimal.Zero : this.pn6Mj1gxDA;
+                return this._zileConcediuDeStudii == null ? decimal.Zero : this._zileConcediuDeStudii;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.pn6Mj1gxDA = value;
+                this._zileConcediuDeStudii = value;
             }
         }
         
@@ -166,12 +166,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.qk3MYKFRoK == null ? decimal.Zero : this.qk3MYKFRoK;
+                return this._indemnizatieConcediuDeStudii == null ? decimal.Zero : this._indemnizatieConcediuDeStudii;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.qk3MYKFRoK = value;
+                this._indemnizatieConcediuDeStudii = value;
             }
         }
         /// <summary>
@@ -195,12 +195,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.TTkM7A9m6h == null ? decimal.Zero : this.TTkM7A9m6h;
+                return this._salariuGrilaNormaCompleta == null ? decimal.Zero : this._salariuGrilaNormaCompleta;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.TTkM7A9m6h = value;
+                this._salariuGrilaNormaCompleta = value;
             }
         }
         /// <summary>
@@ -225,12 +225,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.vpoM34PcuQ == null ? decimal.Zero : this.vpoM34PcuQ;
+                return this._salariuGrilaNormaCompletaOUG20 == null ? decimal.Zero : this._salariuGrilaNormaCompletaOUG20;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.vpoM34PcuQ = value;
+                this._salariuGrilaNormaCompletaOUG20 = value;
             }
         }
         public string SalariuGrilaOUG20AsString
@@ -264,12 +264,12 @@ namespace Compute
             {
                 // GetValueOrDefault gives the same result as the null checks elsewhere: an unset
                 // value reads back as 0, never null.
-                return new decimal?(this.PycMk5u4Bb.GetValueOrDefault());
+                return new decimal?(this._salariuGrilaNormaCompletaL250.GetValueOrDefault());
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.PycMk5u4Bb = value;
+                this._salariuGrilaNormaCompletaL250 = value;
             }
         }
         public string SalariuGrilaL250AsString
@@ -299,12 +299,12 @@ namespace Compute
             get
             {
                 // An unset value reads back as 0.
-                return new decimal?(this.LDrM4XHxL2.GetValueOrDefault());
+                return new decimal?(this._salariuGrilaNormaCompletaL2022.GetValueOrDefault());
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.LDrM4XHxL2 = value;
+                this._salariuGrilaNormaCompletaL2022 = value;
             }
         }
         public string SalariuGrilaL2022AsString
@@ -329,12 +329,12 @@ namespace Compute
             {
                 // Unlike the neighbouring properties, this getter returns the stored value
                 // unchanged, so it can yield null. This part gives it no AsString form.
-                return this.dm0MbG4xbb;
+                return this._salariuTarifarNormatL153;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.dm0MbG4xbb = value;
+                this._salariuTarifarNormatL153 = value;
             }
         }
         [XmlIgnore()]
@@ -343,12 +343,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return exUMc0JAlM == null ? decimal.Zero : exUMc0JAlM;
+                return _salariuTarifarNormat == null ? decimal.Zero : _salariuTarifarNormat;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.exUMc0JAlM = value;
+                this._salariuTarifarNormat = value;
             }
         }
         /// <summary>
@@ -372,12 +372,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.yNaMLmyl6n == null ? decimal.Zero : this.yNaMLmyl6n;
+                return this._salariuTarifarNormatOUG20 == null ? decimal.Zero : this._salariuTarifarNormatOUG20;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.yNaMLmyl6n = value;
+                this._salariuTarifarNormatOUG20 = value;
             }
         }
         public string SalariuTarifarNormatOUG20AsString
@@ -406,12 +406,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return new decimal?(this.y9GMnyOQq6.GetValueOrDefault());
+                return new decimal?(this._salariuTarifarNormatL250.GetValueOrDefault());
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.y9GMnyOQq6 = value;
+                this._salariuTarifarNormatL250 = value;
             }
         }
         public string SalariuTarifarNormatL250AsString
@@ -440,12 +440,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return new decimal?(this.z0sMEUa6Ww.GetValueOrDefault());
+                return new decimal?(this._salariuTarifarNormatL2022.GetValueOrDefault());
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.z0sMEUa6Ww = value;
+                this._salariuTarifarNormatL2022 = value;
             }
         }
         public string SalariuTarifarNormatL2022AsString
@@ -470,12 +470,12 @@ namespace Compute
             {
                 // Hours, not money, but an unset value still reads as 0 and uses the same
                 // formatter.
-                return this.eSOMqpM3Eg == null ? decimal.Zero : this.eSOMqpM3Eg;
+                return this._oreNoapte == null ? decimal.Zero : this._oreNoapte;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.eSOMqpM3Eg = value;
+                this._oreNoapte = value;
             }
         }
         public string OreNoapteAsString
@@ -496,12 +496,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.wkrMGRNIRE == null ? decimal.Zero : this.wkrMGRNIRE;
+                return this._sporNoapte == null ? decimal.Zero : this._sporNoapte;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.wkrMGRNIRE = value;
+                this._sporNoapte = value;
             }
         }
         public string SporNoapteAsString
@@ -522,12 +522,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.V2iMl7qI63 == null ? decimal.Zero : this.V2iMl7qI63;
+                return this._cumulPlataCuOraRealizat == null ? decimal.Zero : this._cumulPlataCuOraRealizat;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.V2iMl7qI63 = value;
+                this._cumulPlataCuOraRealizat = value;
             }
         }
         /// <summary>
@@ -551,12 +551,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.qumMNvevlx == null ? decimal.Zero : this.qumMNvevlx;
+                return this._sporStabilitatePr == null ? decimal.Zero : this._sporStabilitatePr;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.qumMNvevlx = value;
+                this._sporStabilitatePr = value;
             }
         }
         
@@ -591,12 +591,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.i6TMzZUFjC == null ? decimal.Zero : this.i6TMzZUFjC;
+                return this._sporStabilitate == null ? decimal.Zero : this._sporStabilitate;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.i6TMzZUFjC = value;
+                this._sporStabilitate = value;
             }
         }
         public string SporStabilitateAsString
@@ -621,12 +621,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.CyPmdQh1ui == null ? decimal.Zero : this.CyPmdQh1ui;
+                return this._indemnizatieConducerePr == null ? decimal.Zero : this._indemnizatieConducerePr;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.CyPmdQh1ui = value;
+                this._indemnizatieConducerePr = value;
             }
         }
         /// <summary>
@@ -654,12 +654,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.cLKmiBX6Pp == null ? decimal.Zero : this.cLKmiBX6Pp;
+                return this._indemnizatieConducere == null ? decimal.Zero : this._indemnizatieConducere;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.cLKmiBX6Pp = value;
+                this._indemnizatieConducere = value;
             }
         }
         public string IndemnizatieConducereAsString
@@ -684,12 +684,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.x9dmuB4SR2 == null ? decimal.Zero : this.x9dmuB4SR2;
+                return this._sporNeuropsihicPr == null ? decimal.Zero : this._sporNeuropsihicPr;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.x9dmuB4SR2 = value;
+                this._sporNeuropsihicPr = value;
             }
         }
         /// <summary>
@@ -717,12 +717,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.K7xmVj7Ofs == null ? decimal.Zero : this.K7xmVj7Ofs;
+                return this._sporNeuropsihic == null ? decimal.Zero : this._sporNeuropsihic;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.K7xmVj7Ofs = value;
+                this._sporNeuropsihic = value;
             }
         }
         public string SporNeuropsihicAsString
@@ -747,12 +747,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.CvDmX4VthL == null ? decimal.Zero : this.CvDmX4VthL;
+                return this._indemnizatieInvatamentSpecialPr == null ? decimal.Zero : this._indemnizatieInvatamentSpecialPr;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.CvDmX4VthL = value;
+                this._indemnizatieInvatamentSpecialPr = value;
             }
         }
         /// <summary>
@@ -780,12 +780,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.l4vmAuKlRF == null ? decimal.Zero : this.l4vmAuKlRF;
+                return this._indemnizatieInvatamentSpecial == null ? decimal.Zero : this._indemnizatieInvatamentSpecial;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.l4vmAuKlRF = value;
+                this._indemnizatieInvatamentSpecial = value;
             }
         }
         public string IndemnizatieInvatamentSpecialAsString
@@ -810,12 +810,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.bpbmtpxlLe == null ? decimal.Zero : this.bpbmtpxlLe;
+                return this._gradatieMeritPr == null ? decimal.Zero : this._gradatieMeritPr;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.bpbmtpxlLe = value;
+                this._gradatieMeritPr = value;
             }
         }
         /// <summary>
@@ -843,12 +843,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.qcWmaZDp1U == null ? decimal.Zero : this.qcWmaZDp1U;
+                return this._gradatieMerit == null ? decimal.Zero : this._gradatieMerit;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.qcWmaZDp1U = value;
+                this._gradatieMerit = value;
             }
         }
         public string GradatieMeritAsString
@@ -873,12 +873,12 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.pLMmPlndWD == null ? decimal.Zero : this.pLMmPlndWD;
+                return this._gradatieMeritCompensatii == null ? decimal.Zero : this._gradatieMeritCompensatii;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                this.pLMmPlndWD = value;
+                this._gradatieMeritCompensatii = value;
             }
         }
         /// <summary>

@@ -12,22 +12,22 @@ namespace Compute
         public string SporConditiiPericuloaseCuvenitAsString { get { return DecimalManager.DecimalToString10(SporConditiiPericuloaseCuvenit, CurrentCulture); } set { } }
 
 		[System.Xml.Serialization.XmlIgnore]
-		public System.Nullable<decimal> SporNevazatoriCuvenit { get { return this.mtltrapmsS; } set { this.mtltrapmsS = value; } }
+		public System.Nullable<decimal> SporNevazatoriCuvenit { get { return this._sporNevazatoriCuvenit; } set { this._sporNevazatoriCuvenit = value; } }
         public string SporNevazatoriCuvenitAsString { get { return DecimalManager.DecimalToString10(SporNevazatoriCuvenit, CurrentCulture); } set { } }
 
 		[System.Xml.Serialization.XmlIgnore]
-		public System.Nullable<decimal> SporNevazatoriCuvenitOUG103 { get { return this.hAYteEYjsk; } set { this.hAYteEYjsk = value; } }
+		public System.Nullable<decimal> SporNevazatoriCuvenitOUG103 { get { return this._sporNevazatoriCuvenitOUG103; } set { this._sporNevazatoriCuvenitOUG103 = value; } }
         public string SporNevazatoriCuvenitOUG103AsString { get { return DecimalManager.DecimalToString10(SporNevazatoriCuvenitOUG103, CurrentCulture); } set { } }
 
 		[System.Xml.Serialization.XmlIgnore]
-		public System.Nullable<decimal> IndemnizatieHranaCuvenit { get { return this.mT5tNrt2lW; } set { this.mT5tNrt2lW = value; } }
+		public System.Nullable<decimal> IndemnizatieHranaCuvenit { get { return this._indemnizatieHranaCuvenit; } set { this._indemnizatieHranaCuvenit = value; } }
         public string IndemnizatieHranaCuvenitAsString { get { return DecimalManager.DecimalToString10(IndemnizatieHranaCuvenit, CurrentCulture); } set { } }
 
 		[System.Xml.Serialization.XmlIgnore]
-		public System.Nullable<decimal> SporLegea490Pe2004Cuvenit { get { return this.LHitI2P0wi; } set { this.LHitI2P0wi = value; } }
+		public System.Nullable<decimal> SporLegea490Pe2004Cuvenit { get { return this._sporLegea490Pe2004Cuvenit; } set { this._sporLegea490Pe2004Cuvenit = value; } }
         public string SporLegea490Pe2004CuvenitAsString { get { return DecimalManager.DecimalToString10(SporLegea490Pe2004Cuvenit, CurrentCulture); } set { } }
 
-		public Nullable<int> TipIncadrare { get { return this.rX1tVMEIiE; } set { this.rX1tVMEIiE = value; } }
+		public Nullable<int> TipIncadrare { get { return this._tipIncadrare; } set { this._tipIncadrare = value; } }
 
 		/// <summary>
 		/// Amounts start at 0m rather than null, so the AsString properties format zero. Two text
@@ -42,11 +42,11 @@ namespace Compute
 			tOwFv2TG9J = 0m;
 			b7OFMYNnB6 = 0m;
 			tgiFBFJ84w = 0m;
-			SIEFlgHVo3 = 0m;
-			wSsFOmRc2J = 0m;
-			lDCFJhSyn8 = 0m;
-			cJmFKhpYAf = 0m;
-			ltyFngmg4Q = string.Empty;
+			_garantieGestionari = 0m;
+			_regularizareImpozit = 0m;
+			_regularizareImpozitSumaNeta = 0m;
+			_diferentaPlafonare = 0m;
+			_numeGradatie = string.Empty;
 			cw3FcPx2VP = 0m;
 			unLFzYbObb = 0m;
 			kbLLon81s3 = 0m;
@@ -57,11 +57,11 @@ namespace Compute
 			vOwLceMlpD = 0m;
 			CekLzUiLhv = 0m;
 			fZ6tyt629F = 0m;
-			mtltrapmsS = 0m;
-			hAYteEYjsk = 0m;
-			mT5tNrt2lW = 0m;
-			LHitI2P0wi = 0m;
-			rX1tVMEIiE = 0;
+			_sporNevazatoriCuvenit = 0m;
+			_sporNevazatoriCuvenitOUG103 = 0m;
+			_indemnizatieHranaCuvenit = 0m;
+			_sporLegea490Pe2004Cuvenit = 0m;
+			_tipIncadrare = 0;
 		}
 
 	}

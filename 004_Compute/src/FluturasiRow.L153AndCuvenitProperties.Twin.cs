@@ -18,12 +18,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return new Nullable<decimal>((this.ApV5eLZ5Jx.HasValue ? this.ApV5eLZ5Jx.Value : decimal.Zero));
+                return new Nullable<decimal>((this._totalSalariuDeBaza.HasValue ? this._totalSalariuDeBaza.Value : decimal.Zero));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.ApV5eLZ5Jx = value;
+                this._totalSalariuDeBaza = value;
             }
         }
 
@@ -57,12 +57,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.o4F5R4D1mN;
+                return this._salBazaL153;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.o4F5R4D1mN = value;
+                this._salBazaL153 = value;
             }
         }
 
@@ -76,12 +76,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.dY956sYLyC;
+                return this._reincadrare;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.dY956sYLyC = value;
+                this._reincadrare = value;
             }
         }
 
@@ -94,12 +94,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.fdL5hYtNIx;
+                return this._esteDocumentarist;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.fdL5hYtNIx = value;
+                this._esteDocumentarist = value;
             }
         }
 
@@ -109,12 +109,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.TbC5TmIcvH;
+                return this._zileLibereL19;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.TbC5TmIcvH = value;
+                this._zileLibereL19 = value;
             }
         }
 
@@ -142,12 +142,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.PWC5rcUsT1;
+                return this._indemZileLibereL19;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.PWC5rcUsT1 = value;
+                this._indemZileLibereL19 = value;
             }
         }
 
@@ -173,12 +173,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.re95INj1K7;
+                return this._normaDeBaza;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.re95INj1K7 = value;
+                this._normaDeBaza = value;
             }
         }
 
@@ -215,12 +215,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.F6C5stIc4g;
+                return this._normaDidacticaLunara;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.F6C5stIc4g = value;
+                this._normaDidacticaLunara = value;
             }
         }
 
@@ -244,12 +244,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.itF59q3BWG;
+                return this._drepturiCuvenitePlataCuOraOUG20;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.itF59q3BWG = value;
+                this._drepturiCuvenitePlataCuOraOUG20 = value;
             }
         }
 
@@ -275,12 +275,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.gOl52slPJs;
+                return this._tarifOrarMajoratOUG20;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.gOl52slPJs = value;
+                this._tarifOrarMajoratOUG20 = value;
             }
         }
 
@@ -311,12 +311,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.HdU5B37Bh2;
+                return this._normaPlataCuOra;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.HdU5B37Bh2 = value;
+                this._normaPlataCuOra = value;
             }
         }
 
@@ -328,12 +328,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.VAd5gENXIy;
+                return this._normaPlataCuOraMinoritati;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.VAd5gENXIy = value;
+                this._normaPlataCuOraMinoritati = value;
             }
         }
 
@@ -393,12 +393,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.jPt50l37hk;
+                return this._zileTelemunca;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.jPt50l37hk = value;
+                this._zileTelemunca = value;
             }
         }
 
@@ -423,12 +423,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Qu15Zrd9Vl;
+                return this._oreTelemunca;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Qu15Zrd9Vl = value;
+                this._oreTelemunca = value;
             }
         }
 
@@ -455,12 +455,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Y8F5vfiLNX;
+                return this._sporStresPersMedicalPr;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Y8F5vfiLNX = value;
+                this._sporStresPersMedicalPr = value;
             }
         }
 
@@ -482,12 +482,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.lLH5jlII3a;
+                return this._sporStresPersMedicalRealizat;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.lLH5jlII3a = value;
+                this._sporStresPersMedicalRealizat = value;
             }
         }
 
@@ -510,12 +510,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.cbn5YJFyDO;
+                return this._sporArt16L153_2022;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.cbn5YJFyDO = value;
+                this._sporArt16L153_2022 = value;
             }
         }
 
@@ -538,12 +538,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.mZF57y9Ew6;
+                return this._sporArt16L153_2022Pr;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.mZF57y9Ew6 = value;
+                this._sporArt16L153_2022Pr = value;
             }
         }
 
@@ -566,12 +566,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.vFP53KbqyB;
+                return this._indemnizatieConcursPVRealizat;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.vFP53KbqyB = value;
+                this._indemnizatieConcursPVRealizat = value;
             }
         }
 
@@ -602,12 +602,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.sBc5kgVqlE;
+                return this._zileLucrate;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.sBc5kgVqlE = value;
+                this._zileLucrate = value;
             }
         }
 
@@ -630,12 +630,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.H2Z54kSBUW;
+                return this._zileAbsente;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.H2Z54kSBUW = value;
+                this._zileAbsente = value;
             }
         }
 
@@ -662,12 +662,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.ilV5b9IjOb;
+                return this._salariuTarifarNormatOUG57;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.ilV5b9IjOb = value;
+                this._salariuTarifarNormatOUG57 = value;
             }
         }
 
@@ -690,12 +690,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.y165cbDZYQ;
+                return this._salariuRealizatOUG57;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.y165cbDZYQ = value;
+                this._salariuRealizatOUG57 = value;
             }
         }
 
@@ -718,12 +718,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.CAb5L6bWbI;
+                return this._salariuGrilaOUG57;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.CAb5L6bWbI = value;
+                this._salariuGrilaOUG57 = value;
             }
         }
 
@@ -750,12 +750,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.V7a5nV1TOF;
+                return this._recuperareSumeOUG48;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.V7a5nV1TOF = value;
+                this._recuperareSumeOUG48 = value;
             }
         }
 
@@ -778,12 +778,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.kCx5EQdjtn;
+                return this._sumeRecuperateOUG48;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.kCx5EQdjtn = value;
+                this._sumeRecuperateOUG48 = value;
             }
         }
 
@@ -806,12 +806,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.Qc65q0ZpP5;
+                return this._sporTitluDoctorCuvenit;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.Qc65q0ZpP5 = value;
+                this._sporTitluDoctorCuvenit = value;
             }
         }
 
@@ -834,12 +834,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.NyP5Gu09oG;
+                return this._indemnizatieZoneIzolateCuvenit;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.NyP5Gu09oG = value;
+                this._indemnizatieZoneIzolateCuvenit = value;
             }
         }
 
@@ -866,12 +866,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.hPq5lTOE6U;
+                return this._indemnZoneIzolateCuvenitOUG103;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.hPq5lTOE6U = value;
+                this._indemnZoneIzolateCuvenitOUG103 = value;
             }
         }
 
@@ -894,12 +894,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.vEJ5NlwHtX;
+                return this._sporSuprasNeuroCuvenit;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.vEJ5NlwHtX = value;
+                this._sporSuprasNeuroCuvenit = value;
             }
         }
 
@@ -926,12 +926,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.e3f5z3bGRU;
+                return this._sporSuprasNeuroCuvenitL153;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.e3f5z3bGRU = value;
+                this._sporSuprasNeuroCuvenitL153 = value;
             }
         }
 
@@ -954,12 +954,12 @@ namespace Compute
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.M9o1d02ErN;
+                return this._sporConditiiPericuloaseCuvenit;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.M9o1d02ErN = value;
+                this._sporConditiiPericuloaseCuvenit = value;
             }
         }
     }

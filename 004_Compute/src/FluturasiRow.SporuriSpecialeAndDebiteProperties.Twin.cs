@@ -16,8 +16,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporNevazatori
         {
-            get { return new decimal?(aLhFF2EJUX.HasValue ? aLhFF2EJUX.Value : decimal.Zero); }
-            set { aLhFF2EJUX = value; }
+            get { return new decimal?(_sporNevazatori.HasValue ? _sporNevazatori.Value : decimal.Zero); }
+            set { _sporNevazatori = value; }
         }
         public string SporNevazatoriAsString
         {
@@ -31,8 +31,8 @@ namespace Compute
         }
         public decimal? SporNevazatoriPr
         {
-            get { return new decimal?(w69FLcwJZB.HasValue ? w69FLcwJZB.Value : decimal.Zero); }
-            set { w69FLcwJZB = value; }
+            get { return new decimal?(_sporNevazatoriPr.HasValue ? _sporNevazatoriPr.Value : decimal.Zero); }
+            set { _sporNevazatoriPr = value; }
         }
         public string SporNevazatoriPrAsString
         {
@@ -43,8 +43,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporDepozitDeCarte
         {
-            get { return new decimal?(tHfFtXtX8r.HasValue ? tHfFtXtX8r.Value : decimal.Zero); }
-            set { tHfFtXtX8r = value; }
+            get { return new decimal?(_sporDepozitDeCarte.HasValue ? _sporDepozitDeCarte.Value : decimal.Zero); }
+            set { _sporDepozitDeCarte = value; }
         }
         public string SporDepozitDeCarteAsString
         {
@@ -54,8 +54,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporDepozitDeCartePr
         {
-            get { return new decimal?(RAMFHST0sw.HasValue ? RAMFHST0sw.Value : decimal.Zero); }
-            set { RAMFHST0sw = value; }
+            get { return new decimal?(_sporDepozitDeCartePr.HasValue ? _sporDepozitDeCartePr.Value : decimal.Zero); }
+            set { _sporDepozitDeCartePr = value; }
         }
         public string SporDepozitDeCartePrAsString
         {
@@ -66,8 +66,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporModelPr
         {
-            get { return new decimal?(UgeFpW2JrY.HasValue ? UgeFpW2JrY.Value : decimal.Zero); }
-            set { UgeFpW2JrY = value; }
+            get { return new decimal?(_sporModelPr.HasValue ? _sporModelPr.Value : decimal.Zero); }
+            set { _sporModelPr = value; }
         }
         public string SporModelPrAsString
         {
@@ -77,8 +77,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporModel
         {
-            get { return new decimal?(hBGF1WDLUT.HasValue ? hBGF1WDLUT.Value : decimal.Zero); }
-            set { hBGF1WDLUT = value; }
+            get { return new decimal?(_sporModel.HasValue ? _sporModel.Value : decimal.Zero); }
+            set { _sporModel = value; }
         }
         public string SporModelAsString
         {
@@ -88,8 +88,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporSuprasNeuroPr
         {
-            get { return new decimal?(oKvF8kFYwm.HasValue ? oKvF8kFYwm.Value : decimal.Zero); }
-            set { oKvF8kFYwm = value; }
+            get { return new decimal?(_sporSuprasNeuroPr.HasValue ? _sporSuprasNeuroPr.Value : decimal.Zero); }
+            set { _sporSuprasNeuroPr = value; }
         }
         public string SporSuprasNeuroPrAsString
         {
@@ -111,8 +111,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporPenitenciarPr
         {
-            get { return new decimal?(cvwFhWhKhP.HasValue ? cvwFhWhKhP.Value : decimal.Zero); }
-            set { cvwFhWhKhP = value; }
+            get { return new decimal?(_sporPenitenciarPr.HasValue ? _sporPenitenciarPr.Value : decimal.Zero); }
+            set { _sporPenitenciarPr = value; }
         }
         public string SporPenitenciarPrAsString
         {
@@ -123,8 +123,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporPenitenciar
         {
-            get { return new decimal?(x8cFuTv77G.HasValue ? x8cFuTv77G.Value : decimal.Zero); }
-            set { x8cFuTv77G = value; }
+            get { return new decimal?(_sporPenitenciar.HasValue ? _sporPenitenciar.Value : decimal.Zero); }
+            set { _sporPenitenciar = value; }
         }
         public string SporPenitenciarAsString
         {
@@ -134,8 +134,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? MajorareSalarialaOreLucrate
         {
-            get { return new decimal?(afCFsmEkT3.HasValue ? afCFsmEkT3.Value : decimal.Zero); }
-            set { afCFsmEkT3 = value; }
+            get { return new decimal?(_majorareSalarialaOreLucrate.HasValue ? _majorareSalarialaOreLucrate.Value : decimal.Zero); }
+            set { _majorareSalarialaOreLucrate = value; }
         }
         /// <summary>
         /// The report name drops "OreLucrate" but formats MajorareSalarialaOreLucrate. Renaming
@@ -157,8 +157,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? StimulenteOIPOSDRU
         {
-            get { return new decimal?(rMDFWG2VVe.HasValue ? rMDFWG2VVe.Value : decimal.Zero); }
-            set { rMDFWG2VVe = value; }
+            get { return new decimal?(_stimulenteOIPOSDRU.HasValue ? _stimulenteOIPOSDRU.Value : decimal.Zero); }
+            set { _stimulenteOIPOSDRU = value; }
         }
         public string StimulenteOIPOSDRUAsString
         {
@@ -172,8 +172,8 @@ namespace Compute
         }
         public decimal? TotalCumul
         {
-            get { return new decimal?(TqAF7nILhV.HasValue ? TqAF7nILhV.Value : decimal.Zero); }
-            set { TqAF7nILhV = value; }
+            get { return new decimal?(_totalCumul.HasValue ? _totalCumul.Value : decimal.Zero); }
+            set { _totalCumul = value; }
         }
         public string TotalCumulAsString
         {
@@ -186,7 +186,7 @@ namespace Compute
             set { }
         }
         /// <summary>
-        /// Shows the net amount only when ouUFfKhPRM is 1. NumerarAsString does the same for 2, so
+        /// Shows the net amount only when _idNomModPlata is 1. NumerarAsString does the same for 2, so
         /// a row fills at most one of the two columns, and any other value leaves both at the
         /// default text.
         /// </summary>
@@ -194,7 +194,7 @@ namespace Compute
         {
             get
             {
-                if(this.ouUFfKhPRM == 1)
+                if(this._idNomModPlata == 1)
                 {
                     decimal? amount = this.RestDePlata;
                     decimal? amount1 = this.RestDePlataIndemnizatieExamen;
@@ -230,7 +230,7 @@ namespace Compute
             {
                 // Same rule and null handling as CardAsString. Keep the two in step so the card
                 // and cash columns follow the same totals.
-                if(this.ouUFfKhPRM == 2)
+                if(this._idNomModPlata == 2)
                 {
                     decimal? amount = this.RestDePlata;
                     decimal? amount1 = this.RestDePlataIndemnizatieExamen;
@@ -289,8 +289,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SindicatNedeductibil
         {
-            get { return new decimal?(u6qFkTcdKF.HasValue ? u6qFkTcdKF.Value : decimal.Zero); }
-            set { u6qFkTcdKF = value; }
+            get { return new decimal?(_sindicatNedeductibil.HasValue ? _sindicatNedeductibil.Value : decimal.Zero); }
+            set { _sindicatNedeductibil = value; }
         }
         public string SindicatNedeductibilAsString
         {
@@ -306,8 +306,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? TitluriExecutorii
         {
-            get { return new decimal?(GFwFY4CQ8t.HasValue ? GFwFY4CQ8t.Value : decimal.Zero); }
-            set { GFwFY4CQ8t = value; }
+            get { return new decimal?(_titluriExecutorii.HasValue ? _titluriExecutorii.Value : decimal.Zero); }
+            set { _titluriExecutorii = value; }
         }
         public string TitluriExecutoriiAsString
         {
@@ -323,8 +323,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? Debite
         {
-            get { return new decimal?(SMWF9WAbC7.HasValue ? SMWF9WAbC7.Value : decimal.Zero); }
-            set { SMWF9WAbC7 = value; }
+            get { return new decimal?(_debite.HasValue ? _debite.Value : decimal.Zero); }
+            set { _debite = value; }
         }
         public string DebiteAsString
         {
@@ -340,8 +340,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? GarantieGestionari
         {
-            get { return new decimal?(SIEFlgHVo3.HasValue ? SIEFlgHVo3.Value : decimal.Zero); }
-            set { SIEFlgHVo3 = value; }
+            get { return new decimal?(_garantieGestionari.HasValue ? _garantieGestionari.Value : decimal.Zero); }
+            set { _garantieGestionari = value; }
         }
         public string GarantieGestionariAsString
         {
@@ -357,8 +357,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? RegularizareImpozit
         {
-            get { return new decimal?(wSsFOmRc2J.HasValue ? wSsFOmRc2J.Value : decimal.Zero); }
-            set { wSsFOmRc2J = value; }
+            get { return new decimal?(_regularizareImpozit.HasValue ? _regularizareImpozit.Value : decimal.Zero); }
+            set { _regularizareImpozit = value; }
         }
         public string RegularizareImpozitAsString
         {
@@ -378,8 +378,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? RegularizareImpozitSumaNeta
         {
-            get { return new decimal?(lDCFJhSyn8.HasValue ? lDCFJhSyn8.Value : decimal.Zero); }
-            set { lDCFJhSyn8 = value; }
+            get { return new decimal?(_regularizareImpozitSumaNeta.HasValue ? _regularizareImpozitSumaNeta.Value : decimal.Zero); }
+            set { _regularizareImpozitSumaNeta = value; }
         }
         public string RegularizareImpozitSumaNetaAsString
         {
@@ -396,8 +396,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? DiferentaPlafonare
         {
-            get { return new decimal?(cJmFKhpYAf.HasValue ? cJmFKhpYAf.Value : decimal.Zero); }
-            set { cJmFKhpYAf = value; }
+            get { return new decimal?(_diferentaPlafonare.HasValue ? _diferentaPlafonare.Value : decimal.Zero); }
+            set { _diferentaPlafonare = value; }
         }
         public string DiferentaPlafonareAsString
         {
@@ -413,8 +413,8 @@ namespace Compute
         [XmlIgnore]
         public string NumeGradatie
         {
-            get { return ltyFngmg4Q; }
-            set { ltyFngmg4Q = value; }
+            get { return _numeGradatie; }
+            set { _numeGradatie = value; }
         }
 
         /// <summary>
@@ -437,8 +437,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? RateBanci
         {
-            get { return new decimal?(iMdFRmXmQh.HasValue ? iMdFRmXmQh.Value : decimal.Zero); }
-            set { iMdFRmXmQh = value; }
+            get { return new decimal?(_rateBanci.HasValue ? _rateBanci.Value : decimal.Zero); }
+            set { _rateBanci = value; }
         }
         public string RateBanciAsString
         {
