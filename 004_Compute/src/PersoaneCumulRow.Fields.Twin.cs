@@ -12,19 +12,10 @@ namespace Compute
     public partial class PersoaneCumulRow 
     {
         
-        /// <summary>
-        /// Fields follow the column order of the [PersoaneCumul] table, so a new column belongs at
-        /// its matching position in this list rather than at the end. This field and the other
-        /// plain int fields cannot hold null; a row never assigned keeps 0 here.
-        /// </summary>
         private int _column001;
         
         private int _column002;
         
-        /// <summary>
-        /// Nullable int fields keep a database NULL apart from a stored 0. HasValue is false until
-        /// a value is set, so reading .Value on an unset field throws InvalidOperationException.
-        /// </summary>
         private System.Nullable<int> _column003;
         
         private System.Nullable<int> _column004;
@@ -35,11 +26,6 @@ namespace Compute
         
         private System.Nullable<int> _column007;
         
-        /// <summary>
-        /// Plain decimal fields start at 0m and cannot express a missing amount, unlike the
-        /// nullable decimals further down. Code summing these amounts reads 0m for them without a
-        /// null check.
-        /// </summary>
         private decimal _column008;
         
         private decimal _column009;
@@ -50,11 +36,6 @@ namespace Compute
         
         private decimal _column012;
         
-        /// <summary>
-        /// From here most amounts are nullable decimals. Adding one that is null to another value
-        /// yields null, not the other value. For example, (decimal?)100m + null is null, so totals
-        /// need GetValueOrDefault() or ?? 0m to treat a missing amount as zero.
-        /// </summary>
         private System.Nullable<decimal> _column013;
         
         private System.Nullable<decimal> _column014;
@@ -91,10 +72,6 @@ namespace Compute
         
         private System.Nullable<decimal> _column030;
         
-        /// <summary>
-        /// String fields start as null, not as an empty text, so callers comparing or trimming them
-        /// should expect null.
-        /// </summary>
         private string _column031;
         
         private string _column032;
@@ -121,10 +98,6 @@ namespace Compute
         
         private System.Nullable<decimal> _column043;
         
-        /// <summary>
-        /// Nullable bool flags have three states: true, false and unset. A check written as "==
-        /// true" treats unset the same as false, while "!= false" treats unset the same as true.
-        /// </summary>
         private System.Nullable<bool> _column044;
         
         private System.Nullable<bool> _column045;
@@ -279,10 +252,6 @@ namespace Compute
         
         private string _column120;
         
-        /// <summary>
-        /// This is the one field marked to be left out of XML serialization. The attribute applies
-        /// only to this field; the other 303 fields carry no such marking.
-        /// </summary>
         [System.Xml.Serialization.XmlIgnore()]
         private System.Nullable<int> _column121;
         
@@ -376,10 +345,6 @@ namespace Compute
         
         private System.Nullable<bool> _column166;
         
-        /// <summary>
-        /// The only Guid field in the row. It is a non-nullable struct, so it always holds some
-        /// value and cannot show that the column was empty.
-        /// </summary>
         private System.Guid _column167;
         
         private string _column168;
@@ -564,10 +529,6 @@ namespace Compute
         
         private string _column258;
         
-        /// <summary>
-        /// The first date field; it is nullable, so an absent date stays null rather than becoming
-        /// DateTime.MinValue.
-        /// </summary>
         private System.Nullable<System.DateTime> _column259;
         
         private System.Nullable<int> _column260;
@@ -610,10 +571,6 @@ namespace Compute
         
         private string _column279;
         
-        /// <summary>
-        /// The second nullable date field. Like the one above, it stays null when no date is
-        /// present.
-        /// </summary>
         private System.Nullable<System.DateTime> _column280;
         
         private System.Nullable<decimal> _column281;
@@ -628,10 +585,6 @@ namespace Compute
         
         private System.Nullable<int> _column286;
         
-        /// <summary>
-        /// These four plain decimal fields, like the other non-nullable ones, read as 0m when never
-        /// set. A zero here cannot be told apart from an amount that was never loaded.
-        /// </summary>
         private decimal _column287;
         
         private decimal _column288;
@@ -666,10 +619,6 @@ namespace Compute
         
         private System.Nullable<bool> _column303;
         
-        /// <summary>
-        /// Last column of the table. Any column added after it in the table belongs after this
-        /// field to keep the order the same.
-        /// </summary>
         private string _column304;
     }
 }

@@ -20,8 +20,6 @@ namespace Compute {
             this.jnike1r08l = new Nullable<bool>(true);
             this.WVjkRQbKCM = new Nullable<bool>(true);
             this.m5gk6rIcet = new Nullable<bool>(true);
-            // default(decimal) is 0, so the nullable field below holds 0 with HasValue true, not
-            // null. The same holds for the other default(decimal) values below.
             this.FMMkTcccQc = new Nullable<decimal>(default(decimal));
             this.W3Uk9hYnGc = new Nullable<bool>(false);
             this.oFXkZeEQbf = new Nullable<decimal>(default(decimal));
