@@ -933,7 +933,7 @@ namespace Compute
                 }
 
                 // rest grila
-                salariuPunctDeReferintaPentru2022 = salariuPunctileReincadrare; // pick - behavior #677147
+                salariuPunctDeReferintaPentru2022 = salariuPunctileReincadrare;
                 return;
             }
             #endregion
@@ -943,8 +943,8 @@ namespace Compute
             bool areAcelasiConditii = AreAceleasiConditiiFataDeLuna_2016_12(sp);
             decimal? salariuGrilaL250 = sp.SalariuGrilaNormaCompletaL250;
             decimal? salariuGrilaOUG20Ajustata = sp.SalariuGrilaNormaCompletaOUG20;
-            salariuGrilaOUG20Ajustata = Math.Ceiling((decimal)salariuGrilaOUG20Ajustata * procentMajorare_2018_01); // fix status bug #663216 - aug 2019
-            salariuGrilaOUG20Ajustata = Math.Ceiling((decimal)salariuGrilaOUG20Ajustata * procentMajorare_2018_03); // fix defect import datarhusnc #661743 - 2019
+            salariuGrilaOUG20Ajustata = Math.Ceiling((decimal)salariuGrilaOUG20Ajustata * procentMajorare_2018_01);
+            salariuGrilaOUG20Ajustata = Math.Ceiling((decimal)salariuGrilaOUG20Ajustata * procentMajorare_2018_03);
 
             // Chooses the grid the same way SalariuBazaOUG20 chooses the tariff, including the
             // 2.8% addition, so the two stay comparable.
@@ -1027,7 +1027,7 @@ namespace Compute
             }
 
             // rest grila
-            salariuPunctDeReferintaPentru2022 = salariuPunctilePersJudecatoresti; // pick - behavior #677147
+            salariuPunctDeReferintaPentru2022 = salariuPunctilePersJudecatoresti;
         }
         #endregion
     }

@@ -159,7 +159,7 @@ namespace Compute
         public override void SporTitluDoctorRealizat(StatPlataDetaliiRow sp)
         {
             base.SporTitluDoctorRealizat(sp);
-            // #1540 - NU modificam sporul... Se termina in nomenc.civile
+            // NU modificam sporul... Se termina in nomenc.civile
         }
         #endregion
         

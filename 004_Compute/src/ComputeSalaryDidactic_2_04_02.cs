@@ -78,7 +78,7 @@ namespace Compute
                     sp.TarifOrarMajorat = sp.DrepturiCuvenitePlataCuOra / sp.NormaDidacticaLunara.Value;
                 }
 
-                //#29167 - Problema salarii cadre didactice iunie
+                //Problema salarii cadre didactice iunie
                 if (AreAceleasiConditiiFataDeLunaPrecedentaTarifOrar(sp)
                     && sp.PlafonatLaSalariuBazaAnterior.Value)
                 {
@@ -203,7 +203,6 @@ namespace Compute
                     aplicaProcMajOUG103 = true;
 
                 }
-                //#31314
                 decimal normaPlafonatLaBrut = (PlafonareSalMinim1268 * sp.CoeficientNormare);
                 normaPlafonatLaBrut = Math.Round(normaPlafonatLaBrut, MidpointRounding.AwayFromZero);
                 // The minimum-wage floor is checked after the base floor and is not reflected in
@@ -242,7 +241,7 @@ namespace Compute
 
                 sp.DiferentaOUGCORealizat = 0;
 
-                //#30887 - aici calculez indemnizatia de CO pentru pensionari
+                //aici calculez indemnizatia de CO pentru pensionari
                 if (sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0)
                 {
                     // Retired staff paid by the hour with no norm coefficient: the allowance is
@@ -273,7 +272,7 @@ namespace Compute
 
                         // Skips the general formula below, so retired hourly staff never get the
                         // drepturiCuveniteNeplafonat-based amounts.
-                        return; //#30887 - pentru pensionari, incheiem calculul aici
+                        return; //pentru pensionari, incheiem calculul aici
                     }
                 }
 

@@ -8,7 +8,6 @@ namespace Compute
 	// Implementare Specific Calcul Didactic Legea 284/2010 pentru statele de plata DidacticNecadrat si Cadre Militare Cercetare
 	// Constante pt. sporuri salariale in cadrul pct.11 alin.(3) din cap.II a L119/2008
 	// legiferat prin adresa 45276/17.11.2008
-    // Ajustari pentru Cerinta #3069. - 27.07.2011
 	public class ComputeSalaryDidactic_2_47_04: ComputeSalaryDidactic_2_46
 	{
 		/// <summary>
@@ -145,7 +144,7 @@ namespace Compute
         public override void SporTitluDoctorRealizat(StatPlataDetaliiRow sp)
         {
             base.SporTitluDoctorRealizat(sp);
-            // #1540 - NU modificam sporul... Se termina in nomenc.civile
+            // NU modificam sporul... Se termina in nomenc.civile
         }
 	}
 }

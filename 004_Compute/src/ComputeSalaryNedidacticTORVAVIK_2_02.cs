@@ -302,7 +302,6 @@ namespace Compute
                 sp.SporNoapte = (decimal)0.25 * salariulUnitar * sp.Pontaj.OreNoapte / (sp.Pontaj.ZileLucratoareInLuna * 8);
                 sp.SporNoapte = Math.Round(sp.SporNoapte.Value, 0, MidpointRounding.AwayFromZero);
 
-                //#188 - 17.08.2012
                 decimal sporNoaptePercent = Math.Round(ParametriDeCalcul.SalariulMinimPeEconomie * sp.CoeficientNormare * (decimal)0.25 * sp.Pontaj.OreNoapte / (sp.Pontaj.ZileLucratoareInLuna * 8), MidpointRounding.AwayFromZero);
 
 

@@ -34,8 +34,8 @@ namespace Compute
             SporStabilitateGrila(sp);
             SalariuTarifarNormat(sp);
             SalariuTarifarNormatL153(sp);
-            SalariuTarifarNormatL2022(sp); // #65925 - Grila unica L153/2017 + L153/2027
-            CheckConditions2022(sp); // #65925 - Grila unica L153/2017 + L153/2027
+            SalariuTarifarNormatL2022(sp); // Grila unica L153/2017 + L153/2027
+            CheckConditions2022(sp); // Grila unica L153/2017 + L153/2027
             IndemnizatieConducereCuvenit(sp);
             SporNeuropsihicCuvenit(sp);
             SporNeuropsihicCuvenitL153(sp);
@@ -85,7 +85,7 @@ namespace Compute
         /// </summary>
         public override void SporSuprasolicitareNeuropsihicaCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
-            // /#20845 Va fi calculat la data de 01.12.2019 conform deciziile HG69 și HG1034
+            // Va fi calculat la data de 01.12.2019 conform deciziile HG69 și HG1034
             sp.SporSuprasNeuroCuvenit = 0;
         }
 
@@ -155,7 +155,7 @@ namespace Compute
 
             MajorareSalarialaRealizatL153Realizat(sp);
 
-            // #79235 - Sa se ignore ca L153 sa nu apara in calculul salariului realizat pentru ca direct il ramburseaza MEN
+            // Sa se ignore ca L153 sa nu apara in calculul salariului realizat pentru ca direct il ramburseaza MEN
             SalariuRealizatL153(sp);
             NormaDidacticaLunara(sp);
             TotalDiferente(sp);
@@ -167,7 +167,7 @@ namespace Compute
         /// </summary>
         public override void SporSuprasolicitareNeuropsihicaRealizat(StatPlataDetaliiRow sp, decimal BCSporNevazModelCarte, bool aplicaProcMajOUG103)
         {
-            // #20845 Va fi calculat la data de 01.12.2019 conform deciziile HG69 și HG1034
+            // Va fi calculat la data de 01.12.2019 conform deciziile HG69 și HG1034
             sp.SporSuprasNeuro = 0;
         }
     }

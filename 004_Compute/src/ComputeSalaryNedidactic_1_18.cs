@@ -333,7 +333,6 @@ namespace Compute
                 sp.MaxNoaptePrevizionat = (sp.SalariuTarifarNormat.Value + sp.IndemnizatieConducereCuvenit.Value) * 0.25m;
                 sp.MaxNoaptePrevizionat = Math.Round(sp.MaxNoaptePrevizionat.Value, MidpointRounding.AwayFromZero);
 
-                //S-au adaugat rind. urm. pt. rezolvarea Mantis 785
                 decimal tmp = Math.Round(ParametriDeCalcul.SalariulMinimPeEconomie * sp.CoeficientNormare * 0.25m, MidpointRounding.AwayFromZero);
 
                 // The amount never falls below 25% of the minimum wage scaled by

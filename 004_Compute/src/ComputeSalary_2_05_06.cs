@@ -23,7 +23,6 @@ namespace Compute
         /// </summary>
         public override decimal ComputeSalary(StatPlataDetaliiRow sp, int pNrZileLucratoareLuna)
         {
-            //Bugfix {RO-Toamna 2012[22.04.2011]}
             this._oreLucrate = sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri;
 
             // Each category gets a new calculator built from the same parameters; any other

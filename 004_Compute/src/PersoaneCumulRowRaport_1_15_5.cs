@@ -67,7 +67,7 @@ namespace Compute
             // the next line is still written. That normed salary is the value the minimum test
             // compares.
             dr[PersoaneCumulRow.SALARIO_GRILA] = PlatesteLaSalariuMinim(altaIncadrare) ? 0 : altaIncadrare.SalariuGrila;
-            dr[PersoaneCumulRow.SALARY_NORMAT] = altaIncadrare.SalariuTarifarNormat; // #8183
+            dr[PersoaneCumulRow.SALARY_NORMAT] = altaIncadrare.SalariuTarifarNormat;
             dr[PersoaneCumulRow.SALARY_AGREED] = altaIncadrare.SalBazaCuvenit;
             dr[PersoaneCumulRow.TOTAL_RIGHTS_1] = altaIncadrare.DrepturiCuvenite;
             dr[PersoaneCumulRow.TOTAL_RIGHTS_2] = altaIncadrare.DrepturiCuvenite;

@@ -18,17 +18,16 @@ namespace Compute
 			result[Constants.ZileConcediuOdihnaColName] = detaliu.ZileConcediuOdihna; // Card Electronic de Concediu
 			result[Constants.CategorieInvatamantIdColName] = detaliu.CategorieInvatamantId;
 			result[Constants.CategorieInvatamantColName] = detaliu.CategorieInvatamant;
-			// Task-#120226
 			result[Constants.HJRealizatColName] = Utils.Sum(detaliu.HotarariJudecatorestiRealizat, detaliu.HotarariJudecatorestiRealizat2012);
-			result[Constants.HJRealizat2012ColName] = detaliu.HotarariJudecatorestiRealizat2012; // #114461
-			result[Constants.DifRealizatColName] = Utils.Sum(detaliu.DiferenteRealizat, detaliu.Premii, detaliu.DiferentaPlafonare); // #88102
+			result[Constants.HJRealizat2012ColName] = detaliu.HotarariJudecatorestiRealizat2012;
+			result[Constants.DifRealizatColName] = Utils.Sum(detaliu.DiferenteRealizat, detaliu.Premii, detaliu.DiferentaPlafonare);
 			result[Constants.DiminuariBruteRealizatColName] = detaliu.DiminuariBruteRealizat;
 			result[Constants.AlertaColName] = detaliu.Alerta;
 			result[Constants.AlertaAsStringColName] = detaliu.AlertaAsString;
 
 			if (detaliu.EsteIncadrareaPrincipala)
 			{
-				result[Constants.ImpozitColName] = Utils.Sum(detaliu.Impozit, detaliu.RegularizareImpozit); // #88102
+				result[Constants.ImpozitColName] = Utils.Sum(detaliu.Impozit, detaliu.RegularizareImpozit);
 				// This reads the tax column set on the line above, so the two assignments must
 				// stay in this order.
 				result[Constants.RID_ImpozitSumaNetaColName] = Utils.Sum(detaliu.RegularizareImpozitSumaNeta, result[Constants.ImpozitColName]);

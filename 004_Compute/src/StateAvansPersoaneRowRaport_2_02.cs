@@ -33,7 +33,6 @@ namespace Compute
             row["CNP"] = pers.CNP;
             row["NormaDeBaza"] = pers.NormaDeBaza;
             
-            //BugFix #1323
 
             if (pers.IDNomCategorieAngajare == 1)
             {
@@ -241,7 +240,6 @@ namespace Compute
             row["CNP"] = pers.CNP;
             row["NormaDeBaza"] = pers.NormaDeBaza;
             
-            //BugFix #1323
             if (pers.IDNomCategorieAngajare == 1)
             {
                 row["NomFunctie"] = pers.NomFunctieValue;
