@@ -316,7 +316,7 @@ namespace Compute
             else
                 sp.SalariuBazaOUG20 = 0;
 
-            #region Plafonare salariu de baza fara ancienitate #674977
+            #region Plafonare salariu de baza fara ancienitate
 
             // The floors apply only to a positive salary, so a zero result stays zero.
             if ((decimal)sp.SalariuBazaOUG20 > 0)

@@ -30,7 +30,7 @@ namespace Compute
                 sp.IndemZileLibereL19 = (baza ?? 0) * 0.75m * (decimal)sp.Pontaj.OreLibereL19 / (decimal)sp.Pontaj.OreLucratoareInLuna;
                 // The cap scales the national average wage the same way. For example, 1000 * 0.75
                 // * 1 * 8 / 160 gives 37.5.
-                var max = ParametriDeCalcul.SalariulMediuPeEconomie * 0.75m * sp.CoeficientNormare * sp.Pontaj.OreLibereL19 / (decimal)sp.Pontaj.OreLucratoareInLuna;//#354143;
+                var max = ParametriDeCalcul.SalariulMediuPeEconomie * 0.75m * sp.CoeficientNormare * sp.Pontaj.OreLibereL19 / (decimal)sp.Pontaj.OreLucratoareInLuna;
 
                 // Capping happens before rounding, so a capped 37.5 becomes 38 with AwayFromZero.
                 sp.IndemZileLibereL19 = Math.Round(Math.Min(sp.IndemZileLibereL19, max),0,MidpointRounding.AwayFromZero);

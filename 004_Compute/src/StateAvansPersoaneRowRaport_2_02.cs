@@ -431,7 +431,7 @@ namespace Compute
             row["Comentariu"] = persoana.Comentariu;
             return row;
         }
-        #region BugFix #1323
+        #region AreRestrictie
 
         /// <summary>
         /// A person is restricted when employment category is 3, or when the tariff salary equals
