@@ -198,7 +198,7 @@ namespace WinSal.Classes.Core.UI
         private IComputeItem _computeItem;
         private bool _incarcat;
         // Backing fields of IsNewRecord, NormaLunara, StatPersonalId, PrevSalariuGrila and
-        // SkipStatPlataNewVersion (PersonEditManager.10.cs), declared by no piece.
+        // SkipStatPlataNewVersion (PersonEditManager.PropertiesAndIncadrari.cs), declared by no piece.
         private bool _isNewRecord;
         private int _normaLunara;
         private int _statPersonalId;
