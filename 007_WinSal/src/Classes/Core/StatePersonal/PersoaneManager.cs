@@ -405,7 +405,7 @@ namespace WinSal.Classes.Core.StatePersonal
         public void VechimeInMuncaParseFromCurrentStatToActiv(PersoaneRow persoana, DateTime lunaAn, IDataAccess dataAccess)
         {
             // StatPersonalManager's own (the period at this school, saved, and the seniority it gives).
-            new StatPersonalManager().VRctyLVnAvX(persoana, lunaAn, dataAccess);
+            new StatPersonalManager().AdaugaVechimeInMunca(persoana, lunaAn, dataAccess);
         }
 
         public void UpdatePersoaneNumarPersoaneIntretinere(int idPersoana, int numarPersoane, IDataAccess dataAccess)

@@ -10,10 +10,10 @@ namespace WinSal.Classes.Core.StatePersonal;
 
 internal partial class StatPersonalManager
 {
-	private sealed partial class fQJPp8sgeAN4IQOeFly
+	private sealed partial class StaticLambdas
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal ResponseStatPersonalSender.CheckSums pnSrmacjDje(IGrouping<zIK2iwpEb08asQLRF8j.UAKSCoprNMUxeZHj3vm<int, int>, C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal>> b)
+		internal ResponseStatPersonalSender.CheckSums ToCheckSums(IGrouping<zIK2iwpEb08asQLRF8j.UAKSCoprNMUxeZHj3vm<int, int>, C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal>> b)
 		{
 			// Builds one control-total record per group; the group key supplies the funding source
 			// and education level, so each key pair yields exactly one record.
@@ -23,44 +23,44 @@ internal partial class StatPersonalManager
 			// TotalNorme adds the base norm, hourly-pay norm and cumulated norm of every row in
 			// the group; e.g. rows with 1.0 + 0.5 + 0.25 and 0.5 + 0 + 0 give 2.25. An empty group
 			// gives 0.
-			checkSums.TotalNorme = b.Sum(DU9rmqwQ0nP ?? (DU9rmqwQ0nP = VjKrmmqHXZf.AC6rm2TVe1L)) + b.Sum(qubrmLBocdJ ?? (qubrmLBocdJ = VjKrmmqHXZf.IhbrmhcsIZ6)) + b.Sum(pnfrm1CMnLt ?? (pnfrm1CMnLt = VjKrmmqHXZf.J0drmJEHXhD));
-			checkSums.TotalDrepturiCuvenite = b.Sum(T84rmXhmNqn ?? (T84rmXhmNqn = VjKrmmqHXZf.PnLrmOYxZ94));
-			checkSums.TotalDrepturiPCO = b.Sum(MQPrm7Lmy7O ?? (MQPrm7Lmy7O = VjKrmmqHXZf.B3mrmExYPm0));
+			checkSums.TotalNorme = b.Sum(normaDeBazaSelector ?? (normaDeBazaSelector = Instance.GetNormaDeBaza)) + b.Sum(normaPlataCuOraSelector ?? (normaPlataCuOraSelector = Instance.GetNormaPlataCuOra)) + b.Sum(normaCumulSelector ?? (normaCumulSelector = Instance.GetNormaCumul));
+			checkSums.TotalDrepturiCuvenite = b.Sum(drepturiCuveniteSelector ?? (drepturiCuveniteSelector = Instance.GetDrepturiCuvenite));
+			checkSums.TotalDrepturiPCO = b.Sum(drepturiPCOSelector ?? (drepturiPCOSelector = Instance.GetTotalDrepturiPlataCuOra));
 			return checkSums;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal decimal AC6rm2TVe1L(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
+		internal decimal GetNormaDeBaza(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
 		{
 			return b.NormaDeBaza;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal decimal IhbrmhcsIZ6(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
+		internal decimal GetNormaPlataCuOra(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
 		{
 			return b.NormaPlataCuOra;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal decimal J0drmJEHXhD(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
+		internal decimal GetNormaCumul(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
 		{
 			return b.NormaCumul;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal decimal PnLrmOYxZ94(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
+		internal decimal GetDrepturiCuvenite(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
 		{
 			return b.DrepturiCuvenite;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal decimal B3mrmExYPm0(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
+		internal decimal GetTotalDrepturiPlataCuOra(C7d1aZpwPROsFjsteny.wKtavXpGScXPm59ebI4<int, int, decimal, decimal, decimal, decimal, decimal> b)
 		{
 			return b.TotalDrepturiPlataCuOra;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal bool Q63rmlML4N2(StatDeFunctiiLaDataRowRaport b)
+		internal bool HasFunctieConducere(StatDeFunctiiLaDataRowRaport b)
 		{
 			// This test and the one below are exact complements, splitting rows into those with
 			// and without a management function.
@@ -68,146 +68,146 @@ internal partial class StatPersonalManager
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal string nPgrmGwhEyy(StatDeFunctiiLaDataRowRaport b)
+		internal string GetFunctieConducere(StatDeFunctiiLaDataRowRaport b)
 		{
 			return b.FunctieConducere;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal bool qdJrm6J327q(StatDeFunctiiLaDataRowRaport b)
+		internal bool HasNoFunctieConducere(StatDeFunctiiLaDataRowRaport b)
 		{
 			return string.IsNullOrEmpty(b.FunctieConducere);
 		}
 	}
 
-	private sealed class OqyBwlsCH6rMA34MBZ5
+	private sealed class LowerIdPersonFilter
 	{
-		public StatPlataDetaliiRow NU1rmnkw3vj;
+		public StatPlataDetaliiRow Detaliu;
 
-		internal bool hKsrmKvGLBb(PersoaneRow b)
+		internal bool HasLowerIdAndHireDate(PersoaneRow b)
 		{
 			// True only for persons with a smaller ID than the payment row's person, and only when
 			// that row has a hiring date.
-			if (b.IDPersoana < NU1rmnkw3vj.IDPersoana)
+			if (b.IDPersoana < Detaliu.IDPersoana)
 			{
-				return NU1rmnkw3vj.DataAngajare.HasValue;
+				return Detaliu.DataAngajare.HasValue;
 			}
 			return false;
 		}
 	}
 
-	private sealed class jlHQaNsrtLG79aC6R0I
+	private sealed class PersonAtIndexAddressFilter
 	{
-		public List<PersoaneRow> VUJrmxR0T0K;
+		public List<PersoaneRow> Persoane;
 
-		public int tnurmFtaX20;
+		public int Index;
 
-		public Func<AdresaRow, bool> gBrrmphbTSo;
+		public Func<AdresaRow, bool> Predicate;
 
-		internal bool jbDrmHJh7vk(AdresaRow b)
+		internal bool MatchesPersonAtIndex(AdresaRow b)
 		{
 			// Reads the person at the current index when called, so the result follows the index
 			// value at call time, not when the predicate was built.
-			return b.PersoanaGuid == VUJrmxR0T0K[tnurmFtaX20].PersoanaGuid;
+			return b.PersoanaGuid == Persoane[Index].PersoanaGuid;
 		}
 	}
 
-	private sealed class boZNMSsPyXvQKukWofv
+	private sealed class GridFunctionCopier
 	{
-		public List<NomSalariuGrilaNedidacticRow> gHOrmMKkF82;
+		public List<NomSalariuGrilaNedidacticRow> GrilaNedidactic;
 
-		internal void CW2rm91i9iI(PersoaneRow b)
+		internal void CopyFunctionFromGrid(PersoaneRow b)
 		{
-			EuF0ZQsu71dR9KGZ502 CS_0024_003C_003E8__locals0 = new EuF0ZQsu71dR9KGZ502();
-			CS_0024_003C_003E8__locals0.KQjrmbVF5ps = b;
-			NomSalariuGrilaNedidacticRow nomSalariuGrilaNedidacticRow = gHOrmMKkF82.FirstOrDefault(CS_0024_003C_003E8__locals0.IJNrmDkHmkQ);
+			GridFunctionFilter gridFilter = new GridFunctionFilter();
+			gridFilter.Persoana = b;
+			NomSalariuGrilaNedidacticRow nomSalariuGrilaNedidacticRow = GrilaNedidactic.FirstOrDefault(gridFilter.MatchesPersonFunction);
 			// When no grid row matches, the person's function, studies and function code are left
 			// unchanged.
 			if (nomSalariuGrilaNedidacticRow != null)
 			{
-				CS_0024_003C_003E8__locals0.KQjrmbVF5ps.NomFunctie = nomSalariuGrilaNedidacticRow.NomFunctie;
-				CS_0024_003C_003E8__locals0.KQjrmbVF5ps.NomStudii = nomSalariuGrilaNedidacticRow.NomStudii;
-				CS_0024_003C_003E8__locals0.KQjrmbVF5ps.NomFunctieCode = nomSalariuGrilaNedidacticRow.CodFunctie;
+				gridFilter.Persoana.NomFunctie = nomSalariuGrilaNedidacticRow.NomFunctie;
+				gridFilter.Persoana.NomStudii = nomSalariuGrilaNedidacticRow.NomStudii;
+				gridFilter.Persoana.NomFunctieCode = nomSalariuGrilaNedidacticRow.CodFunctie;
 			}
 		}
 	}
 
-	private sealed class EuF0ZQsu71dR9KGZ502
+	private sealed class GridFunctionFilter
 	{
-		public PersoaneRow KQjrmbVF5ps;
+		public PersoaneRow Persoana;
 
-		internal bool IJNrmDkHmkQ(NomSalariuGrilaNedidacticRow b)
+		internal bool MatchesPersonFunction(NomSalariuGrilaNedidacticRow b)
 		{
 			int iDNomSalariuGrilaNedidactic = b.IDNomSalariuGrilaNedidactic;
-			int? iDNomFunctie = KQjrmbVF5ps.IDNomFunctie;
+			int? iDNomFunctie = Persoana.IDNomFunctie;
 			// Compares an int with a nullable int, so a person without a function ID never matches
 			// any grid row.
 			return iDNomSalariuGrilaNedidactic == iDNomFunctie;
 		}
 	}
 
-	private sealed class pEejYXsEJCY1gEL52os
+	private sealed class SameAdvanceLineFilter
 	{
-		public StateAvansDetaliiRow goxrmTeKJp9;
+		public StateAvansDetaliiRow Linie;
 
-		internal bool VSIrmohe3rm(StateAvansDetaliiRow b)
+		internal bool MatchesLine(StateAvansDetaliiRow b)
 		{
 			// Two advance lines match only when month, funding source, education level, amount and
 			// indemnity all agree; a null candidate never matches.
-			if (b != null && b.LunaCO == goxrmTeKJp9.LunaCO && b.IdNomSursaFinantare == goxrmTeKJp9.IdNomSursaFinantare && b.IdNomCategorieInvatamant == goxrmTeKJp9.IdNomCategorieInvatamant && b.Suma == goxrmTeKJp9.Suma)
+			if (b != null && b.LunaCO == Linie.LunaCO && b.IdNomSursaFinantare == Linie.IdNomSursaFinantare && b.IdNomCategorieInvatamant == Linie.IdNomCategorieInvatamant && b.Suma == Linie.Suma)
 			{
-				return b.IndemnizatieCO == goxrmTeKJp9.IndemnizatieCO;
+				return b.IndemnizatieCO == Linie.IndemnizatieCO;
 			}
 			return false;
 		}
 	}
 
-	private sealed class ukiU3csjmavH3wMcp00
+	private sealed class SameCnpFilter
 	{
-		public PersoaneRow a3ArmjXFPlC;
+		public PersoaneRow Persoana;
 
-		internal bool M6Srmg9ktUL(PersoaneRow b)
+		internal bool IsOtherPersonWithSameCnp(PersoaneRow b)
 		{
 			// Finds another person sharing the same ID number; the same record is excluded by
 			// comparing IDPersoana, so a person never matches itself.
-			if (b.CNP == a3ArmjXFPlC.CNP)
+			if (b.CNP == Persoana.CNP)
 			{
-				return b.IDPersoana != a3ArmjXFPlC.IDPersoana;
+				return b.IDPersoana != Persoana.IDPersoana;
 			}
 			return false;
 		}
 	}
 
-	private sealed class FLUwptsAYqM4HHgYA5c
+	private sealed class DetailPersonFilter
 	{
-		public StatPlataDetaliiRow KMQrmsDYiPq;
+		public StatPlataDetaliiRow Detaliu;
 
-		internal bool zIprmufubiW(PersoaneRow b)
+		internal bool IsSamePerson(PersoaneRow b)
 		{
-			return b.IDPersoana == KMQrmsDYiPq.IDPersoana;
+			return b.IDPersoana == Detaliu.IDPersoana;
 		}
 
-		internal bool CGqrmZ7Fb05(PersoaneRow b)
+		internal bool IsOtherPersonWithSameCnp(PersoaneRow b)
 		{
-			if (b.CNP == KMQrmsDYiPq.CNP)
+			if (b.CNP == Detaliu.CNP)
 			{
-				return b.IDPersoana != KMQrmsDYiPq.IDPersoana;
+				return b.IDPersoana != Detaliu.IDPersoana;
 			}
 			return false;
 		}
 	}
 
-	private sealed class i0HCkds9hgKCc3DFw0J
+	private sealed class SameSourceAdvanceFilter
 	{
-		public StatPlataDetaliiRow PrsrmIkGGGJ;
+		public StatPlataDetaliiRow Detaliu;
 
-		internal bool XTnrmkmClkh(StateAvansDetaliiRow b)
+		internal bool MatchesSourceAndLevel(StateAvansDetaliiRow b)
 		{
 			// Matches advance lines on funding source and education level only; month and amounts
 			// are not compared.
-			if (b.IdNomSursaFinantare == PrsrmIkGGGJ.IdNomSursaFinantare)
+			if (b.IdNomSursaFinantare == Detaliu.IdNomSursaFinantare)
 			{
-				return b.IdNomCategorieInvatamant == PrsrmIkGGGJ.IdNomCategorieInvatamant;
+				return b.IdNomCategorieInvatamant == Detaliu.IdNomCategorieInvatamant;
 			}
 			return false;
 		}

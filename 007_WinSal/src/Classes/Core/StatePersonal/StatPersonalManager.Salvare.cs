@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.StatePersonal
 	internal partial class StatPersonalManager
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void wuotyJxVbSn(int idPersoana, decimal totalDrepturiCumul, IDataAccess dataAccess)
+		public void UpdateTotalDrepturiCumul(int idPersoana, decimal totalDrepturiCumul, IDataAccess dataAccess)
 		{
 			// This sets the cumulative total for one person only; the value is formatted by the
 			// column's ToSqlUpdate.
@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void gdhtyOteQ8H(PersoaneRow persoana, bool skipNewVersion)
+		public void AdaugaPersoana(PersoaneRow persoana, bool skipNewVersion)
 		{
 			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
 			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().SearchByStatPersonalId(persoana.IDStatPersonal, null, null, null);
@@ -54,7 +54,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				DataAccess dataAccess = new DataAccess(sqlWrapper);
 				// The insert comes first because it sets persoana.IDPersoana, and the totals
 				// update below depends on that ID.
-				QCqtyl8mLPF(persoana, dataAccess);
+				InsertPersoana(persoana, dataAccess);
 				// A new "in work" version is started only for statements in states 2 to 5, and
 				// only when the caller does not ask to skip it. Other states are edited in place.
 				if (!skipNewVersion && (statPersonal.Stare == 3 || statPersonal.Stare == 4 || statPersonal.Stare == 2 || statPersonal.Stare == 5))
@@ -79,14 +79,14 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void vw0tyEuO5Q9(PersoaneRow persoana, IDataAccess dataAccess, bool skipNewVersion)
+		public void AdaugaPersoanaInTranzactie(PersoaneRow persoana, IDataAccess dataAccess, bool skipNewVersion)
 		{
-			// This does the same as gdhtyOteQ8H but inside the caller's transaction. Committing
+			// This does the same as AdaugaPersoana but inside the caller's transaction. Committing
 			// and rolling back are left to the caller.
 			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
 			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().SearchByStatPersonalId(persoana.IDStatPersonal, null, null, null);
 			TotalNormeManager totalNormeManager = TotalNormeManager.Init(0, 0, TipStatPlataDetaliuEnum.Pontaj);
-			QCqtyl8mLPF(persoana, dataAccess);
+			InsertPersoana(persoana, dataAccess);
 			if (!skipNewVersion && (statPersonal.Stare == 3 || statPersonal.Stare == 4 || statPersonal.Stare == 2 || statPersonal.Stare == 5))
 			{
 				new StatePersonalManager().NewVersion(statPersonal, Util.StatusStat.InLucru, dataAccess);
@@ -96,7 +96,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void QCqtyl8mLPF(PersoaneRow persoana, IDataAccess dataAccess)
+		public void InsertPersoana(PersoaneRow persoana, IDataAccess dataAccess)
 		{
 			// The generated key is written back into the row so later steps in the same
 			// transaction can refer to the new person.
@@ -104,25 +104,25 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void lAYtyGmTsKO(PersoaneRow persoana, ITableSchema schema, IDataAccess dataAccess)
+		public void InsertPersoana(PersoaneRow persoana, ITableSchema schema, IDataAccess dataAccess)
 		{
 			persoana.IDPersoana = (int)dataAccess.Insert(schema, persoana).Value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void TfXty6y4VLE(PersoaneRow persoana, IDataAccess dataAccess)
+		public void UpdatePersoana(PersoaneRow persoana, IDataAccess dataAccess)
 		{
 			dataAccess.Update(_persoaneSchema, persoana);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void Y02tymDKeLx(PersoaneRow persoana, ITableSchema schema, IDataAccess dataAccess)
+		public void UpdatePersoana(PersoaneRow persoana, ITableSchema schema, IDataAccess dataAccess)
 		{
 			dataAccess.Update(schema, persoana);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void SAStyBI742n(int idPersoana, int ordineAfisare)
+		public void UpdateOrdineAfisare(int idPersoana, int ordineAfisare)
 		{
 			string sql = $"UPDATE {_persoaneSchema.TableName} SET {_persoaneSchema.OrdineAfisareStat.ColumnName} = {ordineAfisare} WHERE {_persoaneSchema.IDPersoana.ColumnName} = {idPersoana}";
 			DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void AsRtyCKhkYD(PersoaneRow oldPersoana, PersoaneRow persoana, StatNewVersionManager newVersionManager, StatAvansSyncManager avansSyncManager)
+		public void SalveazaPersoana(PersoaneRow oldPersoana, PersoaneRow persoana, StatNewVersionManager newVersionManager, StatAvansSyncManager avansSyncManager)
 		{
 			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
 			List<PersoaneIntretinereRow> lstPersoaneIntretinere = new List<PersoaneIntretinereRow>();
@@ -145,7 +145,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				// Advance details are rebuilt from the old GUID before the person row is saved. If
 				// the user declines the versioning question, nothing below runs and the whole edit
 				// rolls back.
-				y8QtyqJQ407(persoana, null, oldPersoana.PersoanaGuid, dataAccess);
+				RecalculeazaAvansuri(persoana, null, oldPersoana.PersoanaGuid, dataAccess);
 				foreach (PersoaneIntretinereRow persoaneIntretinereRow in lstPersoaneIntretinere)
 				{
 					new PersoaneIntretinereManager().Update(persoaneIntretinereRow, dataAccess);
@@ -176,14 +176,14 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void P9rtyVJBUew(int idPersoana, string comentariu, IDataAccess dataAccess)
+		public void UpdateComentariu(int idPersoana, string comentariu, IDataAccess dataAccess)
 		{
 			string text = "UPDATE " + _persoaneSchema.TableName + " SET " + _persoaneSchema.comentariu.ToSqlUpdate(comentariu).ToString() + " where " + _persoaneSchema.IDPersoana.ColumnName + "=" + idPersoana;
 			dataAccess.ExecuteNonQuery(text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void DXAtyNWqlJ1(int idPersoana, int idModPlata, int idStat)
+		public void SchimbaModPlata(int idPersoana, int idModPlata, int idStat)
 		{
 			ISqlWrapper sqlWrapper = null;
 			try
@@ -193,13 +193,13 @@ namespace WinSal.Classes.Core.StatePersonal
 				DataAccess dataAccess = new DataAccess(sqlWrapper);
 				// The new payment mode is stored first, then the person is reloaded to rebuild
 				// advance details in the same transaction.
-				v3jtyyDUBGs(idPersoana, idModPlata, idStat, dataAccess);
+				UpdateModPlata(idPersoana, idModPlata, idStat, dataAccess);
 				PersoaneRow persoaneRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idPersoana, null);
 				List<StatPlataDetaliiRow> lstStatPlata = new StatePlataIncadrariManager().SearchWithNoJoin(idPersoana, null, null, TipStatPlataDetaliuEnum.Incadrare);
 				// The reloaded row is given the new mode in memory so the advance rebuild uses it
 				// whatever the reload returned.
 				persoaneRow.IdNomModPlata = idModPlata;
-				y8QtyqJQ407(persoaneRow, lstStatPlata, persoaneRow.PersoanaGuid, dataAccess);
+				RecalculeazaAvansuri(persoaneRow, lstStatPlata, persoaneRow.PersoanaGuid, dataAccess);
 				sqlWrapper.CommitTransaction();
 			}
 			catch (Exception)
@@ -217,7 +217,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void v3jtyyDUBGs(int idPersoana, int idModPlata, int idStat, DataAccess dataAccess)
+		public void UpdateModPlata(int idPersoana, int idModPlata, int idStat, DataAccess dataAccess)
 		{
 			string sql = string.Concat("UPDATE ", _persoaneSchema.TableName, " SET ", _persoaneSchema.IdNomModPlata.ToSqlUpdate(idModPlata), " where ", _persoaneSchema.IDPersoana.ColumnName, "=", idPersoana);
 			dataAccess.ExecuteNonQuery(sql);
@@ -230,21 +230,21 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void l5ftyfWQ3Kl(int idPersoana, bool alerta, IDataAccess dataAccess)
+		public void UpdateAlerta(int idPersoana, bool alerta, IDataAccess dataAccess)
 		{
 			string text = "UPDATE " + _persoaneSchema.TableName + " SET " + _persoaneSchema.Alerta.ToSqlUpdate(alerta).ToString() + " where " + _persoaneSchema.IDPersoana.ColumnName + "=" + idPersoana;
 			dataAccess.ExecuteNonQuery(text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void utRtyRLEe01(int idPersoana, int numarPersoane, IDataAccess dataAccess)
+		public void UpdateNumarPersoaneIntretinere(int idPersoana, int numarPersoane, IDataAccess dataAccess)
 		{
 			string text = "UPDATE " + _persoaneSchema.TableName + " SET " + _persoaneSchema.NumarPersoaneInIntretinere.ToSqlUpdate(numarPersoane).ToString() + " where " + _persoaneSchema.IDPersoana.ColumnName + "=" + idPersoana;
 			dataAccess.ExecuteNonQuery(text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void y8QtyqJQ407(PersoaneRow persoana, List<StatPlataDetaliiRow> statPlataDetalii, Guid persoanaGuid, DataAccess dataAccess)
+		public void RecalculeazaAvansuri(PersoaneRow persoana, List<StatPlataDetaliiRow> statPlataDetalii, Guid persoanaGuid, DataAccess dataAccess)
 		{
 			StateAvansPersoaneManager stateAvansPersoaneManager = new StateAvansPersoaneManager();
 			// The person's advance rows are found by PersoanaGuid, not by ID. Callers pass the
@@ -339,7 +339,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void VRctyLVnAvX(PersoaneRow persoana, DateTime dataCalcul, IDataAccess dataAccess)
+		public void AdaugaVechimeInMunca(PersoaneRow persoana, DateTime dataCalcul, IDataAccess dataAccess)
 		{
 			bool? postVacant = persoana.PostVacant;
 			// Vacant or reserved posts get no seniority record; an unset (null) flag counts as
@@ -386,7 +386,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			// The computed values are saved on the person only after the seniority row itself is
 			// stored.
 			new VechimeInMuncaOperations().Insert(row, dataAccess);
-			TfXty6y4VLE(persoana, dataAccess);
+			UpdatePersoana(persoana, dataAccess);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -421,11 +421,11 @@ namespace WinSal.Classes.Core.StatePersonal
 		public int SetAsDeleted(int idPersoana, bool option)
 		{
 			PersoaneRow persoaneRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idPersoana);
-			return OCkty7EymTj(persoaneRow, option);
+			return SetAsDeleted(persoaneRow, option);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public int OCkty7EymTj(PersoaneRow persoana, bool option)
+		public int SetAsDeleted(PersoaneRow persoana, bool option)
 		{
 			// The person delete (includePersoana = option); the third flag is always false on this path.
 			return StergereStagiu(persoana, option, false);

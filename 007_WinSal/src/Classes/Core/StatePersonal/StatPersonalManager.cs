@@ -392,7 +392,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// The persons of a staff statement in its display order (PersoaneManager.Search), for the archive import.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<Compute.PersoaneRow> wontyQGlPlJ(int idStatPersonal)
+        public List<Compute.PersoaneRow> GetPersoaneStat(int idStatPersonal)
         {
             return new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(idStatPersonal);
         }

@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override List < PersoaneRow > GetPersons ( )
 		{
-			return new StatPersonalManager().wontyQGlPlJ(StatPersonalCurrent.IdStatPersonal);
+			return new StatPersonalManager().GetPersoaneStat(StatPersonalCurrent.IdStatPersonal);
 		}
 	}
 }

@@ -409,7 +409,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                         // If the search returned null, this line throws and the whole transaction
                         // is rolled back.
                         incadrari.Add(detRow);
-                        new WinSal.Classes.Core.StatePersonal.StatPersonalManager().y8QtyqJQ407(MasterEditManager.Persoana,
+                        new WinSal.Classes.Core.StatePersonal.StatPersonalManager().RecalculeazaAvansuri(MasterEditManager.Persoana,
                             incadrari, MasterEditManager.Persoana.PersoanaGuid, dAccess);
                     }
 
