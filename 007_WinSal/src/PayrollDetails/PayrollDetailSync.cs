@@ -68,7 +68,7 @@ namespace PayrollDetails
         }
 
         /// <summary>
-        /// Items with no KGCE6UO1EZr are skipped; they come only from AddMissingRows, which holds
+        /// Items with no SelectedRow are skipped; they come only from AddMissingRows, which holds
         /// stored-only rows.
         /// </summary>
         public List<Compute.StatPlataDetaliiRow> CollectDetailRows()
@@ -77,9 +77,9 @@ namespace PayrollDetails
 
             foreach (vAxNKO1nhNF87wpiRxa.PayrollItem item in ListaElemente)
             {
-                if (item.KGCE6UO1EZr != null)
+                if (item.SelectedRow != null)
                 {
-                    newList.Add(item.KGCE6UO1EZr);
+                    newList.Add(item.SelectedRow);
                 }
             }
 
@@ -88,7 +88,7 @@ namespace PayrollDetails
 
         /// <summary>
         /// Returns the stored row of every paired item and of every stored-only item, skipping
-        /// items with no canE6WhSOUH.
+        /// items with no StoredRow.
         /// </summary>
         public List<Compute.StatPlataDetaliiRow> CollectCandidateRows()
         {
@@ -96,9 +96,9 @@ namespace PayrollDetails
 
             foreach (vAxNKO1nhNF87wpiRxa.PayrollItem item in ListaElemente)
             {
-                if (item.canE6WhSOUH != null)
+                if (item.StoredRow != null)
                 {
-                    cancelList.Add(item.canE6WhSOUH);
+                    cancelList.Add(item.StoredRow);
                 }
             }
 
@@ -146,7 +146,7 @@ namespace PayrollDetails
         /// <summary>
         /// Pairs each selected row with the stored row that has the same IncadrareGuid and returns
         /// the guids of every selected row, matched or not. With a null stergereList no pairing
-        /// happens and only KGCE6UO1EZr is set on each item.
+        /// happens and only SelectedRow is set on each item.
         /// </summary>
         public List<Guid> BuildItems(List<Compute.StatPlataDetaliiRow> selectedListIn, List<Compute.StatPlataDetaliiRow> stergereList)
         {
@@ -155,7 +155,7 @@ namespace PayrollDetails
             foreach (Compute.StatPlataDetaliiRow item0 in selectedListIn)
             {
                 vAxNKO1nhNF87wpiRxa.PayrollItem itemNou = new vAxNKO1nhNF87wpiRxa.PayrollItem();
-                itemNou.KGCE6UO1EZr = item0;
+                itemNou.SelectedRow = item0;
                 lstrez.Add(item0.IncadrareGuid);
                 if (stergereList != null)
                 {
@@ -167,23 +167,23 @@ namespace PayrollDetails
                         // Stored hourly-pay counts replace the selected ones only when the update
                         // flag is explicitly false. A null flag or a true flag keeps the count on
                         // the selected row.
-                        if (itemNou.KGCE6UO1EZr.UpdateOrePlataCuOra.HasValue && !itemNou.KGCE6UO1EZr.UpdateOrePlataCuOra.Value)
+                        if (itemNou.SelectedRow.UpdateOrePlataCuOra.HasValue && !itemNou.SelectedRow.UpdateOrePlataCuOra.Value)
                         {
-                            itemNou.KGCE6UO1EZr.NumarOrePlataCuOra = itm.NumarOrePlataCuOra;
+                            itemNou.SelectedRow.NumarOrePlataCuOra = itm.NumarOrePlataCuOra;
                         }
-                        if (itemNou.KGCE6UO1EZr.UpdateOrePlataCuOraMinoritati.HasValue && !itemNou.KGCE6UO1EZr.UpdateOrePlataCuOraMinoritati.Value)
+                        if (itemNou.SelectedRow.UpdateOrePlataCuOraMinoritati.HasValue && !itemNou.SelectedRow.UpdateOrePlataCuOraMinoritati.Value)
                         {
-                            itemNou.KGCE6UO1EZr.NumarOrePlataCuOraMinoritati = itm.NumarOrePlataCuOraMinoritati;
+                            itemNou.SelectedRow.NumarOrePlataCuOraMinoritati = itm.NumarOrePlataCuOraMinoritati;
                         }
                         
                         // Supplementary hours, reason and substitute staff are always taken from
                         // the stored row, whatever the update flags say.
-                        itemNou.KGCE6UO1EZr.NumarOrePlataCuOraSuplimentare = itm.NumarOrePlataCuOraSuplimentare;
-                        itemNou.KGCE6UO1EZr.IdMotiv = itm.IdMotiv;
-                        itemNou.KGCE6UO1EZr.IdSalariatSuplimentar = itm.IdSalariatSuplimentar;
+                        itemNou.SelectedRow.NumarOrePlataCuOraSuplimentare = itm.NumarOrePlataCuOraSuplimentare;
+                        itemNou.SelectedRow.IdMotiv = itm.IdMotiv;
+                        itemNou.SelectedRow.IdSalariatSuplimentar = itm.IdSalariatSuplimentar;
                         // Keeping the stored row on the item makes it show up in
                         // CollectCandidateRows.
-                        itemNou.canE6WhSOUH = itm;
+                        itemNou.StoredRow = itm;
                     }
                 }
                 ListaElemente.Add(itemNou);
@@ -193,7 +193,7 @@ namespace PayrollDetails
 
         /// <summary>
         /// stergereList must not be null, because the loop below enumerates it. Stored rows with no
-        /// selected counterpart are still added, as items that carry only canE6WhSOUH.
+        /// selected counterpart are still added, as items that carry only StoredRow.
         /// </summary>
         public void AddMissingRows(List<Compute.StatPlataDetaliiRow> selectedListIn, List<Compute.StatPlataDetaliiRow> stergereList)
         {
@@ -207,7 +207,7 @@ namespace PayrollDetails
                 if (!lastAdded.Contains(itm.IncadrareGuid))
                 {
                     vAxNKO1nhNF87wpiRxa.PayrollItem itemNou = new vAxNKO1nhNF87wpiRxa.PayrollItem();
-                    itemNou.canE6WhSOUH = itm;
+                    itemNou.StoredRow = itm;
                     ListaElemente.Add(itemNou);
                 }
             }

@@ -14,7 +14,7 @@ namespace WinSal.Resources
 	{
 		private static ResourceManager resourceMan;
 
-		private static CultureInfo If79kuqAdn;
+		private static CultureInfo resourceCulture;
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		internal static ResourceManager ResourceManager
@@ -35,7 +35,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("AskingConvertFromStatPersonal", If79kuqAdn);
+				return ResourceManager.GetString("AskingConvertFromStatPersonal", resourceCulture);
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("BLOCARE_CERTIFICAT_CM_REFERINTA_PONTAJ", If79kuqAdn);
+				return ResourceManager.GetString("BLOCARE_CERTIFICAT_CM_REFERINTA_PONTAJ", resourceCulture);
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("BLOCARE_CERTIFICAT_CM_REFERINTA_PONTAJ_P", If79kuqAdn);
+				return ResourceManager.GetString("BLOCARE_CERTIFICAT_CM_REFERINTA_PONTAJ_P", resourceCulture);
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CloseDone", If79kuqAdn);
+				return ResourceManager.GetString("CloseDone", resourceCulture);
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CloseQuestion", If79kuqAdn);
+				return ResourceManager.GetString("CloseQuestion", resourceCulture);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CloseTitle", If79kuqAdn);
+				return ResourceManager.GetString("CloseTitle", resourceCulture);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CompTranzGradatieCFPInteger", If79kuqAdn);
+				return ResourceManager.GetString("CompTranzGradatieCFPInteger", resourceCulture);
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CompTranzIndAuditIntegerPositive", If79kuqAdn);
+				return ResourceManager.GetString("CompTranzIndAuditIntegerPositive", resourceCulture);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CompensarePropusaLaAvizareNumar", If79kuqAdn);
+				return ResourceManager.GetString("CompensarePropusaLaAvizareNumar", resourceCulture);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CompensatieTranzitComplementInput", If79kuqAdn);
+				return ResourceManager.GetString("CompensatieTranzitComplementInput", resourceCulture);
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CompensatieTranzitorie", If79kuqAdn);
+				return ResourceManager.GetString("CompensatieTranzitorie", resourceCulture);
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("CompensatieTranzitoriePercent", If79kuqAdn);
+				return ResourceManager.GetString("CompensatieTranzitoriePercent", resourceCulture);
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmSendFileStatPlata", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmSendFileStatPlata", resourceCulture);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmSendOnlineStatePlata", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmSendOnlineStatePlata", resourceCulture);
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmTitle", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmTitle", resourceCulture);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareFisierServer", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareFisierServer", resourceCulture);
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareFisierServerDetalii", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareFisierServerDetalii", resourceCulture);
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareInchidereMesaj", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareInchidereMesaj", resourceCulture);
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareInchidereTitlu", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareInchidereTitlu", resourceCulture);
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareModificareStatPlata", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareModificareStatPlata", resourceCulture);
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareTitlu", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareTitlu", resourceCulture);
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareTrimitereServer", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareTrimitereServer", resourceCulture);
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareTrimitereServerDetalii", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareTrimitereServerDetalii", resourceCulture);
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConfirmareVersiuneNoua", If79kuqAdn);
+				return ResourceManager.GetString("ConfirmareVersiuneNoua", resourceCulture);
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ConvertFromStatPersonal", If79kuqAdn);
+				return ResourceManager.GetString("ConvertFromStatPersonal", resourceCulture);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("DateInvalide", If79kuqAdn);
+				return ResourceManager.GetString("DateInvalide", resourceCulture);
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("DeleteDone", If79kuqAdn);
+				return ResourceManager.GetString("DeleteDone", resourceCulture);
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("DeleteQuestion", If79kuqAdn);
+				return ResourceManager.GetString("DeleteQuestion", resourceCulture);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("EDSD_3076", If79kuqAdn);
+				return ResourceManager.GetString("EDSD_3076", resourceCulture);
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("EDSD_3298", If79kuqAdn);
+				return ResourceManager.GetString("EDSD_3298", resourceCulture);
 			}
 		}
 
@@ -305,7 +305,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("EDSD_3299", If79kuqAdn);
+				return ResourceManager.GetString("EDSD_3299", resourceCulture);
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ErrorDataChangedExitMessage", If79kuqAdn);
+				return ResourceManager.GetString("ErrorDataChangedExitMessage", resourceCulture);
 			}
 		}
 
@@ -323,7 +323,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ErrorDataChangedExitValidate", If79kuqAdn);
+				return ResourceManager.GetString("ErrorDataChangedExitValidate", resourceCulture);
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ErrorSavingCaption", If79kuqAdn);
+				return ResourceManager.GetString("ErrorSavingCaption", resourceCulture);
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ErrorSavingMessagePartial", If79kuqAdn);
+				return ResourceManager.GetString("ErrorSavingMessagePartial", resourceCulture);
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("GestLocationNumber", If79kuqAdn);
+				return ResourceManager.GetString("GestLocationNumber", resourceCulture);
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("GradatieVechimeDidactici", If79kuqAdn);
+				return ResourceManager.GetString("GradatieVechimeDidactici", resourceCulture);
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("InitDone", If79kuqAdn);
+				return ResourceManager.GetString("InitDone", resourceCulture);
 			}
 		}
 
@@ -377,7 +377,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("InitQuestion", If79kuqAdn);
+				return ResourceManager.GetString("InitQuestion", resourceCulture);
 			}
 		}
 
@@ -386,7 +386,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("IntegerPositive", If79kuqAdn);
+				return ResourceManager.GetString("IntegerPositive", resourceCulture);
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("M007", If79kuqAdn);
+				return ResourceManager.GetString("M007", resourceCulture);
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("MA_0028", If79kuqAdn);
+				return ResourceManager.GetString("MA_0028", resourceCulture);
 			}
 		}
 
@@ -413,7 +413,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("MA_0030", If79kuqAdn);
+				return ResourceManager.GetString("MA_0030", resourceCulture);
 			}
 		}
 
@@ -422,7 +422,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("MesajEroareExport", If79kuqAdn);
+				return ResourceManager.GetString("MesajEroareExport", resourceCulture);
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("MessageSendOnlineStatePlata", If79kuqAdn);
+				return ResourceManager.GetString("MessageSendOnlineStatePlata", resourceCulture);
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelGestLocationMaxim", If79kuqAdn);
+				return ResourceManager.GetString("NivelGestLocationMaxim", resourceCulture);
 			}
 		}
 
@@ -449,7 +449,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulCFPDidacticInitialized", If79kuqAdn);
+				return ResourceManager.GetString("NivelulCFPDidacticInitialized", resourceCulture);
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulCompTranzGradatieMeritInitialized", If79kuqAdn);
+				return ResourceManager.GetString("NivelulCompTranzGradatieMeritInitialized", resourceCulture);
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulCompTranzIndGestiuneInitialized", If79kuqAdn);
+				return ResourceManager.GetString("NivelulCompTranzIndGestiuneInitialized", resourceCulture);
 			}
 		}
 
@@ -476,7 +476,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulGradatieMEritMaxim", If79kuqAdn);
+				return ResourceManager.GetString("NivelulGradatieMEritMaxim", resourceCulture);
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulGradatieMEritNumber", If79kuqAdn);
+				return ResourceManager.GetString("NivelulGradatieMEritNumber", resourceCulture);
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulIndConducereNumber", If79kuqAdn);
+				return ResourceManager.GetString("NivelulIndConducereNumber", resourceCulture);
 			}
 		}
 
@@ -503,7 +503,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulIndConducerePercent", If79kuqAdn);
+				return ResourceManager.GetString("NivelulIndConducerePercent", resourceCulture);
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulLucrariRaspundereMaxim", If79kuqAdn);
+				return ResourceManager.GetString("NivelulLucrariRaspundereMaxim", resourceCulture);
 			}
 		}
 
@@ -521,7 +521,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulRespLuintNumber", If79kuqAdn);
+				return ResourceManager.GetString("NivelulRespLuintNumber", resourceCulture);
 			}
 		}
 
@@ -530,7 +530,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulSporAuditMaxim", If79kuqAdn);
+				return ResourceManager.GetString("NivelulSporAuditMaxim", resourceCulture);
 			}
 		}
 
@@ -539,7 +539,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulSporAuditNumber", If79kuqAdn);
+				return ResourceManager.GetString("NivelulSporAuditNumber", resourceCulture);
 			}
 		}
 
@@ -548,7 +548,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulSporNoapteInitialized", If79kuqAdn);
+				return ResourceManager.GetString("NivelulSporNoapteInitialized", resourceCulture);
 			}
 		}
 
@@ -557,7 +557,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulSporuluiDeVechimeIn", If79kuqAdn);
+				return ResourceManager.GetString("NivelulSporuluiDeVechimeIn", resourceCulture);
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NivelulSporuluiDeVechimeNumber", If79kuqAdn);
+				return ResourceManager.GetString("NivelulSporuluiDeVechimeNumber", resourceCulture);
 			}
 		}
 
@@ -575,7 +575,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NrMaximUnaIncadrari", If79kuqAdn);
+				return ResourceManager.GetString("NrMaximUnaIncadrari", resourceCulture);
 			}
 		}
 
@@ -584,7 +584,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NrOreNoapteIntegerPositive", If79kuqAdn);
+				return ResourceManager.GetString("NrOreNoapteIntegerPositive", resourceCulture);
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NrOreSporVechimeOnlyDidactic", If79kuqAdn);
+				return ResourceManager.GetString("NrOreSporVechimeOnlyDidactic", resourceCulture);
 			}
 		}
 
@@ -602,7 +602,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NumarLunaCompTranz", If79kuqAdn);
+				return ResourceManager.GetString("NumarLunaCompTranz", resourceCulture);
 			}
 		}
 
@@ -611,7 +611,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("NumarLunaCompTranzLow", If79kuqAdn);
+				return ResourceManager.GetString("NumarLunaCompTranzLow", resourceCulture);
 			}
 		}
 
@@ -620,7 +620,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("OrdineAfisareInvalidaDetalii", If79kuqAdn);
+				return ResourceManager.GetString("OrdineAfisareInvalidaDetalii", resourceCulture);
 			}
 		}
 
@@ -629,7 +629,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("OrdineAfisareInvalidaText", If79kuqAdn);
+				return ResourceManager.GetString("OrdineAfisareInvalidaText", resourceCulture);
 			}
 		}
 
@@ -638,7 +638,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ReopenAdvanceExists", If79kuqAdn);
+				return ResourceManager.GetString("ReopenAdvanceExists", resourceCulture);
 			}
 		}
 
@@ -647,7 +647,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ReopenDone", If79kuqAdn);
+				return ResourceManager.GetString("ReopenDone", resourceCulture);
 			}
 		}
 
@@ -656,7 +656,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ReopenQuestion", If79kuqAdn);
+				return ResourceManager.GetString("ReopenQuestion", resourceCulture);
 			}
 		}
 
@@ -665,7 +665,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SE_VOR_GENERA_STATURI_RECTIFICATIVE", If79kuqAdn);
+				return ResourceManager.GetString("SE_VOR_GENERA_STATURI_RECTIFICATIVE", resourceCulture);
 			}
 		}
 
@@ -674,7 +674,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SalMarireConvtCategMerit", If79kuqAdn);
+				return ResourceManager.GetString("SalMarireConvtCategMerit", resourceCulture);
 			}
 		}
 
@@ -683,7 +683,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SaveIncadrareEror", If79kuqAdn);
+				return ResourceManager.GetString("SaveIncadrareEror", resourceCulture);
 			}
 		}
 
@@ -692,7 +692,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SaveIncadrareEror1", If79kuqAdn);
+				return ResourceManager.GetString("SaveIncadrareEror1", resourceCulture);
 			}
 		}
 
@@ -701,7 +701,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SecurityNu", If79kuqAdn);
+				return ResourceManager.GetString("SecurityNu", resourceCulture);
 			}
 		}
 
@@ -710,7 +710,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SecurityQ1", If79kuqAdn);
+				return ResourceManager.GetString("SecurityQ1", resourceCulture);
 			}
 		}
 
@@ -719,7 +719,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SporVechimePlafonatInput", If79kuqAdn);
+				return ResourceManager.GetString("SporVechimePlafonatInput", resourceCulture);
 			}
 		}
 
@@ -728,7 +728,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SporVechimePlafonatNumber", If79kuqAdn);
+				return ResourceManager.GetString("SporVechimePlafonatNumber", resourceCulture);
 			}
 		}
 
@@ -737,7 +737,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("SumaMarireAdmisa", If79kuqAdn);
+				return ResourceManager.GetString("SumaMarireAdmisa", resourceCulture);
 			}
 		}
 
@@ -746,7 +746,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("TitluEroare", If79kuqAdn);
+				return ResourceManager.GetString("TitluEroare", resourceCulture);
 			}
 		}
 
@@ -755,7 +755,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("TitluEroareExport", If79kuqAdn);
+				return ResourceManager.GetString("TitluEroareExport", resourceCulture);
 			}
 		}
 
@@ -764,7 +764,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("TooManyIncadrari", If79kuqAdn);
+				return ResourceManager.GetString("TooManyIncadrari", resourceCulture);
 			}
 		}
 
@@ -773,7 +773,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("TooManyIncadrariTitle", If79kuqAdn);
+				return ResourceManager.GetString("TooManyIncadrariTitle", resourceCulture);
 			}
 		}
 
@@ -782,7 +782,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("WarningSendFileStatPlata", If79kuqAdn);
+				return ResourceManager.GetString("WarningSendFileStatPlata", resourceCulture);
 			}
 		}
 
@@ -791,7 +791,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("atentie", If79kuqAdn);
+				return ResourceManager.GetString("atentie", resourceCulture);
 			}
 		}
 
@@ -800,7 +800,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("confirmare", If79kuqAdn);
+				return ResourceManager.GetString("confirmare", resourceCulture);
 			}
 		}
 
@@ -809,7 +809,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("erSistem", If79kuqAdn);
+				return ResourceManager.GetString("erSistem", resourceCulture);
 			}
 		}
 
@@ -818,7 +818,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("eroare", If79kuqAdn);
+				return ResourceManager.GetString("eroare", resourceCulture);
 			}
 		}
 
@@ -827,7 +827,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("esteSigur", If79kuqAdn);
+				return ResourceManager.GetString("esteSigur", resourceCulture);
 			}
 		}
 
@@ -836,7 +836,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("esti_sigur_ca_vrei_sa_renunti_la_datele_pe_care_le_ai_modifcate", If79kuqAdn);
+				return ResourceManager.GetString("esti_sigur_ca_vrei_sa_renunti_la_datele_pe_care_le_ai_modifcate", resourceCulture);
 			}
 		}
 
@@ -845,7 +845,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ex025", If79kuqAdn);
+				return ResourceManager.GetString("ex025", resourceCulture);
 			}
 		}
 
@@ -854,7 +854,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ex034", If79kuqAdn);
+				return ResourceManager.GetString("ex034", resourceCulture);
 			}
 		}
 
@@ -863,7 +863,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ex039", If79kuqAdn);
+				return ResourceManager.GetString("ex039", resourceCulture);
 			}
 		}
 
@@ -872,7 +872,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("ex040", If79kuqAdn);
+				return ResourceManager.GetString("ex040", resourceCulture);
 			}
 		}
 
@@ -881,7 +881,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("existaCampuriCareNuRespecta", If79kuqAdn);
+				return ResourceManager.GetString("existaCampuriCareNuRespecta", resourceCulture);
 			}
 		}
 
@@ -890,7 +890,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hka", If79kuqAdn);
+				return ResourceManager.GetString("hka", resourceCulture);
 			}
 		}
 
@@ -899,7 +899,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkb", If79kuqAdn);
+				return ResourceManager.GetString("hkb", resourceCulture);
 			}
 		}
 
@@ -908,7 +908,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkc", If79kuqAdn);
+				return ResourceManager.GetString("hkc", resourceCulture);
 			}
 		}
 
@@ -917,7 +917,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkd", If79kuqAdn);
+				return ResourceManager.GetString("hkd", resourceCulture);
 			}
 		}
 
@@ -926,7 +926,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hke", If79kuqAdn);
+				return ResourceManager.GetString("hke", resourceCulture);
 			}
 		}
 
@@ -935,7 +935,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkf", If79kuqAdn);
+				return ResourceManager.GetString("hkf", resourceCulture);
 			}
 		}
 
@@ -944,7 +944,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkk", If79kuqAdn);
+				return ResourceManager.GetString("hkk", resourceCulture);
 			}
 		}
 
@@ -953,7 +953,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkl", If79kuqAdn);
+				return ResourceManager.GetString("hkl", resourceCulture);
 			}
 		}
 
@@ -962,7 +962,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hko", If79kuqAdn);
+				return ResourceManager.GetString("hko", resourceCulture);
 			}
 		}
 
@@ -971,7 +971,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkp", If79kuqAdn);
+				return ResourceManager.GetString("hkp", resourceCulture);
 			}
 		}
 
@@ -980,7 +980,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkq", If79kuqAdn);
+				return ResourceManager.GetString("hkq", resourceCulture);
 			}
 		}
 
@@ -989,7 +989,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkr", If79kuqAdn);
+				return ResourceManager.GetString("hkr", resourceCulture);
 			}
 		}
 
@@ -998,7 +998,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkw", If79kuqAdn);
+				return ResourceManager.GetString("hkw", resourceCulture);
 			}
 		}
 
@@ -1007,7 +1007,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkx", If79kuqAdn);
+				return ResourceManager.GetString("hkx", resourceCulture);
 			}
 		}
 
@@ -1016,7 +1016,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hky", If79kuqAdn);
+				return ResourceManager.GetString("hky", resourceCulture);
 			}
 		}
 
@@ -1025,7 +1025,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hkz", If79kuqAdn);
+				return ResourceManager.GetString("hkz", resourceCulture);
 			}
 		}
 
@@ -1034,7 +1034,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hlw", If79kuqAdn);
+				return ResourceManager.GetString("hlw", resourceCulture);
 			}
 		}
 
@@ -1043,7 +1043,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hlx", If79kuqAdn);
+				return ResourceManager.GetString("hlx", resourceCulture);
 			}
 		}
 
@@ -1052,7 +1052,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hly", If79kuqAdn);
+				return ResourceManager.GetString("hly", resourceCulture);
 			}
 		}
 
@@ -1061,7 +1061,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hlz", If79kuqAdn);
+				return ResourceManager.GetString("hlz", resourceCulture);
 			}
 		}
 
@@ -1070,7 +1070,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hma", If79kuqAdn);
+				return ResourceManager.GetString("hma", resourceCulture);
 			}
 		}
 
@@ -1079,7 +1079,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmb", If79kuqAdn);
+				return ResourceManager.GetString("hmb", resourceCulture);
 			}
 		}
 
@@ -1088,7 +1088,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmc", If79kuqAdn);
+				return ResourceManager.GetString("hmc", resourceCulture);
 			}
 		}
 
@@ -1097,7 +1097,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmd", If79kuqAdn);
+				return ResourceManager.GetString("hmd", resourceCulture);
 			}
 		}
 
@@ -1106,7 +1106,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hme", If79kuqAdn);
+				return ResourceManager.GetString("hme", resourceCulture);
 			}
 		}
 
@@ -1115,7 +1115,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmf", If79kuqAdn);
+				return ResourceManager.GetString("hmf", resourceCulture);
 			}
 		}
 
@@ -1124,7 +1124,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmg", If79kuqAdn);
+				return ResourceManager.GetString("hmg", resourceCulture);
 			}
 		}
 
@@ -1133,7 +1133,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmh", If79kuqAdn);
+				return ResourceManager.GetString("hmh", resourceCulture);
 			}
 		}
 
@@ -1142,7 +1142,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmi", If79kuqAdn);
+				return ResourceManager.GetString("hmi", resourceCulture);
 			}
 		}
 
@@ -1151,7 +1151,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmj", If79kuqAdn);
+				return ResourceManager.GetString("hmj", resourceCulture);
 			}
 		}
 
@@ -1160,7 +1160,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmr", If79kuqAdn);
+				return ResourceManager.GetString("hmr", resourceCulture);
 			}
 		}
 
@@ -1169,7 +1169,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hms", If79kuqAdn);
+				return ResourceManager.GetString("hms", resourceCulture);
 			}
 		}
 
@@ -1178,7 +1178,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmt", If79kuqAdn);
+				return ResourceManager.GetString("hmt", resourceCulture);
 			}
 		}
 
@@ -1187,7 +1187,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmu", If79kuqAdn);
+				return ResourceManager.GetString("hmu", resourceCulture);
 			}
 		}
 
@@ -1196,7 +1196,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hmz", If79kuqAdn);
+				return ResourceManager.GetString("hmz", resourceCulture);
 			}
 		}
 
@@ -1205,7 +1205,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hna", If79kuqAdn);
+				return ResourceManager.GetString("hna", resourceCulture);
 			}
 		}
 
@@ -1214,7 +1214,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hnb", If79kuqAdn);
+				return ResourceManager.GetString("hnb", resourceCulture);
 			}
 		}
 
@@ -1223,7 +1223,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hnc", If79kuqAdn);
+				return ResourceManager.GetString("hnc", resourceCulture);
 			}
 		}
 
@@ -1232,7 +1232,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hnd", If79kuqAdn);
+				return ResourceManager.GetString("hnd", resourceCulture);
 			}
 		}
 
@@ -1241,7 +1241,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hne", If79kuqAdn);
+				return ResourceManager.GetString("hne", resourceCulture);
 			}
 		}
 
@@ -1250,7 +1250,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hqi", If79kuqAdn);
+				return ResourceManager.GetString("hqi", resourceCulture);
 			}
 		}
 
@@ -1259,7 +1259,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hqq", If79kuqAdn);
+				return ResourceManager.GetString("hqq", resourceCulture);
 			}
 		}
 
@@ -1268,7 +1268,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hqr", If79kuqAdn);
+				return ResourceManager.GetString("hqr", resourceCulture);
 			}
 		}
 
@@ -1277,7 +1277,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hqs", If79kuqAdn);
+				return ResourceManager.GetString("hqs", resourceCulture);
 			}
 		}
 
@@ -1286,7 +1286,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hqt", If79kuqAdn);
+				return ResourceManager.GetString("hqt", resourceCulture);
 			}
 		}
 
@@ -1295,7 +1295,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hra", If79kuqAdn);
+				return ResourceManager.GetString("hra", resourceCulture);
 			}
 		}
 
@@ -1304,7 +1304,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hrc", If79kuqAdn);
+				return ResourceManager.GetString("hrc", resourceCulture);
 			}
 		}
 
@@ -1313,7 +1313,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hrh", If79kuqAdn);
+				return ResourceManager.GetString("hrh", resourceCulture);
 			}
 		}
 
@@ -1322,7 +1322,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hri", If79kuqAdn);
+				return ResourceManager.GetString("hri", resourceCulture);
 			}
 		}
 
@@ -1331,7 +1331,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hrj", If79kuqAdn);
+				return ResourceManager.GetString("hrj", resourceCulture);
 			}
 		}
 
@@ -1340,7 +1340,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hrk", If79kuqAdn);
+				return ResourceManager.GetString("hrk", resourceCulture);
 			}
 		}
 
@@ -1349,7 +1349,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hrl", If79kuqAdn);
+				return ResourceManager.GetString("hrl", resourceCulture);
 			}
 		}
 
@@ -1358,7 +1358,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hui", If79kuqAdn);
+				return ResourceManager.GetString("hui", resourceCulture);
 			}
 		}
 
@@ -1367,7 +1367,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("huj", If79kuqAdn);
+				return ResourceManager.GetString("huj", resourceCulture);
 			}
 		}
 
@@ -1376,7 +1376,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("huk", If79kuqAdn);
+				return ResourceManager.GetString("huk", resourceCulture);
 			}
 		}
 
@@ -1385,7 +1385,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hun", If79kuqAdn);
+				return ResourceManager.GetString("hun", resourceCulture);
 			}
 		}
 
@@ -1394,7 +1394,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("huo", If79kuqAdn);
+				return ResourceManager.GetString("huo", resourceCulture);
 			}
 		}
 
@@ -1403,7 +1403,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hvl", If79kuqAdn);
+				return ResourceManager.GetString("hvl", resourceCulture);
 			}
 		}
 
@@ -1412,7 +1412,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hxp", If79kuqAdn);
+				return ResourceManager.GetString("hxp", resourceCulture);
 			}
 		}
 
@@ -1421,7 +1421,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hxq", If79kuqAdn);
+				return ResourceManager.GetString("hxq", resourceCulture);
 			}
 		}
 
@@ -1430,7 +1430,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hxr", If79kuqAdn);
+				return ResourceManager.GetString("hxr", resourceCulture);
 			}
 		}
 
@@ -1439,7 +1439,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hxy", If79kuqAdn);
+				return ResourceManager.GetString("hxy", resourceCulture);
 			}
 		}
 
@@ -1448,7 +1448,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hxz", If79kuqAdn);
+				return ResourceManager.GetString("hxz", resourceCulture);
 			}
 		}
 
@@ -1457,7 +1457,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hyg", If79kuqAdn);
+				return ResourceManager.GetString("hyg", resourceCulture);
 			}
 		}
 
@@ -1466,7 +1466,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hyh", If79kuqAdn);
+				return ResourceManager.GetString("hyh", resourceCulture);
 			}
 		}
 
@@ -1475,7 +1475,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("hyi", If79kuqAdn);
+				return ResourceManager.GetString("hyi", resourceCulture);
 			}
 		}
 
@@ -1484,7 +1484,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("iaa", If79kuqAdn);
+				return ResourceManager.GetString("iaa", resourceCulture);
 			}
 		}
 
@@ -1493,7 +1493,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("modificareaDatelorDucAutomat", If79kuqAdn);
+				return ResourceManager.GetString("modificareaDatelorDucAutomat", resourceCulture);
 			}
 		}
 
@@ -1502,7 +1502,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("msgIntegrity", If79kuqAdn);
+				return ResourceManager.GetString("msgIntegrity", resourceCulture);
 			}
 		}
 
@@ -1511,7 +1511,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("msgIntegrityForDiminuari", If79kuqAdn);
+				return ResourceManager.GetString("msgIntegrityForDiminuari", resourceCulture);
 			}
 		}
 
@@ -1520,7 +1520,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("msgOnlyAmount", If79kuqAdn);
+				return ResourceManager.GetString("msgOnlyAmount", resourceCulture);
 			}
 		}
 
@@ -1529,7 +1529,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("msgOnlyIntAmount", If79kuqAdn);
+				return ResourceManager.GetString("msgOnlyIntAmount", resourceCulture);
 			}
 		}
 
@@ -1538,7 +1538,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("msgOnlyNegativeOrNull", If79kuqAdn);
+				return ResourceManager.GetString("msgOnlyNegativeOrNull", resourceCulture);
 			}
 		}
 
@@ -1547,7 +1547,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("msgOnlyPercentagePremii", If79kuqAdn);
+				return ResourceManager.GetString("msgOnlyPercentagePremii", resourceCulture);
 			}
 		}
 
@@ -1556,7 +1556,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("msgOnlyPositive", If79kuqAdn);
+				return ResourceManager.GetString("msgOnlyPositive", resourceCulture);
 			}
 		}
 
@@ -1565,7 +1565,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("stergAngajator", If79kuqAdn);
+				return ResourceManager.GetString("stergAngajator", resourceCulture);
 			}
 		}
 
@@ -1574,7 +1574,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("stergAsigurat", If79kuqAdn);
+				return ResourceManager.GetString("stergAsigurat", resourceCulture);
 			}
 		}
 
@@ -1583,7 +1583,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("superAtentie", If79kuqAdn);
+				return ResourceManager.GetString("superAtentie", resourceCulture);
 			}
 		}
 
@@ -1592,7 +1592,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString("vaRugamCorectati", If79kuqAdn);
+				return ResourceManager.GetString("vaRugamCorectati", resourceCulture);
 			}
 		}
 	}

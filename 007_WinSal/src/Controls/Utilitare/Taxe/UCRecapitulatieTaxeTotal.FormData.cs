@@ -429,10 +429,10 @@ namespace WinSal.Controls.Utilitare.Taxe
             // missing or is not a ScrollableControl, the cast yields null and the second lookup
             // throws.
             var controlName = "textBox" + viratFieldName;
-            var control = HcjUmnNr23p.Controls[controlName];
+            var control = pnlTotalDeViratDeTerta.Controls[controlName];
             if (control == null)
             {
-                control = (HcjUmnNr23p.Controls["groupBoxTotalDeViratDeTerta"] as ScrollableControl).Controls[controlName];
+                control = (pnlTotalDeViratDeTerta.Controls["groupBoxTotalDeViratDeTerta"] as ScrollableControl).Controls[controlName];
             }
             // A name that matches no control is ignored without any error.
             if (control != null)

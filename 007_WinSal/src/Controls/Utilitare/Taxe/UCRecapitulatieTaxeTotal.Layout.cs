@@ -7,7 +7,7 @@ namespace WinSal.Controls.Utilitare.Taxe
     public partial class UCRecapitulatieTaxeTotal : UserControl
     {
         private FlowLayoutPanel flowLayout;
-        private Panel HcjUmnNr23p;
+        private Panel pnlTotalDeViratDeTerta;
         private FlowLayoutPanel groupBoxTotalDeViratDeTerta;
         private DecimalTextBox txtNumarAsiguratiCASNormale;
         private DecimalTextBox txtNumarAsiguratiCASSpeciale;
@@ -79,8 +79,8 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.flowLayout.Name = "flowLayout";
             this.flowLayout.AutoScroll = true;
             this.flowLayout.Dock = DockStyle.Fill;
-            this.HcjUmnNr23p = new Panel();
-            this.HcjUmnNr23p.Name = "HcjUmnNr23p";
+            this.pnlTotalDeViratDeTerta = new Panel();
+            this.pnlTotalDeViratDeTerta.Name = "HcjUmnNr23p";
             this.groupBoxTotalDeViratDeTerta = new FlowLayoutPanel();
             this.groupBoxTotalDeViratDeTerta.Name = "groupBoxTotalDeViratDeTerta";
             this.txtNumarAsiguratiCASNormale = new DecimalTextBox();
@@ -236,9 +236,9 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.btnModificaAjutorDeces.Name = "btnModificaAjutorDeces";
             this.btnStergeAjutorDeces = new SalButton();
             this.btnStergeAjutorDeces.Name = "btnStergeAjutorDeces";
-            this.HcjUmnNr23p.AutoSize = true;
+            this.pnlTotalDeViratDeTerta.AutoSize = true;
             this.groupBoxTotalDeViratDeTerta.AutoSize = true;
-            this.HcjUmnNr23p.Controls.Add(this.groupBoxTotalDeViratDeTerta);
+            this.pnlTotalDeViratDeTerta.Controls.Add(this.groupBoxTotalDeViratDeTerta);
             this.groupBoxTotalDeViratDeTerta.Controls.Add(this.txtTotalPlataCASTotalVirat);
             this.groupBoxTotalDeViratDeTerta.Controls.Add(this.txtTotalPlataAsigurariAccidenteVirat);
             this.groupBoxTotalDeViratDeTerta.Controls.Add(this.txtTotalPlataFondSomajVirat);
@@ -249,7 +249,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.groupBoxTotalDeViratDeTerta.Controls.Add(this.txtTotalPlataCASSAsigurariVirat);
             this.groupBoxTotalDeViratDeTerta.Controls.Add(this.txtTotalPlataCASSFirmaVirat);
             this.groupBoxTotalDeViratDeTerta.Controls.Add(this.txtTotalPlataContribAsigMuncaVirat);
-            this.flowLayout.Controls.Add(this.HcjUmnNr23p);
+            this.flowLayout.Controls.Add(this.pnlTotalDeViratDeTerta);
             this.flowLayout.Controls.Add(this.txtNumarAsiguratiCASNormale);
             this.flowLayout.Controls.Add(this.txtNumarAsiguratiCASSpeciale);
             this.flowLayout.Controls.Add(this.txtNumarAsiguratiCASDeosebite);
