@@ -424,10 +424,10 @@ namespace WinSal
             // This count uses an empty filter, while the out value is counted with the selected
             // sources. Only the unfiltered count decides which branch runs, so the filtered result
             // is always overwritten.
-            var count = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal,
+            var count = new StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal,
                 new List<int>());
             countSurseFinantare =
-                new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
+                new StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
             if (count == 1)
             {
                 if (result.Rows.Count > 0)

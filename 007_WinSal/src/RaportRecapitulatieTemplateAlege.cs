@@ -548,7 +548,7 @@ namespace WinSal
 
             WinSal.Classes.Core.StatePersonal.StatPersonalManager udp = new WinSal.Classes.Core.StatePersonal.StatPersonalManager();
 
-            if (udp.cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
+            if (udp.GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
             {
                 esteSursaPoate = true;
             }

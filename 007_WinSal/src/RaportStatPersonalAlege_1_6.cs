@@ -307,7 +307,7 @@ namespace WinSal
 
             // A result of 1 from the deactivation check marks sources as disabled for this
             // installation.
-            if (new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
+            if (new StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
                 isCheias = true;
             else
                 isCheias = false;

@@ -153,10 +153,10 @@ namespace WinSal {
 
             // An empty list here counts every funding source of the statement, while the next call
             // counts only the selected ones.
-            int count = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int count = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
             // This value is overwritten by every branch below except when there is one source and
             // no detail rows.
-            countSurseFinantare = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
+            countSurseFinantare = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
 
             // With one declared source but no detail rows, the count of selected sources from the
             // call above is kept.

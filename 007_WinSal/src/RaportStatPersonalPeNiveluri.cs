@@ -178,9 +178,9 @@ namespace WinSal
 
             // An empty list counts the work points across all funding sources; the next call
             // counts only the selected sources.
-            int count = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int count = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().GetCountSursaFinantare(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
             // This value is always replaced below, so only count decides the result.
-            countSurseFinantare = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
+            countSurseFinantare = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().GetCountSursaFinantare(Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
 
             // Only when the table has exactly one work point can the output be 1; more than one,
             // or none, gives 0.

@@ -142,10 +142,10 @@ namespace WinSal
 		                           
 		    
 		    // An empty list gives the count for the whole plan, with no filter on funding source.
-		    int sunter_normal_forta_munca = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
+		    int sunter_normal_forta_munca = new StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 								, new List<int>());
 		                            
-		    countSurseFinantare = new StatPersonalManager().cI1tykuRSh0(
+		    countSurseFinantare = new StatPersonalManager().GetCountSursaFinantare(
 		    											  WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                                                , surseFinantare);
 		                            

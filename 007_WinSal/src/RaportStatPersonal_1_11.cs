@@ -52,9 +52,9 @@ namespace WinSal
 
             // An empty list counts funding sources across the whole staff list, with no filter by
             // selection.
-            int numarSurseFinantareStatPersonal = new StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int numarSurseFinantareStatPersonal = new StatPersonalManager().GetCountSursaFinantare(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
 
-            numarSurseFinantare = new StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, _id_nom_surse_finantare);
+            numarSurseFinantare = new StatPersonalManager().GetCountSursaFinantare(Globals.GetStatPersonal().IdStatPersonal, _id_nom_surse_finantare);
 
             if (numarSurseFinantareStatPersonal == 1)
             {

@@ -67,8 +67,8 @@ namespace WinSal
 
             // The unfiltered count decides the flag; the filtered count is kept only when
             // overwritten below.
-            int editCountree = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
-            int count = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, _surseFinantare);
+            int editCountree = new StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int count = new StatPersonalManager().GetCountSursaFinantare(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, _surseFinantare);
 
             StatePersonalManager mgr = new StatePersonalManager();
             StatePersonalRow statPersonal = WinSal.Classes.Globals.GetStatPersonal();

@@ -19,7 +19,7 @@ namespace PersonalReports {
             System.Collections.Generic.List<int> thirdFilter, System.Collections.Generic.List<int> fourthFilter,
             System.Collections.Generic.List<Compute.PersoaneRow> persoaneSelectate, Compute.StatPersonalReportType reportType,
             System.Nullable<bool> filterFlag) {
-            System.Collections.Generic.List<Compute.PersoaneRow> persoane = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().puQtyTNIMK0(statId, reportType, filterFlag);
+            System.Collections.Generic.List<Compute.PersoaneRow> persoane = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().GetPersoaneStatPersonal(statId, reportType, filterFlag);
             System.Data.DataTable table = new System.Data.DataTable();
             // The table returned is whatever the chosen layout builds. The initial empty table is
             // always replaced, because every branch assigns one.

@@ -21,7 +21,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			List<StatDeFunctiiLaDataRowRaport> list = new List<StatDeFunctiiLaDataRowRaport>();
 			int perioadaRaportare = b;
 			StatPersonalReportType tipRaport = StatPersonalReportType.Persons;
-			List<PersoaneRow> persoane = this.puQtyTNIMK0(perioadaRaportare, tipRaport, null);
+			List<PersoaneRow> persoane = this.GetPersoaneStatPersonal(perioadaRaportare, tipRaport, null);
 			foreach (PersoaneRow pers in persoane)
 			{
 				DateTime? dataPlecare = pers.DataPlecare;
@@ -243,7 +243,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			List<IndemnCondLaDataRowRaport> list = new List<IndemnCondLaDataRowRaport>();
 			int perioadaRaportare = b;
 			StatPersonalReportType tipRaport = StatPersonalReportType.Persons;
-			foreach (PersoaneRow pers in this.puQtyTNIMK0(perioadaRaportare, tipRaport, null))
+			foreach (PersoaneRow pers in this.GetPersoaneStatPersonal(perioadaRaportare, tipRaport, null))
 			{
 				bool flag = false;
 				IndemnCondLaDataRowRaport indemnCondLaDataRowRaport = new IndemnCondLaDataRowRaport();
@@ -369,15 +369,15 @@ namespace WinSal.Classes.Core.StatePersonal
 		/// period. Any failure to read the single result row gives 0.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public int cI1tykuRSh0(int b, List<int> e)
+		public int GetCountSursaFinantare(int idStatPersonal, List<int> surseFinantare)
 		{
 			string text = string.Empty;
 			// Builds a comma-separated id list, for example [2, 5] becomes "2,5". The trailing
 			// comma is cut off. An empty list adds no funding-source filter, and a null list
 			// throws.
-			if (e.Count > 0)
+			if (surseFinantare.Count > 0)
 			{
-				using (List<int>.Enumerator enumerator = e.GetEnumerator())
+				using (List<int>.Enumerator enumerator = surseFinantare.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
@@ -400,14 +400,14 @@ namespace WinSal.Classes.Core.StatePersonal
 				statePlataIncadrariSchema.IDPersoana.ColumnName,
 				persoaneSchema.IDPersoana.ColumnName,
 				persoaneSchema.IDStatPersonal.ColumnName,
-				b,
+				idStatPersonal,
 				statePlataIncadrariSchema.TableName,
 				statePlataIncadrariSchema.IDPersoana.ColumnName,
 				statePlataIncadrariSchema.TipIncadrare.ColumnName,
 				3
 			});
 			// The filter is appended after the WHERE clause, so it narrows the same person rows.
-			if (e.Count > 0)
+			if (surseFinantare.Count > 0)
 			{
 				availableDatasFromRaport += string.Format("AND ({2}.{0} IN ({1}))", persoaneSchema.IdNomSursaFinantare.ColumnName, text, persoaneSchema.TableName);
 			}
@@ -454,7 +454,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		/// Persons of a staff statement for its reports, with the names of their nomenclatures: the other
 		/// version's read under this name (Compute.Operatii.BD.StatePersonal.StatePersonalDB).
 		/// </summary>
-		public List<PersoaneRow> puQtyTNIMK0(int idStatPersonal, StatPersonalReportType tipRaport, bool? doarInactive)
+		public List<PersoaneRow> GetPersoaneStatPersonal(int idStatPersonal, StatPersonalReportType tipRaport, bool? doarInactive)
 		{
 			return new Compute.Operatii.BD.StatePersonal.StatePersonalDB().GetPersoaneStatPersonal(idStatPersonal, tipRaport, doarInactive);
 		}

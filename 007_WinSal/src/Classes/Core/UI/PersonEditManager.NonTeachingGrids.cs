@@ -269,8 +269,8 @@ namespace WinSal.Classes.Core.UI
             {
                 // The filter starts with the function id and switches to the reference function id
                 // when one exists. It is used below to narrow the new-grid rows.
-                PersonEditManager.SgfhtcMkBRcINrGm8fO filter = new PersonEditManager.SgfhtcMkBRcINrGm8fO();
-                filter.I8jrvAHpOnE = functionId;
+                PersonEditManager.GrilaFunctieFilter filter = new PersonEditManager.GrilaFunctieFilter();
+                filter.IdFunctie = functionId;
                 NomSalariuGrilaNedidacticRow baseRow;
                 // Before version 121 the base grid comes from DataReferintaL63 with separate min and
                 // max. From 121 on it comes from AkltrTCAYOo, and min is set equal to max.
@@ -283,7 +283,7 @@ namespace WinSal.Classes.Core.UI
                         if (functionRow.IdFunctieReferinta.HasValue)
                         {
                             baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(functionRow.IdFunctieReferinta.Value), new DateTime?(DataReferintaL63), new bool?(false));
-                            filter.I8jrvAHpOnE = functionRow.IdFunctieReferinta.Value;
+                            filter.IdFunctie = functionRow.IdFunctieReferinta.Value;
                         }
                     }
                     values[0] = (decimal)Convert.ToUInt32(baseRow.NomSalariuGrilMin);
@@ -298,7 +298,7 @@ namespace WinSal.Classes.Core.UI
                         if (referenceRow.IdFunctieReferinta.HasValue)
                         {
                             baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(referenceRow.IdFunctieReferinta.Value), new DateTime?(AkltrTCAYOo), new bool?(false));
-                            filter.I8jrvAHpOnE = referenceRow.IdFunctieReferinta.Value;
+                            filter.IdFunctie = referenceRow.IdFunctieReferinta.Value;
                         }
                     }
                     values[0] = (decimal)Convert.ToUInt32(baseRow.NomSalariuGrilMax);
@@ -339,7 +339,7 @@ namespace WinSal.Classes.Core.UI
                     // New-grid rows for category 4 and this grade at DataGrila2022, narrowed by the
                     // filter. useAlternative chooses which of two selectors picks the row. If
                     // nothing matches, slot 5 stays 0.
-                    List<NomSalariuGrilaNedidacticRow> rows = Enumerable.ToList(Enumerable.Where((IEnumerable<NomSalariuGrilaNedidacticRow>)new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 4, grade.ToString(), null, null, new DateTime?(DataGrila2022), new bool?(false), null, null), filter.TiprvUagXid));
+                    List<NomSalariuGrilaNedidacticRow> rows = Enumerable.ToList(Enumerable.Where((IEnumerable<NomSalariuGrilaNedidacticRow>)new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 4, grade.ToString(), null, null, new DateTime?(DataGrila2022), new bool?(false), null, null), filter.Matches));
                     if (rows != null && rows.Count > 0)
                     {
                         if (!useAlternative)

@@ -144,15 +144,15 @@ namespace WinSal.Classes.Core.UI
 
         /// <summary>
         /// Filter on new-grid rows by function id (same rule as EsteGrilaCorespunzatoare, with the
-        /// base row's function id held in I8jrvAHpOnE).
+        /// base row's function id held in IdFunctie).
         /// </summary>
-        private sealed class SgfhtcMkBRcINrGm8fO
+        private sealed class GrilaFunctieFilter
         {
-            public int I8jrvAHpOnE;
+            public int IdFunctie;
 
-            public bool TiprvUagXid(NomSalariuGrilaNedidacticRow row)
+            public bool Matches(NomSalariuGrilaNedidacticRow row)
             {
-                return row.IDNomSalariuGrilaNedidactic == I8jrvAHpOnE;
+                return row.IDNomSalariuGrilaNedidactic == IdFunctie;
             }
         }
 

@@ -20,9 +20,9 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         /// </summary>
         private void LoadAlteDrepturi(ValoriRealizateContainer b)
         {
-            if (t6etmKg1r17.AlteDrepturi != null && t6etmKg1r17.AlteDrepturi.Count > 0)
+            if (m_valoriRealizateItem.AlteDrepturi != null && m_valoriRealizateItem.AlteDrepturi.Count > 0)
             {
-                foreach (AlteDrepturiRow _item in t6etmKg1r17.AlteDrepturi)
+                foreach (AlteDrepturiRow _item in m_valoriRealizateItem.AlteDrepturi)
                 {
                     AlteDrepturiRow _i = _item;
 
@@ -252,7 +252,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         /// </summary>
         private void LoadRetineri(ValoriRealizateContainer b)
         {            
-            foreach (UserFormsRow _item in t6etmKg1r17.RetineriSiDeduceri.FindAll(x => x.IsProcent == false))
+            foreach (UserFormsRow _item in m_valoriRealizateItem.RetineriSiDeduceri.FindAll(x => x.IsProcent == false))
             {
                 UserFormsRow _i = _item;
 
@@ -374,9 +374,9 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             // ListaAvans is dereferenced directly here, unlike AlteDrepturi, which is
             // null-checked.
-            if (t6etmKg1r17.ListaAvans.Count > 0)
+            if (m_valoriRealizateItem.ListaAvans.Count > 0)
             {
-                foreach (StateAvansDetaliiRow _item in t6etmKg1r17.ListaAvans)
+                foreach (StateAvansDetaliiRow _item in m_valoriRealizateItem.ListaAvans)
                 {
                     StatPlataDetaliiSursaFinantareRow _detail = new StatPlataDetaliiSursaFinantareRow { IdNomSursaFinantare = _item.IdNomSursaFinantare ?? b.IncadrareaPrincipala.Incadrare.IdNomSursaFinantare,
                                                                                                         CategorieInvatamantId = _item.IdNomCategorieInvatamant ?? b.IncadrareaPrincipala.Incadrare.IdNomCategorieInvatamant,

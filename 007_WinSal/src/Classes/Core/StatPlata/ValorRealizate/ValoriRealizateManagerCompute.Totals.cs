@@ -25,7 +25,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // Civil employments are skipped. Each remaining one is cloned, together with its
             // timesheet, so the view can be edited without touching the pay-statement rows.
-            foreach (global::Compute.StatPlataDetaliiRow incadrare in t6etmKg1r17.Incadrari.FindAll(_incadrare => _incadrare.TipStatut != (int)DefTipStatut.Civil))
+            foreach (global::Compute.StatPlataDetaliiRow incadrare in m_valoriRealizateItem.Incadrari.FindAll(_incadrare => _incadrare.TipStatut != (int)DefTipStatut.Civil))
             {
                 var incadrareContainer = new IncadrareContainer();
                 incadrareContainer.Incadrare = ComputeUtil.CloneItem<global::Compute.StatPlataDetaliiRow, StatPlataDetaliiSursaFinantareRow>(incadrare);
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).CategorieInvatamantId = incadrare.IdNomCategorieInvatamant;
                 ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).CumulPlataCuOraRealizat = ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).TotalDrepturiPlataCuOra;
                 ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).MajorareSalarialaOreLucrate = ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).MajorareSalarialaOreLucrate;
-                ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).IdNomTipContract = t6etmKg1r17?.Detalii.IdNomTipContract;
+                ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).IdNomTipContract = m_valoriRealizateItem?.Detalii.IdNomTipContract;
 
                 // Deductions are loaded only for the principal employment. Every other employment
                 // gets an empty list rather than null.
@@ -58,7 +58,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 if (incadrareContainer.Incadrare.EsteIncadrareaPrincipala)
                 {
                     ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).CertificateMedicale = new CertificateMedicaleManager().Search2(((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).IDPersoana, ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).IDStatPlata);
-                    ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).DeducerePensieFacultativa = t6etmKg1r17?.Detalii.DeducerePensieFacultativa;
+                    ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).DeducerePensieFacultativa = m_valoriRealizateItem?.Detalii.DeducerePensieFacultativa;
                 }
                 else if (incadrare.NormaCumul <= 0)
                 {

@@ -19,7 +19,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
     public partial class Declaratia112Manager_2_08
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void vvlYWLotfpR(declaratieUnica_2_08 dUnica, IEnumerable<StatPlataDetaliiRow> detalii, IEnumerable<CertificateMedicaleRow>certificate)
+        private static void AdaugaCertificateMedicaleC3(declaratieUnica_2_08 dUnica, IEnumerable<StatPlataDetaliiRow> detalii, IEnumerable<CertificateMedicaleRow>certificate)
         {
             foreach (StatPlataDetaliiRow detaliu in detalii.GroupBy(d => d.PersoanaGuid).Select(g => g.First()))
             {
@@ -122,7 +122,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void dGCYW1uivM7(declaratieUnica_2_08 dUnica, AsiguratDType asiguratD, CompIntManager intManager)
+        private static void AdaugaAsiguratDInC2(declaratieUnica_2_08 dUnica, AsiguratDType asiguratD, CompIntManager intManager)
         {
             // D_9 is zero-based and the type sets hold one-based text codes, hence the +1.
             // Example: D_9 = 0 gives "1".
@@ -183,7 +183,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void JLwYWXH7O0o(declaratieUnica_2_08 dUnica)
+        private static void FillAjutorDeces(declaratieUnica_2_08 dUnica)
         {
             List<AjutorDecesRow>ajutoare = new AjutorDecesManager().
                 Search(Globals.GetStatPlata().IDStatPlata);
@@ -278,7 +278,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 totalPentruBSal = totalPentruBSal + asigurat.ValPentruBSal;
             }
 
-            // These parse the C3 texts that vvlYWLotfpR and JLwYWXH7O0o accumulate. They must run
+            // These parse the C3 texts that AdaugaCertificateMedicaleC3 and FillAjutorDeces accumulate. They must run
             // after those methods and before FillAngajatorB and the C1 totals that read them.
             // C3_13 and C3_14 are read from angajatorC3 without the null check used for
             // C3_aj_suma.

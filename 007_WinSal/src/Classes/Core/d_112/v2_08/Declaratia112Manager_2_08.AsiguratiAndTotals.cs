@@ -309,7 +309,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // skip them, because the null-conditional result then differs from Item2.
                     if (item.C?.C_1 != Int_asigTypeCSType.Item2)
                     {
-                        dGCYW1uivM7(declaratie112, rand, nrZileLucratoare);
+                        AdaugaAsiguratDInC2(declaratie112, rand, nrZileLucratoare);
 
                         // Each group counts one per D row, not per day, and sums the D_16, D_15
                         // and D_21 amounts separately for each disease code group.

@@ -127,7 +127,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Runs after C1 to C3 exist, so anything it writes there is kept. C4 and the later
             // sections are created after this call, so anything it wrote to them would be replaced
             // by the new objects.
-            vvlYWLotfpR(B, PD, CM);
+            AdaugaCertificateMedicaleC3(B, PD, CM);
 
             B.angajator.angajatorC4 = new AngajatorC4Type();
             B.angajator.angajatorC4.C4_scutitaSo = _DecimalManager.DecimalToString10(Convert.ToDecimal(B.angajator.angajatorC4.C4_scutitaSo));
@@ -242,7 +242,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             B.angajator.angajatorG = G.ToArray();
 
             // Runs last, so it sees every section built above.
-            JLwYWXH7O0o(B);
+            FillAjutorDeces(B);
         }
 
     }

@@ -6,12 +6,12 @@ namespace WinSal.Classes.Core.d_112.v2_21
 {
 	public partial class Declaratia112Manager_2_21
 	{
-		private sealed partial class oFLZw37UWFPF5dT5Pi3
+		private sealed partial class PersoanaIdFilter
 		{
 			public StatPlataDetaliiRow Detaliu;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public oFLZw37UWFPF5dT5Pi3()
+			public PersoanaIdFilter()
 			{
 				WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			}

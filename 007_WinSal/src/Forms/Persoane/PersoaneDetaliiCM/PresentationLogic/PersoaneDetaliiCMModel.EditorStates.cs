@@ -219,13 +219,13 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
         private string CodDiagnosticText() => CboCodUrgenta_Enabled() ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361208) : DecCodDiagnostic.Text;
 
-        private bool ConditiaAEnabled() => Grt8FVVolLb();
+        private bool ConditiaAEnabled() => EsteCodTipTN();
 
-        private bool ConditiaBEnabled() => BUI8FNCxeyY();
+        private bool ConditiaBEnabled() => EsteCodAltTipDecatTN();
 
-        private bool ConditiaAVisible() => Grt8FVVolLb();
+        private bool ConditiaAVisible() => EsteCodTipTN();
 
-        private bool ConditiaBVisible() => BUI8FNCxeyY();
+        private bool ConditiaBVisible() => EsteCodAltTipDecatTN();
 
         private string ObtineTextCalculat() => pAI8F3ZEfQs();
 
@@ -500,7 +500,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// The ordinance 158 days (salary fund, FNUASS) are entered for a FNUASS code only (as FrmDetaliiConcediuMedical's
         /// fields); with no code, none is.
         /// </summary>
-        private bool Grt8FVVolLb()
+        private bool EsteCodTipTN()
         {
             return CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.TipCM == TipCM.TN;
         }
@@ -508,7 +508,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// <summary>
         /// The ordinance 346 days (salary fund, FAAMBP) are entered for any other code.
         /// </summary>
-        private bool BUI8FNCxeyY()
+        private bool EsteCodAltTipDecatTN()
         {
             return CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.TipCM != TipCM.TN;
         }
