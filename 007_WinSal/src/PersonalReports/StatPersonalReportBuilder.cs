@@ -235,7 +235,7 @@ namespace PersonalReports {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Data.DataTable GetStatFunctiiLaDataReport(UIVersion version, int statId, List<int> firstFilter, List<int> secondFilter) {
-            System.Collections.Generic.List<Compute.StatDeFunctiiLaDataRowRaport> functii = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().EuQtyZm7cBE(statId);
+            System.Collections.Generic.List<Compute.StatDeFunctiiLaDataRowRaport> functii = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().GetStatDeFunctiiLaData(statId);
             System.Data.DataTable table = new System.Data.DataTable();
             switch (version) {
                 // For these earlier versions the result is an empty DataTable with no columns,
@@ -270,7 +270,7 @@ namespace PersonalReports {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Data.DataTable GetIndemnizatieConducereLaDataReport(UIVersion version, int statId, List<int> firstFilter, List<int> secondFilter) {
-            System.Collections.Generic.List<Compute.IndemnCondLaDataRowRaport> indemnizatii = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().iqytysF1wmB(statId);
+            System.Collections.Generic.List<Compute.IndemnCondLaDataRowRaport> indemnizatii = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().GetIndemnizatiiConducereLaData(statId);
             System.Data.DataTable table = new System.Data.DataTable();
             switch (version) {
                 case Compute.UIVersion.Aleph:

@@ -13,7 +13,7 @@ namespace WinSal.Classes.Core.StatePersonal
 	internal partial class StatPersonalManager
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public List<StatDeFunctiiLaDataRowRaport> EuQtyZm7cBE(int b)
+		public List<StatDeFunctiiLaDataRowRaport> GetStatDeFunctiiLaData(int b)
 		{
 			// One row per funding source, staff category, role, studies and grid salary, with
 			// grade and seniority also in the key for category 1. Position norms and salary funds
@@ -238,7 +238,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		/// leaving date are not filtered and no salary fund is computed.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public List<IndemnCondLaDataRowRaport> iqytysF1wmB(int b)
+		public List<IndemnCondLaDataRowRaport> GetIndemnizatiiConducereLaData(int b)
 		{
 			List<IndemnCondLaDataRowRaport> list = new List<IndemnCondLaDataRowRaport>();
 			int perioadaRaportare = b;
