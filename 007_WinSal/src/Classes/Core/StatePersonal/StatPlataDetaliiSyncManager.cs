@@ -179,7 +179,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 change.MainItem.PersoanaHash = change.MainItem.GetHashForSync(ci);
                 incdrm.UpdateHash(change.MainItem, da);
 
-                foreach (StatPlataDetaliiRow ctrRow in this.CntrPrSnSlS)
+                foreach (StatPlataDetaliiRow ctrRow in this.ContributiiS)
                 {
                     if (ctrRow.IDPersoana == change.MainItem.IDPersoana)
                         valctrm.Delete(ctrRow.IDStatPlataContributii, da);
@@ -249,7 +249,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Runs after the new and changed people, so deletions for people who have left share
             // the same DataAccess and transaction.
-            this.CleanUp(this.PersoaneS, this.SPDetaliiS, this.InDetaliiS, this.SPVRealizate, this.CntrPrSnSlS, this.StatePersonalR.LunaAn, da);
+            this.CleanUp(this.PersoaneS, this.SPDetaliiS, this.InDetaliiS, this.SPVRealizate, this.ContributiiS, this.StatePersonalR.LunaAn, da);
 
             // Stare values 2, 3 and 4, or a full regeneration, make this method create a new
             // version in working status tied to the current staff-list version.
@@ -293,7 +293,7 @@ namespace WinSal.Classes.Core.StatePersonal
         private List<StatPlataDetaliiSursaFinantareRow> SPVRealizate;
         private List<StateAvansDetaliiRow> AvDetaliiS;
         private ChangesContainer ChangeData;
-        private List<StatPlataDetaliiRow> CntrPrSnSlS;
+        private List<StatPlataDetaliiRow> ContributiiS;
         private bool RegenerateAll = false;
 
         // Returns true if values do not match
@@ -466,7 +466,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// and month.
         /// </summary>
         private void CleanUp(List<PersoaneRow> persS, List<StatPlataDetaliiRow> SPDetaliiS, List<StatPlataDetaliiRow> InDetaliiS,
-            List<StatPlataDetaliiSursaFinantareRow> SPVRealizate, List<StatPlataDetaliiRow> CntrPrSnSlS, DateTime lunntAn, DataAccess da)
+            List<StatPlataDetaliiSursaFinantareRow> SPVRealizate, List<StatPlataDetaliiRow> ContributiiS, DateTime lunntAn, DataAccess da)
         {
             CertificateMedicaleManager cmm = new CertificateMedicaleManager();
 
@@ -490,7 +490,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                 if (!exists)
                 {
-                    foreach (StatPlataDetaliiRow vrRow in CntrPrSnSlS)
+                    foreach (StatPlataDetaliiRow vrRow in ContributiiS)
                     {
                         if (vrRow.IDPersoana == spRow.IDPersoana)
                             valctrm.Delete(vrRow.IDStatPlataContributii, da);
@@ -521,7 +521,7 @@ namespace WinSal.Classes.Core.StatePersonal
             this.SPDetaliiS = new StatPlataDetaliiManager().Search(this.StatePlataR.IDStatPlata, null, null, null, null, false).FindAll(d => d.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             // the lines' timesheets, which a changed person's line keeps (AddChange copies them)
             StatePlataIncadrariManager.FillPontaj(this.SPDetaliiS, this.StatePlataR.IDStatPlata, null);
-            this.CntrPrSnSlS = new StatPlataContributiiManager().Search(null, this.StatePlataR.IDStatPlata);
+            this.ContributiiS = new StatPlataContributiiManager().Search(null, this.StatePlataR.IDStatPlata);
             this.SPVRealizate = new ValoriRealizateManager().SearchWithNoJoinAsSFRow(StatePlataR.IDStatPlata, null);
             this.StatePersonalR = new StatePersonalManager().Select(this.StatePlataR.IDStatPersonal);
             this.PersoaneS = new PersoaneManager().SearchPersoaneActive(StatePlataR.IDStatPersonal);
