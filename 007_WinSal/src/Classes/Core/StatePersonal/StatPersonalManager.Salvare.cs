@@ -250,36 +250,36 @@ namespace WinSal.Classes.Core.StatePersonal
 			// The person's advance rows are found by PersoanaGuid, not by ID. Callers pass the
 			// GUID of the stored person, so a row whose other fields are being edited still
 			// matches its existing advance records.
-			List<StateAvansPersoaneRow> list = stateAvansPersoaneManager.Search(null, null, null, null, null, persoanaGuid);
+			List<StateAvansPersoaneRow> avansPersoane = stateAvansPersoaneManager.Search(null, null, null, null, null, persoanaGuid);
 			StateAvansRow stateAvansRow = new StateAvansManager().SelectWorkingItem(persoana.IDStatPersonal);
 			new StateAvansDetaliiManager();
-			foreach (StateAvansPersoaneRow stateAvansPersoaneRow in list)
+			foreach (StateAvansPersoaneRow stateAvansPersoaneRow in avansPersoane)
 			{
 				// Advance rows in state 5 are left as they are and are never rebuilt.
 				if (stateAvansPersoaneRow.Stare == 5)
 				{
 					continue;
 				}
-				List<StateAvansDetaliiRow> list2 = StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter
+				List<StateAvansDetaliiRow> detaliiExistente = StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter
 				{
 					IDStatAvansPersoane = stateAvansPersoaneRow.IDStatAvansPersoane
 				}, true);
 				// One detail row is kept per LunaCO month, the last one read. The rebuild runs
 				// once per month even when several advance types share that month.
-				Dictionary<DateTime, StateAvansDetaliiRow> dictionary = new Dictionary<DateTime, StateAvansDetaliiRow>();
-				foreach (StateAvansDetaliiRow stateAvansDetaliiRow in list2)
+				Dictionary<DateTime, StateAvansDetaliiRow> detaliiPeLuna = new Dictionary<DateTime, StateAvansDetaliiRow>();
+				foreach (StateAvansDetaliiRow stateAvansDetaliiRow in detaliiExistente)
 				{
-					dictionary[stateAvansDetaliiRow.LunaCO] = stateAvansDetaliiRow;
+					detaliiPeLuna[stateAvansDetaliiRow.LunaCO] = stateAvansDetaliiRow;
 				}
-				List<StateAvansDetaliiRow> list3 = new List<StateAvansDetaliiRow>();
-				foreach (KeyValuePair<DateTime, StateAvansDetaliiRow> kvp in dictionary)
+				List<StateAvansDetaliiRow> detaliiRecalculate = new List<StateAvansDetaliiRow>();
+				foreach (KeyValuePair<DateTime, StateAvansDetaliiRow> kvp in detaliiPeLuna)
 				{
 					// Working days come from the detail's own month. The recomputed amounts use
 					// the current processing month (LunaAn) together with the stored NrZile.
 					int nrZileLucratoare = NomCalendarZileLibereManager.GetNrZileLucratoare(kvp.Key);
 					int nrZile = kvp.Value.NrZile;
-					List<StateAvansDetaliiRow> collection = new StatPersonalManager().CalculeazaAvansConcediuOdihna(Globals.GetStatPersonal().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
-					foreach (StateAvansDetaliiRow stateAvansDetaliiRow2 in collection)
+					List<StateAvansDetaliiRow> detaliiLuna = new StatPersonalManager().CalculeazaAvansConcediuOdihna(Globals.GetStatPersonal().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
+					foreach (StateAvansDetaliiRow stateAvansDetaliiRow2 in detaliiLuna)
 					{
 						// The new rows take Index, LunaCO and Activ from the existing detail, so
 						// position, month and active flag stay the same; only the computed values
@@ -288,28 +288,28 @@ namespace WinSal.Classes.Core.StatePersonal
 						stateAvansDetaliiRow2.LunaCO = kvp.Value.LunaCO;
 						stateAvansDetaliiRow2.Activ = kvp.Value.Activ;
 					}
-					list3.AddRange(collection);
+					detaliiRecalculate.AddRange(detaliiLuna);
 				}
 				// A rebuild counts as a change when the row count differs, or when a new (LunaCO,
 				// IDNomTipAvans) pair is missing from the stored rows. Changed amounts alone with
 				// the same pairs are not a change, and that person is skipped.
-				bool flag = list3.Count != list2.Count;
-				if (!flag)
+				bool modificat = detaliiRecalculate.Count != detaliiExistente.Count;
+				if (!modificat)
 				{
-					using (List<StateAvansDetaliiRow>.Enumerator enumerator3 = list3.GetEnumerator())
+					using (List<StateAvansDetaliiRow>.Enumerator enumerator3 = detaliiRecalculate.GetEnumerator())
 					{
 						while (enumerator3.MoveNext())
 						{
 							StateAvansDetaliiRow item2 = enumerator3.Current;
-							if (list2.Count((StateAvansDetaliiRow item) => item.LunaCO == item2.LunaCO && item.IDNomTipAvans == item2.IDNomTipAvans) == 0)
+							if (detaliiExistente.Count((StateAvansDetaliiRow item) => item.LunaCO == item2.LunaCO && item.IDNomTipAvans == item2.IDNomTipAvans) == 0)
 							{
-								flag = true;
+								modificat = true;
 								break;
 							}
 						}
 					}
 				}
-				if (!flag)
+				if (!modificat)
 				{
 					continue;
 				}
@@ -334,7 +334,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				}
 				// This runs only for changed persons and replaces their advance details with the
 				// rebuilt list inside the caller's transaction.
-				StateAvansPersoaneManager.Update(stateAvansPersoaneRow, list3, dataAccess);
+				StateAvansPersoaneManager.Update(stateAvansPersoaneRow, detaliiRecalculate, dataAccess);
 			}
 		}
 
