@@ -10,7 +10,7 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Core.AnScolar;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.StatePersonal;
-using CSik138zVvnyLIeg3TW;
+using ActualizariLunare;
 using hwteE2N6HSQQ2i71TtG;
 using etEMQqNM3NmI9cNv96P;
 
@@ -19,7 +19,7 @@ namespace ActualizariLunare.Ianuarie2023
     /// <summary>
     /// Recomputes remaining paid-leave days for January 2023 from the December 2022 payroll.
     /// </summary>
-    internal class ActualizareCOIanuarie2023 : reUP868eentnvefwSdF
+    internal class ActualizareCOIanuarie2023 : ActualizareLunara
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void I6xWHcp1ADX(KbQOaVNw9YCt6rFCeE1 parametri, IDataAccess dataAccess)
@@ -98,7 +98,7 @@ namespace ActualizariLunare.Septembrie2022
     /// Recomputes remaining paid-leave days for September 2022 from the August 2022 payroll, for
     /// category 1 employments without a management function passing IsFunctCondDidTORVAVIK.
     /// </summary>
-    internal class ActualizareCOSeptembrie2022 : reUP868eentnvefwSdF
+    internal class ActualizareCOSeptembrie2022 : ActualizareLunara
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void I6xWHcp1ADX(KbQOaVNw9YCt6rFCeE1 parametri, IDataAccess dataAccess)

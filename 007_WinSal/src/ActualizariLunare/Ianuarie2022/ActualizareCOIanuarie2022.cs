@@ -1,4 +1,4 @@
-using CSik138zVvnyLIeg3TW;
+using ActualizariLunare;
 using hwteE2N6HSQQ2i71TtG;
 using System;
 using System.Collections.Generic;
@@ -8,9 +8,9 @@ using WinSal.Classes.Core.AnScolar;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.StatePersonal;
 
-namespace q9GLoINdHGs4QngccyT
+namespace ActualizariLunare.Ianuarie2022
 {
-    class HSFQ4MNGMhgUW2M3tkr : reUP868eentnvefwSdF
+    class ActualizareCOIanuarie2022 : ActualizareLunara
     {
         public override void I6xWHcp1ADX(KbQOaVNw9YCt6rFCeE1 context, WinSal.Classes.Core.IDataAccess dataAccess)
         {

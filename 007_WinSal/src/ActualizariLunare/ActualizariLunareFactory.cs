@@ -1,8 +1,8 @@
 using System;
-using CSik138zVvnyLIeg3TW;
-using q9GLoINdHGs4QngccyT;
-using qRZPg5N2prcEsOsA2N0;
-using UvNuhLNXVRJXubFhdaY;
+using ActualizariLunare;
+using ActualizariLunare.Ianuarie2022;
+using ActualizariLunare.Ianuarie2021;
+using ActualizariLunare.Ianuarie2020;
 using ActualizariLunare.Ianuarie2023;
 using ActualizariLunare.Septembrie2022;
 using System.Runtime.CompilerServices;
@@ -16,7 +16,7 @@ namespace ActualizariLunare;
 internal static class ActualizariLunareFactory
 {
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static reUP868eentnvefwSdF GetActualizare(DateTime data)
+    public static ActualizareLunara GetActualizare(DateTime data)
     {
 		return GetActualizare(data.Month, data.Year);
     }
@@ -26,16 +26,16 @@ internal static class ActualizariLunareFactory
     /// of a DateTime are ignored.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static reUP868eentnvefwSdF GetActualizare(int luna, int an)
+    public static ActualizareLunara GetActualizare(int luna, int an)
     {
 		if (an == 2020 && luna == 1) {
-			return new RwBJOxNBeQobCnoLLHl();
+			return new ActualizareCOIanuarie2020();
 		}
 		if (an == 2021 && luna == 1) {
-			return new nPFlXINDC8cqbqAXLna();
+			return new ActualizareCOIanuarie2021();
 		}
 		if (an == 2022 && luna == 1) {
-			return new HSFQ4MNGMhgUW2M3tkr();
+			return new ActualizareCOIanuarie2022();
 		}
 		if (an == 2022 && luna == 9) {
 			return new ActualizareCOSeptembrie2022();

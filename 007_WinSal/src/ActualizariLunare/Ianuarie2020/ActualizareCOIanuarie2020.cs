@@ -10,9 +10,9 @@ using WinSal.Classes.Core.AnScolar;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.StatePersonal;
 
-namespace UvNuhLNXVRJXubFhdaY
+namespace ActualizariLunare.Ianuarie2020
 {
-	internal class RwBJOxNBeQobCnoLLHl : CSik138zVvnyLIeg3TW.reUP868eentnvefwSdF
+	internal class ActualizareCOIanuarie2020 : ActualizariLunare.ActualizareLunara
 	{
 		public void I6xWHcp1ADX(hwteE2N6HSQQ2i71TtG.KbQOaVNw9YCt6rFCeE1 sursa, WinSal.Classes.Core.IDataAccess dataAccess)
 		{
