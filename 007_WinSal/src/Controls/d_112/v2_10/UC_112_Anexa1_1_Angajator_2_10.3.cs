@@ -89,21 +89,21 @@ namespace WinSal.Controls.d_112.v2_10
         {
             // ReadFormData assumes angajator already exists on the return; a null angajator throws
             // here.
-            declaratieUnica.dUnica.angajator.adrSoc = ReturnNullWhenEmpty(rk6ASYngUVS);
-            declaratieUnica.dUnica.angajator.telSoc = ReturnNullWhenEmpty(z3SASviA5o7);
-            declaratieUnica.dUnica.angajator.rgCom = ReturnNullWhenEmpty(ts7ASldoCqb);
-            declaratieUnica.dUnica.angajator.faxSoc = ReturnNullWhenEmpty(wQlASAMZaED);
-            declaratieUnica.dUnica.angajator.mailSoc = ReturnNullWhenEmpty(wHuASrt07Mh);
+            declaratieUnica.dUnica.angajator.adrSoc = ReturnNullWhenEmpty(txtAdresa);
+            declaratieUnica.dUnica.angajator.telSoc = ReturnNullWhenEmpty(txtTelefon);
+            declaratieUnica.dUnica.angajator.rgCom = ReturnNullWhenEmpty(txtRegCom);
+            declaratieUnica.dUnica.angajator.faxSoc = ReturnNullWhenEmpty(txtFax);
+            declaratieUnica.dUnica.angajator.mailSoc = ReturnNullWhenEmpty(txtEmail);
 
             // A selected value must match a member name or number of the enum exactly, or
             // Enum.Parse throws; with nothing selected casaAng keeps its earlier value.
-            if (LdPAShev0nO.SelectedIndex > -1)
+            if (cmbCodDenumireAsigurator.SelectedIndex > -1)
             {
-                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), LdPAShev0nO.SelectedValue.ToString());
+                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cmbCodDenumireAsigurator.SelectedValue.ToString());
             }
 
             // The check box becomes the text "1" when checked and "0" when not.
-            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(DBDAS2cnos5.Checked).ToString() ;
+            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(chkDatCAM.Checked).ToString() ;
 
             // Sections are written in this order, each replacing its part of angajator; the
             // methods for the C2, C3 and C4 types are not called from here, so those parts keep
@@ -127,31 +127,31 @@ namespace WinSal.Controls.d_112.v2_10
             // Each call builds a new C2 object, so any C2 values not taken from a box are dropped.
             b.angajator.angajatorC2 = new AngajatorC2Type()
             {
-                C2_11 = ReturnNullWhenEmpty(xGoUwvMgUY3),
-                C2_21 = ReturnNullWhenEmpty(we9Uw2NrBbW),
-                C2_31 = ReturnNullWhenEmpty(kkXUwPuyXCB),
-                C2_41 = ReturnNullWhenEmpty(MxOUw1VyCV5),
-                C2_51 = ReturnNullWhenEmpty(oOTUwyfCKnu),
-                C2_12 = ReturnNullWhenEmpty(aRFUw8GEnmO),
-                C2_22 = ReturnNullWhenEmpty(ls2UwalcJ0p),
-                C2_32 = ReturnNullWhenEmpty(wC5Uw3kZXNT),
-                C2_42 = ReturnNullWhenEmpty(DkUUwLGKdBN),
-                C2_52 = ReturnNullWhenEmpty(JL2UwNw3drG),
-                C2_13 = ReturnNullWhenEmpty(KZGUwAGKt6t),
-                C2_14 = ReturnNullWhenEmpty(qVaUwUJTejL),
-                C2_24 = ReturnNullWhenEmpty(qhAUwrdPGHu),
-                C2_34 = ReturnNullWhenEmpty(TCrUwclvNxy),
-                C2_44 = ReturnNullWhenEmpty(braUwqSQqsC),
-                C2_54 = ReturnNullWhenEmpty(pu2UwVDehjf),
-                C2_15 = ReturnNullWhenEmpty(JcNUwSANgRL),
-                C2_16 = ReturnNullWhenEmpty(YryU0ztn6CH),
-                C2_26 = ReturnNullWhenEmpty(DLDUwQZ9vmH),
-                C2_36 = ReturnNullWhenEmpty(rXjUw77h8Cb),
-                C2_46 = ReturnNullWhenEmpty(BlTUwRY9DJG),
-                C2_56 = ReturnNullWhenEmpty(RfcUwC45tJw),
-                C2_T6 = ReturnNullWhenEmpty(T8CUwm4Dy1q),
-                C2_10 = ReturnNullWhenEmpty(Nv0UwFOGYZg),
-                C2_140 = ReturnNullWhenEmpty(DytUwxvBNbS),
+                C2_11 = ReturnNullWhenEmpty(txtC2_11),
+                C2_21 = ReturnNullWhenEmpty(txtC2_21),
+                C2_31 = ReturnNullWhenEmpty(txtC2_31),
+                C2_41 = ReturnNullWhenEmpty(txtC2_41),
+                C2_51 = ReturnNullWhenEmpty(txtC2_51),
+                C2_12 = ReturnNullWhenEmpty(txtC2_12),
+                C2_22 = ReturnNullWhenEmpty(txtC2_22),
+                C2_32 = ReturnNullWhenEmpty(txtC2_32),
+                C2_42 = ReturnNullWhenEmpty(txtC2_42),
+                C2_52 = ReturnNullWhenEmpty(txtC2_52),
+                C2_13 = ReturnNullWhenEmpty(txtC2_13),
+                C2_14 = ReturnNullWhenEmpty(txtC2_14),
+                C2_24 = ReturnNullWhenEmpty(txtC2_24),
+                C2_34 = ReturnNullWhenEmpty(txtC2_34),
+                C2_44 = ReturnNullWhenEmpty(txtC2_44),
+                C2_54 = ReturnNullWhenEmpty(txtC2_54),
+                C2_15 = ReturnNullWhenEmpty(txtC2_15),
+                C2_16 = ReturnNullWhenEmpty(txtC2_16),
+                C2_26 = ReturnNullWhenEmpty(txtC2_26),
+                C2_36 = ReturnNullWhenEmpty(txtC2_36),
+                C2_46 = ReturnNullWhenEmpty(txtC2_46),
+                C2_56 = ReturnNullWhenEmpty(txtC2_56),
+                C2_T6 = ReturnNullWhenEmpty(txtC2_T6),
+                C2_10 = ReturnNullWhenEmpty(txtC2_10),
+                C2_140 = ReturnNullWhenEmpty(txtC2_140),
             };
         }
 
@@ -163,24 +163,24 @@ namespace WinSal.Controls.d_112.v2_10
         {
             b.angajator.angajatorC3 = new AngajatorC3Type()
             {
-                C3_11 = ReturnNullWhenEmpty(UQ8UwzefZrN),
-                C3_12 = ReturnNullWhenEmpty(bPAUwdgSDuG),
-                C3_13 = ReturnNullWhenEmpty(dqvUwwrHZsJ),
-                C3_14 = ReturnNullWhenEmpty(UbvUw0C9s8l),
-                C3_21 = ReturnNullWhenEmpty(LmkUwWqAEDd),
-                C3_22 = ReturnNullWhenEmpty(ynHUweTLfuP),
-                C3_23 = ReturnNullWhenEmpty(E1SUw44kKgd),
-                C3_24 = ReturnNullWhenEmpty(iRhUwII2Sqb),
-                C3_31 = ReturnNullWhenEmpty(dCbUwsq14XZ),
-                C3_32 = ReturnNullWhenEmpty(pFdUwZQaj8I),
-                C3_33 = ReturnNullWhenEmpty(QmNUwuCG3bL),
-                C3_34 = ReturnNullWhenEmpty(gSnUwjf1BrL),
-                C3_41 = ReturnNullWhenEmpty(kSJUdQ6l0TV),
-                C3_42 = ReturnNullWhenEmpty(uY4UdYnoPfU),
-                C3_43 = ReturnNullWhenEmpty(cWJUdt0wy6a),
-                C3_44 = ReturnNullWhenEmpty(eyqUdvkEESZ),
-                C3_total = ReturnNullWhenEmpty(GygUdAycRdK),
-                C3_suma = ReturnNullWhenEmpty(RtrUdUuaWhi),
+                C3_11 = ReturnNullWhenEmpty(txtC3_11),
+                C3_12 = ReturnNullWhenEmpty(txtC3_12),
+                C3_13 = ReturnNullWhenEmpty(txtC3_13),
+                C3_14 = ReturnNullWhenEmpty(txtC3_14),
+                C3_21 = ReturnNullWhenEmpty(txtC3_21),
+                C3_22 = ReturnNullWhenEmpty(txtC3_22),
+                C3_23 = ReturnNullWhenEmpty(txtC3_23),
+                C3_24 = ReturnNullWhenEmpty(txtC3_24),
+                C3_31 = ReturnNullWhenEmpty(txtC3_31),
+                C3_32 = ReturnNullWhenEmpty(txtC3_32),
+                C3_33 = ReturnNullWhenEmpty(txtC3_33),
+                C3_34 = ReturnNullWhenEmpty(txtC3_34),
+                C3_41 = ReturnNullWhenEmpty(txtC3_41),
+                C3_42 = ReturnNullWhenEmpty(txtC3_42),
+                C3_43 = ReturnNullWhenEmpty(txtC3_43),
+                C3_44 = ReturnNullWhenEmpty(txtC3_44),
+                C3_total = ReturnNullWhenEmpty(txtC3_total),
+                C3_suma = ReturnNullWhenEmpty(txtC3_suma),
             };
         }
 
@@ -192,8 +192,8 @@ namespace WinSal.Controls.d_112.v2_10
         {
             b.angajator.angajatorC4 = new AngajatorC4Type()
             {
-                C4_baza = ReturnNullWhenEmpty(sgXU06N0Dj6),
-                C4_ct = ReturnNullWhenEmpty(IvXASPpe7tt),
+                C4_baza = ReturnNullWhenEmpty(txtC4_baza),
+                C4_ct = ReturnNullWhenEmpty(txtC4_ct),
             };
         }
 
@@ -205,9 +205,9 @@ namespace WinSal.Controls.d_112.v2_10
         {
             b.angajator.angajatorD = new AngajatorDType()
             {
-                D2 = ReturnNullWhenEmpty(s0AUdPnmNdv),
-                D3 = string.IsNullOrEmpty(ReturnNullWhenEmpty(kiyUdcCkXY9)) ?
-                             0 : double.Parse(ReturnNullWhenEmpty(kiyUdcCkXY9)),
+                D2 = ReturnNullWhenEmpty(txtD2),
+                D3 = string.IsNullOrEmpty(ReturnNullWhenEmpty(txtD3)) ?
+                             0 : double.Parse(ReturnNullWhenEmpty(txtD3)),
             };
         }
 
@@ -232,8 +232,8 @@ namespace WinSal.Controls.d_112.v2_10
         {
             b.angajator.angajatorE1 = new AngajatorE1Type()
             {
-                E1_baza = ReturnNullWhenEmpty(SgFUdMAKBYA),
-                E1_venit = ReturnNullWhenEmpty(Xc2UdDCt2Bf),
+                E1_baza = ReturnNullWhenEmpty(txtE1_baza),
+                E1_venit = ReturnNullWhenEmpty(txtE1_venit),
             };
         }
 
@@ -245,28 +245,28 @@ namespace WinSal.Controls.d_112.v2_10
         {
             b.angajator.angajatorE2 = new AngajatorE2Type()
             {
-                E2_11 = ReturnNullWhenEmpty(kn5UzrtnLkp),
-                E2_21 = ReturnNullWhenEmpty(sUwUz8Ws2fB),
-                E2_31 = ReturnNullWhenEmpty(WEOUddh6QQA),
-                E2_41 = ReturnNullWhenEmpty(vBXUde9LsC6),
-                E2_51 = ReturnNullWhenEmpty(ijNUdZhhJOg),
-                E2_12 = ReturnNullWhenEmpty(aj4UzQwfYjL),
-                E2_22 = ReturnNullWhenEmpty(A8LUzApxoS4),
-                E2_32 = ReturnNullWhenEmpty(DjFUdwUAGUO),
-                E2_42 = ReturnNullWhenEmpty(THLUd4SK0vB),
-                E2_52 = ReturnNullWhenEmpty(iD9UduNhoAg),
-                E2_14 = ReturnNullWhenEmpty(cTLUzYwwig7),
-                E2_24 = ReturnNullWhenEmpty(AnkUzUU4Iov),
-                E2_34 = ReturnNullWhenEmpty(AsIUd0VV2cG),
-                E2_44 = ReturnNullWhenEmpty(CTXUdIQm9FY),
-                E2_54 = ReturnNullWhenEmpty(bm0Udj7j8jS),
-                E2_16 = ReturnNullWhenEmpty(oD6UztMAObN),
-                E2_26 = ReturnNullWhenEmpty(VhbUzSlBSax),
-                E2_36 = ReturnNullWhenEmpty(SdUUd5sHIYY),
-                E2_46 = ReturnNullWhenEmpty(L4yUdkvcu9H),
-                E2_56 = ReturnNullWhenEmpty(TqnUdgvT4wS),
-                E2_66 = ReturnNullWhenEmpty(OgdUdoal6tP),
-                E2_140 = ReturnNullWhenEmpty(g8RUz2IwnFe),
+                E2_11 = ReturnNullWhenEmpty(txtE2_11),
+                E2_21 = ReturnNullWhenEmpty(txtE2_21),
+                E2_31 = ReturnNullWhenEmpty(txtE2_31),
+                E2_41 = ReturnNullWhenEmpty(txtE2_41),
+                E2_51 = ReturnNullWhenEmpty(txtE2_51),
+                E2_12 = ReturnNullWhenEmpty(txtE2_12),
+                E2_22 = ReturnNullWhenEmpty(txtE2_22),
+                E2_32 = ReturnNullWhenEmpty(txtE2_32),
+                E2_42 = ReturnNullWhenEmpty(txtE2_42),
+                E2_52 = ReturnNullWhenEmpty(txtE2_52),
+                E2_14 = ReturnNullWhenEmpty(txtE2_14),
+                E2_24 = ReturnNullWhenEmpty(txtE2_24),
+                E2_34 = ReturnNullWhenEmpty(txtE2_34),
+                E2_44 = ReturnNullWhenEmpty(txtE2_44),
+                E2_54 = ReturnNullWhenEmpty(txtE2_54),
+                E2_16 = ReturnNullWhenEmpty(txtE2_16),
+                E2_26 = ReturnNullWhenEmpty(txtE2_26),
+                E2_36 = ReturnNullWhenEmpty(txtE2_36),
+                E2_46 = ReturnNullWhenEmpty(txtE2_46),
+                E2_56 = ReturnNullWhenEmpty(txtE2_56),
+                E2_66 = ReturnNullWhenEmpty(txtE2_66),
+                E2_140 = ReturnNullWhenEmpty(txtE2_140),
             };
         }
 
@@ -278,22 +278,22 @@ namespace WinSal.Controls.d_112.v2_10
         {
             b.angajator.angajatorE3 = new AngajatorE3Type()
             {
-                E3_11 = ReturnNullWhenEmpty(RbCUzopvhyh),
-                E3_12 = ReturnNullWhenEmpty(iOCUzbDZSKg),
-                E3_13 = ReturnNullWhenEmpty(achUzDhNxXr),
-                E3_14 = ReturnNullWhenEmpty(a0nUzMjgWhm),
-                E3_21 = ReturnNullWhenEmpty(KP1UzpWif5T),
-                E3_22 = ReturnNullWhenEmpty(IxQUzF3liL8),
-                E3_23 = ReturnNullWhenEmpty(NPjUzx2rriW),
-                E3_24 = ReturnNullWhenEmpty(haSUzHlHJJO),
-                E3_31 = ReturnNullWhenEmpty(l2VUzKyGrn0),
-                E3_32 = ReturnNullWhenEmpty(K47Uzid88uM),
-                E3_33 = ReturnNullWhenEmpty(vrwUzPbtfEH),
-                E3_34 = ReturnNullWhenEmpty(munUz39bqEs),
-                E3_41 = ReturnNullWhenEmpty(Wt5Uz7oINwx),
-                E3_42 = ReturnNullWhenEmpty(a4fUzXCOiPo),
-                E3_43 = ReturnNullWhenEmpty(iOTUz1ANhce),
-                E3_44 = ReturnNullWhenEmpty(zhiUzLNWTxr),
+                E3_11 = ReturnNullWhenEmpty(txtE3_11),
+                E3_12 = ReturnNullWhenEmpty(txtE3_12),
+                E3_13 = ReturnNullWhenEmpty(txtE3_13),
+                E3_14 = ReturnNullWhenEmpty(txtE3_14),
+                E3_21 = ReturnNullWhenEmpty(txtE3_21),
+                E3_22 = ReturnNullWhenEmpty(txtE3_22),
+                E3_23 = ReturnNullWhenEmpty(txtE3_23),
+                E3_24 = ReturnNullWhenEmpty(txtE3_24),
+                E3_31 = ReturnNullWhenEmpty(txtE3_31),
+                E3_32 = ReturnNullWhenEmpty(txtE3_32),
+                E3_33 = ReturnNullWhenEmpty(txtE3_33),
+                E3_34 = ReturnNullWhenEmpty(txtE3_34),
+                E3_41 = ReturnNullWhenEmpty(txtE3_41),
+                E3_42 = ReturnNullWhenEmpty(txtE3_42),
+                E3_43 = ReturnNullWhenEmpty(txtE3_43),
+                E3_44 = ReturnNullWhenEmpty(txtE3_44),
                 E3_total = ReturnNullWhenEmpty(s3xUzqwnD7R),
                 E3_suma = ReturnNullWhenEmpty(ExRUzRTurYH),
             };
@@ -315,7 +315,7 @@ namespace WinSal.Controls.d_112.v2_10
         {
             b.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = ReturnNullWhenEmpty(tpMUzkNERCn),
+                F1_suma = ReturnNullWhenEmpty(txtF1_suma),
             };
 
             // The array is sized from the row count before the loop, so an empty grid leaves an

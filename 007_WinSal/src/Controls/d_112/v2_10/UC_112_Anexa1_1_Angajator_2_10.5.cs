@@ -14,23 +14,23 @@ namespace WinSal.Controls.d_112.v2_10
             // Example: "12", " 30 ", "" and "x" give "42".
             int num;
             int num2 = 0;
-            if (int.TryParse(this.dqvUwwrHZsJ.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_13.Text.Trim(), out num))
             {
                 // Overflow is not checked here: four values near int.MaxValue wrap to a negative
                 // total rather than throwing.
-                num2 += int.Parse(this.dqvUwwrHZsJ.Text.Trim());
+                num2 += int.Parse(this.txtC3_13.Text.Trim());
             }
-            if (int.TryParse(this.E1SUw44kKgd.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_23.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.E1SUw44kKgd.Text.Trim());
+                num2 += int.Parse(this.txtC3_23.Text.Trim());
             }
-            if (int.TryParse(this.QmNUwuCG3bL.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_33.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.QmNUwuCG3bL.Text.Trim());
+                num2 += int.Parse(this.txtC3_33.Text.Trim());
             }
-            if (int.TryParse(this.cWJUdt0wy6a.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_43.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.cWJUdt0wy6a.Text.Trim());
+                num2 += int.Parse(this.txtC3_43.Text.Trim());
             }
             return num2.ToString();
         }
@@ -42,21 +42,21 @@ namespace WinSal.Controls.d_112.v2_10
             // trimming is added, anything else counts as zero.
             int num;
             int num2 = 0;
-            if (int.TryParse(this.UbvUw0C9s8l.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_14.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.UbvUw0C9s8l.Text.Trim());
+                num2 += int.Parse(this.txtC3_14.Text.Trim());
             }
-            if (int.TryParse(this.iRhUwII2Sqb.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_24.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.iRhUwII2Sqb.Text.Trim());
+                num2 += int.Parse(this.txtC3_24.Text.Trim());
             }
-            if (int.TryParse(this.gSnUwjf1BrL.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_34.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.gSnUwjf1BrL.Text.Trim());
+                num2 += int.Parse(this.txtC3_34.Text.Trim());
             }
-            if (int.TryParse(this.eyqUdvkEESZ.Text.Trim(), out num))
+            if (int.TryParse(this.txtC3_44.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.eyqUdvkEESZ.Text.Trim());
+                num2 += int.Parse(this.txtC3_44.Text.Trim());
             }
             return num2.ToString();
         }
@@ -68,21 +68,21 @@ namespace WinSal.Controls.d_112.v2_10
             // integer format.
             int num;
             int num2 = 0;
-            if (int.TryParse(this.achUzDhNxXr.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_13.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.achUzDhNxXr.Text.Trim());
+                num2 += int.Parse(this.txtE3_13.Text.Trim());
             }
-            if (int.TryParse(this.NPjUzx2rriW.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_23.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.NPjUzx2rriW.Text.Trim());
+                num2 += int.Parse(this.txtE3_23.Text.Trim());
             }
-            if (int.TryParse(this.vrwUzPbtfEH.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_33.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.vrwUzPbtfEH.Text.Trim());
+                num2 += int.Parse(this.txtE3_33.Text.Trim());
             }
-            if (int.TryParse(this.iOTUz1ANhce.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_43.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.iOTUz1ANhce.Text.Trim());
+                num2 += int.Parse(this.txtE3_43.Text.Trim());
             }
             return num2.ToString();
         }
@@ -93,21 +93,21 @@ namespace WinSal.Controls.d_112.v2_10
             // Same skip-and-sum rule over the last group of four boxes.
             int num;
             int num2 = 0;
-            if (int.TryParse(this.a0nUzMjgWhm.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_14.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.a0nUzMjgWhm.Text.Trim());
+                num2 += int.Parse(this.txtE3_14.Text.Trim());
             }
-            if (int.TryParse(this.haSUzHlHJJO.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_24.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.haSUzHlHJJO.Text.Trim());
+                num2 += int.Parse(this.txtE3_24.Text.Trim());
             }
-            if (int.TryParse(this.munUz39bqEs.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_34.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.munUz39bqEs.Text.Trim());
+                num2 += int.Parse(this.txtE3_34.Text.Trim());
             }
-            if (int.TryParse(this.zhiUzLNWTxr.Text.Trim(), out num))
+            if (int.TryParse(this.txtE3_44.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.zhiUzLNWTxr.Text.Trim());
+                num2 += int.Parse(this.txtE3_44.Text.Trim());
             }
             return num2.ToString();
         }

@@ -152,22 +152,22 @@ namespace WinSal.Controls.d_112.v2_10
         private UCTextBoxNumeric SummaryBox04;
         private System.Windows.Forms.Label SummaryLabel05;
         private UCTextBoxNumeric SummaryBox05;
-        private TextBox dqvUwwrHZsJ;
-        private TextBox E1SUw44kKgd;
-        private TextBox QmNUwuCG3bL;
-        private TextBox cWJUdt0wy6a;
-        private TextBox UbvUw0C9s8l;
-        private TextBox iRhUwII2Sqb;
-        private TextBox gSnUwjf1BrL;
-        private TextBox eyqUdvkEESZ;
-        private TextBox achUzDhNxXr;
-        private TextBox NPjUzx2rriW;
-        private TextBox vrwUzPbtfEH;
-        private TextBox iOTUz1ANhce;
-        private TextBox a0nUzMjgWhm;
-        private TextBox haSUzHlHJJO;
-        private TextBox munUz39bqEs;
-        private TextBox zhiUzLNWTxr;
+        private TextBox txtC3_13;
+        private TextBox txtC3_23;
+        private TextBox txtC3_33;
+        private TextBox txtC3_43;
+        private TextBox txtC3_14;
+        private TextBox txtC3_24;
+        private TextBox txtC3_34;
+        private TextBox txtC3_44;
+        private TextBox txtE3_13;
+        private TextBox txtE3_23;
+        private TextBox txtE3_33;
+        private TextBox txtE3_43;
+        private TextBox txtE3_14;
+        private TextBox txtE3_24;
+        private TextBox txtE3_34;
+        private TextBox txtE3_44;
         private SalGroupBox ContributionsGroupBox;
         private UCTextBoxNumeric ContributionBox01;
         private UCTextBoxNumeric ContributionBox02;
@@ -395,89 +395,89 @@ namespace WinSal.Controls.d_112.v2_10
         private TextBox txtC2_Suplimentar4;
         private TextBox txtC2_Suplimentar5;
         private DataGridView ObFUz4YyJ0K;
-        private UCObjectDropDownList LdPAShev0nO;
-        private CheckBox DBDAS2cnos5;
+        private UCObjectDropDownList cmbCodDenumireAsigurator;
+        private CheckBox chkDatCAM;
         private TextBox HINU0C6onTu;
         private TextBox PjuU0BVtCIS;
-        private TextBox rk6ASYngUVS;
-        private TextBox z3SASviA5o7;
-        private TextBox ts7ASldoCqb;
-        private TextBox wQlASAMZaED;
-        private TextBox wHuASrt07Mh;
-        private UCTextBoxNumeric xGoUwvMgUY3;
-        private UCTextBoxNumeric we9Uw2NrBbW;
-        private UCTextBoxNumeric kkXUwPuyXCB;
-        private UCTextBoxNumeric MxOUw1VyCV5;
-        private UCTextBoxNumeric oOTUwyfCKnu;
-        private UCTextBoxNumeric aRFUw8GEnmO;
-        private UCTextBoxNumeric ls2UwalcJ0p;
-        private UCTextBoxNumeric wC5Uw3kZXNT;
-        private UCTextBoxNumeric DkUUwLGKdBN;
-        private UCTextBoxNumeric JL2UwNw3drG;
-        private UCTextBoxNumeric KZGUwAGKt6t;
-        private UCTextBoxNumeric qVaUwUJTejL;
-        private UCTextBoxNumeric qhAUwrdPGHu;
-        private UCTextBoxNumeric TCrUwclvNxy;
-        private UCTextBoxNumeric braUwqSQqsC;
-        private UCTextBoxNumeric pu2UwVDehjf;
-        private UCTextBoxNumeric JcNUwSANgRL;
-        private UCTextBoxNumeric YryU0ztn6CH;
-        private UCTextBoxNumeric DLDUwQZ9vmH;
-        private UCTextBoxNumeric rXjUw77h8Cb;
-        private UCTextBoxNumeric BlTUwRY9DJG;
-        private UCTextBoxNumeric RfcUwC45tJw;
-        private UCTextBoxNumeric T8CUwm4Dy1q;
-        private UCTextBoxNumeric Nv0UwFOGYZg;
-        private UCTextBoxNumeric DytUwxvBNbS;
-        private UCTextBoxNumeric UQ8UwzefZrN;
-        private UCTextBoxNumeric bPAUwdgSDuG;
-        private UCTextBoxNumeric LmkUwWqAEDd;
-        private UCTextBoxNumeric ynHUweTLfuP;
-        private UCTextBoxNumeric dCbUwsq14XZ;
-        private UCTextBoxNumeric pFdUwZQaj8I;
-        private UCTextBoxNumeric kSJUdQ6l0TV;
-        private UCTextBoxNumeric uY4UdYnoPfU;
-        private UCTextBoxNumeric GygUdAycRdK;
-        private UCTextBoxNumeric RtrUdUuaWhi;
-        private UCTextBoxNumeric sgXU06N0Dj6;
-        private UCTextBoxNumeric IvXASPpe7tt;
-        private UCTextBoxNumeric s0AUdPnmNdv;
-        private UCTextBoxNumeric kiyUdcCkXY9;
-        private UCTextBoxNumeric SgFUdMAKBYA;
-        private UCTextBoxNumeric Xc2UdDCt2Bf;
-        private UCTextBoxNumeric kn5UzrtnLkp;
-        private UCTextBoxNumeric sUwUz8Ws2fB;
-        private UCTextBoxNumeric WEOUddh6QQA;
-        private UCTextBoxNumeric vBXUde9LsC6;
-        private UCTextBoxNumeric ijNUdZhhJOg;
-        private UCTextBoxNumeric aj4UzQwfYjL;
-        private UCTextBoxNumeric A8LUzApxoS4;
-        private UCTextBoxNumeric DjFUdwUAGUO;
-        private UCTextBoxNumeric THLUd4SK0vB;
-        private UCTextBoxNumeric iD9UduNhoAg;
-        private UCTextBoxNumeric cTLUzYwwig7;
-        private UCTextBoxNumeric AnkUzUU4Iov;
-        private UCTextBoxNumeric AsIUd0VV2cG;
-        private UCTextBoxNumeric CTXUdIQm9FY;
-        private UCTextBoxNumeric bm0Udj7j8jS;
-        private UCTextBoxNumeric oD6UztMAObN;
-        private UCTextBoxNumeric VhbUzSlBSax;
-        private UCTextBoxNumeric SdUUd5sHIYY;
-        private UCTextBoxNumeric L4yUdkvcu9H;
-        private UCTextBoxNumeric TqnUdgvT4wS;
-        private UCTextBoxNumeric OgdUdoal6tP;
-        private UCTextBoxNumeric g8RUz2IwnFe;
-        private UCTextBoxNumeric RbCUzopvhyh;
-        private UCTextBoxNumeric iOCUzbDZSKg;
-        private UCTextBoxNumeric KP1UzpWif5T;
-        private UCTextBoxNumeric IxQUzF3liL8;
-        private UCTextBoxNumeric l2VUzKyGrn0;
-        private UCTextBoxNumeric K47Uzid88uM;
-        private UCTextBoxNumeric Wt5Uz7oINwx;
-        private UCTextBoxNumeric a4fUzXCOiPo;
+        private TextBox txtAdresa;
+        private TextBox txtTelefon;
+        private TextBox txtRegCom;
+        private TextBox txtFax;
+        private TextBox txtEmail;
+        private UCTextBoxNumeric txtC2_11;
+        private UCTextBoxNumeric txtC2_21;
+        private UCTextBoxNumeric txtC2_31;
+        private UCTextBoxNumeric txtC2_41;
+        private UCTextBoxNumeric txtC2_51;
+        private UCTextBoxNumeric txtC2_12;
+        private UCTextBoxNumeric txtC2_22;
+        private UCTextBoxNumeric txtC2_32;
+        private UCTextBoxNumeric txtC2_42;
+        private UCTextBoxNumeric txtC2_52;
+        private UCTextBoxNumeric txtC2_13;
+        private UCTextBoxNumeric txtC2_14;
+        private UCTextBoxNumeric txtC2_24;
+        private UCTextBoxNumeric txtC2_34;
+        private UCTextBoxNumeric txtC2_44;
+        private UCTextBoxNumeric txtC2_54;
+        private UCTextBoxNumeric txtC2_15;
+        private UCTextBoxNumeric txtC2_16;
+        private UCTextBoxNumeric txtC2_26;
+        private UCTextBoxNumeric txtC2_36;
+        private UCTextBoxNumeric txtC2_46;
+        private UCTextBoxNumeric txtC2_56;
+        private UCTextBoxNumeric txtC2_T6;
+        private UCTextBoxNumeric txtC2_10;
+        private UCTextBoxNumeric txtC2_140;
+        private UCTextBoxNumeric txtC3_11;
+        private UCTextBoxNumeric txtC3_12;
+        private UCTextBoxNumeric txtC3_21;
+        private UCTextBoxNumeric txtC3_22;
+        private UCTextBoxNumeric txtC3_31;
+        private UCTextBoxNumeric txtC3_32;
+        private UCTextBoxNumeric txtC3_41;
+        private UCTextBoxNumeric txtC3_42;
+        private UCTextBoxNumeric txtC3_total;
+        private UCTextBoxNumeric txtC3_suma;
+        private UCTextBoxNumeric txtC4_baza;
+        private UCTextBoxNumeric txtC4_ct;
+        private UCTextBoxNumeric txtD2;
+        private UCTextBoxNumeric txtD3;
+        private UCTextBoxNumeric txtE1_baza;
+        private UCTextBoxNumeric txtE1_venit;
+        private UCTextBoxNumeric txtE2_11;
+        private UCTextBoxNumeric txtE2_21;
+        private UCTextBoxNumeric txtE2_31;
+        private UCTextBoxNumeric txtE2_41;
+        private UCTextBoxNumeric txtE2_51;
+        private UCTextBoxNumeric txtE2_12;
+        private UCTextBoxNumeric txtE2_22;
+        private UCTextBoxNumeric txtE2_32;
+        private UCTextBoxNumeric txtE2_42;
+        private UCTextBoxNumeric txtE2_52;
+        private UCTextBoxNumeric txtE2_14;
+        private UCTextBoxNumeric txtE2_24;
+        private UCTextBoxNumeric txtE2_34;
+        private UCTextBoxNumeric txtE2_44;
+        private UCTextBoxNumeric txtE2_54;
+        private UCTextBoxNumeric txtE2_16;
+        private UCTextBoxNumeric txtE2_26;
+        private UCTextBoxNumeric txtE2_36;
+        private UCTextBoxNumeric txtE2_46;
+        private UCTextBoxNumeric txtE2_56;
+        private UCTextBoxNumeric txtE2_66;
+        private UCTextBoxNumeric txtE2_140;
+        private UCTextBoxNumeric txtE3_11;
+        private UCTextBoxNumeric txtE3_12;
+        private UCTextBoxNumeric txtE3_21;
+        private UCTextBoxNumeric txtE3_22;
+        private UCTextBoxNumeric txtE3_31;
+        private UCTextBoxNumeric txtE3_32;
+        private UCTextBoxNumeric txtE3_41;
+        private UCTextBoxNumeric txtE3_42;
         private UCTextBoxNumeric s3xUzqwnD7R;
         private UCTextBoxNumeric ExRUzRTurYH;
-        private UCTextBoxNumeric tpMUzkNERCn;
+        private UCTextBoxNumeric txtF1_suma;
         private bool nonNumberEntered;
         private int vTpU0A181K1;
         private FlowLayoutPanel pnlLayout;
@@ -485,85 +485,12 @@ namespace WinSal.Controls.d_112.v2_10
         private System.Windows.Forms.DataGridView HoVAS3qDxaT { get { return FooterGrid; } }
         private Declaratie112Edusal_2_10 IP8U0U5BJdm { get { return objMapper; } set { objMapper = value; } }
         private Declaratie112Edusal_2_10 StatementID { get { return objMapper; } }
-        private CheckBox chkDatCAM { get { return DBDAS2cnos5; } }
-        private UCObjectDropDownList cmbCodDenumireAsigurator { get { return LdPAShev0nO; } }
         private System.Windows.Forms.DataGridView dgvAjutorDeces { get { return HoVAS3qDxaT; } }
         private DataGridView dgvF2 { get { return sJvUzzEiGHl; } }
         private System.ComponentModel.Container i7jU08h2MwO { get { return ComponentContainer; } }
         private DataGridView sJvUzzEiGHl { get { return dgvSediiSecundare; } }
         private SalButton tsmiModificaAjutorDeces { get { return FooterPrintButton; } }
         private SalButton tsmiStergeAjutorDeces { get { return FooterCloseButton; } }
-        private TextBox txtAdresa { get { return rk6ASYngUVS; } }
-        private UCTextBoxNumeric txtC2_10 { get { return Nv0UwFOGYZg; } }
-        private UCTextBoxNumeric txtC2_11 { get { return xGoUwvMgUY3; } }
-        private UCTextBoxNumeric txtC2_12 { get { return aRFUw8GEnmO; } }
-        private UCTextBoxNumeric txtC2_13 { get { return KZGUwAGKt6t; } }
-        private UCTextBoxNumeric txtC2_14 { get { return qVaUwUJTejL; } }
-        private UCTextBoxNumeric txtC2_140 { get { return DytUwxvBNbS; } }
-        private UCTextBoxNumeric txtC2_15 { get { return JcNUwSANgRL; } }
-        private UCTextBoxNumeric txtC2_16 { get { return YryU0ztn6CH; } }
-        private UCTextBoxNumeric txtC2_21 { get { return we9Uw2NrBbW; } }
-        private UCTextBoxNumeric txtC2_22 { get { return ls2UwalcJ0p; } }
-        private UCTextBoxNumeric txtC2_24 { get { return qhAUwrdPGHu; } }
-        private UCTextBoxNumeric txtC2_26 { get { return DLDUwQZ9vmH; } }
-        private UCTextBoxNumeric txtC2_31 { get { return kkXUwPuyXCB; } }
-        private UCTextBoxNumeric txtC2_32 { get { return wC5Uw3kZXNT; } }
-        private UCTextBoxNumeric txtC2_34 { get { return TCrUwclvNxy; } }
-        private UCTextBoxNumeric txtC2_36 { get { return rXjUw77h8Cb; } }
-        private UCTextBoxNumeric txtC2_41 { get { return MxOUw1VyCV5; } }
-        private UCTextBoxNumeric txtC2_42 { get { return DkUUwLGKdBN; } }
-        private UCTextBoxNumeric txtC2_44 { get { return braUwqSQqsC; } }
-        private UCTextBoxNumeric txtC2_46 { get { return BlTUwRY9DJG; } }
-        private UCTextBoxNumeric txtC2_51 { get { return oOTUwyfCKnu; } }
-        private UCTextBoxNumeric txtC2_52 { get { return JL2UwNw3drG; } }
-        private UCTextBoxNumeric txtC2_54 { get { return pu2UwVDehjf; } }
-        private UCTextBoxNumeric txtC2_56 { get { return RfcUwC45tJw; } }
-        private UCTextBoxNumeric txtC2_T6 { get { return T8CUwm4Dy1q; } }
-        private UCTextBoxNumeric txtC3_11 { get { return UQ8UwzefZrN; } }
-        private UCTextBoxNumeric txtC3_12 { get { return bPAUwdgSDuG; } }
-        private TextBox txtC3_13 { get { return dqvUwwrHZsJ; } }
-        private TextBox txtC3_14 { get { return UbvUw0C9s8l; } }
-        private UCTextBoxNumeric txtC3_21 { get { return LmkUwWqAEDd; } }
-        private UCTextBoxNumeric txtC3_22 { get { return ynHUweTLfuP; } }
-        private TextBox txtC3_23 { get { return E1SUw44kKgd; } }
-        private TextBox txtC3_24 { get { return iRhUwII2Sqb; } }
-        private UCTextBoxNumeric txtC3_31 { get { return dCbUwsq14XZ; } }
-        private UCTextBoxNumeric txtC3_32 { get { return pFdUwZQaj8I; } }
-        private TextBox txtC3_33 { get { return QmNUwuCG3bL; } }
-        private TextBox txtC3_34 { get { return gSnUwjf1BrL; } }
-        private UCTextBoxNumeric txtC3_41 { get { return kSJUdQ6l0TV; } }
-        private UCTextBoxNumeric txtC3_42 { get { return uY4UdYnoPfU; } }
-        private TextBox txtC3_43 { get { return cWJUdt0wy6a; } }
-        private TextBox txtC3_44 { get { return eyqUdvkEESZ; } }
-        private UCTextBoxNumeric txtC3_suma { get { return RtrUdUuaWhi; } }
-        private UCTextBoxNumeric txtC3_total { get { return GygUdAycRdK; } }
-        private UCTextBoxNumeric txtC4_baza { get { return sgXU06N0Dj6; } }
-        private UCTextBoxNumeric txtC4_ct { get { return IvXASPpe7tt; } }
-        private UCTextBoxNumeric txtD2 { get { return s0AUdPnmNdv; } }
-        private UCTextBoxNumeric txtD3 { get { return kiyUdcCkXY9; } }
-        private UCTextBoxNumeric txtE1_baza { get { return SgFUdMAKBYA; } }
-        private UCTextBoxNumeric txtE1_venit { get { return Xc2UdDCt2Bf; } }
-        private UCTextBoxNumeric txtE3_11 { get { return RbCUzopvhyh; } }
-        private UCTextBoxNumeric txtE3_12 { get { return iOCUzbDZSKg; } }
-        private TextBox txtE3_13 { get { return achUzDhNxXr; } }
-        private TextBox txtE3_14 { get { return a0nUzMjgWhm; } }
-        private UCTextBoxNumeric txtE3_21 { get { return KP1UzpWif5T; } }
-        private UCTextBoxNumeric txtE3_22 { get { return IxQUzF3liL8; } }
-        private TextBox txtE3_23 { get { return NPjUzx2rriW; } }
-        private TextBox txtE3_24 { get { return haSUzHlHJJO; } }
-        private UCTextBoxNumeric txtE3_31 { get { return l2VUzKyGrn0; } }
-        private UCTextBoxNumeric txtE3_32 { get { return K47Uzid88uM; } }
-        private TextBox txtE3_33 { get { return vrwUzPbtfEH; } }
-        private TextBox txtE3_34 { get { return munUz39bqEs; } }
-        private UCTextBoxNumeric txtE3_41 { get { return Wt5Uz7oINwx; } }
-        private UCTextBoxNumeric txtE3_42 { get { return a4fUzXCOiPo; } }
-        private TextBox txtE3_43 { get { return iOTUz1ANhce; } }
-        private TextBox txtE3_44 { get { return zhiUzLNWTxr; } }
-        private TextBox txtEmail { get { return wHuASrt07Mh; } }
-        private UCTextBoxNumeric txtF1_suma { get { return tpMUzkNERCn; } }
-        private TextBox txtFax { get { return wQlASAMZaED; } }
-        private TextBox txtRegCom { get { return ts7ASldoCqb; } }
-        private TextBox txtTelefon { get { return z3SASviA5o7; } }
 
         private void InitializeLayout()
         {
@@ -736,54 +663,54 @@ namespace WinSal.Controls.d_112.v2_10
             txtAnnexField18 = new TextBox();
             txtAnnexField18.Name = "txtAnnexField18";
             pnlLayout.Controls.Add(txtAnnexField18);
-            dqvUwwrHZsJ = new TextBox();
-            dqvUwwrHZsJ.Name = "dqvUwwrHZsJ";
-            pnlLayout.Controls.Add(dqvUwwrHZsJ);
-            E1SUw44kKgd = new TextBox();
-            E1SUw44kKgd.Name = "E1SUw44kKgd";
-            pnlLayout.Controls.Add(E1SUw44kKgd);
-            QmNUwuCG3bL = new TextBox();
-            QmNUwuCG3bL.Name = "QmNUwuCG3bL";
-            pnlLayout.Controls.Add(QmNUwuCG3bL);
-            cWJUdt0wy6a = new TextBox();
-            cWJUdt0wy6a.Name = "cWJUdt0wy6a";
-            pnlLayout.Controls.Add(cWJUdt0wy6a);
-            UbvUw0C9s8l = new TextBox();
-            UbvUw0C9s8l.Name = "UbvUw0C9s8l";
-            pnlLayout.Controls.Add(UbvUw0C9s8l);
-            iRhUwII2Sqb = new TextBox();
-            iRhUwII2Sqb.Name = "iRhUwII2Sqb";
-            pnlLayout.Controls.Add(iRhUwII2Sqb);
-            gSnUwjf1BrL = new TextBox();
-            gSnUwjf1BrL.Name = "gSnUwjf1BrL";
-            pnlLayout.Controls.Add(gSnUwjf1BrL);
-            eyqUdvkEESZ = new TextBox();
-            eyqUdvkEESZ.Name = "eyqUdvkEESZ";
-            pnlLayout.Controls.Add(eyqUdvkEESZ);
-            achUzDhNxXr = new TextBox();
-            achUzDhNxXr.Name = "achUzDhNxXr";
-            pnlLayout.Controls.Add(achUzDhNxXr);
-            NPjUzx2rriW = new TextBox();
-            NPjUzx2rriW.Name = "NPjUzx2rriW";
-            pnlLayout.Controls.Add(NPjUzx2rriW);
-            vrwUzPbtfEH = new TextBox();
-            vrwUzPbtfEH.Name = "vrwUzPbtfEH";
-            pnlLayout.Controls.Add(vrwUzPbtfEH);
-            iOTUz1ANhce = new TextBox();
-            iOTUz1ANhce.Name = "iOTUz1ANhce";
-            pnlLayout.Controls.Add(iOTUz1ANhce);
-            a0nUzMjgWhm = new TextBox();
-            a0nUzMjgWhm.Name = "a0nUzMjgWhm";
-            pnlLayout.Controls.Add(a0nUzMjgWhm);
-            haSUzHlHJJO = new TextBox();
-            haSUzHlHJJO.Name = "haSUzHlHJJO";
-            pnlLayout.Controls.Add(haSUzHlHJJO);
-            munUz39bqEs = new TextBox();
-            munUz39bqEs.Name = "munUz39bqEs";
-            pnlLayout.Controls.Add(munUz39bqEs);
-            zhiUzLNWTxr = new TextBox();
-            zhiUzLNWTxr.Name = "zhiUzLNWTxr";
-            pnlLayout.Controls.Add(zhiUzLNWTxr);
+            txtC3_13 = new TextBox();
+            txtC3_13.Name = "dqvUwwrHZsJ";
+            pnlLayout.Controls.Add(txtC3_13);
+            txtC3_23 = new TextBox();
+            txtC3_23.Name = "E1SUw44kKgd";
+            pnlLayout.Controls.Add(txtC3_23);
+            txtC3_33 = new TextBox();
+            txtC3_33.Name = "QmNUwuCG3bL";
+            pnlLayout.Controls.Add(txtC3_33);
+            txtC3_43 = new TextBox();
+            txtC3_43.Name = "cWJUdt0wy6a";
+            pnlLayout.Controls.Add(txtC3_43);
+            txtC3_14 = new TextBox();
+            txtC3_14.Name = "UbvUw0C9s8l";
+            pnlLayout.Controls.Add(txtC3_14);
+            txtC3_24 = new TextBox();
+            txtC3_24.Name = "iRhUwII2Sqb";
+            pnlLayout.Controls.Add(txtC3_24);
+            txtC3_34 = new TextBox();
+            txtC3_34.Name = "gSnUwjf1BrL";
+            pnlLayout.Controls.Add(txtC3_34);
+            txtC3_44 = new TextBox();
+            txtC3_44.Name = "eyqUdvkEESZ";
+            pnlLayout.Controls.Add(txtC3_44);
+            txtE3_13 = new TextBox();
+            txtE3_13.Name = "achUzDhNxXr";
+            pnlLayout.Controls.Add(txtE3_13);
+            txtE3_23 = new TextBox();
+            txtE3_23.Name = "NPjUzx2rriW";
+            pnlLayout.Controls.Add(txtE3_23);
+            txtE3_33 = new TextBox();
+            txtE3_33.Name = "vrwUzPbtfEH";
+            pnlLayout.Controls.Add(txtE3_33);
+            txtE3_43 = new TextBox();
+            txtE3_43.Name = "iOTUz1ANhce";
+            pnlLayout.Controls.Add(txtE3_43);
+            txtE3_14 = new TextBox();
+            txtE3_14.Name = "a0nUzMjgWhm";
+            pnlLayout.Controls.Add(txtE3_14);
+            txtE3_24 = new TextBox();
+            txtE3_24.Name = "haSUzHlHJJO";
+            pnlLayout.Controls.Add(txtE3_24);
+            txtE3_34 = new TextBox();
+            txtE3_34.Name = "munUz39bqEs";
+            pnlLayout.Controls.Add(txtE3_34);
+            txtE3_44 = new TextBox();
+            txtE3_44.Name = "zhiUzLNWTxr";
+            pnlLayout.Controls.Add(txtE3_44);
             txtE3_total = new TextBox();
             txtE3_total.Name = "txtE3_total";
             pnlLayout.Controls.Add(txtE3_total);
@@ -871,255 +798,255 @@ namespace WinSal.Controls.d_112.v2_10
             ObFUz4YyJ0K = new DataGridView();
             ObFUz4YyJ0K.Name = "ObFUz4YyJ0K";
             pnlLayout.Controls.Add(ObFUz4YyJ0K);
-            LdPAShev0nO = new UCObjectDropDownList();
-            LdPAShev0nO.Name = "LdPAShev0nO";
-            pnlLayout.Controls.Add(LdPAShev0nO);
-            DBDAS2cnos5 = new CheckBox();
-            DBDAS2cnos5.Name = "DBDAS2cnos5";
-            pnlLayout.Controls.Add(DBDAS2cnos5);
+            cmbCodDenumireAsigurator = new UCObjectDropDownList();
+            cmbCodDenumireAsigurator.Name = "LdPAShev0nO";
+            pnlLayout.Controls.Add(cmbCodDenumireAsigurator);
+            chkDatCAM = new CheckBox();
+            chkDatCAM.Name = "DBDAS2cnos5";
+            pnlLayout.Controls.Add(chkDatCAM);
             HINU0C6onTu = new TextBox();
             HINU0C6onTu.Name = "HINU0C6onTu";
             pnlLayout.Controls.Add(HINU0C6onTu);
             PjuU0BVtCIS = new TextBox();
             PjuU0BVtCIS.Name = "PjuU0BVtCIS";
             pnlLayout.Controls.Add(PjuU0BVtCIS);
-            rk6ASYngUVS = new TextBox();
-            rk6ASYngUVS.Name = "rk6ASYngUVS";
-            pnlLayout.Controls.Add(rk6ASYngUVS);
-            z3SASviA5o7 = new TextBox();
-            z3SASviA5o7.Name = "z3SASviA5o7";
-            pnlLayout.Controls.Add(z3SASviA5o7);
-            ts7ASldoCqb = new TextBox();
-            ts7ASldoCqb.Name = "ts7ASldoCqb";
-            pnlLayout.Controls.Add(ts7ASldoCqb);
-            wQlASAMZaED = new TextBox();
-            wQlASAMZaED.Name = "wQlASAMZaED";
-            pnlLayout.Controls.Add(wQlASAMZaED);
-            wHuASrt07Mh = new TextBox();
-            wHuASrt07Mh.Name = "wHuASrt07Mh";
-            pnlLayout.Controls.Add(wHuASrt07Mh);
-            xGoUwvMgUY3 = new UCTextBoxNumeric();
-            xGoUwvMgUY3.Name = "xGoUwvMgUY3";
-            pnlLayout.Controls.Add(xGoUwvMgUY3);
-            we9Uw2NrBbW = new UCTextBoxNumeric();
-            we9Uw2NrBbW.Name = "we9Uw2NrBbW";
-            pnlLayout.Controls.Add(we9Uw2NrBbW);
-            kkXUwPuyXCB = new UCTextBoxNumeric();
-            kkXUwPuyXCB.Name = "kkXUwPuyXCB";
-            pnlLayout.Controls.Add(kkXUwPuyXCB);
-            MxOUw1VyCV5 = new UCTextBoxNumeric();
-            MxOUw1VyCV5.Name = "MxOUw1VyCV5";
-            pnlLayout.Controls.Add(MxOUw1VyCV5);
-            oOTUwyfCKnu = new UCTextBoxNumeric();
-            oOTUwyfCKnu.Name = "oOTUwyfCKnu";
-            pnlLayout.Controls.Add(oOTUwyfCKnu);
-            aRFUw8GEnmO = new UCTextBoxNumeric();
-            aRFUw8GEnmO.Name = "aRFUw8GEnmO";
-            pnlLayout.Controls.Add(aRFUw8GEnmO);
-            ls2UwalcJ0p = new UCTextBoxNumeric();
-            ls2UwalcJ0p.Name = "ls2UwalcJ0p";
-            pnlLayout.Controls.Add(ls2UwalcJ0p);
-            wC5Uw3kZXNT = new UCTextBoxNumeric();
-            wC5Uw3kZXNT.Name = "wC5Uw3kZXNT";
-            pnlLayout.Controls.Add(wC5Uw3kZXNT);
-            DkUUwLGKdBN = new UCTextBoxNumeric();
-            DkUUwLGKdBN.Name = "DkUUwLGKdBN";
-            pnlLayout.Controls.Add(DkUUwLGKdBN);
-            JL2UwNw3drG = new UCTextBoxNumeric();
-            JL2UwNw3drG.Name = "JL2UwNw3drG";
-            pnlLayout.Controls.Add(JL2UwNw3drG);
-            KZGUwAGKt6t = new UCTextBoxNumeric();
-            KZGUwAGKt6t.Name = "KZGUwAGKt6t";
-            pnlLayout.Controls.Add(KZGUwAGKt6t);
-            qVaUwUJTejL = new UCTextBoxNumeric();
-            qVaUwUJTejL.Name = "qVaUwUJTejL";
-            pnlLayout.Controls.Add(qVaUwUJTejL);
-            qhAUwrdPGHu = new UCTextBoxNumeric();
-            qhAUwrdPGHu.Name = "qhAUwrdPGHu";
-            pnlLayout.Controls.Add(qhAUwrdPGHu);
-            TCrUwclvNxy = new UCTextBoxNumeric();
-            TCrUwclvNxy.Name = "TCrUwclvNxy";
-            pnlLayout.Controls.Add(TCrUwclvNxy);
-            braUwqSQqsC = new UCTextBoxNumeric();
-            braUwqSQqsC.Name = "braUwqSQqsC";
-            pnlLayout.Controls.Add(braUwqSQqsC);
-            pu2UwVDehjf = new UCTextBoxNumeric();
-            pu2UwVDehjf.Name = "pu2UwVDehjf";
-            pnlLayout.Controls.Add(pu2UwVDehjf);
-            JcNUwSANgRL = new UCTextBoxNumeric();
-            JcNUwSANgRL.Name = "JcNUwSANgRL";
-            pnlLayout.Controls.Add(JcNUwSANgRL);
-            YryU0ztn6CH = new UCTextBoxNumeric();
-            YryU0ztn6CH.Name = "YryU0ztn6CH";
-            pnlLayout.Controls.Add(YryU0ztn6CH);
-            DLDUwQZ9vmH = new UCTextBoxNumeric();
-            DLDUwQZ9vmH.Name = "DLDUwQZ9vmH";
-            pnlLayout.Controls.Add(DLDUwQZ9vmH);
-            rXjUw77h8Cb = new UCTextBoxNumeric();
-            rXjUw77h8Cb.Name = "rXjUw77h8Cb";
-            pnlLayout.Controls.Add(rXjUw77h8Cb);
-            BlTUwRY9DJG = new UCTextBoxNumeric();
-            BlTUwRY9DJG.Name = "BlTUwRY9DJG";
-            pnlLayout.Controls.Add(BlTUwRY9DJG);
-            RfcUwC45tJw = new UCTextBoxNumeric();
-            RfcUwC45tJw.Name = "RfcUwC45tJw";
-            pnlLayout.Controls.Add(RfcUwC45tJw);
-            T8CUwm4Dy1q = new UCTextBoxNumeric();
-            T8CUwm4Dy1q.Name = "T8CUwm4Dy1q";
-            pnlLayout.Controls.Add(T8CUwm4Dy1q);
-            Nv0UwFOGYZg = new UCTextBoxNumeric();
-            Nv0UwFOGYZg.Name = "Nv0UwFOGYZg";
-            pnlLayout.Controls.Add(Nv0UwFOGYZg);
-            DytUwxvBNbS = new UCTextBoxNumeric();
-            DytUwxvBNbS.Name = "DytUwxvBNbS";
-            pnlLayout.Controls.Add(DytUwxvBNbS);
-            UQ8UwzefZrN = new UCTextBoxNumeric();
-            UQ8UwzefZrN.Name = "UQ8UwzefZrN";
-            pnlLayout.Controls.Add(UQ8UwzefZrN);
-            bPAUwdgSDuG = new UCTextBoxNumeric();
-            bPAUwdgSDuG.Name = "bPAUwdgSDuG";
-            pnlLayout.Controls.Add(bPAUwdgSDuG);
-            LmkUwWqAEDd = new UCTextBoxNumeric();
-            LmkUwWqAEDd.Name = "LmkUwWqAEDd";
-            pnlLayout.Controls.Add(LmkUwWqAEDd);
-            ynHUweTLfuP = new UCTextBoxNumeric();
-            ynHUweTLfuP.Name = "ynHUweTLfuP";
-            pnlLayout.Controls.Add(ynHUweTLfuP);
-            dCbUwsq14XZ = new UCTextBoxNumeric();
-            dCbUwsq14XZ.Name = "dCbUwsq14XZ";
-            pnlLayout.Controls.Add(dCbUwsq14XZ);
-            pFdUwZQaj8I = new UCTextBoxNumeric();
-            pFdUwZQaj8I.Name = "pFdUwZQaj8I";
-            pnlLayout.Controls.Add(pFdUwZQaj8I);
-            kSJUdQ6l0TV = new UCTextBoxNumeric();
-            kSJUdQ6l0TV.Name = "kSJUdQ6l0TV";
-            pnlLayout.Controls.Add(kSJUdQ6l0TV);
-            uY4UdYnoPfU = new UCTextBoxNumeric();
-            uY4UdYnoPfU.Name = "uY4UdYnoPfU";
-            pnlLayout.Controls.Add(uY4UdYnoPfU);
-            GygUdAycRdK = new UCTextBoxNumeric();
-            GygUdAycRdK.Name = "GygUdAycRdK";
-            pnlLayout.Controls.Add(GygUdAycRdK);
-            RtrUdUuaWhi = new UCTextBoxNumeric();
-            RtrUdUuaWhi.Name = "RtrUdUuaWhi";
-            pnlLayout.Controls.Add(RtrUdUuaWhi);
-            sgXU06N0Dj6 = new UCTextBoxNumeric();
-            sgXU06N0Dj6.Name = "sgXU06N0Dj6";
-            pnlLayout.Controls.Add(sgXU06N0Dj6);
-            IvXASPpe7tt = new UCTextBoxNumeric();
-            IvXASPpe7tt.Name = "IvXASPpe7tt";
-            pnlLayout.Controls.Add(IvXASPpe7tt);
-            s0AUdPnmNdv = new UCTextBoxNumeric();
-            s0AUdPnmNdv.Name = "s0AUdPnmNdv";
-            pnlLayout.Controls.Add(s0AUdPnmNdv);
-            kiyUdcCkXY9 = new UCTextBoxNumeric();
-            kiyUdcCkXY9.Name = "kiyUdcCkXY9";
-            pnlLayout.Controls.Add(kiyUdcCkXY9);
-            SgFUdMAKBYA = new UCTextBoxNumeric();
-            SgFUdMAKBYA.Name = "SgFUdMAKBYA";
-            pnlLayout.Controls.Add(SgFUdMAKBYA);
-            Xc2UdDCt2Bf = new UCTextBoxNumeric();
-            Xc2UdDCt2Bf.Name = "Xc2UdDCt2Bf";
-            pnlLayout.Controls.Add(Xc2UdDCt2Bf);
-            kn5UzrtnLkp = new UCTextBoxNumeric();
-            kn5UzrtnLkp.Name = "kn5UzrtnLkp";
-            pnlLayout.Controls.Add(kn5UzrtnLkp);
-            sUwUz8Ws2fB = new UCTextBoxNumeric();
-            sUwUz8Ws2fB.Name = "sUwUz8Ws2fB";
-            pnlLayout.Controls.Add(sUwUz8Ws2fB);
-            WEOUddh6QQA = new UCTextBoxNumeric();
-            WEOUddh6QQA.Name = "WEOUddh6QQA";
-            pnlLayout.Controls.Add(WEOUddh6QQA);
-            vBXUde9LsC6 = new UCTextBoxNumeric();
-            vBXUde9LsC6.Name = "vBXUde9LsC6";
-            pnlLayout.Controls.Add(vBXUde9LsC6);
-            ijNUdZhhJOg = new UCTextBoxNumeric();
-            ijNUdZhhJOg.Name = "ijNUdZhhJOg";
-            pnlLayout.Controls.Add(ijNUdZhhJOg);
-            aj4UzQwfYjL = new UCTextBoxNumeric();
-            aj4UzQwfYjL.Name = "aj4UzQwfYjL";
-            pnlLayout.Controls.Add(aj4UzQwfYjL);
-            A8LUzApxoS4 = new UCTextBoxNumeric();
-            A8LUzApxoS4.Name = "A8LUzApxoS4";
-            pnlLayout.Controls.Add(A8LUzApxoS4);
-            DjFUdwUAGUO = new UCTextBoxNumeric();
-            DjFUdwUAGUO.Name = "DjFUdwUAGUO";
-            pnlLayout.Controls.Add(DjFUdwUAGUO);
-            THLUd4SK0vB = new UCTextBoxNumeric();
-            THLUd4SK0vB.Name = "THLUd4SK0vB";
-            pnlLayout.Controls.Add(THLUd4SK0vB);
-            iD9UduNhoAg = new UCTextBoxNumeric();
-            iD9UduNhoAg.Name = "iD9UduNhoAg";
-            pnlLayout.Controls.Add(iD9UduNhoAg);
-            cTLUzYwwig7 = new UCTextBoxNumeric();
-            cTLUzYwwig7.Name = "cTLUzYwwig7";
-            pnlLayout.Controls.Add(cTLUzYwwig7);
-            AnkUzUU4Iov = new UCTextBoxNumeric();
-            AnkUzUU4Iov.Name = "AnkUzUU4Iov";
-            pnlLayout.Controls.Add(AnkUzUU4Iov);
-            AsIUd0VV2cG = new UCTextBoxNumeric();
-            AsIUd0VV2cG.Name = "AsIUd0VV2cG";
-            pnlLayout.Controls.Add(AsIUd0VV2cG);
-            CTXUdIQm9FY = new UCTextBoxNumeric();
-            CTXUdIQm9FY.Name = "CTXUdIQm9FY";
-            pnlLayout.Controls.Add(CTXUdIQm9FY);
-            bm0Udj7j8jS = new UCTextBoxNumeric();
-            bm0Udj7j8jS.Name = "bm0Udj7j8jS";
-            pnlLayout.Controls.Add(bm0Udj7j8jS);
-            oD6UztMAObN = new UCTextBoxNumeric();
-            oD6UztMAObN.Name = "oD6UztMAObN";
-            pnlLayout.Controls.Add(oD6UztMAObN);
-            VhbUzSlBSax = new UCTextBoxNumeric();
-            VhbUzSlBSax.Name = "VhbUzSlBSax";
-            pnlLayout.Controls.Add(VhbUzSlBSax);
-            SdUUd5sHIYY = new UCTextBoxNumeric();
-            SdUUd5sHIYY.Name = "SdUUd5sHIYY";
-            pnlLayout.Controls.Add(SdUUd5sHIYY);
-            L4yUdkvcu9H = new UCTextBoxNumeric();
-            L4yUdkvcu9H.Name = "L4yUdkvcu9H";
-            pnlLayout.Controls.Add(L4yUdkvcu9H);
-            TqnUdgvT4wS = new UCTextBoxNumeric();
-            TqnUdgvT4wS.Name = "TqnUdgvT4wS";
-            pnlLayout.Controls.Add(TqnUdgvT4wS);
-            OgdUdoal6tP = new UCTextBoxNumeric();
-            OgdUdoal6tP.Name = "OgdUdoal6tP";
-            pnlLayout.Controls.Add(OgdUdoal6tP);
-            g8RUz2IwnFe = new UCTextBoxNumeric();
-            g8RUz2IwnFe.Name = "g8RUz2IwnFe";
-            pnlLayout.Controls.Add(g8RUz2IwnFe);
-            RbCUzopvhyh = new UCTextBoxNumeric();
-            RbCUzopvhyh.Name = "RbCUzopvhyh";
-            pnlLayout.Controls.Add(RbCUzopvhyh);
-            iOCUzbDZSKg = new UCTextBoxNumeric();
-            iOCUzbDZSKg.Name = "iOCUzbDZSKg";
-            pnlLayout.Controls.Add(iOCUzbDZSKg);
-            KP1UzpWif5T = new UCTextBoxNumeric();
-            KP1UzpWif5T.Name = "KP1UzpWif5T";
-            pnlLayout.Controls.Add(KP1UzpWif5T);
-            IxQUzF3liL8 = new UCTextBoxNumeric();
-            IxQUzF3liL8.Name = "IxQUzF3liL8";
-            pnlLayout.Controls.Add(IxQUzF3liL8);
-            l2VUzKyGrn0 = new UCTextBoxNumeric();
-            l2VUzKyGrn0.Name = "l2VUzKyGrn0";
-            pnlLayout.Controls.Add(l2VUzKyGrn0);
-            K47Uzid88uM = new UCTextBoxNumeric();
-            K47Uzid88uM.Name = "K47Uzid88uM";
-            pnlLayout.Controls.Add(K47Uzid88uM);
-            Wt5Uz7oINwx = new UCTextBoxNumeric();
-            Wt5Uz7oINwx.Name = "Wt5Uz7oINwx";
-            pnlLayout.Controls.Add(Wt5Uz7oINwx);
-            a4fUzXCOiPo = new UCTextBoxNumeric();
-            a4fUzXCOiPo.Name = "a4fUzXCOiPo";
-            pnlLayout.Controls.Add(a4fUzXCOiPo);
+            txtAdresa = new TextBox();
+            txtAdresa.Name = "rk6ASYngUVS";
+            pnlLayout.Controls.Add(txtAdresa);
+            txtTelefon = new TextBox();
+            txtTelefon.Name = "z3SASviA5o7";
+            pnlLayout.Controls.Add(txtTelefon);
+            txtRegCom = new TextBox();
+            txtRegCom.Name = "ts7ASldoCqb";
+            pnlLayout.Controls.Add(txtRegCom);
+            txtFax = new TextBox();
+            txtFax.Name = "wQlASAMZaED";
+            pnlLayout.Controls.Add(txtFax);
+            txtEmail = new TextBox();
+            txtEmail.Name = "wHuASrt07Mh";
+            pnlLayout.Controls.Add(txtEmail);
+            txtC2_11 = new UCTextBoxNumeric();
+            txtC2_11.Name = "xGoUwvMgUY3";
+            pnlLayout.Controls.Add(txtC2_11);
+            txtC2_21 = new UCTextBoxNumeric();
+            txtC2_21.Name = "we9Uw2NrBbW";
+            pnlLayout.Controls.Add(txtC2_21);
+            txtC2_31 = new UCTextBoxNumeric();
+            txtC2_31.Name = "kkXUwPuyXCB";
+            pnlLayout.Controls.Add(txtC2_31);
+            txtC2_41 = new UCTextBoxNumeric();
+            txtC2_41.Name = "MxOUw1VyCV5";
+            pnlLayout.Controls.Add(txtC2_41);
+            txtC2_51 = new UCTextBoxNumeric();
+            txtC2_51.Name = "oOTUwyfCKnu";
+            pnlLayout.Controls.Add(txtC2_51);
+            txtC2_12 = new UCTextBoxNumeric();
+            txtC2_12.Name = "aRFUw8GEnmO";
+            pnlLayout.Controls.Add(txtC2_12);
+            txtC2_22 = new UCTextBoxNumeric();
+            txtC2_22.Name = "ls2UwalcJ0p";
+            pnlLayout.Controls.Add(txtC2_22);
+            txtC2_32 = new UCTextBoxNumeric();
+            txtC2_32.Name = "wC5Uw3kZXNT";
+            pnlLayout.Controls.Add(txtC2_32);
+            txtC2_42 = new UCTextBoxNumeric();
+            txtC2_42.Name = "DkUUwLGKdBN";
+            pnlLayout.Controls.Add(txtC2_42);
+            txtC2_52 = new UCTextBoxNumeric();
+            txtC2_52.Name = "JL2UwNw3drG";
+            pnlLayout.Controls.Add(txtC2_52);
+            txtC2_13 = new UCTextBoxNumeric();
+            txtC2_13.Name = "KZGUwAGKt6t";
+            pnlLayout.Controls.Add(txtC2_13);
+            txtC2_14 = new UCTextBoxNumeric();
+            txtC2_14.Name = "qVaUwUJTejL";
+            pnlLayout.Controls.Add(txtC2_14);
+            txtC2_24 = new UCTextBoxNumeric();
+            txtC2_24.Name = "qhAUwrdPGHu";
+            pnlLayout.Controls.Add(txtC2_24);
+            txtC2_34 = new UCTextBoxNumeric();
+            txtC2_34.Name = "TCrUwclvNxy";
+            pnlLayout.Controls.Add(txtC2_34);
+            txtC2_44 = new UCTextBoxNumeric();
+            txtC2_44.Name = "braUwqSQqsC";
+            pnlLayout.Controls.Add(txtC2_44);
+            txtC2_54 = new UCTextBoxNumeric();
+            txtC2_54.Name = "pu2UwVDehjf";
+            pnlLayout.Controls.Add(txtC2_54);
+            txtC2_15 = new UCTextBoxNumeric();
+            txtC2_15.Name = "JcNUwSANgRL";
+            pnlLayout.Controls.Add(txtC2_15);
+            txtC2_16 = new UCTextBoxNumeric();
+            txtC2_16.Name = "YryU0ztn6CH";
+            pnlLayout.Controls.Add(txtC2_16);
+            txtC2_26 = new UCTextBoxNumeric();
+            txtC2_26.Name = "DLDUwQZ9vmH";
+            pnlLayout.Controls.Add(txtC2_26);
+            txtC2_36 = new UCTextBoxNumeric();
+            txtC2_36.Name = "rXjUw77h8Cb";
+            pnlLayout.Controls.Add(txtC2_36);
+            txtC2_46 = new UCTextBoxNumeric();
+            txtC2_46.Name = "BlTUwRY9DJG";
+            pnlLayout.Controls.Add(txtC2_46);
+            txtC2_56 = new UCTextBoxNumeric();
+            txtC2_56.Name = "RfcUwC45tJw";
+            pnlLayout.Controls.Add(txtC2_56);
+            txtC2_T6 = new UCTextBoxNumeric();
+            txtC2_T6.Name = "T8CUwm4Dy1q";
+            pnlLayout.Controls.Add(txtC2_T6);
+            txtC2_10 = new UCTextBoxNumeric();
+            txtC2_10.Name = "Nv0UwFOGYZg";
+            pnlLayout.Controls.Add(txtC2_10);
+            txtC2_140 = new UCTextBoxNumeric();
+            txtC2_140.Name = "DytUwxvBNbS";
+            pnlLayout.Controls.Add(txtC2_140);
+            txtC3_11 = new UCTextBoxNumeric();
+            txtC3_11.Name = "UQ8UwzefZrN";
+            pnlLayout.Controls.Add(txtC3_11);
+            txtC3_12 = new UCTextBoxNumeric();
+            txtC3_12.Name = "bPAUwdgSDuG";
+            pnlLayout.Controls.Add(txtC3_12);
+            txtC3_21 = new UCTextBoxNumeric();
+            txtC3_21.Name = "LmkUwWqAEDd";
+            pnlLayout.Controls.Add(txtC3_21);
+            txtC3_22 = new UCTextBoxNumeric();
+            txtC3_22.Name = "ynHUweTLfuP";
+            pnlLayout.Controls.Add(txtC3_22);
+            txtC3_31 = new UCTextBoxNumeric();
+            txtC3_31.Name = "dCbUwsq14XZ";
+            pnlLayout.Controls.Add(txtC3_31);
+            txtC3_32 = new UCTextBoxNumeric();
+            txtC3_32.Name = "pFdUwZQaj8I";
+            pnlLayout.Controls.Add(txtC3_32);
+            txtC3_41 = new UCTextBoxNumeric();
+            txtC3_41.Name = "kSJUdQ6l0TV";
+            pnlLayout.Controls.Add(txtC3_41);
+            txtC3_42 = new UCTextBoxNumeric();
+            txtC3_42.Name = "uY4UdYnoPfU";
+            pnlLayout.Controls.Add(txtC3_42);
+            txtC3_total = new UCTextBoxNumeric();
+            txtC3_total.Name = "GygUdAycRdK";
+            pnlLayout.Controls.Add(txtC3_total);
+            txtC3_suma = new UCTextBoxNumeric();
+            txtC3_suma.Name = "RtrUdUuaWhi";
+            pnlLayout.Controls.Add(txtC3_suma);
+            txtC4_baza = new UCTextBoxNumeric();
+            txtC4_baza.Name = "sgXU06N0Dj6";
+            pnlLayout.Controls.Add(txtC4_baza);
+            txtC4_ct = new UCTextBoxNumeric();
+            txtC4_ct.Name = "IvXASPpe7tt";
+            pnlLayout.Controls.Add(txtC4_ct);
+            txtD2 = new UCTextBoxNumeric();
+            txtD2.Name = "s0AUdPnmNdv";
+            pnlLayout.Controls.Add(txtD2);
+            txtD3 = new UCTextBoxNumeric();
+            txtD3.Name = "kiyUdcCkXY9";
+            pnlLayout.Controls.Add(txtD3);
+            txtE1_baza = new UCTextBoxNumeric();
+            txtE1_baza.Name = "SgFUdMAKBYA";
+            pnlLayout.Controls.Add(txtE1_baza);
+            txtE1_venit = new UCTextBoxNumeric();
+            txtE1_venit.Name = "Xc2UdDCt2Bf";
+            pnlLayout.Controls.Add(txtE1_venit);
+            txtE2_11 = new UCTextBoxNumeric();
+            txtE2_11.Name = "kn5UzrtnLkp";
+            pnlLayout.Controls.Add(txtE2_11);
+            txtE2_21 = new UCTextBoxNumeric();
+            txtE2_21.Name = "sUwUz8Ws2fB";
+            pnlLayout.Controls.Add(txtE2_21);
+            txtE2_31 = new UCTextBoxNumeric();
+            txtE2_31.Name = "WEOUddh6QQA";
+            pnlLayout.Controls.Add(txtE2_31);
+            txtE2_41 = new UCTextBoxNumeric();
+            txtE2_41.Name = "vBXUde9LsC6";
+            pnlLayout.Controls.Add(txtE2_41);
+            txtE2_51 = new UCTextBoxNumeric();
+            txtE2_51.Name = "ijNUdZhhJOg";
+            pnlLayout.Controls.Add(txtE2_51);
+            txtE2_12 = new UCTextBoxNumeric();
+            txtE2_12.Name = "aj4UzQwfYjL";
+            pnlLayout.Controls.Add(txtE2_12);
+            txtE2_22 = new UCTextBoxNumeric();
+            txtE2_22.Name = "A8LUzApxoS4";
+            pnlLayout.Controls.Add(txtE2_22);
+            txtE2_32 = new UCTextBoxNumeric();
+            txtE2_32.Name = "DjFUdwUAGUO";
+            pnlLayout.Controls.Add(txtE2_32);
+            txtE2_42 = new UCTextBoxNumeric();
+            txtE2_42.Name = "THLUd4SK0vB";
+            pnlLayout.Controls.Add(txtE2_42);
+            txtE2_52 = new UCTextBoxNumeric();
+            txtE2_52.Name = "iD9UduNhoAg";
+            pnlLayout.Controls.Add(txtE2_52);
+            txtE2_14 = new UCTextBoxNumeric();
+            txtE2_14.Name = "cTLUzYwwig7";
+            pnlLayout.Controls.Add(txtE2_14);
+            txtE2_24 = new UCTextBoxNumeric();
+            txtE2_24.Name = "AnkUzUU4Iov";
+            pnlLayout.Controls.Add(txtE2_24);
+            txtE2_34 = new UCTextBoxNumeric();
+            txtE2_34.Name = "AsIUd0VV2cG";
+            pnlLayout.Controls.Add(txtE2_34);
+            txtE2_44 = new UCTextBoxNumeric();
+            txtE2_44.Name = "CTXUdIQm9FY";
+            pnlLayout.Controls.Add(txtE2_44);
+            txtE2_54 = new UCTextBoxNumeric();
+            txtE2_54.Name = "bm0Udj7j8jS";
+            pnlLayout.Controls.Add(txtE2_54);
+            txtE2_16 = new UCTextBoxNumeric();
+            txtE2_16.Name = "oD6UztMAObN";
+            pnlLayout.Controls.Add(txtE2_16);
+            txtE2_26 = new UCTextBoxNumeric();
+            txtE2_26.Name = "VhbUzSlBSax";
+            pnlLayout.Controls.Add(txtE2_26);
+            txtE2_36 = new UCTextBoxNumeric();
+            txtE2_36.Name = "SdUUd5sHIYY";
+            pnlLayout.Controls.Add(txtE2_36);
+            txtE2_46 = new UCTextBoxNumeric();
+            txtE2_46.Name = "L4yUdkvcu9H";
+            pnlLayout.Controls.Add(txtE2_46);
+            txtE2_56 = new UCTextBoxNumeric();
+            txtE2_56.Name = "TqnUdgvT4wS";
+            pnlLayout.Controls.Add(txtE2_56);
+            txtE2_66 = new UCTextBoxNumeric();
+            txtE2_66.Name = "OgdUdoal6tP";
+            pnlLayout.Controls.Add(txtE2_66);
+            txtE2_140 = new UCTextBoxNumeric();
+            txtE2_140.Name = "g8RUz2IwnFe";
+            pnlLayout.Controls.Add(txtE2_140);
+            txtE3_11 = new UCTextBoxNumeric();
+            txtE3_11.Name = "RbCUzopvhyh";
+            pnlLayout.Controls.Add(txtE3_11);
+            txtE3_12 = new UCTextBoxNumeric();
+            txtE3_12.Name = "iOCUzbDZSKg";
+            pnlLayout.Controls.Add(txtE3_12);
+            txtE3_21 = new UCTextBoxNumeric();
+            txtE3_21.Name = "KP1UzpWif5T";
+            pnlLayout.Controls.Add(txtE3_21);
+            txtE3_22 = new UCTextBoxNumeric();
+            txtE3_22.Name = "IxQUzF3liL8";
+            pnlLayout.Controls.Add(txtE3_22);
+            txtE3_31 = new UCTextBoxNumeric();
+            txtE3_31.Name = "l2VUzKyGrn0";
+            pnlLayout.Controls.Add(txtE3_31);
+            txtE3_32 = new UCTextBoxNumeric();
+            txtE3_32.Name = "K47Uzid88uM";
+            pnlLayout.Controls.Add(txtE3_32);
+            txtE3_41 = new UCTextBoxNumeric();
+            txtE3_41.Name = "Wt5Uz7oINwx";
+            pnlLayout.Controls.Add(txtE3_41);
+            txtE3_42 = new UCTextBoxNumeric();
+            txtE3_42.Name = "a4fUzXCOiPo";
+            pnlLayout.Controls.Add(txtE3_42);
             s3xUzqwnD7R = new UCTextBoxNumeric();
             s3xUzqwnD7R.Name = "s3xUzqwnD7R";
             pnlLayout.Controls.Add(s3xUzqwnD7R);
             ExRUzRTurYH = new UCTextBoxNumeric();
             ExRUzRTurYH.Name = "ExRUzRTurYH";
             pnlLayout.Controls.Add(ExRUzRTurYH);
-            tpMUzkNERCn = new UCTextBoxNumeric();
-            tpMUzkNERCn.Name = "tpMUzkNERCn";
-            pnlLayout.Controls.Add(tpMUzkNERCn);
+            txtF1_suma = new UCTextBoxNumeric();
+            txtF1_suma.Name = "tpMUzkNERCn";
+            pnlLayout.Controls.Add(txtF1_suma);
             dgvSubventii = new DataGridView();
             dgvSubventii.Name = "dgvSubventii";
             pnlLayout.Controls.Add(dgvSubventii);
