@@ -31,23 +31,23 @@ namespace WinSal.Controls.d_112.v2_10
             this.TUGAvNCRHNq = new WinSal.Controls.SalButton();
             this.iBaAvCIqBQI = new WinSal.Controls.SalButton();
             this.YbfAvVTwsa7 = new WinSal.Controls.SalButton();
-            this.Tb1Avy1YQCA = new System.Windows.Forms.DataGridView();
-            this.HcnAvEGCU6S = new WinSal.Controls.UCDropDownList();
+            this.dgvSectiuneaB1 = new System.Windows.Forms.DataGridView();
+            this.ddlB2_1 = new WinSal.Controls.UCDropDownList();
             this.XVGA8NEy8lC = new System.Windows.Forms.Label();
             this.bEeA8yfUHin = new System.Windows.Forms.Label();
             this.fvmA8fZ9AjW = new System.Windows.Forms.Label();
             this.iiLA8RayPOQ = new System.Windows.Forms.Label();
             this.SF5A8q8xXdI = new System.Windows.Forms.Label();
             this.gmwA8LpB4DU = new System.Windows.Forms.Label();
-            this.WrhA81PtqJI = new WinSal.Controls.UCTextBoxNumeric();
-            this.HxgA8XYt3tk = new WinSal.Controls.UCTextBoxNumeric();
-            this.Ol5A87AWdUG = new WinSal.Controls.UCTextBoxNumeric();
-            this.L3tA8cvUU5p = new WinSal.Controls.UCTextBoxNumeric();
-            this.Vw7A83YgVtC = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_14 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_8 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_7 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_6 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_5 = new WinSal.Controls.UCTextBoxNumeric();
             this.Im6A8POAVuj = new WinSal.Controls.UCTextBoxNumeric();
-            this.l2MA8ijZieJ = new WinSal.Controls.UCTextBoxNumeric();
-            this.C1fA8K1tdUo = new WinSal.Controls.UCTextBoxNumeric();
-            this.yP1A8n6ccme = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_3 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_2 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB4_1 = new WinSal.Controls.UCTextBoxNumeric();
             this.WmcA8HRMk8I = new System.Windows.Forms.Label();
             this.yvwA8xe6lDN = new System.Windows.Forms.Label();
             this.PqfA8FRa2d6 = new System.Windows.Forms.Label();
@@ -62,19 +62,19 @@ namespace WinSal.Controls.d_112.v2_10
             this.TD1A8ArDOOP = new System.Windows.Forms.Label();
             this.db5A88r0Run = new System.Windows.Forms.Label();
             this.DfGA8ve7TL2 = new System.Windows.Forms.Label();
-            this.iMDA8tOMxsq = new WinSal.Controls.UCTextBoxNumeric();
-            this.LplA8YEZJ7G = new WinSal.Controls.UCTextBoxNumeric();
-            this.ywMA8QCa9bZ = new WinSal.Controls.UCTextBoxNumeric();
-            this.OqUA8rPImWt = new WinSal.Controls.UCTextBoxNumeric();
-            this.XX4A8aZWyO9 = new WinSal.Controls.UCTextBoxNumeric();
-            this.E9vA82L0U8l = new WinSal.Controls.UCTextBoxNumeric();
-            this.SpgA8h2waQh = new WinSal.Controls.UCTextBoxNumeric();
-            this.vKOA8J8wJ7o = new WinSal.Controls.UCTextBoxNumeric();
-            this.FppA8OTnlFw = new WinSal.Controls.UCTextBoxNumeric();
-            this.xTmA8EIU6ns = new WinSal.Controls.UCTextBoxNumeric();
-            this.OFSA8lMJA3Z = new WinSal.Controls.UCTextBoxNumeric();
-            this.CefA8Gk79Wo = new WinSal.Controls.UCTextBoxNumeric();
-            this.bfwA86JQkTR = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_13 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_12 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_11 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_9 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_10 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_7 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_5 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_4 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_8 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_6 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_3 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_2 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB3_1 = new WinSal.Controls.UCTextBoxNumeric();
             this.FFgA8m8N7uF = new System.Windows.Forms.Label();
             this.yNNA8BCKq4p = new System.Windows.Forms.Label();
             this.ryKA8CCOkPj = new System.Windows.Forms.Label();
@@ -83,27 +83,27 @@ namespace WinSal.Controls.d_112.v2_10
             this.F5qAAbenfRR = new System.Windows.Forms.Label();
             this.zc5AAorMeGo = new System.Windows.Forms.Label();
             this.Fy2AATwaI1L = new System.Windows.Forms.Label();
-            this.mDuAAgCATnt = new WinSal.Controls.UCTextBoxNumeric();
-            this.aTIAAjwC3ZT = new WinSal.Controls.UCTextBoxNumeric();
-            this.NOCAAuwxFye = new WinSal.Controls.UCTextBoxNumeric();
-            this.wYBAAZQSsj0 = new WinSal.Controls.UCTextBoxNumeric();
-            this.rG7AAsKPpOo = new WinSal.Controls.UCTextBoxNumeric();
-            this.Sn5AAkL1SMG = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB2_7 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB2_6 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB2_5 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB2_4 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB2_3 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtB2_2 = new WinSal.Controls.UCTextBoxNumeric();
             this.TydAAIcc6fK = new System.Windows.Forms.Label();
             this.qqbAA4mOrPP = new System.Windows.Forms.Label();
             this.UYsAAevc3Jx = new System.Windows.Forms.Label();
             this.zWNAAW8y9w3 = new System.Windows.Forms.Label();
             this.DpcAAM7Iys5 = new System.Windows.Forms.Label();
-            this.rBQAvHE6KGf = new WinSal.Controls.SalGroupBox();
-            this.DIyAtrkcAcn = new UC_112_AsiguratE3_2_10();
-            this.mHZAtSRljPZ = new WinSal.Controls.SalButton();
-            this.rK9AvIwMmXR = new WinSal.Controls.UCTextBoxNumeric();
+            this.pnAsiguratE3 = new WinSal.Controls.SalGroupBox();
+            this.pnSectiuneaE3 = new UC_112_AsiguratE3_2_10();
+            this.btnAdaugaE3 = new WinSal.Controls.SalButton();
+            this.txtE2_1 = new WinSal.Controls.UCTextBoxNumeric();
             this.aJ9Av4ef62s = new System.Windows.Forms.Label();
             this.VGWAve7ehRA = new System.Windows.Forms.Label();
             this.kHLAvWeNnbW = new System.Windows.Forms.Label();
-            this.ATEAv5QJKlX = new WinSal.Controls.UCTextBoxNumeric();
-            this.CZ6Av0iCTK6 = new WinSal.Controls.UCTextBoxNumeric();
-            this.vSUAvwsT5Ku = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE2_4 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE2_3 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE2_2 = new WinSal.Controls.UCTextBoxNumeric();
             this.EsqAvdVxD3q = new System.Windows.Forms.Label();
             this.dh7Avz4UF01 = new System.Windows.Forms.Label();
             this.LOjAvkTGeWY = new WinSal.Controls.UCTextBoxNumeric();
@@ -114,7 +114,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.QFlAvMD8e1n = new WinSal.Controls.UCTextBoxNumeric();
             this.P7xAvDlvFWd = new WinSal.Controls.UCTextBoxNumeric();
             this.BtCAvbRXI5l = new WinSal.Controls.UCTextBoxNumeric();
-            this.VLaAvoGlc5R = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE1_4 = new WinSal.Controls.UCTextBoxNumeric();
             this.Yo5AvTvENuk = new WinSal.Controls.UCTextBoxNumeric();
             this.AjGAvgP0eGL = new WinSal.Controls.UCTextBoxNumeric();
             this.sB5AvjkaoVk = new System.Windows.Forms.Label();
@@ -123,48 +123,48 @@ namespace WinSal.Controls.d_112.v2_10
             this.IsvAvssDRpo = new System.Windows.Forms.Label();
             this.pwoAvQwsK7j = new WinSal.Controls.SalGroupBox();
             this.QKIAvi5RPyv = new WinSal.Controls.SalGroupBox();
-            this.VwBAvf95kjA = new WinSal.Controls.SalButton();
+            this.btnStergeSectA = new WinSal.Controls.SalButton();
             this.VJOAvqCd0oT = new WinSal.Controls.SalButton();
-            this.ApNAvRZ7cAQ = new WinSal.Controls.SalButton();
-            this.h9oAvLiUfF0 = new System.Windows.Forms.DataGridView();
+            this.btnEditeazaSectA = new WinSal.Controls.SalButton();
+            this.dgvSectA = new System.Windows.Forms.DataGridView();
             this.HcoAUWN7yPh = new WinSal.Controls.SalGroupBox();
-            this.JGKAtaf9khg = new WinSal.Controls.UCObjectDropDownList();
+            this.ddlAsigScu = new WinSal.Controls.UCObjectDropDownList();
             this.SfIAt2ZVfOy = new System.Windows.Forms.Label();
             this.FOSAv3oiDus = new System.Windows.Forms.Label();
             this.oqaAvPjvmn5 = new System.Windows.Forms.Label();
-            this.CZ5AvJNANWY = new System.Windows.Forms.CheckBox();
-            this.tg8AvhYB20L = new System.Windows.Forms.CheckBox();
-            this.YErAU5MCMYm = new WinSal.Controls.UCObjectDropDownList();
+            this.chkAsigSO = new System.Windows.Forms.CheckBox();
+            this.chkAsigCI = new System.Windows.Forms.CheckBox();
+            this.ddlCasaSn = new WinSal.Controls.UCObjectDropDownList();
             this.UIxAU0XZFfx = new System.Windows.Forms.Label();
-            this.XbxAUwZ4mvg = new System.Windows.Forms.TextBox();
+            this.txtDataSf = new System.Windows.Forms.TextBox();
             this.iiWAUdu2nhr = new System.Windows.Forms.Label();
-            this.tGaAUz8jIuL = new System.Windows.Forms.TextBox();
+            this.txtDataAng = new System.Windows.Forms.TextBox();
             this.HBKAAS96FCa = new System.Windows.Forms.Label();
-            this.Lu8AAUCOV0L = new System.Windows.Forms.TextBox();
+            this.txtPrenAnt = new System.Windows.Forms.TextBox();
             this.FieAAATvCNa = new System.Windows.Forms.Label();
-            this.p00AA8DQeCF = new System.Windows.Forms.TextBox();
+            this.txtNumeAnt = new System.Windows.Forms.TextBox();
             this.NfSAAvoN05o = new System.Windows.Forms.Label();
-            this.bIDAAti7FvZ = new System.Windows.Forms.TextBox();
+            this.txtCnpAnt = new System.Windows.Forms.TextBox();
             this.qHbAAYkmXfE = new System.Windows.Forms.Label();
-            this.DRlAAQvC6Nn = new System.Windows.Forms.TextBox();
+            this.txtPrenAsig = new System.Windows.Forms.TextBox();
             this.fBqAAr9F9D8 = new System.Windows.Forms.Label();
-            this.SIAAAadP083 = new System.Windows.Forms.TextBox();
+            this.txtNumeAsig = new System.Windows.Forms.TextBox();
             this.VbkAA2K6SbH = new System.Windows.Forms.Label();
-            this.F8DAAh6jk7v = new System.Windows.Forms.TextBox();
+            this.txtCnpAsig = new System.Windows.Forms.TextBox();
             this.oBqAAJIJV1e = new System.Windows.Forms.Label();
-            this.UtCAAOlTfo2 = new System.Windows.Forms.TextBox();
+            this.txtIdAsig = new System.Windows.Forms.TextBox();
             this.dqXAAEfSYFk = new System.Windows.Forms.Label();
             this.zhQA89PqbUO = new WinSal.Controls.SalGroupBox();
-            this.GrNAvl2qQKO = new WinSal.Controls.UCDropDownList();
+            this.ddlC_1 = new WinSal.Controls.UCDropDownList();
             this.Y5sA8MFNG4O = new System.Windows.Forms.Label();
             this.qCCA8DwK68K = new System.Windows.Forms.Label();
             this.QRSA8bsQvhA = new System.Windows.Forms.Label();
             this.HoHA8oB2WwY = new System.Windows.Forms.Label();
             this.ERjA8Tc2pRR = new System.Windows.Forms.Label();
-            this.wbpA8gula2r = new WinSal.Controls.UCTextBoxNumeric();
-            this.C6kA8jNwxu5 = new WinSal.Controls.UCTextBoxNumeric();
-            this.hSZA8urbsLr = new WinSal.Controls.UCTextBoxNumeric();
-            this.kW8A8ZAXTNW = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_11 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_10 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_9 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_8 = new WinSal.Controls.UCTextBoxNumeric();
             this.mvKA8s7ZF0X = new WinSal.Controls.UCTextBoxNumeric();
             this.ICAA8kINovj = new System.Windows.Forms.Label();
             this.z2ZA8IgTSq4 = new System.Windows.Forms.Label();
@@ -172,30 +172,30 @@ namespace WinSal.Controls.d_112.v2_10
             this.AXkA8ekRvLi = new System.Windows.Forms.Label();
             this.NkuA8WagUrQ = new System.Windows.Forms.Label();
             this.uN3A85xY70V = new WinSal.Controls.UCTextBoxNumeric();
-            this.YRmA80aI02H = new WinSal.Controls.UCTextBoxNumeric();
-            this.c39A8wnjYax = new WinSal.Controls.UCTextBoxNumeric();
-            this.qB2A8dvumMV = new WinSal.Controls.UCTextBoxNumeric();
-            this.Ya7A8zehr0D = new WinSal.Controls.UCTextBoxNumeric();
-            this.j5mAvSCQgUc = new WinSal.Controls.UCTextBoxNumeric();
-            this.ztkAvUQWTgN = new WinSal.Controls.UCTextBoxNumeric();
-            this.UQFAvADR85i = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_18 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_4 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_19 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_17 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_3 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_5 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtC_2 = new WinSal.Controls.UCTextBoxNumeric();
             this.yv7Av81qA3H = new System.Windows.Forms.Label();
             this.efLAvvg1ARo = new System.Windows.Forms.Label();
             this.thRAvtrfmHf = new System.Windows.Forms.Label();
             this.JaOAvYHShk3 = new System.Windows.Forms.Label();
             this.mTxAAlsbjXj = new WinSal.Controls.SalGroupBox();
             this.v9HAvnB4Lij = new WinSal.Controls.SalGroupBox();
-            this.lhkAv7LNZk7 = new WinSal.Controls.SalButton();
-            this.PwCAvaAvQvF = new System.Windows.Forms.DataGridView();
+            this.btnStergePI = new WinSal.Controls.SalButton();
+            this.dgvPersoaneIntretinere = new System.Windows.Forms.DataGridView();
             this.YOGAAGkPrcV = new WinSal.Controls.SalGroupBox();
-            this.vCOAtQMlCdt = new WinSal.Controls.UCDropDownListMultiLine();
+            this.ddlA_1 = new WinSal.Controls.UCDropDownListMultiLine();
             this.s9SAv1ZkGYN = new System.Windows.Forms.Label();
-            this.JmHAvXGaDRW = new WinSal.Controls.UCTextBoxNumeric();
-            this.FeCAvOTxP0j = new WinSal.Controls.UCObjectDropDownList();
-            this.iwpAv26x7uy = new WinSal.Controls.UCObjectDropDownList();
-            this.uQ2AvrLPEWS = new WinSal.Controls.UCObjectDropDownList();
+            this.txtSumImpozit = new WinSal.Controls.UCTextBoxNumeric();
+            this.ddlA_4 = new WinSal.Controls.UCObjectDropDownList();
+            this.ddlA_2 = new WinSal.Controls.UCObjectDropDownList();
+            this.ddlA_3 = new WinSal.Controls.UCObjectDropDownList();
             this.iZhAAFh9sak = new System.Windows.Forms.Label();
-            this.vyYAAp4cqpE = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_5 = new WinSal.Controls.UCTextBoxNumeric();
             this.kcvAA76s7Rj = new System.Windows.Forms.Label();
             this.plrAAcbk2l8 = new System.Windows.Forms.Label();
             this.XYyAA3vdYEo = new System.Windows.Forms.Label();
@@ -205,15 +205,15 @@ namespace WinSal.Controls.d_112.v2_10
             this.MbsAAnZbAR8 = new System.Windows.Forms.Label();
             this.sGRAAHn8Kch = new System.Windows.Forms.Label();
             this.DZSAAxCGLvB = new System.Windows.Forms.Label();
-            this.wVxAA69jAkL = new WinSal.Controls.UCTextBoxNumeric();
-            this.MuyAAmbfGgo = new WinSal.Controls.UCTextBoxNumeric();
-            this.ma9AABNjb1Q = new WinSal.Controls.UCTextBoxNumeric();
-            this.cQGAAC4ppFt = new WinSal.Controls.UCTextBoxNumeric();
-            this.uDTAAVGfCsj = new WinSal.Controls.UCTextBoxNumeric();
-            this.XU9AAN1Ipni = new WinSal.Controls.UCTextBoxNumeric();
-            this.sR1AAyrQKUC = new WinSal.Controls.UCTextBoxNumeric();
-            this.PCtAAfOmyeH = new WinSal.Controls.UCTextBoxNumeric();
-            this.FFZAARIk4FQ = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_14 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_12 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_11 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtSerieCM = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_9 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_13 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_8 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_7 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtA_6 = new WinSal.Controls.UCTextBoxNumeric();
             this.pcfAAqO7qvk = new System.Windows.Forms.Label();
             this.litAALa4y7w = new System.Windows.Forms.Label();
             this.FSiAA11N7O3 = new System.Windows.Forms.Label();
@@ -225,16 +225,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.UGpAvG9a8jC.SuspendLayout();
             this.v69AA9744t1.SuspendLayout();
             this.j2gAvKQPV8n.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.Tb1Avy1YQCA)).BeginInit();
-            this.rBQAvHE6KGf.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSectiuneaB1)).BeginInit();
+            this.pnAsiguratE3.SuspendLayout();
             this.pwoAvQwsK7j.SuspendLayout();
             this.QKIAvi5RPyv.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.h9oAvLiUfF0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSectA)).BeginInit();
             this.HcoAUWN7yPh.SuspendLayout();
             this.zhQA89PqbUO.SuspendLayout();
             this.mTxAAlsbjXj.SuspendLayout();
             this.v9HAvnB4Lij.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.PwCAvaAvQvF)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPersoaneIntretinere)).BeginInit();
             this.YOGAAGkPrcV.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.P4wAvBqVjsf)).BeginInit();
             this.SuspendLayout();
@@ -247,7 +247,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.UGpAvG9a8jC.AutoScroll = true;
             this.UGpAvG9a8jC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.UGpAvG9a8jC.Controls.Add(this.v69AA9744t1);
-            this.UGpAvG9a8jC.Controls.Add(this.rBQAvHE6KGf);
+            this.UGpAvG9a8jC.Controls.Add(this.pnAsiguratE3);
             this.UGpAvG9a8jC.Controls.Add(this.pwoAvQwsK7j);
             this.UGpAvG9a8jC.Controls.Add(this.HcoAUWN7yPh);
             this.UGpAvG9a8jC.Controls.Add(this.zhQA89PqbUO);
@@ -269,23 +269,23 @@ namespace WinSal.Controls.d_112.v2_10
             this.v69AA9744t1.Controls.Add(this.fLJAtt3aJ3a);
             this.v69AA9744t1.Controls.Add(this.dv9AtYOTTrt);
             this.v69AA9744t1.Controls.Add(this.j2gAvKQPV8n);
-            this.v69AA9744t1.Controls.Add(this.Tb1Avy1YQCA);
-            this.v69AA9744t1.Controls.Add(this.HcnAvEGCU6S);
+            this.v69AA9744t1.Controls.Add(this.dgvSectiuneaB1);
+            this.v69AA9744t1.Controls.Add(this.ddlB2_1);
             this.v69AA9744t1.Controls.Add(this.XVGA8NEy8lC);
             this.v69AA9744t1.Controls.Add(this.bEeA8yfUHin);
             this.v69AA9744t1.Controls.Add(this.fvmA8fZ9AjW);
             this.v69AA9744t1.Controls.Add(this.iiLA8RayPOQ);
             this.v69AA9744t1.Controls.Add(this.SF5A8q8xXdI);
             this.v69AA9744t1.Controls.Add(this.gmwA8LpB4DU);
-            this.v69AA9744t1.Controls.Add(this.WrhA81PtqJI);
-            this.v69AA9744t1.Controls.Add(this.HxgA8XYt3tk);
-            this.v69AA9744t1.Controls.Add(this.Ol5A87AWdUG);
-            this.v69AA9744t1.Controls.Add(this.L3tA8cvUU5p);
-            this.v69AA9744t1.Controls.Add(this.Vw7A83YgVtC);
+            this.v69AA9744t1.Controls.Add(this.txtB4_14);
+            this.v69AA9744t1.Controls.Add(this.txtB4_8);
+            this.v69AA9744t1.Controls.Add(this.txtB4_7);
+            this.v69AA9744t1.Controls.Add(this.txtB4_6);
+            this.v69AA9744t1.Controls.Add(this.txtB4_5);
             this.v69AA9744t1.Controls.Add(this.Im6A8POAVuj);
-            this.v69AA9744t1.Controls.Add(this.l2MA8ijZieJ);
-            this.v69AA9744t1.Controls.Add(this.C1fA8K1tdUo);
-            this.v69AA9744t1.Controls.Add(this.yP1A8n6ccme);
+            this.v69AA9744t1.Controls.Add(this.txtB4_3);
+            this.v69AA9744t1.Controls.Add(this.txtB4_2);
+            this.v69AA9744t1.Controls.Add(this.txtB4_1);
             this.v69AA9744t1.Controls.Add(this.WmcA8HRMk8I);
             this.v69AA9744t1.Controls.Add(this.yvwA8xe6lDN);
             this.v69AA9744t1.Controls.Add(this.PqfA8FRa2d6);
@@ -300,19 +300,19 @@ namespace WinSal.Controls.d_112.v2_10
             this.v69AA9744t1.Controls.Add(this.TD1A8ArDOOP);
             this.v69AA9744t1.Controls.Add(this.db5A88r0Run);
             this.v69AA9744t1.Controls.Add(this.DfGA8ve7TL2);
-            this.v69AA9744t1.Controls.Add(this.iMDA8tOMxsq);
-            this.v69AA9744t1.Controls.Add(this.LplA8YEZJ7G);
-            this.v69AA9744t1.Controls.Add(this.ywMA8QCa9bZ);
-            this.v69AA9744t1.Controls.Add(this.OqUA8rPImWt);
-            this.v69AA9744t1.Controls.Add(this.XX4A8aZWyO9);
-            this.v69AA9744t1.Controls.Add(this.E9vA82L0U8l);
-            this.v69AA9744t1.Controls.Add(this.SpgA8h2waQh);
-            this.v69AA9744t1.Controls.Add(this.vKOA8J8wJ7o);
-            this.v69AA9744t1.Controls.Add(this.FppA8OTnlFw);
-            this.v69AA9744t1.Controls.Add(this.xTmA8EIU6ns);
-            this.v69AA9744t1.Controls.Add(this.OFSA8lMJA3Z);
-            this.v69AA9744t1.Controls.Add(this.CefA8Gk79Wo);
-            this.v69AA9744t1.Controls.Add(this.bfwA86JQkTR);
+            this.v69AA9744t1.Controls.Add(this.txtB3_13);
+            this.v69AA9744t1.Controls.Add(this.txtB3_12);
+            this.v69AA9744t1.Controls.Add(this.txtB3_11);
+            this.v69AA9744t1.Controls.Add(this.txtB3_9);
+            this.v69AA9744t1.Controls.Add(this.txtB3_10);
+            this.v69AA9744t1.Controls.Add(this.txtB3_7);
+            this.v69AA9744t1.Controls.Add(this.txtB3_5);
+            this.v69AA9744t1.Controls.Add(this.txtB3_4);
+            this.v69AA9744t1.Controls.Add(this.txtB3_8);
+            this.v69AA9744t1.Controls.Add(this.txtB3_6);
+            this.v69AA9744t1.Controls.Add(this.txtB3_3);
+            this.v69AA9744t1.Controls.Add(this.txtB3_2);
+            this.v69AA9744t1.Controls.Add(this.txtB3_1);
             this.v69AA9744t1.Controls.Add(this.FFgA8m8N7uF);
             this.v69AA9744t1.Controls.Add(this.yNNA8BCKq4p);
             this.v69AA9744t1.Controls.Add(this.ryKA8CCOkPj);
@@ -321,12 +321,12 @@ namespace WinSal.Controls.d_112.v2_10
             this.v69AA9744t1.Controls.Add(this.F5qAAbenfRR);
             this.v69AA9744t1.Controls.Add(this.zc5AAorMeGo);
             this.v69AA9744t1.Controls.Add(this.Fy2AATwaI1L);
-            this.v69AA9744t1.Controls.Add(this.mDuAAgCATnt);
-            this.v69AA9744t1.Controls.Add(this.aTIAAjwC3ZT);
-            this.v69AA9744t1.Controls.Add(this.NOCAAuwxFye);
-            this.v69AA9744t1.Controls.Add(this.wYBAAZQSsj0);
-            this.v69AA9744t1.Controls.Add(this.rG7AAsKPpOo);
-            this.v69AA9744t1.Controls.Add(this.Sn5AAkL1SMG);
+            this.v69AA9744t1.Controls.Add(this.txtB2_7);
+            this.v69AA9744t1.Controls.Add(this.txtB2_6);
+            this.v69AA9744t1.Controls.Add(this.txtB2_5);
+            this.v69AA9744t1.Controls.Add(this.txtB2_4);
+            this.v69AA9744t1.Controls.Add(this.txtB2_3);
+            this.v69AA9744t1.Controls.Add(this.txtB2_2);
             this.v69AA9744t1.Controls.Add(this.TydAAIcc6fK);
             this.v69AA9744t1.Controls.Add(this.qqbAA4mOrPP);
             this.v69AA9744t1.Controls.Add(this.UYsAAevc3Jx);
@@ -495,33 +495,33 @@ namespace WinSal.Controls.d_112.v2_10
             this.YbfAvVTwsa7.UseMnemonic = true;
             this.YbfAvVTwsa7.Click += new System.EventHandler(this.btnDbInlocuire_Click);
             // 
-            // Tb1Avy1YQCA
+            // dgvSectiuneaB1
             // 
-            this.Tb1Avy1YQCA.AllowUserToAddRows = false;
-            this.Tb1Avy1YQCA.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.dgvSectiuneaB1.AllowUserToAddRows = false;
+            this.dgvSectiuneaB1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.Tb1Avy1YQCA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.Tb1Avy1YQCA.Location = new System.Drawing.Point(8, 80);
-            this.Tb1Avy1YQCA.Name = "Tb1Avy1YQCA";
-            this.Tb1Avy1YQCA.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.Tb1Avy1YQCA.RowTemplate.Height = 24;
-            this.Tb1Avy1YQCA.Size = new System.Drawing.Size(533, 105);
-            this.Tb1Avy1YQCA.TabIndex = 0;
+            this.dgvSectiuneaB1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvSectiuneaB1.Location = new System.Drawing.Point(8, 80);
+            this.dgvSectiuneaB1.Name = "Tb1Avy1YQCA";
+            this.dgvSectiuneaB1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.dgvSectiuneaB1.RowTemplate.Height = 24;
+            this.dgvSectiuneaB1.Size = new System.Drawing.Size(533, 105);
+            this.dgvSectiuneaB1.TabIndex = 0;
             // 
-            // HcnAvEGCU6S
+            // ddlB2_1
             // 
-            this.HcnAvEGCU6S.DataSource = null;
-            this.HcnAvEGCU6S.DisableMessagePopup = false;
-            this.HcnAvEGCU6S.DropDownWidth = 164;
-            this.HcnAvEGCU6S.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.HcnAvEGCU6S.Location = new System.Drawing.Point(444, 223);
-            this.HcnAvEGCU6S.Name = "HcnAvEGCU6S";
-            this.HcnAvEGCU6S.SelectedIndex = -1;
-            this.HcnAvEGCU6S.SelectedItem = null;
-            this.HcnAvEGCU6S.SelectedValue = 0;
-            this.HcnAvEGCU6S.Size = new System.Drawing.Size(231, 21);
-            this.HcnAvEGCU6S.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.HcnAvEGCU6S.TabIndex = 2;
+            this.ddlB2_1.DataSource = null;
+            this.ddlB2_1.DisableMessagePopup = false;
+            this.ddlB2_1.DropDownWidth = 164;
+            this.ddlB2_1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ddlB2_1.Location = new System.Drawing.Point(444, 223);
+            this.ddlB2_1.Name = "HcnAvEGCU6S";
+            this.ddlB2_1.SelectedIndex = -1;
+            this.ddlB2_1.SelectedItem = null;
+            this.ddlB2_1.SelectedValue = 0;
+            this.ddlB2_1.Size = new System.Drawing.Size(231, 21);
+            this.ddlB2_1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ddlB2_1.TabIndex = 2;
             // 
             // XVGA8NEy8lC
             // 
@@ -589,60 +589,60 @@ namespace WinSal.Controls.d_112.v2_10
             this.gmwA8LpB4DU.TabIndex = 120;
             this.gmwA8LpB4DU.Text = "B.2. Suma indemnizatiilor/compensatiilor";
             // 
-            // WrhA81PtqJI
+            // txtB4_14
             // 
-            this.WrhA81PtqJI.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.WrhA81PtqJI.Location = new System.Drawing.Point(575, 1158);
-            this.WrhA81PtqJI.MaxLength = 15;
-            this.WrhA81PtqJI.Name = "WrhA81PtqJI";
-            this.WrhA81PtqJI.ReadOnly = false;
-            this.WrhA81PtqJI.Size = new System.Drawing.Size(100, 21);
-            this.WrhA81PtqJI.TabIndex = 33;
-            this.WrhA81PtqJI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_14.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_14.Location = new System.Drawing.Point(575, 1158);
+            this.txtB4_14.MaxLength = 15;
+            this.txtB4_14.Name = "WrhA81PtqJI";
+            this.txtB4_14.ReadOnly = false;
+            this.txtB4_14.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_14.TabIndex = 33;
+            this.txtB4_14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // HxgA8XYt3tk
+            // txtB4_8
             // 
-            this.HxgA8XYt3tk.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.HxgA8XYt3tk.Location = new System.Drawing.Point(575, 1131);
-            this.HxgA8XYt3tk.MaxLength = 15;
-            this.HxgA8XYt3tk.Name = "HxgA8XYt3tk";
-            this.HxgA8XYt3tk.ReadOnly = false;
-            this.HxgA8XYt3tk.Size = new System.Drawing.Size(100, 21);
-            this.HxgA8XYt3tk.TabIndex = 32;
-            this.HxgA8XYt3tk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_8.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_8.Location = new System.Drawing.Point(575, 1131);
+            this.txtB4_8.MaxLength = 15;
+            this.txtB4_8.Name = "HxgA8XYt3tk";
+            this.txtB4_8.ReadOnly = false;
+            this.txtB4_8.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_8.TabIndex = 32;
+            this.txtB4_8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // Ol5A87AWdUG
+            // txtB4_7
             // 
-            this.Ol5A87AWdUG.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Ol5A87AWdUG.Location = new System.Drawing.Point(575, 1104);
-            this.Ol5A87AWdUG.MaxLength = 15;
-            this.Ol5A87AWdUG.Name = "Ol5A87AWdUG";
-            this.Ol5A87AWdUG.ReadOnly = false;
-            this.Ol5A87AWdUG.Size = new System.Drawing.Size(100, 21);
-            this.Ol5A87AWdUG.TabIndex = 31;
-            this.Ol5A87AWdUG.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_7.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_7.Location = new System.Drawing.Point(575, 1104);
+            this.txtB4_7.MaxLength = 15;
+            this.txtB4_7.Name = "Ol5A87AWdUG";
+            this.txtB4_7.ReadOnly = false;
+            this.txtB4_7.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_7.TabIndex = 31;
+            this.txtB4_7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // L3tA8cvUU5p
+            // txtB4_6
             // 
-            this.L3tA8cvUU5p.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.L3tA8cvUU5p.Location = new System.Drawing.Point(575, 1077);
-            this.L3tA8cvUU5p.MaxLength = 15;
-            this.L3tA8cvUU5p.Name = "L3tA8cvUU5p";
-            this.L3tA8cvUU5p.ReadOnly = false;
-            this.L3tA8cvUU5p.Size = new System.Drawing.Size(100, 21);
-            this.L3tA8cvUU5p.TabIndex = 30;
-            this.L3tA8cvUU5p.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_6.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_6.Location = new System.Drawing.Point(575, 1077);
+            this.txtB4_6.MaxLength = 15;
+            this.txtB4_6.Name = "L3tA8cvUU5p";
+            this.txtB4_6.ReadOnly = false;
+            this.txtB4_6.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_6.TabIndex = 30;
+            this.txtB4_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // Vw7A83YgVtC
+            // txtB4_5
             // 
-            this.Vw7A83YgVtC.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Vw7A83YgVtC.Location = new System.Drawing.Point(575, 1050);
-            this.Vw7A83YgVtC.MaxLength = 15;
-            this.Vw7A83YgVtC.Name = "Vw7A83YgVtC";
-            this.Vw7A83YgVtC.ReadOnly = false;
-            this.Vw7A83YgVtC.Size = new System.Drawing.Size(100, 21);
-            this.Vw7A83YgVtC.TabIndex = 29;
-            this.Vw7A83YgVtC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_5.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_5.Location = new System.Drawing.Point(575, 1050);
+            this.txtB4_5.MaxLength = 15;
+            this.txtB4_5.Name = "Vw7A83YgVtC";
+            this.txtB4_5.ReadOnly = false;
+            this.txtB4_5.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_5.TabIndex = 29;
+            this.txtB4_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // Im6A8POAVuj
             // 
@@ -655,38 +655,38 @@ namespace WinSal.Controls.d_112.v2_10
             this.Im6A8POAVuj.TabIndex = 28;
             this.Im6A8POAVuj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // l2MA8ijZieJ
+            // txtB4_3
             // 
-            this.l2MA8ijZieJ.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.l2MA8ijZieJ.Location = new System.Drawing.Point(575, 996);
-            this.l2MA8ijZieJ.MaxLength = 15;
-            this.l2MA8ijZieJ.Name = "l2MA8ijZieJ";
-            this.l2MA8ijZieJ.ReadOnly = false;
-            this.l2MA8ijZieJ.Size = new System.Drawing.Size(100, 21);
-            this.l2MA8ijZieJ.TabIndex = 27;
-            this.l2MA8ijZieJ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_3.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_3.Location = new System.Drawing.Point(575, 996);
+            this.txtB4_3.MaxLength = 15;
+            this.txtB4_3.Name = "l2MA8ijZieJ";
+            this.txtB4_3.ReadOnly = false;
+            this.txtB4_3.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_3.TabIndex = 27;
+            this.txtB4_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // C1fA8K1tdUo
+            // txtB4_2
             // 
-            this.C1fA8K1tdUo.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.C1fA8K1tdUo.Location = new System.Drawing.Point(575, 969);
-            this.C1fA8K1tdUo.MaxLength = 15;
-            this.C1fA8K1tdUo.Name = "C1fA8K1tdUo";
-            this.C1fA8K1tdUo.ReadOnly = false;
-            this.C1fA8K1tdUo.Size = new System.Drawing.Size(100, 21);
-            this.C1fA8K1tdUo.TabIndex = 26;
-            this.C1fA8K1tdUo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_2.Location = new System.Drawing.Point(575, 969);
+            this.txtB4_2.MaxLength = 15;
+            this.txtB4_2.Name = "C1fA8K1tdUo";
+            this.txtB4_2.ReadOnly = false;
+            this.txtB4_2.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_2.TabIndex = 26;
+            this.txtB4_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // yP1A8n6ccme
+            // txtB4_1
             // 
-            this.yP1A8n6ccme.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.yP1A8n6ccme.Location = new System.Drawing.Point(575, 942);
-            this.yP1A8n6ccme.MaxLength = 15;
-            this.yP1A8n6ccme.Name = "yP1A8n6ccme";
-            this.yP1A8n6ccme.ReadOnly = false;
-            this.yP1A8n6ccme.Size = new System.Drawing.Size(100, 21);
-            this.yP1A8n6ccme.TabIndex = 25;
-            this.yP1A8n6ccme.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB4_1.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB4_1.Location = new System.Drawing.Point(575, 942);
+            this.txtB4_1.MaxLength = 15;
+            this.txtB4_1.Name = "yP1A8n6ccme";
+            this.txtB4_1.ReadOnly = false;
+            this.txtB4_1.Size = new System.Drawing.Size(100, 21);
+            this.txtB4_1.TabIndex = 25;
+            this.txtB4_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // WmcA8HRMk8I
             // 
@@ -845,149 +845,149 @@ namespace WinSal.Controls.d_112.v2_10
             this.DfGA8ve7TL2.TabIndex = 97;
             this.DfGA8ve7TL2.Text = "A.3. Perioada neplatita urmata de concediu medical (Obligatiile A.1 - A.2.)";
             // 
-            // iMDA8tOMxsq
+            // txtB3_13
             // 
-            this.iMDA8tOMxsq.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.iMDA8tOMxsq.Location = new System.Drawing.Point(575, 872);
-            this.iMDA8tOMxsq.MaxLength = 15;
-            this.iMDA8tOMxsq.Name = "iMDA8tOMxsq";
-            this.iMDA8tOMxsq.ReadOnly = false;
-            this.iMDA8tOMxsq.Size = new System.Drawing.Size(100, 21);
-            this.iMDA8tOMxsq.TabIndex = 24;
-            this.iMDA8tOMxsq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.iMDA8tOMxsq.Visible = false;
+            this.txtB3_13.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_13.Location = new System.Drawing.Point(575, 872);
+            this.txtB3_13.MaxLength = 15;
+            this.txtB3_13.Name = "iMDA8tOMxsq";
+            this.txtB3_13.ReadOnly = false;
+            this.txtB3_13.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_13.TabIndex = 24;
+            this.txtB3_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_13.Visible = false;
             // 
-            // LplA8YEZJ7G
+            // txtB3_12
             // 
-            this.LplA8YEZJ7G.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.LplA8YEZJ7G.Location = new System.Drawing.Point(575, 845);
-            this.LplA8YEZJ7G.MaxLength = 15;
-            this.LplA8YEZJ7G.Name = "LplA8YEZJ7G";
-            this.LplA8YEZJ7G.ReadOnly = false;
-            this.LplA8YEZJ7G.Size = new System.Drawing.Size(100, 21);
-            this.LplA8YEZJ7G.TabIndex = 23;
-            this.LplA8YEZJ7G.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_12.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_12.Location = new System.Drawing.Point(575, 845);
+            this.txtB3_12.MaxLength = 15;
+            this.txtB3_12.Name = "LplA8YEZJ7G";
+            this.txtB3_12.ReadOnly = false;
+            this.txtB3_12.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_12.TabIndex = 23;
+            this.txtB3_12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // ywMA8QCa9bZ
+            // txtB3_11
             // 
-            this.ywMA8QCa9bZ.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.ywMA8QCa9bZ.Location = new System.Drawing.Point(575, 818);
-            this.ywMA8QCa9bZ.MaxLength = 15;
-            this.ywMA8QCa9bZ.Name = "ywMA8QCa9bZ";
-            this.ywMA8QCa9bZ.ReadOnly = false;
-            this.ywMA8QCa9bZ.Size = new System.Drawing.Size(100, 21);
-            this.ywMA8QCa9bZ.TabIndex = 22;
-            this.ywMA8QCa9bZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_11.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_11.Location = new System.Drawing.Point(575, 818);
+            this.txtB3_11.MaxLength = 15;
+            this.txtB3_11.Name = "ywMA8QCa9bZ";
+            this.txtB3_11.ReadOnly = false;
+            this.txtB3_11.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_11.TabIndex = 22;
+            this.txtB3_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // OqUA8rPImWt
+            // txtB3_9
             // 
-            this.OqUA8rPImWt.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.OqUA8rPImWt.Location = new System.Drawing.Point(575, 791);
-            this.OqUA8rPImWt.MaxLength = 15;
-            this.OqUA8rPImWt.Name = "OqUA8rPImWt";
-            this.OqUA8rPImWt.ReadOnly = false;
-            this.OqUA8rPImWt.Size = new System.Drawing.Size(100, 21);
-            this.OqUA8rPImWt.TabIndex = 21;
-            this.OqUA8rPImWt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_9.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_9.Location = new System.Drawing.Point(575, 791);
+            this.txtB3_9.MaxLength = 15;
+            this.txtB3_9.Name = "OqUA8rPImWt";
+            this.txtB3_9.ReadOnly = false;
+            this.txtB3_9.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_9.TabIndex = 21;
+            this.txtB3_9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // XX4A8aZWyO9
+            // txtB3_10
             // 
-            this.XX4A8aZWyO9.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.XX4A8aZWyO9.Location = new System.Drawing.Point(575, 755);
-            this.XX4A8aZWyO9.MaxLength = 15;
-            this.XX4A8aZWyO9.Name = "XX4A8aZWyO9";
-            this.XX4A8aZWyO9.ReadOnly = false;
-            this.XX4A8aZWyO9.Size = new System.Drawing.Size(100, 21);
-            this.XX4A8aZWyO9.TabIndex = 20;
-            this.XX4A8aZWyO9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_10.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_10.Location = new System.Drawing.Point(575, 755);
+            this.txtB3_10.MaxLength = 15;
+            this.txtB3_10.Name = "XX4A8aZWyO9";
+            this.txtB3_10.ReadOnly = false;
+            this.txtB3_10.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_10.TabIndex = 20;
+            this.txtB3_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // E9vA82L0U8l
+            // txtB3_7
             // 
-            this.E9vA82L0U8l.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.E9vA82L0U8l.Location = new System.Drawing.Point(575, 718);
-            this.E9vA82L0U8l.MaxLength = 15;
-            this.E9vA82L0U8l.Name = "E9vA82L0U8l";
-            this.E9vA82L0U8l.ReadOnly = false;
-            this.E9vA82L0U8l.Size = new System.Drawing.Size(100, 21);
-            this.E9vA82L0U8l.TabIndex = 19;
-            this.E9vA82L0U8l.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_7.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_7.Location = new System.Drawing.Point(575, 718);
+            this.txtB3_7.MaxLength = 15;
+            this.txtB3_7.Name = "E9vA82L0U8l";
+            this.txtB3_7.ReadOnly = false;
+            this.txtB3_7.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_7.TabIndex = 19;
+            this.txtB3_7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // SpgA8h2waQh
+            // txtB3_5
             // 
-            this.SpgA8h2waQh.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.SpgA8h2waQh.Location = new System.Drawing.Point(575, 687);
-            this.SpgA8h2waQh.MaxLength = 15;
-            this.SpgA8h2waQh.Name = "SpgA8h2waQh";
-            this.SpgA8h2waQh.ReadOnly = false;
-            this.SpgA8h2waQh.Size = new System.Drawing.Size(100, 21);
-            this.SpgA8h2waQh.TabIndex = 18;
-            this.SpgA8h2waQh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_5.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_5.Location = new System.Drawing.Point(575, 687);
+            this.txtB3_5.MaxLength = 15;
+            this.txtB3_5.Name = "SpgA8h2waQh";
+            this.txtB3_5.ReadOnly = false;
+            this.txtB3_5.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_5.TabIndex = 18;
+            this.txtB3_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // vKOA8J8wJ7o
+            // txtB3_4
             // 
-            this.vKOA8J8wJ7o.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.vKOA8J8wJ7o.Location = new System.Drawing.Point(575, 660);
-            this.vKOA8J8wJ7o.MaxLength = 15;
-            this.vKOA8J8wJ7o.Name = "vKOA8J8wJ7o";
-            this.vKOA8J8wJ7o.ReadOnly = false;
-            this.vKOA8J8wJ7o.Size = new System.Drawing.Size(100, 21);
-            this.vKOA8J8wJ7o.TabIndex = 17;
-            this.vKOA8J8wJ7o.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_4.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_4.Location = new System.Drawing.Point(575, 660);
+            this.txtB3_4.MaxLength = 15;
+            this.txtB3_4.Name = "vKOA8J8wJ7o";
+            this.txtB3_4.ReadOnly = false;
+            this.txtB3_4.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_4.TabIndex = 17;
+            this.txtB3_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // FppA8OTnlFw
+            // txtB3_8
             // 
-            this.FppA8OTnlFw.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.FppA8OTnlFw.Location = new System.Drawing.Point(575, 633);
-            this.FppA8OTnlFw.MaxLength = 15;
-            this.FppA8OTnlFw.Name = "FppA8OTnlFw";
-            this.FppA8OTnlFw.ReadOnly = false;
-            this.FppA8OTnlFw.Size = new System.Drawing.Size(100, 21);
-            this.FppA8OTnlFw.TabIndex = 16;
-            this.FppA8OTnlFw.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_8.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_8.Location = new System.Drawing.Point(575, 633);
+            this.txtB3_8.MaxLength = 15;
+            this.txtB3_8.Name = "FppA8OTnlFw";
+            this.txtB3_8.ReadOnly = false;
+            this.txtB3_8.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_8.TabIndex = 16;
+            this.txtB3_8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // xTmA8EIU6ns
+            // txtB3_6
             // 
-            this.xTmA8EIU6ns.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.xTmA8EIU6ns.Location = new System.Drawing.Point(575, 606);
-            this.xTmA8EIU6ns.MaxLength = 15;
-            this.xTmA8EIU6ns.Name = "xTmA8EIU6ns";
-            this.xTmA8EIU6ns.ReadOnly = false;
-            this.xTmA8EIU6ns.Size = new System.Drawing.Size(100, 21);
-            this.xTmA8EIU6ns.TabIndex = 15;
-            this.xTmA8EIU6ns.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_6.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_6.Location = new System.Drawing.Point(575, 606);
+            this.txtB3_6.MaxLength = 15;
+            this.txtB3_6.Name = "xTmA8EIU6ns";
+            this.txtB3_6.ReadOnly = false;
+            this.txtB3_6.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_6.TabIndex = 15;
+            this.txtB3_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // OFSA8lMJA3Z
+            // txtB3_3
             // 
-            this.OFSA8lMJA3Z.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.OFSA8lMJA3Z.Location = new System.Drawing.Point(575, 551);
-            this.OFSA8lMJA3Z.MaxLength = 15;
-            this.OFSA8lMJA3Z.Name = "OFSA8lMJA3Z";
-            this.OFSA8lMJA3Z.ReadOnly = false;
-            this.OFSA8lMJA3Z.Size = new System.Drawing.Size(100, 21);
-            this.OFSA8lMJA3Z.TabIndex = 13;
-            this.OFSA8lMJA3Z.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_3.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_3.Location = new System.Drawing.Point(575, 551);
+            this.txtB3_3.MaxLength = 15;
+            this.txtB3_3.Name = "OFSA8lMJA3Z";
+            this.txtB3_3.ReadOnly = false;
+            this.txtB3_3.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_3.TabIndex = 13;
+            this.txtB3_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // CefA8Gk79Wo
+            // txtB3_2
             // 
-            this.CefA8Gk79Wo.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.CefA8Gk79Wo.Location = new System.Drawing.Point(575, 524);
-            this.CefA8Gk79Wo.MaxLength = 15;
-            this.CefA8Gk79Wo.Name = "CefA8Gk79Wo";
-            this.CefA8Gk79Wo.ReadOnly = false;
-            this.CefA8Gk79Wo.Size = new System.Drawing.Size(100, 21);
-            this.CefA8Gk79Wo.TabIndex = 12;
-            this.CefA8Gk79Wo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_2.Location = new System.Drawing.Point(575, 524);
+            this.txtB3_2.MaxLength = 15;
+            this.txtB3_2.Name = "CefA8Gk79Wo";
+            this.txtB3_2.ReadOnly = false;
+            this.txtB3_2.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_2.TabIndex = 12;
+            this.txtB3_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // bfwA86JQkTR
+            // txtB3_1
             // 
-            this.bfwA86JQkTR.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.bfwA86JQkTR.Location = new System.Drawing.Point(575, 497);
-            this.bfwA86JQkTR.MaxLength = 15;
-            this.bfwA86JQkTR.Name = "bfwA86JQkTR";
-            this.bfwA86JQkTR.ReadOnly = false;
-            this.bfwA86JQkTR.Size = new System.Drawing.Size(100, 21);
-            this.bfwA86JQkTR.TabIndex = 11;
-            this.bfwA86JQkTR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB3_1.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB3_1.Location = new System.Drawing.Point(575, 497);
+            this.txtB3_1.MaxLength = 15;
+            this.txtB3_1.Name = "bfwA86JQkTR";
+            this.txtB3_1.ReadOnly = false;
+            this.txtB3_1.Size = new System.Drawing.Size(100, 21);
+            this.txtB3_1.TabIndex = 11;
+            this.txtB3_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // FFgA8m8N7uF
             // 
@@ -1080,71 +1080,71 @@ namespace WinSal.Controls.d_112.v2_10
             this.Fy2AATwaI1L.Text = "B.5. Suma llor, sporurilor si alte drepturi banesti acordate in strainatate, detas" +
                 "ati temporar  in afara granitelor  si constituie baza de calcul foto reporter";
             // 
-            // mDuAAgCATnt
+            // txtB2_7
             // 
-            this.mDuAAgCATnt.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.mDuAAgCATnt.Location = new System.Drawing.Point(575, 407);
-            this.mDuAAgCATnt.MaxLength = 15;
-            this.mDuAAgCATnt.Name = "mDuAAgCATnt";
-            this.mDuAAgCATnt.ReadOnly = false;
-            this.mDuAAgCATnt.Size = new System.Drawing.Size(100, 21);
-            this.mDuAAgCATnt.TabIndex = 9;
-            this.mDuAAgCATnt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB2_7.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB2_7.Location = new System.Drawing.Point(575, 407);
+            this.txtB2_7.MaxLength = 15;
+            this.txtB2_7.Name = "mDuAAgCATnt";
+            this.txtB2_7.ReadOnly = false;
+            this.txtB2_7.Size = new System.Drawing.Size(100, 21);
+            this.txtB2_7.TabIndex = 9;
+            this.txtB2_7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // aTIAAjwC3ZT
+            // txtB2_6
             // 
-            this.aTIAAjwC3ZT.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.aTIAAjwC3ZT.Location = new System.Drawing.Point(575, 381);
-            this.aTIAAjwC3ZT.MaxLength = 15;
-            this.aTIAAjwC3ZT.Name = "aTIAAjwC3ZT";
-            this.aTIAAjwC3ZT.ReadOnly = false;
-            this.aTIAAjwC3ZT.Size = new System.Drawing.Size(100, 21);
-            this.aTIAAjwC3ZT.TabIndex = 8;
-            this.aTIAAjwC3ZT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB2_6.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB2_6.Location = new System.Drawing.Point(575, 381);
+            this.txtB2_6.MaxLength = 15;
+            this.txtB2_6.Name = "aTIAAjwC3ZT";
+            this.txtB2_6.ReadOnly = false;
+            this.txtB2_6.Size = new System.Drawing.Size(100, 21);
+            this.txtB2_6.TabIndex = 8;
+            this.txtB2_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // NOCAAuwxFye
+            // txtB2_5
             // 
-            this.NOCAAuwxFye.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.NOCAAuwxFye.Location = new System.Drawing.Point(575, 354);
-            this.NOCAAuwxFye.MaxLength = 15;
-            this.NOCAAuwxFye.Name = "NOCAAuwxFye";
-            this.NOCAAuwxFye.ReadOnly = false;
-            this.NOCAAuwxFye.Size = new System.Drawing.Size(100, 21);
-            this.NOCAAuwxFye.TabIndex = 7;
-            this.NOCAAuwxFye.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB2_5.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB2_5.Location = new System.Drawing.Point(575, 354);
+            this.txtB2_5.MaxLength = 15;
+            this.txtB2_5.Name = "NOCAAuwxFye";
+            this.txtB2_5.ReadOnly = false;
+            this.txtB2_5.Size = new System.Drawing.Size(100, 21);
+            this.txtB2_5.TabIndex = 7;
+            this.txtB2_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // wYBAAZQSsj0
+            // txtB2_4
             // 
-            this.wYBAAZQSsj0.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.wYBAAZQSsj0.Location = new System.Drawing.Point(575, 301);
-            this.wYBAAZQSsj0.MaxLength = 15;
-            this.wYBAAZQSsj0.Name = "wYBAAZQSsj0";
-            this.wYBAAZQSsj0.ReadOnly = false;
-            this.wYBAAZQSsj0.Size = new System.Drawing.Size(100, 21);
-            this.wYBAAZQSsj0.TabIndex = 5;
-            this.wYBAAZQSsj0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB2_4.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB2_4.Location = new System.Drawing.Point(575, 301);
+            this.txtB2_4.MaxLength = 15;
+            this.txtB2_4.Name = "wYBAAZQSsj0";
+            this.txtB2_4.ReadOnly = false;
+            this.txtB2_4.Size = new System.Drawing.Size(100, 21);
+            this.txtB2_4.TabIndex = 5;
+            this.txtB2_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // rG7AAsKPpOo
+            // txtB2_3
             // 
-            this.rG7AAsKPpOo.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.rG7AAsKPpOo.Location = new System.Drawing.Point(575, 274);
-            this.rG7AAsKPpOo.MaxLength = 15;
-            this.rG7AAsKPpOo.Name = "rG7AAsKPpOo";
-            this.rG7AAsKPpOo.ReadOnly = false;
-            this.rG7AAsKPpOo.Size = new System.Drawing.Size(100, 21);
-            this.rG7AAsKPpOo.TabIndex = 4;
-            this.rG7AAsKPpOo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB2_3.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB2_3.Location = new System.Drawing.Point(575, 274);
+            this.txtB2_3.MaxLength = 15;
+            this.txtB2_3.Name = "rG7AAsKPpOo";
+            this.txtB2_3.ReadOnly = false;
+            this.txtB2_3.Size = new System.Drawing.Size(100, 21);
+            this.txtB2_3.TabIndex = 4;
+            this.txtB2_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // Sn5AAkL1SMG
+            // txtB2_2
             // 
-            this.Sn5AAkL1SMG.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Sn5AAkL1SMG.Location = new System.Drawing.Point(575, 248);
-            this.Sn5AAkL1SMG.MaxLength = 15;
-            this.Sn5AAkL1SMG.Name = "Sn5AAkL1SMG";
-            this.Sn5AAkL1SMG.ReadOnly = false;
-            this.Sn5AAkL1SMG.Size = new System.Drawing.Size(100, 21);
-            this.Sn5AAkL1SMG.TabIndex = 3;
-            this.Sn5AAkL1SMG.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtB2_2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtB2_2.Location = new System.Drawing.Point(575, 248);
+            this.txtB2_2.MaxLength = 15;
+            this.txtB2_2.Name = "Sn5AAkL1SMG";
+            this.txtB2_2.ReadOnly = false;
+            this.txtB2_2.Size = new System.Drawing.Size(100, 21);
+            this.txtB2_2.TabIndex = 3;
+            this.txtB2_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // TydAAIcc6fK
             // 
@@ -1201,90 +1201,90 @@ namespace WinSal.Controls.d_112.v2_10
             this.DpcAAM7Iys5.TabIndex = 41;
             this.DpcAAM7Iys5.Text = "A. Date asiguratori si locuri de munca/activitate independenta";
             // 
-            // rBQAvHE6KGf
+            // pnAsiguratE3
             // 
-            this.rBQAvHE6KGf.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.pnAsiguratE3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.rBQAvHE6KGf.Controls.Add(this.DIyAtrkcAcn);
-            this.rBQAvHE6KGf.Controls.Add(this.mHZAtSRljPZ);
-            this.rBQAvHE6KGf.Controls.Add(this.rK9AvIwMmXR);
-            this.rBQAvHE6KGf.Controls.Add(this.aJ9Av4ef62s);
-            this.rBQAvHE6KGf.Controls.Add(this.VGWAve7ehRA);
-            this.rBQAvHE6KGf.Controls.Add(this.kHLAvWeNnbW);
-            this.rBQAvHE6KGf.Controls.Add(this.ATEAv5QJKlX);
-            this.rBQAvHE6KGf.Controls.Add(this.CZ6Av0iCTK6);
-            this.rBQAvHE6KGf.Controls.Add(this.vSUAvwsT5Ku);
-            this.rBQAvHE6KGf.Controls.Add(this.EsqAvdVxD3q);
-            this.rBQAvHE6KGf.Controls.Add(this.dh7Avz4UF01);
-            this.rBQAvHE6KGf.Controls.Add(this.LOjAvkTGeWY);
-            this.rBQAvHE6KGf.Controls.Add(this.XpFAvxWF7mQ);
-            this.rBQAvHE6KGf.Controls.Add(this.KjQAvFAhk1Z);
-            this.rBQAvHE6KGf.Controls.Add(this.trAAvpTpAdm);
-            this.rBQAvHE6KGf.Controls.Add(this.hLUAv9Rc3fu);
-            this.rBQAvHE6KGf.Controls.Add(this.QFlAvMD8e1n);
-            this.rBQAvHE6KGf.Controls.Add(this.P7xAvDlvFWd);
-            this.rBQAvHE6KGf.Controls.Add(this.BtCAvbRXI5l);
-            this.rBQAvHE6KGf.Controls.Add(this.VLaAvoGlc5R);
-            this.rBQAvHE6KGf.Controls.Add(this.Yo5AvTvENuk);
-            this.rBQAvHE6KGf.Controls.Add(this.AjGAvgP0eGL);
-            this.rBQAvHE6KGf.Controls.Add(this.sB5AvjkaoVk);
-            this.rBQAvHE6KGf.Controls.Add(this.bTAAvuCk72T);
-            this.rBQAvHE6KGf.Controls.Add(this.B5hAvZfnjti);
-            this.rBQAvHE6KGf.Controls.Add(this.IsvAvssDRpo);
-            this.rBQAvHE6KGf.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.rBQAvHE6KGf.IsStatAvansComenzi = false;
-            this.rBQAvHE6KGf.IsStatPersonalComenzi = false;
-            this.rBQAvHE6KGf.IsStatPlataComenzi = false;
-            this.rBQAvHE6KGf.Location = new System.Drawing.Point(4, 2845);
-            this.rBQAvHE6KGf.Name = "rBQAvHE6KGf";
-            this.rBQAvHE6KGf.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.rBQAvHE6KGf.Size = new System.Drawing.Size(700, 1030);
-            this.rBQAvHE6KGf.TabIndex = 6;
-            this.rBQAvHE6KGf.TabStop = false;
-            this.rBQAvHE6KGf.Text = "3. Date asimilate suntet de concediu medical, cu ";
+            this.pnAsiguratE3.Controls.Add(this.pnSectiuneaE3);
+            this.pnAsiguratE3.Controls.Add(this.btnAdaugaE3);
+            this.pnAsiguratE3.Controls.Add(this.txtE2_1);
+            this.pnAsiguratE3.Controls.Add(this.aJ9Av4ef62s);
+            this.pnAsiguratE3.Controls.Add(this.VGWAve7ehRA);
+            this.pnAsiguratE3.Controls.Add(this.kHLAvWeNnbW);
+            this.pnAsiguratE3.Controls.Add(this.txtE2_4);
+            this.pnAsiguratE3.Controls.Add(this.txtE2_3);
+            this.pnAsiguratE3.Controls.Add(this.txtE2_2);
+            this.pnAsiguratE3.Controls.Add(this.EsqAvdVxD3q);
+            this.pnAsiguratE3.Controls.Add(this.dh7Avz4UF01);
+            this.pnAsiguratE3.Controls.Add(this.LOjAvkTGeWY);
+            this.pnAsiguratE3.Controls.Add(this.XpFAvxWF7mQ);
+            this.pnAsiguratE3.Controls.Add(this.KjQAvFAhk1Z);
+            this.pnAsiguratE3.Controls.Add(this.trAAvpTpAdm);
+            this.pnAsiguratE3.Controls.Add(this.hLUAv9Rc3fu);
+            this.pnAsiguratE3.Controls.Add(this.QFlAvMD8e1n);
+            this.pnAsiguratE3.Controls.Add(this.P7xAvDlvFWd);
+            this.pnAsiguratE3.Controls.Add(this.BtCAvbRXI5l);
+            this.pnAsiguratE3.Controls.Add(this.txtE1_4);
+            this.pnAsiguratE3.Controls.Add(this.Yo5AvTvENuk);
+            this.pnAsiguratE3.Controls.Add(this.AjGAvgP0eGL);
+            this.pnAsiguratE3.Controls.Add(this.sB5AvjkaoVk);
+            this.pnAsiguratE3.Controls.Add(this.bTAAvuCk72T);
+            this.pnAsiguratE3.Controls.Add(this.B5hAvZfnjti);
+            this.pnAsiguratE3.Controls.Add(this.IsvAvssDRpo);
+            this.pnAsiguratE3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.pnAsiguratE3.IsStatAvansComenzi = false;
+            this.pnAsiguratE3.IsStatPersonalComenzi = false;
+            this.pnAsiguratE3.IsStatPlataComenzi = false;
+            this.pnAsiguratE3.Location = new System.Drawing.Point(4, 2845);
+            this.pnAsiguratE3.Name = "rBQAvHE6KGf";
+            this.pnAsiguratE3.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.pnAsiguratE3.Size = new System.Drawing.Size(700, 1030);
+            this.pnAsiguratE3.TabIndex = 6;
+            this.pnAsiguratE3.TabStop = false;
+            this.pnAsiguratE3.Text = "3. Date asimilate suntet de concediu medical, cu ";
             // 
-            // DIyAtrkcAcn
+            // pnSectiuneaE3
             // 
-            this.DIyAtrkcAcn.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.pnSectiuneaE3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.DIyAtrkcAcn.AreSectiuneaA = false;
-            this.DIyAtrkcAcn.Default = true;
-            this.DIyAtrkcAcn.Location = new System.Drawing.Point(1, 412);
-            this.DIyAtrkcAcn.Name = "DIyAtrkcAcn";
-            this.DIyAtrkcAcn.Size = new System.Drawing.Size(695, 573);
-            this.DIyAtrkcAcn.TabIndex = 11;
+            this.pnSectiuneaE3.AreSectiuneaA = false;
+            this.pnSectiuneaE3.Default = true;
+            this.pnSectiuneaE3.Location = new System.Drawing.Point(1, 412);
+            this.pnSectiuneaE3.Name = "DIyAtrkcAcn";
+            this.pnSectiuneaE3.Size = new System.Drawing.Size(695, 573);
+            this.pnSectiuneaE3.TabIndex = 11;
             // 
-            // mHZAtSRljPZ
+            // btnAdaugaE3
             // 
-            this.mHZAtSRljPZ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.mHZAtSRljPZ.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mHZAtSRljPZ.BackgroundImage")));
-            this.mHZAtSRljPZ.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.mHZAtSRljPZ.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.mHZAtSRljPZ.ImagineClicked = global::WinSal.Properties.Resources.icon_adaugare_02;
-            this.mHZAtSRljPZ.ImagineDisable = global::WinSal.Properties.Resources.icon_adaugare_03;
-            this.mHZAtSRljPZ.ImagineEnter = global::WinSal.Properties.Resources.icon_adaugare_02;
-            this.mHZAtSRljPZ.ImagineNormal = global::WinSal.Properties.Resources.icon_adaugare_01;
-            this.mHZAtSRljPZ.Location = new System.Drawing.Point(553, 995);
-            this.mHZAtSRljPZ.MinimumSize = new System.Drawing.Size(140, 32);
-            this.mHZAtSRljPZ.Name = "mHZAtSRljPZ";
-            this.mHZAtSRljPZ.Proportie = false;
-            this.mHZAtSRljPZ.Size = new System.Drawing.Size(140, 32);
-            this.mHZAtSRljPZ.TabIndex = 160;
-            this.mHZAtSRljPZ.Text = "Adauga";
-            this.mHZAtSRljPZ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.mHZAtSRljPZ.UseMnemonic = true;
-            this.mHZAtSRljPZ.Click += new System.EventHandler(this.btnAdaugaE3_Click);
+            this.btnAdaugaE3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAdaugaE3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mHZAtSRljPZ.BackgroundImage")));
+            this.btnAdaugaE3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnAdaugaE3.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnAdaugaE3.ImagineClicked = global::WinSal.Properties.Resources.icon_adaugare_02;
+            this.btnAdaugaE3.ImagineDisable = global::WinSal.Properties.Resources.icon_adaugare_03;
+            this.btnAdaugaE3.ImagineEnter = global::WinSal.Properties.Resources.icon_adaugare_02;
+            this.btnAdaugaE3.ImagineNormal = global::WinSal.Properties.Resources.icon_adaugare_01;
+            this.btnAdaugaE3.Location = new System.Drawing.Point(553, 995);
+            this.btnAdaugaE3.MinimumSize = new System.Drawing.Size(140, 32);
+            this.btnAdaugaE3.Name = "mHZAtSRljPZ";
+            this.btnAdaugaE3.Proportie = false;
+            this.btnAdaugaE3.Size = new System.Drawing.Size(140, 32);
+            this.btnAdaugaE3.TabIndex = 160;
+            this.btnAdaugaE3.Text = "Adauga";
+            this.btnAdaugaE3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnAdaugaE3.UseMnemonic = true;
+            this.btnAdaugaE3.Click += new System.EventHandler(this.btnAdaugaE3_Click);
             // 
-            // rK9AvIwMmXR
+            // txtE2_1
             // 
-            this.rK9AvIwMmXR.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.rK9AvIwMmXR.Location = new System.Drawing.Point(575, 304);
-            this.rK9AvIwMmXR.MaxLength = 15;
-            this.rK9AvIwMmXR.Name = "rK9AvIwMmXR";
-            this.rK9AvIwMmXR.ReadOnly = false;
-            this.rK9AvIwMmXR.Size = new System.Drawing.Size(100, 21);
-            this.rK9AvIwMmXR.TabIndex = 7;
-            this.rK9AvIwMmXR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE2_1.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE2_1.Location = new System.Drawing.Point(575, 304);
+            this.txtE2_1.MaxLength = 15;
+            this.txtE2_1.Name = "rK9AvIwMmXR";
+            this.txtE2_1.ReadOnly = false;
+            this.txtE2_1.Size = new System.Drawing.Size(100, 21);
+            this.txtE2_1.TabIndex = 7;
+            this.txtE2_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // aJ9Av4ef62s
             // 
@@ -1319,38 +1319,38 @@ namespace WinSal.Controls.d_112.v2_10
             this.kHLAvWeNnbW.TabIndex = 107;
             this.kHLAvWeNnbW.Text = "B.8. Suma platita voluntarilor";
             // 
-            // ATEAv5QJKlX
+            // txtE2_4
             // 
-            this.ATEAv5QJKlX.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.ATEAv5QJKlX.Location = new System.Drawing.Point(575, 385);
-            this.ATEAv5QJKlX.MaxLength = 15;
-            this.ATEAv5QJKlX.Name = "ATEAv5QJKlX";
-            this.ATEAv5QJKlX.ReadOnly = false;
-            this.ATEAv5QJKlX.Size = new System.Drawing.Size(100, 21);
-            this.ATEAv5QJKlX.TabIndex = 10;
-            this.ATEAv5QJKlX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE2_4.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE2_4.Location = new System.Drawing.Point(575, 385);
+            this.txtE2_4.MaxLength = 15;
+            this.txtE2_4.Name = "ATEAv5QJKlX";
+            this.txtE2_4.ReadOnly = false;
+            this.txtE2_4.Size = new System.Drawing.Size(100, 21);
+            this.txtE2_4.TabIndex = 10;
+            this.txtE2_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // CZ6Av0iCTK6
+            // txtE2_3
             // 
-            this.CZ6Av0iCTK6.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.CZ6Av0iCTK6.Location = new System.Drawing.Point(575, 358);
-            this.CZ6Av0iCTK6.MaxLength = 15;
-            this.CZ6Av0iCTK6.Name = "CZ6Av0iCTK6";
-            this.CZ6Av0iCTK6.ReadOnly = false;
-            this.CZ6Av0iCTK6.Size = new System.Drawing.Size(100, 21);
-            this.CZ6Av0iCTK6.TabIndex = 9;
-            this.CZ6Av0iCTK6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE2_3.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE2_3.Location = new System.Drawing.Point(575, 358);
+            this.txtE2_3.MaxLength = 15;
+            this.txtE2_3.Name = "CZ6Av0iCTK6";
+            this.txtE2_3.ReadOnly = false;
+            this.txtE2_3.Size = new System.Drawing.Size(100, 21);
+            this.txtE2_3.TabIndex = 9;
+            this.txtE2_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // vSUAvwsT5Ku
+            // txtE2_2
             // 
-            this.vSUAvwsT5Ku.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.vSUAvwsT5Ku.Location = new System.Drawing.Point(575, 331);
-            this.vSUAvwsT5Ku.MaxLength = 15;
-            this.vSUAvwsT5Ku.Name = "vSUAvwsT5Ku";
-            this.vSUAvwsT5Ku.ReadOnly = false;
-            this.vSUAvwsT5Ku.Size = new System.Drawing.Size(100, 21);
-            this.vSUAvwsT5Ku.TabIndex = 8;
-            this.vSUAvwsT5Ku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE2_2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE2_2.Location = new System.Drawing.Point(575, 331);
+            this.txtE2_2.MaxLength = 15;
+            this.txtE2_2.Name = "vSUAvwsT5Ku";
+            this.txtE2_2.ReadOnly = false;
+            this.txtE2_2.Size = new System.Drawing.Size(100, 21);
+            this.txtE2_2.TabIndex = 8;
+            this.txtE2_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // EsqAvdVxD3q
             // 
@@ -1462,16 +1462,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.BtCAvbRXI5l.TabIndex = 4;
             this.BtCAvbRXI5l.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // VLaAvoGlc5R
+            // txtE1_4
             // 
-            this.VLaAvoGlc5R.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.VLaAvoGlc5R.Location = new System.Drawing.Point(575, 162);
-            this.VLaAvoGlc5R.MaxLength = 15;
-            this.VLaAvoGlc5R.Name = "VLaAvoGlc5R";
-            this.VLaAvoGlc5R.ReadOnly = false;
-            this.VLaAvoGlc5R.Size = new System.Drawing.Size(100, 21);
-            this.VLaAvoGlc5R.TabIndex = 3;
-            this.VLaAvoGlc5R.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE1_4.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE1_4.Location = new System.Drawing.Point(575, 162);
+            this.txtE1_4.MaxLength = 15;
+            this.txtE1_4.Name = "VLaAvoGlc5R";
+            this.txtE1_4.ReadOnly = false;
+            this.txtE1_4.Size = new System.Drawing.Size(100, 21);
+            this.txtE1_4.TabIndex = 3;
+            this.txtE1_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // Yo5AvTvENuk
             // 
@@ -1544,7 +1544,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.pwoAvQwsK7j.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pwoAvQwsK7j.Controls.Add(this.QKIAvi5RPyv);
-            this.pwoAvQwsK7j.Controls.Add(this.h9oAvLiUfF0);
+            this.pwoAvQwsK7j.Controls.Add(this.dgvSectA);
             this.pwoAvQwsK7j.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.pwoAvQwsK7j.IsStatAvansComenzi = false;
             this.pwoAvQwsK7j.IsStatPersonalComenzi = false;
@@ -1560,9 +1560,9 @@ namespace WinSal.Controls.d_112.v2_10
             // QKIAvi5RPyv
             // 
             this.QKIAvi5RPyv.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.QKIAvi5RPyv.Controls.Add(this.VwBAvf95kjA);
+            this.QKIAvi5RPyv.Controls.Add(this.btnStergeSectA);
             this.QKIAvi5RPyv.Controls.Add(this.VJOAvqCd0oT);
-            this.QKIAvi5RPyv.Controls.Add(this.ApNAvRZ7cAQ);
+            this.QKIAvi5RPyv.Controls.Add(this.btnEditeazaSectA);
             this.QKIAvi5RPyv.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.QKIAvi5RPyv.IsStatAvansComenzi = false;
             this.QKIAvi5RPyv.IsStatPersonalComenzi = false;
@@ -1575,27 +1575,27 @@ namespace WinSal.Controls.d_112.v2_10
             this.QKIAvi5RPyv.TabStop = false;
             this.QKIAvi5RPyv.Text = "Operare";
             // 
-            // VwBAvf95kjA
+            // btnStergeSectA
             // 
-            this.VwBAvf95kjA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.VwBAvf95kjA.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("VwBAvf95kjA.BackgroundImage")));
-            this.VwBAvf95kjA.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.VwBAvf95kjA.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.VwBAvf95kjA.Enabled = false;
-            this.VwBAvf95kjA.ImagineClicked = global::WinSal.Properties.Resources.icon_inchide_02;
-            this.VwBAvf95kjA.ImagineDisable = global::WinSal.Properties.Resources.icon_inchide_03;
-            this.VwBAvf95kjA.ImagineEnter = global::WinSal.Properties.Resources.icon_inchide_02;
-            this.VwBAvf95kjA.ImagineNormal = global::WinSal.Properties.Resources.icon_inchide_01;
-            this.VwBAvf95kjA.Location = new System.Drawing.Point(6, 113);
-            this.VwBAvf95kjA.MinimumSize = new System.Drawing.Size(120, 28);
-            this.VwBAvf95kjA.Name = "VwBAvf95kjA";
-            this.VwBAvf95kjA.Proportie = false;
-            this.VwBAvf95kjA.Size = new System.Drawing.Size(120, 28);
-            this.VwBAvf95kjA.TabIndex = 2;
-            this.VwBAvf95kjA.Text = "Renunta";
-            this.VwBAvf95kjA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.VwBAvf95kjA.UseMnemonic = true;
-            this.VwBAvf95kjA.Click += new System.EventHandler(this.btnStergeSectA_Click);
+            this.btnStergeSectA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnStergeSectA.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("VwBAvf95kjA.BackgroundImage")));
+            this.btnStergeSectA.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnStergeSectA.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnStergeSectA.Enabled = false;
+            this.btnStergeSectA.ImagineClicked = global::WinSal.Properties.Resources.icon_inchide_02;
+            this.btnStergeSectA.ImagineDisable = global::WinSal.Properties.Resources.icon_inchide_03;
+            this.btnStergeSectA.ImagineEnter = global::WinSal.Properties.Resources.icon_inchide_02;
+            this.btnStergeSectA.ImagineNormal = global::WinSal.Properties.Resources.icon_inchide_01;
+            this.btnStergeSectA.Location = new System.Drawing.Point(6, 113);
+            this.btnStergeSectA.MinimumSize = new System.Drawing.Size(120, 28);
+            this.btnStergeSectA.Name = "VwBAvf95kjA";
+            this.btnStergeSectA.Proportie = false;
+            this.btnStergeSectA.Size = new System.Drawing.Size(120, 28);
+            this.btnStergeSectA.TabIndex = 2;
+            this.btnStergeSectA.Text = "Renunta";
+            this.btnStergeSectA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnStergeSectA.UseMnemonic = true;
+            this.btnStergeSectA.Click += new System.EventHandler(this.btnStergeSectA_Click);
             // 
             // VJOAvqCd0oT
             // 
@@ -1619,70 +1619,70 @@ namespace WinSal.Controls.d_112.v2_10
             this.VJOAvqCd0oT.UseMnemonic = true;
             this.VJOAvqCd0oT.Click += new System.EventHandler(this.btnAdaugaSectA_Click);
             // 
-            // ApNAvRZ7cAQ
+            // btnEditeazaSectA
             // 
-            this.ApNAvRZ7cAQ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ApNAvRZ7cAQ.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ApNAvRZ7cAQ.BackgroundImage")));
-            this.ApNAvRZ7cAQ.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.ApNAvRZ7cAQ.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.ApNAvRZ7cAQ.Enabled = false;
-            this.ApNAvRZ7cAQ.ImagineClicked = global::WinSal.Properties.Resources.icon_modificare_02;
-            this.ApNAvRZ7cAQ.ImagineDisable = global::WinSal.Properties.Resources.icon_modificare_03;
-            this.ApNAvRZ7cAQ.ImagineEnter = global::WinSal.Properties.Resources.icon_modificare_02;
-            this.ApNAvRZ7cAQ.ImagineNormal = global::WinSal.Properties.Resources.icon_modificare_01;
-            this.ApNAvRZ7cAQ.Location = new System.Drawing.Point(6, 79);
-            this.ApNAvRZ7cAQ.MinimumSize = new System.Drawing.Size(120, 28);
-            this.ApNAvRZ7cAQ.Name = "ApNAvRZ7cAQ";
-            this.ApNAvRZ7cAQ.Proportie = false;
-            this.ApNAvRZ7cAQ.Size = new System.Drawing.Size(120, 28);
-            this.ApNAvRZ7cAQ.TabIndex = 1;
-            this.ApNAvRZ7cAQ.Text = "Modifica";
-            this.ApNAvRZ7cAQ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.ApNAvRZ7cAQ.UseMnemonic = true;
-            this.ApNAvRZ7cAQ.Click += new System.EventHandler(this.btnEditeazaSectA_Click);
+            this.btnEditeazaSectA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnEditeazaSectA.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ApNAvRZ7cAQ.BackgroundImage")));
+            this.btnEditeazaSectA.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnEditeazaSectA.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnEditeazaSectA.Enabled = false;
+            this.btnEditeazaSectA.ImagineClicked = global::WinSal.Properties.Resources.icon_modificare_02;
+            this.btnEditeazaSectA.ImagineDisable = global::WinSal.Properties.Resources.icon_modificare_03;
+            this.btnEditeazaSectA.ImagineEnter = global::WinSal.Properties.Resources.icon_modificare_02;
+            this.btnEditeazaSectA.ImagineNormal = global::WinSal.Properties.Resources.icon_modificare_01;
+            this.btnEditeazaSectA.Location = new System.Drawing.Point(6, 79);
+            this.btnEditeazaSectA.MinimumSize = new System.Drawing.Size(120, 28);
+            this.btnEditeazaSectA.Name = "ApNAvRZ7cAQ";
+            this.btnEditeazaSectA.Proportie = false;
+            this.btnEditeazaSectA.Size = new System.Drawing.Size(120, 28);
+            this.btnEditeazaSectA.TabIndex = 1;
+            this.btnEditeazaSectA.Text = "Modifica";
+            this.btnEditeazaSectA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnEditeazaSectA.UseMnemonic = true;
+            this.btnEditeazaSectA.Click += new System.EventHandler(this.btnEditeazaSectA_Click);
             // 
-            // h9oAvLiUfF0
+            // dgvSectA
             // 
-            this.h9oAvLiUfF0.AllowUserToAddRows = false;
-            this.h9oAvLiUfF0.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.dgvSectA.AllowUserToAddRows = false;
+            this.dgvSectA.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.h9oAvLiUfF0.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.h9oAvLiUfF0.Location = new System.Drawing.Point(9, 55);
-            this.h9oAvLiUfF0.Name = "h9oAvLiUfF0";
-            this.h9oAvLiUfF0.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.h9oAvLiUfF0.RowTemplate.Height = 24;
-            this.h9oAvLiUfF0.Size = new System.Drawing.Size(553, 154);
-            this.h9oAvLiUfF0.TabIndex = 0;
+            this.dgvSectA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvSectA.Location = new System.Drawing.Point(9, 55);
+            this.dgvSectA.Name = "h9oAvLiUfF0";
+            this.dgvSectA.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.dgvSectA.RowTemplate.Height = 24;
+            this.dgvSectA.Size = new System.Drawing.Size(553, 154);
+            this.dgvSectA.TabIndex = 0;
             // 
             // HcoAUWN7yPh
             // 
             this.HcoAUWN7yPh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.HcoAUWN7yPh.Controls.Add(this.JGKAtaf9khg);
+            this.HcoAUWN7yPh.Controls.Add(this.ddlAsigScu);
             this.HcoAUWN7yPh.Controls.Add(this.SfIAt2ZVfOy);
             this.HcoAUWN7yPh.Controls.Add(this.FOSAv3oiDus);
             this.HcoAUWN7yPh.Controls.Add(this.oqaAvPjvmn5);
-            this.HcoAUWN7yPh.Controls.Add(this.CZ5AvJNANWY);
-            this.HcoAUWN7yPh.Controls.Add(this.tg8AvhYB20L);
-            this.HcoAUWN7yPh.Controls.Add(this.YErAU5MCMYm);
+            this.HcoAUWN7yPh.Controls.Add(this.chkAsigSO);
+            this.HcoAUWN7yPh.Controls.Add(this.chkAsigCI);
+            this.HcoAUWN7yPh.Controls.Add(this.ddlCasaSn);
             this.HcoAUWN7yPh.Controls.Add(this.UIxAU0XZFfx);
-            this.HcoAUWN7yPh.Controls.Add(this.XbxAUwZ4mvg);
+            this.HcoAUWN7yPh.Controls.Add(this.txtDataSf);
             this.HcoAUWN7yPh.Controls.Add(this.iiWAUdu2nhr);
-            this.HcoAUWN7yPh.Controls.Add(this.tGaAUz8jIuL);
+            this.HcoAUWN7yPh.Controls.Add(this.txtDataAng);
             this.HcoAUWN7yPh.Controls.Add(this.HBKAAS96FCa);
-            this.HcoAUWN7yPh.Controls.Add(this.Lu8AAUCOV0L);
+            this.HcoAUWN7yPh.Controls.Add(this.txtPrenAnt);
             this.HcoAUWN7yPh.Controls.Add(this.FieAAATvCNa);
-            this.HcoAUWN7yPh.Controls.Add(this.p00AA8DQeCF);
+            this.HcoAUWN7yPh.Controls.Add(this.txtNumeAnt);
             this.HcoAUWN7yPh.Controls.Add(this.NfSAAvoN05o);
-            this.HcoAUWN7yPh.Controls.Add(this.bIDAAti7FvZ);
+            this.HcoAUWN7yPh.Controls.Add(this.txtCnpAnt);
             this.HcoAUWN7yPh.Controls.Add(this.qHbAAYkmXfE);
-            this.HcoAUWN7yPh.Controls.Add(this.DRlAAQvC6Nn);
+            this.HcoAUWN7yPh.Controls.Add(this.txtPrenAsig);
             this.HcoAUWN7yPh.Controls.Add(this.fBqAAr9F9D8);
-            this.HcoAUWN7yPh.Controls.Add(this.SIAAAadP083);
+            this.HcoAUWN7yPh.Controls.Add(this.txtNumeAsig);
             this.HcoAUWN7yPh.Controls.Add(this.VbkAA2K6SbH);
-            this.HcoAUWN7yPh.Controls.Add(this.F8DAAh6jk7v);
+            this.HcoAUWN7yPh.Controls.Add(this.txtCnpAsig);
             this.HcoAUWN7yPh.Controls.Add(this.oBqAAJIJV1e);
-            this.HcoAUWN7yPh.Controls.Add(this.UtCAAOlTfo2);
+            this.HcoAUWN7yPh.Controls.Add(this.txtIdAsig);
             this.HcoAUWN7yPh.Controls.Add(this.dqXAAEfSYFk);
             this.HcoAUWN7yPh.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.HcoAUWN7yPh.IsStatAvansComenzi = false;
@@ -1696,16 +1696,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.HcoAUWN7yPh.TabStop = false;
             this.HcoAUWN7yPh.Text = "1. Date generale permis de sedere";
             // 
-            // JGKAtaf9khg
+            // ddlAsigScu
             // 
-            this.JGKAtaf9khg.DisableMessagePopup = false;
-            this.JGKAtaf9khg.DropDownWidth = 164;
-            this.JGKAtaf9khg.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.JGKAtaf9khg.Location = new System.Drawing.Point(503, 229);
-            this.JGKAtaf9khg.Name = "JGKAtaf9khg";
-            this.JGKAtaf9khg.Size = new System.Drawing.Size(164, 19);
-            this.JGKAtaf9khg.TabIndex = 25;
-            this.JGKAtaf9khg.SelectedIndexChanged += new System.EventHandler(this.cmbProgram_SelectedIndexChanged);
+            this.ddlAsigScu.DisableMessagePopup = false;
+            this.ddlAsigScu.DropDownWidth = 164;
+            this.ddlAsigScu.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ddlAsigScu.Location = new System.Drawing.Point(503, 229);
+            this.ddlAsigScu.Name = "JGKAtaf9khg";
+            this.ddlAsigScu.Size = new System.Drawing.Size(164, 19);
+            this.ddlAsigScu.TabIndex = 25;
+            this.ddlAsigScu.SelectedIndexChanged += new System.EventHandler(this.cmbProgram_SelectedIndexChanged);
             // 
             // SfIAt2ZVfOy
             // 
@@ -1741,39 +1741,39 @@ namespace WinSal.Controls.d_112.v2_10
             this.oqaAvPjvmn5.Text = "Studenti care la vârsta de 16 saumai multi au absolvit invatamântul gimnazial si s" +
                 "unt cuprinsi într-o forma de educatie";
             // 
-            // CZ5AvJNANWY
+            // chkAsigSO
             // 
-            this.CZ5AvJNANWY.AutoSize = true;
-            this.CZ5AvJNANWY.BackColor = System.Drawing.Color.Transparent;
-            this.CZ5AvJNANWY.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.CZ5AvJNANWY.Location = new System.Drawing.Point(652, 252);
-            this.CZ5AvJNANWY.Name = "CZ5AvJNANWY";
-            this.CZ5AvJNANWY.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.CZ5AvJNANWY.Size = new System.Drawing.Size(15, 14);
-            this.CZ5AvJNANWY.TabIndex = 12;
-            this.CZ5AvJNANWY.UseVisualStyleBackColor = false;
+            this.chkAsigSO.AutoSize = true;
+            this.chkAsigSO.BackColor = System.Drawing.Color.Transparent;
+            this.chkAsigSO.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.chkAsigSO.Location = new System.Drawing.Point(652, 252);
+            this.chkAsigSO.Name = "CZ5AvJNANWY";
+            this.chkAsigSO.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkAsigSO.Size = new System.Drawing.Size(15, 14);
+            this.chkAsigSO.TabIndex = 12;
+            this.chkAsigSO.UseVisualStyleBackColor = false;
             // 
-            // tg8AvhYB20L
+            // chkAsigCI
             // 
-            this.tg8AvhYB20L.AutoSize = true;
-            this.tg8AvhYB20L.BackColor = System.Drawing.Color.Transparent;
-            this.tg8AvhYB20L.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.tg8AvhYB20L.Location = new System.Drawing.Point(652, 213);
-            this.tg8AvhYB20L.Name = "tg8AvhYB20L";
-            this.tg8AvhYB20L.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.tg8AvhYB20L.Size = new System.Drawing.Size(15, 14);
-            this.tg8AvhYB20L.TabIndex = 11;
-            this.tg8AvhYB20L.UseVisualStyleBackColor = false;
+            this.chkAsigCI.AutoSize = true;
+            this.chkAsigCI.BackColor = System.Drawing.Color.Transparent;
+            this.chkAsigCI.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.chkAsigCI.Location = new System.Drawing.Point(652, 213);
+            this.chkAsigCI.Name = "tg8AvhYB20L";
+            this.chkAsigCI.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkAsigCI.Size = new System.Drawing.Size(15, 14);
+            this.chkAsigCI.TabIndex = 11;
+            this.chkAsigCI.UseVisualStyleBackColor = false;
             // 
-            // YErAU5MCMYm
+            // ddlCasaSn
             // 
-            this.YErAU5MCMYm.DisableMessagePopup = false;
-            this.YErAU5MCMYm.DropDownWidth = 164;
-            this.YErAU5MCMYm.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.YErAU5MCMYm.Location = new System.Drawing.Point(503, 181);
-            this.YErAU5MCMYm.Name = "YErAU5MCMYm";
-            this.YErAU5MCMYm.Size = new System.Drawing.Size(164, 19);
-            this.YErAU5MCMYm.TabIndex = 10;
+            this.ddlCasaSn.DisableMessagePopup = false;
+            this.ddlCasaSn.DropDownWidth = 164;
+            this.ddlCasaSn.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ddlCasaSn.Location = new System.Drawing.Point(503, 181);
+            this.ddlCasaSn.Name = "YErAU5MCMYm";
+            this.ddlCasaSn.Size = new System.Drawing.Size(164, 19);
+            this.ddlCasaSn.TabIndex = 10;
             // 
             // UIxAU0XZFfx
             // 
@@ -1786,13 +1786,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.UIxAU0XZFfx.TabIndex = 20;
             this.UIxAU0XZFfx.Text = "Data iesirii asiguratului din cel putin una din situatia de mai sus";
             // 
-            // XbxAUwZ4mvg
+            // txtDataSf
             // 
-            this.XbxAUwZ4mvg.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.XbxAUwZ4mvg.Location = new System.Drawing.Point(96, 180);
-            this.XbxAUwZ4mvg.Name = "XbxAUwZ4mvg";
-            this.XbxAUwZ4mvg.Size = new System.Drawing.Size(164, 21);
-            this.XbxAUwZ4mvg.TabIndex = 6;
+            this.txtDataSf.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDataSf.Location = new System.Drawing.Point(96, 180);
+            this.txtDataSf.Name = "XbxAUwZ4mvg";
+            this.txtDataSf.Size = new System.Drawing.Size(164, 21);
+            this.txtDataSf.TabIndex = 6;
             // 
             // iiWAUdu2nhr
             // 
@@ -1805,13 +1805,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.iiWAUdu2nhr.TabIndex = 18;
             this.iiWAUdu2nhr.Text = "Meseria/ Status";
             // 
-            // tGaAUz8jIuL
+            // txtDataAng
             // 
-            this.tGaAUz8jIuL.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tGaAUz8jIuL.Location = new System.Drawing.Point(96, 153);
-            this.tGaAUz8jIuL.Name = "tGaAUz8jIuL";
-            this.tGaAUz8jIuL.Size = new System.Drawing.Size(164, 21);
-            this.tGaAUz8jIuL.TabIndex = 5;
+            this.txtDataAng.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDataAng.Location = new System.Drawing.Point(96, 153);
+            this.txtDataAng.Name = "tGaAUz8jIuL";
+            this.txtDataAng.Size = new System.Drawing.Size(164, 21);
+            this.txtDataAng.TabIndex = 5;
             // 
             // HBKAAS96FCa
             // 
@@ -1824,13 +1824,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.HBKAAS96FCa.TabIndex = 16;
             this.HBKAAS96FCa.Text = "Furnizor/ Plătitor";
             // 
-            // Lu8AAUCOV0L
+            // txtPrenAnt
             // 
-            this.Lu8AAUCOV0L.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Lu8AAUCOV0L.Location = new System.Drawing.Point(503, 126);
-            this.Lu8AAUCOV0L.Name = "Lu8AAUCOV0L";
-            this.Lu8AAUCOV0L.Size = new System.Drawing.Size(164, 21);
-            this.Lu8AAUCOV0L.TabIndex = 9;
+            this.txtPrenAnt.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPrenAnt.Location = new System.Drawing.Point(503, 126);
+            this.txtPrenAnt.Name = "Lu8AAUCOV0L";
+            this.txtPrenAnt.Size = new System.Drawing.Size(164, 21);
+            this.txtPrenAnt.TabIndex = 9;
             // 
             // FieAAATvCNa
             // 
@@ -1843,13 +1843,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.FieAAATvCNa.TabIndex = 14;
             this.FieAAATvCNa.Text = "Judetul emitent";
             // 
-            // p00AA8DQeCF
+            // txtNumeAnt
             // 
-            this.p00AA8DQeCF.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.p00AA8DQeCF.Location = new System.Drawing.Point(503, 99);
-            this.p00AA8DQeCF.Name = "p00AA8DQeCF";
-            this.p00AA8DQeCF.Size = new System.Drawing.Size(164, 21);
-            this.p00AA8DQeCF.TabIndex = 8;
+            this.txtNumeAnt.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNumeAnt.Location = new System.Drawing.Point(503, 99);
+            this.txtNumeAnt.Name = "p00AA8DQeCF";
+            this.txtNumeAnt.Size = new System.Drawing.Size(164, 21);
+            this.txtNumeAnt.TabIndex = 8;
             // 
             // NfSAAvoN05o
             // 
@@ -1862,13 +1862,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.NfSAAvoN05o.TabIndex = 12;
             this.NfSAAvoN05o.Text = "Emis dela data";
             // 
-            // bIDAAti7FvZ
+            // txtCnpAnt
             // 
-            this.bIDAAti7FvZ.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bIDAAti7FvZ.Location = new System.Drawing.Point(503, 72);
-            this.bIDAAti7FvZ.Name = "bIDAAti7FvZ";
-            this.bIDAAti7FvZ.Size = new System.Drawing.Size(164, 21);
-            this.bIDAAti7FvZ.TabIndex = 7;
+            this.txtCnpAnt.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCnpAnt.Location = new System.Drawing.Point(503, 72);
+            this.txtCnpAnt.Name = "bIDAAti7FvZ";
+            this.txtCnpAnt.Size = new System.Drawing.Size(164, 21);
+            this.txtCnpAnt.TabIndex = 7;
             // 
             // qHbAAYkmXfE
             // 
@@ -1881,13 +1881,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.qHbAAYkmXfE.TabIndex = 10;
             this.qHbAAYkmXfE.Text = "Emis din tara";
             // 
-            // DRlAAQvC6Nn
+            // txtPrenAsig
             // 
-            this.DRlAAQvC6Nn.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DRlAAQvC6Nn.Location = new System.Drawing.Point(96, 126);
-            this.DRlAAQvC6Nn.Name = "DRlAAQvC6Nn";
-            this.DRlAAQvC6Nn.Size = new System.Drawing.Size(164, 21);
-            this.DRlAAQvC6Nn.TabIndex = 4;
+            this.txtPrenAsig.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPrenAsig.Location = new System.Drawing.Point(96, 126);
+            this.txtPrenAsig.Name = "DRlAAQvC6Nn";
+            this.txtPrenAsig.Size = new System.Drawing.Size(164, 21);
+            this.txtPrenAsig.TabIndex = 4;
             // 
             // fBqAAr9F9D8
             // 
@@ -1900,13 +1900,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.fBqAAr9F9D8.TabIndex = 8;
             this.fBqAAr9F9D8.Text = "Nr. Dosar";
             // 
-            // SIAAAadP083
+            // txtNumeAsig
             // 
-            this.SIAAAadP083.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.SIAAAadP083.Location = new System.Drawing.Point(96, 99);
-            this.SIAAAadP083.Name = "SIAAAadP083";
-            this.SIAAAadP083.Size = new System.Drawing.Size(164, 21);
-            this.SIAAAadP083.TabIndex = 3;
+            this.txtNumeAsig.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNumeAsig.Location = new System.Drawing.Point(96, 99);
+            this.txtNumeAsig.Name = "SIAAAadP083";
+            this.txtNumeAsig.Size = new System.Drawing.Size(164, 21);
+            this.txtNumeAsig.TabIndex = 3;
             // 
             // VbkAA2K6SbH
             // 
@@ -1919,14 +1919,14 @@ namespace WinSal.Controls.d_112.v2_10
             this.VbkAA2K6SbH.TabIndex = 6;
             this.VbkAA2K6SbH.Text = "Serie PS";
             // 
-            // F8DAAh6jk7v
+            // txtCnpAsig
             // 
-            this.F8DAAh6jk7v.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.F8DAAh6jk7v.Location = new System.Drawing.Point(96, 72);
-            this.F8DAAh6jk7v.MaxLength = 13;
-            this.F8DAAh6jk7v.Name = "F8DAAh6jk7v";
-            this.F8DAAh6jk7v.Size = new System.Drawing.Size(164, 21);
-            this.F8DAAh6jk7v.TabIndex = 2;
+            this.txtCnpAsig.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCnpAsig.Location = new System.Drawing.Point(96, 72);
+            this.txtCnpAsig.MaxLength = 13;
+            this.txtCnpAsig.Name = "F8DAAh6jk7v";
+            this.txtCnpAsig.Size = new System.Drawing.Size(164, 21);
+            this.txtCnpAsig.TabIndex = 2;
             // 
             // oBqAAJIJV1e
             // 
@@ -1939,14 +1939,14 @@ namespace WinSal.Controls.d_112.v2_10
             this.oBqAAJIJV1e.TabIndex = 4;
             this.oBqAAJIJV1e.Text = "CNP/ CUI";
             // 
-            // UtCAAOlTfo2
+            // txtIdAsig
             // 
-            this.UtCAAOlTfo2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.UtCAAOlTfo2.Location = new System.Drawing.Point(96, 45);
-            this.UtCAAOlTfo2.Name = "UtCAAOlTfo2";
-            this.UtCAAOlTfo2.ReadOnly = true;
-            this.UtCAAOlTfo2.Size = new System.Drawing.Size(164, 21);
-            this.UtCAAOlTfo2.TabIndex = 1;
+            this.txtIdAsig.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtIdAsig.Location = new System.Drawing.Point(96, 45);
+            this.txtIdAsig.Name = "UtCAAOlTfo2";
+            this.txtIdAsig.ReadOnly = true;
+            this.txtIdAsig.Size = new System.Drawing.Size(164, 21);
+            this.txtIdAsig.TabIndex = 1;
             // 
             // dqXAAEfSYFk
             // 
@@ -1963,16 +1963,16 @@ namespace WinSal.Controls.d_112.v2_10
             // 
             this.zhQA89PqbUO.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.zhQA89PqbUO.Controls.Add(this.GrNAvl2qQKO);
+            this.zhQA89PqbUO.Controls.Add(this.ddlC_1);
             this.zhQA89PqbUO.Controls.Add(this.Y5sA8MFNG4O);
             this.zhQA89PqbUO.Controls.Add(this.qCCA8DwK68K);
             this.zhQA89PqbUO.Controls.Add(this.QRSA8bsQvhA);
             this.zhQA89PqbUO.Controls.Add(this.HoHA8oB2WwY);
             this.zhQA89PqbUO.Controls.Add(this.ERjA8Tc2pRR);
-            this.zhQA89PqbUO.Controls.Add(this.wbpA8gula2r);
-            this.zhQA89PqbUO.Controls.Add(this.C6kA8jNwxu5);
-            this.zhQA89PqbUO.Controls.Add(this.hSZA8urbsLr);
-            this.zhQA89PqbUO.Controls.Add(this.kW8A8ZAXTNW);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_11);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_10);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_9);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_8);
             this.zhQA89PqbUO.Controls.Add(this.mvKA8s7ZF0X);
             this.zhQA89PqbUO.Controls.Add(this.ICAA8kINovj);
             this.zhQA89PqbUO.Controls.Add(this.z2ZA8IgTSq4);
@@ -1980,13 +1980,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.zhQA89PqbUO.Controls.Add(this.AXkA8ekRvLi);
             this.zhQA89PqbUO.Controls.Add(this.NkuA8WagUrQ);
             this.zhQA89PqbUO.Controls.Add(this.uN3A85xY70V);
-            this.zhQA89PqbUO.Controls.Add(this.YRmA80aI02H);
-            this.zhQA89PqbUO.Controls.Add(this.c39A8wnjYax);
-            this.zhQA89PqbUO.Controls.Add(this.qB2A8dvumMV);
-            this.zhQA89PqbUO.Controls.Add(this.Ya7A8zehr0D);
-            this.zhQA89PqbUO.Controls.Add(this.j5mAvSCQgUc);
-            this.zhQA89PqbUO.Controls.Add(this.ztkAvUQWTgN);
-            this.zhQA89PqbUO.Controls.Add(this.UQFAvADR85i);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_18);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_4);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_19);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_17);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_3);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_5);
+            this.zhQA89PqbUO.Controls.Add(this.txtC_2);
             this.zhQA89PqbUO.Controls.Add(this.yv7Av81qA3H);
             this.zhQA89PqbUO.Controls.Add(this.efLAvvg1ARo);
             this.zhQA89PqbUO.Controls.Add(this.thRAvtrfmHf);
@@ -2004,21 +2004,21 @@ namespace WinSal.Controls.d_112.v2_10
             this.zhQA89PqbUO.Text = "2. Venituri impozabile pe cele 12 luni anterioare determinarii plafonului de 4 sal" +
                 "arii minime brute";
             // 
-            // GrNAvl2qQKO
+            // ddlC_1
             // 
-            this.GrNAvl2qQKO.AutoSize = true;
-            this.GrNAvl2qQKO.DataSource = null;
-            this.GrNAvl2qQKO.DisableMessagePopup = false;
-            this.GrNAvl2qQKO.DropDownWidth = 650;
-            this.GrNAvl2qQKO.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.GrNAvl2qQKO.Location = new System.Drawing.Point(325, 47);
-            this.GrNAvl2qQKO.Name = "GrNAvl2qQKO";
-            this.GrNAvl2qQKO.SelectedIndex = -1;
-            this.GrNAvl2qQKO.SelectedItem = null;
-            this.GrNAvl2qQKO.SelectedValue = 0;
-            this.GrNAvl2qQKO.Size = new System.Drawing.Size(350, 21);
-            this.GrNAvl2qQKO.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.GrNAvl2qQKO.TabIndex = 0;
+            this.ddlC_1.AutoSize = true;
+            this.ddlC_1.DataSource = null;
+            this.ddlC_1.DisableMessagePopup = false;
+            this.ddlC_1.DropDownWidth = 650;
+            this.ddlC_1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ddlC_1.Location = new System.Drawing.Point(325, 47);
+            this.ddlC_1.Name = "GrNAvl2qQKO";
+            this.ddlC_1.SelectedIndex = -1;
+            this.ddlC_1.SelectedItem = null;
+            this.ddlC_1.SelectedValue = 0;
+            this.ddlC_1.Size = new System.Drawing.Size(350, 21);
+            this.ddlC_1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ddlC_1.TabIndex = 0;
             // 
             // Y5sA8MFNG4O
             // 
@@ -2075,49 +2075,49 @@ namespace WinSal.Controls.d_112.v2_10
             this.ERjA8Tc2pRR.TabIndex = 148;
             this.ERjA8Tc2pRR.Text = "4. Venit impozabil din asociat";
             // 
-            // wbpA8gula2r
+            // txtC_11
             // 
-            this.wbpA8gula2r.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.wbpA8gula2r.Location = new System.Drawing.Point(575, 398);
-            this.wbpA8gula2r.MaxLength = 15;
-            this.wbpA8gula2r.Name = "wbpA8gula2r";
-            this.wbpA8gula2r.ReadOnly = false;
-            this.wbpA8gula2r.Size = new System.Drawing.Size(100, 21);
-            this.wbpA8gula2r.TabIndex = 13;
-            this.wbpA8gula2r.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_11.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_11.Location = new System.Drawing.Point(575, 398);
+            this.txtC_11.MaxLength = 15;
+            this.txtC_11.Name = "wbpA8gula2r";
+            this.txtC_11.ReadOnly = false;
+            this.txtC_11.Size = new System.Drawing.Size(100, 21);
+            this.txtC_11.TabIndex = 13;
+            this.txtC_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // C6kA8jNwxu5
+            // txtC_10
             // 
-            this.C6kA8jNwxu5.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.C6kA8jNwxu5.Location = new System.Drawing.Point(575, 371);
-            this.C6kA8jNwxu5.MaxLength = 15;
-            this.C6kA8jNwxu5.Name = "C6kA8jNwxu5";
-            this.C6kA8jNwxu5.ReadOnly = false;
-            this.C6kA8jNwxu5.Size = new System.Drawing.Size(100, 21);
-            this.C6kA8jNwxu5.TabIndex = 12;
-            this.C6kA8jNwxu5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_10.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_10.Location = new System.Drawing.Point(575, 371);
+            this.txtC_10.MaxLength = 15;
+            this.txtC_10.Name = "C6kA8jNwxu5";
+            this.txtC_10.ReadOnly = false;
+            this.txtC_10.Size = new System.Drawing.Size(100, 21);
+            this.txtC_10.TabIndex = 12;
+            this.txtC_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // hSZA8urbsLr
+            // txtC_9
             // 
-            this.hSZA8urbsLr.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.hSZA8urbsLr.Location = new System.Drawing.Point(575, 344);
-            this.hSZA8urbsLr.MaxLength = 15;
-            this.hSZA8urbsLr.Name = "hSZA8urbsLr";
-            this.hSZA8urbsLr.ReadOnly = false;
-            this.hSZA8urbsLr.Size = new System.Drawing.Size(100, 21);
-            this.hSZA8urbsLr.TabIndex = 11;
-            this.hSZA8urbsLr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_9.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_9.Location = new System.Drawing.Point(575, 344);
+            this.txtC_9.MaxLength = 15;
+            this.txtC_9.Name = "hSZA8urbsLr";
+            this.txtC_9.ReadOnly = false;
+            this.txtC_9.Size = new System.Drawing.Size(100, 21);
+            this.txtC_9.TabIndex = 11;
+            this.txtC_9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // kW8A8ZAXTNW
+            // txtC_8
             // 
-            this.kW8A8ZAXTNW.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.kW8A8ZAXTNW.Location = new System.Drawing.Point(575, 317);
-            this.kW8A8ZAXTNW.MaxLength = 15;
-            this.kW8A8ZAXTNW.Name = "kW8A8ZAXTNW";
-            this.kW8A8ZAXTNW.ReadOnly = false;
-            this.kW8A8ZAXTNW.Size = new System.Drawing.Size(100, 21);
-            this.kW8A8ZAXTNW.TabIndex = 10;
-            this.kW8A8ZAXTNW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_8.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_8.Location = new System.Drawing.Point(575, 317);
+            this.txtC_8.MaxLength = 15;
+            this.txtC_8.Name = "kW8A8ZAXTNW";
+            this.txtC_8.ReadOnly = false;
+            this.txtC_8.Size = new System.Drawing.Size(100, 21);
+            this.txtC_8.TabIndex = 10;
+            this.txtC_8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // mvKA8s7ZF0X
             // 
@@ -2196,82 +2196,82 @@ namespace WinSal.Controls.d_112.v2_10
             this.uN3A85xY70V.TabIndex = 8;
             this.uN3A85xY70V.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // YRmA80aI02H
+            // txtC_18
             // 
-            this.YRmA80aI02H.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.YRmA80aI02H.Location = new System.Drawing.Point(575, 236);
-            this.YRmA80aI02H.MaxLength = 15;
-            this.YRmA80aI02H.Name = "YRmA80aI02H";
-            this.YRmA80aI02H.ReadOnly = false;
-            this.YRmA80aI02H.Size = new System.Drawing.Size(100, 21);
-            this.YRmA80aI02H.TabIndex = 7;
-            this.YRmA80aI02H.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_18.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_18.Location = new System.Drawing.Point(575, 236);
+            this.txtC_18.MaxLength = 15;
+            this.txtC_18.Name = "YRmA80aI02H";
+            this.txtC_18.ReadOnly = false;
+            this.txtC_18.Size = new System.Drawing.Size(100, 21);
+            this.txtC_18.TabIndex = 7;
+            this.txtC_18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // c39A8wnjYax
+            // txtC_4
             // 
-            this.c39A8wnjYax.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.c39A8wnjYax.Location = new System.Drawing.Point(575, 209);
-            this.c39A8wnjYax.MaxLength = 15;
-            this.c39A8wnjYax.Name = "c39A8wnjYax";
-            this.c39A8wnjYax.ReadOnly = false;
-            this.c39A8wnjYax.Size = new System.Drawing.Size(100, 21);
-            this.c39A8wnjYax.TabIndex = 6;
-            this.c39A8wnjYax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_4.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_4.Location = new System.Drawing.Point(575, 209);
+            this.txtC_4.MaxLength = 15;
+            this.txtC_4.Name = "c39A8wnjYax";
+            this.txtC_4.ReadOnly = false;
+            this.txtC_4.Size = new System.Drawing.Size(100, 21);
+            this.txtC_4.TabIndex = 6;
+            this.txtC_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // qB2A8dvumMV
+            // txtC_19
             // 
-            this.qB2A8dvumMV.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.qB2A8dvumMV.Location = new System.Drawing.Point(575, 182);
-            this.qB2A8dvumMV.MaxLength = 15;
-            this.qB2A8dvumMV.Name = "qB2A8dvumMV";
-            this.qB2A8dvumMV.ReadOnly = false;
-            this.qB2A8dvumMV.Size = new System.Drawing.Size(100, 21);
-            this.qB2A8dvumMV.TabIndex = 5;
-            this.qB2A8dvumMV.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_19.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_19.Location = new System.Drawing.Point(575, 182);
+            this.txtC_19.MaxLength = 15;
+            this.txtC_19.Name = "qB2A8dvumMV";
+            this.txtC_19.ReadOnly = false;
+            this.txtC_19.Size = new System.Drawing.Size(100, 21);
+            this.txtC_19.TabIndex = 5;
+            this.txtC_19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // Ya7A8zehr0D
+            // txtC_17
             // 
-            this.Ya7A8zehr0D.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Ya7A8zehr0D.Location = new System.Drawing.Point(575, 155);
-            this.Ya7A8zehr0D.MaxLength = 15;
-            this.Ya7A8zehr0D.Name = "Ya7A8zehr0D";
-            this.Ya7A8zehr0D.ReadOnly = false;
-            this.Ya7A8zehr0D.Size = new System.Drawing.Size(100, 21);
-            this.Ya7A8zehr0D.TabIndex = 4;
-            this.Ya7A8zehr0D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_17.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_17.Location = new System.Drawing.Point(575, 155);
+            this.txtC_17.MaxLength = 15;
+            this.txtC_17.Name = "Ya7A8zehr0D";
+            this.txtC_17.ReadOnly = false;
+            this.txtC_17.Size = new System.Drawing.Size(100, 21);
+            this.txtC_17.TabIndex = 4;
+            this.txtC_17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // j5mAvSCQgUc
+            // txtC_3
             // 
-            this.j5mAvSCQgUc.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.j5mAvSCQgUc.Location = new System.Drawing.Point(575, 128);
-            this.j5mAvSCQgUc.MaxLength = 15;
-            this.j5mAvSCQgUc.Name = "j5mAvSCQgUc";
-            this.j5mAvSCQgUc.ReadOnly = false;
-            this.j5mAvSCQgUc.Size = new System.Drawing.Size(100, 21);
-            this.j5mAvSCQgUc.TabIndex = 3;
-            this.j5mAvSCQgUc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_3.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_3.Location = new System.Drawing.Point(575, 128);
+            this.txtC_3.MaxLength = 15;
+            this.txtC_3.Name = "j5mAvSCQgUc";
+            this.txtC_3.ReadOnly = false;
+            this.txtC_3.Size = new System.Drawing.Size(100, 21);
+            this.txtC_3.TabIndex = 3;
+            this.txtC_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // ztkAvUQWTgN
+            // txtC_5
             // 
-            this.ztkAvUQWTgN.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.ztkAvUQWTgN.Location = new System.Drawing.Point(575, 101);
-            this.ztkAvUQWTgN.MaxLength = 15;
-            this.ztkAvUQWTgN.Name = "ztkAvUQWTgN";
-            this.ztkAvUQWTgN.ReadOnly = false;
-            this.ztkAvUQWTgN.Size = new System.Drawing.Size(100, 21);
-            this.ztkAvUQWTgN.TabIndex = 2;
-            this.ztkAvUQWTgN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_5.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_5.Location = new System.Drawing.Point(575, 101);
+            this.txtC_5.MaxLength = 15;
+            this.txtC_5.Name = "ztkAvUQWTgN";
+            this.txtC_5.ReadOnly = false;
+            this.txtC_5.Size = new System.Drawing.Size(100, 21);
+            this.txtC_5.TabIndex = 2;
+            this.txtC_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // UQFAvADR85i
+            // txtC_2
             // 
-            this.UQFAvADR85i.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.UQFAvADR85i.Location = new System.Drawing.Point(575, 74);
-            this.UQFAvADR85i.MaxLength = 15;
-            this.UQFAvADR85i.Name = "UQFAvADR85i";
-            this.UQFAvADR85i.ReadOnly = false;
-            this.UQFAvADR85i.Size = new System.Drawing.Size(100, 21);
-            this.UQFAvADR85i.TabIndex = 1;
-            this.UQFAvADR85i.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtC_2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtC_2.Location = new System.Drawing.Point(575, 74);
+            this.txtC_2.MaxLength = 15;
+            this.txtC_2.Name = "UQFAvADR85i";
+            this.txtC_2.ReadOnly = false;
+            this.txtC_2.Size = new System.Drawing.Size(100, 21);
+            this.txtC_2.TabIndex = 1;
+            this.txtC_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // yv7Av81qA3H
             // 
@@ -2322,7 +2322,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.mTxAAlsbjXj.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.mTxAAlsbjXj.Controls.Add(this.v9HAvnB4Lij);
-            this.mTxAAlsbjXj.Controls.Add(this.PwCAvaAvQvF);
+            this.mTxAAlsbjXj.Controls.Add(this.dgvPersoaneIntretinere);
             this.mTxAAlsbjXj.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.mTxAAlsbjXj.IsStatAvansComenzi = false;
             this.mTxAAlsbjXj.IsStatPersonalComenzi = false;
@@ -2338,7 +2338,7 @@ namespace WinSal.Controls.d_112.v2_10
             // v9HAvnB4Lij
             // 
             this.v9HAvnB4Lij.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.v9HAvnB4Lij.Controls.Add(this.lhkAv7LNZk7);
+            this.v9HAvnB4Lij.Controls.Add(this.btnStergePI);
             this.v9HAvnB4Lij.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.v9HAvnB4Lij.IsStatAvansComenzi = false;
             this.v9HAvnB4Lij.IsStatPersonalComenzi = false;
@@ -2351,34 +2351,34 @@ namespace WinSal.Controls.d_112.v2_10
             this.v9HAvnB4Lij.TabStop = false;
             this.v9HAvnB4Lij.Text = "Operare";
             // 
-            // lhkAv7LNZk7
+            // btnStergePI
             // 
-            this.lhkAv7LNZk7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("lhkAv7LNZk7.BackgroundImage")));
-            this.lhkAv7LNZk7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.lhkAv7LNZk7.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.lhkAv7LNZk7.ImagineClicked = global::WinSal.Properties.Resources.icon_inchide_02;
-            this.lhkAv7LNZk7.ImagineDisable = global::WinSal.Properties.Resources.icon_inchide_03;
-            this.lhkAv7LNZk7.ImagineEnter = global::WinSal.Properties.Resources.icon_inchide_02;
-            this.lhkAv7LNZk7.ImagineNormal = global::WinSal.Properties.Resources.icon_inchide_01;
-            this.lhkAv7LNZk7.Location = new System.Drawing.Point(9, 50);
-            this.lhkAv7LNZk7.MinimumSize = new System.Drawing.Size(40, 28);
-            this.lhkAv7LNZk7.Name = "lhkAv7LNZk7";
-            this.lhkAv7LNZk7.Proportie = false;
-            this.lhkAv7LNZk7.Size = new System.Drawing.Size(117, 28);
-            this.lhkAv7LNZk7.TabIndex = 158;
-            this.lhkAv7LNZk7.Text = "Renunta";
-            this.lhkAv7LNZk7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lhkAv7LNZk7.UseMnemonic = true;
-            this.lhkAv7LNZk7.Click += new System.EventHandler(this.btnStergePI_Click);
+            this.btnStergePI.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("lhkAv7LNZk7.BackgroundImage")));
+            this.btnStergePI.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnStergePI.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnStergePI.ImagineClicked = global::WinSal.Properties.Resources.icon_inchide_02;
+            this.btnStergePI.ImagineDisable = global::WinSal.Properties.Resources.icon_inchide_03;
+            this.btnStergePI.ImagineEnter = global::WinSal.Properties.Resources.icon_inchide_02;
+            this.btnStergePI.ImagineNormal = global::WinSal.Properties.Resources.icon_inchide_01;
+            this.btnStergePI.Location = new System.Drawing.Point(9, 50);
+            this.btnStergePI.MinimumSize = new System.Drawing.Size(40, 28);
+            this.btnStergePI.Name = "lhkAv7LNZk7";
+            this.btnStergePI.Proportie = false;
+            this.btnStergePI.Size = new System.Drawing.Size(117, 28);
+            this.btnStergePI.TabIndex = 158;
+            this.btnStergePI.Text = "Renunta";
+            this.btnStergePI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnStergePI.UseMnemonic = true;
+            this.btnStergePI.Click += new System.EventHandler(this.btnStergePI_Click);
             // 
-            // PwCAvaAvQvF
+            // dgvPersoaneIntretinere
             // 
-            this.PwCAvaAvQvF.AllowUserToResizeRows = false;
+            this.dgvPersoaneIntretinere.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(196)))), ((int)(((byte)(254)))));
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
-            this.PwCAvaAvQvF.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.PwCAvaAvQvF.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.dgvPersoaneIntretinere.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvPersoaneIntretinere.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -2388,8 +2388,8 @@ namespace WinSal.Controls.d_112.v2_10
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.PwCAvaAvQvF.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.PwCAvaAvQvF.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvPersoaneIntretinere.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvPersoaneIntretinere.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(196)))), ((int)(((byte)(254)))));
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
@@ -2397,27 +2397,27 @@ namespace WinSal.Controls.d_112.v2_10
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.PwCAvaAvQvF.DefaultCellStyle = dataGridViewCellStyle3;
-            this.PwCAvaAvQvF.Location = new System.Drawing.Point(10, 47);
-            this.PwCAvaAvQvF.Name = "PwCAvaAvQvF";
-            this.PwCAvaAvQvF.ReadOnly = true;
-            this.PwCAvaAvQvF.RowHeadersVisible = false;
-            this.PwCAvaAvQvF.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.PwCAvaAvQvF.Size = new System.Drawing.Size(553, 88);
-            this.PwCAvaAvQvF.TabIndex = 14;
+            this.dgvPersoaneIntretinere.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvPersoaneIntretinere.Location = new System.Drawing.Point(10, 47);
+            this.dgvPersoaneIntretinere.Name = "PwCAvaAvQvF";
+            this.dgvPersoaneIntretinere.ReadOnly = true;
+            this.dgvPersoaneIntretinere.RowHeadersVisible = false;
+            this.dgvPersoaneIntretinere.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvPersoaneIntretinere.Size = new System.Drawing.Size(553, 88);
+            this.dgvPersoaneIntretinere.TabIndex = 14;
             // 
             // YOGAAGkPrcV
             // 
             this.YOGAAGkPrcV.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.YOGAAGkPrcV.Controls.Add(this.vCOAtQMlCdt);
+            this.YOGAAGkPrcV.Controls.Add(this.ddlA_1);
             this.YOGAAGkPrcV.Controls.Add(this.s9SAv1ZkGYN);
-            this.YOGAAGkPrcV.Controls.Add(this.JmHAvXGaDRW);
-            this.YOGAAGkPrcV.Controls.Add(this.FeCAvOTxP0j);
-            this.YOGAAGkPrcV.Controls.Add(this.iwpAv26x7uy);
-            this.YOGAAGkPrcV.Controls.Add(this.uQ2AvrLPEWS);
+            this.YOGAAGkPrcV.Controls.Add(this.txtSumImpozit);
+            this.YOGAAGkPrcV.Controls.Add(this.ddlA_4);
+            this.YOGAAGkPrcV.Controls.Add(this.ddlA_2);
+            this.YOGAAGkPrcV.Controls.Add(this.ddlA_3);
             this.YOGAAGkPrcV.Controls.Add(this.iZhAAFh9sak);
-            this.YOGAAGkPrcV.Controls.Add(this.vyYAAp4cqpE);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_5);
             this.YOGAAGkPrcV.Controls.Add(this.kcvAA76s7Rj);
             this.YOGAAGkPrcV.Controls.Add(this.plrAAcbk2l8);
             this.YOGAAGkPrcV.Controls.Add(this.XYyAA3vdYEo);
@@ -2427,15 +2427,15 @@ namespace WinSal.Controls.d_112.v2_10
             this.YOGAAGkPrcV.Controls.Add(this.MbsAAnZbAR8);
             this.YOGAAGkPrcV.Controls.Add(this.sGRAAHn8Kch);
             this.YOGAAGkPrcV.Controls.Add(this.DZSAAxCGLvB);
-            this.YOGAAGkPrcV.Controls.Add(this.wVxAA69jAkL);
-            this.YOGAAGkPrcV.Controls.Add(this.MuyAAmbfGgo);
-            this.YOGAAGkPrcV.Controls.Add(this.ma9AABNjb1Q);
-            this.YOGAAGkPrcV.Controls.Add(this.cQGAAC4ppFt);
-            this.YOGAAGkPrcV.Controls.Add(this.uDTAAVGfCsj);
-            this.YOGAAGkPrcV.Controls.Add(this.XU9AAN1Ipni);
-            this.YOGAAGkPrcV.Controls.Add(this.sR1AAyrQKUC);
-            this.YOGAAGkPrcV.Controls.Add(this.PCtAAfOmyeH);
-            this.YOGAAGkPrcV.Controls.Add(this.FFZAARIk4FQ);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_14);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_12);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_11);
+            this.YOGAAGkPrcV.Controls.Add(this.txtSerieCM);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_9);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_13);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_8);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_7);
+            this.YOGAAGkPrcV.Controls.Add(this.txtA_6);
             this.YOGAAGkPrcV.Controls.Add(this.pcfAAqO7qvk);
             this.YOGAAGkPrcV.Controls.Add(this.litAALa4y7w);
             this.YOGAAGkPrcV.Controls.Add(this.FSiAA11N7O3);
@@ -2452,21 +2452,21 @@ namespace WinSal.Controls.d_112.v2_10
             this.YOGAAGkPrcV.TabStop = false;
             this.YOGAAGkPrcV.Text = "Informatii privind modalitatea de realizare a venitului";
             // 
-            // vCOAtQMlCdt
+            // ddlA_1
             // 
-            this.vCOAtQMlCdt.BackColor = System.Drawing.Color.Transparent;
-            this.vCOAtQMlCdt.DataSource = null;
-            this.vCOAtQMlCdt.DisableMessagePopup = false;
-            this.vCOAtQMlCdt.DropDownWidth = 640;
-            this.vCOAtQMlCdt.Location = new System.Drawing.Point(348, 48);
-            this.vCOAtQMlCdt.Margin = new System.Windows.Forms.Padding(7);
-            this.vCOAtQMlCdt.Name = "vCOAtQMlCdt";
-            this.vCOAtQMlCdt.SelectedIndex = -1;
-            this.vCOAtQMlCdt.SelectedItem = null;
-            this.vCOAtQMlCdt.SelectedValue = 0;
-            this.vCOAtQMlCdt.Size = new System.Drawing.Size(314, 29);
-            this.vCOAtQMlCdt.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.vCOAtQMlCdt.TabIndex = 43;
+            this.ddlA_1.BackColor = System.Drawing.Color.Transparent;
+            this.ddlA_1.DataSource = null;
+            this.ddlA_1.DisableMessagePopup = false;
+            this.ddlA_1.DropDownWidth = 640;
+            this.ddlA_1.Location = new System.Drawing.Point(348, 48);
+            this.ddlA_1.Margin = new System.Windows.Forms.Padding(7);
+            this.ddlA_1.Name = "vCOAtQMlCdt";
+            this.ddlA_1.SelectedIndex = -1;
+            this.ddlA_1.SelectedItem = null;
+            this.ddlA_1.SelectedValue = 0;
+            this.ddlA_1.Size = new System.Drawing.Size(314, 29);
+            this.ddlA_1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ddlA_1.TabIndex = 43;
             // 
             // s9SAv1ZkGYN
             // 
@@ -2479,46 +2479,46 @@ namespace WinSal.Controls.d_112.v2_10
             this.s9SAv1ZkGYN.TabIndex = 42;
             this.s9SAv1ZkGYN.Text = "Procent";
             // 
-            // JmHAvXGaDRW
+            // txtSumImpozit
             // 
-            this.JmHAvXGaDRW.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.JmHAvXGaDRW.Location = new System.Drawing.Point(562, 426);
-            this.JmHAvXGaDRW.MaxLength = 15;
-            this.JmHAvXGaDRW.Name = "JmHAvXGaDRW";
-            this.JmHAvXGaDRW.ReadOnly = false;
-            this.JmHAvXGaDRW.Size = new System.Drawing.Size(100, 21);
-            this.JmHAvXGaDRW.TabIndex = 15;
-            this.JmHAvXGaDRW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtSumImpozit.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtSumImpozit.Location = new System.Drawing.Point(562, 426);
+            this.txtSumImpozit.MaxLength = 15;
+            this.txtSumImpozit.Name = "JmHAvXGaDRW";
+            this.txtSumImpozit.ReadOnly = false;
+            this.txtSumImpozit.Size = new System.Drawing.Size(100, 21);
+            this.txtSumImpozit.TabIndex = 15;
+            this.txtSumImpozit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // FeCAvOTxP0j
+            // ddlA_4
             // 
-            this.FeCAvOTxP0j.DisableMessagePopup = false;
-            this.FeCAvOTxP0j.DropDownWidth = 164;
-            this.FeCAvOTxP0j.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.FeCAvOTxP0j.Location = new System.Drawing.Point(562, 129);
-            this.FeCAvOTxP0j.Name = "FeCAvOTxP0j";
-            this.FeCAvOTxP0j.Size = new System.Drawing.Size(100, 21);
-            this.FeCAvOTxP0j.TabIndex = 3;
+            this.ddlA_4.DisableMessagePopup = false;
+            this.ddlA_4.DropDownWidth = 164;
+            this.ddlA_4.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ddlA_4.Location = new System.Drawing.Point(562, 129);
+            this.ddlA_4.Name = "FeCAvOTxP0j";
+            this.ddlA_4.Size = new System.Drawing.Size(100, 21);
+            this.ddlA_4.TabIndex = 3;
             // 
-            // iwpAv26x7uy
+            // ddlA_2
             // 
-            this.iwpAv26x7uy.DisableMessagePopup = false;
-            this.iwpAv26x7uy.DropDownWidth = 164;
-            this.iwpAv26x7uy.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.iwpAv26x7uy.Location = new System.Drawing.Point(562, 75);
-            this.iwpAv26x7uy.Name = "iwpAv26x7uy";
-            this.iwpAv26x7uy.Size = new System.Drawing.Size(100, 21);
-            this.iwpAv26x7uy.TabIndex = 1;
+            this.ddlA_2.DisableMessagePopup = false;
+            this.ddlA_2.DropDownWidth = 164;
+            this.ddlA_2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ddlA_2.Location = new System.Drawing.Point(562, 75);
+            this.ddlA_2.Name = "iwpAv26x7uy";
+            this.ddlA_2.Size = new System.Drawing.Size(100, 21);
+            this.ddlA_2.TabIndex = 1;
             // 
-            // uQ2AvrLPEWS
+            // ddlA_3
             // 
-            this.uQ2AvrLPEWS.DisableMessagePopup = false;
-            this.uQ2AvrLPEWS.DropDownWidth = 164;
-            this.uQ2AvrLPEWS.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uQ2AvrLPEWS.Location = new System.Drawing.Point(501, 102);
-            this.uQ2AvrLPEWS.Name = "uQ2AvrLPEWS";
-            this.uQ2AvrLPEWS.Size = new System.Drawing.Size(161, 21);
-            this.uQ2AvrLPEWS.TabIndex = 2;
+            this.ddlA_3.DisableMessagePopup = false;
+            this.ddlA_3.DropDownWidth = 164;
+            this.ddlA_3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ddlA_3.Location = new System.Drawing.Point(501, 102);
+            this.ddlA_3.Name = "uQ2AvrLPEWS";
+            this.ddlA_3.Size = new System.Drawing.Size(161, 21);
+            this.ddlA_3.TabIndex = 2;
             // 
             // iZhAAFh9sak
             // 
@@ -2531,16 +2531,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.iZhAAFh9sak.TabIndex = 40;
             this.iZhAAFh9sak.Text = "10. Suma venitului impozabil pe plafonarea CAS";
             // 
-            // vyYAAp4cqpE
+            // txtA_5
             // 
-            this.vyYAAp4cqpE.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.vyYAAp4cqpE.Location = new System.Drawing.Point(562, 399);
-            this.vyYAAp4cqpE.MaxLength = 15;
-            this.vyYAAp4cqpE.Name = "vyYAAp4cqpE";
-            this.vyYAAp4cqpE.ReadOnly = false;
-            this.vyYAAp4cqpE.Size = new System.Drawing.Size(100, 21);
-            this.vyYAAp4cqpE.TabIndex = 14;
-            this.vyYAAp4cqpE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_5.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_5.Location = new System.Drawing.Point(562, 399);
+            this.txtA_5.MaxLength = 15;
+            this.txtA_5.Name = "vyYAAp4cqpE";
+            this.txtA_5.ReadOnly = false;
+            this.txtA_5.Size = new System.Drawing.Size(100, 21);
+            this.txtA_5.TabIndex = 14;
+            this.txtA_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // kcvAA76s7Rj
             // 
@@ -2641,113 +2641,113 @@ namespace WinSal.Controls.d_112.v2_10
             this.DZSAAxCGLvB.TabIndex = 29;
             this.DZSAAxCGLvB.Text = "3.1. Norma legala de munca";
             // 
-            // wVxAA69jAkL
+            // txtA_14
             // 
-            this.wVxAA69jAkL.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.wVxAA69jAkL.Location = new System.Drawing.Point(562, 372);
-            this.wVxAA69jAkL.MaxLength = 15;
-            this.wVxAA69jAkL.Name = "wVxAA69jAkL";
-            this.wVxAA69jAkL.ReadOnly = false;
-            this.wVxAA69jAkL.Size = new System.Drawing.Size(100, 21);
-            this.wVxAA69jAkL.TabIndex = 13;
-            this.wVxAA69jAkL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_14.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_14.Location = new System.Drawing.Point(562, 372);
+            this.txtA_14.MaxLength = 15;
+            this.txtA_14.Name = "wVxAA69jAkL";
+            this.txtA_14.ReadOnly = false;
+            this.txtA_14.Size = new System.Drawing.Size(100, 21);
+            this.txtA_14.TabIndex = 13;
+            this.txtA_14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // MuyAAmbfGgo
+            // txtA_12
             // 
-            this.MuyAAmbfGgo.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.MuyAAmbfGgo.Location = new System.Drawing.Point(562, 345);
-            this.MuyAAmbfGgo.MaxLength = 15;
-            this.MuyAAmbfGgo.Name = "MuyAAmbfGgo";
-            this.MuyAAmbfGgo.ReadOnly = false;
-            this.MuyAAmbfGgo.Size = new System.Drawing.Size(100, 21);
-            this.MuyAAmbfGgo.TabIndex = 11;
-            this.MuyAAmbfGgo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_12.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_12.Location = new System.Drawing.Point(562, 345);
+            this.txtA_12.MaxLength = 15;
+            this.txtA_12.Name = "MuyAAmbfGgo";
+            this.txtA_12.ReadOnly = false;
+            this.txtA_12.Size = new System.Drawing.Size(100, 21);
+            this.txtA_12.TabIndex = 11;
+            this.txtA_12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // ma9AABNjb1Q
+            // txtA_11
             // 
-            this.ma9AABNjb1Q.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.ma9AABNjb1Q.Location = new System.Drawing.Point(562, 318);
-            this.ma9AABNjb1Q.MaxLength = 15;
-            this.ma9AABNjb1Q.Name = "ma9AABNjb1Q";
-            this.ma9AABNjb1Q.ReadOnly = false;
-            this.ma9AABNjb1Q.Size = new System.Drawing.Size(100, 21);
-            this.ma9AABNjb1Q.TabIndex = 10;
-            this.ma9AABNjb1Q.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ma9AABNjb1Q.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
-            this.ma9AABNjb1Q.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.ma9AABNjb1Q.KeyUp += new System.Windows.Forms.KeyEventHandler(this.mk1AUtvHKDF);
+            this.txtA_11.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_11.Location = new System.Drawing.Point(562, 318);
+            this.txtA_11.MaxLength = 15;
+            this.txtA_11.Name = "ma9AABNjb1Q";
+            this.txtA_11.ReadOnly = false;
+            this.txtA_11.Size = new System.Drawing.Size(100, 21);
+            this.txtA_11.TabIndex = 10;
+            this.txtA_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_11.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.txtA_11.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
+            this.txtA_11.KeyUp += new System.Windows.Forms.KeyEventHandler(this.mk1AUtvHKDF);
             // 
-            // cQGAAC4ppFt
+            // txtSerieCM
             // 
-            this.cQGAAC4ppFt.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.cQGAAC4ppFt.Location = new System.Drawing.Point(562, 291);
-            this.cQGAAC4ppFt.MaxLength = 15;
-            this.cQGAAC4ppFt.Name = "cQGAAC4ppFt";
-            this.cQGAAC4ppFt.ReadOnly = false;
-            this.cQGAAC4ppFt.Size = new System.Drawing.Size(100, 21);
-            this.cQGAAC4ppFt.TabIndex = 9;
-            this.cQGAAC4ppFt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtSerieCM.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtSerieCM.Location = new System.Drawing.Point(562, 291);
+            this.txtSerieCM.MaxLength = 15;
+            this.txtSerieCM.Name = "cQGAAC4ppFt";
+            this.txtSerieCM.ReadOnly = false;
+            this.txtSerieCM.Size = new System.Drawing.Size(100, 21);
+            this.txtSerieCM.TabIndex = 9;
+            this.txtSerieCM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uDTAAVGfCsj
+            // txtA_9
             // 
-            this.uDTAAVGfCsj.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.uDTAAVGfCsj.Location = new System.Drawing.Point(562, 264);
-            this.uDTAAVGfCsj.MaxLength = 15;
-            this.uDTAAVGfCsj.Name = "uDTAAVGfCsj";
-            this.uDTAAVGfCsj.ReadOnly = false;
-            this.uDTAAVGfCsj.Size = new System.Drawing.Size(100, 21);
-            this.uDTAAVGfCsj.TabIndex = 8;
-            this.uDTAAVGfCsj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uDTAAVGfCsj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
-            this.uDTAAVGfCsj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.uDTAAVGfCsj.KeyUp += new System.Windows.Forms.KeyEventHandler(this.SafAU8Kw4cn);
+            this.txtA_9.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_9.Location = new System.Drawing.Point(562, 264);
+            this.txtA_9.MaxLength = 15;
+            this.txtA_9.Name = "uDTAAVGfCsj";
+            this.txtA_9.ReadOnly = false;
+            this.txtA_9.Size = new System.Drawing.Size(100, 21);
+            this.txtA_9.TabIndex = 8;
+            this.txtA_9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.txtA_9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
+            this.txtA_9.KeyUp += new System.Windows.Forms.KeyEventHandler(this.SafAU8Kw4cn);
             // 
-            // XU9AAN1Ipni
+            // txtA_13
             // 
-            this.XU9AAN1Ipni.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.XU9AAN1Ipni.Location = new System.Drawing.Point(562, 237);
-            this.XU9AAN1Ipni.MaxLength = 15;
-            this.XU9AAN1Ipni.Name = "XU9AAN1Ipni";
-            this.XU9AAN1Ipni.ReadOnly = false;
-            this.XU9AAN1Ipni.Size = new System.Drawing.Size(100, 21);
-            this.XU9AAN1Ipni.TabIndex = 7;
-            this.XU9AAN1Ipni.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.XU9AAN1Ipni.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
-            this.XU9AAN1Ipni.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.XU9AAN1Ipni.KeyUp += new System.Windows.Forms.KeyEventHandler(this.F7FAUvOIAiJ);
+            this.txtA_13.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_13.Location = new System.Drawing.Point(562, 237);
+            this.txtA_13.MaxLength = 15;
+            this.txtA_13.Name = "XU9AAN1Ipni";
+            this.txtA_13.ReadOnly = false;
+            this.txtA_13.Size = new System.Drawing.Size(100, 21);
+            this.txtA_13.TabIndex = 7;
+            this.txtA_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_13.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.txtA_13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
+            this.txtA_13.KeyUp += new System.Windows.Forms.KeyEventHandler(this.F7FAUvOIAiJ);
             // 
-            // sR1AAyrQKUC
+            // txtA_8
             // 
-            this.sR1AAyrQKUC.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.sR1AAyrQKUC.Location = new System.Drawing.Point(562, 210);
-            this.sR1AAyrQKUC.MaxLength = 5;
-            this.sR1AAyrQKUC.Name = "sR1AAyrQKUC";
-            this.sR1AAyrQKUC.ReadOnly = false;
-            this.sR1AAyrQKUC.Size = new System.Drawing.Size(100, 21);
-            this.sR1AAyrQKUC.TabIndex = 6;
-            this.sR1AAyrQKUC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_8.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_8.Location = new System.Drawing.Point(562, 210);
+            this.txtA_8.MaxLength = 5;
+            this.txtA_8.Name = "sR1AAyrQKUC";
+            this.txtA_8.ReadOnly = false;
+            this.txtA_8.Size = new System.Drawing.Size(100, 21);
+            this.txtA_8.TabIndex = 6;
+            this.txtA_8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // PCtAAfOmyeH
+            // txtA_7
             // 
-            this.PCtAAfOmyeH.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.PCtAAfOmyeH.Location = new System.Drawing.Point(562, 183);
-            this.PCtAAfOmyeH.MaxLength = 3;
-            this.PCtAAfOmyeH.Name = "PCtAAfOmyeH";
-            this.PCtAAfOmyeH.ReadOnly = false;
-            this.PCtAAfOmyeH.Size = new System.Drawing.Size(100, 21);
-            this.PCtAAfOmyeH.TabIndex = 5;
-            this.PCtAAfOmyeH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_7.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_7.Location = new System.Drawing.Point(562, 183);
+            this.txtA_7.MaxLength = 3;
+            this.txtA_7.Name = "PCtAAfOmyeH";
+            this.txtA_7.ReadOnly = false;
+            this.txtA_7.Size = new System.Drawing.Size(100, 21);
+            this.txtA_7.TabIndex = 5;
+            this.txtA_7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // FFZAARIk4FQ
+            // txtA_6
             // 
-            this.FFZAARIk4FQ.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.FFZAARIk4FQ.Location = new System.Drawing.Point(562, 156);
-            this.FFZAARIk4FQ.MaxLength = 3;
-            this.FFZAARIk4FQ.Name = "FFZAARIk4FQ";
-            this.FFZAARIk4FQ.ReadOnly = false;
-            this.FFZAARIk4FQ.Size = new System.Drawing.Size(100, 21);
-            this.FFZAARIk4FQ.TabIndex = 4;
-            this.FFZAARIk4FQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtA_6.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtA_6.Location = new System.Drawing.Point(562, 156);
+            this.txtA_6.MaxLength = 3;
+            this.txtA_6.Name = "FFZAARIk4FQ";
+            this.txtA_6.ReadOnly = false;
+            this.txtA_6.Size = new System.Drawing.Size(100, 21);
+            this.txtA_6.TabIndex = 4;
+            this.txtA_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // pcfAAqO7qvk
             // 
@@ -2882,19 +2882,19 @@ namespace WinSal.Controls.d_112.v2_10
             this.v69AA9744t1.ResumeLayout(false);
             this.v69AA9744t1.PerformLayout();
             this.j2gAvKQPV8n.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.Tb1Avy1YQCA)).EndInit();
-            this.rBQAvHE6KGf.ResumeLayout(false);
-            this.rBQAvHE6KGf.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSectiuneaB1)).EndInit();
+            this.pnAsiguratE3.ResumeLayout(false);
+            this.pnAsiguratE3.PerformLayout();
             this.pwoAvQwsK7j.ResumeLayout(false);
             this.QKIAvi5RPyv.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.h9oAvLiUfF0)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSectA)).EndInit();
             this.HcoAUWN7yPh.ResumeLayout(false);
             this.HcoAUWN7yPh.PerformLayout();
             this.zhQA89PqbUO.ResumeLayout(false);
             this.zhQA89PqbUO.PerformLayout();
             this.mTxAAlsbjXj.ResumeLayout(false);
             this.v9HAvnB4Lij.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.PwCAvaAvQvF)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPersoaneIntretinere)).EndInit();
             this.YOGAAGkPrcV.ResumeLayout(false);
             this.YOGAAGkPrcV.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.P4wAvBqVjsf)).EndInit();
