@@ -22,31 +22,31 @@ namespace WinSal.Controls.d_112.v2_13
 
             b.angajator.angajatorC2 = new AngajatorC2Type()
             {
-                C2_11 = TextBoxNullable(vgCAarTi7Vl),
-                C2_21 = TextBoxNullable(mE0AaEBK1v1),
-                C2_31 = TextBoxNullable(WEUAaHbvDyM),
-                C2_41 = TextBoxNullable(EGwAa3ESPgS),
-                C2_51 = TextBoxNullable(LvZAaLntVUL),
-                C2_12 = TextBoxNullable(dRrAaQMmlrN),
-                C2_22 = TextBoxNullable(gUqAaOsds1r),
-                C2_32 = TextBoxNullable(ENjAan8iPUe),
-                C2_42 = TextBoxNullable(HYwAac1KGge),
-                C2_52 = TextBoxNullable(p4NAaq86XPI),
-                C2_13 = TextBoxNullable(MsXAaYs0A1i),
-                C2_14 = TextBoxNullable(igAAatrCMvE),
-                C2_24 = TextBoxNullable(qGCAaJZsW4F),
-                C2_34 = TextBoxNullable(NcRAaK0HP8D),
-                C2_44 = TextBoxNullable(RWDAa7bY2Sl),
-                C2_54 = TextBoxNullable(RUaAaRuHTIA),
-                C2_15 = TextBoxNullable(p2eAavI05tS),
-                C2_16 = TextBoxNullable(R0IAa8M4bqe),
-                C2_26 = TextBoxNullable(Ma7AahSxjvK),
-                C2_36 = TextBoxNullable(phaAaiVKYqS),
-                C2_46 = TextBoxNullable(UlHAaX8BfN0),
-                C2_56 = TextBoxNullable(gmvAafIp7jk),
-                C2_T6 = TextBoxNullable(lZOAaN66mcR),
-                C2_10 = TextBoxNullable(W8AAaDcQLYA),
-                C2_140 = TextBoxNullable(tU7AaMADmgG)
+                C2_11 = TextBoxNullable(tbC2_11),
+                C2_21 = TextBoxNullable(tbC2_21),
+                C2_31 = TextBoxNullable(tbC2_31),
+                C2_41 = TextBoxNullable(tbC2_41),
+                C2_51 = TextBoxNullable(tbC2_51),
+                C2_12 = TextBoxNullable(tbC2_12),
+                C2_22 = TextBoxNullable(tbC2_22),
+                C2_32 = TextBoxNullable(tbC2_32),
+                C2_42 = TextBoxNullable(tbC2_42),
+                C2_52 = TextBoxNullable(tbC2_52),
+                C2_13 = TextBoxNullable(tbC2_13),
+                C2_14 = TextBoxNullable(tbC2_14),
+                C2_24 = TextBoxNullable(tbC2_24),
+                C2_34 = TextBoxNullable(tbC2_34),
+                C2_44 = TextBoxNullable(tbC2_44),
+                C2_54 = TextBoxNullable(tbC2_54),
+                C2_15 = TextBoxNullable(tbC2_15),
+                C2_16 = TextBoxNullable(tbC2_16),
+                C2_26 = TextBoxNullable(tbC2_26),
+                C2_36 = TextBoxNullable(tbC2_36),
+                C2_46 = TextBoxNullable(tbC2_46),
+                C2_56 = TextBoxNullable(tbC2_56),
+                C2_T6 = TextBoxNullable(tbC2_T6),
+                C2_10 = TextBoxNullable(tbC2_10),
+                C2_140 = TextBoxNullable(tbC2_140)
 
             };
         }
@@ -60,30 +60,30 @@ namespace WinSal.Controls.d_112.v2_13
         {
             b.angajator.angajatorC3 = new AngajatorC3Type()
             {
-                C3_11 = TextBoxNullable(lxjA28WIpHk),
-                C3_12 = TextBoxNullable(pbSA2A07TJJ),
-                C3_13 = TextBoxNullable(QgqA2UNg8TC),
-                C3_14 = TextBoxNullable(iMhA2SJKUm9),
+                C3_11 = TextBoxNullable(tbC3_11),
+                C3_12 = TextBoxNullable(tbC3_12),
+                C3_13 = TextBoxNullable(tbC3_13),
+                C3_14 = TextBoxNullable(tbC3_14),
 
 
-                C3_21 = TextBoxNullable(KtcAadp0Wp2),
-                C3_22 = TextBoxNullable(hMAAawo4hxI),
-                C3_23 = TextBoxNullable(VgkAa097dlH),
-                C3_24 = TextBoxNullable(xwxAa5urcDp),
+                C3_21 = TextBoxNullable(tbC3_21),
+                C3_22 = TextBoxNullable(tbC3_22),
+                C3_23 = TextBoxNullable(tbC3_23),
+                C3_24 = TextBoxNullable(tbC3_24),
 
 
-                C3_31 = TextBoxNullable(UWUAaeiPnBv),
-                C3_32 = TextBoxNullable(JkQAa4iET2p),
-                C3_33 = TextBoxNullable(vYfAaI7KVol),
-                C3_34 = TextBoxNullable(TPTAak0polA),
+                C3_31 = TextBoxNullable(tbC3_31),
+                C3_32 = TextBoxNullable(tbC3_32),
+                C3_33 = TextBoxNullable(tbC3_33),
+                C3_34 = TextBoxNullable(tbC3_34),
 
-                C3_41 = TextBoxNullable(C2BA2hbgEuA),
-                C3_42 = TextBoxNullable(LE1A22wu9c5),
-                C3_43 = TextBoxNullable(qRpA2aLJCX3),
-                C3_44 = TextBoxNullable(X2yA2rNoHdT),
+                C3_41 = TextBoxNullable(tbC3_41),
+                C3_42 = TextBoxNullable(tbC3_42),
+                C3_43 = TextBoxNullable(tbC3_43),
+                C3_44 = TextBoxNullable(tbC3_44),
 
-                C3_total = TextBoxNullable(w89A2Yl5tRp),
-                C3_suma = TextBoxNullable(tpUA2tZJnl9)
+                C3_total = TextBoxNullable(tbC3Total),
+                C3_suma = TextBoxNullable(tbC3Suma)
             };
         }
 
@@ -95,8 +95,8 @@ namespace WinSal.Controls.d_112.v2_13
         {
             b.angajator.angajatorC4 = new AngajatorC4Type()
             {
-                C4_baza = TextBoxNullable(dGcArVjI297),
-                C4_ct = TextBoxNullable(Qt4AJHQ0pj3)
+                C4_baza = TextBoxNullable(tbC4Baza),
+                C4_ct = TextBoxNullable(tbC4Ct)
             };
         }
 
@@ -108,8 +108,8 @@ namespace WinSal.Controls.d_112.v2_13
             // D2 keeps the empty-to-null rule, but D3 is a number, so an empty box becomes 0.
             b.angajator.angajatorD = new AngajatorDType()
             {
-                D2 = TextBoxNullable(jVRA2HjPWWF),
-                D3 = string.IsNullOrEmpty(Yi3A2KtHUyA.Text) ? 0 : Double.Parse(Yi3A2KtHUyA.Text)
+                D2 = TextBoxNullable(tbD2),
+                D3 = string.IsNullOrEmpty(tbD3.Text) ? 0 : Double.Parse(tbD3.Text)
             };
         }
         #endregion
@@ -137,8 +137,8 @@ namespace WinSal.Controls.d_112.v2_13
         {
             b.angajator.angajatorE1 = new AngajatorE1Type()
             {
-                E1_baza = TextBoxNullable(IZOA2TmULfO),
-                E1_venit = TextBoxNullable(atXA2gFlEYc)
+                E1_baza = TextBoxNullable(tbE1Baza),
+                E1_venit = TextBoxNullable(tbE1Venit)
             };
         }
         /// <summary>
@@ -181,22 +181,22 @@ namespace WinSal.Controls.d_112.v2_13
         {
             b.angajator.angajatorE3 = new AngajatorE3Type()
             {
-                E3_11 = TextBoxNullable(WAeAhuANJPY),
-                E3_12 = TextBoxNullable(u1EAhjGIKja),
-                E3_13 = TextBoxNullable(tR0AhgYe6tY),
-                E3_14 = TextBoxNullable(NOyAhTu47b3),
-                E3_21 = TextBoxNullable(g0ZAhb2qQSy),
-                E3_22 = TextBoxNullable(oXSAhDZNtjZ),
-                E3_23 = TextBoxNullable(yZvAhMLdoYR),
-                E3_24 = TextBoxNullable(U3oAh911icc),
-                E3_31 = TextBoxNullable(lBoAhFsO26h),
-                E3_32 = TextBoxNullable(ggQAhxwoRvr),
-                E3_33 = TextBoxNullable(YnMAhHjwhiX),
-                E3_34 = TextBoxNullable(ziXAhnHgDr7),
-                E3_41 = TextBoxNullable(mbyAhiPYiQQ),
-                E3_42 = TextBoxNullable(ldMAhPHiO9V),
-                E3_43 = TextBoxNullable(C7iAh3W9GBC),
-                E3_44 = TextBoxNullable(PdyAhc5AciX),
+                E3_11 = TextBoxNullable(tbE3_11),
+                E3_12 = TextBoxNullable(tbE3_12),
+                E3_13 = TextBoxNullable(tbE3_13),
+                E3_14 = TextBoxNullable(tbE3_14),
+                E3_21 = TextBoxNullable(tbE3_21),
+                E3_22 = TextBoxNullable(tbE3_22),
+                E3_23 = TextBoxNullable(tbE3_23),
+                E3_24 = TextBoxNullable(tbE3_24),
+                E3_31 = TextBoxNullable(tbE3_31),
+                E3_32 = TextBoxNullable(tbE3_32),
+                E3_33 = TextBoxNullable(tbE3_33),
+                E3_34 = TextBoxNullable(tbE3_34),
+                E3_41 = TextBoxNullable(tbE3_41),
+                E3_42 = TextBoxNullable(tbE3_42),
+                E3_43 = TextBoxNullable(tbE3_43),
+                E3_44 = TextBoxNullable(tbE3_44),
                 E3_total = TextBoxNullable(aJyAh7DFCdH),
                 E3_suma = TextBoxNullable(aHJAhXpKOdo)
             };
@@ -221,17 +221,17 @@ namespace WinSal.Controls.d_112.v2_13
         {
             b.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = TextBoxNullable(swwAhWWIGSL),
-                F1_suma_ded = TextBoxNullable(kmVAJpwQY44),
-                F1_deplata = TextBoxNullable(BTJAJxWRnSa)
+                F1_suma = TextBoxNullable(tbF1Suma),
+                F1_suma_ded = TextBoxNullable(tbF1SumaDed),
+                F1_deplata = TextBoxNullable(tbF1Deplata)
             };
 
             // The array has one slot per grid row and each row writes to its own Index. With zero
             // rows the result is an empty array, not null.
-            b.angajator.angajatorF2 = new AngajatorF2Type[wvDAJ8x0gTV.Rows.Count];
-            if (wvDAJ8x0gTV.Rows.Count > 0)
+            b.angajator.angajatorF2 = new AngajatorF2Type[datagrid_AngajatorF2.Rows.Count];
+            if (datagrid_AngajatorF2.Rows.Count > 0)
             {
-                foreach(DataGridViewRow item in wvDAJ8x0gTV.Rows)
+                foreach(DataGridViewRow item in datagrid_AngajatorF2.Rows)
                 {
                     // Every row needs all three cells filled, since each Value is turned into a
                     // string directly.
@@ -252,20 +252,20 @@ namespace WinSal.Controls.d_112.v2_13
             b.angajator.angajatorG = null;
             // Only the first row is copied into G. Any further rows are left out of the
             // declaration here.
-            if (Vq5AJnYc55h.Rows.Count > 0 && Vq5AJnYc55h.Rows[0].Cells[0].Value != null)
+            if (datagrid_Beneficiari_2022.Rows.Count > 0 && datagrid_Beneficiari_2022.Rows[0].Cells[0].Value != null)
             {
                 b.angajator.angajatorG = new AngajatorGType();
 
-                b.angajator.angajatorG.cnp_d = Vq5AJnYc55h.Rows[0].Cells[0].Value.ToString();
-                b.angajator.angajatorG.den_d = Vq5AJnYc55h.Rows[0].Cells[1].Value.ToString();
-                b.angajator.angajatorG.nr_act_d = Vq5AJnYc55h.Rows[0].Cells[2].Value.ToString();
+                b.angajator.angajatorG.cnp_d = datagrid_Beneficiari_2022.Rows[0].Cells[0].Value.ToString();
+                b.angajator.angajatorG.den_d = datagrid_Beneficiari_2022.Rows[0].Cells[1].Value.ToString();
+                b.angajator.angajatorG.nr_act_d = datagrid_Beneficiari_2022.Rows[0].Cells[2].Value.ToString();
                 // The stored date is parsed with the current culture, then rewritten in the
                 // declaration's fixed date pattern.
                 // lost value: declaratieUnica_2_13.const_PatternData is in no file; the date pattern of the 2.14 screen at the same place.
-                b.angajator.angajatorG.data_d = DateTime.Parse(Vq5AJnYc55h.Rows[0].Cells[3].Value.ToString()).ToString("ddMMyyyy");
-                b.angajator.angajatorG.cnp_b = Vq5AJnYc55h.Rows[0].Cells[4].Value.ToString();
-                b.angajator.angajatorG.den_b = Vq5AJnYc55h.Rows[0].Cells[5].Value.ToString();
-                b.angajator.angajatorG.cuantum_d = Vq5AJnYc55h.Rows[0].Cells[6].Value.ToString();
+                b.angajator.angajatorG.data_d = DateTime.Parse(datagrid_Beneficiari_2022.Rows[0].Cells[3].Value.ToString()).ToString("ddMMyyyy");
+                b.angajator.angajatorG.cnp_b = datagrid_Beneficiari_2022.Rows[0].Cells[4].Value.ToString();
+                b.angajator.angajatorG.den_b = datagrid_Beneficiari_2022.Rows[0].Cells[5].Value.ToString();
+                b.angajator.angajatorG.cuantum_d = datagrid_Beneficiari_2022.Rows[0].Cells[6].Value.ToString();
             }
         }
 
@@ -307,10 +307,10 @@ namespace WinSal.Controls.d_112.v2_13
         /// </summary>
         private void SetTextDeduceriAngajat()
         {
-            if(Vq5AJnYc55h.Rows.Count > 0)
+            if(datagrid_Beneficiari_2022.Rows.Count > 0)
             {
                 decimal _suma = 0;
-                foreach(DataGridViewRow row in Vq5AJnYc55h.Rows)
+                foreach(DataGridViewRow row in datagrid_Beneficiari_2022.Rows)
                 {
                     // Each row's column 6 must hold a value that decimal.Parse accepts, or the
                     // whole total throws. For example, rows of 150 and 200.5 give a count of 2 and
@@ -318,7 +318,7 @@ namespace WinSal.Controls.d_112.v2_13
                     _suma = _suma + decimal.Parse(row.Cells[6].Value.ToString());
                 }
 
-                SdrArfQPrbF.Text = Vq5AJnYc55h.Rows.Count.ToString();
+                SdrArfQPrbF.Text = datagrid_Beneficiari_2022.Rows.Count.ToString();
                 sprAryycvko.Text = _suma.ToString();
             }
         }
@@ -348,27 +348,27 @@ namespace WinSal.Controls.d_112.v2_13
             Util.AddColumn(H5rAh0VHaeP, "F2_suma", "F2_suma", 250, true, false);
             Util.AddColumn(H5rAh0VHaeP, "F2_", "F2_", 250, true, false);
 
-            DataGridViewManager.ApplyGridStyle(wvDAJ8x0gTV);
-            wvDAJ8x0gTV.ReadOnly = false;
-            wvDAJ8x0gTV.EditMode = DataGridViewEditMode.EditOnEnter;
-            wvDAJ8x0gTV.Columns.Clear();
+            DataGridViewManager.ApplyGridStyle(datagrid_AngajatorF2);
+            datagrid_AngajatorF2.ReadOnly = false;
+            datagrid_AngajatorF2.EditMode = DataGridViewEditMode.EditOnEnter;
+            datagrid_AngajatorF2.Columns.Clear();
             // Column order must match the cell indexes 0 to 2 that F1F2Fill reads.
-            Util.AddColumn(wvDAJ8x0gTV, "F2_id", "F2_id", 30, true, true);
-            Util.AddColumn(wvDAJ8x0gTV, "F2_cif", "F2_cif", 250, true, true);
-            Util.AddColumn(wvDAJ8x0gTV, "F2_suma", "F2_suma", 250, true, false);
+            Util.AddColumn(datagrid_AngajatorF2, "F2_id", "F2_id", 30, true, true);
+            Util.AddColumn(datagrid_AngajatorF2, "F2_cif", "F2_cif", 250, true, true);
+            Util.AddColumn(datagrid_AngajatorF2, "F2_suma", "F2_suma", 250, true, false);
 
-            DataGridViewManager.ApplyGridStyle(Vq5AJnYc55h);
-            Vq5AJnYc55h.ReadOnly = false;
-            Vq5AJnYc55h.EditMode = DataGridViewEditMode.EditOnEnter;
-            Vq5AJnYc55h.Columns.Clear();
+            DataGridViewManager.ApplyGridStyle(datagrid_Beneficiari_2022);
+            datagrid_Beneficiari_2022.ReadOnly = false;
+            datagrid_Beneficiari_2022.EditMode = DataGridViewEditMode.EditOnEnter;
+            datagrid_Beneficiari_2022.Columns.Clear();
             // Column order must match the cell indexes 0 to 6 that oldGFill reads.
-            Util.AddColumn(Vq5AJnYc55h, "G1_CNP_declarare", "G1_CNP_declarare", 30, true, true);
-            Util.AddColumn(Vq5AJnYc55h, "G1_den_declarare", "G1_den_declarare", 250, true, true);
-            Util.AddColumn(Vq5AJnYc55h, "G1_nr_act", "G1_nr_act", 250, true, true);
-            Util.AddColumn(Vq5AJnYc55h, "G1_data_act", "G1_data_act", 250, true, true);
-            Util.AddColumn(Vq5AJnYc55h, "G1_CNP_beneficiar", "G1_CNP_beneficiar", 250, true, true);
-            Util.AddColumn(Vq5AJnYc55h, "G1_den_beneficiar", "G1_den_declarare", 250, true, true);
-            Util.AddColumn(Vq5AJnYc55h, "G1_cuantumCAM", "G1_cuantumCAM", 250, true, true);
+            Util.AddColumn(datagrid_Beneficiari_2022, "G1_CNP_declarare", "G1_CNP_declarare", 30, true, true);
+            Util.AddColumn(datagrid_Beneficiari_2022, "G1_den_declarare", "G1_den_declarare", 250, true, true);
+            Util.AddColumn(datagrid_Beneficiari_2022, "G1_nr_act", "G1_nr_act", 250, true, true);
+            Util.AddColumn(datagrid_Beneficiari_2022, "G1_data_act", "G1_data_act", 250, true, true);
+            Util.AddColumn(datagrid_Beneficiari_2022, "G1_CNP_beneficiar", "G1_CNP_beneficiar", 250, true, true);
+            Util.AddColumn(datagrid_Beneficiari_2022, "G1_den_beneficiar", "G1_den_declarare", 250, true, true);
+            Util.AddColumn(datagrid_Beneficiari_2022, "G1_cuantumCAM", "G1_cuantumCAM", 250, true, true);
 
             // Fields are only filled when the declaration already has employer data. Otherwise the
             // grids stay set up but empty.
@@ -385,20 +385,20 @@ namespace WinSal.Controls.d_112.v2_13
         public void ReadFormData(Declaratie112Edusal_2_13 declaratieUnica)
         {
             // Assumes dUnica.angajator already exists, because every line below writes into it.
-            declaratieUnica.dUnica.angajator.adrSoc = TextBoxNullable(oCAAJ2Nl41W);
-            declaratieUnica.dUnica.angajator.telSoc = TextBoxNullable(uuvAJrnpJ2w);
-            declaratieUnica.dUnica.angajator.rgCom = TextBoxNullable(wmGAJBBAobX);
-            declaratieUnica.dUnica.angajator.faxSoc = TextBoxNullable(ApQAJYAfkAY);
-            declaratieUnica.dUnica.angajator.mailSoc = TextBoxNullable(S1SAJJommff);
+            declaratieUnica.dUnica.angajator.adrSoc = TextBoxNullable(tbAdrSoc);
+            declaratieUnica.dUnica.angajator.telSoc = TextBoxNullable(tbTelSoc);
+            declaratieUnica.dUnica.angajator.rgCom = TextBoxNullable(tbNrInregCom);
+            declaratieUnica.dUnica.angajator.faxSoc = TextBoxNullable(tbFaxSoc);
+            declaratieUnica.dUnica.angajator.mailSoc = TextBoxNullable(tbMailSoc);
             // With no selection, casaAng keeps whatever value it already had.
-            if (RlqAJlqIrKT.SelectedIndex > -1)
+            if (lstDenumireCAS.SelectedIndex > -1)
             {
                 // The selected value's text must equal an enum member name. Enum.Parse throws
                 // otherwise.
-                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), RlqAJlqIrKT.SelectedValue.ToString());
+                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), lstDenumireCAS.SelectedValue.ToString());
             }
             // The checkbox becomes "1" when checked and "0" when not.
-            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(ugTAJEVHuNq.Checked).ToString();
+            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(chkDatCAM.Checked).ToString();
 
             // Each Fill call replaces its own section object, so the order matters only in that
             // every section is rebuilt from the current controls.

@@ -29,27 +29,27 @@ namespace WinSal.Controls.d_112.v2_13
             int valoare;
             int rezultat = 0;
 
-            if (Int32.TryParse(this.QgqA2UNg8TC.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_13.Text.Trim(), out valoare))
             {
                 // The text is parsed again instead of using valoare. This cannot throw, because it
                 // parses the same trimmed text that TryParse just accepted. " 12 " and "30" give
                 // 42.
-                rezultat = rezultat + Int32.Parse(this.QgqA2UNg8TC.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_13.Text.Trim());
             }
 
-            if (Int32.TryParse(this.VgkAa097dlH.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_23.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.VgkAa097dlH.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_23.Text.Trim());
             }
 
-            if (Int32.TryParse(this.vYfAaI7KVol.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_33.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.vYfAaI7KVol.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_33.Text.Trim());
             }
 
-            if (Int32.TryParse(this.qRpA2aLJCX3.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_43.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.qRpA2aLJCX3.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_43.Text.Trim());
             }
 
             // The addition is unchecked by default, so sums beyond Int32.MaxValue wrap to negative
@@ -68,24 +68,24 @@ namespace WinSal.Controls.d_112.v2_13
             int valoare;
             int rezultat = 0;
 
-            if (Int32.TryParse(this.iMhA2SJKUm9.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_14.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.iMhA2SJKUm9.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_14.Text.Trim());
             }
 
-            if (Int32.TryParse(this.xwxAa5urcDp.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_24.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.xwxAa5urcDp.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_24.Text.Trim());
             }
 
-            if (Int32.TryParse(this.TPTAak0polA.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_34.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.TPTAak0polA.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_34.Text.Trim());
             }
 
-            if (Int32.TryParse(this.X2yA2rNoHdT.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbC3_44.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.X2yA2rNoHdT.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbC3_44.Text.Trim());
             }
 
             return rezultat.ToString();
@@ -105,24 +105,24 @@ namespace WinSal.Controls.d_112.v2_13
             int valoare;
             int rezultat = 0;
 
-            if (Int32.TryParse(this.tR0AhgYe6tY.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_13.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.tR0AhgYe6tY.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_13.Text.Trim());
             }
 
-            if (Int32.TryParse(this.yZvAhMLdoYR.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_23.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.yZvAhMLdoYR.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_23.Text.Trim());
             }
 
-            if (Int32.TryParse(this.YnMAhHjwhiX.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_33.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.YnMAhHjwhiX.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_33.Text.Trim());
             }
 
-            if (Int32.TryParse(this.C7iAh3W9GBC.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_43.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.C7iAh3W9GBC.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_43.Text.Trim());
             }
 
             return rezultat.ToString();
@@ -138,24 +138,24 @@ namespace WinSal.Controls.d_112.v2_13
             int valoare;
             int rezultat = 0;
 
-            if (Int32.TryParse(this.NOyAhTu47b3.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_14.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.NOyAhTu47b3.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_14.Text.Trim());
             }
 
-            if (Int32.TryParse(this.U3oAh911icc.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_24.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.U3oAh911icc.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_24.Text.Trim());
             }
 
-            if (Int32.TryParse(this.ziXAhnHgDr7.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_34.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.ziXAhnHgDr7.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_34.Text.Trim());
             }
 
-            if (Int32.TryParse(this.PdyAhc5AciX.Text.Trim(), out valoare))
+            if (Int32.TryParse(this.tbE3_44.Text.Trim(), out valoare))
             {
-                rezultat = rezultat + Int32.Parse(this.PdyAhc5AciX.Text.Trim());
+                rezultat = rezultat + Int32.Parse(this.tbE3_44.Text.Trim());
             }
 
             return rezultat.ToString();
