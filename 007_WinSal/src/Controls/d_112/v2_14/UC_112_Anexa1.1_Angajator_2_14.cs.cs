@@ -21,7 +21,7 @@ namespace WinSal.Controls.d_112.v2_14
             declaratieUnica_2_14 dUnica = dUnicaEdusal.dUnica;
 
             declaratie = dUnicaEdusal;
-            v2SACGG01tx = statPlataId;
+            idStatPlata = statPlataId;
 
             #region style grid
             WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(VDVAfYUKfWf);
@@ -87,9 +87,9 @@ namespace WinSal.Controls.d_112.v2_14
             // casaAng is set only when an item is selected. Otherwise the model keeps its previous
             // value. The selected value's text must match a member name of Str_casaAngListSType,
             // or Enum.Parse throws.
-            if (UF0AfRKchp8.SelectedIndex > -1)
+            if (cboCasaAngajator.SelectedIndex > -1)
                 declaratieUnica.dUnica.angajator.casaAng =
-                    (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), UF0AfRKchp8.SelectedValue.ToString());
+                    (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cboCasaAngajator.SelectedValue.ToString());
 
             // The checkbox state is stored as the text "1" or "0", which comes from
             // Convert.ToInt16 of the bool.
@@ -220,33 +220,33 @@ namespace WinSal.Controls.d_112.v2_14
             // ReadFormData says.
             b.angajator.angajatorE2 = new AngajatorE2Type
             {
-                E2_11 = GetValueOrNull(kiQAyN3maOa),
-                E2_21 = GetValueOrNull(akyAy64M8e5),
-                E2_31 = GetValueOrNull(q5TAyJd6KeY),
-                E2_41 = GetValueOrNull(WmnAyQaKXPp),
-                E2_51 = GetValueOrNull(JWDAyApnmU0),
+                E2_11 = GetValueOrNull(txtE2_11),
+                E2_21 = GetValueOrNull(txtE2_21),
+                E2_31 = GetValueOrNull(txtE2_31),
+                E2_41 = GetValueOrNull(txtE2_41),
+                E2_51 = GetValueOrNull(txtE2_51),
 
-                E2_12 = GetValueOrNull(cvwAyVuiagD),
-                E2_22 = GetValueOrNull(raTAyGvSGnx),
-                E2_32 = GetValueOrNull(aorAyhvm7ME),
-                E2_42 = GetValueOrNull(eKOAyY8RwS7),
-                E2_52 = GetValueOrNull(xDHAyUnQfKE),
+                E2_12 = GetValueOrNull(txtE2_12),
+                E2_22 = GetValueOrNull(txtE2_22),
+                E2_32 = GetValueOrNull(txtE2_32),
+                E2_42 = GetValueOrNull(txtE2_42),
+                E2_52 = GetValueOrNull(txtE2_52),
 
-                E2_14 = GetValueOrNull(fV7AyCI6JfR),
-                E2_24 = GetValueOrNull(D5dAyl2wjK6),
-                E2_34 = GetValueOrNull(nwdAy2Ly1n3),
-                E2_44 = GetValueOrNull(QBCAyt6KJaV),
-                E2_54 = GetValueOrNull(xtoAySLG0oM),
+                E2_14 = GetValueOrNull(txtE2_14),
+                E2_24 = GetValueOrNull(txtE2_24),
+                E2_34 = GetValueOrNull(txtE2_34),
+                E2_44 = GetValueOrNull(txtE2_44),
+                E2_54 = GetValueOrNull(txtE2_54),
 
-                E2_16 = GetValueOrNull(UEXAyBpyAbv),
-                E2_26 = GetValueOrNull(SjUAyERPq8t),
-                E2_36 = GetValueOrNull(JEKAyahHjqX),
-                E2_46 = GetValueOrNull(m4SAyvCWIjq),
-                E2_56 = GetValueOrNull(T8IANzPLTsI),
+                E2_16 = GetValueOrNull(txtE2_16),
+                E2_26 = GetValueOrNull(txtE2_26),
+                E2_36 = GetValueOrNull(txtE2_36),
+                E2_46 = GetValueOrNull(txtE2_46),
+                E2_56 = GetValueOrNull(txtE2_56),
 
-                E2_66 = GetValueOrNull(biTANwKJuwt),
+                E2_66 = GetValueOrNull(txtE2_66),
 
-                E2_140 = GetValueOrNull(gDaAyfYRWZe)
+                E2_140 = GetValueOrNull(txtE2_140)
             };
 
         }
@@ -278,8 +278,8 @@ namespace WinSal.Controls.d_112.v2_14
                 E3_43 = GetValueOrNull(txtE3_43),
                 E3_44 = GetValueOrNull(txtE3_44),
                 // linia total
-                E3_total = GetValueOrNull(ebTAypL2wZU),
-                E3_suma = GetValueOrNull(Bp3AyFcK7SW)
+                E3_total = GetValueOrNull(txtE3_total),
+                E3_suma = GetValueOrNull(txtE3_suma)
             };
         }
 
