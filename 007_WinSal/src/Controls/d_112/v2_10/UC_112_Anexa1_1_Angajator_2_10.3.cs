@@ -19,8 +19,8 @@ namespace WinSal.Controls.d_112.v2_10
 
             // Kept in fields so later handlers on this control can reach the return and the
             // payroll sheet.
-            IP8U0U5BJdm = dUnicaEdusal;
-            vTpU0A181K1 = statPlataId;
+            objMapper = dUnicaEdusal;
+            idStatPlata = statPlataId;
 
             #region Setare rest componente
 
@@ -39,37 +39,37 @@ namespace WinSal.Controls.d_112.v2_10
 
             #region Tabel titularDividende
 
-            DataGridViewManager.ApplyGridStyle(this.sJvUzzEiGHl);
+            DataGridViewManager.ApplyGridStyle(this.dgvSediiSecundare);
 
-            this.sJvUzzEiGHl.ReadOnly = false;
-            this.sJvUzzEiGHl.EditMode = DataGridViewEditMode.EditOnEnter;
+            this.dgvSediiSecundare.ReadOnly = false;
+            this.dgvSediiSecundare.EditMode = DataGridViewEditMode.EditOnEnter;
 
-            this.sJvUzzEiGHl.Columns.Clear();
+            this.dgvSediiSecundare.Columns.Clear();
 
             // The column order here fixes the cell indexes read back later: id, CIF and amount at
             // 0, 1 and 2.
-            Util.AddColumn(sJvUzzEiGHl, "crt", "Nr crt", 30, true, true);
-            Util.AddColumn(sJvUzzEiGHl, "idTitular", "CnP / Cif", 250, true, true);
-            Util.AddColumn(sJvUzzEiGHl, "sumaSolicitata", "Suma solicitata", 250, true, false);
+            Util.AddColumn(dgvSediiSecundare, "crt", "Nr crt", 30, true, true);
+            Util.AddColumn(dgvSediiSecundare, "idTitular", "CnP / Cif", 250, true, true);
+            Util.AddColumn(dgvSediiSecundare, "sumaSolicitata", "Suma solicitata", 250, true, false);
             #endregion
 
             #region titular distribuire dividende
 
-            DataGridViewManager.ApplyGridStyle(this.HoVAS3qDxaT);
+            DataGridViewManager.ApplyGridStyle(this.dgvAjutorDeces);
 
-            this.HoVAS3qDxaT.ReadOnly = false;
-            this.HoVAS3qDxaT.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.HoVAS3qDxaT.Columns.Clear();
+            this.dgvAjutorDeces.ReadOnly = false;
+            this.dgvAjutorDeces.EditMode = DataGridViewEditMode.EditOnEnter;
+            this.dgvAjutorDeces.Columns.Clear();
 
             // Cell indexes 0 to 6 read back for section G and the total follow this column order,
             // so adding or moving a column shifts them.
-            Util.AddColumn(HoVAS3qDxaT, "cnpDeclarant", "Cnp declarant", 30, true, true);
-            Util.AddColumn(HoVAS3qDxaT, "numeDeclarant", "Nume declarant", 250, true, true);
-            Util.AddColumn(HoVAS3qDxaT, "actDeclarant", "Act declarant", 250, true, true);
-            Util.AddColumn(HoVAS3qDxaT, "dataActDeclarant", "Data act declarant", 250, true, true);
-            Util.AddColumn(HoVAS3qDxaT, "cnpBeneficiarPlata", "Cnp benef plata", 250, true, true);
-            Util.AddColumn(HoVAS3qDxaT, "numeBeneficiarPlata", "Nume declarant", 250, true, true);
-            Util.AddColumn(HoVAS3qDxaT, "cuantum", "Cuantum total", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "cnpDeclarant", "Cnp declarant", 30, true, true);
+            Util.AddColumn(dgvAjutorDeces, "numeDeclarant", "Nume declarant", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "actDeclarant", "Act declarant", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "dataActDeclarant", "Data act declarant", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "cnpBeneficiarPlata", "Cnp benef plata", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "numeBeneficiarPlata", "Nume declarant", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "cuantum", "Cuantum total", 250, true, true);
             #endregion
 
             #endregion
@@ -320,10 +320,10 @@ namespace WinSal.Controls.d_112.v2_10
 
             // The array is sized from the row count before the loop, so an empty grid leaves an
             // empty array rather than null in the return.
-            b.angajator.angajatorF2 = new AngajatorF2Type[sJvUzzEiGHl.Rows.Count];
-            if (sJvUzzEiGHl.Rows.Count > 0)
+            b.angajator.angajatorF2 = new AngajatorF2Type[dgvSediiSecundare.Rows.Count];
+            if (dgvSediiSecundare.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in sJvUzzEiGHl.Rows)
+                foreach (DataGridViewRow row in dgvSediiSecundare.Rows)
                 {
                     // Each row is stored at its own grid index, so the array of the same length is
                     // filled slot by slot; a null cell value throws on ToString.
@@ -347,26 +347,26 @@ namespace WinSal.Controls.d_112.v2_10
             // absent instead of keeping an earlier value.
             b.angajator.angajatorG = null;
 
-            if (HoVAS3qDxaT.Rows.Count > 0)
+            if (dgvAjutorDeces.Rows.Count > 0)
             {
                 // Only the first row is read into the single G record; any further rows are not
                 // copied into the return.
-                if (HoVAS3qDxaT.Rows[0].Cells[0].Value != null)
+                if (dgvAjutorDeces.Rows[0].Cells[0].Value != null)
                 {
                     b.angajator.angajatorG = new AngajatorGType();
                     // Only the first cell is checked for null, so every other cell of that row
                     // must hold a value or ToString throws.
-                    b.angajator.angajatorG.cnp_d = HoVAS3qDxaT.Rows[0].Cells[0].Value.ToString();
-                    b.angajator.angajatorG.den_d = HoVAS3qDxaT.Rows[0].Cells[1].Value.ToString();
-                    b.angajator.angajatorG.nr_act_d = HoVAS3qDxaT.Rows[0].Cells[2].Value.ToString();
+                    b.angajator.angajatorG.cnp_d = dgvAjutorDeces.Rows[0].Cells[0].Value.ToString();
+                    b.angajator.angajatorG.den_d = dgvAjutorDeces.Rows[0].Cells[1].Value.ToString();
+                    b.angajator.angajatorG.nr_act_d = dgvAjutorDeces.Rows[0].Cells[2].Value.ToString();
                     // The date cell is parsed with the current culture and rewritten as
                     // yyyy-MM-dd, so a text that cannot be parsed as a date throws here and stops
                     // the whole read.
-                    b.angajator.angajatorG.data_d = DateTime.Parse(HoVAS3qDxaT.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
+                    b.angajator.angajatorG.data_d = DateTime.Parse(dgvAjutorDeces.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
 
-                    b.angajator.angajatorG.cnp_b = HoVAS3qDxaT.Rows[0].Cells[4].Value.ToString();
-                    b.angajator.angajatorG.den_b = HoVAS3qDxaT.Rows[0].Cells[5].Value.ToString();
-                    b.angajator.angajatorG.cuantum_d = HoVAS3qDxaT.Rows[0].Cells[6].Value.ToString();
+                    b.angajator.angajatorG.cnp_b = dgvAjutorDeces.Rows[0].Cells[4].Value.ToString();
+                    b.angajator.angajatorG.den_b = dgvAjutorDeces.Rows[0].Cells[5].Value.ToString();
+                    b.angajator.angajatorG.cuantum_d = dgvAjutorDeces.Rows[0].Cells[6].Value.ToString();
                 }
             }
         }
@@ -408,10 +408,10 @@ namespace WinSal.Controls.d_112.v2_10
         {
             // Fills the dividend count and total from the payment grid, using the amount in column
             // 6.
-            if (HoVAS3qDxaT.Rows.Count > 0)
+            if (dgvAjutorDeces.Rows.Count > 0)
             {
                 decimal sumaRetinuta = 0;
-                foreach (DataGridViewRow row in HoVAS3qDxaT.Rows)
+                foreach (DataGridViewRow row in dgvAjutorDeces.Rows)
                 {
                     // Each row's total is parsed as a decimal with the current culture; an empty
                     // cell throws on ToString and non-numeric text throws in Parse.
@@ -420,8 +420,8 @@ namespace WinSal.Controls.d_112.v2_10
 
                 // The count and the sum are written only when the grid has rows; with no rows the
                 // two boxes keep whatever they held before.
-                HINU0C6onTu.Text = HoVAS3qDxaT.Rows.Count.ToString();
-                PjuU0BVtCIS.Text = sumaRetinuta.ToString();
+                txtNrDividende.Text = dgvAjutorDeces.Rows.Count.ToString();
+                txtSumaRetinuta.Text = sumaRetinuta.ToString();
             }
         }
 

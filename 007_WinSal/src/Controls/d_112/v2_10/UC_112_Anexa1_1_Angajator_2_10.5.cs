@@ -118,9 +118,9 @@ namespace WinSal.Controls.d_112.v2_10
             // Managed components are released only when disposing is true; on the finalizer path
             // they are left alone. The base call always runs afterwards so the control's own
             // handle and child controls are released.
-            if (disposing && (this.i7jU08h2MwO != null))
+            if (disposing && (this.ComponentContainer != null))
             {
-                this.i7jU08h2MwO.Dispose();
+                this.ComponentContainer.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -1,12 +1,12 @@
-// Layout piece of UC_112_Anexa1_1_Angajator_2_10 (LAYOUT.md; e10). Declares the fields the designer parts set up and no piece
+// Layout piece of UC_112_Anexa1_1_Angajator_2_10 (LAYOUT.md). Declares the fields the designer parts set up and no piece
 // declares (types as InitializeComponent creates them), the logic pieces' names; InitializeLayout() creates those no piece creates,
 // in one FlowLayoutPanel (no captions: the labels are in no file). It runs BEFORE InitializeComponent (the parts use them).
-// Joins (evidence, see /work/notes/e10.md): set-side names of .2 (SetSection*) -> the read-side names of .3 (ReadFormData) by
-// the XSD field each writes/reads; dgvF2 (.2 F2) = sJvUzzEiGHl (.3 F2) = the .cs dgvSediiSecundare (F2 rows: ordinal, CIF, sum);
-// dgvAjutorDeces (.2 G) = HoVAS3qDxaT (.3 G) = FooterGrid, whose group buttons the designer wires to Add/Edit/DeleteDeathAidRow
+// Joins: set-side names of .2 (SetSection*) -> the read-side names of .3 (ReadFormData) by
+// the XSD field each writes/reads; dgvF2 (.2 F2) = dgvSediiSecundare (.3 F2 and the .cs; F2 rows: ordinal, CIF, sum);
+// dgvAjutorDeces (.2 and .3 G) = FooterGrid, whose group buttons the designer wires to Add/Edit/DeleteDeathAidRow
 // (= .2's death-aid add/modify/delete handlers; .2 enables tsmiModifica/tsmiSterge = FooterPrintButton/FooterCloseButton);
-// errorProvider (.2 ShowError, .4 FormIsValid: the same Tag; declared by the .cs) is created here as its own ErrorProvider; .5's i7jU08h2MwO
-// (disposed in Dispose) = the designer's ComponentContainer.
+// errorProvider (.2 ShowError, .4 FormIsValid: the same Tag; declared by the .cs) is created here as its own ErrorProvider; .5 disposes
+// the designer's ComponentContainer.
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -397,8 +397,8 @@ namespace WinSal.Controls.d_112.v2_10
         private DataGridView ObFUz4YyJ0K;
         private UCObjectDropDownList cmbCodDenumireAsigurator;
         private CheckBox chkDatCAM;
-        private TextBox HINU0C6onTu;
-        private TextBox PjuU0BVtCIS;
+        private TextBox txtNrDividende;
+        private TextBox txtSumaRetinuta;
         private TextBox txtAdresa;
         private TextBox txtTelefon;
         private TextBox txtRegCom;
@@ -479,16 +479,12 @@ namespace WinSal.Controls.d_112.v2_10
         private UCTextBoxNumeric ExRUzRTurYH;
         private UCTextBoxNumeric txtF1_suma;
         private bool nonNumberEntered;
-        private int vTpU0A181K1;
+        private int idStatPlata;
         private FlowLayoutPanel pnlLayout;
 
-        private System.Windows.Forms.DataGridView HoVAS3qDxaT { get { return FooterGrid; } }
-        private Declaratie112Edusal_2_10 IP8U0U5BJdm { get { return objMapper; } set { objMapper = value; } }
+        private System.Windows.Forms.DataGridView dgvAjutorDeces { get { return FooterGrid; } }
         private Declaratie112Edusal_2_10 StatementID { get { return objMapper; } }
-        private System.Windows.Forms.DataGridView dgvAjutorDeces { get { return HoVAS3qDxaT; } }
-        private DataGridView dgvF2 { get { return sJvUzzEiGHl; } }
-        private System.ComponentModel.Container i7jU08h2MwO { get { return ComponentContainer; } }
-        private DataGridView sJvUzzEiGHl { get { return dgvSediiSecundare; } }
+        private DataGridView dgvF2 { get { return dgvSediiSecundare; } }
         private SalButton tsmiModificaAjutorDeces { get { return FooterPrintButton; } }
         private SalButton tsmiStergeAjutorDeces { get { return FooterCloseButton; } }
 
@@ -804,12 +800,12 @@ namespace WinSal.Controls.d_112.v2_10
             chkDatCAM = new CheckBox();
             chkDatCAM.Name = "DBDAS2cnos5";
             pnlLayout.Controls.Add(chkDatCAM);
-            HINU0C6onTu = new TextBox();
-            HINU0C6onTu.Name = "HINU0C6onTu";
-            pnlLayout.Controls.Add(HINU0C6onTu);
-            PjuU0BVtCIS = new TextBox();
-            PjuU0BVtCIS.Name = "PjuU0BVtCIS";
-            pnlLayout.Controls.Add(PjuU0BVtCIS);
+            txtNrDividende = new TextBox();
+            txtNrDividende.Name = "HINU0C6onTu";
+            pnlLayout.Controls.Add(txtNrDividende);
+            txtSumaRetinuta = new TextBox();
+            txtSumaRetinuta.Name = "PjuU0BVtCIS";
+            pnlLayout.Controls.Add(txtSumaRetinuta);
             txtAdresa = new TextBox();
             txtAdresa.Name = "rk6ASYngUVS";
             pnlLayout.Controls.Add(txtAdresa);
@@ -1236,69 +1232,69 @@ namespace WinSal.Controls.d_112.v2_10
         // predicates are written after the same handlers of the 2.21 control (as h25 did for 2.25): a subsidy is a duplicate when
         // cells 0..2 match the dialog's first three values as text, a secondary office when cells 1..2 match its two values; on
         // edit the edited row itself is not a clash.
-        private sealed class Ey6dsJ2CsNvdDWNRA93
+        private sealed class SubventieAdaugata
         {
-            public object[] iWVQsXrs3Ac;
+            public object[] Valori;
 
-            public bool Hi4Qs14ecR6(DataGridViewRow row)
+            public bool EsteDuplicat(DataGridViewRow row)
             {
-                return row.Cells[0].Value.ToString() == iWVQsXrs3Ac[0].ToString() &&
-                       row.Cells[1].Value.ToString() == iWVQsXrs3Ac[1].ToString() &&
-                       row.Cells[2].Value.ToString() == iWVQsXrs3Ac[2].ToString();
+                return row.Cells[0].Value.ToString() == Valori[0].ToString() &&
+                       row.Cells[1].Value.ToString() == Valori[1].ToString() &&
+                       row.Cells[2].Value.ToString() == Valori[2].ToString();
             }
         }
 
-        private sealed class MEWTdU2rx7uoG6apkiL
+        private sealed class SubventieSelectata
         {
-            public DataGridViewRow R8JQscBU4XI;
+            public DataGridViewRow Rand;
 
-            public bool pORQs74w9lZ(DataGridViewRow selectedRow)
+            public bool EsteAltRand(DataGridViewRow selectedRow)
             {
-                return selectedRow != R8JQscBU4XI;
+                return selectedRow != Rand;
             }
         }
 
-        private sealed class QPSfnY2PpPm2ebXY2Jv
+        private sealed class SubventieModificata
         {
-            public object[] KM6QsPR2bhT;
+            public object[] Valori;
 
-            public bool KvHQs3yYyq2(DataGridViewRow selectedRow)
+            public bool EsteDuplicat(DataGridViewRow selectedRow)
             {
-                return selectedRow.Cells[0].Value.ToString() == KM6QsPR2bhT[0].ToString() &&
-                       selectedRow.Cells[1].Value.ToString() == KM6QsPR2bhT[1].ToString() &&
-                       selectedRow.Cells[2].Value.ToString() == KM6QsPR2bhT[2].ToString();
+                return selectedRow.Cells[0].Value.ToString() == Valori[0].ToString() &&
+                       selectedRow.Cells[1].Value.ToString() == Valori[1].ToString() &&
+                       selectedRow.Cells[2].Value.ToString() == Valori[2].ToString();
             }
         }
 
-        private sealed class tRk8KL2ZoD854WfkKP8
+        private sealed class SediuAdaugat
         {
-            public object[] CJJQsy9cIjx;
+            public object[] Valori;
 
-            public bool pBUQsN2yVyu(DataGridViewRow row)
+            public bool EsteDuplicat(DataGridViewRow row)
             {
-                return row.Cells[1].Value.ToString() == CJJQsy9cIjx[0].ToString() &&
-                       row.Cells[2].Value.ToString() == CJJQsy9cIjx[1].ToString();
+                return row.Cells[1].Value.ToString() == Valori[0].ToString() &&
+                       row.Cells[2].Value.ToString() == Valori[1].ToString();
             }
         }
 
-        private sealed class WWWQDU2cOICYeTrmCQO
+        private sealed class SediuSelectat
         {
-            public DataGridViewRow oiTQsR2dLuH;
+            public DataGridViewRow Rand;
 
-            public bool kAOQsfsEZsX(DataGridViewRow selectedRow)
+            public bool EsteAltRand(DataGridViewRow selectedRow)
             {
-                return selectedRow != oiTQsR2dLuH;
+                return selectedRow != Rand;
             }
         }
 
-        private sealed class BkQA6j2gLvo3DHEhieF
+        private sealed class SediuModificat
         {
-            public object[] PUTQsLxnYgP;
+            public object[] Valori;
 
-            public bool bPvQsqPPuKX(DataGridViewRow selectedRow)
+            public bool EsteDuplicat(DataGridViewRow selectedRow)
             {
-                return selectedRow.Cells[1].Value.ToString() == PUTQsLxnYgP[0].ToString() &&
-                       selectedRow.Cells[2].Value.ToString() == PUTQsLxnYgP[1].ToString();
+                return selectedRow.Cells[1].Value.ToString() == Valori[0].ToString() &&
+                       selectedRow.Cells[2].Value.ToString() == Valori[1].ToString();
             }
         }
     }

@@ -337,19 +337,19 @@ namespace WinSal.Controls.d_112.v2_10
                 // The dialog is created for each click and disposed when the block exits.
                 using (var frmSubventii = new FormSubventii_2_10()) {
                     if (frmSubventii.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                        var subventie = new Ey6dsJ2CsNvdDWNRA93();
-                        subventie.iWVQsXrs3Ac = frmSubventii.GetFormData();
+                        var subventie = new SubventieAdaugata();
+                        subventie.Valori = frmSubventii.GetFormData();
                         // The new entry is compared with every existing row before it is added. On
                         // a duplicate the method returns with the grid unchanged, and the dialog
                         // is disposed on the way out.
-                        if (dgvSubventii.Rows.Cast<DataGridViewRow>().Any(subventie.Hi4Qs14ecR6)){
+                        if (dgvSubventii.Rows.Cast<DataGridViewRow>().Any(subventie.EsteDuplicat)){
                             BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258616), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258690)); return;
                         }
                         // The four values returned by the dialog go into the four columns in the
                         // same order.
                         dgvSubventii.Rows.Add(new object[] {
-                            subventie.iWVQsXrs3Ac[0], subventie.iWVQsXrs3Ac[1],
-                            subventie.iWVQsXrs3Ac[2], subventie.iWVQsXrs3Ac[3]
+                            subventie.Valori[0], subventie.Valori[1],
+                            subventie.Valori[2], subventie.Valori[3]
                         });
                         // Adding a row makes edit and delete usable. They stay enabled until a
                         // delete empties the grid.
@@ -381,34 +381,34 @@ namespace WinSal.Controls.d_112.v2_10
         /// <param name="e">event args</param>
         private void UpdateSubventie_Click(object sender, System.EventArgs e) {
             using (var frmSubventii = new FormSubventii_2_10()) {
-                var selectedRow = new MEWTdU2rx7uoG6apkiL();
+                var selectedRow = new SubventieSelectata();
                 // This relies on at least one selected row. The edit button is enabled only after
                 // an add and disabled again when the list becomes empty.
-                selectedRow.R8JQscBU4XI = dgvSubventii.SelectedRows[0];
+                selectedRow.Rand = dgvSubventii.SelectedRows[0];
                 // The dialog gets only cells 0, 2 and 3, while GetFormData must return at least
                 // four values, since indexes 0 to 3 are written back below.
                 frmSubventii.SetFormData(new object[] {
-                    selectedRow.R8JQscBU4XI.Cells[0].Value, selectedRow.R8JQscBU4XI.Cells[2].Value,
-                    selectedRow.R8JQscBU4XI.Cells[3].Value
+                    selectedRow.Rand.Cells[0].Value, selectedRow.Rand.Cells[2].Value,
+                    selectedRow.Rand.Cells[3].Value
                 });
                 // On Cancel or close, nothing in the grid changes and the using block disposes the
                 // dialog.
                 if (frmSubventii.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                    var subventie = new QPSfnY2PpPm2ebXY2Jv();
-                    subventie.KM6QsPR2bhT = frmSubventii.GetFormData();
+                    var subventie = new SubventieModificata();
+                    subventie.Valori = frmSubventii.GetFormData();
                     // The rows are first filtered by one predicate and then tested by the one
                     // bound to the selected row. Any match stops the edit before a cell is
                     // written, so the row keeps all of its old values.
-                    if (dgvSubventii.Rows.Cast<DataGridViewRow>().Where(subventie.KvHQs3yYyq2).Any(selectedRow.pORQs74w9lZ)) {
+                    if (dgvSubventii.Rows.Cast<DataGridViewRow>().Where(subventie.EsteDuplicat).Any(selectedRow.EsteAltRand)) {
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258920), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258690));
                         return;
                     }
                     // All four cells are overwritten in place, so the row keeps its position and
                     // selection in the grid.
-                    selectedRow.R8JQscBU4XI.Cells[0].Value = subventie.KM6QsPR2bhT[0];
-                    selectedRow.R8JQscBU4XI.Cells[1].Value = subventie.KM6QsPR2bhT[1];
-                    selectedRow.R8JQscBU4XI.Cells[2].Value = subventie.KM6QsPR2bhT[2];
-                    selectedRow.R8JQscBU4XI.Cells[3].Value = subventie.KM6QsPR2bhT[3];
+                    selectedRow.Rand.Cells[0].Value = subventie.Valori[0];
+                    selectedRow.Rand.Cells[1].Value = subventie.Valori[1];
+                    selectedRow.Rand.Cells[2].Value = subventie.Valori[2];
+                    selectedRow.Rand.Cells[3].Value = subventie.Valori[3];
                     frmSubventii.Close();
                 }
             }
@@ -451,18 +451,18 @@ namespace WinSal.Controls.d_112.v2_10
                         
                   if (frmSedii.ShowDialog() == DialogResult.OK)
                   {
-                       tRk8KL2ZoD854WfkKP8 sediuSecundar = new tRk8KL2ZoD854WfkKP8();
-                       sediuSecundar.CJJQsy9cIjx = frmSedii.GetFormData();
+                       SediuAdaugat sediuSecundar = new SediuAdaugat();
+                       sediuSecundar.Valori = frmSedii.GetFormData();
                        // The duplicate test runs before Rows.Add. A duplicate shows an error and
                        // returns, and the using block still disposes the dialog.
-                       if (dgvSediiSecundare.Rows.Cast <DataGridViewRow >().Any(sediuSecundar.pBUQsN2yVyu)) {
+                       if (dgvSediiSecundare.Rows.Cast <DataGridViewRow >().Any(sediuSecundar.EsteDuplicat)) {
                             BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258992), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259042));return;
                        }
                       
                        // The first column is the next 1-based position, taken before the row is
                        // added. With 2 rows present, the new row gets 3. Only values 0 and 1 from
                        // the dialog are stored.
-                       dgvSediiSecundare.Rows.Add(new object[] {dgvSediiSecundare.Rows.Count + 1, sediuSecundar.CJJQsy9cIjx[0], sediuSecundar.CJJQsy9cIjx[1]});
+                       dgvSediiSecundare.Rows.Add(new object[] {dgvSediiSecundare.Rows.Count + 1, sediuSecundar.Valori[0], sediuSecundar.Valori[1]});
                        // Both buttons are enabled together, matching the add handler for
                        // subsidies.
                        btnModificaSediu.Enabled = btnStergeSediu.Enabled = true;        
@@ -490,30 +490,30 @@ namespace WinSal.Controls.d_112.v2_10
         {
             using (FrmSediiSecundare_2_10 frmSedii = new FrmSediiSecundare_2_10())
             {
-               WWWQDU2cOICYeTrmCQO selectedRow = new WWWQDU2cOICYeTrmCQO();
+               SediuSelectat selectedRow = new SediuSelectat();
                // Like the subsidy edit, this needs a selected row. It has no try block, so an
                // exception here reaches the caller instead of being logged.
-               selectedRow.oiTQsR2dLuH = dgvSediiSecundare.SelectedRows[0];
+               selectedRow.Rand = dgvSediiSecundare.SelectedRows[0];
                // Cell 0 holds the position number, so only cells 1 and 2 go to the dialog and come
                // back from it.
-               frmSedii.SetFormData(new object[] { selectedRow.oiTQsR2dLuH.Cells[1].Value, selectedRow.oiTQsR2dLuH.Cells[2].Value });
+               frmSedii.SetFormData(new object[] { selectedRow.Rand.Cells[1].Value, selectedRow.Rand.Cells[2].Value });
                     
                    if (frmSedii.ShowDialog() == DialogResult.OK)
                    {
-                        BkQA6j2gLvo3DHEhieF sediuSecundar = new BkQA6j2gLvo3DHEhieF();
-                        sediuSecundar.PUTQsLxnYgP = frmSedii.GetFormData();
+                        SediuModificat sediuSecundar = new SediuModificat();
+                        sediuSecundar.Valori = frmSedii.GetFormData();
                         
                         // This is the same two-step test as for subsidies. A match leaves the
                         // selected row untouched and returns before renumbering.
-                        if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Where(sediuSecundar.bPvQsqPPuKX).Any(selectedRow.kAOQsfsEZsX)) {
+                        if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Where(sediuSecundar.EsteDuplicat).Any(selectedRow.EsteAltRand)) {
                             BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259042)); return;
                         }
 
                         // The first column is rewritten from the row's current index, 1-based. For
                         // example, the row at index 2 shows 3, whatever number it held before.
-                        selectedRow.oiTQsR2dLuH.Cells[0].Value = selectedRow.oiTQsR2dLuH.Index + 1;
-                        selectedRow.oiTQsR2dLuH.Cells[1].Value = sediuSecundar.PUTQsLxnYgP[0];
-                        selectedRow.oiTQsR2dLuH.Cells[2].Value = sediuSecundar.PUTQsLxnYgP[1];
+                        selectedRow.Rand.Cells[0].Value = selectedRow.Rand.Index + 1;
+                        selectedRow.Rand.Cells[1].Value = sediuSecundar.Valori[0];
+                        selectedRow.Rand.Cells[2].Value = sediuSecundar.Valori[1];
                         frmSedii.Close();               
                    }              
             }
