@@ -457,7 +457,7 @@ namespace WinSal.Controls.d_112.v2_14
             // its rule is in no file of the program
         }
 
-        private void R2eARc5Xbco(object sender, EventArgs e)
+        private void salButton10_Click(object sender, EventArgs e)
         {
             // its rule is in no file of the program
         }

@@ -218,7 +218,7 @@ namespace WinSal.Controls.d_112.v2_14
         {
             InitializeComponent();
             InitializeLayout();
-            salButton10.Click += R2eARc5Xbco;
+            salButton10.Click += salButton10_Click;
         }
 
         /// <summary>
