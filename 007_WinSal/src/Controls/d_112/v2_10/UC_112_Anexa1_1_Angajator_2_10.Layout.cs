@@ -1,11 +1,11 @@
 // Layout piece of UC_112_Anexa1_1_Angajator_2_10 (LAYOUT.md). Declares the fields the designer parts set up and no piece
 // declares (types as InitializeComponent creates them), the logic pieces' names; InitializeLayout() creates those no piece creates,
 // in one FlowLayoutPanel (no captions: the labels are in no file). It runs BEFORE InitializeComponent (the parts use them).
-// Joins: set-side names of .2 (SetSection*) -> the read-side names of .3 (ReadFormData) by
-// the XSD field each writes/reads; dgvF2 (.2 F2) = dgvSediiSecundare (.3 F2 and the .cs; F2 rows: ordinal, CIF, sum);
-// dgvAjutorDeces (.2 and .3 G) = FooterGrid, whose group buttons the designer wires to Add/Edit/DeleteDeathAidRow
-// (= .2's death-aid add/modify/delete handlers; .2 enables tsmiModifica/tsmiSterge = FooterPrintButton/FooterCloseButton);
-// errorProvider (.2 ShowError, .4 FormIsValid: the same Tag; declared by the .cs) is created here as its own ErrorProvider; .5 disposes
+// Joins: set-side names of SetFormData.cs (SetSection*) -> the read-side names of ReadFormData.cs (ReadFormData) by
+// the XSD field each writes/reads; dgvF2 (SetFormData.cs F2) = dgvSediiSecundare (ReadFormData.cs F2 and the .cs; F2 rows: ordinal, CIF, sum);
+// dgvAjutorDeces (SetFormData.cs and ReadFormData.cs G) = FooterGrid, whose group buttons the designer wires to Add/Edit/DeleteDeathAidRow
+// (= SetFormData.cs's death-aid add/modify/delete handlers; SetFormData.cs enables tsmiModifica/tsmiSterge = FooterPrintButton/FooterCloseButton);
+// errorProvider (SetFormData.cs ShowError, Validation.cs FormIsValid: the same Tag; declared by the .cs) is created here as its own ErrorProvider; Totals.cs disposes
 // the designer's ComponentContainer.
 using System;
 using System.Linq;
@@ -1091,8 +1091,8 @@ namespace WinSal.Controls.d_112.v2_10
         }
 
         // The designer wires its C.3 boxes (ContributionBox11..24, "Suma"/"Total" columns) and E.3 boxes (ObligationBox03.., OnE3*)
-        // to handlers in no file; .2's C3Suma1..4/C3Total1..4/E3Suma1..4/E3Total1..4_TextChanged (wired by nothing) recompute
-        // the same group total (the four of a kind have the same body), so each designer handler calls the .2 handler of its
+        // to handlers in no file; SetFormData.cs's C3Suma1..4/C3Total1..4/E3Suma1..4/E3Total1..4_TextChanged (wired by nothing) recompute
+        // the same group total (the four of a kind have the same body), so each designer handler calls the SetFormData.cs handler of its
         // group and column (the index inside a kind does not matter).
         private void OnSumaCellLeave(object sender, EventArgs e)
         {
@@ -1209,20 +1209,20 @@ namespace WinSal.Controls.d_112.v2_10
             E3Total4_TextChanged(sender, e);
         }
 
-        // .4's FormIsValid marks errors through SetFieldError(control, message), declared in no file; .2's ShowError(control,
+        // Validation.cs's FormIsValid marks errors through SetFieldError(control, message), declared in no file; SetFormData.cs's ShowError(control,
         // message) marks the same errorProvider (and its Tag) and is called by nothing else: the same member under two names.
         private void SetFieldError(Control control, string message)
         {
             ShowError(control, message);
         }
 
-        // Called by .2 after the death-aid grid changes (add/modify/delete); its rule is in no file of the program.
+        // Called by SetFormData.cs after the death-aid grid changes (add/modify/delete); its rule is in no file of the program.
         private void RefreshAjutorDeces()
         {
         }
 
-        // .2's GetSectionC1 reads the C.1 boxes through GetControlValue (in no file; ".. not read directly from Text"): its rule is
-        // in no file of the program; written as the read side's ReturnNullWhenEmpty (.3: empty -> null), the only such helper here.
+        // SetFormData.cs's GetSectionC1 reads the C.1 boxes through GetControlValue (in no file; ".. not read directly from Text"): its rule is
+        // in no file of the program; written as the read side's ReturnNullWhenEmpty (ReadFormData.cs: empty -> null), the only such helper here.
         private string GetControlValue(TextBox control)
         {
             return ReturnNullWhenEmpty(control);

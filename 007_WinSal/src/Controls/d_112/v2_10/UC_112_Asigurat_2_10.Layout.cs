@@ -1,6 +1,6 @@
 // Layout piece of UC_112_Asigurat_2_10 (LAYOUT.md). The designer piece (.Designer.cs) creates the screen under the
-// obfuscated names the read side (.3.cs) uses, but no piece declares them: they are declared here with the types the
-// designer creates. The set side (.2.cs) names the same controls otherwise; each of its names is joined below to the
+// obfuscated names the read side (ReadFormData.cs) uses, but no piece declares them: they are declared here with the types the
+// designer creates. The set side (SetFormData.cs) names the same controls otherwise; each of its names is joined below to the
 // designer field that reads the same XSD field (or plays the same part, noted per line). The .cs declares the designer's
 // fields a third time under generic names (same type multiset); those its logic uses are joined in InitializeLayout()
 // where the data they carry proves it, the rest are created here in one plain FlowLayoutPanel. No captions.
@@ -225,7 +225,7 @@ namespace WinSal.Controls.d_112.v2_10
         private SalButton btnPrintFirst;
         private SalButton btnSalveazaAsigurat;
 
-        // set side (.2.cs) names -> designer fields, joined by the XSD field both sides carry
+        // set side (SetFormData.cs) names -> designer fields, joined by the XSD field both sides carry
 
         private WinSal.Controls.UCDropDownListMultiLine cmbxLocM { get { return ddlA_1; } } // A_1
         private WinSal.Controls.UCTextBoxNumeric txtNumarCM { get { return txtA_11; } } // A_11
@@ -292,7 +292,7 @@ namespace WinSal.Controls.d_112.v2_10
 
         private void InitializeLayout()
         {
-            ddlCasSectorAM2A = ddlCasaSn; // casaSn list: .cs fills it with the CAS list, .3 reads casaSn from it
+            ddlCasSectorAM2A = ddlCasaSn; // casaSn list: .cs fills it with the CAS list, ReadFormData.cs reads casaSn from it
             ddlCbScutire = ddlAsigScu; // asigScu list: .cs fills it with the exemption types
             ddlTipSalariat_B1 = ddlA_1; // A_1 (employee type; the only multi-line list of both renderings)
             ddlCbPensionar = ddlA_2; // A_2 (pensioner), as in the 2.14 screen
@@ -338,7 +338,7 @@ namespace WinSal.Controls.d_112.v2_10
             btnPrintFirst = new SalButton();
             btnPrintFirst.Name = "btnPrintFirst";
             pnlLayout.Controls.Add(btnPrintFirst);
-            btnSalveazaAsigurat = new SalButton(); // .2 switches it with btnPrintFirst (as 2.14/2.21 switch their two B4 buttons); no rendering places it
+            btnSalveazaAsigurat = new SalButton(); // SetFormData.cs switches it with btnPrintFirst (as 2.14/2.21 switch their two B4 buttons); no rendering places it
             btnSalveazaAsigurat.Name = "btnSalveazaAsigurat";
             pnlLayout.Controls.Add(btnSalveazaAsigurat);
             this.Controls.Add(pnlLayout);

@@ -195,7 +195,7 @@ namespace WinSal.Controls.d_112.v2_13
         private int ed2ArYtrRGc;
         // The numeric-key filter: set by the KeyDown handler, read by the KeyPress handler.
         private bool CNP_isintger;
-        // ReadFormData (.3.cs) reads these names; SetFormData (.2.cs) fills the fields they return: each pair carries the same XSD field (named at the end).
+        // ReadFormData (ReadFormData.cs) reads these names; SetFormData (SetFormData.cs) fills the fields they return: each pair carries the same XSD field (named at the end).
         private TextBox tbC3_41 => textBox13; // C3_41
         private TextBox tbC2_41 => CounttextC2_15; // C2_41
         private TextBox tbC2_32 => CounttextC2_12; // C2_32
@@ -241,7 +241,7 @@ namespace WinSal.Controls.d_112.v2_13
         private TextBox tbC3_24 => textBox8; // C3_24
         private FlowLayoutPanel pnlLayout;
 
-        /// <summary>The boxes FormIsValid (.4.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// <summary>The boxes FormIsValid (Validation.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
         /// after the message of its rule, first in the panel.</summary>
         private void CaptionValidatedBoxes()
         {
@@ -834,7 +834,7 @@ namespace WinSal.Controls.d_112.v2_13
             textBox6 = new TextBox();
             textBox6.Name = "textBox6";
             pnlLayout.Controls.Add(textBox6);
-            // ManageError (.2.cs) sets errorProvider's Tag, which FormIsValid (.4.cs) clears and reads as lblErrorLabel's:
+            // ManageError (SetFormData.cs) sets errorProvider's Tag, which FormIsValid (Validation.cs) clears and reads as lblErrorLabel's:
             // one provider under two names.
             errorProvider = lblErrorLabel;
             sediiSecundareGrid = datagrid_AngajatorF2;

@@ -527,7 +527,7 @@ namespace WinSal.Controls.d_112.v2_14
         private int idStatPlata;
         private FlowLayoutPanel pnlLayout;
 
-        /// <summary>The boxes FormIsValid (.3.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
+        /// <summary>The boxes FormIsValid (Validation.cs) checks, which no other piece fills or reads (ValidatedBoxes), each
         /// after the message of its rule, first in the panel.</summary>
         private void CaptionValidatedBoxes()
         {
@@ -2117,7 +2117,7 @@ namespace WinSal.Controls.d_112.v2_14
             Controls.Add(pnlLayout);
             CaptionValidatedBoxes();
         }
-        /// <summary>FormIsValid (.3.cs) marks each failed rule through it; as the sibling formats' SetFieldError: the
+        /// <summary>FormIsValid (Validation.cs) marks each failed rule through it; as the sibling formats' SetFieldError: the
         /// message on the control, the focus there, and the provider's Tag set, which FormIsValid reads.</summary>
         private void SetErrorValidation(Control control, string message)
         {
@@ -2126,7 +2126,7 @@ namespace WinSal.Controls.d_112.v2_14
             errorProviderValidation.Tag = message;
         }
 
-        /// <summary>Called by .2 after the death-aid grid changes; ComputeAngajatorGTotals (called by nothing else) counts
+        /// <summary>Called by SetFormData.cs after the death-aid grid changes; ComputeAngajatorGTotals (called by nothing else) counts
         /// and sums that grid (dgvAjutorDeces is xGTAfTZVDYd): the same member under two names.</summary>
         private void OnAjutorDecesChanged()
         {
