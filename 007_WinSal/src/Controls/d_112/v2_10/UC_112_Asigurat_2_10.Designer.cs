@@ -28,9 +28,9 @@ namespace WinSal.Controls.d_112.v2_10
             this.fLJAtt3aJ3a = new System.Windows.Forms.Label();
             this.dv9AtYOTTrt = new WinSal.Controls.UCTextBoxNumeric();
             this.j2gAvKQPV8n = new WinSal.Controls.SalGroupBox();
-            this.TUGAvNCRHNq = new WinSal.Controls.SalButton();
-            this.iBaAvCIqBQI = new WinSal.Controls.SalButton();
-            this.YbfAvVTwsa7 = new WinSal.Controls.SalButton();
+            this.btnDbAdaugare = new WinSal.Controls.SalButton();
+            this.btnDbStergere = new WinSal.Controls.SalButton();
+            this.btnDbInlocuire = new WinSal.Controls.SalButton();
             this.dgvSectiuneaB1 = new System.Windows.Forms.DataGridView();
             this.ddlB2_1 = new WinSal.Controls.UCDropDownList();
             this.XVGA8NEy8lC = new System.Windows.Forms.Label();
@@ -124,7 +124,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.pwoAvQwsK7j = new WinSal.Controls.SalGroupBox();
             this.QKIAvi5RPyv = new WinSal.Controls.SalGroupBox();
             this.btnStergeSectA = new WinSal.Controls.SalButton();
-            this.VJOAvqCd0oT = new WinSal.Controls.SalButton();
+            this.btnAdaugaSectA = new WinSal.Controls.SalButton();
             this.btnEditeazaSectA = new WinSal.Controls.SalButton();
             this.dgvSectA = new System.Windows.Forms.DataGridView();
             this.HcoAUWN7yPh = new WinSal.Controls.SalGroupBox();
@@ -219,9 +219,9 @@ namespace WinSal.Controls.d_112.v2_10
             this.FSiAA11N7O3 = new System.Windows.Forms.Label();
             this.jtsAAXnlyaT = new System.Windows.Forms.Label();
             this.P4wAvBqVjsf = new System.Windows.Forms.ErrorProvider(this.components);
-            this.D0nAvcClvt0 = new WinSal.Controls.SalButton();
-            this.e5pAv64S8Jw = new WinSal.Controls.SalButton();
-            this.GvKAvmD6u7v = new WinSal.Controls.SalButton();
+            this.btnDaf2 = new WinSal.Controls.SalButton();
+            this.btnSalvare = new WinSal.Controls.SalButton();
+            this.btnRenunta = new WinSal.Controls.SalButton();
             this.UGpAvG9a8jC.SuspendLayout();
             this.v69AA9744t1.SuspendLayout();
             this.j2gAvKQPV8n.SuspendLayout();
@@ -414,9 +414,9 @@ namespace WinSal.Controls.d_112.v2_10
             // j2gAvKQPV8n
             // 
             this.j2gAvKQPV8n.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.j2gAvKQPV8n.Controls.Add(this.TUGAvNCRHNq);
-            this.j2gAvKQPV8n.Controls.Add(this.iBaAvCIqBQI);
-            this.j2gAvKQPV8n.Controls.Add(this.YbfAvVTwsa7);
+            this.j2gAvKQPV8n.Controls.Add(this.btnDbAdaugare);
+            this.j2gAvKQPV8n.Controls.Add(this.btnDbStergere);
+            this.j2gAvKQPV8n.Controls.Add(this.btnDbInlocuire);
             this.j2gAvKQPV8n.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.j2gAvKQPV8n.IsStatAvansComenzi = false;
             this.j2gAvKQPV8n.IsStatPersonalComenzi = false;
@@ -429,71 +429,71 @@ namespace WinSal.Controls.d_112.v2_10
             this.j2gAvKQPV8n.TabStop = false;
             this.j2gAvKQPV8n.Text = "Operare";
             // 
-            // TUGAvNCRHNq
+            // btnDbAdaugare
             // 
-            this.TUGAvNCRHNq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.TUGAvNCRHNq.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("TUGAvNCRHNq.BackgroundImage")));
-            this.TUGAvNCRHNq.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.TUGAvNCRHNq.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.TUGAvNCRHNq.Enabled = false;
-            this.TUGAvNCRHNq.ImagineClicked = global::WinSal.Properties.Resources.icon_adaugare_02;
-            this.TUGAvNCRHNq.ImagineDisable = global::WinSal.Properties.Resources.icon_adaugare_03;
-            this.TUGAvNCRHNq.ImagineEnter = global::WinSal.Properties.Resources.icon_adaugare_02;
-            this.TUGAvNCRHNq.ImagineNormal = global::WinSal.Properties.Resources.icon_adaugare_01;
-            this.TUGAvNCRHNq.Location = new System.Drawing.Point(6, 45);
-            this.TUGAvNCRHNq.MinimumSize = new System.Drawing.Size(120, 28);
-            this.TUGAvNCRHNq.Name = "TUGAvNCRHNq";
-            this.TUGAvNCRHNq.Proportie = false;
-            this.TUGAvNCRHNq.Size = new System.Drawing.Size(137, 28);
-            this.TUGAvNCRHNq.TabIndex = 0;
-            this.TUGAvNCRHNq.Text = "Adauga";
-            this.TUGAvNCRHNq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.TUGAvNCRHNq.UseMnemonic = true;
-            this.TUGAvNCRHNq.Click += new System.EventHandler(this.btnDbAdaugare_Click);
+            this.btnDbAdaugare.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDbAdaugare.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("TUGAvNCRHNq.BackgroundImage")));
+            this.btnDbAdaugare.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDbAdaugare.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnDbAdaugare.Enabled = false;
+            this.btnDbAdaugare.ImagineClicked = global::WinSal.Properties.Resources.icon_adaugare_02;
+            this.btnDbAdaugare.ImagineDisable = global::WinSal.Properties.Resources.icon_adaugare_03;
+            this.btnDbAdaugare.ImagineEnter = global::WinSal.Properties.Resources.icon_adaugare_02;
+            this.btnDbAdaugare.ImagineNormal = global::WinSal.Properties.Resources.icon_adaugare_01;
+            this.btnDbAdaugare.Location = new System.Drawing.Point(6, 45);
+            this.btnDbAdaugare.MinimumSize = new System.Drawing.Size(120, 28);
+            this.btnDbAdaugare.Name = "TUGAvNCRHNq";
+            this.btnDbAdaugare.Proportie = false;
+            this.btnDbAdaugare.Size = new System.Drawing.Size(137, 28);
+            this.btnDbAdaugare.TabIndex = 0;
+            this.btnDbAdaugare.Text = "Adauga";
+            this.btnDbAdaugare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnDbAdaugare.UseMnemonic = true;
+            this.btnDbAdaugare.Click += new System.EventHandler(this.btnDbAdaugare_Click);
             // 
-            // iBaAvCIqBQI
+            // btnDbStergere
             // 
-            this.iBaAvCIqBQI.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.iBaAvCIqBQI.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("iBaAvCIqBQI.BackgroundImage")));
-            this.iBaAvCIqBQI.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.iBaAvCIqBQI.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.iBaAvCIqBQI.Enabled = false;
-            this.iBaAvCIqBQI.ImagineClicked = global::WinSal.Properties.Resources.icon_inchide_02;
-            this.iBaAvCIqBQI.ImagineDisable = global::WinSal.Properties.Resources.icon_inchide_03;
-            this.iBaAvCIqBQI.ImagineEnter = global::WinSal.Properties.Resources.icon_inchide_02;
-            this.iBaAvCIqBQI.ImagineNormal = global::WinSal.Properties.Resources.icon_inchide_01;
-            this.iBaAvCIqBQI.Location = new System.Drawing.Point(6, 101);
-            this.iBaAvCIqBQI.MinimumSize = new System.Drawing.Size(120, 28);
-            this.iBaAvCIqBQI.Name = "iBaAvCIqBQI";
-            this.iBaAvCIqBQI.Proportie = false;
-            this.iBaAvCIqBQI.Size = new System.Drawing.Size(137, 28);
-            this.iBaAvCIqBQI.TabIndex = 2;
-            this.iBaAvCIqBQI.Text = "Renunta";
-            this.iBaAvCIqBQI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.iBaAvCIqBQI.UseMnemonic = true;
-            this.iBaAvCIqBQI.Click += new System.EventHandler(this.btnDbStergere_Click);
+            this.btnDbStergere.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDbStergere.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("iBaAvCIqBQI.BackgroundImage")));
+            this.btnDbStergere.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDbStergere.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnDbStergere.Enabled = false;
+            this.btnDbStergere.ImagineClicked = global::WinSal.Properties.Resources.icon_inchide_02;
+            this.btnDbStergere.ImagineDisable = global::WinSal.Properties.Resources.icon_inchide_03;
+            this.btnDbStergere.ImagineEnter = global::WinSal.Properties.Resources.icon_inchide_02;
+            this.btnDbStergere.ImagineNormal = global::WinSal.Properties.Resources.icon_inchide_01;
+            this.btnDbStergere.Location = new System.Drawing.Point(6, 101);
+            this.btnDbStergere.MinimumSize = new System.Drawing.Size(120, 28);
+            this.btnDbStergere.Name = "iBaAvCIqBQI";
+            this.btnDbStergere.Proportie = false;
+            this.btnDbStergere.Size = new System.Drawing.Size(137, 28);
+            this.btnDbStergere.TabIndex = 2;
+            this.btnDbStergere.Text = "Renunta";
+            this.btnDbStergere.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnDbStergere.UseMnemonic = true;
+            this.btnDbStergere.Click += new System.EventHandler(this.btnDbStergere_Click);
             // 
-            // YbfAvVTwsa7
+            // btnDbInlocuire
             // 
-            this.YbfAvVTwsa7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.YbfAvVTwsa7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("YbfAvVTwsa7.BackgroundImage")));
-            this.YbfAvVTwsa7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.YbfAvVTwsa7.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.YbfAvVTwsa7.Enabled = false;
-            this.YbfAvVTwsa7.ImagineClicked = global::WinSal.Properties.Resources.icon_modificare_02;
-            this.YbfAvVTwsa7.ImagineDisable = global::WinSal.Properties.Resources.icon_modificare_03;
-            this.YbfAvVTwsa7.ImagineEnter = global::WinSal.Properties.Resources.icon_modificare_02;
-            this.YbfAvVTwsa7.ImagineNormal = global::WinSal.Properties.Resources.icon_modificare_01;
-            this.YbfAvVTwsa7.Location = new System.Drawing.Point(6, 73);
-            this.YbfAvVTwsa7.MinimumSize = new System.Drawing.Size(120, 28);
-            this.YbfAvVTwsa7.Name = "YbfAvVTwsa7";
-            this.YbfAvVTwsa7.Proportie = false;
-            this.YbfAvVTwsa7.Size = new System.Drawing.Size(137, 28);
-            this.YbfAvVTwsa7.TabIndex = 1;
-            this.YbfAvVTwsa7.Text = "Modifica";
-            this.YbfAvVTwsa7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.YbfAvVTwsa7.UseMnemonic = true;
-            this.YbfAvVTwsa7.Click += new System.EventHandler(this.btnDbInlocuire_Click);
+            this.btnDbInlocuire.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDbInlocuire.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("YbfAvVTwsa7.BackgroundImage")));
+            this.btnDbInlocuire.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDbInlocuire.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnDbInlocuire.Enabled = false;
+            this.btnDbInlocuire.ImagineClicked = global::WinSal.Properties.Resources.icon_modificare_02;
+            this.btnDbInlocuire.ImagineDisable = global::WinSal.Properties.Resources.icon_modificare_03;
+            this.btnDbInlocuire.ImagineEnter = global::WinSal.Properties.Resources.icon_modificare_02;
+            this.btnDbInlocuire.ImagineNormal = global::WinSal.Properties.Resources.icon_modificare_01;
+            this.btnDbInlocuire.Location = new System.Drawing.Point(6, 73);
+            this.btnDbInlocuire.MinimumSize = new System.Drawing.Size(120, 28);
+            this.btnDbInlocuire.Name = "YbfAvVTwsa7";
+            this.btnDbInlocuire.Proportie = false;
+            this.btnDbInlocuire.Size = new System.Drawing.Size(137, 28);
+            this.btnDbInlocuire.TabIndex = 1;
+            this.btnDbInlocuire.Text = "Modifica";
+            this.btnDbInlocuire.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnDbInlocuire.UseMnemonic = true;
+            this.btnDbInlocuire.Click += new System.EventHandler(this.btnDbInlocuire_Click);
             // 
             // dgvSectiuneaB1
             // 
@@ -1561,7 +1561,7 @@ namespace WinSal.Controls.d_112.v2_10
             // 
             this.QKIAvi5RPyv.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.QKIAvi5RPyv.Controls.Add(this.btnStergeSectA);
-            this.QKIAvi5RPyv.Controls.Add(this.VJOAvqCd0oT);
+            this.QKIAvi5RPyv.Controls.Add(this.btnAdaugaSectA);
             this.QKIAvi5RPyv.Controls.Add(this.btnEditeazaSectA);
             this.QKIAvi5RPyv.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.QKIAvi5RPyv.IsStatAvansComenzi = false;
@@ -1597,27 +1597,27 @@ namespace WinSal.Controls.d_112.v2_10
             this.btnStergeSectA.UseMnemonic = true;
             this.btnStergeSectA.Click += new System.EventHandler(this.btnStergeSectA_Click);
             // 
-            // VJOAvqCd0oT
+            // btnAdaugaSectA
             // 
-            this.VJOAvqCd0oT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.VJOAvqCd0oT.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("VJOAvqCd0oT.BackgroundImage")));
-            this.VJOAvqCd0oT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.VJOAvqCd0oT.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.VJOAvqCd0oT.Enabled = false;
-            this.VJOAvqCd0oT.ImagineClicked = global::WinSal.Properties.Resources.icon_adaugare_02;
-            this.VJOAvqCd0oT.ImagineDisable = global::WinSal.Properties.Resources.icon_adaugare_03;
-            this.VJOAvqCd0oT.ImagineEnter = global::WinSal.Properties.Resources.icon_adaugare_02;
-            this.VJOAvqCd0oT.ImagineNormal = global::WinSal.Properties.Resources.icon_adaugare_01;
-            this.VJOAvqCd0oT.Location = new System.Drawing.Point(6, 45);
-            this.VJOAvqCd0oT.MinimumSize = new System.Drawing.Size(120, 28);
-            this.VJOAvqCd0oT.Name = "VJOAvqCd0oT";
-            this.VJOAvqCd0oT.Proportie = false;
-            this.VJOAvqCd0oT.Size = new System.Drawing.Size(120, 28);
-            this.VJOAvqCd0oT.TabIndex = 0;
-            this.VJOAvqCd0oT.Text = "Adauga";
-            this.VJOAvqCd0oT.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.VJOAvqCd0oT.UseMnemonic = true;
-            this.VJOAvqCd0oT.Click += new System.EventHandler(this.btnAdaugaSectA_Click);
+            this.btnAdaugaSectA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAdaugaSectA.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("VJOAvqCd0oT.BackgroundImage")));
+            this.btnAdaugaSectA.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnAdaugaSectA.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnAdaugaSectA.Enabled = false;
+            this.btnAdaugaSectA.ImagineClicked = global::WinSal.Properties.Resources.icon_adaugare_02;
+            this.btnAdaugaSectA.ImagineDisable = global::WinSal.Properties.Resources.icon_adaugare_03;
+            this.btnAdaugaSectA.ImagineEnter = global::WinSal.Properties.Resources.icon_adaugare_02;
+            this.btnAdaugaSectA.ImagineNormal = global::WinSal.Properties.Resources.icon_adaugare_01;
+            this.btnAdaugaSectA.Location = new System.Drawing.Point(6, 45);
+            this.btnAdaugaSectA.MinimumSize = new System.Drawing.Size(120, 28);
+            this.btnAdaugaSectA.Name = "VJOAvqCd0oT";
+            this.btnAdaugaSectA.Proportie = false;
+            this.btnAdaugaSectA.Size = new System.Drawing.Size(120, 28);
+            this.btnAdaugaSectA.TabIndex = 0;
+            this.btnAdaugaSectA.Text = "Adauga";
+            this.btnAdaugaSectA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnAdaugaSectA.UseMnemonic = true;
+            this.btnAdaugaSectA.Click += new System.EventHandler(this.btnAdaugaSectA_Click);
             // 
             // btnEditeazaSectA
             // 
@@ -2675,7 +2675,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtA_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtA_11.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
             this.txtA_11.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.txtA_11.KeyUp += new System.Windows.Forms.KeyEventHandler(this.mk1AUtvHKDF);
+            this.txtA_11.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtA_11_KeyUp);
             // 
             // txtSerieCM
             // 
@@ -2700,7 +2700,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtA_9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtA_9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
             this.txtA_9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.txtA_9.KeyUp += new System.Windows.Forms.KeyEventHandler(this.SafAU8Kw4cn);
+            this.txtA_9.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtA_9_KeyUp);
             // 
             // txtA_13
             // 
@@ -2714,7 +2714,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtA_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtA_13.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
             this.txtA_13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.txtA_13.KeyUp += new System.Windows.Forms.KeyEventHandler(this.F7FAUvOIAiJ);
+            this.txtA_13.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtA_13_KeyUp);
             // 
             // txtA_8
             // 
@@ -2798,82 +2798,82 @@ namespace WinSal.Controls.d_112.v2_10
             this.P4wAvBqVjsf.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.P4wAvBqVjsf.ContainerControl = this;
             // 
-            // D0nAvcClvt0
+            // btnDaf2
             // 
-            this.D0nAvcClvt0.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.D0nAvcClvt0.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("D0nAvcClvt0.BackgroundImage")));
-            this.D0nAvcClvt0.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.D0nAvcClvt0.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.D0nAvcClvt0.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.D0nAvcClvt0.ImagineClicked = global::WinSal.Properties.Resources.icon_tiparire_02;
-            this.D0nAvcClvt0.ImagineDisable = global::WinSal.Properties.Resources.icon_tiparire_03;
-            this.D0nAvcClvt0.ImagineEnter = global::WinSal.Properties.Resources.icon_tiparire_02;
-            this.D0nAvcClvt0.ImagineNormal = global::WinSal.Properties.Resources.icon_tiparire_01;
-            this.D0nAvcClvt0.Location = new System.Drawing.Point(578, 539);
-            this.D0nAvcClvt0.Margin = new System.Windows.Forms.Padding(2);
-            this.D0nAvcClvt0.MinimumSize = new System.Drawing.Size(50, 24);
-            this.D0nAvcClvt0.Name = "D0nAvcClvt0";
-            this.D0nAvcClvt0.Proportie = false;
-            this.D0nAvcClvt0.Size = new System.Drawing.Size(150, 28);
-            this.D0nAvcClvt0.TabIndex = 106;
-            this.D0nAvcClvt0.Text = "Raport plafon";
-            this.D0nAvcClvt0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.D0nAvcClvt0.UseMnemonic = true;
+            this.btnDaf2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnDaf2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("D0nAvcClvt0.BackgroundImage")));
+            this.btnDaf2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDaf2.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnDaf2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDaf2.ImagineClicked = global::WinSal.Properties.Resources.icon_tiparire_02;
+            this.btnDaf2.ImagineDisable = global::WinSal.Properties.Resources.icon_tiparire_03;
+            this.btnDaf2.ImagineEnter = global::WinSal.Properties.Resources.icon_tiparire_02;
+            this.btnDaf2.ImagineNormal = global::WinSal.Properties.Resources.icon_tiparire_01;
+            this.btnDaf2.Location = new System.Drawing.Point(578, 539);
+            this.btnDaf2.Margin = new System.Windows.Forms.Padding(2);
+            this.btnDaf2.MinimumSize = new System.Drawing.Size(50, 24);
+            this.btnDaf2.Name = "D0nAvcClvt0";
+            this.btnDaf2.Proportie = false;
+            this.btnDaf2.Size = new System.Drawing.Size(150, 28);
+            this.btnDaf2.TabIndex = 106;
+            this.btnDaf2.Text = "Raport plafon";
+            this.btnDaf2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnDaf2.UseMnemonic = true;
             // 
-            // e5pAv64S8Jw
+            // btnSalvare
             // 
-            this.e5pAv64S8Jw.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.e5pAv64S8Jw.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("e5pAv64S8Jw.BackgroundImage")));
-            this.e5pAv64S8Jw.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.e5pAv64S8Jw.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.e5pAv64S8Jw.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.e5pAv64S8Jw.ImagineClicked = global::WinSal.Properties.Resources.icon_salveaza_02;
-            this.e5pAv64S8Jw.ImagineDisable = global::WinSal.Properties.Resources.icon_salveaza_02;
-            this.e5pAv64S8Jw.ImagineEnter = global::WinSal.Properties.Resources.icon_salveaza_02;
-            this.e5pAv64S8Jw.ImagineNormal = global::WinSal.Properties.Resources.icon_salveaza_02;
-            this.e5pAv64S8Jw.Location = new System.Drawing.Point(0, 539);
-            this.e5pAv64S8Jw.Margin = new System.Windows.Forms.Padding(2);
-            this.e5pAv64S8Jw.MinimumSize = new System.Drawing.Size(50, 24);
-            this.e5pAv64S8Jw.Name = "e5pAv64S8Jw";
-            this.e5pAv64S8Jw.Proportie = false;
-            this.e5pAv64S8Jw.Size = new System.Drawing.Size(128, 28);
-            this.e5pAv64S8Jw.TabIndex = 104;
-            this.e5pAv64S8Jw.Text = "Salveaza";
-            this.e5pAv64S8Jw.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.e5pAv64S8Jw.UseMnemonic = true;
-            this.e5pAv64S8Jw.Click += new System.EventHandler(this.btnSalvare_Click);
+            this.btnSalvare.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnSalvare.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("e5pAv64S8Jw.BackgroundImage")));
+            this.btnSalvare.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnSalvare.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnSalvare.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSalvare.ImagineClicked = global::WinSal.Properties.Resources.icon_salveaza_02;
+            this.btnSalvare.ImagineDisable = global::WinSal.Properties.Resources.icon_salveaza_02;
+            this.btnSalvare.ImagineEnter = global::WinSal.Properties.Resources.icon_salveaza_02;
+            this.btnSalvare.ImagineNormal = global::WinSal.Properties.Resources.icon_salveaza_02;
+            this.btnSalvare.Location = new System.Drawing.Point(0, 539);
+            this.btnSalvare.Margin = new System.Windows.Forms.Padding(2);
+            this.btnSalvare.MinimumSize = new System.Drawing.Size(50, 24);
+            this.btnSalvare.Name = "e5pAv64S8Jw";
+            this.btnSalvare.Proportie = false;
+            this.btnSalvare.Size = new System.Drawing.Size(128, 28);
+            this.btnSalvare.TabIndex = 104;
+            this.btnSalvare.Text = "Salveaza";
+            this.btnSalvare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnSalvare.UseMnemonic = true;
+            this.btnSalvare.Click += new System.EventHandler(this.btnSalvare_Click);
             // 
-            // GvKAvmD6u7v
+            // btnRenunta
             // 
-            this.GvKAvmD6u7v.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.GvKAvmD6u7v.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("GvKAvmD6u7v.BackgroundImage")));
-            this.GvKAvmD6u7v.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.GvKAvmD6u7v.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.GvKAvmD6u7v.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.GvKAvmD6u7v.ImagineClicked = global::WinSal.Properties.Resources.icon_anuleaza_02;
-            this.GvKAvmD6u7v.ImagineDisable = global::WinSal.Properties.Resources.icon_anuleaza_02;
-            this.GvKAvmD6u7v.ImagineEnter = global::WinSal.Properties.Resources.icon_anuleaza_02;
-            this.GvKAvmD6u7v.ImagineNormal = global::WinSal.Properties.Resources.icon_anuleaza_02;
-            this.GvKAvmD6u7v.Location = new System.Drawing.Point(132, 539);
-            this.GvKAvmD6u7v.Margin = new System.Windows.Forms.Padding(2);
-            this.GvKAvmD6u7v.MinimumSize = new System.Drawing.Size(50, 24);
-            this.GvKAvmD6u7v.Name = "GvKAvmD6u7v";
-            this.GvKAvmD6u7v.Proportie = false;
-            this.GvKAvmD6u7v.Size = new System.Drawing.Size(128, 28);
-            this.GvKAvmD6u7v.TabIndex = 105;
-            this.GvKAvmD6u7v.Text = "Renunta";
-            this.GvKAvmD6u7v.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.GvKAvmD6u7v.UseMnemonic = true;
-            this.GvKAvmD6u7v.Click += new System.EventHandler(this.btnRenunta_Click);
+            this.btnRenunta.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnRenunta.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("GvKAvmD6u7v.BackgroundImage")));
+            this.btnRenunta.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnRenunta.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnRenunta.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnRenunta.ImagineClicked = global::WinSal.Properties.Resources.icon_anuleaza_02;
+            this.btnRenunta.ImagineDisable = global::WinSal.Properties.Resources.icon_anuleaza_02;
+            this.btnRenunta.ImagineEnter = global::WinSal.Properties.Resources.icon_anuleaza_02;
+            this.btnRenunta.ImagineNormal = global::WinSal.Properties.Resources.icon_anuleaza_02;
+            this.btnRenunta.Location = new System.Drawing.Point(132, 539);
+            this.btnRenunta.Margin = new System.Windows.Forms.Padding(2);
+            this.btnRenunta.MinimumSize = new System.Drawing.Size(50, 24);
+            this.btnRenunta.Name = "GvKAvmD6u7v";
+            this.btnRenunta.Proportie = false;
+            this.btnRenunta.Size = new System.Drawing.Size(128, 28);
+            this.btnRenunta.TabIndex = 105;
+            this.btnRenunta.Text = "Renunta";
+            this.btnRenunta.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnRenunta.UseMnemonic = true;
+            this.btnRenunta.Click += new System.EventHandler(this.btnRenunta_Click);
             // 
             // UC_112_Asigurat_2_10
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
-            this.Controls.Add(this.D0nAvcClvt0);
-            this.Controls.Add(this.e5pAv64S8Jw);
-            this.Controls.Add(this.GvKAvmD6u7v);
+            this.Controls.Add(this.btnDaf2);
+            this.Controls.Add(this.btnSalvare);
+            this.Controls.Add(this.btnRenunta);
             this.Controls.Add(this.UGpAvG9a8jC);
             this.Name = "UC_112_Asigurat_2_10";
             this.Size = new System.Drawing.Size(729, 569);

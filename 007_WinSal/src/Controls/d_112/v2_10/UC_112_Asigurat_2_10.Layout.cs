@@ -23,9 +23,6 @@ namespace WinSal.Controls.d_112.v2_10
         private System.Windows.Forms.Label fLJAtt3aJ3a;
         private WinSal.Controls.UCTextBoxNumeric dv9AtYOTTrt;
         private WinSal.Controls.SalGroupBox j2gAvKQPV8n;
-        private WinSal.Controls.SalButton TUGAvNCRHNq;
-        private WinSal.Controls.SalButton iBaAvCIqBQI;
-        private WinSal.Controls.SalButton YbfAvVTwsa7;
         private System.Windows.Forms.DataGridView dgvSectiuneaB1;
         private WinSal.Controls.UCDropDownList ddlB2_1;
         private System.Windows.Forms.Label XVGA8NEy8lC;
@@ -119,7 +116,7 @@ namespace WinSal.Controls.d_112.v2_10
         private WinSal.Controls.SalGroupBox pwoAvQwsK7j;
         private WinSal.Controls.SalGroupBox QKIAvi5RPyv;
         private WinSal.Controls.SalButton btnStergeSectA;
-        private WinSal.Controls.SalButton VJOAvqCd0oT;
+        private WinSal.Controls.SalButton btnAdaugaSectA;
         private WinSal.Controls.SalButton btnEditeazaSectA;
         private System.Windows.Forms.DataGridView dgvSectA;
         private WinSal.Controls.SalGroupBox HcoAUWN7yPh;
@@ -214,9 +211,8 @@ namespace WinSal.Controls.d_112.v2_10
         private System.Windows.Forms.Label FSiAA11N7O3;
         private System.Windows.Forms.Label jtsAAXnlyaT;
         private System.Windows.Forms.ErrorProvider P4wAvBqVjsf;
-        private WinSal.Controls.SalButton D0nAvcClvt0;
-        private WinSal.Controls.SalButton e5pAv64S8Jw;
-        private WinSal.Controls.SalButton GvKAvmD6u7v;
+        private WinSal.Controls.SalButton btnSalvare;
+        private WinSal.Controls.SalButton btnRenunta;
 
         private FlowLayoutPanel pnlLayout;
         private List<UC_112_AsiguratE3_2_10> lstControllE3 = new List<UC_112_AsiguratE3_2_10>();
@@ -301,10 +297,6 @@ namespace WinSal.Controls.d_112.v2_10
             dgSectB1 = dgvSectiuneaB1; // B1 grid (rows: employee type text, B1_4, B1_6; Tag AsiguratB1Type)
             dgPersIntret = dgvPersoaneIntretinere; // co-insured grid (5 columns)
             dgClSpecial = dgvSectA; // third grid of both renderings (4 columns; the .cs is the designer renamed: same type multiset)
-            btnDbAdaugare = TUGAvNCRHNq; // B1 "Adauga" button (wired to btnDbAdaugare_Click)
-            btnDbInlocuire = YbfAvVTwsa7; // B1 "Modifica" button (wired to btnDbInlocuire_Click)
-            btnDbStergere = iBaAvCIqBQI; // B1 delete button (wired to btnDbStergere_Click)
-            btnDaf2 = D0nAvcClvt0; // the only designer button with no Click wired there; the .cs wires btnDaf2's Click in code
             ucAsiguratE3 = pnSectiuneaE3; // the primary E3 section (only control of its type)
 
             pnlLayout = new FlowLayoutPanel();
@@ -369,17 +361,17 @@ namespace WinSal.Controls.d_112.v2_10
             // its rule is in no file of the program
         }
 
-        private void mk1AUtvHKDF(object sender, KeyEventArgs e)
+        private void txtA_11_KeyUp(object sender, KeyEventArgs e)
         {
             // its rule is in no file of the program
         }
 
-        private void SafAU8Kw4cn(object sender, KeyEventArgs e)
+        private void txtA_9_KeyUp(object sender, KeyEventArgs e)
         {
             // its rule is in no file of the program
         }
 
-        private void F7FAUvOIAiJ(object sender, KeyEventArgs e)
+        private void txtA_13_KeyUp(object sender, KeyEventArgs e)
         {
             // its rule is in no file of the program
         }

@@ -104,8 +104,8 @@ namespace WinSal.Controls.d_112.v2_10
         /// </summary>
         void EnableSectiuneaB(bool b)
         {
-            YbfAvVTwsa7.Enabled = b;
-            iBaAvCIqBQI.Enabled = b;
+            btnDbInlocuire.Enabled = b;
+            btnDbStergere.Enabled = b;
             EnableSectiuneaB2(b);
             EnableSectiuneaB3(b);
             EnableSectiuneaB4(b);
@@ -616,7 +616,7 @@ namespace WinSal.Controls.d_112.v2_10
         /// </summary>
         public bool FormWasModified()
         {
-            if (this.e5pAv64S8Jw.Enabled)
+            if (this.btnSalvare.Enabled)
             {
                 // This rebuilds the record from the current fields, which also replaces Asigurat.
                 // Any difference in the XML text from the last save counts as a change, including
