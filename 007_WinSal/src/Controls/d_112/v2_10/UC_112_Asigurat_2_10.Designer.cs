@@ -106,17 +106,17 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtE2_2 = new WinSal.Controls.UCTextBoxNumeric();
             this.EsqAvdVxD3q = new System.Windows.Forms.Label();
             this.dh7Avz4UF01 = new System.Windows.Forms.Label();
-            this.LOjAvkTGeWY = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE1_1 = new WinSal.Controls.UCTextBoxNumeric();
             this.XpFAvxWF7mQ = new System.Windows.Forms.Label();
             this.KjQAvFAhk1Z = new System.Windows.Forms.Label();
             this.trAAvpTpAdm = new System.Windows.Forms.Label();
             this.hLUAv9Rc3fu = new System.Windows.Forms.Label();
-            this.QFlAvMD8e1n = new WinSal.Controls.UCTextBoxNumeric();
-            this.P7xAvDlvFWd = new WinSal.Controls.UCTextBoxNumeric();
-            this.BtCAvbRXI5l = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE1_7 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE1_6 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE1_5 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE1_4 = new WinSal.Controls.UCTextBoxNumeric();
-            this.Yo5AvTvENuk = new WinSal.Controls.UCTextBoxNumeric();
-            this.AjGAvgP0eGL = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE1_3 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE1_2 = new WinSal.Controls.UCTextBoxNumeric();
             this.sB5AvjkaoVk = new System.Windows.Forms.Label();
             this.bTAAvuCk72T = new System.Windows.Forms.Label();
             this.B5hAvZfnjti = new System.Windows.Forms.Label();
@@ -1216,17 +1216,17 @@ namespace WinSal.Controls.d_112.v2_10
             this.pnAsiguratE3.Controls.Add(this.txtE2_2);
             this.pnAsiguratE3.Controls.Add(this.EsqAvdVxD3q);
             this.pnAsiguratE3.Controls.Add(this.dh7Avz4UF01);
-            this.pnAsiguratE3.Controls.Add(this.LOjAvkTGeWY);
+            this.pnAsiguratE3.Controls.Add(this.txtE1_1);
             this.pnAsiguratE3.Controls.Add(this.XpFAvxWF7mQ);
             this.pnAsiguratE3.Controls.Add(this.KjQAvFAhk1Z);
             this.pnAsiguratE3.Controls.Add(this.trAAvpTpAdm);
             this.pnAsiguratE3.Controls.Add(this.hLUAv9Rc3fu);
-            this.pnAsiguratE3.Controls.Add(this.QFlAvMD8e1n);
-            this.pnAsiguratE3.Controls.Add(this.P7xAvDlvFWd);
-            this.pnAsiguratE3.Controls.Add(this.BtCAvbRXI5l);
+            this.pnAsiguratE3.Controls.Add(this.txtE1_7);
+            this.pnAsiguratE3.Controls.Add(this.txtE1_6);
+            this.pnAsiguratE3.Controls.Add(this.txtE1_5);
             this.pnAsiguratE3.Controls.Add(this.txtE1_4);
-            this.pnAsiguratE3.Controls.Add(this.Yo5AvTvENuk);
-            this.pnAsiguratE3.Controls.Add(this.AjGAvgP0eGL);
+            this.pnAsiguratE3.Controls.Add(this.txtE1_3);
+            this.pnAsiguratE3.Controls.Add(this.txtE1_2);
             this.pnAsiguratE3.Controls.Add(this.sB5AvjkaoVk);
             this.pnAsiguratE3.Controls.Add(this.bTAAvuCk72T);
             this.pnAsiguratE3.Controls.Add(this.B5hAvZfnjti);
@@ -1374,16 +1374,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.dh7Avz4UF01.TabIndex = 96;
             this.dh7Avz4UF01.Text = "B.6. Zile";
             // 
-            // LOjAvkTGeWY
+            // txtE1_1
             // 
-            this.LOjAvkTGeWY.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.LOjAvkTGeWY.Location = new System.Drawing.Point(575, 81);
-            this.LOjAvkTGeWY.MaxLength = 15;
-            this.LOjAvkTGeWY.Name = "LOjAvkTGeWY";
-            this.LOjAvkTGeWY.ReadOnly = false;
-            this.LOjAvkTGeWY.Size = new System.Drawing.Size(100, 21);
-            this.LOjAvkTGeWY.TabIndex = 0;
-            this.LOjAvkTGeWY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE1_1.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE1_1.Location = new System.Drawing.Point(575, 81);
+            this.txtE1_1.MaxLength = 15;
+            this.txtE1_1.Name = "LOjAvkTGeWY";
+            this.txtE1_1.ReadOnly = false;
+            this.txtE1_1.Size = new System.Drawing.Size(100, 21);
+            this.txtE1_1.TabIndex = 0;
+            this.txtE1_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // XpFAvxWF7mQ
             // 
@@ -1429,38 +1429,38 @@ namespace WinSal.Controls.d_112.v2_10
             this.hLUAv9Rc3fu.TabIndex = 91;
             this.hLUAv9Rc3fu.Text = "A.1. Categorie";
             // 
-            // QFlAvMD8e1n
+            // txtE1_7
             // 
-            this.QFlAvMD8e1n.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.QFlAvMD8e1n.Location = new System.Drawing.Point(575, 243);
-            this.QFlAvMD8e1n.MaxLength = 15;
-            this.QFlAvMD8e1n.Name = "QFlAvMD8e1n";
-            this.QFlAvMD8e1n.ReadOnly = false;
-            this.QFlAvMD8e1n.Size = new System.Drawing.Size(100, 21);
-            this.QFlAvMD8e1n.TabIndex = 6;
-            this.QFlAvMD8e1n.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE1_7.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE1_7.Location = new System.Drawing.Point(575, 243);
+            this.txtE1_7.MaxLength = 15;
+            this.txtE1_7.Name = "QFlAvMD8e1n";
+            this.txtE1_7.ReadOnly = false;
+            this.txtE1_7.Size = new System.Drawing.Size(100, 21);
+            this.txtE1_7.TabIndex = 6;
+            this.txtE1_7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // P7xAvDlvFWd
+            // txtE1_6
             // 
-            this.P7xAvDlvFWd.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.P7xAvDlvFWd.Location = new System.Drawing.Point(575, 216);
-            this.P7xAvDlvFWd.MaxLength = 15;
-            this.P7xAvDlvFWd.Name = "P7xAvDlvFWd";
-            this.P7xAvDlvFWd.ReadOnly = false;
-            this.P7xAvDlvFWd.Size = new System.Drawing.Size(100, 21);
-            this.P7xAvDlvFWd.TabIndex = 5;
-            this.P7xAvDlvFWd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE1_6.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE1_6.Location = new System.Drawing.Point(575, 216);
+            this.txtE1_6.MaxLength = 15;
+            this.txtE1_6.Name = "P7xAvDlvFWd";
+            this.txtE1_6.ReadOnly = false;
+            this.txtE1_6.Size = new System.Drawing.Size(100, 21);
+            this.txtE1_6.TabIndex = 5;
+            this.txtE1_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // BtCAvbRXI5l
+            // txtE1_5
             // 
-            this.BtCAvbRXI5l.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.BtCAvbRXI5l.Location = new System.Drawing.Point(575, 189);
-            this.BtCAvbRXI5l.MaxLength = 15;
-            this.BtCAvbRXI5l.Name = "BtCAvbRXI5l";
-            this.BtCAvbRXI5l.ReadOnly = false;
-            this.BtCAvbRXI5l.Size = new System.Drawing.Size(100, 21);
-            this.BtCAvbRXI5l.TabIndex = 4;
-            this.BtCAvbRXI5l.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE1_5.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE1_5.Location = new System.Drawing.Point(575, 189);
+            this.txtE1_5.MaxLength = 15;
+            this.txtE1_5.Name = "BtCAvbRXI5l";
+            this.txtE1_5.ReadOnly = false;
+            this.txtE1_5.Size = new System.Drawing.Size(100, 21);
+            this.txtE1_5.TabIndex = 4;
+            this.txtE1_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtE1_4
             // 
@@ -1473,27 +1473,27 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtE1_4.TabIndex = 3;
             this.txtE1_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // Yo5AvTvENuk
+            // txtE1_3
             // 
-            this.Yo5AvTvENuk.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Yo5AvTvENuk.Location = new System.Drawing.Point(575, 135);
-            this.Yo5AvTvENuk.MaxLength = 15;
-            this.Yo5AvTvENuk.Name = "Yo5AvTvENuk";
-            this.Yo5AvTvENuk.ReadOnly = false;
-            this.Yo5AvTvENuk.Size = new System.Drawing.Size(100, 21);
-            this.Yo5AvTvENuk.TabIndex = 2;
-            this.Yo5AvTvENuk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE1_3.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE1_3.Location = new System.Drawing.Point(575, 135);
+            this.txtE1_3.MaxLength = 15;
+            this.txtE1_3.Name = "Yo5AvTvENuk";
+            this.txtE1_3.ReadOnly = false;
+            this.txtE1_3.Size = new System.Drawing.Size(100, 21);
+            this.txtE1_3.TabIndex = 2;
+            this.txtE1_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // AjGAvgP0eGL
+            // txtE1_2
             // 
-            this.AjGAvgP0eGL.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.AjGAvgP0eGL.Location = new System.Drawing.Point(575, 108);
-            this.AjGAvgP0eGL.MaxLength = 15;
-            this.AjGAvgP0eGL.Name = "AjGAvgP0eGL";
-            this.AjGAvgP0eGL.ReadOnly = false;
-            this.AjGAvgP0eGL.Size = new System.Drawing.Size(100, 21);
-            this.AjGAvgP0eGL.TabIndex = 1;
-            this.AjGAvgP0eGL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtE1_2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.txtE1_2.Location = new System.Drawing.Point(575, 108);
+            this.txtE1_2.MaxLength = 15;
+            this.txtE1_2.Name = "AjGAvgP0eGL";
+            this.txtE1_2.ReadOnly = false;
+            this.txtE1_2.Size = new System.Drawing.Size(100, 21);
+            this.txtE1_2.TabIndex = 1;
+            this.txtE1_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // sB5AvjkaoVk
             // 

@@ -98,17 +98,17 @@ namespace WinSal.Controls.d_112.v2_10
         private WinSal.Controls.UCTextBoxNumeric txtE2_2;
         private System.Windows.Forms.Label EsqAvdVxD3q;
         private System.Windows.Forms.Label dh7Avz4UF01;
-        private WinSal.Controls.UCTextBoxNumeric LOjAvkTGeWY;
+        private WinSal.Controls.UCTextBoxNumeric txtE1_1;
         private System.Windows.Forms.Label XpFAvxWF7mQ;
         private System.Windows.Forms.Label KjQAvFAhk1Z;
         private System.Windows.Forms.Label trAAvpTpAdm;
         private System.Windows.Forms.Label hLUAv9Rc3fu;
-        private WinSal.Controls.UCTextBoxNumeric QFlAvMD8e1n;
-        private WinSal.Controls.UCTextBoxNumeric P7xAvDlvFWd;
-        private WinSal.Controls.UCTextBoxNumeric BtCAvbRXI5l;
+        private WinSal.Controls.UCTextBoxNumeric txtE1_7;
+        private WinSal.Controls.UCTextBoxNumeric txtE1_6;
+        private WinSal.Controls.UCTextBoxNumeric txtE1_5;
         private WinSal.Controls.UCTextBoxNumeric txtE1_4;
-        private WinSal.Controls.UCTextBoxNumeric Yo5AvTvENuk;
-        private WinSal.Controls.UCTextBoxNumeric AjGAvgP0eGL;
+        private WinSal.Controls.UCTextBoxNumeric txtE1_3;
+        private WinSal.Controls.UCTextBoxNumeric txtE1_2;
         private System.Windows.Forms.Label sB5AvjkaoVk;
         private System.Windows.Forms.Label bTAAvuCk72T;
         private System.Windows.Forms.Label B5hAvZfnjti;
@@ -263,12 +263,6 @@ namespace WinSal.Controls.d_112.v2_10
         private WinSal.Controls.UCTextBoxNumeric txtFormulareC10 { get { return txtC_5; } } // C_5
         private WinSal.Controls.UCTextBoxNumeric txtFormulareC11 { get { return txtC_8; } } // C_8
         private WinSal.Controls.UCTextBoxNumeric txtFormulareC12 { get { return txtC_9; } } // C_9
-        private WinSal.Controls.UCTextBoxNumeric txtE1_7 { get { return LOjAvkTGeWY; } } // E1_1
-        private WinSal.Controls.UCTextBoxNumeric txtE1_6 { get { return AjGAvgP0eGL; } } // E1_2
-        private WinSal.Controls.UCTextBoxNumeric txtE1_5 { get { return Yo5AvTvENuk; } } // E1_3
-        private WinSal.Controls.UCTextBoxNumeric txtE1_3 { get { return BtCAvbRXI5l; } } // E1_5
-        private WinSal.Controls.UCTextBoxNumeric txtE1_1 { get { return P7xAvDlvFWd; } } // E1_6
-        private WinSal.Controls.UCTextBoxNumeric txtE1_2 { get { return QFlAvMD8e1n; } } // E1_7
         private System.Windows.Forms.CheckBox radioCI { get { return chkAsigCI; } } // asigCI
         private System.Windows.Forms.CheckBox rbtnNuOptez { get { return chkAsigSO; } } // asigSO
         private WinSal.Controls.UCObjectDropDownList cmbProgram { get { return ddlAsigScu; } } // asigScu

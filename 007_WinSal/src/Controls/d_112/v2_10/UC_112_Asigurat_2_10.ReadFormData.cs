@@ -395,13 +395,13 @@ namespace WinSal.Controls.d_112.v2_10
         void ReadSectiuneaE1(AsiguratType b)
         {
             var asiguratE1Type = new AsiguratE1Type();
-            asiguratE1Type.E1_1 = LOjAvkTGeWY.Text;
-            asiguratE1Type.E1_2 = AjGAvgP0eGL.Text;
-            asiguratE1Type.E1_3 = Yo5AvTvENuk.Text;
+            asiguratE1Type.E1_1 = txtE1_1.Text;
+            asiguratE1Type.E1_2 = txtE1_2.Text;
+            asiguratE1Type.E1_3 = txtE1_3.Text;
             asiguratE1Type.E1_4 = txtE1_4.Text;
-            asiguratE1Type.E1_5 = BtCAvbRXI5l.Text;
-            asiguratE1Type.E1_6 = P7xAvDlvFWd.Text;
-            asiguratE1Type.E1_7 = QFlAvMD8e1n.Text;
+            asiguratE1Type.E1_5 = txtE1_5.Text;
+            asiguratE1Type.E1_6 = txtE1_6.Text;
+            asiguratE1Type.E1_7 = txtE1_7.Text;
             b.asiguratE1 = asiguratE1Type;
         }
         void ReadSectiuneaE2(AsiguratType b)

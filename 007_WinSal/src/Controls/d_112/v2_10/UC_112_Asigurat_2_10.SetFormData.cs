@@ -521,15 +521,14 @@ namespace WinSal.Controls.d_112.v2_10
         {
             if (dataAsigurat.asiguratE1 != null)
             {
-                // The boxes are filled in reverse order of the fields, with E1_6 and E1_7 going to
-                // txtE1_1 and txtE1_2. Keep this mapping when editing.
-                txtE1_7.Text = dataAsigurat.asiguratE1.E1_1;
-                txtE1_6.Text = dataAsigurat.asiguratE1.E1_2;
-                txtE1_5.Text = dataAsigurat.asiguratE1.E1_3;
+                // Each E1 field goes to the box of its own name; the boxes stand in this order, top to bottom.
+                txtE1_1.Text = dataAsigurat.asiguratE1.E1_1;
+                txtE1_2.Text = dataAsigurat.asiguratE1.E1_2;
+                txtE1_3.Text = dataAsigurat.asiguratE1.E1_3;
                 txtE1_4.Text = dataAsigurat.asiguratE1.E1_4;
-                txtE1_3.Text = dataAsigurat.asiguratE1.E1_5;
-                txtE1_1.Text = dataAsigurat.asiguratE1.E1_6;
-                txtE1_2.Text = dataAsigurat.asiguratE1.E1_7;
+                txtE1_5.Text = dataAsigurat.asiguratE1.E1_5;
+                txtE1_6.Text = dataAsigurat.asiguratE1.E1_6;
+                txtE1_7.Text = dataAsigurat.asiguratE1.E1_7;
             }
         }
 
