@@ -420,8 +420,8 @@ namespace WinSal.Controls.d_112.v2_10
 
                 // The count and the sum are written only when the grid has rows; with no rows the
                 // two boxes keep whatever they held before.
-                txtNrDividende.Text = dgvAjutorDeces.Rows.Count.ToString();
-                txtSumaRetinuta.Text = sumaRetinuta.ToString();
+                txtNrAjutoareDeces.Text = dgvAjutorDeces.Rows.Count.ToString();
+                txtTotalAjutoareDeces.Text = sumaRetinuta.ToString();
             }
         }
 

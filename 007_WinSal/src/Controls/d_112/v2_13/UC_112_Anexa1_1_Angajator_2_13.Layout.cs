@@ -87,8 +87,8 @@ namespace WinSal.Controls.d_112.v2_13
         private TextBox tbE2_140;
         private TextBox aJyAh7DFCdH;
         private TextBox aHJAhXpKOdo;
-        private TextBox SdrArfQPrbF;
-        private TextBox sprAryycvko;
+        private TextBox txtNrAjutoareDeces;
+        private TextBox txtTotalAjutoareDeces;
         private DataGridView H5rAh0VHaeP;
         private TextBox tbB_sal;
         private TextBox tbB_brutSalarii;
@@ -192,7 +192,7 @@ namespace WinSal.Controls.d_112.v2_13
         private TextBox tbF1Deplata;
         private DataGridView datagrid_AngajatorF2;
         // The stat id SetFormData receives; nothing reads it.
-        private int ed2ArYtrRGc;
+        private int idStatPlata;
         // The numeric-key filter: set by the KeyDown handler, read by the KeyPress handler.
         private bool CNP_isintger;
         // ReadFormData (ReadFormData.cs) reads these names; SetFormData (SetFormData.cs) fills the fields they return: each pair carries the same XSD field (named at the end).
@@ -502,12 +502,12 @@ namespace WinSal.Controls.d_112.v2_13
             aHJAhXpKOdo = new TextBox();
             aHJAhXpKOdo.Name = "aHJAhXpKOdo";
             pnlLayout.Controls.Add(aHJAhXpKOdo);
-            SdrArfQPrbF = new TextBox();
-            SdrArfQPrbF.Name = "SdrArfQPrbF";
-            pnlLayout.Controls.Add(SdrArfQPrbF);
-            sprAryycvko = new TextBox();
-            sprAryycvko.Name = "sprAryycvko";
-            pnlLayout.Controls.Add(sprAryycvko);
+            txtNrAjutoareDeces = new TextBox();
+            txtNrAjutoareDeces.Name = "SdrArfQPrbF";
+            pnlLayout.Controls.Add(txtNrAjutoareDeces);
+            txtTotalAjutoareDeces = new TextBox();
+            txtTotalAjutoareDeces.Name = "sprAryycvko";
+            pnlLayout.Controls.Add(txtTotalAjutoareDeces);
             H5rAh0VHaeP = new DataGridView();
             H5rAh0VHaeP.Name = "H5rAh0VHaeP";
             pnlLayout.Controls.Add(H5rAh0VHaeP);

@@ -318,8 +318,8 @@ namespace WinSal.Controls.d_112.v2_13
                     _suma = _suma + decimal.Parse(row.Cells[6].Value.ToString());
                 }
 
-                SdrArfQPrbF.Text = datagrid_Beneficiari_2022.Rows.Count.ToString();
-                sprAryycvko.Text = _suma.ToString();
+                txtNrAjutoareDeces.Text = datagrid_Beneficiari_2022.Rows.Count.ToString();
+                txtTotalAjutoareDeces.Text = _suma.ToString();
             }
         }
 
@@ -334,7 +334,7 @@ namespace WinSal.Controls.d_112.v2_13
             declaratieUnica_2_13 b = dUnicaEdusal.dUnica;
             // The declaration and the pay statement id are kept on the control for later use.
             ObjD112 = dUnicaEdusal;
-            ed2ArYtrRGc = statPlataId;
+            idStatPlata = statPlataId;
 
             // This grid gets columns here but is not read by any method in this class.
             DataGridViewManager.ApplyGridStyle(H5rAh0VHaeP);

@@ -373,8 +373,8 @@ namespace WinSal.Controls.d_112.v2_14
                 foreach (DataGridViewRow row in xGTAfTZVDYd.Rows)
                     if (row.Cells[6].Value != null)
                         total += Decimal.Parse(row.Cells[6].Value.ToString());
-                XT8ACi2Tu7O.Text = xGTAfTZVDYd.Rows.Count.ToString();
-                xxgACP2aome.Text = total.ToString();
+                txtNrAjutoareDeces.Text = xGTAfTZVDYd.Rows.Count.ToString();
+                txtTotalAjutoareDeces.Text = total.ToString();
             }
         }
         #endregion
