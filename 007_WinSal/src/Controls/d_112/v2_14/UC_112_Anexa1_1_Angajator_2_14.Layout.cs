@@ -64,8 +64,7 @@ namespace WinSal.Controls.d_112.v2_14
         private TextBox txtCassFond;
         private TextBox txtCassFondSes;
         private DataGridView VDVAfYUKfWf;
-        private DataGridView l81AfOwGOT8;
-        private DataGridView xGTAfTZVDYd;
+        private DataGridView dgvAjutorDeces;
         private TextBox txtAdresa;
         private TextBox txtTelefon;
         private TextBox txtRegCom;
@@ -328,7 +327,6 @@ namespace WinSal.Controls.d_112.v2_14
         private Label sectionItem83;
         private Label sectionItem84;
         private Label sectionItem85;
-        private DataGridView dgvAjutorDeces;
         private SalButton buEdit;
         private SalButton buDelete;
         private TextBox txtE3_Total;
@@ -719,12 +717,12 @@ namespace WinSal.Controls.d_112.v2_14
             VDVAfYUKfWf = new DataGridView();
             VDVAfYUKfWf.Name = "VDVAfYUKfWf";
             pnlLayout.Controls.Add(VDVAfYUKfWf);
-            l81AfOwGOT8 = new DataGridView();
-            l81AfOwGOT8.Name = "l81AfOwGOT8";
-            pnlLayout.Controls.Add(l81AfOwGOT8);
-            xGTAfTZVDYd = new DataGridView();
-            xGTAfTZVDYd.Name = "xGTAfTZVDYd";
-            pnlLayout.Controls.Add(xGTAfTZVDYd);
+            dgvSediiSecundare = new DataGridView();
+            dgvSediiSecundare.Name = "l81AfOwGOT8";
+            pnlLayout.Controls.Add(dgvSediiSecundare);
+            dgvAjutorDeces = new DataGridView();
+            dgvAjutorDeces.Name = "xGTAfTZVDYd";
+            pnlLayout.Controls.Add(dgvAjutorDeces);
             txtAdresa = new TextBox();
             txtAdresa.Name = "txtAdresa";
             pnlLayout.Controls.Add(txtAdresa);
@@ -1508,8 +1506,7 @@ namespace WinSal.Controls.d_112.v2_14
             sectionItem85 = new Label();
             sectionItem85.Name = "sectionItem85";
             pnlLayout.Controls.Add(sectionItem85);
-            // the G grid: SetAngajatorG writes cells 0..6 = cnp_d, den_d, nr_act_d, data_d, cnp_b, den_b, cuantum_d, which ReadFormData reads from xGTAfTZVDYd
-            dgvAjutorDeces = xGTAfTZVDYd;
+            // the G grid: SetAngajatorG writes cells 0..6 = cnp_d, den_d, nr_act_d, data_d, cnp_b, den_b, cuantum_d, which ReadFormData reads from dgvAjutorDeces
             buEdit = new SalButton();
             buEdit.Name = "buEdit";
             pnlLayout.Controls.Add(buEdit);
@@ -1603,9 +1600,8 @@ namespace WinSal.Controls.d_112.v2_14
             txtC2_Rezerva5 = new TextBox();
             txtC2_Rezerva5.Name = "txtC2_Rezerva5";
             pnlLayout.Controls.Add(txtC2_Rezerva5);
-            // the F2 grid: SetAngajatorF2 writes cells 0..2 = F2_id, F2_cif, F2_suma, which ReadFormData reads from l81AfOwGOT8; the .cs secondary-office rows (ordinal, CIF, sum) are the same rows
-            dgvF2 = l81AfOwGOT8;
-            dgvSediiSecundare = l81AfOwGOT8;
+            // the F2 grid: SetAngajatorF2 writes cells 0..2 = F2_id, F2_cif, F2_suma, which ReadFormData reads from dgvSediiSecundare; the .cs secondary-office rows (ordinal, CIF, sum) are the same rows
+            dgvF2 = dgvSediiSecundare;
             // .cs fields no piece creates: the labels InitializeComponentPart2/3 place, the subsidy grid and buttons, the error provider
             label4 = new Label();
             label5 = new Label();
@@ -2127,7 +2123,7 @@ namespace WinSal.Controls.d_112.v2_14
         }
 
         /// <summary>Called by SetFormData.cs after the death-aid grid changes; ComputeAngajatorGTotals (called by nothing else) counts
-        /// and sums that grid (dgvAjutorDeces is xGTAfTZVDYd): the same member under two names.</summary>
+        /// and sums that grid (dgvAjutorDeces).</summary>
         private void OnAjutorDecesChanged()
         {
             ComputeAngajatorGTotals();

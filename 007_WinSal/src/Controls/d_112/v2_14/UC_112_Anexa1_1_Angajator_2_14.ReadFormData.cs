@@ -35,25 +35,25 @@ namespace WinSal.Controls.d_112.v2_14
             Util.AddColumn(VDVAfYUKfWf, "GXVA7xItmuL", "NR OP", 250, true, false);
             Util.AddColumn(VDVAfYUKfWf, "HWPA7s4ShEC", "DATA OP", 250, true, false);
 
-            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(l81AfOwGOT8);
-            l81AfOwGOT8.ReadOnly = false;
-            l81AfOwGOT8.EditMode = DataGridViewEditMode.EditOnEnter;
-            l81AfOwGOT8.Columns.Clear();
-            Util.AddColumn(l81AfOwGOT8, "ISQAfFBOe5z", "ID", 30, true, true);
-            Util.AddColumn(l81AfOwGOT8, "ISeAfvSbL5F", "CIF", 250, true, true);
-            Util.AddColumn(l81AfOwGOT8, "ItxAfPBSEnS", "SUMA", 250, true, false);
+            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(dgvSediiSecundare);
+            dgvSediiSecundare.ReadOnly = false;
+            dgvSediiSecundare.EditMode = DataGridViewEditMode.EditOnEnter;
+            dgvSediiSecundare.Columns.Clear();
+            Util.AddColumn(dgvSediiSecundare, "ISQAfFBOe5z", "ID", 30, true, true);
+            Util.AddColumn(dgvSediiSecundare, "ISeAfvSbL5F", "CIF", 250, true, true);
+            Util.AddColumn(dgvSediiSecundare, "ItxAfPBSEnS", "SUMA", 250, true, false);
 
-            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(xGTAfTZVDYd);
-            xGTAfTZVDYd.ReadOnly = false;
-            xGTAfTZVDYd.EditMode = DataGridViewEditMode.EditOnEnter;
-            xGTAfTZVDYd.Columns.Clear();
-            Util.AddColumn(xGTAfTZVDYd, "JFyAfatrHXr", "ID", 30, true, true);
-            Util.AddColumn(xGTAfTZVDYd, "JGSAfxxZMbT", "CNP", 250, true, true);
-            Util.AddColumn(xGTAfTZVDYd, "JG2AfMdoctt", "Nr", 250, true, true);
-            Util.AddColumn(xGTAfTZVDYd, "JHnAftwHls4", "Data", 250, true, true);
-            Util.AddColumn(xGTAfTZVDYd, "JHyAfTDJbQJ", "CNP Cred.", 250, true, true);
-            Util.AddColumn(xGTAfTZVDYd, "JIXAfKKD6Oi", "CNP", 250, true, true);
-            Util.AddColumn(xGTAfTZVDYd, "JW7AfBa6nZP", "Cuantum", 250, true, true);
+            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(dgvAjutorDeces);
+            dgvAjutorDeces.ReadOnly = false;
+            dgvAjutorDeces.EditMode = DataGridViewEditMode.EditOnEnter;
+            dgvAjutorDeces.Columns.Clear();
+            Util.AddColumn(dgvAjutorDeces, "JFyAfatrHXr", "ID", 30, true, true);
+            Util.AddColumn(dgvAjutorDeces, "JGSAfxxZMbT", "CNP", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "JG2AfMdoctt", "Nr", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "JHnAftwHls4", "Data", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "JHyAfTDJbQJ", "CNP Cred.", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "JIXAfKKD6Oi", "CNP", 250, true, true);
+            Util.AddColumn(dgvAjutorDeces, "JW7AfBa6nZP", "Cuantum", 250, true, true);
             #endregion
 
             // The employer fields are filled only when the stored declaration has an angajator
@@ -299,10 +299,10 @@ namespace WinSal.Controls.d_112.v2_14
 
             // The array is sized to the row count, so an empty grid gives a zero-length array, not
             // null. Each row is stored at its own Index, which keeps the array in grid order.
-            b.angajator.angajatorF2 = new AngajatorF2Type[l81AfOwGOT8.Rows.Count];
-            if (l81AfOwGOT8.Rows.Count > 0)
+            b.angajator.angajatorF2 = new AngajatorF2Type[dgvSediiSecundare.Rows.Count];
+            if (dgvSediiSecundare.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in l81AfOwGOT8.Rows)
+                foreach (DataGridViewRow row in dgvSediiSecundare.Rows)
                 {
                     // An empty cell is stored as null.
                     b.angajator.angajatorF2[row.Index] = new AngajatorF2Type
@@ -324,19 +324,19 @@ namespace WinSal.Controls.d_112.v2_14
             // Section G is written only when the first row's first cell has a value. Only row 0 is
             // read, so any further rows never reach the model. An empty cell among cells 1–6 is
             // stored as null.
-            if (xGTAfTZVDYd.Rows.Count > 0 && xGTAfTZVDYd.Rows[0].Cells[0].Value != null)
+            if (dgvAjutorDeces.Rows.Count > 0 && dgvAjutorDeces.Rows[0].Cells[0].Value != null)
             {
                 b.angajator.angajatorG = new AngajatorGType();
-                b.angajator.angajatorG.cnp_d = xGTAfTZVDYd.Rows[0].Cells[0].Value.ToString();
-                b.angajator.angajatorG.den_d = xGTAfTZVDYd.Rows[0].Cells[1].Value?.ToString();
-                b.angajator.angajatorG.nr_act_d = xGTAfTZVDYd.Rows[0].Cells[2].Value?.ToString();
+                b.angajator.angajatorG.cnp_d = dgvAjutorDeces.Rows[0].Cells[0].Value.ToString();
+                b.angajator.angajatorG.den_d = dgvAjutorDeces.Rows[0].Cells[1].Value?.ToString();
+                b.angajator.angajatorG.nr_act_d = dgvAjutorDeces.Rows[0].Cells[2].Value?.ToString();
                 // The entered date is parsed with the current culture and rewritten as ddMMyyyy.
                 // For example, 15.03.2024 becomes "15032024". Text that cannot be parsed throws
                 // FormatException.
-                b.angajator.angajatorG.data_d = xGTAfTZVDYd.Rows[0].Cells[3].Value == null ? null : DateTime.Parse(xGTAfTZVDYd.Rows[0].Cells[3].Value.ToString()).ToString("ddMMyyyy");
-                b.angajator.angajatorG.cnp_b = xGTAfTZVDYd.Rows[0].Cells[4].Value?.ToString();
-                b.angajator.angajatorG.den_b = xGTAfTZVDYd.Rows[0].Cells[5].Value?.ToString();
-                b.angajator.angajatorG.cuantum_d = xGTAfTZVDYd.Rows[0].Cells[6].Value?.ToString();
+                b.angajator.angajatorG.data_d = dgvAjutorDeces.Rows[0].Cells[3].Value == null ? null : DateTime.Parse(dgvAjutorDeces.Rows[0].Cells[3].Value.ToString()).ToString("ddMMyyyy");
+                b.angajator.angajatorG.cnp_b = dgvAjutorDeces.Rows[0].Cells[4].Value?.ToString();
+                b.angajator.angajatorG.den_b = dgvAjutorDeces.Rows[0].Cells[5].Value?.ToString();
+                b.angajator.angajatorG.cuantum_d = dgvAjutorDeces.Rows[0].Cells[6].Value?.ToString();
             }
         }
 
@@ -365,15 +365,15 @@ namespace WinSal.Controls.d_112.v2_14
         {
             // With no rows, the count and total labels are not touched, so they keep whatever they
             // showed before.
-            if (xGTAfTZVDYd.Rows.Count > 0)
+            if (dgvAjutorDeces.Rows.Count > 0)
             {
                 // The running sum starts at 0, not null. This matters because adding to a null
                 // Decimal? would keep the total null.
                 Decimal? total = 0;
-                foreach (DataGridViewRow row in xGTAfTZVDYd.Rows)
+                foreach (DataGridViewRow row in dgvAjutorDeces.Rows)
                     if (row.Cells[6].Value != null)
                         total += Decimal.Parse(row.Cells[6].Value.ToString());
-                txtNrAjutoareDeces.Text = xGTAfTZVDYd.Rows.Count.ToString();
+                txtNrAjutoareDeces.Text = dgvAjutorDeces.Rows.Count.ToString();
                 txtTotalAjutoareDeces.Text = total.ToString();
             }
         }
