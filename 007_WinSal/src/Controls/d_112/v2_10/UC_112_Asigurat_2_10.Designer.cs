@@ -19,15 +19,15 @@ namespace WinSal.Controls.d_112.v2_10
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.UGpAvG9a8jC = new System.Windows.Forms.Panel();
-            this.v69AA9744t1 = new WinSal.Controls.SalGroupBox();
+            this.pnPrincipal = new System.Windows.Forms.Panel();
+            this.gbSectiuneaB = new WinSal.Controls.SalGroupBox();
             this.JSZAtUc1ith = new System.Windows.Forms.Label();
             this.G9lAtA3ogbT = new WinSal.Controls.UCTextBoxNumeric();
             this.x5qAt8ibmxS = new System.Windows.Forms.Label();
             this.dXgAtvc8Jfi = new WinSal.Controls.UCTextBoxNumeric();
             this.fLJAtt3aJ3a = new System.Windows.Forms.Label();
             this.dv9AtYOTTrt = new WinSal.Controls.UCTextBoxNumeric();
-            this.j2gAvKQPV8n = new WinSal.Controls.SalGroupBox();
+            this.gbOperareB1 = new WinSal.Controls.SalGroupBox();
             this.btnDbAdaugare = new WinSal.Controls.SalButton();
             this.btnDbStergere = new WinSal.Controls.SalButton();
             this.btnDbInlocuire = new WinSal.Controls.SalButton();
@@ -121,13 +121,13 @@ namespace WinSal.Controls.d_112.v2_10
             this.bTAAvuCk72T = new System.Windows.Forms.Label();
             this.B5hAvZfnjti = new System.Windows.Forms.Label();
             this.IsvAvssDRpo = new System.Windows.Forms.Label();
-            this.pwoAvQwsK7j = new WinSal.Controls.SalGroupBox();
-            this.QKIAvi5RPyv = new WinSal.Controls.SalGroupBox();
+            this.gbSectA = new WinSal.Controls.SalGroupBox();
+            this.gbOperareSectA = new WinSal.Controls.SalGroupBox();
             this.btnStergeSectA = new WinSal.Controls.SalButton();
             this.btnAdaugaSectA = new WinSal.Controls.SalButton();
             this.btnEditeazaSectA = new WinSal.Controls.SalButton();
             this.dgvSectA = new System.Windows.Forms.DataGridView();
-            this.HcoAUWN7yPh = new WinSal.Controls.SalGroupBox();
+            this.gbDateAsigurat = new WinSal.Controls.SalGroupBox();
             this.ddlAsigScu = new WinSal.Controls.UCObjectDropDownList();
             this.SfIAt2ZVfOy = new System.Windows.Forms.Label();
             this.FOSAv3oiDus = new System.Windows.Forms.Label();
@@ -154,7 +154,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.oBqAAJIJV1e = new System.Windows.Forms.Label();
             this.txtIdAsig = new System.Windows.Forms.TextBox();
             this.dqXAAEfSYFk = new System.Windows.Forms.Label();
-            this.zhQA89PqbUO = new WinSal.Controls.SalGroupBox();
+            this.gbSectiuneaC = new WinSal.Controls.SalGroupBox();
             this.ddlC_1 = new WinSal.Controls.UCDropDownList();
             this.Y5sA8MFNG4O = new System.Windows.Forms.Label();
             this.qCCA8DwK68K = new System.Windows.Forms.Label();
@@ -183,11 +183,11 @@ namespace WinSal.Controls.d_112.v2_10
             this.efLAvvg1ARo = new System.Windows.Forms.Label();
             this.thRAvtrfmHf = new System.Windows.Forms.Label();
             this.JaOAvYHShk3 = new System.Windows.Forms.Label();
-            this.mTxAAlsbjXj = new WinSal.Controls.SalGroupBox();
-            this.v9HAvnB4Lij = new WinSal.Controls.SalGroupBox();
+            this.gbPersoaneIntretinere = new WinSal.Controls.SalGroupBox();
+            this.gbOperarePI = new WinSal.Controls.SalGroupBox();
             this.btnStergePI = new WinSal.Controls.SalButton();
             this.dgvPersoaneIntretinere = new System.Windows.Forms.DataGridView();
-            this.YOGAAGkPrcV = new WinSal.Controls.SalGroupBox();
+            this.gbSectiuneaA = new WinSal.Controls.SalGroupBox();
             this.ddlA_1 = new WinSal.Controls.UCDropDownListMultiLine();
             this.s9SAv1ZkGYN = new System.Windows.Forms.Label();
             this.txtSumImpozit = new WinSal.Controls.UCTextBoxNumeric();
@@ -222,127 +222,127 @@ namespace WinSal.Controls.d_112.v2_10
             this.btnDaf2 = new WinSal.Controls.SalButton();
             this.btnSalvare = new WinSal.Controls.SalButton();
             this.btnRenunta = new WinSal.Controls.SalButton();
-            this.UGpAvG9a8jC.SuspendLayout();
-            this.v69AA9744t1.SuspendLayout();
-            this.j2gAvKQPV8n.SuspendLayout();
+            this.pnPrincipal.SuspendLayout();
+            this.gbSectiuneaB.SuspendLayout();
+            this.gbOperareB1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSectiuneaB1)).BeginInit();
             this.pnAsiguratE3.SuspendLayout();
-            this.pwoAvQwsK7j.SuspendLayout();
-            this.QKIAvi5RPyv.SuspendLayout();
+            this.gbSectA.SuspendLayout();
+            this.gbOperareSectA.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSectA)).BeginInit();
-            this.HcoAUWN7yPh.SuspendLayout();
-            this.zhQA89PqbUO.SuspendLayout();
-            this.mTxAAlsbjXj.SuspendLayout();
-            this.v9HAvnB4Lij.SuspendLayout();
+            this.gbDateAsigurat.SuspendLayout();
+            this.gbSectiuneaC.SuspendLayout();
+            this.gbPersoaneIntretinere.SuspendLayout();
+            this.gbOperarePI.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPersoaneIntretinere)).BeginInit();
-            this.YOGAAGkPrcV.SuspendLayout();
+            this.gbSectiuneaA.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.P4wAvBqVjsf)).BeginInit();
             this.SuspendLayout();
             // 
-            // UGpAvG9a8jC
+            // pnPrincipal
             // 
-            this.UGpAvG9a8jC.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.pnPrincipal.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.UGpAvG9a8jC.AutoScroll = true;
-            this.UGpAvG9a8jC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.UGpAvG9a8jC.Controls.Add(this.v69AA9744t1);
-            this.UGpAvG9a8jC.Controls.Add(this.pnAsiguratE3);
-            this.UGpAvG9a8jC.Controls.Add(this.pwoAvQwsK7j);
-            this.UGpAvG9a8jC.Controls.Add(this.HcoAUWN7yPh);
-            this.UGpAvG9a8jC.Controls.Add(this.zhQA89PqbUO);
-            this.UGpAvG9a8jC.Controls.Add(this.mTxAAlsbjXj);
-            this.UGpAvG9a8jC.Controls.Add(this.YOGAAGkPrcV);
-            this.UGpAvG9a8jC.Location = new System.Drawing.Point(0, 0);
-            this.UGpAvG9a8jC.Name = "UGpAvG9a8jC";
-            this.UGpAvG9a8jC.Size = new System.Drawing.Size(726, 534);
-            this.UGpAvG9a8jC.TabIndex = 2;
+            this.pnPrincipal.AutoScroll = true;
+            this.pnPrincipal.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnPrincipal.Controls.Add(this.gbSectiuneaB);
+            this.pnPrincipal.Controls.Add(this.pnAsiguratE3);
+            this.pnPrincipal.Controls.Add(this.gbSectA);
+            this.pnPrincipal.Controls.Add(this.gbDateAsigurat);
+            this.pnPrincipal.Controls.Add(this.gbSectiuneaC);
+            this.pnPrincipal.Controls.Add(this.gbPersoaneIntretinere);
+            this.pnPrincipal.Controls.Add(this.gbSectiuneaA);
+            this.pnPrincipal.Location = new System.Drawing.Point(0, 0);
+            this.pnPrincipal.Name = "UGpAvG9a8jC";
+            this.pnPrincipal.Size = new System.Drawing.Size(726, 534);
+            this.pnPrincipal.TabIndex = 2;
             // 
-            // v69AA9744t1
+            // gbSectiuneaB
             // 
-            this.v69AA9744t1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.gbSectiuneaB.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.v69AA9744t1.Controls.Add(this.JSZAtUc1ith);
-            this.v69AA9744t1.Controls.Add(this.G9lAtA3ogbT);
-            this.v69AA9744t1.Controls.Add(this.x5qAt8ibmxS);
-            this.v69AA9744t1.Controls.Add(this.dXgAtvc8Jfi);
-            this.v69AA9744t1.Controls.Add(this.fLJAtt3aJ3a);
-            this.v69AA9744t1.Controls.Add(this.dv9AtYOTTrt);
-            this.v69AA9744t1.Controls.Add(this.j2gAvKQPV8n);
-            this.v69AA9744t1.Controls.Add(this.dgvSectiuneaB1);
-            this.v69AA9744t1.Controls.Add(this.ddlB2_1);
-            this.v69AA9744t1.Controls.Add(this.XVGA8NEy8lC);
-            this.v69AA9744t1.Controls.Add(this.bEeA8yfUHin);
-            this.v69AA9744t1.Controls.Add(this.fvmA8fZ9AjW);
-            this.v69AA9744t1.Controls.Add(this.iiLA8RayPOQ);
-            this.v69AA9744t1.Controls.Add(this.SF5A8q8xXdI);
-            this.v69AA9744t1.Controls.Add(this.gmwA8LpB4DU);
-            this.v69AA9744t1.Controls.Add(this.txtB4_14);
-            this.v69AA9744t1.Controls.Add(this.txtB4_8);
-            this.v69AA9744t1.Controls.Add(this.txtB4_7);
-            this.v69AA9744t1.Controls.Add(this.txtB4_6);
-            this.v69AA9744t1.Controls.Add(this.txtB4_5);
-            this.v69AA9744t1.Controls.Add(this.Im6A8POAVuj);
-            this.v69AA9744t1.Controls.Add(this.txtB4_3);
-            this.v69AA9744t1.Controls.Add(this.txtB4_2);
-            this.v69AA9744t1.Controls.Add(this.txtB4_1);
-            this.v69AA9744t1.Controls.Add(this.WmcA8HRMk8I);
-            this.v69AA9744t1.Controls.Add(this.yvwA8xe6lDN);
-            this.v69AA9744t1.Controls.Add(this.PqfA8FRa2d6);
-            this.v69AA9744t1.Controls.Add(this.OPWA8pFbYOO);
-            this.v69AA9744t1.Controls.Add(this.MlMAA5Oumpd);
-            this.v69AA9744t1.Controls.Add(this.bRRAA0LE5gu);
-            this.v69AA9744t1.Controls.Add(this.sdTAAwgvKDs);
-            this.v69AA9744t1.Controls.Add(this.c2ZAAdjI5fb);
-            this.v69AA9744t1.Controls.Add(this.zblAAz6baQ4);
-            this.v69AA9744t1.Controls.Add(this.JeMA8Sxe5c7);
-            this.v69AA9744t1.Controls.Add(this.VcZA8UDNFWc);
-            this.v69AA9744t1.Controls.Add(this.TD1A8ArDOOP);
-            this.v69AA9744t1.Controls.Add(this.db5A88r0Run);
-            this.v69AA9744t1.Controls.Add(this.DfGA8ve7TL2);
-            this.v69AA9744t1.Controls.Add(this.txtB3_13);
-            this.v69AA9744t1.Controls.Add(this.txtB3_12);
-            this.v69AA9744t1.Controls.Add(this.txtB3_11);
-            this.v69AA9744t1.Controls.Add(this.txtB3_9);
-            this.v69AA9744t1.Controls.Add(this.txtB3_10);
-            this.v69AA9744t1.Controls.Add(this.txtB3_7);
-            this.v69AA9744t1.Controls.Add(this.txtB3_5);
-            this.v69AA9744t1.Controls.Add(this.txtB3_4);
-            this.v69AA9744t1.Controls.Add(this.txtB3_8);
-            this.v69AA9744t1.Controls.Add(this.txtB3_6);
-            this.v69AA9744t1.Controls.Add(this.txtB3_3);
-            this.v69AA9744t1.Controls.Add(this.txtB3_2);
-            this.v69AA9744t1.Controls.Add(this.txtB3_1);
-            this.v69AA9744t1.Controls.Add(this.FFgA8m8N7uF);
-            this.v69AA9744t1.Controls.Add(this.yNNA8BCKq4p);
-            this.v69AA9744t1.Controls.Add(this.ryKA8CCOkPj);
-            this.v69AA9744t1.Controls.Add(this.SJSA8VefpbI);
-            this.v69AA9744t1.Controls.Add(this.ojuAAD7xYq9);
-            this.v69AA9744t1.Controls.Add(this.F5qAAbenfRR);
-            this.v69AA9744t1.Controls.Add(this.zc5AAorMeGo);
-            this.v69AA9744t1.Controls.Add(this.Fy2AATwaI1L);
-            this.v69AA9744t1.Controls.Add(this.txtB2_7);
-            this.v69AA9744t1.Controls.Add(this.txtB2_6);
-            this.v69AA9744t1.Controls.Add(this.txtB2_5);
-            this.v69AA9744t1.Controls.Add(this.txtB2_4);
-            this.v69AA9744t1.Controls.Add(this.txtB2_3);
-            this.v69AA9744t1.Controls.Add(this.txtB2_2);
-            this.v69AA9744t1.Controls.Add(this.TydAAIcc6fK);
-            this.v69AA9744t1.Controls.Add(this.qqbAA4mOrPP);
-            this.v69AA9744t1.Controls.Add(this.UYsAAevc3Jx);
-            this.v69AA9744t1.Controls.Add(this.zWNAAW8y9w3);
-            this.v69AA9744t1.Controls.Add(this.DpcAAM7Iys5);
-            this.v69AA9744t1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.v69AA9744t1.IsStatAvansComenzi = false;
-            this.v69AA9744t1.IsStatPersonalComenzi = false;
-            this.v69AA9744t1.IsStatPlataComenzi = false;
-            this.v69AA9744t1.Location = new System.Drawing.Point(4, 970);
-            this.v69AA9744t1.Name = "v69AA9744t1";
-            this.v69AA9744t1.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.v69AA9744t1.Size = new System.Drawing.Size(700, 1189);
-            this.v69AA9744t1.TabIndex = 3;
-            this.v69AA9744t1.TabStop = false;
-            this.v69AA9744t1.Text = "1. Date generale asigurat";
+            this.gbSectiuneaB.Controls.Add(this.JSZAtUc1ith);
+            this.gbSectiuneaB.Controls.Add(this.G9lAtA3ogbT);
+            this.gbSectiuneaB.Controls.Add(this.x5qAt8ibmxS);
+            this.gbSectiuneaB.Controls.Add(this.dXgAtvc8Jfi);
+            this.gbSectiuneaB.Controls.Add(this.fLJAtt3aJ3a);
+            this.gbSectiuneaB.Controls.Add(this.dv9AtYOTTrt);
+            this.gbSectiuneaB.Controls.Add(this.gbOperareB1);
+            this.gbSectiuneaB.Controls.Add(this.dgvSectiuneaB1);
+            this.gbSectiuneaB.Controls.Add(this.ddlB2_1);
+            this.gbSectiuneaB.Controls.Add(this.XVGA8NEy8lC);
+            this.gbSectiuneaB.Controls.Add(this.bEeA8yfUHin);
+            this.gbSectiuneaB.Controls.Add(this.fvmA8fZ9AjW);
+            this.gbSectiuneaB.Controls.Add(this.iiLA8RayPOQ);
+            this.gbSectiuneaB.Controls.Add(this.SF5A8q8xXdI);
+            this.gbSectiuneaB.Controls.Add(this.gmwA8LpB4DU);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_14);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_8);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_7);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_6);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_5);
+            this.gbSectiuneaB.Controls.Add(this.Im6A8POAVuj);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_3);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_2);
+            this.gbSectiuneaB.Controls.Add(this.txtB4_1);
+            this.gbSectiuneaB.Controls.Add(this.WmcA8HRMk8I);
+            this.gbSectiuneaB.Controls.Add(this.yvwA8xe6lDN);
+            this.gbSectiuneaB.Controls.Add(this.PqfA8FRa2d6);
+            this.gbSectiuneaB.Controls.Add(this.OPWA8pFbYOO);
+            this.gbSectiuneaB.Controls.Add(this.MlMAA5Oumpd);
+            this.gbSectiuneaB.Controls.Add(this.bRRAA0LE5gu);
+            this.gbSectiuneaB.Controls.Add(this.sdTAAwgvKDs);
+            this.gbSectiuneaB.Controls.Add(this.c2ZAAdjI5fb);
+            this.gbSectiuneaB.Controls.Add(this.zblAAz6baQ4);
+            this.gbSectiuneaB.Controls.Add(this.JeMA8Sxe5c7);
+            this.gbSectiuneaB.Controls.Add(this.VcZA8UDNFWc);
+            this.gbSectiuneaB.Controls.Add(this.TD1A8ArDOOP);
+            this.gbSectiuneaB.Controls.Add(this.db5A88r0Run);
+            this.gbSectiuneaB.Controls.Add(this.DfGA8ve7TL2);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_13);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_12);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_11);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_9);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_10);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_7);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_5);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_4);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_8);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_6);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_3);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_2);
+            this.gbSectiuneaB.Controls.Add(this.txtB3_1);
+            this.gbSectiuneaB.Controls.Add(this.FFgA8m8N7uF);
+            this.gbSectiuneaB.Controls.Add(this.yNNA8BCKq4p);
+            this.gbSectiuneaB.Controls.Add(this.ryKA8CCOkPj);
+            this.gbSectiuneaB.Controls.Add(this.SJSA8VefpbI);
+            this.gbSectiuneaB.Controls.Add(this.ojuAAD7xYq9);
+            this.gbSectiuneaB.Controls.Add(this.F5qAAbenfRR);
+            this.gbSectiuneaB.Controls.Add(this.zc5AAorMeGo);
+            this.gbSectiuneaB.Controls.Add(this.Fy2AATwaI1L);
+            this.gbSectiuneaB.Controls.Add(this.txtB2_7);
+            this.gbSectiuneaB.Controls.Add(this.txtB2_6);
+            this.gbSectiuneaB.Controls.Add(this.txtB2_5);
+            this.gbSectiuneaB.Controls.Add(this.txtB2_4);
+            this.gbSectiuneaB.Controls.Add(this.txtB2_3);
+            this.gbSectiuneaB.Controls.Add(this.txtB2_2);
+            this.gbSectiuneaB.Controls.Add(this.TydAAIcc6fK);
+            this.gbSectiuneaB.Controls.Add(this.qqbAA4mOrPP);
+            this.gbSectiuneaB.Controls.Add(this.UYsAAevc3Jx);
+            this.gbSectiuneaB.Controls.Add(this.zWNAAW8y9w3);
+            this.gbSectiuneaB.Controls.Add(this.DpcAAM7Iys5);
+            this.gbSectiuneaB.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbSectiuneaB.IsStatAvansComenzi = false;
+            this.gbSectiuneaB.IsStatPersonalComenzi = false;
+            this.gbSectiuneaB.IsStatPlataComenzi = false;
+            this.gbSectiuneaB.Location = new System.Drawing.Point(4, 970);
+            this.gbSectiuneaB.Name = "v69AA9744t1";
+            this.gbSectiuneaB.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbSectiuneaB.Size = new System.Drawing.Size(700, 1189);
+            this.gbSectiuneaB.TabIndex = 3;
+            this.gbSectiuneaB.TabStop = false;
+            this.gbSectiuneaB.Text = "1. Date generale asigurat";
             // 
             // JSZAtUc1ith
             // 
@@ -411,23 +411,23 @@ namespace WinSal.Controls.d_112.v2_10
             this.dv9AtYOTTrt.TabIndex = 6;
             this.dv9AtYOTTrt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // j2gAvKQPV8n
+            // gbOperareB1
             // 
-            this.j2gAvKQPV8n.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.j2gAvKQPV8n.Controls.Add(this.btnDbAdaugare);
-            this.j2gAvKQPV8n.Controls.Add(this.btnDbStergere);
-            this.j2gAvKQPV8n.Controls.Add(this.btnDbInlocuire);
-            this.j2gAvKQPV8n.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.j2gAvKQPV8n.IsStatAvansComenzi = false;
-            this.j2gAvKQPV8n.IsStatPersonalComenzi = false;
-            this.j2gAvKQPV8n.IsStatPlataComenzi = false;
-            this.j2gAvKQPV8n.Location = new System.Drawing.Point(547, 52);
-            this.j2gAvKQPV8n.Name = "j2gAvKQPV8n";
-            this.j2gAvKQPV8n.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.j2gAvKQPV8n.Size = new System.Drawing.Size(149, 133);
-            this.j2gAvKQPV8n.TabIndex = 1;
-            this.j2gAvKQPV8n.TabStop = false;
-            this.j2gAvKQPV8n.Text = "Operare";
+            this.gbOperareB1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbOperareB1.Controls.Add(this.btnDbAdaugare);
+            this.gbOperareB1.Controls.Add(this.btnDbStergere);
+            this.gbOperareB1.Controls.Add(this.btnDbInlocuire);
+            this.gbOperareB1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbOperareB1.IsStatAvansComenzi = false;
+            this.gbOperareB1.IsStatPersonalComenzi = false;
+            this.gbOperareB1.IsStatPlataComenzi = false;
+            this.gbOperareB1.Location = new System.Drawing.Point(547, 52);
+            this.gbOperareB1.Name = "j2gAvKQPV8n";
+            this.gbOperareB1.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbOperareB1.Size = new System.Drawing.Size(149, 133);
+            this.gbOperareB1.TabIndex = 1;
+            this.gbOperareB1.TabStop = false;
+            this.gbOperareB1.Text = "Operare";
             // 
             // btnDbAdaugare
             // 
@@ -1539,41 +1539,41 @@ namespace WinSal.Controls.d_112.v2_10
             this.IsvAvssDRpo.TabIndex = 80;
             this.IsvAvssDRpo.Text = "B.6. Zile";
             // 
-            // pwoAvQwsK7j
+            // gbSectA
             // 
-            this.pwoAvQwsK7j.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.gbSectA.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.pwoAvQwsK7j.Controls.Add(this.QKIAvi5RPyv);
-            this.pwoAvQwsK7j.Controls.Add(this.dgvSectA);
-            this.pwoAvQwsK7j.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.pwoAvQwsK7j.IsStatAvansComenzi = false;
-            this.pwoAvQwsK7j.IsStatPersonalComenzi = false;
-            this.pwoAvQwsK7j.IsStatPlataComenzi = false;
-            this.pwoAvQwsK7j.Location = new System.Drawing.Point(4, 2607);
-            this.pwoAvQwsK7j.Name = "pwoAvQwsK7j";
-            this.pwoAvQwsK7j.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.pwoAvQwsK7j.Size = new System.Drawing.Size(700, 232);
-            this.pwoAvQwsK7j.TabIndex = 5;
-            this.pwoAvQwsK7j.TabStop = false;
-            this.pwoAvQwsK7j.Text = "Seriile certificatelor de concediu medical:";
+            this.gbSectA.Controls.Add(this.gbOperareSectA);
+            this.gbSectA.Controls.Add(this.dgvSectA);
+            this.gbSectA.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbSectA.IsStatAvansComenzi = false;
+            this.gbSectA.IsStatPersonalComenzi = false;
+            this.gbSectA.IsStatPlataComenzi = false;
+            this.gbSectA.Location = new System.Drawing.Point(4, 2607);
+            this.gbSectA.Name = "pwoAvQwsK7j";
+            this.gbSectA.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbSectA.Size = new System.Drawing.Size(700, 232);
+            this.gbSectA.TabIndex = 5;
+            this.gbSectA.TabStop = false;
+            this.gbSectA.Text = "Seriile certificatelor de concediu medical:";
             // 
-            // QKIAvi5RPyv
+            // gbOperareSectA
             // 
-            this.QKIAvi5RPyv.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.QKIAvi5RPyv.Controls.Add(this.btnStergeSectA);
-            this.QKIAvi5RPyv.Controls.Add(this.btnAdaugaSectA);
-            this.QKIAvi5RPyv.Controls.Add(this.btnEditeazaSectA);
-            this.QKIAvi5RPyv.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.QKIAvi5RPyv.IsStatAvansComenzi = false;
-            this.QKIAvi5RPyv.IsStatPersonalComenzi = false;
-            this.QKIAvi5RPyv.IsStatPlataComenzi = false;
-            this.QKIAvi5RPyv.Location = new System.Drawing.Point(567, 55);
-            this.QKIAvi5RPyv.Name = "QKIAvi5RPyv";
-            this.QKIAvi5RPyv.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.QKIAvi5RPyv.Size = new System.Drawing.Size(132, 154);
-            this.QKIAvi5RPyv.TabIndex = 1;
-            this.QKIAvi5RPyv.TabStop = false;
-            this.QKIAvi5RPyv.Text = "Operare";
+            this.gbOperareSectA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbOperareSectA.Controls.Add(this.btnStergeSectA);
+            this.gbOperareSectA.Controls.Add(this.btnAdaugaSectA);
+            this.gbOperareSectA.Controls.Add(this.btnEditeazaSectA);
+            this.gbOperareSectA.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbOperareSectA.IsStatAvansComenzi = false;
+            this.gbOperareSectA.IsStatPersonalComenzi = false;
+            this.gbOperareSectA.IsStatPlataComenzi = false;
+            this.gbOperareSectA.Location = new System.Drawing.Point(567, 55);
+            this.gbOperareSectA.Name = "QKIAvi5RPyv";
+            this.gbOperareSectA.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbOperareSectA.Size = new System.Drawing.Size(132, 154);
+            this.gbOperareSectA.TabIndex = 1;
+            this.gbOperareSectA.TabStop = false;
+            this.gbOperareSectA.Text = "Operare";
             // 
             // btnStergeSectA
             // 
@@ -1654,47 +1654,47 @@ namespace WinSal.Controls.d_112.v2_10
             this.dgvSectA.Size = new System.Drawing.Size(553, 154);
             this.dgvSectA.TabIndex = 0;
             // 
-            // HcoAUWN7yPh
+            // gbDateAsigurat
             // 
-            this.HcoAUWN7yPh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.gbDateAsigurat.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.HcoAUWN7yPh.Controls.Add(this.ddlAsigScu);
-            this.HcoAUWN7yPh.Controls.Add(this.SfIAt2ZVfOy);
-            this.HcoAUWN7yPh.Controls.Add(this.FOSAv3oiDus);
-            this.HcoAUWN7yPh.Controls.Add(this.oqaAvPjvmn5);
-            this.HcoAUWN7yPh.Controls.Add(this.chkAsigSO);
-            this.HcoAUWN7yPh.Controls.Add(this.chkAsigCI);
-            this.HcoAUWN7yPh.Controls.Add(this.ddlCasaSn);
-            this.HcoAUWN7yPh.Controls.Add(this.UIxAU0XZFfx);
-            this.HcoAUWN7yPh.Controls.Add(this.txtDataSf);
-            this.HcoAUWN7yPh.Controls.Add(this.iiWAUdu2nhr);
-            this.HcoAUWN7yPh.Controls.Add(this.txtDataAng);
-            this.HcoAUWN7yPh.Controls.Add(this.HBKAAS96FCa);
-            this.HcoAUWN7yPh.Controls.Add(this.txtPrenAnt);
-            this.HcoAUWN7yPh.Controls.Add(this.FieAAATvCNa);
-            this.HcoAUWN7yPh.Controls.Add(this.txtNumeAnt);
-            this.HcoAUWN7yPh.Controls.Add(this.NfSAAvoN05o);
-            this.HcoAUWN7yPh.Controls.Add(this.txtCnpAnt);
-            this.HcoAUWN7yPh.Controls.Add(this.qHbAAYkmXfE);
-            this.HcoAUWN7yPh.Controls.Add(this.txtPrenAsig);
-            this.HcoAUWN7yPh.Controls.Add(this.fBqAAr9F9D8);
-            this.HcoAUWN7yPh.Controls.Add(this.txtNumeAsig);
-            this.HcoAUWN7yPh.Controls.Add(this.VbkAA2K6SbH);
-            this.HcoAUWN7yPh.Controls.Add(this.txtCnpAsig);
-            this.HcoAUWN7yPh.Controls.Add(this.oBqAAJIJV1e);
-            this.HcoAUWN7yPh.Controls.Add(this.txtIdAsig);
-            this.HcoAUWN7yPh.Controls.Add(this.dqXAAEfSYFk);
-            this.HcoAUWN7yPh.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.HcoAUWN7yPh.IsStatAvansComenzi = false;
-            this.HcoAUWN7yPh.IsStatPersonalComenzi = false;
-            this.HcoAUWN7yPh.IsStatPlataComenzi = false;
-            this.HcoAUWN7yPh.Location = new System.Drawing.Point(3, 3);
-            this.HcoAUWN7yPh.Name = "HcoAUWN7yPh";
-            this.HcoAUWN7yPh.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.HcoAUWN7yPh.Size = new System.Drawing.Size(701, 276);
-            this.HcoAUWN7yPh.TabIndex = 0;
-            this.HcoAUWN7yPh.TabStop = false;
-            this.HcoAUWN7yPh.Text = "1. Date generale permis de sedere";
+            this.gbDateAsigurat.Controls.Add(this.ddlAsigScu);
+            this.gbDateAsigurat.Controls.Add(this.SfIAt2ZVfOy);
+            this.gbDateAsigurat.Controls.Add(this.FOSAv3oiDus);
+            this.gbDateAsigurat.Controls.Add(this.oqaAvPjvmn5);
+            this.gbDateAsigurat.Controls.Add(this.chkAsigSO);
+            this.gbDateAsigurat.Controls.Add(this.chkAsigCI);
+            this.gbDateAsigurat.Controls.Add(this.ddlCasaSn);
+            this.gbDateAsigurat.Controls.Add(this.UIxAU0XZFfx);
+            this.gbDateAsigurat.Controls.Add(this.txtDataSf);
+            this.gbDateAsigurat.Controls.Add(this.iiWAUdu2nhr);
+            this.gbDateAsigurat.Controls.Add(this.txtDataAng);
+            this.gbDateAsigurat.Controls.Add(this.HBKAAS96FCa);
+            this.gbDateAsigurat.Controls.Add(this.txtPrenAnt);
+            this.gbDateAsigurat.Controls.Add(this.FieAAATvCNa);
+            this.gbDateAsigurat.Controls.Add(this.txtNumeAnt);
+            this.gbDateAsigurat.Controls.Add(this.NfSAAvoN05o);
+            this.gbDateAsigurat.Controls.Add(this.txtCnpAnt);
+            this.gbDateAsigurat.Controls.Add(this.qHbAAYkmXfE);
+            this.gbDateAsigurat.Controls.Add(this.txtPrenAsig);
+            this.gbDateAsigurat.Controls.Add(this.fBqAAr9F9D8);
+            this.gbDateAsigurat.Controls.Add(this.txtNumeAsig);
+            this.gbDateAsigurat.Controls.Add(this.VbkAA2K6SbH);
+            this.gbDateAsigurat.Controls.Add(this.txtCnpAsig);
+            this.gbDateAsigurat.Controls.Add(this.oBqAAJIJV1e);
+            this.gbDateAsigurat.Controls.Add(this.txtIdAsig);
+            this.gbDateAsigurat.Controls.Add(this.dqXAAEfSYFk);
+            this.gbDateAsigurat.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbDateAsigurat.IsStatAvansComenzi = false;
+            this.gbDateAsigurat.IsStatPersonalComenzi = false;
+            this.gbDateAsigurat.IsStatPlataComenzi = false;
+            this.gbDateAsigurat.Location = new System.Drawing.Point(3, 3);
+            this.gbDateAsigurat.Name = "HcoAUWN7yPh";
+            this.gbDateAsigurat.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbDateAsigurat.Size = new System.Drawing.Size(701, 276);
+            this.gbDateAsigurat.TabIndex = 0;
+            this.gbDateAsigurat.TabStop = false;
+            this.gbDateAsigurat.Text = "1. Date generale permis de sedere";
             // 
             // ddlAsigScu
             // 
@@ -1959,49 +1959,49 @@ namespace WinSal.Controls.d_112.v2_10
             this.dqXAAEfSYFk.TabIndex = 2;
             this.dqXAAEfSYFk.Text = "Nume";
             // 
-            // zhQA89PqbUO
+            // gbSectiuneaC
             // 
-            this.zhQA89PqbUO.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.gbSectiuneaC.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.zhQA89PqbUO.Controls.Add(this.ddlC_1);
-            this.zhQA89PqbUO.Controls.Add(this.Y5sA8MFNG4O);
-            this.zhQA89PqbUO.Controls.Add(this.qCCA8DwK68K);
-            this.zhQA89PqbUO.Controls.Add(this.QRSA8bsQvhA);
-            this.zhQA89PqbUO.Controls.Add(this.HoHA8oB2WwY);
-            this.zhQA89PqbUO.Controls.Add(this.ERjA8Tc2pRR);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_11);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_10);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_9);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_8);
-            this.zhQA89PqbUO.Controls.Add(this.mvKA8s7ZF0X);
-            this.zhQA89PqbUO.Controls.Add(this.ICAA8kINovj);
-            this.zhQA89PqbUO.Controls.Add(this.z2ZA8IgTSq4);
-            this.zhQA89PqbUO.Controls.Add(this.MSXA849HOIe);
-            this.zhQA89PqbUO.Controls.Add(this.AXkA8ekRvLi);
-            this.zhQA89PqbUO.Controls.Add(this.NkuA8WagUrQ);
-            this.zhQA89PqbUO.Controls.Add(this.uN3A85xY70V);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_18);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_4);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_19);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_17);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_3);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_5);
-            this.zhQA89PqbUO.Controls.Add(this.txtC_2);
-            this.zhQA89PqbUO.Controls.Add(this.yv7Av81qA3H);
-            this.zhQA89PqbUO.Controls.Add(this.efLAvvg1ARo);
-            this.zhQA89PqbUO.Controls.Add(this.thRAvtrfmHf);
-            this.zhQA89PqbUO.Controls.Add(this.JaOAvYHShk3);
-            this.zhQA89PqbUO.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.zhQA89PqbUO.IsStatAvansComenzi = false;
-            this.zhQA89PqbUO.IsStatPersonalComenzi = false;
-            this.zhQA89PqbUO.IsStatPlataComenzi = false;
-            this.zhQA89PqbUO.Location = new System.Drawing.Point(4, 2165);
-            this.zhQA89PqbUO.Name = "zhQA89PqbUO";
-            this.zhQA89PqbUO.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.zhQA89PqbUO.Size = new System.Drawing.Size(700, 436);
-            this.zhQA89PqbUO.TabIndex = 4;
-            this.zhQA89PqbUO.TabStop = false;
-            this.zhQA89PqbUO.Text = "2. Venituri impozabile pe cele 12 luni anterioare determinarii plafonului de 4 sal" +
+            this.gbSectiuneaC.Controls.Add(this.ddlC_1);
+            this.gbSectiuneaC.Controls.Add(this.Y5sA8MFNG4O);
+            this.gbSectiuneaC.Controls.Add(this.qCCA8DwK68K);
+            this.gbSectiuneaC.Controls.Add(this.QRSA8bsQvhA);
+            this.gbSectiuneaC.Controls.Add(this.HoHA8oB2WwY);
+            this.gbSectiuneaC.Controls.Add(this.ERjA8Tc2pRR);
+            this.gbSectiuneaC.Controls.Add(this.txtC_11);
+            this.gbSectiuneaC.Controls.Add(this.txtC_10);
+            this.gbSectiuneaC.Controls.Add(this.txtC_9);
+            this.gbSectiuneaC.Controls.Add(this.txtC_8);
+            this.gbSectiuneaC.Controls.Add(this.mvKA8s7ZF0X);
+            this.gbSectiuneaC.Controls.Add(this.ICAA8kINovj);
+            this.gbSectiuneaC.Controls.Add(this.z2ZA8IgTSq4);
+            this.gbSectiuneaC.Controls.Add(this.MSXA849HOIe);
+            this.gbSectiuneaC.Controls.Add(this.AXkA8ekRvLi);
+            this.gbSectiuneaC.Controls.Add(this.NkuA8WagUrQ);
+            this.gbSectiuneaC.Controls.Add(this.uN3A85xY70V);
+            this.gbSectiuneaC.Controls.Add(this.txtC_18);
+            this.gbSectiuneaC.Controls.Add(this.txtC_4);
+            this.gbSectiuneaC.Controls.Add(this.txtC_19);
+            this.gbSectiuneaC.Controls.Add(this.txtC_17);
+            this.gbSectiuneaC.Controls.Add(this.txtC_3);
+            this.gbSectiuneaC.Controls.Add(this.txtC_5);
+            this.gbSectiuneaC.Controls.Add(this.txtC_2);
+            this.gbSectiuneaC.Controls.Add(this.yv7Av81qA3H);
+            this.gbSectiuneaC.Controls.Add(this.efLAvvg1ARo);
+            this.gbSectiuneaC.Controls.Add(this.thRAvtrfmHf);
+            this.gbSectiuneaC.Controls.Add(this.JaOAvYHShk3);
+            this.gbSectiuneaC.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbSectiuneaC.IsStatAvansComenzi = false;
+            this.gbSectiuneaC.IsStatPersonalComenzi = false;
+            this.gbSectiuneaC.IsStatPlataComenzi = false;
+            this.gbSectiuneaC.Location = new System.Drawing.Point(4, 2165);
+            this.gbSectiuneaC.Name = "zhQA89PqbUO";
+            this.gbSectiuneaC.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbSectiuneaC.Size = new System.Drawing.Size(700, 436);
+            this.gbSectiuneaC.TabIndex = 4;
+            this.gbSectiuneaC.TabStop = false;
+            this.gbSectiuneaC.Text = "2. Venituri impozabile pe cele 12 luni anterioare determinarii plafonului de 4 sal" +
                 "arii minime brute";
             // 
             // ddlC_1
@@ -2317,39 +2317,39 @@ namespace WinSal.Controls.d_112.v2_10
             this.JaOAvYHShk3.TabIndex = 125;
             this.JaOAvYHShk3.Text = "Luna/ Anul inceperii activitatii";
             // 
-            // mTxAAlsbjXj
+            // gbPersoaneIntretinere
             // 
-            this.mTxAAlsbjXj.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.gbPersoaneIntretinere.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.mTxAAlsbjXj.Controls.Add(this.v9HAvnB4Lij);
-            this.mTxAAlsbjXj.Controls.Add(this.dgvPersoaneIntretinere);
-            this.mTxAAlsbjXj.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.mTxAAlsbjXj.IsStatAvansComenzi = false;
-            this.mTxAAlsbjXj.IsStatPersonalComenzi = false;
-            this.mTxAAlsbjXj.IsStatPlataComenzi = false;
-            this.mTxAAlsbjXj.Location = new System.Drawing.Point(3, 286);
-            this.mTxAAlsbjXj.Name = "mTxAAlsbjXj";
-            this.mTxAAlsbjXj.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.mTxAAlsbjXj.Size = new System.Drawing.Size(701, 192);
-            this.mTxAAlsbjXj.TabIndex = 1;
-            this.mTxAAlsbjXj.TabStop = false;
-            this.mTxAAlsbjXj.Text = "Zilele restante de permis de sedere\r";
+            this.gbPersoaneIntretinere.Controls.Add(this.gbOperarePI);
+            this.gbPersoaneIntretinere.Controls.Add(this.dgvPersoaneIntretinere);
+            this.gbPersoaneIntretinere.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbPersoaneIntretinere.IsStatAvansComenzi = false;
+            this.gbPersoaneIntretinere.IsStatPersonalComenzi = false;
+            this.gbPersoaneIntretinere.IsStatPlataComenzi = false;
+            this.gbPersoaneIntretinere.Location = new System.Drawing.Point(3, 286);
+            this.gbPersoaneIntretinere.Name = "mTxAAlsbjXj";
+            this.gbPersoaneIntretinere.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbPersoaneIntretinere.Size = new System.Drawing.Size(701, 192);
+            this.gbPersoaneIntretinere.TabIndex = 1;
+            this.gbPersoaneIntretinere.TabStop = false;
+            this.gbPersoaneIntretinere.Text = "Zilele restante de permis de sedere\r";
             // 
-            // v9HAvnB4Lij
+            // gbOperarePI
             // 
-            this.v9HAvnB4Lij.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.v9HAvnB4Lij.Controls.Add(this.btnStergePI);
-            this.v9HAvnB4Lij.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.v9HAvnB4Lij.IsStatAvansComenzi = false;
-            this.v9HAvnB4Lij.IsStatPersonalComenzi = false;
-            this.v9HAvnB4Lij.IsStatPlataComenzi = false;
-            this.v9HAvnB4Lij.Location = new System.Drawing.Point(565, 47);
-            this.v9HAvnB4Lij.Name = "v9HAvnB4Lij";
-            this.v9HAvnB4Lij.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.v9HAvnB4Lij.Size = new System.Drawing.Size(132, 88);
-            this.v9HAvnB4Lij.TabIndex = 165;
-            this.v9HAvnB4Lij.TabStop = false;
-            this.v9HAvnB4Lij.Text = "Operare";
+            this.gbOperarePI.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbOperarePI.Controls.Add(this.btnStergePI);
+            this.gbOperarePI.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbOperarePI.IsStatAvansComenzi = false;
+            this.gbOperarePI.IsStatPersonalComenzi = false;
+            this.gbOperarePI.IsStatPlataComenzi = false;
+            this.gbOperarePI.Location = new System.Drawing.Point(565, 47);
+            this.gbOperarePI.Name = "v9HAvnB4Lij";
+            this.gbOperarePI.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbOperarePI.Size = new System.Drawing.Size(132, 88);
+            this.gbOperarePI.TabIndex = 165;
+            this.gbOperarePI.TabStop = false;
+            this.gbOperarePI.Text = "Operare";
             // 
             // btnStergePI
             // 
@@ -2406,51 +2406,51 @@ namespace WinSal.Controls.d_112.v2_10
             this.dgvPersoaneIntretinere.Size = new System.Drawing.Size(553, 88);
             this.dgvPersoaneIntretinere.TabIndex = 14;
             // 
-            // YOGAAGkPrcV
+            // gbSectiuneaA
             // 
-            this.YOGAAGkPrcV.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.gbSectiuneaA.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.YOGAAGkPrcV.Controls.Add(this.ddlA_1);
-            this.YOGAAGkPrcV.Controls.Add(this.s9SAv1ZkGYN);
-            this.YOGAAGkPrcV.Controls.Add(this.txtSumImpozit);
-            this.YOGAAGkPrcV.Controls.Add(this.ddlA_4);
-            this.YOGAAGkPrcV.Controls.Add(this.ddlA_2);
-            this.YOGAAGkPrcV.Controls.Add(this.ddlA_3);
-            this.YOGAAGkPrcV.Controls.Add(this.iZhAAFh9sak);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_5);
-            this.YOGAAGkPrcV.Controls.Add(this.kcvAA76s7Rj);
-            this.YOGAAGkPrcV.Controls.Add(this.plrAAcbk2l8);
-            this.YOGAAGkPrcV.Controls.Add(this.XYyAA3vdYEo);
-            this.YOGAAGkPrcV.Controls.Add(this.upqAAPeQ9dW);
-            this.YOGAAGkPrcV.Controls.Add(this.BTkAAioQK5L);
-            this.YOGAAGkPrcV.Controls.Add(this.rQmAAK3f9ue);
-            this.YOGAAGkPrcV.Controls.Add(this.MbsAAnZbAR8);
-            this.YOGAAGkPrcV.Controls.Add(this.sGRAAHn8Kch);
-            this.YOGAAGkPrcV.Controls.Add(this.DZSAAxCGLvB);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_14);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_12);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_11);
-            this.YOGAAGkPrcV.Controls.Add(this.txtSerieCM);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_9);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_13);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_8);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_7);
-            this.YOGAAGkPrcV.Controls.Add(this.txtA_6);
-            this.YOGAAGkPrcV.Controls.Add(this.pcfAAqO7qvk);
-            this.YOGAAGkPrcV.Controls.Add(this.litAALa4y7w);
-            this.YOGAAGkPrcV.Controls.Add(this.FSiAA11N7O3);
-            this.YOGAAGkPrcV.Controls.Add(this.jtsAAXnlyaT);
-            this.YOGAAGkPrcV.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.YOGAAGkPrcV.IsStatAvansComenzi = false;
-            this.YOGAAGkPrcV.IsStatPersonalComenzi = false;
-            this.YOGAAGkPrcV.IsStatPlataComenzi = false;
-            this.YOGAAGkPrcV.Location = new System.Drawing.Point(4, 485);
-            this.YOGAAGkPrcV.Name = "YOGAAGkPrcV";
-            this.YOGAAGkPrcV.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.YOGAAGkPrcV.Size = new System.Drawing.Size(700, 479);
-            this.YOGAAGkPrcV.TabIndex = 2;
-            this.YOGAAGkPrcV.TabStop = false;
-            this.YOGAAGkPrcV.Text = "Informatii privind modalitatea de realizare a venitului";
+            this.gbSectiuneaA.Controls.Add(this.ddlA_1);
+            this.gbSectiuneaA.Controls.Add(this.s9SAv1ZkGYN);
+            this.gbSectiuneaA.Controls.Add(this.txtSumImpozit);
+            this.gbSectiuneaA.Controls.Add(this.ddlA_4);
+            this.gbSectiuneaA.Controls.Add(this.ddlA_2);
+            this.gbSectiuneaA.Controls.Add(this.ddlA_3);
+            this.gbSectiuneaA.Controls.Add(this.iZhAAFh9sak);
+            this.gbSectiuneaA.Controls.Add(this.txtA_5);
+            this.gbSectiuneaA.Controls.Add(this.kcvAA76s7Rj);
+            this.gbSectiuneaA.Controls.Add(this.plrAAcbk2l8);
+            this.gbSectiuneaA.Controls.Add(this.XYyAA3vdYEo);
+            this.gbSectiuneaA.Controls.Add(this.upqAAPeQ9dW);
+            this.gbSectiuneaA.Controls.Add(this.BTkAAioQK5L);
+            this.gbSectiuneaA.Controls.Add(this.rQmAAK3f9ue);
+            this.gbSectiuneaA.Controls.Add(this.MbsAAnZbAR8);
+            this.gbSectiuneaA.Controls.Add(this.sGRAAHn8Kch);
+            this.gbSectiuneaA.Controls.Add(this.DZSAAxCGLvB);
+            this.gbSectiuneaA.Controls.Add(this.txtA_14);
+            this.gbSectiuneaA.Controls.Add(this.txtA_12);
+            this.gbSectiuneaA.Controls.Add(this.txtA_11);
+            this.gbSectiuneaA.Controls.Add(this.txtSerieCM);
+            this.gbSectiuneaA.Controls.Add(this.txtA_9);
+            this.gbSectiuneaA.Controls.Add(this.txtA_13);
+            this.gbSectiuneaA.Controls.Add(this.txtA_8);
+            this.gbSectiuneaA.Controls.Add(this.txtA_7);
+            this.gbSectiuneaA.Controls.Add(this.txtA_6);
+            this.gbSectiuneaA.Controls.Add(this.pcfAAqO7qvk);
+            this.gbSectiuneaA.Controls.Add(this.litAALa4y7w);
+            this.gbSectiuneaA.Controls.Add(this.FSiAA11N7O3);
+            this.gbSectiuneaA.Controls.Add(this.jtsAAXnlyaT);
+            this.gbSectiuneaA.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.gbSectiuneaA.IsStatAvansComenzi = false;
+            this.gbSectiuneaA.IsStatPersonalComenzi = false;
+            this.gbSectiuneaA.IsStatPlataComenzi = false;
+            this.gbSectiuneaA.Location = new System.Drawing.Point(4, 485);
+            this.gbSectiuneaA.Name = "YOGAAGkPrcV";
+            this.gbSectiuneaA.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gbSectiuneaA.Size = new System.Drawing.Size(700, 479);
+            this.gbSectiuneaA.TabIndex = 2;
+            this.gbSectiuneaA.TabStop = false;
+            this.gbSectiuneaA.Text = "Informatii privind modalitatea de realizare a venitului";
             // 
             // ddlA_1
             // 
@@ -2874,29 +2874,29 @@ namespace WinSal.Controls.d_112.v2_10
             this.Controls.Add(this.btnDaf2);
             this.Controls.Add(this.btnSalvare);
             this.Controls.Add(this.btnRenunta);
-            this.Controls.Add(this.UGpAvG9a8jC);
+            this.Controls.Add(this.pnPrincipal);
             this.Name = "UC_112_Asigurat_2_10";
             this.Size = new System.Drawing.Size(729, 569);
             this.Load += new System.EventHandler(this.UC_112_Asigurat_2_10_Load);
-            this.UGpAvG9a8jC.ResumeLayout(false);
-            this.v69AA9744t1.ResumeLayout(false);
-            this.v69AA9744t1.PerformLayout();
-            this.j2gAvKQPV8n.ResumeLayout(false);
+            this.pnPrincipal.ResumeLayout(false);
+            this.gbSectiuneaB.ResumeLayout(false);
+            this.gbSectiuneaB.PerformLayout();
+            this.gbOperareB1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvSectiuneaB1)).EndInit();
             this.pnAsiguratE3.ResumeLayout(false);
             this.pnAsiguratE3.PerformLayout();
-            this.pwoAvQwsK7j.ResumeLayout(false);
-            this.QKIAvi5RPyv.ResumeLayout(false);
+            this.gbSectA.ResumeLayout(false);
+            this.gbOperareSectA.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvSectA)).EndInit();
-            this.HcoAUWN7yPh.ResumeLayout(false);
-            this.HcoAUWN7yPh.PerformLayout();
-            this.zhQA89PqbUO.ResumeLayout(false);
-            this.zhQA89PqbUO.PerformLayout();
-            this.mTxAAlsbjXj.ResumeLayout(false);
-            this.v9HAvnB4Lij.ResumeLayout(false);
+            this.gbDateAsigurat.ResumeLayout(false);
+            this.gbDateAsigurat.PerformLayout();
+            this.gbSectiuneaC.ResumeLayout(false);
+            this.gbSectiuneaC.PerformLayout();
+            this.gbPersoaneIntretinere.ResumeLayout(false);
+            this.gbOperarePI.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvPersoaneIntretinere)).EndInit();
-            this.YOGAAGkPrcV.ResumeLayout(false);
-            this.YOGAAGkPrcV.PerformLayout();
+            this.gbSectiuneaA.ResumeLayout(false);
+            this.gbSectiuneaA.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.P4wAvBqVjsf)).EndInit();
             this.ResumeLayout(false);
 

@@ -14,15 +14,15 @@ namespace WinSal.Controls.d_112.v2_10
 {
     public partial class UC_112_Asigurat_2_10
     {
-        private System.Windows.Forms.Panel UGpAvG9a8jC;
-        private WinSal.Controls.SalGroupBox v69AA9744t1;
+        private System.Windows.Forms.Panel pnPrincipal;
+        private WinSal.Controls.SalGroupBox gbSectiuneaB;
         private System.Windows.Forms.Label JSZAtUc1ith;
         private WinSal.Controls.UCTextBoxNumeric G9lAtA3ogbT;
         private System.Windows.Forms.Label x5qAt8ibmxS;
         private WinSal.Controls.UCTextBoxNumeric dXgAtvc8Jfi;
         private System.Windows.Forms.Label fLJAtt3aJ3a;
         private WinSal.Controls.UCTextBoxNumeric dv9AtYOTTrt;
-        private WinSal.Controls.SalGroupBox j2gAvKQPV8n;
+        private WinSal.Controls.SalGroupBox gbOperareB1;
         private System.Windows.Forms.DataGridView dgvSectiuneaB1;
         private WinSal.Controls.UCDropDownList ddlB2_1;
         private System.Windows.Forms.Label XVGA8NEy8lC;
@@ -113,13 +113,13 @@ namespace WinSal.Controls.d_112.v2_10
         private System.Windows.Forms.Label bTAAvuCk72T;
         private System.Windows.Forms.Label B5hAvZfnjti;
         private System.Windows.Forms.Label IsvAvssDRpo;
-        private WinSal.Controls.SalGroupBox pwoAvQwsK7j;
-        private WinSal.Controls.SalGroupBox QKIAvi5RPyv;
+        private WinSal.Controls.SalGroupBox gbSectA;
+        private WinSal.Controls.SalGroupBox gbOperareSectA;
         private WinSal.Controls.SalButton btnStergeSectA;
         private WinSal.Controls.SalButton btnAdaugaSectA;
         private WinSal.Controls.SalButton btnEditeazaSectA;
         private System.Windows.Forms.DataGridView dgvSectA;
-        private WinSal.Controls.SalGroupBox HcoAUWN7yPh;
+        private WinSal.Controls.SalGroupBox gbDateAsigurat;
         private WinSal.Controls.UCObjectDropDownList ddlAsigScu;
         private System.Windows.Forms.Label SfIAt2ZVfOy;
         private System.Windows.Forms.Label FOSAv3oiDus;
@@ -146,7 +146,7 @@ namespace WinSal.Controls.d_112.v2_10
         private System.Windows.Forms.Label oBqAAJIJV1e;
         private System.Windows.Forms.TextBox txtIdAsig;
         private System.Windows.Forms.Label dqXAAEfSYFk;
-        private WinSal.Controls.SalGroupBox zhQA89PqbUO;
+        private WinSal.Controls.SalGroupBox gbSectiuneaC;
         private WinSal.Controls.UCDropDownList ddlC_1;
         private System.Windows.Forms.Label Y5sA8MFNG4O;
         private System.Windows.Forms.Label qCCA8DwK68K;
@@ -175,11 +175,11 @@ namespace WinSal.Controls.d_112.v2_10
         private System.Windows.Forms.Label efLAvvg1ARo;
         private System.Windows.Forms.Label thRAvtrfmHf;
         private System.Windows.Forms.Label JaOAvYHShk3;
-        private WinSal.Controls.SalGroupBox mTxAAlsbjXj;
-        private WinSal.Controls.SalGroupBox v9HAvnB4Lij;
+        private WinSal.Controls.SalGroupBox gbPersoaneIntretinere;
+        private WinSal.Controls.SalGroupBox gbOperarePI;
         private WinSal.Controls.SalButton btnStergePI;
         private System.Windows.Forms.DataGridView dgvPersoaneIntretinere;
-        private WinSal.Controls.SalGroupBox YOGAAGkPrcV;
+        private WinSal.Controls.SalGroupBox gbSectiuneaA;
         private WinSal.Controls.UCDropDownListMultiLine ddlA_1;
         private System.Windows.Forms.Label s9SAv1ZkGYN;
         private WinSal.Controls.UCTextBoxNumeric txtSumImpozit;
