@@ -1,4 +1,4 @@
-// Layout piece of UC_112_Anexa1_1_Angajator_2_10 (LAYOUT.md). Declares the fields the designer parts set up and no piece
+// Layout piece of UC_112_Anexa1_1_Angajator_2_10. Declares the fields the designer parts set up and no piece
 // declares (types as InitializeComponent creates them), the logic pieces' names; InitializeLayout() creates those no piece creates,
 // in one FlowLayoutPanel (no captions: the labels are in no file). It runs BEFORE InitializeComponent (the parts use them).
 // Joins: set-side names of SetFormData.cs (SetSection*) -> the read-side names of ReadFormData.cs (ReadFormData) by
@@ -1229,7 +1229,7 @@ namespace WinSal.Controls.d_112.v2_10
         }
 
         // The closure classes the subsidy / secondary-office handlers of the first piece (.cs) create are in no file; their
-        // predicates are written after the same handlers of the 2.21 control (as h25 did for 2.25): a subsidy is a duplicate when
+        // predicates are written after the same handlers of the 2.21 control: a subsidy is a duplicate when
         // cells 0..2 match the dialog's first three values as text, a secondary office when cells 1..2 match its two values; on
         // edit the edited row itself is not a clash.
         private sealed class SubventieAdaugata

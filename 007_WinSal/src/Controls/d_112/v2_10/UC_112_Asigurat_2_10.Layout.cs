@@ -1,4 +1,4 @@
-// Layout piece of UC_112_Asigurat_2_10 (LAYOUT.md). The designer piece (.Designer.cs) creates the screen under the
+// Layout piece of UC_112_Asigurat_2_10. The designer piece (.Designer.cs) creates the screen under the
 // obfuscated names the read side (ReadFormData.cs) uses, but no piece declares them: they are declared here with the types the
 // designer creates. The set side (SetFormData.cs) names the same controls otherwise; each of its names is joined below to the
 // designer field that reads the same XSD field (or plays the same part, noted per line). The .cs declares the designer's

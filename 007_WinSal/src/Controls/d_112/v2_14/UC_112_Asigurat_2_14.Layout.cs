@@ -1,4 +1,4 @@
-// Layout piece of UC_112_Asigurat_2_14 (LAYOUT.md): the logic pieces (.cs, SetFormData.cs, ReadFormData.cs) come from a rendering whose
+// Layout piece of UC_112_Asigurat_2_14: the logic pieces (.cs, SetFormData.cs, ReadFormData.cs) come from a rendering whose
 // designer is lost; the designer in the tree (.Designer.cs) builds another set of controls. This piece declares the fields
 // the running pieces use and no piece declares, and InitializeLayout() creates them (and the .cs fields no piece creates)
 // in one plain FlowLayoutPanel. No captions: the labels are in no file.
