@@ -129,48 +129,48 @@ namespace WinSal.Controls.d_112.v2_10
             this.dgvSectA = new System.Windows.Forms.DataGridView();
             this.gbDateAsigurat = new WinSal.Controls.SalGroupBox();
             this.ddlAsigScu = new WinSal.Controls.UCObjectDropDownList();
-            this.SfIAt2ZVfOy = new System.Windows.Forms.Label();
-            this.FOSAv3oiDus = new System.Windows.Forms.Label();
+            this.lblNuADesemnatAdministrator = new System.Windows.Forms.Label();
+            this.lblNuSuntMilitari = new System.Windows.Forms.Label();
             this.oqaAvPjvmn5 = new System.Windows.Forms.Label();
             this.chkAsigSO = new System.Windows.Forms.CheckBox();
             this.chkAsigCI = new System.Windows.Forms.CheckBox();
             this.ddlCasaSn = new WinSal.Controls.UCObjectDropDownList();
-            this.UIxAU0XZFfx = new System.Windows.Forms.Label();
+            this.lblDataIesirii = new System.Windows.Forms.Label();
             this.txtDataSf = new System.Windows.Forms.TextBox();
-            this.iiWAUdu2nhr = new System.Windows.Forms.Label();
+            this.lblMeseriaStatus = new System.Windows.Forms.Label();
             this.txtDataAng = new System.Windows.Forms.TextBox();
-            this.HBKAAS96FCa = new System.Windows.Forms.Label();
+            this.lblFurnizorPlatitor = new System.Windows.Forms.Label();
             this.txtPrenAnt = new System.Windows.Forms.TextBox();
-            this.FieAAATvCNa = new System.Windows.Forms.Label();
+            this.lblJudetulEmitent = new System.Windows.Forms.Label();
             this.txtNumeAnt = new System.Windows.Forms.TextBox();
-            this.NfSAAvoN05o = new System.Windows.Forms.Label();
+            this.lblEmisDeLaData = new System.Windows.Forms.Label();
             this.txtCnpAnt = new System.Windows.Forms.TextBox();
-            this.qHbAAYkmXfE = new System.Windows.Forms.Label();
+            this.lblEmisDinTara = new System.Windows.Forms.Label();
             this.txtPrenAsig = new System.Windows.Forms.TextBox();
-            this.fBqAAr9F9D8 = new System.Windows.Forms.Label();
+            this.lblNrDosar = new System.Windows.Forms.Label();
             this.txtNumeAsig = new System.Windows.Forms.TextBox();
-            this.VbkAA2K6SbH = new System.Windows.Forms.Label();
+            this.lblSeriePS = new System.Windows.Forms.Label();
             this.txtCnpAsig = new System.Windows.Forms.TextBox();
-            this.oBqAAJIJV1e = new System.Windows.Forms.Label();
+            this.lblCnpCui = new System.Windows.Forms.Label();
             this.txtIdAsig = new System.Windows.Forms.TextBox();
-            this.dqXAAEfSYFk = new System.Windows.Forms.Label();
+            this.lblNume = new System.Windows.Forms.Label();
             this.gbSectiuneaC = new WinSal.Controls.SalGroupBox();
             this.ddlC_1 = new WinSal.Controls.UCDropDownList();
-            this.Y5sA8MFNG4O = new System.Windows.Forms.Label();
-            this.qCCA8DwK68K = new System.Windows.Forms.Label();
-            this.QRSA8bsQvhA = new System.Windows.Forms.Label();
-            this.HoHA8oB2WwY = new System.Windows.Forms.Label();
-            this.ERjA8Tc2pRR = new System.Windows.Forms.Label();
+            this.lblOrdin117bis = new System.Windows.Forms.Label();
+            this.lblAjutoareSepulturi = new System.Windows.Forms.Label();
+            this.lblVenitContract443SectC = new System.Windows.Forms.Label();
+            this.lblVenitAsociatCod = new System.Windows.Forms.Label();
+            this.lblVenitAsociatSectC = new System.Windows.Forms.Label();
             this.txtC_11 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtC_10 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtC_9 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtC_8 = new WinSal.Controls.UCTextBoxNumeric();
             this.mvKA8s7ZF0X = new WinSal.Controls.UCTextBoxNumeric();
-            this.ICAA8kINovj = new System.Windows.Forms.Label();
-            this.z2ZA8IgTSq4 = new System.Windows.Forms.Label();
-            this.MSXA849HOIe = new System.Windows.Forms.Label();
-            this.AXkA8ekRvLi = new System.Windows.Forms.Label();
-            this.NkuA8WagUrQ = new System.Windows.Forms.Label();
+            this.lblVenitProfesiiLibereSectC = new System.Windows.Forms.Label();
+            this.lblVenitAgricolSectC = new System.Windows.Forms.Label();
+            this.lblVenitSalarii421 = new System.Windows.Forms.Label();
+            this.lblCassDatorat2008 = new System.Windows.Forms.Label();
+            this.lblCasDatorat2007 = new System.Windows.Forms.Label();
             this.uN3A85xY70V = new WinSal.Controls.UCTextBoxNumeric();
             this.txtC_18 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtC_4 = new WinSal.Controls.UCTextBoxNumeric();
@@ -179,32 +179,32 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtC_3 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtC_5 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtC_2 = new WinSal.Controls.UCTextBoxNumeric();
-            this.yv7Av81qA3H = new System.Windows.Forms.Label();
-            this.efLAvvg1ARo = new System.Windows.Forms.Label();
-            this.thRAvtrfmHf = new System.Windows.Forms.Label();
-            this.JaOAvYHShk3 = new System.Windows.Forms.Label();
+            this.lblCasPlafonat500 = new System.Windows.Forms.Label();
+            this.lblCassConducatoriAuto = new System.Windows.Forms.Label();
+            this.lblTotal = new System.Windows.Forms.Label();
+            this.lblLunaAnulInceperii = new System.Windows.Forms.Label();
             this.gbPersoaneIntretinere = new WinSal.Controls.SalGroupBox();
             this.gbOperarePI = new WinSal.Controls.SalGroupBox();
             this.btnStergePI = new WinSal.Controls.SalButton();
             this.dgvPersoaneIntretinere = new System.Windows.Forms.DataGridView();
             this.gbSectiuneaA = new WinSal.Controls.SalGroupBox();
             this.ddlA_1 = new WinSal.Controls.UCDropDownListMultiLine();
-            this.s9SAv1ZkGYN = new System.Windows.Forms.Label();
+            this.lblProcent = new System.Windows.Forms.Label();
             this.txtSumImpozit = new WinSal.Controls.UCTextBoxNumeric();
             this.ddlA_4 = new WinSal.Controls.UCObjectDropDownList();
             this.ddlA_2 = new WinSal.Controls.UCObjectDropDownList();
             this.ddlA_3 = new WinSal.Controls.UCObjectDropDownList();
-            this.iZhAAFh9sak = new System.Windows.Forms.Label();
+            this.lblVenitImpozabilPlafonareCAS = new System.Windows.Forms.Label();
             this.txtA_5 = new WinSal.Controls.UCTextBoxNumeric();
-            this.kcvAA76s7Rj = new System.Windows.Forms.Label();
-            this.plrAAcbk2l8 = new System.Windows.Forms.Label();
-            this.XYyAA3vdYEo = new System.Windows.Forms.Label();
-            this.upqAAPeQ9dW = new System.Windows.Forms.Label();
-            this.BTkAAioQK5L = new System.Windows.Forms.Label();
-            this.rQmAAK3f9ue = new System.Windows.Forms.Label();
-            this.MbsAAnZbAR8 = new System.Windows.Forms.Label();
-            this.sGRAAHn8Kch = new System.Windows.Forms.Label();
-            this.DZSAAxCGLvB = new System.Windows.Forms.Label();
+            this.lblVenitImpozabilFaraPlafonareCAS = new System.Windows.Forms.Label();
+            this.lblVenitContract443SectA = new System.Windows.Forms.Label();
+            this.lblVechimeGrupeSuperioare = new System.Windows.Forms.Label();
+            this.lblVenitAsociatSectA = new System.Windows.Forms.Label();
+            this.lblVenitProfesiiLibereSectA = new System.Windows.Forms.Label();
+            this.lblVenitAgricolSectA = new System.Windows.Forms.Label();
+            this.lblActivitatiSalariate = new System.Windows.Forms.Label();
+            this.lblOreZiNormaLegala = new System.Windows.Forms.Label();
+            this.lblNormaLegala = new System.Windows.Forms.Label();
             this.txtA_14 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtA_12 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtA_11 = new WinSal.Controls.UCTextBoxNumeric();
@@ -214,9 +214,9 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtA_8 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtA_7 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtA_6 = new WinSal.Controls.UCTextBoxNumeric();
-            this.pcfAAqO7qvk = new System.Windows.Forms.Label();
-            this.litAALa4y7w = new System.Windows.Forms.Label();
-            this.FSiAA11N7O3 = new System.Windows.Forms.Label();
+            this.lblDurataContract = new System.Windows.Forms.Label();
+            this.lblNrAvizeMedic = new System.Windows.Forms.Label();
+            this.lblTipulHI = new System.Windows.Forms.Label();
             this.jtsAAXnlyaT = new System.Windows.Forms.Label();
             this.P4wAvBqVjsf = new System.Windows.Forms.ErrorProvider(this.components);
             this.btnDaf2 = new WinSal.Controls.SalButton();
@@ -1659,31 +1659,31 @@ namespace WinSal.Controls.d_112.v2_10
             this.gbDateAsigurat.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.gbDateAsigurat.Controls.Add(this.ddlAsigScu);
-            this.gbDateAsigurat.Controls.Add(this.SfIAt2ZVfOy);
-            this.gbDateAsigurat.Controls.Add(this.FOSAv3oiDus);
+            this.gbDateAsigurat.Controls.Add(this.lblNuADesemnatAdministrator);
+            this.gbDateAsigurat.Controls.Add(this.lblNuSuntMilitari);
             this.gbDateAsigurat.Controls.Add(this.oqaAvPjvmn5);
             this.gbDateAsigurat.Controls.Add(this.chkAsigSO);
             this.gbDateAsigurat.Controls.Add(this.chkAsigCI);
             this.gbDateAsigurat.Controls.Add(this.ddlCasaSn);
-            this.gbDateAsigurat.Controls.Add(this.UIxAU0XZFfx);
+            this.gbDateAsigurat.Controls.Add(this.lblDataIesirii);
             this.gbDateAsigurat.Controls.Add(this.txtDataSf);
-            this.gbDateAsigurat.Controls.Add(this.iiWAUdu2nhr);
+            this.gbDateAsigurat.Controls.Add(this.lblMeseriaStatus);
             this.gbDateAsigurat.Controls.Add(this.txtDataAng);
-            this.gbDateAsigurat.Controls.Add(this.HBKAAS96FCa);
+            this.gbDateAsigurat.Controls.Add(this.lblFurnizorPlatitor);
             this.gbDateAsigurat.Controls.Add(this.txtPrenAnt);
-            this.gbDateAsigurat.Controls.Add(this.FieAAATvCNa);
+            this.gbDateAsigurat.Controls.Add(this.lblJudetulEmitent);
             this.gbDateAsigurat.Controls.Add(this.txtNumeAnt);
-            this.gbDateAsigurat.Controls.Add(this.NfSAAvoN05o);
+            this.gbDateAsigurat.Controls.Add(this.lblEmisDeLaData);
             this.gbDateAsigurat.Controls.Add(this.txtCnpAnt);
-            this.gbDateAsigurat.Controls.Add(this.qHbAAYkmXfE);
+            this.gbDateAsigurat.Controls.Add(this.lblEmisDinTara);
             this.gbDateAsigurat.Controls.Add(this.txtPrenAsig);
-            this.gbDateAsigurat.Controls.Add(this.fBqAAr9F9D8);
+            this.gbDateAsigurat.Controls.Add(this.lblNrDosar);
             this.gbDateAsigurat.Controls.Add(this.txtNumeAsig);
-            this.gbDateAsigurat.Controls.Add(this.VbkAA2K6SbH);
+            this.gbDateAsigurat.Controls.Add(this.lblSeriePS);
             this.gbDateAsigurat.Controls.Add(this.txtCnpAsig);
-            this.gbDateAsigurat.Controls.Add(this.oBqAAJIJV1e);
+            this.gbDateAsigurat.Controls.Add(this.lblCnpCui);
             this.gbDateAsigurat.Controls.Add(this.txtIdAsig);
-            this.gbDateAsigurat.Controls.Add(this.dqXAAEfSYFk);
+            this.gbDateAsigurat.Controls.Add(this.lblNume);
             this.gbDateAsigurat.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbDateAsigurat.IsStatAvansComenzi = false;
             this.gbDateAsigurat.IsStatPersonalComenzi = false;
@@ -1707,27 +1707,27 @@ namespace WinSal.Controls.d_112.v2_10
             this.ddlAsigScu.TabIndex = 25;
             this.ddlAsigScu.SelectedIndexChanged += new System.EventHandler(this.cmbProgram_SelectedIndexChanged);
             // 
-            // SfIAt2ZVfOy
+            // lblNuADesemnatAdministrator
             // 
-            this.SfIAt2ZVfOy.AutoSize = true;
-            this.SfIAt2ZVfOy.BackColor = System.Drawing.Color.Transparent;
-            this.SfIAt2ZVfOy.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.SfIAt2ZVfOy.Location = new System.Drawing.Point(230, 232);
-            this.SfIAt2ZVfOy.Name = "SfIAt2ZVfOy";
-            this.SfIAt2ZVfOy.Size = new System.Drawing.Size(267, 15);
-            this.SfIAt2ZVfOy.TabIndex = 24;
-            this.SfIAt2ZVfOy.Text = "Nu a desemnat asigurat administrator de drepturi";
+            this.lblNuADesemnatAdministrator.AutoSize = true;
+            this.lblNuADesemnatAdministrator.BackColor = System.Drawing.Color.Transparent;
+            this.lblNuADesemnatAdministrator.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNuADesemnatAdministrator.Location = new System.Drawing.Point(230, 232);
+            this.lblNuADesemnatAdministrator.Name = "SfIAt2ZVfOy";
+            this.lblNuADesemnatAdministrator.Size = new System.Drawing.Size(267, 15);
+            this.lblNuADesemnatAdministrator.TabIndex = 24;
+            this.lblNuADesemnatAdministrator.Text = "Nu a desemnat asigurat administrator de drepturi";
             // 
-            // FOSAv3oiDus
+            // lblNuSuntMilitari
             // 
-            this.FOSAv3oiDus.AutoSize = true;
-            this.FOSAv3oiDus.BackColor = System.Drawing.Color.Transparent;
-            this.FOSAv3oiDus.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.FOSAv3oiDus.Location = new System.Drawing.Point(379, 252);
-            this.FOSAv3oiDus.Name = "FOSAv3oiDus";
-            this.FOSAv3oiDus.Size = new System.Drawing.Size(267, 15);
-            this.FOSAv3oiDus.TabIndex = 22;
-            this.FOSAv3oiDus.Text = "Nu sunt militari in termen sau in aceeasi situatie";
+            this.lblNuSuntMilitari.AutoSize = true;
+            this.lblNuSuntMilitari.BackColor = System.Drawing.Color.Transparent;
+            this.lblNuSuntMilitari.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNuSuntMilitari.Location = new System.Drawing.Point(379, 252);
+            this.lblNuSuntMilitari.Name = "FOSAv3oiDus";
+            this.lblNuSuntMilitari.Size = new System.Drawing.Size(267, 15);
+            this.lblNuSuntMilitari.TabIndex = 22;
+            this.lblNuSuntMilitari.Text = "Nu sunt militari in termen sau in aceeasi situatie";
             // 
             // oqaAvPjvmn5
             // 
@@ -1775,16 +1775,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.ddlCasaSn.Size = new System.Drawing.Size(164, 19);
             this.ddlCasaSn.TabIndex = 10;
             // 
-            // UIxAU0XZFfx
+            // lblDataIesirii
             // 
-            this.UIxAU0XZFfx.AutoSize = true;
-            this.UIxAU0XZFfx.BackColor = System.Drawing.Color.Transparent;
-            this.UIxAU0XZFfx.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.UIxAU0XZFfx.Location = new System.Drawing.Point(405, 158);
-            this.UIxAU0XZFfx.Name = "UIxAU0XZFfx";
-            this.UIxAU0XZFfx.Size = new System.Drawing.Size(262, 15);
-            this.UIxAU0XZFfx.TabIndex = 20;
-            this.UIxAU0XZFfx.Text = "Data iesirii asiguratului din cel putin una din situatia de mai sus";
+            this.lblDataIesirii.AutoSize = true;
+            this.lblDataIesirii.BackColor = System.Drawing.Color.Transparent;
+            this.lblDataIesirii.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDataIesirii.Location = new System.Drawing.Point(405, 158);
+            this.lblDataIesirii.Name = "UIxAU0XZFfx";
+            this.lblDataIesirii.Size = new System.Drawing.Size(262, 15);
+            this.lblDataIesirii.TabIndex = 20;
+            this.lblDataIesirii.Text = "Data iesirii asiguratului din cel putin una din situatia de mai sus";
             // 
             // txtDataSf
             // 
@@ -1794,16 +1794,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtDataSf.Size = new System.Drawing.Size(164, 21);
             this.txtDataSf.TabIndex = 6;
             // 
-            // iiWAUdu2nhr
+            // lblMeseriaStatus
             // 
-            this.iiWAUdu2nhr.AutoSize = true;
-            this.iiWAUdu2nhr.BackColor = System.Drawing.Color.Transparent;
-            this.iiWAUdu2nhr.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.iiWAUdu2nhr.Location = new System.Drawing.Point(3, 183);
-            this.iiWAUdu2nhr.Name = "iiWAUdu2nhr";
-            this.iiWAUdu2nhr.Size = new System.Drawing.Size(83, 15);
-            this.iiWAUdu2nhr.TabIndex = 18;
-            this.iiWAUdu2nhr.Text = "Meseria/ Status";
+            this.lblMeseriaStatus.AutoSize = true;
+            this.lblMeseriaStatus.BackColor = System.Drawing.Color.Transparent;
+            this.lblMeseriaStatus.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMeseriaStatus.Location = new System.Drawing.Point(3, 183);
+            this.lblMeseriaStatus.Name = "iiWAUdu2nhr";
+            this.lblMeseriaStatus.Size = new System.Drawing.Size(83, 15);
+            this.lblMeseriaStatus.TabIndex = 18;
+            this.lblMeseriaStatus.Text = "Meseria/ Status";
             // 
             // txtDataAng
             // 
@@ -1813,16 +1813,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtDataAng.Size = new System.Drawing.Size(164, 21);
             this.txtDataAng.TabIndex = 5;
             // 
-            // HBKAAS96FCa
+            // lblFurnizorPlatitor
             // 
-            this.HBKAAS96FCa.AutoSize = true;
-            this.HBKAAS96FCa.BackColor = System.Drawing.Color.Transparent;
-            this.HBKAAS96FCa.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.HBKAAS96FCa.Location = new System.Drawing.Point(3, 156);
-            this.HBKAAS96FCa.Name = "HBKAAS96FCa";
-            this.HBKAAS96FCa.Size = new System.Drawing.Size(91, 15);
-            this.HBKAAS96FCa.TabIndex = 16;
-            this.HBKAAS96FCa.Text = "Furnizor/ Plătitor";
+            this.lblFurnizorPlatitor.AutoSize = true;
+            this.lblFurnizorPlatitor.BackColor = System.Drawing.Color.Transparent;
+            this.lblFurnizorPlatitor.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFurnizorPlatitor.Location = new System.Drawing.Point(3, 156);
+            this.lblFurnizorPlatitor.Name = "HBKAAS96FCa";
+            this.lblFurnizorPlatitor.Size = new System.Drawing.Size(91, 15);
+            this.lblFurnizorPlatitor.TabIndex = 16;
+            this.lblFurnizorPlatitor.Text = "Furnizor/ Plătitor";
             // 
             // txtPrenAnt
             // 
@@ -1832,16 +1832,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtPrenAnt.Size = new System.Drawing.Size(164, 21);
             this.txtPrenAnt.TabIndex = 9;
             // 
-            // FieAAATvCNa
+            // lblJudetulEmitent
             // 
-            this.FieAAATvCNa.AutoSize = true;
-            this.FieAAATvCNa.BackColor = System.Drawing.Color.Transparent;
-            this.FieAAATvCNa.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.FieAAATvCNa.Location = new System.Drawing.Point(391, 126);
-            this.FieAAATvCNa.Name = "FieAAATvCNa";
-            this.FieAAATvCNa.Size = new System.Drawing.Size(106, 15);
-            this.FieAAATvCNa.TabIndex = 14;
-            this.FieAAATvCNa.Text = "Judetul emitent";
+            this.lblJudetulEmitent.AutoSize = true;
+            this.lblJudetulEmitent.BackColor = System.Drawing.Color.Transparent;
+            this.lblJudetulEmitent.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblJudetulEmitent.Location = new System.Drawing.Point(391, 126);
+            this.lblJudetulEmitent.Name = "FieAAATvCNa";
+            this.lblJudetulEmitent.Size = new System.Drawing.Size(106, 15);
+            this.lblJudetulEmitent.TabIndex = 14;
+            this.lblJudetulEmitent.Text = "Judetul emitent";
             // 
             // txtNumeAnt
             // 
@@ -1851,16 +1851,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtNumeAnt.Size = new System.Drawing.Size(164, 21);
             this.txtNumeAnt.TabIndex = 8;
             // 
-            // NfSAAvoN05o
+            // lblEmisDeLaData
             // 
-            this.NfSAAvoN05o.AutoSize = true;
-            this.NfSAAvoN05o.BackColor = System.Drawing.Color.Transparent;
-            this.NfSAAvoN05o.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.NfSAAvoN05o.Location = new System.Drawing.Point(407, 102);
-            this.NfSAAvoN05o.Name = "NfSAAvoN05o";
-            this.NfSAAvoN05o.Size = new System.Drawing.Size(89, 15);
-            this.NfSAAvoN05o.TabIndex = 12;
-            this.NfSAAvoN05o.Text = "Emis dela data";
+            this.lblEmisDeLaData.AutoSize = true;
+            this.lblEmisDeLaData.BackColor = System.Drawing.Color.Transparent;
+            this.lblEmisDeLaData.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEmisDeLaData.Location = new System.Drawing.Point(407, 102);
+            this.lblEmisDeLaData.Name = "NfSAAvoN05o";
+            this.lblEmisDeLaData.Size = new System.Drawing.Size(89, 15);
+            this.lblEmisDeLaData.TabIndex = 12;
+            this.lblEmisDeLaData.Text = "Emis dela data";
             // 
             // txtCnpAnt
             // 
@@ -1870,16 +1870,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtCnpAnt.Size = new System.Drawing.Size(164, 21);
             this.txtCnpAnt.TabIndex = 7;
             // 
-            // qHbAAYkmXfE
+            // lblEmisDinTara
             // 
-            this.qHbAAYkmXfE.AutoSize = true;
-            this.qHbAAYkmXfE.BackColor = System.Drawing.Color.Transparent;
-            this.qHbAAYkmXfE.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.qHbAAYkmXfE.Location = new System.Drawing.Point(393, 78);
-            this.qHbAAYkmXfE.Name = "qHbAAYkmXfE";
-            this.qHbAAYkmXfE.Size = new System.Drawing.Size(103, 15);
-            this.qHbAAYkmXfE.TabIndex = 10;
-            this.qHbAAYkmXfE.Text = "Emis din tara";
+            this.lblEmisDinTara.AutoSize = true;
+            this.lblEmisDinTara.BackColor = System.Drawing.Color.Transparent;
+            this.lblEmisDinTara.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEmisDinTara.Location = new System.Drawing.Point(393, 78);
+            this.lblEmisDinTara.Name = "qHbAAYkmXfE";
+            this.lblEmisDinTara.Size = new System.Drawing.Size(103, 15);
+            this.lblEmisDinTara.TabIndex = 10;
+            this.lblEmisDinTara.Text = "Emis din tara";
             // 
             // txtPrenAsig
             // 
@@ -1889,16 +1889,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtPrenAsig.Size = new System.Drawing.Size(164, 21);
             this.txtPrenAsig.TabIndex = 4;
             // 
-            // fBqAAr9F9D8
+            // lblNrDosar
             // 
-            this.fBqAAr9F9D8.AutoSize = true;
-            this.fBqAAr9F9D8.BackColor = System.Drawing.Color.Transparent;
-            this.fBqAAr9F9D8.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fBqAAr9F9D8.Location = new System.Drawing.Point(20, 129);
-            this.fBqAAr9F9D8.Name = "fBqAAr9F9D8";
-            this.fBqAAr9F9D8.Size = new System.Drawing.Size(64, 15);
-            this.fBqAAr9F9D8.TabIndex = 8;
-            this.fBqAAr9F9D8.Text = "Nr. Dosar";
+            this.lblNrDosar.AutoSize = true;
+            this.lblNrDosar.BackColor = System.Drawing.Color.Transparent;
+            this.lblNrDosar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNrDosar.Location = new System.Drawing.Point(20, 129);
+            this.lblNrDosar.Name = "fBqAAr9F9D8";
+            this.lblNrDosar.Size = new System.Drawing.Size(64, 15);
+            this.lblNrDosar.TabIndex = 8;
+            this.lblNrDosar.Text = "Nr. Dosar";
             // 
             // txtNumeAsig
             // 
@@ -1908,16 +1908,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtNumeAsig.Size = new System.Drawing.Size(164, 21);
             this.txtNumeAsig.TabIndex = 3;
             // 
-            // VbkAA2K6SbH
+            // lblSeriePS
             // 
-            this.VbkAA2K6SbH.AutoSize = true;
-            this.VbkAA2K6SbH.BackColor = System.Drawing.Color.Transparent;
-            this.VbkAA2K6SbH.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.VbkAA2K6SbH.Location = new System.Drawing.Point(37, 105);
-            this.VbkAA2K6SbH.Name = "VbkAA2K6SbH";
-            this.VbkAA2K6SbH.Size = new System.Drawing.Size(47, 15);
-            this.VbkAA2K6SbH.TabIndex = 6;
-            this.VbkAA2K6SbH.Text = "Serie PS";
+            this.lblSeriePS.AutoSize = true;
+            this.lblSeriePS.BackColor = System.Drawing.Color.Transparent;
+            this.lblSeriePS.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSeriePS.Location = new System.Drawing.Point(37, 105);
+            this.lblSeriePS.Name = "VbkAA2K6SbH";
+            this.lblSeriePS.Size = new System.Drawing.Size(47, 15);
+            this.lblSeriePS.TabIndex = 6;
+            this.lblSeriePS.Text = "Serie PS";
             // 
             // txtCnpAsig
             // 
@@ -1928,16 +1928,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtCnpAsig.Size = new System.Drawing.Size(164, 21);
             this.txtCnpAsig.TabIndex = 2;
             // 
-            // oBqAAJIJV1e
+            // lblCnpCui
             // 
-            this.oBqAAJIJV1e.AutoSize = true;
-            this.oBqAAJIJV1e.BackColor = System.Drawing.Color.Transparent;
-            this.oBqAAJIJV1e.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.oBqAAJIJV1e.Location = new System.Drawing.Point(22, 78);
-            this.oBqAAJIJV1e.Name = "oBqAAJIJV1e";
-            this.oBqAAJIJV1e.Size = new System.Drawing.Size(61, 15);
-            this.oBqAAJIJV1e.TabIndex = 4;
-            this.oBqAAJIJV1e.Text = "CNP/ CUI";
+            this.lblCnpCui.AutoSize = true;
+            this.lblCnpCui.BackColor = System.Drawing.Color.Transparent;
+            this.lblCnpCui.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCnpCui.Location = new System.Drawing.Point(22, 78);
+            this.lblCnpCui.Name = "oBqAAJIJV1e";
+            this.lblCnpCui.Size = new System.Drawing.Size(61, 15);
+            this.lblCnpCui.TabIndex = 4;
+            this.lblCnpCui.Text = "CNP/ CUI";
             // 
             // txtIdAsig
             // 
@@ -1948,37 +1948,37 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtIdAsig.Size = new System.Drawing.Size(164, 21);
             this.txtIdAsig.TabIndex = 1;
             // 
-            // dqXAAEfSYFk
+            // lblNume
             // 
-            this.dqXAAEfSYFk.AutoSize = true;
-            this.dqXAAEfSYFk.BackColor = System.Drawing.Color.Transparent;
-            this.dqXAAEfSYFk.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dqXAAEfSYFk.Location = new System.Drawing.Point(38, 48);
-            this.dqXAAEfSYFk.Name = "dqXAAEfSYFk";
-            this.dqXAAEfSYFk.Size = new System.Drawing.Size(44, 15);
-            this.dqXAAEfSYFk.TabIndex = 2;
-            this.dqXAAEfSYFk.Text = "Nume";
+            this.lblNume.AutoSize = true;
+            this.lblNume.BackColor = System.Drawing.Color.Transparent;
+            this.lblNume.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNume.Location = new System.Drawing.Point(38, 48);
+            this.lblNume.Name = "dqXAAEfSYFk";
+            this.lblNume.Size = new System.Drawing.Size(44, 15);
+            this.lblNume.TabIndex = 2;
+            this.lblNume.Text = "Nume";
             // 
             // gbSectiuneaC
             // 
             this.gbSectiuneaC.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.gbSectiuneaC.Controls.Add(this.ddlC_1);
-            this.gbSectiuneaC.Controls.Add(this.Y5sA8MFNG4O);
-            this.gbSectiuneaC.Controls.Add(this.qCCA8DwK68K);
-            this.gbSectiuneaC.Controls.Add(this.QRSA8bsQvhA);
-            this.gbSectiuneaC.Controls.Add(this.HoHA8oB2WwY);
-            this.gbSectiuneaC.Controls.Add(this.ERjA8Tc2pRR);
+            this.gbSectiuneaC.Controls.Add(this.lblOrdin117bis);
+            this.gbSectiuneaC.Controls.Add(this.lblAjutoareSepulturi);
+            this.gbSectiuneaC.Controls.Add(this.lblVenitContract443SectC);
+            this.gbSectiuneaC.Controls.Add(this.lblVenitAsociatCod);
+            this.gbSectiuneaC.Controls.Add(this.lblVenitAsociatSectC);
             this.gbSectiuneaC.Controls.Add(this.txtC_11);
             this.gbSectiuneaC.Controls.Add(this.txtC_10);
             this.gbSectiuneaC.Controls.Add(this.txtC_9);
             this.gbSectiuneaC.Controls.Add(this.txtC_8);
             this.gbSectiuneaC.Controls.Add(this.mvKA8s7ZF0X);
-            this.gbSectiuneaC.Controls.Add(this.ICAA8kINovj);
-            this.gbSectiuneaC.Controls.Add(this.z2ZA8IgTSq4);
-            this.gbSectiuneaC.Controls.Add(this.MSXA849HOIe);
-            this.gbSectiuneaC.Controls.Add(this.AXkA8ekRvLi);
-            this.gbSectiuneaC.Controls.Add(this.NkuA8WagUrQ);
+            this.gbSectiuneaC.Controls.Add(this.lblVenitProfesiiLibereSectC);
+            this.gbSectiuneaC.Controls.Add(this.lblVenitAgricolSectC);
+            this.gbSectiuneaC.Controls.Add(this.lblVenitSalarii421);
+            this.gbSectiuneaC.Controls.Add(this.lblCassDatorat2008);
+            this.gbSectiuneaC.Controls.Add(this.lblCasDatorat2007);
             this.gbSectiuneaC.Controls.Add(this.uN3A85xY70V);
             this.gbSectiuneaC.Controls.Add(this.txtC_18);
             this.gbSectiuneaC.Controls.Add(this.txtC_4);
@@ -1987,10 +1987,10 @@ namespace WinSal.Controls.d_112.v2_10
             this.gbSectiuneaC.Controls.Add(this.txtC_3);
             this.gbSectiuneaC.Controls.Add(this.txtC_5);
             this.gbSectiuneaC.Controls.Add(this.txtC_2);
-            this.gbSectiuneaC.Controls.Add(this.yv7Av81qA3H);
-            this.gbSectiuneaC.Controls.Add(this.efLAvvg1ARo);
-            this.gbSectiuneaC.Controls.Add(this.thRAvtrfmHf);
-            this.gbSectiuneaC.Controls.Add(this.JaOAvYHShk3);
+            this.gbSectiuneaC.Controls.Add(this.lblCasPlafonat500);
+            this.gbSectiuneaC.Controls.Add(this.lblCassConducatoriAuto);
+            this.gbSectiuneaC.Controls.Add(this.lblTotal);
+            this.gbSectiuneaC.Controls.Add(this.lblLunaAnulInceperii);
             this.gbSectiuneaC.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbSectiuneaC.IsStatAvansComenzi = false;
             this.gbSectiuneaC.IsStatPersonalComenzi = false;
@@ -2020,60 +2020,60 @@ namespace WinSal.Controls.d_112.v2_10
             this.ddlC_1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ddlC_1.TabIndex = 0;
             // 
-            // Y5sA8MFNG4O
+            // lblOrdin117bis
             // 
-            this.Y5sA8MFNG4O.AutoSize = true;
-            this.Y5sA8MFNG4O.BackColor = System.Drawing.Color.Transparent;
-            this.Y5sA8MFNG4O.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Y5sA8MFNG4O.Location = new System.Drawing.Point(6, 402);
-            this.Y5sA8MFNG4O.Name = "Y5sA8MFNG4O";
-            this.Y5sA8MFNG4O.Size = new System.Drawing.Size(269, 15);
-            this.Y5sA8MFNG4O.TabIndex = 152;
-            this.Y5sA8MFNG4O.Text = "Allow O. 117bis/2009 privind reglementari OUG 94/2008";
+            this.lblOrdin117bis.AutoSize = true;
+            this.lblOrdin117bis.BackColor = System.Drawing.Color.Transparent;
+            this.lblOrdin117bis.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblOrdin117bis.Location = new System.Drawing.Point(6, 402);
+            this.lblOrdin117bis.Name = "Y5sA8MFNG4O";
+            this.lblOrdin117bis.Size = new System.Drawing.Size(269, 15);
+            this.lblOrdin117bis.TabIndex = 152;
+            this.lblOrdin117bis.Text = "Allow O. 117bis/2009 privind reglementari OUG 94/2008";
             // 
-            // qCCA8DwK68K
+            // lblAjutoareSepulturi
             // 
-            this.qCCA8DwK68K.AutoSize = true;
-            this.qCCA8DwK68K.BackColor = System.Drawing.Color.Transparent;
-            this.qCCA8DwK68K.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.qCCA8DwK68K.Location = new System.Drawing.Point(5, 375);
-            this.qCCA8DwK68K.Name = "qCCA8DwK68K";
-            this.qCCA8DwK68K.Size = new System.Drawing.Size(353, 15);
-            this.qCCA8DwK68K.TabIndex = 151;
-            this.qCCA8DwK68K.Text = "6. Suma ajutoarelor pentru sepulturi. Pentru perioada 2009-2013";
+            this.lblAjutoareSepulturi.AutoSize = true;
+            this.lblAjutoareSepulturi.BackColor = System.Drawing.Color.Transparent;
+            this.lblAjutoareSepulturi.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblAjutoareSepulturi.Location = new System.Drawing.Point(5, 375);
+            this.lblAjutoareSepulturi.Name = "qCCA8DwK68K";
+            this.lblAjutoareSepulturi.Size = new System.Drawing.Size(353, 15);
+            this.lblAjutoareSepulturi.TabIndex = 151;
+            this.lblAjutoareSepulturi.Text = "6. Suma ajutoarelor pentru sepulturi. Pentru perioada 2009-2013";
             // 
-            // QRSA8bsQvhA
+            // lblVenitContract443SectC
             // 
-            this.QRSA8bsQvhA.AutoSize = true;
-            this.QRSA8bsQvhA.BackColor = System.Drawing.Color.Transparent;
-            this.QRSA8bsQvhA.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.QRSA8bsQvhA.Location = new System.Drawing.Point(6, 348);
-            this.QRSA8bsQvhA.Name = "QRSA8bsQvhA";
-            this.QRSA8bsQvhA.Size = new System.Drawing.Size(210, 15);
-            this.QRSA8bsQvhA.TabIndex = 150;
-            this.QRSA8bsQvhA.Text = "5. Venit impozabil din contract cod 443";
+            this.lblVenitContract443SectC.AutoSize = true;
+            this.lblVenitContract443SectC.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitContract443SectC.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitContract443SectC.Location = new System.Drawing.Point(6, 348);
+            this.lblVenitContract443SectC.Name = "QRSA8bsQvhA";
+            this.lblVenitContract443SectC.Size = new System.Drawing.Size(210, 15);
+            this.lblVenitContract443SectC.TabIndex = 150;
+            this.lblVenitContract443SectC.Text = "5. Venit impozabil din contract cod 443";
             // 
-            // HoHA8oB2WwY
+            // lblVenitAsociatCod
             // 
-            this.HoHA8oB2WwY.AutoSize = true;
-            this.HoHA8oB2WwY.BackColor = System.Drawing.Color.Transparent;
-            this.HoHA8oB2WwY.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.HoHA8oB2WwY.Location = new System.Drawing.Point(6, 321);
-            this.HoHA8oB2WwY.Name = "HoHA8oB2WwY";
-            this.HoHA8oB2WwY.Size = new System.Drawing.Size(239, 15);
-            this.HoHA8oB2WwY.TabIndex = 149;
-            this.HoHA8oB2WwY.Text = "6. Venit impozabil de asociat cod xRKxCn";
+            this.lblVenitAsociatCod.AutoSize = true;
+            this.lblVenitAsociatCod.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitAsociatCod.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitAsociatCod.Location = new System.Drawing.Point(6, 321);
+            this.lblVenitAsociatCod.Name = "HoHA8oB2WwY";
+            this.lblVenitAsociatCod.Size = new System.Drawing.Size(239, 15);
+            this.lblVenitAsociatCod.TabIndex = 149;
+            this.lblVenitAsociatCod.Text = "6. Venit impozabil de asociat cod xRKxCn";
             // 
-            // ERjA8Tc2pRR
+            // lblVenitAsociatSectC
             // 
-            this.ERjA8Tc2pRR.AutoSize = true;
-            this.ERjA8Tc2pRR.BackColor = System.Drawing.Color.Transparent;
-            this.ERjA8Tc2pRR.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.ERjA8Tc2pRR.Location = new System.Drawing.Point(6, 294);
-            this.ERjA8Tc2pRR.Name = "ERjA8Tc2pRR";
-            this.ERjA8Tc2pRR.Size = new System.Drawing.Size(191, 15);
-            this.ERjA8Tc2pRR.TabIndex = 148;
-            this.ERjA8Tc2pRR.Text = "4. Venit impozabil din asociat";
+            this.lblVenitAsociatSectC.AutoSize = true;
+            this.lblVenitAsociatSectC.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitAsociatSectC.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitAsociatSectC.Location = new System.Drawing.Point(6, 294);
+            this.lblVenitAsociatSectC.Name = "ERjA8Tc2pRR";
+            this.lblVenitAsociatSectC.Size = new System.Drawing.Size(191, 15);
+            this.lblVenitAsociatSectC.TabIndex = 148;
+            this.lblVenitAsociatSectC.Text = "4. Venit impozabil din asociat";
             // 
             // txtC_11
             // 
@@ -2130,60 +2130,60 @@ namespace WinSal.Controls.d_112.v2_10
             this.mvKA8s7ZF0X.TabIndex = 9;
             this.mvKA8s7ZF0X.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // ICAA8kINovj
+            // lblVenitProfesiiLibereSectC
             // 
-            this.ICAA8kINovj.AutoSize = true;
-            this.ICAA8kINovj.BackColor = System.Drawing.Color.Transparent;
-            this.ICAA8kINovj.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.ICAA8kINovj.Location = new System.Drawing.Point(6, 267);
-            this.ICAA8kINovj.Name = "ICAA8kINovj";
-            this.ICAA8kINovj.Size = new System.Drawing.Size(214, 15);
-            this.ICAA8kINovj.TabIndex = 142;
-            this.ICAA8kINovj.Text = "3. Venit impozabil din profesii libere";
+            this.lblVenitProfesiiLibereSectC.AutoSize = true;
+            this.lblVenitProfesiiLibereSectC.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitProfesiiLibereSectC.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitProfesiiLibereSectC.Location = new System.Drawing.Point(6, 267);
+            this.lblVenitProfesiiLibereSectC.Name = "ICAA8kINovj";
+            this.lblVenitProfesiiLibereSectC.Size = new System.Drawing.Size(214, 15);
+            this.lblVenitProfesiiLibereSectC.TabIndex = 142;
+            this.lblVenitProfesiiLibereSectC.Text = "3. Venit impozabil din profesii libere";
             // 
-            // z2ZA8IgTSq4
+            // lblVenitAgricolSectC
             // 
-            this.z2ZA8IgTSq4.AutoSize = true;
-            this.z2ZA8IgTSq4.BackColor = System.Drawing.Color.Transparent;
-            this.z2ZA8IgTSq4.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.z2ZA8IgTSq4.Location = new System.Drawing.Point(5, 240);
-            this.z2ZA8IgTSq4.Name = "z2ZA8IgTSq4";
-            this.z2ZA8IgTSq4.Size = new System.Drawing.Size(335, 15);
-            this.z2ZA8IgTSq4.TabIndex = 141;
-            this.z2ZA8IgTSq4.Text = "2. Venit impozabil din activitati agricole, viticultura, etc";
+            this.lblVenitAgricolSectC.AutoSize = true;
+            this.lblVenitAgricolSectC.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitAgricolSectC.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitAgricolSectC.Location = new System.Drawing.Point(5, 240);
+            this.lblVenitAgricolSectC.Name = "z2ZA8IgTSq4";
+            this.lblVenitAgricolSectC.Size = new System.Drawing.Size(335, 15);
+            this.lblVenitAgricolSectC.TabIndex = 141;
+            this.lblVenitAgricolSectC.Text = "2. Venit impozabil din activitati agricole, viticultura, etc";
             // 
-            // MSXA849HOIe
+            // lblVenitSalarii421
             // 
-            this.MSXA849HOIe.AutoSize = true;
-            this.MSXA849HOIe.BackColor = System.Drawing.Color.Transparent;
-            this.MSXA849HOIe.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.MSXA849HOIe.Location = new System.Drawing.Point(6, 213);
-            this.MSXA849HOIe.Name = "MSXA849HOIe";
-            this.MSXA849HOIe.Size = new System.Drawing.Size(242, 15);
-            this.MSXA849HOIe.TabIndex = 140;
-            this.MSXA849HOIe.Text = "1. Venit impozabil din salarii.  Cod 421";
+            this.lblVenitSalarii421.AutoSize = true;
+            this.lblVenitSalarii421.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitSalarii421.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitSalarii421.Location = new System.Drawing.Point(6, 213);
+            this.lblVenitSalarii421.Name = "MSXA849HOIe";
+            this.lblVenitSalarii421.Size = new System.Drawing.Size(242, 15);
+            this.lblVenitSalarii421.TabIndex = 140;
+            this.lblVenitSalarii421.Text = "1. Venit impozabil din salarii.  Cod 421";
             // 
-            // AXkA8ekRvLi
+            // lblCassDatorat2008
             // 
-            this.AXkA8ekRvLi.AutoSize = true;
-            this.AXkA8ekRvLi.BackColor = System.Drawing.Color.Transparent;
-            this.AXkA8ekRvLi.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.AXkA8ekRvLi.Location = new System.Drawing.Point(6, 186);
-            this.AXkA8ekRvLi.Name = "AXkA8ekRvLi";
-            this.AXkA8ekRvLi.Size = new System.Drawing.Size(112, 15);
-            this.AXkA8ekRvLi.TabIndex = 139;
-            this.AXkA8ekRvLi.Text = "CASS datorat_2008";
+            this.lblCassDatorat2008.AutoSize = true;
+            this.lblCassDatorat2008.BackColor = System.Drawing.Color.Transparent;
+            this.lblCassDatorat2008.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblCassDatorat2008.Location = new System.Drawing.Point(6, 186);
+            this.lblCassDatorat2008.Name = "AXkA8ekRvLi";
+            this.lblCassDatorat2008.Size = new System.Drawing.Size(112, 15);
+            this.lblCassDatorat2008.TabIndex = 139;
+            this.lblCassDatorat2008.Text = "CASS datorat_2008";
             // 
-            // NkuA8WagUrQ
+            // lblCasDatorat2007
             // 
-            this.NkuA8WagUrQ.AutoSize = true;
-            this.NkuA8WagUrQ.BackColor = System.Drawing.Color.Transparent;
-            this.NkuA8WagUrQ.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.NkuA8WagUrQ.Location = new System.Drawing.Point(6, 159);
-            this.NkuA8WagUrQ.Name = "NkuA8WagUrQ";
-            this.NkuA8WagUrQ.Size = new System.Drawing.Size(210, 15);
-            this.NkuA8WagUrQ.TabIndex = 138;
-            this.NkuA8WagUrQ.Text = "CAS datorat_2007(pers de 18 ani)";
+            this.lblCasDatorat2007.AutoSize = true;
+            this.lblCasDatorat2007.BackColor = System.Drawing.Color.Transparent;
+            this.lblCasDatorat2007.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblCasDatorat2007.Location = new System.Drawing.Point(6, 159);
+            this.lblCasDatorat2007.Name = "NkuA8WagUrQ";
+            this.lblCasDatorat2007.Size = new System.Drawing.Size(210, 15);
+            this.lblCasDatorat2007.TabIndex = 138;
+            this.lblCasDatorat2007.Text = "CAS datorat_2007(pers de 18 ani)";
             // 
             // uN3A85xY70V
             // 
@@ -2273,49 +2273,49 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtC_2.TabIndex = 1;
             this.txtC_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // yv7Av81qA3H
+            // lblCasPlafonat500
             // 
-            this.yv7Av81qA3H.AutoSize = true;
-            this.yv7Av81qA3H.BackColor = System.Drawing.Color.Transparent;
-            this.yv7Av81qA3H.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.yv7Av81qA3H.Location = new System.Drawing.Point(6, 132);
-            this.yv7Av81qA3H.Name = "yv7Av81qA3H";
-            this.yv7Av81qA3H.Size = new System.Drawing.Size(292, 15);
-            this.yv7Av81qA3H.TabIndex = 128;
-            this.yv7Av81qA3H.Text = "CAS plafonat cod 500(total- incepand cu 01-03-2007)";
+            this.lblCasPlafonat500.AutoSize = true;
+            this.lblCasPlafonat500.BackColor = System.Drawing.Color.Transparent;
+            this.lblCasPlafonat500.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblCasPlafonat500.Location = new System.Drawing.Point(6, 132);
+            this.lblCasPlafonat500.Name = "yv7Av81qA3H";
+            this.lblCasPlafonat500.Size = new System.Drawing.Size(292, 15);
+            this.lblCasPlafonat500.TabIndex = 128;
+            this.lblCasPlafonat500.Text = "CAS plafonat cod 500(total- incepand cu 01-03-2007)";
             // 
-            // efLAvvg1ARo
+            // lblCassConducatoriAuto
             // 
-            this.efLAvvg1ARo.AutoSize = true;
-            this.efLAvvg1ARo.BackColor = System.Drawing.Color.Transparent;
-            this.efLAvvg1ARo.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.efLAvvg1ARo.Location = new System.Drawing.Point(6, 105);
-            this.efLAvvg1ARo.Name = "efLAvvg1ARo";
-            this.efLAvvg1ARo.Size = new System.Drawing.Size(317, 15);
-            this.efLAvvg1ARo.TabIndex = 127;
-            this.efLAvvg1ARo.Text = "CASS datorat conducatori auto(plafonat)_2007 (65%)";
+            this.lblCassConducatoriAuto.AutoSize = true;
+            this.lblCassConducatoriAuto.BackColor = System.Drawing.Color.Transparent;
+            this.lblCassConducatoriAuto.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblCassConducatoriAuto.Location = new System.Drawing.Point(6, 105);
+            this.lblCassConducatoriAuto.Name = "efLAvvg1ARo";
+            this.lblCassConducatoriAuto.Size = new System.Drawing.Size(317, 15);
+            this.lblCassConducatoriAuto.TabIndex = 127;
+            this.lblCassConducatoriAuto.Text = "CASS datorat conducatori auto(plafonat)_2007 (65%)";
             // 
-            // thRAvtrfmHf
+            // lblTotal
             // 
-            this.thRAvtrfmHf.AutoSize = true;
-            this.thRAvtrfmHf.BackColor = System.Drawing.Color.Transparent;
-            this.thRAvtrfmHf.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.thRAvtrfmHf.Location = new System.Drawing.Point(6, 78);
-            this.thRAvtrfmHf.Name = "thRAvtrfmHf";
-            this.thRAvtrfmHf.Size = new System.Drawing.Size(40, 15);
-            this.thRAvtrfmHf.TabIndex = 126;
-            this.thRAvtrfmHf.Text = "Total";
+            this.lblTotal.AutoSize = true;
+            this.lblTotal.BackColor = System.Drawing.Color.Transparent;
+            this.lblTotal.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblTotal.Location = new System.Drawing.Point(6, 78);
+            this.lblTotal.Name = "thRAvtrfmHf";
+            this.lblTotal.Size = new System.Drawing.Size(40, 15);
+            this.lblTotal.TabIndex = 126;
+            this.lblTotal.Text = "Total";
             // 
-            // JaOAvYHShk3
+            // lblLunaAnulInceperii
             // 
-            this.JaOAvYHShk3.AutoSize = true;
-            this.JaOAvYHShk3.BackColor = System.Drawing.Color.Transparent;
-            this.JaOAvYHShk3.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.JaOAvYHShk3.Location = new System.Drawing.Point(6, 51);
-            this.JaOAvYHShk3.Name = "JaOAvYHShk3";
-            this.JaOAvYHShk3.Size = new System.Drawing.Size(207, 15);
-            this.JaOAvYHShk3.TabIndex = 125;
-            this.JaOAvYHShk3.Text = "Luna/ Anul inceperii activitatii";
+            this.lblLunaAnulInceperii.AutoSize = true;
+            this.lblLunaAnulInceperii.BackColor = System.Drawing.Color.Transparent;
+            this.lblLunaAnulInceperii.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblLunaAnulInceperii.Location = new System.Drawing.Point(6, 51);
+            this.lblLunaAnulInceperii.Name = "JaOAvYHShk3";
+            this.lblLunaAnulInceperii.Size = new System.Drawing.Size(207, 15);
+            this.lblLunaAnulInceperii.TabIndex = 125;
+            this.lblLunaAnulInceperii.Text = "Luna/ Anul inceperii activitatii";
             // 
             // gbPersoaneIntretinere
             // 
@@ -2411,22 +2411,22 @@ namespace WinSal.Controls.d_112.v2_10
             this.gbSectiuneaA.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.gbSectiuneaA.Controls.Add(this.ddlA_1);
-            this.gbSectiuneaA.Controls.Add(this.s9SAv1ZkGYN);
+            this.gbSectiuneaA.Controls.Add(this.lblProcent);
             this.gbSectiuneaA.Controls.Add(this.txtSumImpozit);
             this.gbSectiuneaA.Controls.Add(this.ddlA_4);
             this.gbSectiuneaA.Controls.Add(this.ddlA_2);
             this.gbSectiuneaA.Controls.Add(this.ddlA_3);
-            this.gbSectiuneaA.Controls.Add(this.iZhAAFh9sak);
+            this.gbSectiuneaA.Controls.Add(this.lblVenitImpozabilPlafonareCAS);
             this.gbSectiuneaA.Controls.Add(this.txtA_5);
-            this.gbSectiuneaA.Controls.Add(this.kcvAA76s7Rj);
-            this.gbSectiuneaA.Controls.Add(this.plrAAcbk2l8);
-            this.gbSectiuneaA.Controls.Add(this.XYyAA3vdYEo);
-            this.gbSectiuneaA.Controls.Add(this.upqAAPeQ9dW);
-            this.gbSectiuneaA.Controls.Add(this.BTkAAioQK5L);
-            this.gbSectiuneaA.Controls.Add(this.rQmAAK3f9ue);
-            this.gbSectiuneaA.Controls.Add(this.MbsAAnZbAR8);
-            this.gbSectiuneaA.Controls.Add(this.sGRAAHn8Kch);
-            this.gbSectiuneaA.Controls.Add(this.DZSAAxCGLvB);
+            this.gbSectiuneaA.Controls.Add(this.lblVenitImpozabilFaraPlafonareCAS);
+            this.gbSectiuneaA.Controls.Add(this.lblVenitContract443SectA);
+            this.gbSectiuneaA.Controls.Add(this.lblVechimeGrupeSuperioare);
+            this.gbSectiuneaA.Controls.Add(this.lblVenitAsociatSectA);
+            this.gbSectiuneaA.Controls.Add(this.lblVenitProfesiiLibereSectA);
+            this.gbSectiuneaA.Controls.Add(this.lblVenitAgricolSectA);
+            this.gbSectiuneaA.Controls.Add(this.lblActivitatiSalariate);
+            this.gbSectiuneaA.Controls.Add(this.lblOreZiNormaLegala);
+            this.gbSectiuneaA.Controls.Add(this.lblNormaLegala);
             this.gbSectiuneaA.Controls.Add(this.txtA_14);
             this.gbSectiuneaA.Controls.Add(this.txtA_12);
             this.gbSectiuneaA.Controls.Add(this.txtA_11);
@@ -2436,9 +2436,9 @@ namespace WinSal.Controls.d_112.v2_10
             this.gbSectiuneaA.Controls.Add(this.txtA_8);
             this.gbSectiuneaA.Controls.Add(this.txtA_7);
             this.gbSectiuneaA.Controls.Add(this.txtA_6);
-            this.gbSectiuneaA.Controls.Add(this.pcfAAqO7qvk);
-            this.gbSectiuneaA.Controls.Add(this.litAALa4y7w);
-            this.gbSectiuneaA.Controls.Add(this.FSiAA11N7O3);
+            this.gbSectiuneaA.Controls.Add(this.lblDurataContract);
+            this.gbSectiuneaA.Controls.Add(this.lblNrAvizeMedic);
+            this.gbSectiuneaA.Controls.Add(this.lblTipulHI);
             this.gbSectiuneaA.Controls.Add(this.jtsAAXnlyaT);
             this.gbSectiuneaA.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbSectiuneaA.IsStatAvansComenzi = false;
@@ -2468,16 +2468,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.ddlA_1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ddlA_1.TabIndex = 43;
             // 
-            // s9SAv1ZkGYN
+            // lblProcent
             // 
-            this.s9SAv1ZkGYN.AutoSize = true;
-            this.s9SAv1ZkGYN.BackColor = System.Drawing.Color.Transparent;
-            this.s9SAv1ZkGYN.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.s9SAv1ZkGYN.Location = new System.Drawing.Point(6, 426);
-            this.s9SAv1ZkGYN.Name = "s9SAv1ZkGYN";
-            this.s9SAv1ZkGYN.Size = new System.Drawing.Size(66, 15);
-            this.s9SAv1ZkGYN.TabIndex = 42;
-            this.s9SAv1ZkGYN.Text = "Procent";
+            this.lblProcent.AutoSize = true;
+            this.lblProcent.BackColor = System.Drawing.Color.Transparent;
+            this.lblProcent.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblProcent.Location = new System.Drawing.Point(6, 426);
+            this.lblProcent.Name = "s9SAv1ZkGYN";
+            this.lblProcent.Size = new System.Drawing.Size(66, 15);
+            this.lblProcent.TabIndex = 42;
+            this.lblProcent.Text = "Procent";
             // 
             // txtSumImpozit
             // 
@@ -2520,16 +2520,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.ddlA_3.Size = new System.Drawing.Size(161, 21);
             this.ddlA_3.TabIndex = 2;
             // 
-            // iZhAAFh9sak
+            // lblVenitImpozabilPlafonareCAS
             // 
-            this.iZhAAFh9sak.AutoSize = true;
-            this.iZhAAFh9sak.BackColor = System.Drawing.Color.Transparent;
-            this.iZhAAFh9sak.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.iZhAAFh9sak.Location = new System.Drawing.Point(6, 399);
-            this.iZhAAFh9sak.Name = "iZhAAFh9sak";
-            this.iZhAAFh9sak.Size = new System.Drawing.Size(265, 15);
-            this.iZhAAFh9sak.TabIndex = 40;
-            this.iZhAAFh9sak.Text = "10. Suma venitului impozabil pe plafonarea CAS";
+            this.lblVenitImpozabilPlafonareCAS.AutoSize = true;
+            this.lblVenitImpozabilPlafonareCAS.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitImpozabilPlafonareCAS.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitImpozabilPlafonareCAS.Location = new System.Drawing.Point(6, 399);
+            this.lblVenitImpozabilPlafonareCAS.Name = "iZhAAFh9sak";
+            this.lblVenitImpozabilPlafonareCAS.Size = new System.Drawing.Size(265, 15);
+            this.lblVenitImpozabilPlafonareCAS.TabIndex = 40;
+            this.lblVenitImpozabilPlafonareCAS.Text = "10. Suma venitului impozabil pe plafonarea CAS";
             // 
             // txtA_5
             // 
@@ -2542,104 +2542,104 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtA_5.TabIndex = 14;
             this.txtA_5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // kcvAA76s7Rj
+            // lblVenitImpozabilFaraPlafonareCAS
             // 
-            this.kcvAA76s7Rj.AutoSize = true;
-            this.kcvAA76s7Rj.BackColor = System.Drawing.Color.Transparent;
-            this.kcvAA76s7Rj.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.kcvAA76s7Rj.Location = new System.Drawing.Point(6, 372);
-            this.kcvAA76s7Rj.Name = "kcvAA76s7Rj";
-            this.kcvAA76s7Rj.Size = new System.Drawing.Size(269, 15);
-            this.kcvAA76s7Rj.TabIndex = 38;
-            this.kcvAA76s7Rj.Text = "9. Suma venitului impozabil fara plafonare CAS";
+            this.lblVenitImpozabilFaraPlafonareCAS.AutoSize = true;
+            this.lblVenitImpozabilFaraPlafonareCAS.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitImpozabilFaraPlafonareCAS.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitImpozabilFaraPlafonareCAS.Location = new System.Drawing.Point(6, 372);
+            this.lblVenitImpozabilFaraPlafonareCAS.Name = "kcvAA76s7Rj";
+            this.lblVenitImpozabilFaraPlafonareCAS.Size = new System.Drawing.Size(269, 15);
+            this.lblVenitImpozabilFaraPlafonareCAS.TabIndex = 38;
+            this.lblVenitImpozabilFaraPlafonareCAS.Text = "9. Suma venitului impozabil fara plafonare CAS";
             // 
-            // plrAAcbk2l8
+            // lblVenitContract443SectA
             // 
-            this.plrAAcbk2l8.AutoSize = true;
-            this.plrAAcbk2l8.BackColor = System.Drawing.Color.Transparent;
-            this.plrAAcbk2l8.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.plrAAcbk2l8.Location = new System.Drawing.Point(6, 345);
-            this.plrAAcbk2l8.Name = "plrAAcbk2l8";
-            this.plrAAcbk2l8.Size = new System.Drawing.Size(210, 15);
-            this.plrAAcbk2l8.TabIndex = 36;
-            this.plrAAcbk2l8.Text = "5. Venit impozabil din contract cod 443";
+            this.lblVenitContract443SectA.AutoSize = true;
+            this.lblVenitContract443SectA.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitContract443SectA.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitContract443SectA.Location = new System.Drawing.Point(6, 345);
+            this.lblVenitContract443SectA.Name = "plrAAcbk2l8";
+            this.lblVenitContract443SectA.Size = new System.Drawing.Size(210, 15);
+            this.lblVenitContract443SectA.TabIndex = 36;
+            this.lblVenitContract443SectA.Text = "5. Venit impozabil din contract cod 443";
             // 
-            // XYyAA3vdYEo
+            // lblVechimeGrupeSuperioare
             // 
-            this.XYyAA3vdYEo.AutoSize = true;
-            this.XYyAA3vdYEo.BackColor = System.Drawing.Color.Transparent;
-            this.XYyAA3vdYEo.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.XYyAA3vdYEo.Location = new System.Drawing.Point(6, 318);
-            this.XYyAA3vdYEo.Name = "XYyAA3vdYEo";
-            this.XYyAA3vdYEo.Size = new System.Drawing.Size(239, 15);
-            this.XYyAA3vdYEo.TabIndex = 35;
-            this.XYyAA3vdYEo.Text = "6. Vechime in grupe superioare de munca";
+            this.lblVechimeGrupeSuperioare.AutoSize = true;
+            this.lblVechimeGrupeSuperioare.BackColor = System.Drawing.Color.Transparent;
+            this.lblVechimeGrupeSuperioare.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVechimeGrupeSuperioare.Location = new System.Drawing.Point(6, 318);
+            this.lblVechimeGrupeSuperioare.Name = "XYyAA3vdYEo";
+            this.lblVechimeGrupeSuperioare.Size = new System.Drawing.Size(239, 15);
+            this.lblVechimeGrupeSuperioare.TabIndex = 35;
+            this.lblVechimeGrupeSuperioare.Text = "6. Vechime in grupe superioare de munca";
             // 
-            // upqAAPeQ9dW
+            // lblVenitAsociatSectA
             // 
-            this.upqAAPeQ9dW.AutoSize = true;
-            this.upqAAPeQ9dW.BackColor = System.Drawing.Color.Transparent;
-            this.upqAAPeQ9dW.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.upqAAPeQ9dW.Location = new System.Drawing.Point(6, 291);
-            this.upqAAPeQ9dW.Name = "upqAAPeQ9dW";
-            this.upqAAPeQ9dW.Size = new System.Drawing.Size(191, 15);
-            this.upqAAPeQ9dW.TabIndex = 34;
-            this.upqAAPeQ9dW.Text = "4. Venit impozabil din asociat";
+            this.lblVenitAsociatSectA.AutoSize = true;
+            this.lblVenitAsociatSectA.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitAsociatSectA.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitAsociatSectA.Location = new System.Drawing.Point(6, 291);
+            this.lblVenitAsociatSectA.Name = "upqAAPeQ9dW";
+            this.lblVenitAsociatSectA.Size = new System.Drawing.Size(191, 15);
+            this.lblVenitAsociatSectA.TabIndex = 34;
+            this.lblVenitAsociatSectA.Text = "4. Venit impozabil din asociat";
             // 
-            // BTkAAioQK5L
+            // lblVenitProfesiiLibereSectA
             // 
-            this.BTkAAioQK5L.AutoSize = true;
-            this.BTkAAioQK5L.BackColor = System.Drawing.Color.Transparent;
-            this.BTkAAioQK5L.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.BTkAAioQK5L.Location = new System.Drawing.Point(6, 264);
-            this.BTkAAioQK5L.Name = "BTkAAioQK5L";
-            this.BTkAAioQK5L.Size = new System.Drawing.Size(214, 15);
-            this.BTkAAioQK5L.TabIndex = 33;
-            this.BTkAAioQK5L.Text = "3. Venit impozabil din profesii libere";
+            this.lblVenitProfesiiLibereSectA.AutoSize = true;
+            this.lblVenitProfesiiLibereSectA.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitProfesiiLibereSectA.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitProfesiiLibereSectA.Location = new System.Drawing.Point(6, 264);
+            this.lblVenitProfesiiLibereSectA.Name = "BTkAAioQK5L";
+            this.lblVenitProfesiiLibereSectA.Size = new System.Drawing.Size(214, 15);
+            this.lblVenitProfesiiLibereSectA.TabIndex = 33;
+            this.lblVenitProfesiiLibereSectA.Text = "3. Venit impozabil din profesii libere";
             // 
-            // rQmAAK3f9ue
+            // lblVenitAgricolSectA
             // 
-            this.rQmAAK3f9ue.AutoSize = true;
-            this.rQmAAK3f9ue.BackColor = System.Drawing.Color.Transparent;
-            this.rQmAAK3f9ue.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.rQmAAK3f9ue.Location = new System.Drawing.Point(6, 237);
-            this.rQmAAK3f9ue.Name = "rQmAAK3f9ue";
-            this.rQmAAK3f9ue.Size = new System.Drawing.Size(292, 15);
-            this.rQmAAK3f9ue.TabIndex = 32;
-            this.rQmAAK3f9ue.Text = "2. Venit impozabil din activitati agricole , viticultura, si altele";
+            this.lblVenitAgricolSectA.AutoSize = true;
+            this.lblVenitAgricolSectA.BackColor = System.Drawing.Color.Transparent;
+            this.lblVenitAgricolSectA.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblVenitAgricolSectA.Location = new System.Drawing.Point(6, 237);
+            this.lblVenitAgricolSectA.Name = "rQmAAK3f9ue";
+            this.lblVenitAgricolSectA.Size = new System.Drawing.Size(292, 15);
+            this.lblVenitAgricolSectA.TabIndex = 32;
+            this.lblVenitAgricolSectA.Text = "2. Venit impozabil din activitati agricole , viticultura, si altele";
             // 
-            // MbsAAnZbAR8
+            // lblActivitatiSalariate
             // 
-            this.MbsAAnZbAR8.AutoSize = true;
-            this.MbsAAnZbAR8.BackColor = System.Drawing.Color.Transparent;
-            this.MbsAAnZbAR8.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.MbsAAnZbAR8.Location = new System.Drawing.Point(6, 210);
-            this.MbsAAnZbAR8.Name = "MbsAAnZbAR8";
-            this.MbsAAnZbAR8.Size = new System.Drawing.Size(107, 15);
-            this.MbsAAnZbAR8.TabIndex = 31;
-            this.MbsAAnZbAR8.Text = "1. Activitati salariate";
+            this.lblActivitatiSalariate.AutoSize = true;
+            this.lblActivitatiSalariate.BackColor = System.Drawing.Color.Transparent;
+            this.lblActivitatiSalariate.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblActivitatiSalariate.Location = new System.Drawing.Point(6, 210);
+            this.lblActivitatiSalariate.Name = "MbsAAnZbAR8";
+            this.lblActivitatiSalariate.Size = new System.Drawing.Size(107, 15);
+            this.lblActivitatiSalariate.TabIndex = 31;
+            this.lblActivitatiSalariate.Text = "1. Activitati salariate";
             // 
-            // sGRAAHn8Kch
+            // lblOreZiNormaLegala
             // 
-            this.sGRAAHn8Kch.AutoSize = true;
-            this.sGRAAHn8Kch.BackColor = System.Drawing.Color.Transparent;
-            this.sGRAAHn8Kch.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.sGRAAHn8Kch.Location = new System.Drawing.Point(6, 183);
-            this.sGRAAHn8Kch.Name = "sGRAAHn8Kch";
-            this.sGRAAHn8Kch.Size = new System.Drawing.Size(149, 15);
-            this.sGRAAHn8Kch.TabIndex = 30;
-            this.sGRAAHn8Kch.Text = "3.2. Nr. ore/z- norma legala";
+            this.lblOreZiNormaLegala.AutoSize = true;
+            this.lblOreZiNormaLegala.BackColor = System.Drawing.Color.Transparent;
+            this.lblOreZiNormaLegala.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblOreZiNormaLegala.Location = new System.Drawing.Point(6, 183);
+            this.lblOreZiNormaLegala.Name = "sGRAAHn8Kch";
+            this.lblOreZiNormaLegala.Size = new System.Drawing.Size(149, 15);
+            this.lblOreZiNormaLegala.TabIndex = 30;
+            this.lblOreZiNormaLegala.Text = "3.2. Nr. ore/z- norma legala";
             // 
-            // DZSAAxCGLvB
+            // lblNormaLegala
             // 
-            this.DZSAAxCGLvB.AutoSize = true;
-            this.DZSAAxCGLvB.BackColor = System.Drawing.Color.Transparent;
-            this.DZSAAxCGLvB.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.DZSAAxCGLvB.Location = new System.Drawing.Point(6, 156);
-            this.DZSAAxCGLvB.Name = "DZSAAxCGLvB";
-            this.DZSAAxCGLvB.Size = new System.Drawing.Size(157, 15);
-            this.DZSAAxCGLvB.TabIndex = 29;
-            this.DZSAAxCGLvB.Text = "3.1. Norma legala de munca";
+            this.lblNormaLegala.AutoSize = true;
+            this.lblNormaLegala.BackColor = System.Drawing.Color.Transparent;
+            this.lblNormaLegala.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblNormaLegala.Location = new System.Drawing.Point(6, 156);
+            this.lblNormaLegala.Name = "DZSAAxCGLvB";
+            this.lblNormaLegala.Size = new System.Drawing.Size(157, 15);
+            this.lblNormaLegala.TabIndex = 29;
+            this.lblNormaLegala.Text = "3.1. Norma legala de munca";
             // 
             // txtA_14
             // 
@@ -2749,38 +2749,38 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtA_6.TabIndex = 4;
             this.txtA_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // pcfAAqO7qvk
+            // lblDurataContract
             // 
-            this.pcfAAqO7qvk.AutoSize = true;
-            this.pcfAAqO7qvk.BackColor = System.Drawing.Color.Transparent;
-            this.pcfAAqO7qvk.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.pcfAAqO7qvk.Location = new System.Drawing.Point(6, 129);
-            this.pcfAAqO7qvk.Name = "pcfAAqO7qvk";
-            this.pcfAAqO7qvk.Size = new System.Drawing.Size(162, 15);
-            this.pcfAAqO7qvk.TabIndex = 3;
-            this.pcfAAqO7qvk.Text = "3.4. Contract (durata trata)";
+            this.lblDurataContract.AutoSize = true;
+            this.lblDurataContract.BackColor = System.Drawing.Color.Transparent;
+            this.lblDurataContract.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblDurataContract.Location = new System.Drawing.Point(6, 129);
+            this.lblDurataContract.Name = "pcfAAqO7qvk";
+            this.lblDurataContract.Size = new System.Drawing.Size(162, 15);
+            this.lblDurataContract.TabIndex = 3;
+            this.lblDurataContract.Text = "3.4. Contract (durata trata)";
             // 
-            // litAALa4y7w
+            // lblNrAvizeMedic
             // 
-            this.litAALa4y7w.AutoSize = true;
-            this.litAALa4y7w.BackColor = System.Drawing.Color.Transparent;
-            this.litAALa4y7w.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.litAALa4y7w.Location = new System.Drawing.Point(6, 102);
-            this.litAALa4y7w.Name = "litAALa4y7w";
-            this.litAALa4y7w.Size = new System.Drawing.Size(358, 15);
-            this.litAALa4y7w.TabIndex = 2;
-            this.litAALa4y7w.Text = "3.3. Nr. avize semnate de medicul de familie de medici speciali";
+            this.lblNrAvizeMedic.AutoSize = true;
+            this.lblNrAvizeMedic.BackColor = System.Drawing.Color.Transparent;
+            this.lblNrAvizeMedic.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblNrAvizeMedic.Location = new System.Drawing.Point(6, 102);
+            this.lblNrAvizeMedic.Name = "litAALa4y7w";
+            this.lblNrAvizeMedic.Size = new System.Drawing.Size(358, 15);
+            this.lblNrAvizeMedic.TabIndex = 2;
+            this.lblNrAvizeMedic.Text = "3.3. Nr. avize semnate de medicul de familie de medici speciali";
             // 
-            // FSiAA11N7O3
+            // lblTipulHI
             // 
-            this.FSiAA11N7O3.AutoSize = true;
-            this.FSiAA11N7O3.BackColor = System.Drawing.Color.Transparent;
-            this.FSiAA11N7O3.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.FSiAA11N7O3.Location = new System.Drawing.Point(5, 75);
-            this.FSiAA11N7O3.Name = "FSiAA11N7O3";
-            this.FSiAA11N7O3.Size = new System.Drawing.Size(77, 15);
-            this.FSiAA11N7O3.TabIndex = 1;
-            this.FSiAA11N7O3.Text = "3.2. Tipul HI";
+            this.lblTipulHI.AutoSize = true;
+            this.lblTipulHI.BackColor = System.Drawing.Color.Transparent;
+            this.lblTipulHI.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblTipulHI.Location = new System.Drawing.Point(5, 75);
+            this.lblTipulHI.Name = "FSiAA11N7O3";
+            this.lblTipulHI.Size = new System.Drawing.Size(77, 15);
+            this.lblTipulHI.TabIndex = 1;
+            this.lblTipulHI.Text = "3.2. Tipul HI";
             // 
             // jtsAAXnlyaT
             // 
