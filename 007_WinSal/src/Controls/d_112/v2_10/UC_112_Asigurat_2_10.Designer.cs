@@ -33,7 +33,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.btnDbInlocuire = new WinSal.Controls.SalButton();
             this.dgvSectiuneaB1 = new System.Windows.Forms.DataGridView();
             this.ddlB2_1 = new WinSal.Controls.UCDropDownList();
-            this.XVGA8NEy8lC = new System.Windows.Forms.Label();
+            this.lblInformatiiSuplimentare = new System.Windows.Forms.Label();
             this.bEeA8yfUHin = new System.Windows.Forms.Label();
             this.fvmA8fZ9AjW = new System.Windows.Forms.Label();
             this.iiLA8RayPOQ = new System.Windows.Forms.Label();
@@ -79,7 +79,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.yNNA8BCKq4p = new System.Windows.Forms.Label();
             this.ryKA8CCOkPj = new System.Windows.Forms.Label();
             this.SJSA8VefpbI = new System.Windows.Forms.Label();
-            this.ojuAAD7xYq9 = new System.Windows.Forms.Label();
+            this.lblInformatiiConcediuMedical = new System.Windows.Forms.Label();
             this.F5qAAbenfRR = new System.Windows.Forms.Label();
             this.zc5AAorMeGo = new System.Windows.Forms.Label();
             this.Fy2AATwaI1L = new System.Windows.Forms.Label();
@@ -93,34 +93,34 @@ namespace WinSal.Controls.d_112.v2_10
             this.qqbAA4mOrPP = new System.Windows.Forms.Label();
             this.UYsAAevc3Jx = new System.Windows.Forms.Label();
             this.zWNAAW8y9w3 = new System.Windows.Forms.Label();
-            this.DpcAAM7Iys5 = new System.Windows.Forms.Label();
+            this.lblDateAsiguratoriLocuriMunca = new System.Windows.Forms.Label();
             this.pnAsiguratE3 = new WinSal.Controls.SalGroupBox();
             this.pnSectiuneaE3 = new UC_112_AsiguratE3_2_10();
             this.btnAdaugaE3 = new WinSal.Controls.SalButton();
             this.txtE2_1 = new WinSal.Controls.UCTextBoxNumeric();
-            this.aJ9Av4ef62s = new System.Windows.Forms.Label();
-            this.VGWAve7ehRA = new System.Windows.Forms.Label();
-            this.kHLAvWeNnbW = new System.Windows.Forms.Label();
+            this.lblInformatiiDosarCNP = new System.Windows.Forms.Label();
+            this.lblSerieDosar = new System.Windows.Forms.Label();
+            this.lblSumaVoluntari = new System.Windows.Forms.Label();
             this.txtE2_4 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE2_3 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE2_2 = new WinSal.Controls.UCTextBoxNumeric();
-            this.EsqAvdVxD3q = new System.Windows.Forms.Label();
-            this.dh7Avz4UF01 = new System.Windows.Forms.Label();
+            this.lblSumaAsimilataConcediuE2 = new System.Windows.Forms.Label();
+            this.lblZileE2 = new System.Windows.Forms.Label();
             this.txtE1_1 = new WinSal.Controls.UCTextBoxNumeric();
-            this.XpFAvxWF7mQ = new System.Windows.Forms.Label();
-            this.KjQAvFAhk1Z = new System.Windows.Forms.Label();
-            this.trAAvpTpAdm = new System.Windows.Forms.Label();
-            this.hLUAv9Rc3fu = new System.Windows.Forms.Label();
+            this.lblDateGeneraleVenituriAsimilate = new System.Windows.Forms.Label();
+            this.lblFunctia = new System.Windows.Forms.Label();
+            this.lblFunctiaPartenerAsimilat = new System.Windows.Forms.Label();
+            this.lblCategorie = new System.Windows.Forms.Label();
             this.txtE1_7 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE1_6 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE1_5 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE1_4 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE1_3 = new WinSal.Controls.UCTextBoxNumeric();
             this.txtE1_2 = new WinSal.Controls.UCTextBoxNumeric();
-            this.sB5AvjkaoVk = new System.Windows.Forms.Label();
-            this.bTAAvuCk72T = new System.Windows.Forms.Label();
-            this.B5hAvZfnjti = new System.Windows.Forms.Label();
-            this.IsvAvssDRpo = new System.Windows.Forms.Label();
+            this.lblNumarContract = new System.Windows.Forms.Label();
+            this.lblDataInceperiiActivitatiiSezoniere = new System.Windows.Forms.Label();
+            this.lblSumaAsimilataConcediuE1 = new System.Windows.Forms.Label();
+            this.lblZileE1 = new System.Windows.Forms.Label();
             this.gbSectA = new WinSal.Controls.SalGroupBox();
             this.gbOperareSectA = new WinSal.Controls.SalGroupBox();
             this.btnStergeSectA = new WinSal.Controls.SalButton();
@@ -271,7 +271,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.gbSectiuneaB.Controls.Add(this.gbOperareB1);
             this.gbSectiuneaB.Controls.Add(this.dgvSectiuneaB1);
             this.gbSectiuneaB.Controls.Add(this.ddlB2_1);
-            this.gbSectiuneaB.Controls.Add(this.XVGA8NEy8lC);
+            this.gbSectiuneaB.Controls.Add(this.lblInformatiiSuplimentare);
             this.gbSectiuneaB.Controls.Add(this.bEeA8yfUHin);
             this.gbSectiuneaB.Controls.Add(this.fvmA8fZ9AjW);
             this.gbSectiuneaB.Controls.Add(this.iiLA8RayPOQ);
@@ -317,7 +317,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.gbSectiuneaB.Controls.Add(this.yNNA8BCKq4p);
             this.gbSectiuneaB.Controls.Add(this.ryKA8CCOkPj);
             this.gbSectiuneaB.Controls.Add(this.SJSA8VefpbI);
-            this.gbSectiuneaB.Controls.Add(this.ojuAAD7xYq9);
+            this.gbSectiuneaB.Controls.Add(this.lblInformatiiConcediuMedical);
             this.gbSectiuneaB.Controls.Add(this.F5qAAbenfRR);
             this.gbSectiuneaB.Controls.Add(this.zc5AAorMeGo);
             this.gbSectiuneaB.Controls.Add(this.Fy2AATwaI1L);
@@ -331,7 +331,7 @@ namespace WinSal.Controls.d_112.v2_10
             this.gbSectiuneaB.Controls.Add(this.qqbAA4mOrPP);
             this.gbSectiuneaB.Controls.Add(this.UYsAAevc3Jx);
             this.gbSectiuneaB.Controls.Add(this.zWNAAW8y9w3);
-            this.gbSectiuneaB.Controls.Add(this.DpcAAM7Iys5);
+            this.gbSectiuneaB.Controls.Add(this.lblDateAsiguratoriLocuriMunca);
             this.gbSectiuneaB.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbSectiuneaB.IsStatAvansComenzi = false;
             this.gbSectiuneaB.IsStatPersonalComenzi = false;
@@ -523,16 +523,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.ddlB2_1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.ddlB2_1.TabIndex = 2;
             // 
-            // XVGA8NEy8lC
+            // lblInformatiiSuplimentare
             // 
-            this.XVGA8NEy8lC.AutoSize = true;
-            this.XVGA8NEy8lC.BackColor = System.Drawing.Color.Transparent;
-            this.XVGA8NEy8lC.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.XVGA8NEy8lC.Location = new System.Drawing.Point(31, 915);
-            this.XVGA8NEy8lC.Name = "XVGA8NEy8lC";
-            this.XVGA8NEy8lC.Size = new System.Drawing.Size(104, 15);
-            this.XVGA8NEy8lC.TabIndex = 125;
-            this.XVGA8NEy8lC.Text = "B. Informatii suplimentare";
+            this.lblInformatiiSuplimentare.AutoSize = true;
+            this.lblInformatiiSuplimentare.BackColor = System.Drawing.Color.Transparent;
+            this.lblInformatiiSuplimentare.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.lblInformatiiSuplimentare.Location = new System.Drawing.Point(31, 915);
+            this.lblInformatiiSuplimentare.Name = "XVGA8NEy8lC";
+            this.lblInformatiiSuplimentare.Size = new System.Drawing.Size(104, 15);
+            this.lblInformatiiSuplimentare.TabIndex = 125;
+            this.lblInformatiiSuplimentare.Text = "B. Informatii suplimentare";
             // 
             // bEeA8yfUHin
             // 
@@ -1033,16 +1033,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.SJSA8VefpbI.TabIndex = 80;
             this.SJSA8VefpbI.Text = "A.4. Durata somajului tehnic (zile lucratoare)";
             // 
-            // ojuAAD7xYq9
+            // lblInformatiiConcediuMedical
             // 
-            this.ojuAAD7xYq9.AutoSize = true;
-            this.ojuAAD7xYq9.BackColor = System.Drawing.Color.Transparent;
-            this.ojuAAD7xYq9.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.ojuAAD7xYq9.Location = new System.Drawing.Point(31, 202);
-            this.ojuAAD7xYq9.Name = "ojuAAD7xYq9";
-            this.ojuAAD7xYq9.Size = new System.Drawing.Size(195, 15);
-            this.ojuAAD7xYq9.TabIndex = 79;
-            this.ojuAAD7xYq9.Text = "A. Informatii pentru concediul medical";
+            this.lblInformatiiConcediuMedical.AutoSize = true;
+            this.lblInformatiiConcediuMedical.BackColor = System.Drawing.Color.Transparent;
+            this.lblInformatiiConcediuMedical.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.lblInformatiiConcediuMedical.Location = new System.Drawing.Point(31, 202);
+            this.lblInformatiiConcediuMedical.Name = "ojuAAD7xYq9";
+            this.lblInformatiiConcediuMedical.Size = new System.Drawing.Size(195, 15);
+            this.lblInformatiiConcediuMedical.TabIndex = 79;
+            this.lblInformatiiConcediuMedical.Text = "A. Informatii pentru concediul medical";
             // 
             // F5qAAbenfRR
             // 
@@ -1190,16 +1190,16 @@ namespace WinSal.Controls.d_112.v2_10
             this.zWNAAW8y9w3.TabIndex = 65;
             this.zWNAAW8y9w3.Text = "A.1. Tip concediu medical";
             // 
-            // DpcAAM7Iys5
+            // lblDateAsiguratoriLocuriMunca
             // 
-            this.DpcAAM7Iys5.AutoSize = true;
-            this.DpcAAM7Iys5.BackColor = System.Drawing.Color.Transparent;
-            this.DpcAAM7Iys5.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.DpcAAM7Iys5.Location = new System.Drawing.Point(31, 54);
-            this.DpcAAM7Iys5.Name = "DpcAAM7Iys5";
-            this.DpcAAM7Iys5.Size = new System.Drawing.Size(437, 15);
-            this.DpcAAM7Iys5.TabIndex = 41;
-            this.DpcAAM7Iys5.Text = "A. Date asiguratori si locuri de munca/activitate independenta";
+            this.lblDateAsiguratoriLocuriMunca.AutoSize = true;
+            this.lblDateAsiguratoriLocuriMunca.BackColor = System.Drawing.Color.Transparent;
+            this.lblDateAsiguratoriLocuriMunca.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.lblDateAsiguratoriLocuriMunca.Location = new System.Drawing.Point(31, 54);
+            this.lblDateAsiguratoriLocuriMunca.Name = "DpcAAM7Iys5";
+            this.lblDateAsiguratoriLocuriMunca.Size = new System.Drawing.Size(437, 15);
+            this.lblDateAsiguratoriLocuriMunca.TabIndex = 41;
+            this.lblDateAsiguratoriLocuriMunca.Text = "A. Date asiguratori si locuri de munca/activitate independenta";
             // 
             // pnAsiguratE3
             // 
@@ -1208,29 +1208,29 @@ namespace WinSal.Controls.d_112.v2_10
             this.pnAsiguratE3.Controls.Add(this.pnSectiuneaE3);
             this.pnAsiguratE3.Controls.Add(this.btnAdaugaE3);
             this.pnAsiguratE3.Controls.Add(this.txtE2_1);
-            this.pnAsiguratE3.Controls.Add(this.aJ9Av4ef62s);
-            this.pnAsiguratE3.Controls.Add(this.VGWAve7ehRA);
-            this.pnAsiguratE3.Controls.Add(this.kHLAvWeNnbW);
+            this.pnAsiguratE3.Controls.Add(this.lblInformatiiDosarCNP);
+            this.pnAsiguratE3.Controls.Add(this.lblSerieDosar);
+            this.pnAsiguratE3.Controls.Add(this.lblSumaVoluntari);
             this.pnAsiguratE3.Controls.Add(this.txtE2_4);
             this.pnAsiguratE3.Controls.Add(this.txtE2_3);
             this.pnAsiguratE3.Controls.Add(this.txtE2_2);
-            this.pnAsiguratE3.Controls.Add(this.EsqAvdVxD3q);
-            this.pnAsiguratE3.Controls.Add(this.dh7Avz4UF01);
+            this.pnAsiguratE3.Controls.Add(this.lblSumaAsimilataConcediuE2);
+            this.pnAsiguratE3.Controls.Add(this.lblZileE2);
             this.pnAsiguratE3.Controls.Add(this.txtE1_1);
-            this.pnAsiguratE3.Controls.Add(this.XpFAvxWF7mQ);
-            this.pnAsiguratE3.Controls.Add(this.KjQAvFAhk1Z);
-            this.pnAsiguratE3.Controls.Add(this.trAAvpTpAdm);
-            this.pnAsiguratE3.Controls.Add(this.hLUAv9Rc3fu);
+            this.pnAsiguratE3.Controls.Add(this.lblDateGeneraleVenituriAsimilate);
+            this.pnAsiguratE3.Controls.Add(this.lblFunctia);
+            this.pnAsiguratE3.Controls.Add(this.lblFunctiaPartenerAsimilat);
+            this.pnAsiguratE3.Controls.Add(this.lblCategorie);
             this.pnAsiguratE3.Controls.Add(this.txtE1_7);
             this.pnAsiguratE3.Controls.Add(this.txtE1_6);
             this.pnAsiguratE3.Controls.Add(this.txtE1_5);
             this.pnAsiguratE3.Controls.Add(this.txtE1_4);
             this.pnAsiguratE3.Controls.Add(this.txtE1_3);
             this.pnAsiguratE3.Controls.Add(this.txtE1_2);
-            this.pnAsiguratE3.Controls.Add(this.sB5AvjkaoVk);
-            this.pnAsiguratE3.Controls.Add(this.bTAAvuCk72T);
-            this.pnAsiguratE3.Controls.Add(this.B5hAvZfnjti);
-            this.pnAsiguratE3.Controls.Add(this.IsvAvssDRpo);
+            this.pnAsiguratE3.Controls.Add(this.lblNumarContract);
+            this.pnAsiguratE3.Controls.Add(this.lblDataInceperiiActivitatiiSezoniere);
+            this.pnAsiguratE3.Controls.Add(this.lblSumaAsimilataConcediuE1);
+            this.pnAsiguratE3.Controls.Add(this.lblZileE1);
             this.pnAsiguratE3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.pnAsiguratE3.IsStatAvansComenzi = false;
             this.pnAsiguratE3.IsStatPersonalComenzi = false;
@@ -1286,38 +1286,38 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtE2_1.TabIndex = 7;
             this.txtE2_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // aJ9Av4ef62s
+            // lblInformatiiDosarCNP
             // 
-            this.aJ9Av4ef62s.AutoSize = true;
-            this.aJ9Av4ef62s.BackColor = System.Drawing.Color.Transparent;
-            this.aJ9Av4ef62s.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.aJ9Av4ef62s.Location = new System.Drawing.Point(31, 287);
-            this.aJ9Av4ef62s.Name = "aJ9Av4ef62s";
-            this.aJ9Av4ef62s.Size = new System.Drawing.Size(155, 15);
-            this.aJ9Av4ef62s.TabIndex = 109;
-            this.aJ9Av4ef62s.Text = "C. Informatii pentru dosarul CNP";
+            this.lblInformatiiDosarCNP.AutoSize = true;
+            this.lblInformatiiDosarCNP.BackColor = System.Drawing.Color.Transparent;
+            this.lblInformatiiDosarCNP.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.lblInformatiiDosarCNP.Location = new System.Drawing.Point(31, 287);
+            this.lblInformatiiDosarCNP.Name = "aJ9Av4ef62s";
+            this.lblInformatiiDosarCNP.Size = new System.Drawing.Size(155, 15);
+            this.lblInformatiiDosarCNP.TabIndex = 109;
+            this.lblInformatiiDosarCNP.Text = "C. Informatii pentru dosarul CNP";
             // 
-            // VGWAve7ehRA
+            // lblSerieDosar
             // 
-            this.VGWAve7ehRA.AutoSize = true;
-            this.VGWAve7ehRA.BackColor = System.Drawing.Color.Transparent;
-            this.VGWAve7ehRA.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.VGWAve7ehRA.Location = new System.Drawing.Point(10, 389);
-            this.VGWAve7ehRA.Name = "VGWAve7ehRA";
-            this.VGWAve7ehRA.Size = new System.Drawing.Size(96, 15);
-            this.VGWAve7ehRA.TabIndex = 108;
-            this.VGWAve7ehRA.Text = "C.1. Serie dosar";
+            this.lblSerieDosar.AutoSize = true;
+            this.lblSerieDosar.BackColor = System.Drawing.Color.Transparent;
+            this.lblSerieDosar.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblSerieDosar.Location = new System.Drawing.Point(10, 389);
+            this.lblSerieDosar.Name = "VGWAve7ehRA";
+            this.lblSerieDosar.Size = new System.Drawing.Size(96, 15);
+            this.lblSerieDosar.TabIndex = 108;
+            this.lblSerieDosar.Text = "C.1. Serie dosar";
             // 
-            // kHLAvWeNnbW
+            // lblSumaVoluntari
             // 
-            this.kHLAvWeNnbW.AutoSize = true;
-            this.kHLAvWeNnbW.BackColor = System.Drawing.Color.Transparent;
-            this.kHLAvWeNnbW.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.kHLAvWeNnbW.Location = new System.Drawing.Point(10, 362);
-            this.kHLAvWeNnbW.Name = "kHLAvWeNnbW";
-            this.kHLAvWeNnbW.Size = new System.Drawing.Size(202, 15);
-            this.kHLAvWeNnbW.TabIndex = 107;
-            this.kHLAvWeNnbW.Text = "B.8. Suma platita voluntarilor";
+            this.lblSumaVoluntari.AutoSize = true;
+            this.lblSumaVoluntari.BackColor = System.Drawing.Color.Transparent;
+            this.lblSumaVoluntari.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblSumaVoluntari.Location = new System.Drawing.Point(10, 362);
+            this.lblSumaVoluntari.Name = "kHLAvWeNnbW";
+            this.lblSumaVoluntari.Size = new System.Drawing.Size(202, 15);
+            this.lblSumaVoluntari.TabIndex = 107;
+            this.lblSumaVoluntari.Text = "B.8. Suma platita voluntarilor";
             // 
             // txtE2_4
             // 
@@ -1352,27 +1352,27 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtE2_2.TabIndex = 8;
             this.txtE2_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // EsqAvdVxD3q
+            // lblSumaAsimilataConcediuE2
             // 
-            this.EsqAvdVxD3q.AutoSize = true;
-            this.EsqAvdVxD3q.BackColor = System.Drawing.Color.Transparent;
-            this.EsqAvdVxD3q.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.EsqAvdVxD3q.Location = new System.Drawing.Point(10, 335);
-            this.EsqAvdVxD3q.Name = "EsqAvdVxD3q";
-            this.EsqAvdVxD3q.Size = new System.Drawing.Size(176, 15);
-            this.EsqAvdVxD3q.TabIndex = 97;
-            this.EsqAvdVxD3q.Text = "B.7. Suma asimilata concediului";
+            this.lblSumaAsimilataConcediuE2.AutoSize = true;
+            this.lblSumaAsimilataConcediuE2.BackColor = System.Drawing.Color.Transparent;
+            this.lblSumaAsimilataConcediuE2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblSumaAsimilataConcediuE2.Location = new System.Drawing.Point(10, 335);
+            this.lblSumaAsimilataConcediuE2.Name = "EsqAvdVxD3q";
+            this.lblSumaAsimilataConcediuE2.Size = new System.Drawing.Size(176, 15);
+            this.lblSumaAsimilataConcediuE2.TabIndex = 97;
+            this.lblSumaAsimilataConcediuE2.Text = "B.7. Suma asimilata concediului";
             // 
-            // dh7Avz4UF01
+            // lblZileE2
             // 
-            this.dh7Avz4UF01.AutoSize = true;
-            this.dh7Avz4UF01.BackColor = System.Drawing.Color.Transparent;
-            this.dh7Avz4UF01.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.dh7Avz4UF01.Location = new System.Drawing.Point(10, 308);
-            this.dh7Avz4UF01.Name = "dh7Avz4UF01";
-            this.dh7Avz4UF01.Size = new System.Drawing.Size(70, 15);
-            this.dh7Avz4UF01.TabIndex = 96;
-            this.dh7Avz4UF01.Text = "B.6. Zile";
+            this.lblZileE2.AutoSize = true;
+            this.lblZileE2.BackColor = System.Drawing.Color.Transparent;
+            this.lblZileE2.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblZileE2.Location = new System.Drawing.Point(10, 308);
+            this.lblZileE2.Name = "dh7Avz4UF01";
+            this.lblZileE2.Size = new System.Drawing.Size(70, 15);
+            this.lblZileE2.TabIndex = 96;
+            this.lblZileE2.Text = "B.6. Zile";
             // 
             // txtE1_1
             // 
@@ -1385,49 +1385,49 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtE1_1.TabIndex = 0;
             this.txtE1_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // XpFAvxWF7mQ
+            // lblDateGeneraleVenituriAsimilate
             // 
-            this.XpFAvxWF7mQ.AutoSize = true;
-            this.XpFAvxWF7mQ.BackColor = System.Drawing.Color.Transparent;
-            this.XpFAvxWF7mQ.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.XpFAvxWF7mQ.Location = new System.Drawing.Point(31, 64);
-            this.XpFAvxWF7mQ.Name = "XpFAvxWF7mQ";
-            this.XpFAvxWF7mQ.Size = new System.Drawing.Size(282, 15);
-            this.XpFAvxWF7mQ.TabIndex = 94;
-            this.XpFAvxWF7mQ.Text = "A. Date generale pentru venituri asimilate";
+            this.lblDateGeneraleVenituriAsimilate.AutoSize = true;
+            this.lblDateGeneraleVenituriAsimilate.BackColor = System.Drawing.Color.Transparent;
+            this.lblDateGeneraleVenituriAsimilate.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.lblDateGeneraleVenituriAsimilate.Location = new System.Drawing.Point(31, 64);
+            this.lblDateGeneraleVenituriAsimilate.Name = "XpFAvxWF7mQ";
+            this.lblDateGeneraleVenituriAsimilate.Size = new System.Drawing.Size(282, 15);
+            this.lblDateGeneraleVenituriAsimilate.TabIndex = 94;
+            this.lblDateGeneraleVenituriAsimilate.Text = "A. Date generale pentru venituri asimilate";
             // 
-            // KjQAvFAhk1Z
+            // lblFunctia
             // 
-            this.KjQAvFAhk1Z.AutoSize = true;
-            this.KjQAvFAhk1Z.BackColor = System.Drawing.Color.Transparent;
-            this.KjQAvFAhk1Z.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.KjQAvFAhk1Z.Location = new System.Drawing.Point(10, 247);
-            this.KjQAvFAhk1Z.Name = "KjQAvFAhk1Z";
-            this.KjQAvFAhk1Z.Size = new System.Drawing.Size(96, 15);
-            this.KjQAvFAhk1Z.TabIndex = 93;
-            this.KjQAvFAhk1Z.Text = "A.3. Funtia";
+            this.lblFunctia.AutoSize = true;
+            this.lblFunctia.BackColor = System.Drawing.Color.Transparent;
+            this.lblFunctia.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblFunctia.Location = new System.Drawing.Point(10, 247);
+            this.lblFunctia.Name = "KjQAvFAhk1Z";
+            this.lblFunctia.Size = new System.Drawing.Size(96, 15);
+            this.lblFunctia.TabIndex = 93;
+            this.lblFunctia.Text = "A.3. Funtia";
             // 
-            // trAAvpTpAdm
+            // lblFunctiaPartenerAsimilat
             // 
-            this.trAAvpTpAdm.AutoSize = true;
-            this.trAAvpTpAdm.BackColor = System.Drawing.Color.Transparent;
-            this.trAAvpTpAdm.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.trAAvpTpAdm.Location = new System.Drawing.Point(10, 220);
-            this.trAAvpTpAdm.Name = "trAAvpTpAdm";
-            this.trAAvpTpAdm.Size = new System.Drawing.Size(202, 15);
-            this.trAAvpTpAdm.TabIndex = 92;
-            this.trAAvpTpAdm.Text = "A.2. Functia partener asimilat";
+            this.lblFunctiaPartenerAsimilat.AutoSize = true;
+            this.lblFunctiaPartenerAsimilat.BackColor = System.Drawing.Color.Transparent;
+            this.lblFunctiaPartenerAsimilat.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblFunctiaPartenerAsimilat.Location = new System.Drawing.Point(10, 220);
+            this.lblFunctiaPartenerAsimilat.Name = "trAAvpTpAdm";
+            this.lblFunctiaPartenerAsimilat.Size = new System.Drawing.Size(202, 15);
+            this.lblFunctiaPartenerAsimilat.TabIndex = 92;
+            this.lblFunctiaPartenerAsimilat.Text = "A.2. Functia partener asimilat";
             // 
-            // hLUAv9Rc3fu
+            // lblCategorie
             // 
-            this.hLUAv9Rc3fu.AutoSize = true;
-            this.hLUAv9Rc3fu.BackColor = System.Drawing.Color.Transparent;
-            this.hLUAv9Rc3fu.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.hLUAv9Rc3fu.Location = new System.Drawing.Point(10, 193);
-            this.hLUAv9Rc3fu.Name = "hLUAv9Rc3fu";
-            this.hLUAv9Rc3fu.Size = new System.Drawing.Size(90, 15);
-            this.hLUAv9Rc3fu.TabIndex = 91;
-            this.hLUAv9Rc3fu.Text = "A.1. Categorie";
+            this.lblCategorie.AutoSize = true;
+            this.lblCategorie.BackColor = System.Drawing.Color.Transparent;
+            this.lblCategorie.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblCategorie.Location = new System.Drawing.Point(10, 193);
+            this.lblCategorie.Name = "hLUAv9Rc3fu";
+            this.lblCategorie.Size = new System.Drawing.Size(90, 15);
+            this.lblCategorie.TabIndex = 91;
+            this.lblCategorie.Text = "A.1. Categorie";
             // 
             // txtE1_7
             // 
@@ -1495,49 +1495,49 @@ namespace WinSal.Controls.d_112.v2_10
             this.txtE1_2.TabIndex = 1;
             this.txtE1_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // sB5AvjkaoVk
+            // lblNumarContract
             // 
-            this.sB5AvjkaoVk.AutoSize = true;
-            this.sB5AvjkaoVk.BackColor = System.Drawing.Color.Transparent;
-            this.sB5AvjkaoVk.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.sB5AvjkaoVk.Location = new System.Drawing.Point(10, 166);
-            this.sB5AvjkaoVk.Name = "sB5AvjkaoVk";
-            this.sB5AvjkaoVk.Size = new System.Drawing.Size(129, 15);
-            this.sB5AvjkaoVk.TabIndex = 83;
-            this.sB5AvjkaoVk.Text = "A.4. Numar contract";
+            this.lblNumarContract.AutoSize = true;
+            this.lblNumarContract.BackColor = System.Drawing.Color.Transparent;
+            this.lblNumarContract.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblNumarContract.Location = new System.Drawing.Point(10, 166);
+            this.lblNumarContract.Name = "sB5AvjkaoVk";
+            this.lblNumarContract.Size = new System.Drawing.Size(129, 15);
+            this.lblNumarContract.TabIndex = 83;
+            this.lblNumarContract.Text = "A.4. Numar contract";
             // 
-            // bTAAvuCk72T
+            // lblDataInceperiiActivitatiiSezoniere
             // 
-            this.bTAAvuCk72T.AutoSize = true;
-            this.bTAAvuCk72T.BackColor = System.Drawing.Color.Transparent;
-            this.bTAAvuCk72T.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.bTAAvuCk72T.Location = new System.Drawing.Point(10, 139);
-            this.bTAAvuCk72T.Name = "bTAAvuCk72T";
-            this.bTAAvuCk72T.Size = new System.Drawing.Size(218, 15);
-            this.bTAAvuCk72T.TabIndex = 82;
-            this.bTAAvuCk72T.Text = "A.5. Data inceperii activitatii sezoniere";
+            this.lblDataInceperiiActivitatiiSezoniere.AutoSize = true;
+            this.lblDataInceperiiActivitatiiSezoniere.BackColor = System.Drawing.Color.Transparent;
+            this.lblDataInceperiiActivitatiiSezoniere.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblDataInceperiiActivitatiiSezoniere.Location = new System.Drawing.Point(10, 139);
+            this.lblDataInceperiiActivitatiiSezoniere.Name = "bTAAvuCk72T";
+            this.lblDataInceperiiActivitatiiSezoniere.Size = new System.Drawing.Size(218, 15);
+            this.lblDataInceperiiActivitatiiSezoniere.TabIndex = 82;
+            this.lblDataInceperiiActivitatiiSezoniere.Text = "A.5. Data inceperii activitatii sezoniere";
             // 
-            // B5hAvZfnjti
+            // lblSumaAsimilataConcediuE1
             // 
-            this.B5hAvZfnjti.AutoSize = true;
-            this.B5hAvZfnjti.BackColor = System.Drawing.Color.Transparent;
-            this.B5hAvZfnjti.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.B5hAvZfnjti.Location = new System.Drawing.Point(10, 112);
-            this.B5hAvZfnjti.Name = "B5hAvZfnjti";
-            this.B5hAvZfnjti.Size = new System.Drawing.Size(176, 15);
-            this.B5hAvZfnjti.TabIndex = 81;
-            this.B5hAvZfnjti.Text = "B.7. Suma asimilata concediului";
+            this.lblSumaAsimilataConcediuE1.AutoSize = true;
+            this.lblSumaAsimilataConcediuE1.BackColor = System.Drawing.Color.Transparent;
+            this.lblSumaAsimilataConcediuE1.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblSumaAsimilataConcediuE1.Location = new System.Drawing.Point(10, 112);
+            this.lblSumaAsimilataConcediuE1.Name = "B5hAvZfnjti";
+            this.lblSumaAsimilataConcediuE1.Size = new System.Drawing.Size(176, 15);
+            this.lblSumaAsimilataConcediuE1.TabIndex = 81;
+            this.lblSumaAsimilataConcediuE1.Text = "B.7. Suma asimilata concediului";
             // 
-            // IsvAvssDRpo
+            // lblZileE1
             // 
-            this.IsvAvssDRpo.AutoSize = true;
-            this.IsvAvssDRpo.BackColor = System.Drawing.Color.Transparent;
-            this.IsvAvssDRpo.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.IsvAvssDRpo.Location = new System.Drawing.Point(10, 85);
-            this.IsvAvssDRpo.Name = "IsvAvssDRpo";
-            this.IsvAvssDRpo.Size = new System.Drawing.Size(70, 15);
-            this.IsvAvssDRpo.TabIndex = 80;
-            this.IsvAvssDRpo.Text = "B.6. Zile";
+            this.lblZileE1.AutoSize = true;
+            this.lblZileE1.BackColor = System.Drawing.Color.Transparent;
+            this.lblZileE1.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lblZileE1.Location = new System.Drawing.Point(10, 85);
+            this.lblZileE1.Name = "IsvAvssDRpo";
+            this.lblZileE1.Size = new System.Drawing.Size(70, 15);
+            this.lblZileE1.TabIndex = 80;
+            this.lblZileE1.Text = "B.6. Zile";
             // 
             // gbSectA
             // 
