@@ -305,7 +305,6 @@ namespace EduSal
         // The three categories StatPlataManagerRaport_2_45_05 treats apart (management, management
         // supplement, stock handling) when it fills a column. Their ids are lost and no version shows
         // them: the values below match no category, so that column keeps what the base mapping wrote.
-        // JUDGEMENT (see reports2.md).
         public static class Categorie_Angajare
         {
             public const int Conducere = -1;

@@ -21,7 +21,7 @@ namespace Compute
         public const string CodAliniat = "CodAliniat";
 
         // The date text of OPDetaliiRow (its DataEmitere column and its sync hash). The format is lost; the
-        // value is the date text format Compute writes most ("dd.MM.yyyy", 18 places). JUDGEMENT.
+        // value is the date text format Compute writes most ("dd.MM.yyyy", 18 places).
         public const string DataFormat = "dd.MM.yyyy";
     }
 }

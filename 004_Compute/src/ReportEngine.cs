@@ -20,7 +20,7 @@ namespace Compute
 
         // Report keys the 007 report screens name through ReportEngine. RecapitulatieTaxe is the literal
         // RaportRecapitulatieTaxeSursaFinantare passes for the same layout; the other two are given by
-        // nothing, so their value is their own name (as the report name holders, reports.md).
+        // nothing, so their value is their own name (as the report name holders).
         public const string STAT_PLATA_RESPONSE_2007 = "STAT_PLATA_RESPONSE_2007";
 
         public static class Key

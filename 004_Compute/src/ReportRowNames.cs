@@ -1,6 +1,6 @@
 // Category, payment-mode and flag names the report row mappers of some versions read from holders
 // lost from the tree. Written from those callers; each number is the one the neighbour version of
-// the same mapper writes at the same place (JUDGEMENT where the neighbours differ, see reports2.md):
+// the same mapper writes at the same place:
 // - SalariatCmp.IdNomCategorieAngajare (PersoaneCumulRowRaport_2_19): its three switch cases sit where
 //   PersoaneCumulRowRaport_2_08 has case 1 / 2 / 3.
 // - NomCategorieAngajare.CategorieAngajare, NomAnStagiu.TipMajorare (PersoaneRowRaport_2_19):

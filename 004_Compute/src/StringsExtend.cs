@@ -1,7 +1,7 @@
 // Names and texts of the interest report's chooser (007 RaportDobandaAlege): its Excel file name,
 // the names of its signers control, differences check box and form, and that check box's text. The
 // class stands nowhere else in the tree and no other rendering gives the values, so each member's
-// value is its own name, as for the other name holders of the reports (reports.md).
+// value is its own name, as for the other name holders of the reports.
 
 namespace Compute
 {

@@ -4,7 +4,7 @@
 //   the only model the code names, VARIANTA_2022 (the layout then always receives its
 //   idVariantaRDLC parameter, which the code adds only from that model on).
 // - TipAsigurat: the two exempt insured-type codes the RSS column is compared with. The codes are
-//   lost; the values below match no code, so the Standard variant stays. JUDGEMENT, see reports2.md.
+//   lost; the values below match no code, so the Standard variant stays.
 namespace WinSal
 {
     internal static class LocalProperties

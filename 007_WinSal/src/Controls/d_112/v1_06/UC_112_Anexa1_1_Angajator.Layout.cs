@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace WinSal.Controls.d_112.v1_06
 {
     /// <summary>
-    /// Layout piece (notes/LAYOUT.md): the layout that created the controls the logic pieces of this control use is in no
+    /// Layout piece: the layout that created the controls the logic pieces of this control use is in no
     /// file of the program, so they are declared here and put, without captions, on one plain flow panel. InitializeLayout
     /// also creates the controls the other pieces declare and use but no piece creates.
     /// </summary>

@@ -1,4 +1,4 @@
-// Layout piece (notes/LAYOUT.md) of the 1.06 insured-person editor: the layout that created the controls its logic pieces
+// Layout piece of the 1.06 insured-person editor: the layout that created the controls its logic pieces
 // (.cs ReadFormData/ValidateFormData/handlers, .SaveAndPrint.cs print/save) use is in no file of the program (the .Designer.cs piece builds
 // another screen, whose Load handler is UC_112_FrmMecanism_Load, under names no logic piece reads, and is left out). The fields are
 // declared here with the types their uses need and put, without captions, on one plain flow panel.

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace WinSal.Controls.d_112.v1_18
 {
     /// <summary>
-    /// Layout piece (notes/LAYOUT.md): the layout that created the controls the logic pieces of this control use is in no
+    /// Layout piece: the layout that created the controls the logic pieces of this control use is in no
     /// file of the program, so they are declared here and put, without captions, on one plain flow panel. InitializeLayout
     /// also creates the controls the other pieces declare and use but no piece creates.
     /// </summary>
@@ -158,7 +158,7 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox E2_26_TextBox;
         private System.Windows.Forms.TextBox E2_31_TextBox;
         private System.Windows.Forms.TextBox E2_21_TextBox;
-        // Controls FormIsValid (.Validation) checks; no rendering of the screen declares, fills or reads them (notes/d112a.md).
+        // Controls FormIsValid (.Validation) checks; no rendering of the screen declares, fills or reads them.
         private System.Windows.Forms.DateTimePicker dtpCertif_DataEmiterii_anexa2;
         private System.Windows.Forms.DateTimePicker dtpCertif_DataExpirarii_anexa2;
         private System.Windows.Forms.RadioButton radBtn2;

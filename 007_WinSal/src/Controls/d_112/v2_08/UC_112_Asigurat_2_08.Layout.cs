@@ -1,4 +1,4 @@
-// Layout piece of UC_112_Asigurat_2_08 (LAYOUT.md). No designer piece of this control is in any file (the .cs calls an
+// Layout piece of UC_112_Asigurat_2_08. No designer piece of this control is in any file (the .cs calls an
 // InitializeComponent that no file holds); the .cs declares its controls under generic names, the set side (.FillSections.cs) and the
 // read side (.ReadFormData.cs) use names that no piece declares. This piece declares the set-side names (types from their uses),
 // which the read side now uses too where it reads the same XSD field, and joins the remaining names to the .cs fields

@@ -1,4 +1,4 @@
-// Layout piece of UC_112_Asigurat_2_21 (LAYOUT.md): declares the fields the running pieces use and no piece declares; InitializeLayout()
+// Layout piece of UC_112_Asigurat_2_21: declares the fields the running pieces use and no piece declares; InitializeLayout()
 // creates those no piece creates, in one plain FlowLayoutPanel (no captions: the labels are in no file).
 using System;
 using System.Windows.Forms;
