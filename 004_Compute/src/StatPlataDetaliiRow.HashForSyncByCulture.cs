@@ -15,7 +15,7 @@ namespace Compute
         {
             // The culture decides how the amounts are formatted into the hash. The sync hash of this
             // version's row is its full placement fingerprint (the DecimalManager overload in
-            // StatPlataDetaliiRow.6.cs reads another version's fields).
+            // StatPlataDetaliiRow.HashForSyncOtherVersion.cs reads another version's fields).
             DecimalManager d = new DecimalManager(cInfo);
             return GetIncadrareFullHash(d);
         }

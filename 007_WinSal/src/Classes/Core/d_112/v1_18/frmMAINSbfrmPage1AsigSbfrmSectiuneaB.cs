@@ -1,5 +1,5 @@
 // Section B container of the 1.18 PDF form (frmMAIN): written from its callers (frmMAIN.LoadSection_B1..B4 and
-// frmMAINSbfrmPage1Asig.sbfrmSectiuneaB), in the shape the 2.08 form generates (v2_08/112.cs).
+// frmMAINSbfrmPage1Asig.sbfrmSectiuneaB), in the shape the 2.08 form generates (v2_08/frmMAINSrbl2.cs).
 namespace WinSal.Classes.Core.d_112.v1_18
 {
     /// <remarks/>
