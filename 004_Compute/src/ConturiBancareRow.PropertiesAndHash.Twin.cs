@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using sZ1Ijm6tdojKdGZqMYJ;
+using ComputeTexts;
 
 namespace Compute
 {
@@ -34,7 +34,7 @@ namespace Compute
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "p6")]
         public System.String ContPreferentialText
         {
-            get { return (this.ContPreferential) ? Qn142V67AJURKrfKNp7.B4biQ6jwSbo(32700) : Qn142V67AJURKrfKNp7.B4biQ6jwSbo(32692); }
+            get { return (this.ContPreferential) ? Dictionar.GetText(32700) : Dictionar.GetText(32692); }
         }
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "p7")]
         public System.String AlteInformatiiCont { get; set; }
@@ -58,13 +58,13 @@ namespace Compute
         public System.String DataInceputText
         {
             // An empty string stands for a missing start date, so a missing date never throws.
-            get { return DataInceput.HasValue ? DataInceput.Value.ToString(Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44306)) : System.String.Empty; }
+            get { return DataInceput.HasValue ? DataInceput.Value.ToString(Dictionar.GetText(44306)) : System.String.Empty; }
         }
        
         [System.Xml.Serialization.XmlIgnore]
         public System.String DataSfarsitText
         {
-            get { return DataSfarsit.HasValue ? DataSfarsit.Value.ToString(Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44306)) : System.String.Empty; }
+            get { return DataSfarsit.HasValue ? DataSfarsit.Value.ToString(Dictionar.GetText(44306)) : System.String.Empty; }
         }
        
         [System.Xml.Serialization.XmlElementAttribute(ElementName = "p13")]

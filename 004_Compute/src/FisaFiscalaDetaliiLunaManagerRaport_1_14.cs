@@ -18,7 +18,7 @@ namespace Compute
             {
                 // Column 0 holds the month number 1 to 12 and is used below as the join key. The
                 // five amount columns start at zero.
-                dtLuni.Rows.Add(new Object[] { i + 1, dtData.ToString(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(26612)), 0, 0, 0, 0, 0 });
+                dtLuni.Rows.Add(new Object[] { i + 1, dtData.ToString(EduSal.Utilities.ComputeTexts.Dictionar.GetText(26612)), 0, 0, 0, 0, 0 });
                 dtData = dtData.AddMonths(1);
             }
 
@@ -57,13 +57,13 @@ namespace Compute
 
             // The column order here must match the object arrays built in
             // GetRaportFisaFiscaleDetalii: two string columns followed by five decimal columns.
-            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(26624), typeof(string)));
-            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(274), typeof(string)));
-            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(8536), typeof(decimal)));
-            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(26642), typeof(decimal)));
-            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(8838), typeof(decimal)));
-            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(26676), typeof(decimal)));
-            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(26714), typeof(decimal)));
+            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.ComputeTexts.Dictionar.GetText(26624), typeof(string)));
+            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.ComputeTexts.Dictionar.GetText(274), typeof(string)));
+            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.ComputeTexts.Dictionar.GetText(8536), typeof(decimal)));
+            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.ComputeTexts.Dictionar.GetText(26642), typeof(decimal)));
+            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.ComputeTexts.Dictionar.GetText(8838), typeof(decimal)));
+            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.ComputeTexts.Dictionar.GetText(26676), typeof(decimal)));
+            dtFisaPrint.Columns.Add(new DataColumn(EduSal.Utilities.ComputeTexts.Dictionar.GetText(26714), typeof(decimal)));
 
             return dtFisaPrint;
         }

@@ -578,7 +578,7 @@ namespace Compute
                     return DecimalManager.DecimalToString10(this.SporStabilitatePr, Compute.FluturasiRow.CurrentCulture);
                 }
                 // The stored SporStabilitatePr is not consulted on this path.
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -608,7 +608,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.SporStabilitate, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -641,7 +641,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.IndemnizatieConducerePr, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -671,7 +671,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.IndemnizatieConducere, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -704,7 +704,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.SporNeuropsihicPr, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -734,7 +734,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.SporNeuropsihic, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -767,7 +767,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.IndemnizatieInvatamentSpecialPr, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -797,7 +797,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.IndemnizatieInvatamentSpecial, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -830,7 +830,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.GradatieMeritPr, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -860,7 +860,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.GradatieMerit, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -894,7 +894,7 @@ namespace Compute
                 {
                     return DecimalManager.DecimalToString10(this.GradatieMeritCompensatii, Compute.FluturasiRow.CurrentCulture);
                 }
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set

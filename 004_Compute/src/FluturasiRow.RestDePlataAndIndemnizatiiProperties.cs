@@ -28,7 +28,7 @@ namespace Compute
             {
                 // Every row returns the same fixed placeholder text, and the value never depends
                 // on the row's data.
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -76,7 +76,7 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -596,7 +596,7 @@ namespace Compute
                 // number, so a row with no paid-by-hour hours never shows "0".
                 if (NumarOrePlataCuOraRealizat > 0)
                     return DecimalManager.DecimalToString12(NumarOrePlataCuOraRealizat, CurrentCulture);
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -640,7 +640,7 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -782,7 +782,7 @@ namespace Compute
                 // an amount, even if the underlying amount is nonzero.
                 if (!IsNedidactic)
                     return DecimalManager.DecimalToString10(IndemnizatieDirigentie, CurrentCulture);
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -818,7 +818,7 @@ namespace Compute
                 // blank together.
                 if (!IsNedidactic)
                     return DecimalManager.DecimalToString10(IndemnizatieDirigentiePr, CurrentCulture);
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -851,7 +851,7 @@ namespace Compute
                 // placeholder text.
                 if (!IsNedidactic)
                     return DecimalManager.DecimalToString10(ZoneIzolateCompRealizat, CurrentCulture);
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -864,7 +864,7 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -896,7 +896,7 @@ namespace Compute
                 // The same rule applies: the amount is formatted only when IsNedidactic is false.
                 if (!IsNedidactic)
                     return DecimalManager.DecimalToString10(CFPCompRealizat, CurrentCulture);
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -909,7 +909,7 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -942,7 +942,7 @@ namespace Compute
                 // staff.
                 if (!IsNedidactic)
                     return DecimalManager.DecimalToString10(IndemnInvSpecialComp, CurrentCulture);
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -955,7 +955,7 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328);
+                return ComputeTexts.Dictionar.GetText(44328);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set

@@ -14,7 +14,7 @@ namespace Compute {
         /// XmlSerializer write this text form, since the decimal itself is XmlIgnore'd. Reading the
         /// XML back discards the text and never restores SporVechimeInMunca.
         /// </summary>
-        public string SporVechimeInMuncaAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(SporVechimeInMunca, CurrentCulture) : sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string SporVechimeInMuncaAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(SporVechimeInMunca, CurrentCulture) : ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         /// <summary>
         /// Like the other amounts, the getter turns null into zero, so setting null reads back as
         /// 0.
@@ -22,7 +22,7 @@ namespace Compute {
         [XmlIgnore]
         public decimal? SporVechimeInMuncaPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporVechimeInMuncaPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporVechimeInMuncaPr = value; }
         private decimal? _sporVechimeInMuncaPr;
-        public string SporVechimeInMuncaPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(SporVechimeInMuncaPr, CurrentCulture) : sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string SporVechimeInMuncaPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(SporVechimeInMuncaPr, CurrentCulture) : ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
         public decimal? IndemnizatieZoneIzolatePr { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieZoneIzolatePr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieZoneIzolatePr = value; }
         private decimal? _indemnizatieZoneIzolatePr;
@@ -73,11 +73,11 @@ namespace Compute {
         /// <summary>
         /// Audit amounts are hidden for non-teaching staff in the same way as the seniority bonus.
         /// </summary>
-        public string AuditPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(AuditPr, CurrentCulture) : sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string AuditPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(AuditPr, CurrentCulture) : ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
         public decimal? Audit { [MethodImpl(MethodImplOptions.NoInlining)] get => _audit ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _audit = value; }
         private decimal? _audit;
-        public string AuditAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(Audit, CurrentCulture) : sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string AuditAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(Audit, CurrentCulture) : ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
         [XmlIgnore]
         public decimal? ControlFinanciarPreventivPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _controlFinanciarPreventivPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _controlFinanciarPreventivPr = value; }
@@ -95,7 +95,7 @@ namespace Compute {
         /// No Pr value backs this column, so it always shows the fixed text whatever the amounts
         /// are. DiferentePr, HotarariJudecatorestiPr and OUG48Pr work the same way.
         /// </summary>
-        public string PremiiPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string PremiiPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         /// <summary>
         /// Gross reductions have no column of their own and appear only inside DiferenteAsString.
         /// </summary>
@@ -117,7 +117,7 @@ namespace Compute {
         /// shows 100.
         /// </summary>
         public string DiferenteAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(Diferente + DiferenteRealizat + DiminuariBrute + DiminuariBruteRealizat, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string DiferentePrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string DiferentePrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
         public decimal? IndemnizatieExamenRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieExamenRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieExamenRealizat = value; }
         private decimal? _indemnizatieExamenRealizat;
@@ -147,7 +147,7 @@ namespace Compute {
         /// example, 200 + 0 + 50 + 10 shows 260.
         /// </summary>
         public string HotarariJudecatorestiAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(HotarariJudecatorestiRealizat + HotarariJudecatorestiRealizat2012 + HotarariJudecatorestiHG85Realizat + HotarariJudecatoresti2017Realizat, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string HotarariJudecatorestiPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string HotarariJudecatorestiPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         /// <summary>
         /// Unlike every other amount here, this getter and the next do not turn null into zero, so
         /// they can return null. Anything reading them directly must handle null.
@@ -163,7 +163,7 @@ namespace Compute {
         /// make the whole sum null. For example, null and 300 show 300.
         /// </summary>
         public string OUG48AsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(OUG48SumePlata2017.GetValueOrDefault() + OUG48SumePlata20182021.GetValueOrDefault(), CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string OUG48PrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string OUG48PrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => ComputeTexts.Dictionar.GetText(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
         public decimal? TotalDrepturiCumul { [MethodImpl(MethodImplOptions.NoInlining)] get => _totalDrepturiCumul ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _totalDrepturiCumul = value; }
         private decimal? _totalDrepturiCumul;

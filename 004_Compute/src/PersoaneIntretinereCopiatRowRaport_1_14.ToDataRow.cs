@@ -10,12 +10,12 @@ namespace Compute
 		{
 			DataRow dataRow = dt.NewRow();
 			// This column is set to 0 for every row, whatever the input record holds.
-			dataRow[sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(530)] = 0;
-			dataRow[sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28222)] = persoana.Salariat;
-			dataRow[sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28242)] = persoana.PersoanaIntretinere;
-			dataRow[sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(890)] = persoana.CNP;
-			dataRow[sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28334)] = persoana.Valabilitate;
-			dataRow[sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28396)] = persoana.Observatii;
+			dataRow[ComputeTexts.Dictionar.GetText(530)] = 0;
+			dataRow[ComputeTexts.Dictionar.GetText(28222)] = persoana.Salariat;
+			dataRow[ComputeTexts.Dictionar.GetText(28242)] = persoana.PersoanaIntretinere;
+			dataRow[ComputeTexts.Dictionar.GetText(890)] = persoana.CNP;
+			dataRow[ComputeTexts.Dictionar.GetText(28334)] = persoana.Valabilitate;
+			dataRow[ComputeTexts.Dictionar.GetText(28396)] = persoana.Observatii;
 			return dataRow;
 		}
 	}

@@ -50,7 +50,7 @@ namespace Compute
             // braces. A placeholder or a lone brace in the sort text would throw FormatException.
             // The same sort key is used by the detailed sheet, the expense details and both
             // court-order reports.
-            string expression = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 22334 ) );
+            string expression = string.Format( ComputeTexts.Dictionar.GetText( 22334 ) );
             return CopySorted( dataTable, expression, true );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -77,7 +77,7 @@ namespace Compute
                     dataTable.Rows.Add( row );
                 }
             }
-            string expression = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 22334 ) );
+            string expression = string.Format( ComputeTexts.Dictionar.GetText( 22334 ) );
             return CopySorted( dataTable, expression, true );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -100,7 +100,7 @@ namespace Compute
             }
             // The summaries use a different sort key from the detailed reports and are returned
             // without renumbering.
-            string expression = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7650 ) );
+            string expression = string.Format( ComputeTexts.Dictionar.GetText( 7650 ) );
             // With numberRows false, the sequence column keeps what ToDataRow wrote, in sorted
             // order.
             return CopySorted( dataTable, expression, false );
@@ -120,7 +120,7 @@ namespace Compute
                 DataRow row = StatPlataDetaliiSursaFinantareRowRaport_1_14.ToDataRow( statPlataDetaliiSursaFinantareRow, dataTable );
                 dataTable.Rows.Add( row );
             }
-            string expression = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7650 ) );
+            string expression = string.Format( ComputeTexts.Dictionar.GetText( 7650 ) );
             return CopySorted( dataTable, expression, false );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -143,7 +143,7 @@ namespace Compute
                     dataTable.Rows.Add( row );
                 }
             }
-            string expression = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 22334 ) );
+            string expression = string.Format( ComputeTexts.Dictionar.GetText( 22334 ) );
             return CopySorted( dataTable, expression, true );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -163,7 +163,7 @@ namespace Compute
                 DataRow row = HotarariJudecatorestiRaport_1_14.ToAnualDataRow( statPlataDetaliiSursaFinantareRow, dataTable );
                 dataTable.Rows.Add( row );
             }
-            string expression = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 22334 ) );
+            string expression = string.Format( ComputeTexts.Dictionar.GetText( 22334 ) );
             return CopySorted( dataTable, expression, true );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -187,7 +187,7 @@ namespace Compute
             }
             // The timesheet, leave and hourly reports pass one shared ordering to ProcessDataTable
             // instead of CopySorted, so this class does not number their rows.
-            string orderBy = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 474 ) );
+            string orderBy = string.Format( ComputeTexts.Dictionar.GetText( 474 ) );
             return ReportEngine.ProcessDataTable( dataTable, orderBy );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -207,7 +207,7 @@ namespace Compute
                     dataTable.Rows.Add( row );
                 }
             }
-            string orderBy = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 474 ) );
+            string orderBy = string.Format( ComputeTexts.Dictionar.GetText( 474 ) );
             return ReportEngine.ProcessDataTable( dataTable, orderBy );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -227,7 +227,7 @@ namespace Compute
                     dataTable.Rows.Add( row );
                 }
             }
-            string orderBy = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 474 ) );
+            string orderBy = string.Format( ComputeTexts.Dictionar.GetText( 474 ) );
             return ReportEngine.ProcessDataTable( dataTable, orderBy );
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -249,7 +249,7 @@ namespace Compute
                     dataTable.Rows.Add( row );
                 }
             }
-            string orderBy = string.Format( sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 474 ) );
+            string orderBy = string.Format( ComputeTexts.Dictionar.GetText( 474 ) );
             return ReportEngine.ProcessDataTable( dataTable, orderBy );
         }
         /// <summary>
@@ -269,7 +269,7 @@ namespace Compute
                 // The cast unboxes the extended property, so every source column must carry it; a
                 // column without it makes the cast throw. The flag is passed on so each copied
                 // column keeps the setting it had in the source table.
-                ComputeUtil.AddDataColumn( ref dataTable, dataColumn.ColumnName, dataColumn.Caption, dataColumn.DataType, (bool)dataColumn.ExtendedProperties[ sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 520 ) ] );
+                ComputeUtil.AddDataColumn( ref dataTable, dataColumn.ColumnName, dataColumn.Caption, dataColumn.DataType, (bool)dataColumn.ExtendedProperties[ ComputeTexts.Dictionar.GetText( 520 ) ] );
             }
             int nrCrt = 1;
             foreach ( DataRow dataRow in array )
@@ -281,7 +281,7 @@ namespace Compute
                     // without it. The source table is changed as a side effect, which does no harm
                     // because only the copy is returned. Numbering follows the sorted order: three
                     // rows come out as 1, 2 and 3 from top to bottom.
-                    dataRow[ sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 530 ) ] = nrCrt++;
+                    dataRow[ ComputeTexts.Dictionar.GetText( 530 ) ] = nrCrt++;
                 }
                 // ItemArray is copied by position, so the new table must have the same columns in
                 // the same order as the source. The loop above ensures this by walking
@@ -299,140 +299,140 @@ namespace Compute
             // Columns are added in a fixed order, which CopySorted repeats when it copies the
             // table. CopySorted also passes each column's extended-property flag in this last
             // position when it rebuilds the table.
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 550 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 598 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 766 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 820 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 22482 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24434 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7808 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24108 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 860 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 860 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 872 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 872 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 890 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 890 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 966 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1000 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1098 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1130 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1146 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24476 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1220 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1274 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1018 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1054 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5348 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24506 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1338 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1392 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1416 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1460 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7980 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24162 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8004 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24540 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1586 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1632 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2016 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24570 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2188 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2218 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2330 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2378 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2470 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2504 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2604 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2644 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5872 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24606 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2956 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24634 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3156 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24674 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6040 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24696 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 10942 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24722 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3296 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24770 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4230 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4252 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3360 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3414 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3462 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3512 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6130 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24810 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6182 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6230 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3556 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3604 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3646 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3690 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3728 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24856 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3818 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24886 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3900 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3958 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 3972 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4026 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4036 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4072 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4110 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4142 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5180 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5150 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8038 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24206 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8078 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24912 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8134 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24312 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5298 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5322 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8156 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24936 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8202 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24966 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8236 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 24976 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8270 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25008 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8320 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25030 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8348 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25070 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8392 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25100 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8420 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25140 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 10848 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25172 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8464 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25212 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9260 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25242 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7500 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25276 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25308 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25354 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25382 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25436 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8536 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25490 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8558 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25514 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8572 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25542 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8588 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25570 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8608 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25592 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8628 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25614 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8666 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8666 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8730 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25638 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8802 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25678 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8784 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25744 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8838 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25788 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 22576 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25818 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25866 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25924 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9054 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9054 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25952 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25974 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25998 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26034 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26072 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8666 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9336 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26106 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8856 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26132 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8870 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26152 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 10904 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26190 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 10888 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 10888 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7590 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26220 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8926 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26254 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8906 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26284 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9018 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26304 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8992 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26342 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5080 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5080 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5092 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5092 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 550 ), ComputeTexts.Dictionar.GetText( 598 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 766 ), ComputeTexts.Dictionar.GetText( 820 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 22482 ), ComputeTexts.Dictionar.GetText( 24434 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7808 ), ComputeTexts.Dictionar.GetText( 24108 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 860 ), ComputeTexts.Dictionar.GetText( 860 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 872 ), ComputeTexts.Dictionar.GetText( 872 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 890 ), ComputeTexts.Dictionar.GetText( 890 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 966 ), ComputeTexts.Dictionar.GetText( 1000 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1098 ), ComputeTexts.Dictionar.GetText( 1130 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1146 ), ComputeTexts.Dictionar.GetText( 24476 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1220 ), ComputeTexts.Dictionar.GetText( 1274 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1018 ), ComputeTexts.Dictionar.GetText( 1054 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5348 ), ComputeTexts.Dictionar.GetText( 24506 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1338 ), ComputeTexts.Dictionar.GetText( 1392 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1416 ), ComputeTexts.Dictionar.GetText( 1460 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7980 ), ComputeTexts.Dictionar.GetText( 24162 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8004 ), ComputeTexts.Dictionar.GetText( 24540 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1586 ), ComputeTexts.Dictionar.GetText( 1632 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2016 ), ComputeTexts.Dictionar.GetText( 24570 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2188 ), ComputeTexts.Dictionar.GetText( 2218 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2330 ), ComputeTexts.Dictionar.GetText( 2378 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2470 ), ComputeTexts.Dictionar.GetText( 2504 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2604 ), ComputeTexts.Dictionar.GetText( 2644 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5872 ), ComputeTexts.Dictionar.GetText( 24606 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2956 ), ComputeTexts.Dictionar.GetText( 24634 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3156 ), ComputeTexts.Dictionar.GetText( 24674 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6040 ), ComputeTexts.Dictionar.GetText( 24696 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 10942 ), ComputeTexts.Dictionar.GetText( 24722 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3296 ), ComputeTexts.Dictionar.GetText( 24770 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 4230 ), ComputeTexts.Dictionar.GetText( 4252 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3360 ), ComputeTexts.Dictionar.GetText( 3414 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3462 ), ComputeTexts.Dictionar.GetText( 3512 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6130 ), ComputeTexts.Dictionar.GetText( 24810 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6182 ), ComputeTexts.Dictionar.GetText( 6230 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3556 ), ComputeTexts.Dictionar.GetText( 3604 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3646 ), ComputeTexts.Dictionar.GetText( 3690 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3728 ), ComputeTexts.Dictionar.GetText( 24856 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3818 ), ComputeTexts.Dictionar.GetText( 24886 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3900 ), ComputeTexts.Dictionar.GetText( 3958 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 3972 ), ComputeTexts.Dictionar.GetText( 4026 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 4036 ), ComputeTexts.Dictionar.GetText( 4072 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 4110 ), ComputeTexts.Dictionar.GetText( 4142 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5180 ), ComputeTexts.Dictionar.GetText( 5150 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8038 ), ComputeTexts.Dictionar.GetText( 24206 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8078 ), ComputeTexts.Dictionar.GetText( 24912 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8134 ), ComputeTexts.Dictionar.GetText( 24312 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5298 ), ComputeTexts.Dictionar.GetText( 5322 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8156 ), ComputeTexts.Dictionar.GetText( 24936 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8202 ), ComputeTexts.Dictionar.GetText( 24966 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8236 ), ComputeTexts.Dictionar.GetText( 24976 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8270 ), ComputeTexts.Dictionar.GetText( 25008 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8320 ), ComputeTexts.Dictionar.GetText( 25030 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8348 ), ComputeTexts.Dictionar.GetText( 25070 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8392 ), ComputeTexts.Dictionar.GetText( 25100 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8420 ), ComputeTexts.Dictionar.GetText( 25140 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 10848 ), ComputeTexts.Dictionar.GetText( 25172 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8464 ), ComputeTexts.Dictionar.GetText( 25212 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9260 ), ComputeTexts.Dictionar.GetText( 25242 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7500 ), ComputeTexts.Dictionar.GetText( 25276 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 25308 ), ComputeTexts.Dictionar.GetText( 25354 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 25382 ), ComputeTexts.Dictionar.GetText( 25436 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8536 ), ComputeTexts.Dictionar.GetText( 25490 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8558 ), ComputeTexts.Dictionar.GetText( 25514 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8572 ), ComputeTexts.Dictionar.GetText( 25542 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8588 ), ComputeTexts.Dictionar.GetText( 25570 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8608 ), ComputeTexts.Dictionar.GetText( 25592 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8628 ), ComputeTexts.Dictionar.GetText( 25614 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8666 ), ComputeTexts.Dictionar.GetText( 8666 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8730 ), ComputeTexts.Dictionar.GetText( 25638 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8802 ), ComputeTexts.Dictionar.GetText( 25678 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8784 ), ComputeTexts.Dictionar.GetText( 25744 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8838 ), ComputeTexts.Dictionar.GetText( 25788 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 22576 ), ComputeTexts.Dictionar.GetText( 25818 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 25866 ), ComputeTexts.Dictionar.GetText( 25924 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9054 ), ComputeTexts.Dictionar.GetText( 9054 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 25952 ), ComputeTexts.Dictionar.GetText( 25974 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 25998 ), ComputeTexts.Dictionar.GetText( 26034 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 26072 ), ComputeTexts.Dictionar.GetText( 8666 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9336 ), ComputeTexts.Dictionar.GetText( 26106 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8856 ), ComputeTexts.Dictionar.GetText( 26132 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8870 ), ComputeTexts.Dictionar.GetText( 26152 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 10904 ), ComputeTexts.Dictionar.GetText( 26190 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 10888 ), ComputeTexts.Dictionar.GetText( 10888 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7590 ), ComputeTexts.Dictionar.GetText( 26220 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8926 ), ComputeTexts.Dictionar.GetText( 26254 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8906 ), ComputeTexts.Dictionar.GetText( 26284 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9018 ), ComputeTexts.Dictionar.GetText( 26304 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8992 ), ComputeTexts.Dictionar.GetText( 26342 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5080 ), ComputeTexts.Dictionar.GetText( 5080 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5092 ), ComputeTexts.Dictionar.GetText( 5092 ), typeof( decimal ), true );
             // From here the last argument is false, and most of these columns share one of two
             // captions.
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26372 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( string ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 26372 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( string ), false );
             // CopySorted writes its counter into this column, so any table it numbers must contain
             // it. The two court-order tables add it too.
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 530 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7742 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26400 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( long ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7782 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5684 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5742 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7832 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7932 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5590 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1502 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 1906 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2118 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2250 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2402 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 2530 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5828 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6022 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 4176 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5866 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6054 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6094 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8502 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7476 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 22540 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8686 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 8954 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9064 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9102 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9158 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( DateTime ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9186 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( DateTime ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9212 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( string ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6608 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9310 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9360 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9406 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9446 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( decimal ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 6684 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( string ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26456 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( string ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26472 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( string ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 26504 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 530 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7742 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 26400 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( long ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7782 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5684 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5742 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7832 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7932 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5590 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1502 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 1906 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2118 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2250 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2402 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 2530 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5828 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6022 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 4176 ), ComputeTexts.Dictionar.GetText( 5866 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6054 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6094 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8502 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7476 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 22540 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8686 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 8954 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9064 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9102 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9158 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( DateTime ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9186 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( DateTime ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9212 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( string ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6608 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9310 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9360 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9406 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9446 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( decimal ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 6684 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( string ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 26456 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( string ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 26472 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( string ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 26504 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( string ), true );
             return dataTable;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -444,18 +444,18 @@ namespace Compute
             // including the sequence column CopySorted numbers. The same sort key as the detailed
             // sheet is applied to it.
             DataTable dataTable = new DataTable();
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 550 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 598 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 766 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 820 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 860 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 860 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 872 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 872 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25308 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25354 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25382 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 25354 ), typeof( decimal ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 530 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7782 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5684 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5742 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7932 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9064 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 550 ), ComputeTexts.Dictionar.GetText( 598 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 766 ), ComputeTexts.Dictionar.GetText( 820 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 860 ), ComputeTexts.Dictionar.GetText( 860 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 872 ), ComputeTexts.Dictionar.GetText( 872 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 25308 ), ComputeTexts.Dictionar.GetText( 25354 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 25382 ), ComputeTexts.Dictionar.GetText( 25354 ), typeof( decimal ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 530 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7782 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5684 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5742 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7932 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9064 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
             return dataTable;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(
@@ -467,29 +467,29 @@ namespace Compute
             // monthly one. The int columns between them are added in a fixed order, which the copy
             // preserves.
             DataTable dataTable = new DataTable();
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 550 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 598 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 766 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 820 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 860 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 860 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 872 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 872 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 890 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 890 ), typeof( string ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28452 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28476 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28486 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28510 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28520 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28544 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28554 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28578 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28588 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28612 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28622 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28646 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28656 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28680 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28690 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28714 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28724 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28748 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28758 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28784 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28794 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28820 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28830 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 28856 ), typeof( int ), true );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 530 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7782 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5684 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5742 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 7932 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
-            ComputeUtil.AddDataColumn( ref dataTable, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 9064 ), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 550 ), ComputeTexts.Dictionar.GetText( 598 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 766 ), ComputeTexts.Dictionar.GetText( 820 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 860 ), ComputeTexts.Dictionar.GetText( 860 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 872 ), ComputeTexts.Dictionar.GetText( 872 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 890 ), ComputeTexts.Dictionar.GetText( 890 ), typeof( string ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28452 ), ComputeTexts.Dictionar.GetText( 28476 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28486 ), ComputeTexts.Dictionar.GetText( 28510 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28520 ), ComputeTexts.Dictionar.GetText( 28544 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28554 ), ComputeTexts.Dictionar.GetText( 28578 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28588 ), ComputeTexts.Dictionar.GetText( 28612 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28622 ), ComputeTexts.Dictionar.GetText( 28646 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28656 ), ComputeTexts.Dictionar.GetText( 28680 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28690 ), ComputeTexts.Dictionar.GetText( 28714 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28724 ), ComputeTexts.Dictionar.GetText( 28748 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28758 ), ComputeTexts.Dictionar.GetText( 28784 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28794 ), ComputeTexts.Dictionar.GetText( 28820 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 28830 ), ComputeTexts.Dictionar.GetText( 28856 ), typeof( int ), true );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 530 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7782 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5684 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 5742 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 7932 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
+            ComputeUtil.AddDataColumn( ref dataTable, ComputeTexts.Dictionar.GetText( 9064 ), ComputeTexts.Dictionar.GetText( 5666 ), typeof( int ), false );
             return dataTable;
         }
     }

@@ -318,15 +318,15 @@ namespace Compute
             ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnUser,          ReportAngajatiAleFirmeiDetalii.ColumnUser,          typeof (string),  true);
             ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnNumeAngajat,   ReportAngajatiAleFirmeiDetalii.ColumnNumeAngajat,   typeof (string),  true);
             ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnDataAngajarii, ReportAngajatiAleFirmeiDetalii.ColumnDataAngajarii, typeof (DateTime), true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28866), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28866), typeof (int),     true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(860),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(860),   typeof (string),  true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(872),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(872),   typeof (string),  true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(5742),  sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(5742),  typeof (int),     true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(550),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(550),   typeof (string),  true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(7932),  sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(7932),  typeof (int),     true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(766),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(766),   typeof (string),  true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25308), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25308), typeof (decimal), true);
-            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25382), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25382), typeof (decimal), true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(28866), ComputeTexts.Dictionar.GetText(28866), typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(860),   ComputeTexts.Dictionar.GetText(860),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(872),   ComputeTexts.Dictionar.GetText(872),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(5742),  ComputeTexts.Dictionar.GetText(5742),  typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(550),   ComputeTexts.Dictionar.GetText(550),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(7932),  ComputeTexts.Dictionar.GetText(7932),  typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(766),   ComputeTexts.Dictionar.GetText(766),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(25308), ComputeTexts.Dictionar.GetText(25308), typeof (decimal), true);
+            ComputeUtil.AddDataColumn (ref dsResult, ComputeTexts.Dictionar.GetText(25382), ComputeTexts.Dictionar.GetText(25382), typeof (decimal), true);
             return dsResult;
         }
 

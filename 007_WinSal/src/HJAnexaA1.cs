@@ -141,7 +141,7 @@ namespace WinSal
             a1ExportModel = new HJReportExportA1Model();
             a1ExportModel.LoadDosare(idsOfClosedDosare);
             a1ExportModel.DenumireUnitateInvatamant = WinSal.Classes.Globals.GetSetariScoala()?.CodScoala;
-            a1ExportModel.NumarData = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23248), 1, DateTime.Now.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098)));
+            a1ExportModel.NumarData = string.Format(WinSalTexts.Dictionar.GetText(23248), 1, DateTime.Now.ToString(WinSalTexts.Dictionar.GetText(17098)));
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace WinSal
             this.a1ExportModel = a1ExportModel;
         }
 
-        protected override string ReportRDLCName => sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(33348);
+        protected override string ReportRDLCName => WinSalTexts.Dictionar.GetText(33348);
 
         #region WINFORMS GENERATED
         private System.ComponentModel.IContainer components = null;
@@ -178,8 +178,8 @@ namespace WinSal
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(961, 636);
             this.Location = new System.Drawing.Point(0, 0);
-            this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(33348);
-            this.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(33392);
+            this.Name = WinSalTexts.Dictionar.GetText(33348);
+            this.Text = WinSalTexts.Dictionar.GetText(33392);
             this.ResumeLayout(false);
         }
         #endregion

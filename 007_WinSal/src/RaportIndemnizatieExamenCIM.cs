@@ -71,7 +71,7 @@ namespace WinSal
 					break;
 				default:
 					{
-						RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Buftea, Compute.ReportEngine.ReportKeys[sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(33664)]);
+						RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Buftea, Compute.ReportEngine.ReportKeys[WinSalTexts.Dictionar.GetText(33664)]);
 					}
 					break;
 			}
@@ -94,7 +94,7 @@ namespace WinSal
 			string taxIdentificationNumber = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 			// The master table must have at least one row, and the month column must hold an
 			// integer, or int.Parse throws; the number is turned into its display text.
-			string Luna = Compute.StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0][sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(31502)].ToString()));
+			string Luna = Compute.StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0][WinSalTexts.Dictionar.GetText(31502)].ToString()));
 			ReportViewerRaport.LocalReport.EnableExternalImages = true;
 
 			ReportParameter[] parameters = new ReportParameter[5];
@@ -153,8 +153,8 @@ namespace WinSal
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(961, 636);
 			this.Location = new System.Drawing.Point(0, 0);
-			this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(33710);
-			this.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(33762);
+			this.Name = WinSalTexts.Dictionar.GetText(33710);
+			this.Text = WinSalTexts.Dictionar.GetText(33762);
 			this.ResumeLayout(false);
 		}
 	}

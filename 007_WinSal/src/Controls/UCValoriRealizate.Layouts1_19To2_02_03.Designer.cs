@@ -18,7 +18,7 @@ namespace WinSal.Controls
 		{
 			this.InitializeComponent_1_18_04();
 			this.lblTimpLucrat.Location = new Point(103, 48);
-			this.lblTimpLucrat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101218);
+			this.lblTimpLucrat.Text = WinSalTexts.Dictionar.GetText(101218);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -157,7 +157,7 @@ namespace WinSal.Controls
 			// The font family name is resolved at run time from a string table by index; the same
 			// index is shared by the panel title font, and the bold 9pt style applies only where a
 			// child does not set its own font.
-			this.gboxValori.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Bold);
+			this.gboxValori.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Bold);
 			// These three flags belong to the panel type and are all switched off for this screen;
 			// the shown code does not read them.
 			this.gboxValori.IsStatAvansComenzi = false;
@@ -182,7 +182,7 @@ namespace WinSal.Controls
 			// Every field and label below uses the same looked-up family at 9.75pt Regular, with
 			// GdiCharSet 0; changing one entry alone makes that row's height and baseline differ
 			// from its neighbours.
-			this.TotalDdNoiERev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.TotalDdNoiERev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.TotalDdNoiERev.Location = new System.Drawing.Point(166, 353);
 			this.TotalDdNoiERev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.TotalDdNoiERev.Name = "TotalDdNoiERev";
@@ -201,7 +201,7 @@ namespace WinSal.Controls
             0});
 			// The four-int decimal constructor takes lo, mid, hi and flags; all zeros is decimal
 			// zero, the starting value of every numeric box in this method.
-			this.lblTotalDdNoiERev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblTotalDdNoiERev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblTotalDdNoiERev.Location = new System.Drawing.Point(323, 352);
 			this.lblTotalDdNoiERev.Margin = new System.Windows.Forms.Padding(2);
 			// MaxLength 11 caps the typed characters, while MaxValue below caps the number itself;
@@ -234,7 +234,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCAPlataBugetNecitInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCAPlataBugetNecitInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// Revised values sit at x 604 and realized values at x 671 in this column, each 60
 			// wide, leaving a gap of 7 pixels (604 + 60 = 664, next starts at 671).
 			this.nrDCAPlataBugetNecitInRev.Location = new System.Drawing.Point(604, 106);
@@ -258,7 +258,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCAPlataBugetNecitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCAPlataBugetNecitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCAPlataBugetNecitIn.Location = new System.Drawing.Point(671, 107);
 			this.nrDCAPlataBugetNecitIn.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCAPlataBugetNecitIn.MaxLength = 11;
@@ -277,7 +277,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrDCAPlataBugetNecitIn.AutoSize = true;
 			this.lbNrDCAPlataBugetNecitIn.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrDCAPlataBugetNecitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrDCAPlataBugetNecitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrDCAPlataBugetNecitIn.Location = new System.Drawing.Point(484, 109);
 			this.lbNrDCAPlataBugetNecitIn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrDCAPlataBugetNecitIn.Name = "lbNrDCAPlataBugetNecitIn";
@@ -294,7 +294,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.sumaNecitInRev5017.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sumaNecitInRev5017.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// The right-hand column starts at x 893; 893 + 60 = 953, which fits inside the
 			// 963-wide panel with 10 pixels to spare.
 			this.sumaNecitInRev5017.Location = new System.Drawing.Point(893, 216);
@@ -315,7 +315,7 @@ namespace WinSal.Controls
 			// 
 			this.lbSumaNecitIn5017.AutoSize = true;
 			this.lbSumaNecitIn5017.BackColor = System.Drawing.Color.Transparent;
-			this.lbSumaNecitIn5017.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbSumaNecitIn5017.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbSumaNecitIn5017.Location = new System.Drawing.Point(766, 219);
 			this.lbSumaNecitIn5017.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbSumaNecitIn5017.Name = "lbSumaNecitIn5017";
@@ -330,7 +330,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numDCACASSInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numDCACASSInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numDCACASSInRev.Location = new System.Drawing.Point(604, 83);
 			this.numDCACASSInRev.Margin = new System.Windows.Forms.Padding(2);
 			this.numDCACASSInRev.MaxLength = 11;
@@ -352,7 +352,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numDCASSInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numDCASSInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numDCASSInRev.Location = new System.Drawing.Point(671, 84);
 			this.numDCASSInRev.Margin = new System.Windows.Forms.Padding(2);
 			this.numDCASSInRev.MaxLength = 11;
@@ -371,7 +371,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNumDCASSInRev.AutoSize = true;
 			this.lbNumDCASSInRev.BackColor = System.Drawing.Color.Transparent;
-			this.lbNumDCASSInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNumDCASSInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNumDCASSInRev.Location = new System.Drawing.Point(392, 86);
 			this.lbNumDCASSInRev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNumDCASSInRev.Name = "lbNumDCASSInRev";
@@ -386,7 +386,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.sumaAsigSANInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sumaAsigSANInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.sumaAsigSANInRev.Location = new System.Drawing.Point(893, 168);
 			this.sumaAsigSANInRev.Margin = new System.Windows.Forms.Padding(2);
 			this.sumaAsigSANInRev.MaxLength = 11;
@@ -405,7 +405,7 @@ namespace WinSal.Controls
 			// 
 			this.lbSumaAsigSANInRev.AutoSize = true;
 			this.lbSumaAsigSANInRev.BackColor = System.Drawing.Color.Transparent;
-			this.lbSumaAsigSANInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbSumaAsigSANInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbSumaAsigSANInRev.Location = new System.Drawing.Point(753, 171);
 			this.lbSumaAsigSANInRev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbSumaAsigSANInRev.Name = "lbSumaAsigSANInRev";
@@ -431,7 +431,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.lbNumDCAASInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNumDCAASInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// Left column values use x 256 for the first figure and x 323 for the second; 256 + 60
 			// = 316, leaving 7 pixels before 323.
 			this.lbNumDCAASInRev.Location = new System.Drawing.Point(323, 529);
@@ -452,7 +452,7 @@ namespace WinSal.Controls
 			// 
 			this.contAngAsigSANInRev.AutoSize = true;
 			this.contAngAsigSANInRev.BackColor = System.Drawing.Color.Transparent;
-			this.contAngAsigSANInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.contAngAsigSANInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// Left-column labels are right-aligned by hand: x plus width ends near 252, just
 			// before the 256 value column (114 + 138 = 252).
 			this.contAngAsigSANInRev.Location = new System.Drawing.Point(114, 531);
@@ -469,7 +469,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.contorSAN.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.contorSAN.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.contorSAN.Location = new System.Drawing.Point(256, 528);
 			this.contorSAN.Margin = new System.Windows.Forms.Padding(2);
 			this.contorSAN.MaxLength = 11;
@@ -491,7 +491,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.lbContorSan.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbContorSan.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbContorSan.Location = new System.Drawing.Point(893, 192);
 			this.lbContorSan.Margin = new System.Windows.Forms.Padding(2);
 			this.lbContorSan.MaxLength = 11;
@@ -510,7 +510,7 @@ namespace WinSal.Controls
 			// 
 			this.sumaCAS.AutoSize = true;
 			this.sumaCAS.BackColor = System.Drawing.Color.Transparent;
-			this.sumaCAS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sumaCAS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.sumaCAS.Location = new System.Drawing.Point(747, 195);
 			this.sumaCAS.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.sumaCAS.Name = "sumaCAS";
@@ -525,7 +525,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.lbSumaCAS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbSumaCAS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbSumaCAS.Location = new System.Drawing.Point(604, 60);
 			this.lbSumaCAS.Margin = new System.Windows.Forms.Padding(2);
 			this.lbSumaCAS.MaxLength = 11;
@@ -547,7 +547,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.sumaCASS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sumaCASS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.sumaCASS.Location = new System.Drawing.Point(671, 61);
 			this.sumaCASS.Margin = new System.Windows.Forms.Padding(2);
 			this.sumaCASS.MaxLength = 11;
@@ -566,7 +566,7 @@ namespace WinSal.Controls
 			// 
 			this.lbSumaCASS.AutoSize = true;
 			this.lbSumaCASS.BackColor = System.Drawing.Color.Transparent;
-			this.lbSumaCASS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbSumaCASS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbSumaCASS.Location = new System.Drawing.Point(402, 63);
 			this.lbSumaCASS.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbSumaCASS.Name = "lbSumaCASS";
@@ -578,16 +578,16 @@ namespace WinSal.Controls
 			// 
 			this.lbVal128.AutoSize = true;
 			this.lbVal128.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal128.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal128.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal128.Location = new System.Drawing.Point(105, 131);
 			this.lbVal128.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			// The designer name and text of this label come from the same run-time string table as
 			// the font, so they cannot be read from the source; searching the code for the literal
 			// name will not find it.
-			this.lbVal128.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28572);
+			this.lbVal128.Name = WinSalTexts.Dictionar.GetText(28572);
 			this.lbVal128.Size = new System.Drawing.Size(147, 16);
 			this.lbVal128.TabIndex = 210;
-			this.lbVal128.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100680);
+			this.lbVal128.Text = WinSalTexts.Dictionar.GetText(100680);
 			// 
 			// numVal128B
 			// 
@@ -596,7 +596,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal128B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal128B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// The B box of each numbered row sits one pixel lower than its A box in many rows (128
 			// against 128 here, 485 against 484 further down); the rows are aligned by eye, not by
 			// a shared constant.
@@ -605,7 +605,7 @@ namespace WinSal.Controls
 			this.numVal128B.MaxLength = 11;
 			this.numVal128B.MaxTextLength = 0;
 			this.numVal128B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal128B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100724);
+			this.numVal128B.Name = WinSalTexts.Dictionar.GetText(100724);
 			this.numVal128B.ReadOnly = true;
 			this.numVal128B.Size = new System.Drawing.Size(60, 22);
 			this.numVal128B.SkipThousandsPlaces = false;
@@ -623,7 +623,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCASANampozIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCASANampozIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCASANampozIn.Location = new System.Drawing.Point(256, 128);
 			this.nrDCASANampozIn.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCASANampozIn.MaxLength = 11;
@@ -645,7 +645,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrCASIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrCASIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrCASIn.Location = new System.Drawing.Point(604, 38);
 			this.nrCASIn.Margin = new System.Windows.Forms.Padding(2);
 			this.nrCASIn.MaxLength = 11;
@@ -667,13 +667,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal38D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal38D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal38D.Location = new System.Drawing.Point(671, 39);
 			this.numVal38D.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal38D.MaxLength = 11;
 			this.numVal38D.MaxTextLength = 0;
 			this.numVal38D.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal38D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100614);
+			this.numVal38D.Name = WinSalTexts.Dictionar.GetText(100614);
 			this.numVal38D.ReadOnly = true;
 			this.numVal38D.Size = new System.Drawing.Size(60, 22);
 			this.numVal38D.SkipThousandsPlaces = false;
@@ -689,7 +689,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCASANampozInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCASANampozInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCASANampozInRev.Location = new System.Drawing.Point(323, 105);
 			this.nrDCASANampozInRev.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCASANampozInRev.MaxLength = 11;
@@ -711,13 +711,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal105A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal105A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal105A.Location = new System.Drawing.Point(256, 105);
 			this.numVal105A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal105A.MaxLength = 11;
 			this.numVal105A.MaxTextLength = 0;
 			this.numVal105A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal105A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100568);
+			this.numVal105A.Name = WinSalTexts.Dictionar.GetText(100568);
 			this.numVal105A.ReadOnly = true;
 			this.numVal105A.Size = new System.Drawing.Size(60, 22);
 			this.numVal105A.SkipThousandsPlaces = false;
@@ -730,19 +730,19 @@ namespace WinSal.Controls
 			// 
 			this.lbVal105.AutoSize = true;
 			this.lbVal105.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal105.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal105.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal105.Location = new System.Drawing.Point(143, 108);
 			this.lbVal105.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal105.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100830);
+			this.lbVal105.Name = WinSalTexts.Dictionar.GetText(100830);
 			this.lbVal105.Size = new System.Drawing.Size(109, 16);
 			this.lbVal105.TabIndex = 204;
-			this.lbVal105.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100870);
+			this.lbVal105.Text = WinSalTexts.Dictionar.GetText(100870);
 			// 
 			// lbNrCASIn
 			// 
 			this.lbNrCASIn.AutoSize = true;
 			this.lbNrCASIn.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrCASIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrCASIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrCASIn.Location = new System.Drawing.Point(465, 41);
 			this.lbNrCASIn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrCASIn.Name = "lbNrCASIn";
@@ -757,7 +757,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCAASInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCAASInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCAASInRev.Location = new System.Drawing.Point(893, 263);
 			this.nrDCAASInRev.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCAASInRev.MaxLength = 11;
@@ -776,7 +776,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrDCAASInRev.AutoSize = true;
 			this.lbNrDCAASInRev.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrDCAASInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrDCAASInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrDCAASInRev.Location = new System.Drawing.Point(774, 266);
 			this.lbNrDCAASInRev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrDCAASInRev.Name = "lbNrDCAASInRev";
@@ -791,7 +791,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCASSINRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCASSINRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCASSINRev.Location = new System.Drawing.Point(256, 173);
 			this.nrDCASSINRev.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCASSINRev.MaxLength = 11;
@@ -813,7 +813,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCASSIN.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCASSIN.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCASSIN.Location = new System.Drawing.Point(323, 174);
 			this.nrDCASSIN.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCASSIN.MaxLength = 11;
@@ -832,7 +832,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrDCASSIN.AutoSize = true;
 			this.lbNrDCASSIN.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrDCASSIN.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrDCASSIN.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrDCASSIN.Location = new System.Drawing.Point(56, 176);
 			this.lbNrDCASSIN.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrDCASSIN.Name = "lbNrDCASSIN";
@@ -847,7 +847,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.txtOUGHGEronateRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtOUGHGEronateRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtOUGHGEronateRev.Location = new System.Drawing.Point(893, 106);
 			this.txtOUGHGEronateRev.Margin = new System.Windows.Forms.Padding(2);
 			this.txtOUGHGEronateRev.MaxLength = 11;
@@ -866,7 +866,7 @@ namespace WinSal.Controls
 			// 
 			this.lbOUGHGEronate.AutoSize = true;
 			this.lbOUGHGEronate.BackColor = System.Drawing.Color.Transparent;
-			this.lbOUGHGEronate.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbOUGHGEronate.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbOUGHGEronate.Location = new System.Drawing.Point(765, 109);
 			this.lbOUGHGEronate.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbOUGHGEronate.Name = "lbOUGHGEronate";
@@ -881,7 +881,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.plataOUGRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.plataOUGRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.plataOUGRev.Location = new System.Drawing.Point(893, 144);
 			this.plataOUGRev.Margin = new System.Windows.Forms.Padding(2);
 			this.plataOUGRev.MaxLength = 11;
@@ -900,7 +900,7 @@ namespace WinSal.Controls
 			// 
 			this.plataOUGControl.AutoSize = true;
 			this.plataOUGControl.BackColor = System.Drawing.Color.Transparent;
-			this.plataOUGControl.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.plataOUGControl.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.plataOUGControl.Location = new System.Drawing.Point(753, 147);
 			this.plataOUGControl.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.plataOUGControl.Name = "plataOUGControl";
@@ -915,7 +915,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.plataHGNERev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.plataHGNERev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.plataHGNERev.Location = new System.Drawing.Point(893, 84);
 			this.plataHGNERev.Margin = new System.Windows.Forms.Padding(2);
 			this.plataHGNERev.MaxLength = 11;
@@ -937,7 +937,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCASANInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCASANInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCASANInRev.Location = new System.Drawing.Point(893, 239);
 			this.nrDCASANInRev.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCASANInRev.MaxLength = 11;
@@ -959,7 +959,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCAImpozitNecitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCAImpozitNecitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// This box and its label sit at the top-left corner, at 19,2 and -29,0, and are
 			// hidden; they take no visible space and are kept only as fields.
 			this.nrDCAImpozitNecitIn.Location = new System.Drawing.Point(19, 2);
@@ -982,7 +982,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrdcaImpozitNecitIn.AutoSize = true;
 			this.lbNrdcaImpozitNecitIn.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrdcaImpozitNecitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrdcaImpozitNecitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// A negative x places the label partly outside the panel; together with Visible false
 			// it never appears on screen.
 			this.lbNrdcaImpozitNecitIn.Location = new System.Drawing.Point(-29, 0);
@@ -997,7 +997,7 @@ namespace WinSal.Controls
 			// 
 			this.sumaImpozitNecitIn.AutoSize = true;
 			this.sumaImpozitNecitIn.BackColor = System.Drawing.Color.Transparent;
-			this.sumaImpozitNecitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.sumaImpozitNecitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.sumaImpozitNecitIn.Location = new System.Drawing.Point(823, 243);
 			this.sumaImpozitNecitIn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.sumaImpozitNecitIn.Name = "sumaImpozitNecitIn";
@@ -1012,7 +1012,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.lbSumaImpozitNecitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbSumaImpozitNecitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// Also hidden and parked at the top-left corner, next to the other hidden impozit box.
 			this.lbSumaImpozitNecitIn.Location = new System.Drawing.Point(5, 2);
 			this.lbSumaImpozitNecitIn.Margin = new System.Windows.Forms.Padding(2);
@@ -1033,7 +1033,7 @@ namespace WinSal.Controls
 			// 
 			this.nrDCAImpozitRev.AutoSize = true;
 			this.nrDCAImpozitRev.BackColor = System.Drawing.Color.Transparent;
-			this.nrDCAImpozitRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCAImpozitRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCAImpozitRev.Location = new System.Drawing.Point(794, 66);
 			this.nrDCAImpozitRev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.nrDCAImpozitRev.Name = "nrDCAImpozitRev";
@@ -1049,7 +1049,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCAImpozitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCAImpozitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCAImpozitIn.Location = new System.Drawing.Point(323, 573);
 			this.nrDCAImpozitIn.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCAImpozitIn.MaxLength = 11;
@@ -1068,7 +1068,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrCASInRev.AutoSize = true;
 			this.lbNrCASInRev.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrCASInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrCASInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrCASInRev.Location = new System.Drawing.Point(824, 87);
 			this.lbNrCASInRev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrCASInRev.Name = "lbNrCASInRev";
@@ -1080,7 +1080,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrDCAImpozitIn.AutoSize = true;
 			this.lbNrDCAImpozitIn.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrDCAImpozitIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrDCAImpozitIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrDCAImpozitIn.Location = new System.Drawing.Point(175, 574);
 			this.lbNrDCAImpozitIn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrDCAImpozitIn.Name = "lbNrDCAImpozitIn";
@@ -1095,7 +1095,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrCASInRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrCASInRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrCASInRev.Location = new System.Drawing.Point(893, 61);
 			this.nrCASInRev.Margin = new System.Windows.Forms.Padding(2);
 			this.nrCASInRev.MaxLength = 11;
@@ -1117,13 +1117,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal572A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal572A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal572A.Location = new System.Drawing.Point(256, 572);
 			this.numVal572A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal572A.MaxLength = 11;
 			this.numVal572A.MaxTextLength = 0;
 			this.numVal572A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal572A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95746);
+			this.numVal572A.Name = WinSalTexts.Dictionar.GetText(95746);
 			this.numVal572A.ReadOnly = true;
 			this.numVal572A.Size = new System.Drawing.Size(60, 22);
 			this.numVal572A.SkipThousandsPlaces = false;
@@ -1139,13 +1139,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal484B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal484B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal484B.Location = new System.Drawing.Point(323, 485);
 			this.numVal484B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal484B.MaxLength = 11;
 			this.numVal484B.MaxTextLength = 0;
 			this.numVal484B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal484B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95780);
+			this.numVal484B.Name = WinSalTexts.Dictionar.GetText(95780);
 			this.numVal484B.ReadOnly = true;
 			this.numVal484B.Size = new System.Drawing.Size(60, 22);
 			this.numVal484B.SkipThousandsPlaces = false;
@@ -1158,13 +1158,13 @@ namespace WinSal.Controls
 			// 
 			this.lbVal484.AutoSize = true;
 			this.lbVal484.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal484.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal484.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal484.Location = new System.Drawing.Point(186, 487);
 			this.lbVal484.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal484.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95812);
+			this.lbVal484.Name = WinSalTexts.Dictionar.GetText(95812);
 			this.lbVal484.Size = new System.Drawing.Size(66, 16);
 			this.lbVal484.TabIndex = 186;
-			this.lbVal484.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95828);
+			this.lbVal484.Text = WinSalTexts.Dictionar.GetText(95828);
 			// 
 			// numVal484A
 			// 
@@ -1173,13 +1173,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal484A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal484A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal484A.Location = new System.Drawing.Point(256, 484);
 			this.numVal484A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal484A.MaxLength = 11;
 			this.numVal484A.MaxTextLength = 0;
 			this.numVal484A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal484A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95848);
+			this.numVal484A.Name = WinSalTexts.Dictionar.GetText(95848);
 			this.numVal484A.ReadOnly = true;
 			this.numVal484A.Size = new System.Drawing.Size(60, 22);
 			this.numVal484A.SkipThousandsPlaces = false;
@@ -1195,13 +1195,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal374B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal374B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal374B.Location = new System.Drawing.Point(323, 375);
 			this.numVal374B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal374B.MaxLength = 11;
 			this.numVal374B.MaxTextLength = 0;
 			this.numVal374B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal374B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95878);
+			this.numVal374B.Name = WinSalTexts.Dictionar.GetText(95878);
 			this.numVal374B.ReadOnly = true;
 			this.numVal374B.Size = new System.Drawing.Size(60, 22);
 			this.numVal374B.SkipThousandsPlaces = false;
@@ -1214,7 +1214,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrDCASANIn.AutoSize = true;
 			this.lbNrDCASANIn.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrDCASANIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrDCASANIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrDCASANIn.Location = new System.Drawing.Point(150, 377);
 			this.lbNrDCASANIn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrDCASANIn.Name = "lbNrDCASANIn";
@@ -1229,13 +1229,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal374A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal374A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal374A.Location = new System.Drawing.Point(256, 374);
 			this.numVal374A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal374A.MaxLength = 11;
 			this.numVal374A.MaxTextLength = 0;
 			this.numVal374A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal374A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95960);
+			this.numVal374A.Name = WinSalTexts.Dictionar.GetText(95960);
 			this.numVal374A.ReadOnly = true;
 			this.numVal374A.Size = new System.Drawing.Size(60, 22);
 			this.numVal374A.SkipThousandsPlaces = false;
@@ -1251,13 +1251,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal262A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal262A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal262A.Location = new System.Drawing.Point(256, 262);
 			this.numVal262A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal262A.MaxLength = 11;
 			this.numVal262A.MaxTextLength = 0;
 			this.numVal262A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal262A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102572);
+			this.numVal262A.Name = WinSalTexts.Dictionar.GetText(102572);
 			this.numVal262A.ReadOnly = true;
 			this.numVal262A.Size = new System.Drawing.Size(60, 22);
 			this.numVal262A.SkipThousandsPlaces = false;
@@ -1273,13 +1273,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal262B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal262B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal262B.Location = new System.Drawing.Point(323, 263);
 			this.numVal262B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal262B.MaxLength = 11;
 			this.numVal262B.MaxTextLength = 0;
 			this.numVal262B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal262B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102618);
+			this.numVal262B.Name = WinSalTexts.Dictionar.GetText(102618);
 			this.numVal262B.ReadOnly = true;
 			this.numVal262B.Size = new System.Drawing.Size(60, 22);
 			this.numVal262B.SkipThousandsPlaces = false;
@@ -1292,13 +1292,13 @@ namespace WinSal.Controls
 			// 
 			this.lbVal262.AutoSize = true;
 			this.lbVal262.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal262.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal262.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal262.Location = new System.Drawing.Point(95, 265);
 			this.lbVal262.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal262.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+			this.lbVal262.Name = WinSalTexts.Dictionar.GetText(39002);
 			this.lbVal262.Size = new System.Drawing.Size(157, 16);
 			this.lbVal262.TabIndex = 180;
-			this.lbVal262.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96108);
+			this.lbVal262.Text = WinSalTexts.Dictionar.GetText(96108);
 			// 
 			// panelDetalii
 			// 
@@ -1318,7 +1318,7 @@ namespace WinSal.Controls
 			// panelDetalii sits at 388,218 with size 355x86, which covers up to x 743 and y 304;
 			// fields placed in that region on gboxValori would be hidden behind or overlap it.
 			this.panelDetalii.Location = new System.Drawing.Point(388, 218);
-			this.panelDetalii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13682);
+			this.panelDetalii.Name = WinSalTexts.Dictionar.GetText(13682);
 			this.panelDetalii.Size = new System.Drawing.Size(355, 86);
 			this.panelDetalii.TabIndex = 62;
 			// 
@@ -1329,7 +1329,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numPanel1A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numPanel1A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// Child positions in this panel are relative to panelDetalii, not gboxValori. The A
 			// boxes are 45 wide at x 115 and the B boxes 50 wide at x 275, so the three rows form
 			// two narrow columns.
@@ -1338,7 +1338,7 @@ namespace WinSal.Controls
 			this.numPanel1A.MaxLength = 11;
 			this.numPanel1A.MaxTextLength = 0;
 			this.numPanel1A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numPanel1A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96160);
+			this.numPanel1A.Name = WinSalTexts.Dictionar.GetText(96160);
 			// The A box is read-only but keeps its tab stop; it is reached by Tab within the panel
 			// even though it cannot be edited.
 			this.numPanel1A.ReadOnly = true;
@@ -1357,13 +1357,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numPanel1B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numPanel1B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numPanel1B.Location = new System.Drawing.Point(275, 4);
 			this.numPanel1B.Margin = new System.Windows.Forms.Padding(2);
 			this.numPanel1B.MaxLength = 11;
 			this.numPanel1B.MaxTextLength = 0;
 			this.numPanel1B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numPanel1B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96204);
+			this.numPanel1B.Name = WinSalTexts.Dictionar.GetText(96204);
 			this.numPanel1B.ReadOnly = true;
 			this.numPanel1B.Size = new System.Drawing.Size(50, 22);
 			this.numPanel1B.SkipThousandsPlaces = false;
@@ -1382,7 +1382,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrDCASANampozIn.AutoSize = true;
 			this.lbNrDCASANampozIn.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrDCASANampozIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrDCASANampozIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrDCASANampozIn.Location = new System.Drawing.Point(5, 7);
 			this.lbNrDCASANampozIn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrDCASANampozIn.Name = "lbNrDCASANampozIn";
@@ -1394,37 +1394,37 @@ namespace WinSal.Controls
 			// 
 			this.lbPanel1B.AutoSize = true;
 			this.lbPanel1B.BackColor = System.Drawing.Color.Transparent;
-			this.lbPanel1B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbPanel1B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbPanel1B.Location = new System.Drawing.Point(165, 8);
 			this.lbPanel1B.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbPanel1B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96336);
+			this.lbPanel1B.Name = WinSalTexts.Dictionar.GetText(96336);
 			this.lbPanel1B.Size = new System.Drawing.Size(110, 16);
 			this.lbPanel1B.TabIndex = 149;
-			this.lbPanel1B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96392);
+			this.lbPanel1B.Text = WinSalTexts.Dictionar.GetText(96392);
 			// 
 			// lbPanel3B
 			// 
 			this.lbPanel3B.AutoSize = true;
 			this.lbPanel3B.BackColor = System.Drawing.Color.Transparent;
-			this.lbPanel3B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbPanel3B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbPanel3B.Location = new System.Drawing.Point(165, 59);
 			this.lbPanel3B.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbPanel3B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96430);
+			this.lbPanel3B.Name = WinSalTexts.Dictionar.GetText(96430);
 			this.lbPanel3B.Size = new System.Drawing.Size(110, 16);
 			this.lbPanel3B.TabIndex = 171;
-			this.lbPanel3B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96480);
+			this.lbPanel3B.Text = WinSalTexts.Dictionar.GetText(96480);
 			// 
 			// lbPanel3A
 			// 
 			this.lbPanel3A.AutoSize = true;
 			this.lbPanel3A.BackColor = System.Drawing.Color.Transparent;
-			this.lbPanel3A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbPanel3A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbPanel3A.Location = new System.Drawing.Point(4, 59);
 			this.lbPanel3A.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbPanel3A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96510);
+			this.lbPanel3A.Name = WinSalTexts.Dictionar.GetText(96510);
 			this.lbPanel3A.Size = new System.Drawing.Size(111, 16);
 			this.lbPanel3A.TabIndex = 170;
-			this.lbPanel3A.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96536);
+			this.lbPanel3A.Text = WinSalTexts.Dictionar.GetText(96536);
 			// 
 			// numPanel2A
 			// 
@@ -1433,13 +1433,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numPanel2A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numPanel2A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numPanel2A.Location = new System.Drawing.Point(115, 30);
 			this.numPanel2A.Margin = new System.Windows.Forms.Padding(2);
 			this.numPanel2A.MaxLength = 11;
 			this.numPanel2A.MaxTextLength = 0;
 			this.numPanel2A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numPanel2A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96568);
+			this.numPanel2A.Name = WinSalTexts.Dictionar.GetText(96568);
 			this.numPanel2A.ReadOnly = true;
 			this.numPanel2A.Size = new System.Drawing.Size(45, 22);
 			this.numPanel2A.SkipThousandsPlaces = false;
@@ -1454,13 +1454,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numPanel3B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numPanel3B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numPanel3B.Location = new System.Drawing.Point(275, 56);
 			this.numPanel3B.Margin = new System.Windows.Forms.Padding(2);
 			this.numPanel3B.MaxLength = 11;
 			this.numPanel3B.MaxTextLength = 0;
 			this.numPanel3B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numPanel3B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96606);
+			this.numPanel3B.Name = WinSalTexts.Dictionar.GetText(96606);
 			this.numPanel3B.ReadOnly = true;
 			this.numPanel3B.Size = new System.Drawing.Size(50, 22);
 			this.numPanel3B.SkipThousandsPlaces = false;
@@ -1478,13 +1478,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numPanel2B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numPanel2B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numPanel2B.Location = new System.Drawing.Point(275, 30);
 			this.numPanel2B.Margin = new System.Windows.Forms.Padding(2);
 			this.numPanel2B.MaxLength = 11;
 			this.numPanel2B.MaxTextLength = 0;
 			this.numPanel2B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numPanel2B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96660);
+			this.numPanel2B.Name = WinSalTexts.Dictionar.GetText(96660);
 			this.numPanel2B.ReadOnly = true;
 			this.numPanel2B.Size = new System.Drawing.Size(50, 22);
 			this.numPanel2B.SkipThousandsPlaces = false;
@@ -1503,13 +1503,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numPanel3A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numPanel3A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numPanel3A.Location = new System.Drawing.Point(115, 56);
 			this.numPanel3A.Margin = new System.Windows.Forms.Padding(2);
 			this.numPanel3A.MaxLength = 11;
 			this.numPanel3A.MaxTextLength = 0;
 			this.numPanel3A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numPanel3A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96714);
+			this.numPanel3A.Name = WinSalTexts.Dictionar.GetText(96714);
 			this.numPanel3A.ReadOnly = true;
 			this.numPanel3A.Size = new System.Drawing.Size(45, 22);
 			this.numPanel3A.SkipThousandsPlaces = false;
@@ -1521,25 +1521,25 @@ namespace WinSal.Controls
 			// 
 			this.lbPanel2A.AutoSize = true;
 			this.lbPanel2A.BackColor = System.Drawing.Color.Transparent;
-			this.lbPanel2A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbPanel2A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbPanel2A.Location = new System.Drawing.Point(5, 33);
 			this.lbPanel2A.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbPanel2A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96752);
+			this.lbPanel2A.Name = WinSalTexts.Dictionar.GetText(96752);
 			this.lbPanel2A.Size = new System.Drawing.Size(111, 16);
 			this.lbPanel2A.TabIndex = 166;
-			this.lbPanel2A.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96786);
+			this.lbPanel2A.Text = WinSalTexts.Dictionar.GetText(96786);
 			// 
 			// lbPanel2B
 			// 
 			this.lbPanel2B.AutoSize = true;
 			this.lbPanel2B.BackColor = System.Drawing.Color.Transparent;
-			this.lbPanel2B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbPanel2B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbPanel2B.Location = new System.Drawing.Point(165, 33);
 			this.lbPanel2B.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbPanel2B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96818);
+			this.lbPanel2B.Name = WinSalTexts.Dictionar.GetText(96818);
 			this.lbPanel2B.Size = new System.Drawing.Size(110, 16);
 			this.lbPanel2B.TabIndex = 167;
-			this.lbPanel2B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96868);
+			this.lbPanel2B.Text = WinSalTexts.Dictionar.GetText(96868);
 			// 
 			// mskVal186C
 			// 
@@ -1552,13 +1552,13 @@ namespace WinSal.Controls
 			// Disabled from the start: the box shows its value greyed and cannot take focus or
 			// input.
 			this.mskVal186C.Enabled = false;
-			this.mskVal186C.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.mskVal186C.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.mskVal186C.Location = new System.Drawing.Point(604, 186);
 			this.mskVal186C.Margin = new System.Windows.Forms.Padding(2);
 			// The mask "0" allows a single required digit; with PromptChar also '0' an empty box
 			// still reads as 0.
 			this.mskVal186C.Mask = "0";
-			this.mskVal186C.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96898);
+			this.mskVal186C.Name = WinSalTexts.Dictionar.GetText(96898);
 			this.mskVal186C.PromptChar = '0';
 			this.mskVal186C.ShowThousandSeparator = true;
 			this.mskVal186C.Size = new System.Drawing.Size(60, 22);
@@ -1576,13 +1576,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal550B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal550B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal550B.Location = new System.Drawing.Point(323, 551);
 			this.numVal550B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal550B.MaxLength = 11;
 			this.numVal550B.MaxTextLength = 0;
 			this.numVal550B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal550B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102666);
+			this.numVal550B.Name = WinSalTexts.Dictionar.GetText(102666);
 			this.numVal550B.ReadOnly = true;
 			this.numVal550B.Size = new System.Drawing.Size(60, 22);
 			this.numVal550B.SkipThousandsPlaces = false;
@@ -1595,25 +1595,25 @@ namespace WinSal.Controls
 			// 
 			this.lbVal186.AutoSize = true;
 			this.lbVal186.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal186.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal186.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal186.Location = new System.Drawing.Point(439, 189);
 			this.lbVal186.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal186.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97018);
+			this.lbVal186.Name = WinSalTexts.Dictionar.GetText(97018);
 			this.lbVal186.Size = new System.Drawing.Size(161, 16);
 			this.lbVal186.TabIndex = 117;
-			this.lbVal186.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97036);
+			this.lbVal186.Text = WinSalTexts.Dictionar.GetText(97036);
 			// 
 			// lbVal550
 			// 
 			this.lbVal550.AutoSize = true;
 			this.lbVal550.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal550.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal550.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal550.Location = new System.Drawing.Point(137, 553);
 			this.lbVal550.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal550.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97092);
+			this.lbVal550.Name = WinSalTexts.Dictionar.GetText(97092);
 			this.lbVal550.Size = new System.Drawing.Size(115, 16);
 			this.lbVal550.TabIndex = 176;
-			this.lbVal550.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102712);
+			this.lbVal550.Text = WinSalTexts.Dictionar.GetText(102712);
 			// 
 			// numVal550A
 			// 
@@ -1622,13 +1622,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal550A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal550A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal550A.Location = new System.Drawing.Point(256, 550);
 			this.numVal550A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal550A.MaxLength = 11;
 			this.numVal550A.MaxTextLength = 0;
 			this.numVal550A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal550A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102748);
+			this.numVal550A.Name = WinSalTexts.Dictionar.GetText(102748);
 			this.numVal550A.ReadOnly = true;
 			this.numVal550A.Size = new System.Drawing.Size(60, 22);
 			this.numVal550A.SkipThousandsPlaces = false;
@@ -1644,7 +1644,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal186D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal186D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// D column boxes sit at x 669, two pixels left of the 671 used by the other boxes in
 			// that column.
 			this.numVal186D.Location = new System.Drawing.Point(669, 186);
@@ -1652,7 +1652,7 @@ namespace WinSal.Controls
 			this.numVal186D.MaxLength = 11;
 			this.numVal186D.MaxTextLength = 0;
 			this.numVal186D.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal186D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102792);
+			this.numVal186D.Name = WinSalTexts.Dictionar.GetText(102792);
 			this.numVal186D.ReadOnly = true;
 			this.numVal186D.Size = new System.Drawing.Size(60, 22);
 			this.numVal186D.SkipThousandsPlaces = false;
@@ -1668,13 +1668,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal506B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal506B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal506B.Location = new System.Drawing.Point(323, 507);
 			this.numVal506B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal506B.MaxLength = 11;
 			this.numVal506B.MaxTextLength = 0;
 			this.numVal506B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal506B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102860);
+			this.numVal506B.Name = WinSalTexts.Dictionar.GetText(102860);
 			this.numVal506B.ReadOnly = true;
 			this.numVal506B.Size = new System.Drawing.Size(60, 22);
 			this.numVal506B.SkipThousandsPlaces = false;
@@ -1687,13 +1687,13 @@ namespace WinSal.Controls
 			// 
 			this.lbVal506.AutoSize = true;
 			this.lbVal506.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal506.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal506.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal506.Location = new System.Drawing.Point(87, 509);
 			this.lbVal506.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal506.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97326);
+			this.lbVal506.Name = WinSalTexts.Dictionar.GetText(97326);
 			this.lbVal506.Size = new System.Drawing.Size(165, 16);
 			this.lbVal506.TabIndex = 173;
-			this.lbVal506.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97344);
+			this.lbVal506.Text = WinSalTexts.Dictionar.GetText(97344);
 			// 
 			// numVal506A
 			// 
@@ -1702,13 +1702,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal506A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal506A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal506A.Location = new System.Drawing.Point(256, 506);
 			this.numVal506A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal506A.MaxLength = 11;
 			this.numVal506A.MaxTextLength = 0;
 			this.numVal506A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal506A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101024);
+			this.numVal506A.Name = WinSalTexts.Dictionar.GetText(101024);
 			this.numVal506A.ReadOnly = true;
 			this.numVal506A.Size = new System.Drawing.Size(60, 22);
 			this.numVal506A.SkipThousandsPlaces = false;
@@ -1724,13 +1724,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal440B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal440B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal440B.Location = new System.Drawing.Point(323, 441);
 			this.numVal440B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal440B.MaxLength = 11;
 			this.numVal440B.MaxTextLength = 0;
 			this.numVal440B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal440B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102912);
+			this.numVal440B.Name = WinSalTexts.Dictionar.GetText(102912);
 			this.numVal440B.ReadOnly = true;
 			this.numVal440B.Size = new System.Drawing.Size(60, 22);
 			this.numVal440B.SkipThousandsPlaces = false;
@@ -1743,13 +1743,13 @@ namespace WinSal.Controls
 			// 
 			this.lbVal440.AutoSize = true;
 			this.lbVal440.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal440.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal440.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal440.Location = new System.Drawing.Point(87, 443);
 			this.lbVal440.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal440.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97520);
+			this.lbVal440.Name = WinSalTexts.Dictionar.GetText(97520);
 			this.lbVal440.Size = new System.Drawing.Size(165, 16);
 			this.lbVal440.TabIndex = 162;
-			this.lbVal440.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97540);
+			this.lbVal440.Text = WinSalTexts.Dictionar.GetText(97540);
 			// 
 			// numVal440A
 			// 
@@ -1758,13 +1758,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal440A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal440A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal440A.Location = new System.Drawing.Point(256, 440);
 			this.numVal440A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal440A.MaxLength = 11;
 			this.numVal440A.MaxTextLength = 0;
 			this.numVal440A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal440A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97592);
+			this.numVal440A.Name = WinSalTexts.Dictionar.GetText(97592);
 			this.numVal440A.ReadOnly = true;
 			this.numVal440A.Size = new System.Drawing.Size(60, 22);
 			this.numVal440A.SkipThousandsPlaces = false;
@@ -1780,13 +1780,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal306A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal306A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal306A.Location = new System.Drawing.Point(256, 306);
 			this.numVal306A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal306A.MaxLength = 11;
 			this.numVal306A.MaxTextLength = 0;
 			this.numVal306A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal306A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97652);
+			this.numVal306A.Name = WinSalTexts.Dictionar.GetText(97652);
 			this.numVal306A.ReadOnly = true;
 			this.numVal306A.Size = new System.Drawing.Size(60, 22);
 			this.numVal306A.SkipThousandsPlaces = false;
@@ -1802,13 +1802,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal418A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal418A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal418A.Location = new System.Drawing.Point(256, 418);
 			this.numVal418A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal418A.MaxLength = 11;
 			this.numVal418A.MaxTextLength = 0;
 			this.numVal418A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal418A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102974);
+			this.numVal418A.Name = WinSalTexts.Dictionar.GetText(102974);
 			this.numVal418A.ReadOnly = true;
 			this.numVal418A.Size = new System.Drawing.Size(60, 22);
 			this.numVal418A.SkipThousandsPlaces = false;
@@ -1824,13 +1824,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal462A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal462A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal462A.Location = new System.Drawing.Point(256, 462);
 			this.numVal462A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal462A.MaxLength = 11;
 			this.numVal462A.MaxTextLength = 0;
 			this.numVal462A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal462A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103030);
+			this.numVal462A.Name = WinSalTexts.Dictionar.GetText(103030);
 			this.numVal462A.ReadOnly = true;
 			this.numVal462A.Size = new System.Drawing.Size(60, 22);
 			this.numVal462A.SkipThousandsPlaces = false;
@@ -1846,13 +1846,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal284A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal284A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal284A.Location = new System.Drawing.Point(256, 284);
 			this.numVal284A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal284A.MaxLength = 11;
 			this.numVal284A.MaxTextLength = 0;
 			this.numVal284A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal284A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103092);
+			this.numVal284A.Name = WinSalTexts.Dictionar.GetText(103092);
 			this.numVal284A.ReadOnly = true;
 			this.numVal284A.Size = new System.Drawing.Size(60, 22);
 			this.numVal284A.SkipThousandsPlaces = false;
@@ -1868,13 +1868,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal396A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal396A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal396A.Location = new System.Drawing.Point(256, 396);
 			this.numVal396A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal396A.MaxLength = 11;
 			this.numVal396A.MaxTextLength = 0;
 			this.numVal396A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal396A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103138);
+			this.numVal396A.Name = WinSalTexts.Dictionar.GetText(103138);
 			this.numVal396A.ReadOnly = true;
 			this.numVal396A.Size = new System.Drawing.Size(60, 22);
 			this.numVal396A.SkipThousandsPlaces = false;
@@ -1890,13 +1890,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal240A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal240A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal240A.Location = new System.Drawing.Point(256, 240);
 			this.numVal240A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal240A.MaxLength = 11;
 			this.numVal240A.MaxTextLength = 0;
 			this.numVal240A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal240A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103184);
+			this.numVal240A.Name = WinSalTexts.Dictionar.GetText(103184);
 			this.numVal240A.ReadOnly = true;
 			this.numVal240A.Size = new System.Drawing.Size(60, 22);
 			this.numVal240A.SkipThousandsPlaces = false;
@@ -1912,13 +1912,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal218A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal218A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal218A.Location = new System.Drawing.Point(256, 218);
 			this.numVal218A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal218A.MaxLength = 11;
 			this.numVal218A.MaxTextLength = 0;
 			this.numVal218A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal218A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103226);
+			this.numVal218A.Name = WinSalTexts.Dictionar.GetText(103226);
 			this.numVal218A.ReadOnly = true;
 			this.numVal218A.Size = new System.Drawing.Size(60, 22);
 			this.numVal218A.SkipThousandsPlaces = false;
@@ -1934,13 +1934,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal196A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal196A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal196A.Location = new System.Drawing.Point(256, 196);
 			this.numVal196A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal196A.MaxLength = 11;
 			this.numVal196A.MaxTextLength = 0;
 			this.numVal196A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal196A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103264);
+			this.numVal196A.Name = WinSalTexts.Dictionar.GetText(103264);
 			this.numVal196A.ReadOnly = true;
 			this.numVal196A.Size = new System.Drawing.Size(60, 22);
 			this.numVal196A.SkipThousandsPlaces = false;
@@ -1956,13 +1956,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal150A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal150A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal150A.Location = new System.Drawing.Point(256, 150);
 			this.numVal150A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal150A.MaxLength = 11;
 			this.numVal150A.MaxTextLength = 0;
 			this.numVal150A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal150A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98050);
+			this.numVal150A.Name = WinSalTexts.Dictionar.GetText(98050);
 			this.numVal150A.ReadOnly = true;
 			this.numVal150A.Size = new System.Drawing.Size(60, 22);
 			this.numVal150A.SkipThousandsPlaces = false;
@@ -1978,13 +1978,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal60A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal60A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal60A.Location = new System.Drawing.Point(256, 60);
 			this.numVal60A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal60A.MaxLength = 11;
 			this.numVal60A.MaxTextLength = 0;
 			this.numVal60A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal60A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98108);
+			this.numVal60A.Name = WinSalTexts.Dictionar.GetText(98108);
 			this.numVal60A.ReadOnly = true;
 			this.numVal60A.Size = new System.Drawing.Size(60, 22);
 			this.numVal60A.SkipThousandsPlaces = false;
@@ -2000,13 +2000,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal164D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal164D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal164D.Location = new System.Drawing.Point(669, 164);
 			this.numVal164D.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal164D.MaxLength = 11;
 			this.numVal164D.MaxTextLength = 0;
 			this.numVal164D.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal164D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103306);
+			this.numVal164D.Name = WinSalTexts.Dictionar.GetText(103306);
 			this.numVal164D.ReadOnly = true;
 			this.numVal164D.Size = new System.Drawing.Size(60, 22);
 			this.numVal164D.SkipThousandsPlaces = false;
@@ -2022,13 +2022,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal141D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal141D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal141D.Location = new System.Drawing.Point(669, 141);
 			this.numVal141D.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal141D.MaxLength = 11;
 			this.numVal141D.MaxTextLength = 0;
 			this.numVal141D.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal141D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103342);
+			this.numVal141D.Name = WinSalTexts.Dictionar.GetText(103342);
 			this.numVal141D.ReadOnly = true;
 			this.numVal141D.Size = new System.Drawing.Size(60, 22);
 			this.numVal141D.SkipThousandsPlaces = false;
@@ -2044,13 +2044,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal38B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal38B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal38B.Location = new System.Drawing.Point(323, 38);
 			this.numVal38B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal38B.MaxLength = 11;
 			this.numVal38B.MaxTextLength = 0;
 			this.numVal38B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal38B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103372);
+			this.numVal38B.Name = WinSalTexts.Dictionar.GetText(103372);
 			this.numVal38B.ReadOnly = true;
 			this.numVal38B.Size = new System.Drawing.Size(60, 22);
 			this.numVal38B.SkipThousandsPlaces = false;
@@ -2066,13 +2066,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal328B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal328B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal328B.Location = new System.Drawing.Point(323, 329);
 			this.numVal328B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal328B.MaxLength = 11;
 			this.numVal328B.MaxTextLength = 0;
 			this.numVal328B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal328B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103412);
+			this.numVal328B.Name = WinSalTexts.Dictionar.GetText(103412);
 			this.numVal328B.ReadOnly = true;
 			this.numVal328B.Size = new System.Drawing.Size(60, 22);
 			this.numVal328B.SkipThousandsPlaces = false;
@@ -2088,13 +2088,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal306B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal306B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal306B.Location = new System.Drawing.Point(323, 307);
 			this.numVal306B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal306B.MaxLength = 11;
 			this.numVal306B.MaxTextLength = 0;
 			this.numVal306B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal306B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103440);
+			this.numVal306B.Name = WinSalTexts.Dictionar.GetText(103440);
 			this.numVal306B.ReadOnly = true;
 			this.numVal306B.Size = new System.Drawing.Size(60, 22);
 			this.numVal306B.SkipThousandsPlaces = false;
@@ -2110,7 +2110,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDCASANIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDCASANIn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDCASANIn.Location = new System.Drawing.Point(323, 419);
 			this.nrDCASANIn.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDCASANIn.MaxLength = 11;
@@ -2132,13 +2132,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal462B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal462B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal462B.Location = new System.Drawing.Point(323, 463);
 			this.numVal462B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal462B.MaxLength = 11;
 			this.numVal462B.MaxTextLength = 0;
 			this.numVal462B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal462B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103538);
+			this.numVal462B.Name = WinSalTexts.Dictionar.GetText(103538);
 			this.numVal462B.ReadOnly = true;
 			this.numVal462B.Size = new System.Drawing.Size(60, 22);
 			this.numVal462B.SkipThousandsPlaces = false;
@@ -2154,13 +2154,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal284B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal284B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal284B.Location = new System.Drawing.Point(323, 285);
 			this.numVal284B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal284B.MaxLength = 11;
 			this.numVal284B.MaxTextLength = 0;
 			this.numVal284B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal284B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103602);
+			this.numVal284B.Name = WinSalTexts.Dictionar.GetText(103602);
 			this.numVal284B.ReadOnly = true;
 			this.numVal284B.Size = new System.Drawing.Size(60, 22);
 			this.numVal284B.SkipThousandsPlaces = false;
@@ -2176,13 +2176,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal396B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal396B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal396B.Location = new System.Drawing.Point(323, 397);
 			this.numVal396B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal396B.MaxLength = 11;
 			this.numVal396B.MaxTextLength = 0;
 			this.numVal396B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal396B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103650);
+			this.numVal396B.Name = WinSalTexts.Dictionar.GetText(103650);
 			this.numVal396B.ReadOnly = true;
 			this.numVal396B.Size = new System.Drawing.Size(60, 22);
 			this.numVal396B.SkipThousandsPlaces = false;
@@ -2198,13 +2198,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal240B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal240B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal240B.Location = new System.Drawing.Point(323, 241);
 			this.numVal240B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal240B.MaxLength = 11;
 			this.numVal240B.MaxTextLength = 0;
 			this.numVal240B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal240B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103698);
+			this.numVal240B.Name = WinSalTexts.Dictionar.GetText(103698);
 			this.numVal240B.ReadOnly = true;
 			this.numVal240B.Size = new System.Drawing.Size(60, 22);
 			this.numVal240B.SkipThousandsPlaces = false;
@@ -2220,13 +2220,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal218B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal218B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal218B.Location = new System.Drawing.Point(323, 219);
 			this.numVal218B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal218B.MaxLength = 11;
 			this.numVal218B.MaxTextLength = 0;
 			this.numVal218B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal218B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103742);
+			this.numVal218B.Name = WinSalTexts.Dictionar.GetText(103742);
 			this.numVal218B.ReadOnly = true;
 			this.numVal218B.Size = new System.Drawing.Size(60, 22);
 			this.numVal218B.SkipThousandsPlaces = false;
@@ -2242,13 +2242,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal196B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal196B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal196B.Location = new System.Drawing.Point(323, 197);
 			this.numVal196B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal196B.MaxLength = 11;
 			this.numVal196B.MaxTextLength = 0;
 			this.numVal196B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal196B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103782);
+			this.numVal196B.Name = WinSalTexts.Dictionar.GetText(103782);
 			this.numVal196B.ReadOnly = true;
 			this.numVal196B.Size = new System.Drawing.Size(60, 22);
 			this.numVal196B.SkipThousandsPlaces = false;
@@ -2264,13 +2264,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal150B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal150B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal150B.Location = new System.Drawing.Point(323, 151);
 			this.numVal150B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal150B.MaxLength = 11;
 			this.numVal150B.MaxTextLength = 0;
 			this.numVal150B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal150B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103826);
+			this.numVal150B.Name = WinSalTexts.Dictionar.GetText(103826);
 			this.numVal150B.ReadOnly = true;
 			this.numVal150B.Size = new System.Drawing.Size(60, 22);
 			this.numVal150B.SkipThousandsPlaces = false;
@@ -2286,13 +2286,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal82B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal82B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal82B.Location = new System.Drawing.Point(323, 82);
 			this.numVal82B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal82B.MaxLength = 11;
 			this.numVal82B.MaxTextLength = 0;
 			this.numVal82B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal82B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98786);
+			this.numVal82B.Name = WinSalTexts.Dictionar.GetText(98786);
 			this.numVal82B.ReadOnly = true;
 			this.numVal82B.Size = new System.Drawing.Size(60, 22);
 			this.numVal82B.SkipThousandsPlaces = false;
@@ -2308,13 +2308,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal60B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal60B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal60B.Location = new System.Drawing.Point(323, 60);
 			this.numVal60B.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal60B.MaxLength = 11;
 			this.numVal60B.MaxTextLength = 0;
 			this.numVal60B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal60B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98846);
+			this.numVal60B.Name = WinSalTexts.Dictionar.GetText(98846);
 			this.numVal60B.ReadOnly = true;
 			this.numVal60B.Size = new System.Drawing.Size(60, 22);
 			this.numVal60B.SkipThousandsPlaces = false;
@@ -2327,13 +2327,13 @@ namespace WinSal.Controls
 			// 
 			this.lbVal328.AutoSize = true;
 			this.lbVal328.BackColor = System.Drawing.Color.Transparent;
-			this.lbVal328.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbVal328.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbVal328.Location = new System.Drawing.Point(138, 331);
 			this.lbVal328.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lbVal328.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98892);
+			this.lbVal328.Name = WinSalTexts.Dictionar.GetText(98892);
 			this.lbVal328.Size = new System.Drawing.Size(114, 16);
 			this.lbVal328.TabIndex = 129;
-			this.lbVal328.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98910);
+			this.lbVal328.Text = WinSalTexts.Dictionar.GetText(98910);
 			// 
 			// numVal328A
 			// 
@@ -2342,13 +2342,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal328A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal328A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal328A.Location = new System.Drawing.Point(256, 328);
 			this.numVal328A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal328A.MaxLength = 11;
 			this.numVal328A.MaxTextLength = 0;
 			this.numVal328A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal328A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98948);
+			this.numVal328A.Name = WinSalTexts.Dictionar.GetText(98948);
 			this.numVal328A.ReadOnly = true;
 			this.numVal328A.Size = new System.Drawing.Size(60, 22);
 			this.numVal328A.SkipThousandsPlaces = false;
@@ -2361,7 +2361,7 @@ namespace WinSal.Controls
 			// 
 			this.plataHGControl.AutoSize = true;
 			this.plataHGControl.BackColor = System.Drawing.Color.Transparent;
-			this.plataHGControl.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.plataHGControl.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.plataHGControl.Location = new System.Drawing.Point(49, 243);
 			this.plataHGControl.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.plataHGControl.Name = "plataHGControl";
@@ -2378,7 +2378,7 @@ namespace WinSal.Controls
 			// 
 			this.plataHGRev.AutoSize = true;
 			this.plataHGRev.BackColor = System.Drawing.Color.Transparent;
-			this.plataHGRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.plataHGRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.plataHGRev.Location = new System.Drawing.Point(142, 308);
 			this.plataHGRev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.plataHGRev.Name = "plataHGRev";
@@ -2390,7 +2390,7 @@ namespace WinSal.Controls
 			// 
 			this.plataHGE.AutoSize = true;
 			this.plataHGE.BackColor = System.Drawing.Color.Transparent;
-			this.plataHGE.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.plataHGE.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.plataHGE.Location = new System.Drawing.Point(155, 63);
 			this.plataHGE.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.plataHGE.Name = "plataHGE";
@@ -2402,7 +2402,7 @@ namespace WinSal.Controls
 			// 
 			this.lbPlataHGE.AutoSize = true;
 			this.lbPlataHGE.BackColor = System.Drawing.Color.Transparent;
-			this.lbPlataHGE.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbPlataHGE.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbPlataHGE.Location = new System.Drawing.Point(152, 287);
 			this.lbPlataHGE.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbPlataHGE.Name = "lbPlataHGE";
@@ -2414,7 +2414,7 @@ namespace WinSal.Controls
 			// 
 			this.lbPlataORD.AutoSize = true;
 			this.lbPlataORD.BackColor = System.Drawing.Color.Transparent;
-			this.lbPlataORD.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbPlataORD.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbPlataORD.Location = new System.Drawing.Point(141, 399);
 			this.lbPlataORD.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbPlataORD.Name = "lbPlataORD";
@@ -2426,7 +2426,7 @@ namespace WinSal.Controls
 			// 
 			this.plataORD.AutoSize = true;
 			this.plataORD.BackColor = System.Drawing.Color.Transparent;
-			this.plataORD.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.plataORD.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.plataORD.Location = new System.Drawing.Point(104, 421);
 			this.plataORD.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.plataORD.Name = "plataORD";
@@ -2438,7 +2438,7 @@ namespace WinSal.Controls
 			// 
 			this.numAcord.AutoSize = true;
 			this.numAcord.BackColor = System.Drawing.Color.Transparent;
-			this.numAcord.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numAcord.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numAcord.Location = new System.Drawing.Point(5, 465);
 			this.numAcord.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.numAcord.Name = "numAcord";
@@ -2453,7 +2453,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNumarAcord.AutoSize = true;
 			this.lbNumarAcord.BackColor = System.Drawing.Color.Transparent;
-			this.lbNumarAcord.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNumarAcord.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNumarAcord.Location = new System.Drawing.Point(102, 85);
 			this.lbNumarAcord.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNumarAcord.Name = "lbNumarAcord";
@@ -2465,7 +2465,7 @@ namespace WinSal.Controls
 			// 
 			this.dtpData.AutoSize = true;
 			this.dtpData.BackColor = System.Drawing.Color.Transparent;
-			this.dtpData.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.dtpData.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dtpData.Location = new System.Drawing.Point(525, 167);
 			this.dtpData.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.dtpData.Name = "dtpData";
@@ -2478,7 +2478,7 @@ namespace WinSal.Controls
 			// 
 			this.lbData5.AutoSize = true;
 			this.lbData5.BackColor = System.Drawing.Color.Transparent;
-			this.lbData5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbData5.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbData5.Location = new System.Drawing.Point(160, 200);
 			this.lbData5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbData5.Name = "lbData5";
@@ -2495,7 +2495,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrdcaCASrev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrdcaCASrev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrdcaCASrev.Location = new System.Drawing.Point(604, 164);
 			this.nrdcaCASrev.Margin = new System.Windows.Forms.Padding(2);
 			this.nrdcaCASrev.MaxLength = 11;
@@ -2517,13 +2517,13 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.numVal82A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.numVal82A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.numVal82A.Location = new System.Drawing.Point(256, 82);
 			this.numVal82A.Margin = new System.Windows.Forms.Padding(2);
 			this.numVal82A.MaxLength = 11;
 			this.numVal82A.MaxTextLength = 0;
 			this.numVal82A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-			this.numVal82A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103920);
+			this.numVal82A.Name = WinSalTexts.Dictionar.GetText(103920);
 			this.numVal82A.ReadOnly = true;
 			this.numVal82A.Size = new System.Drawing.Size(60, 22);
 			this.numVal82A.SkipThousandsPlaces = false;
@@ -2536,7 +2536,7 @@ namespace WinSal.Controls
 			// 
 			this.lblNrdcaCASrev.AutoSize = true;
 			this.lblNrdcaCASrev.BackColor = System.Drawing.Color.Transparent;
-			this.lblNrdcaCASrev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblNrdcaCASrev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblNrdcaCASrev.Location = new System.Drawing.Point(449, 144);
 			this.lblNrdcaCASrev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lblNrdcaCASrev.Name = "lblNrdcaCASrev";
@@ -2551,7 +2551,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.SumaCASSrev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.SumaCASSrev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.SumaCASSrev.Location = new System.Drawing.Point(604, 141);
 			this.SumaCASSrev.Margin = new System.Windows.Forms.Padding(2);
 			this.SumaCASSrev.MaxLength = 11;
@@ -2570,7 +2570,7 @@ namespace WinSal.Controls
 			// 
 			this.lbSumaCASSrev.AutoSize = true;
 			this.lbSumaCASSrev.BackColor = System.Drawing.Color.Transparent;
-			this.lbSumaCASSrev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbSumaCASSrev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbSumaCASSrev.Location = new System.Drawing.Point(100, 153);
 			this.lbSumaCASSrev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbSumaCASSrev.Name = "lbSumaCASSrev";
@@ -2582,7 +2582,7 @@ namespace WinSal.Controls
 			// 
 			this.nrdcaCASSrev.AutoSize = true;
 			this.nrdcaCASSrev.BackColor = System.Drawing.Color.Transparent;
-			this.nrdcaCASSrev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrdcaCASSrev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrdcaCASSrev.Location = new System.Drawing.Point(179, 41);
 			this.nrdcaCASSrev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.nrdcaCASSrev.Name = "nrdcaCASSrev";
@@ -2594,7 +2594,7 @@ namespace WinSal.Controls
 			// 
 			this.lbNrdcaCASSrev.AutoSize = true;
 			this.lbNrdcaCASSrev.BackColor = System.Drawing.Color.Transparent;
-			this.lbNrdcaCASSrev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbNrdcaCASSrev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbNrdcaCASSrev.Location = new System.Drawing.Point(161, 221);
 			this.lbNrdcaCASSrev.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.lbNrdcaCASSrev.Name = "lbNrdcaCASSrev";
@@ -2609,7 +2609,7 @@ namespace WinSal.Controls
             0,
             0,
             0});
-			this.nrDcaImpozitRev.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.nrDcaImpozitRev.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nrDcaImpozitRev.Location = new System.Drawing.Point(256, 38);
 			this.nrDcaImpozitRev.Margin = new System.Windows.Forms.Padding(2);
 			this.nrDcaImpozitRev.MaxLength = 11;

@@ -1,4 +1,4 @@
-// Hidden-string lookup the program's files call as Farsi.Text.X6rr9Nv6Sw7(n).
+// Hidden-string lookup the program's files call as Farsi.Text.GetText(n).
 // The texts are not in the checkout: every member gives back its key in brackets
 // through WinSal.HiddenStrings.HiddenString and interprets nothing else.
 
@@ -6,7 +6,7 @@ namespace Farsi
 {
     internal static class Text
     {
-        internal static string X6rr9Nv6Sw7(int key)
+        internal static string GetText(int key)
         {
             return global::WinSal.HiddenStrings.HiddenString.Key(key);
         }

@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core
             // extension. The extension keeps its leading dot from Path.GetExtension, or is empty
             // when the path has none. The timestamp uses local time, so two calls a moment apart
             // can give different names.
-            return string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6741524), Path.GetFileNameWithoutExtension(path), FirstPart, SecondPart, DateTime.Now.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6741566)), Path.GetExtension(path));
+            return string.Format(WinSalTexts.Dictionar.GetText(6741524), Path.GetFileNameWithoutExtension(path), FirstPart, SecondPart, DateTime.Now.ToString(WinSalTexts.Dictionar.GetText(6741566)), Path.GetExtension(path));
         }
     }
 }

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using sBr59fqZl5vQoBePYge;
+using WinSalTexts;
 using EduSAL;
 
 namespace WinSal.Classes.Updaters
@@ -44,7 +44,7 @@ namespace WinSal.Classes.Updaters
             {
                 // Text comes from a runtime lookup by number, so the script cannot be read or
                 // edited here.
-                return pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6214542);
+                return Dictionar.GetText(6214542);
             }
         }
 
@@ -53,7 +53,7 @@ namespace WinSal.Classes.Updaters
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6214770);
+                return Dictionar.GetText(6214770);
             }
         }
 
@@ -64,7 +64,7 @@ namespace WinSal.Classes.Updaters
             {
                 // Delete runs before insert so the account records end up as exactly the fresh
                 // set. The same lookup key 6212172 joins the two scripts in both steps.
-                return DeleteConturiScript + pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6212172) + InsertConturiScript;
+                return DeleteConturiScript + Dictionar.GetText(6212172) + InsertConturiScript;
             }
         }
 

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using sBr59fqZl5vQoBePYge;
+using WinSalTexts;
 using EduSAL;
 
 namespace WinSal.Classes.Updaters
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Updaters
             get
             {
                 // Script keys differ from 1.17.2, so each step carries its own account data.
-                return pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6625640);
+                return Dictionar.GetText(6625640);
             }
         }
 
@@ -52,7 +52,7 @@ namespace WinSal.Classes.Updaters
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6625940);
+                return Dictionar.GetText(6625940);
             }
         }
 
@@ -63,8 +63,8 @@ namespace WinSal.Classes.Updaters
             {
                 // The extra lookup 6631324 is the further statement, appended after the insert so
                 // it runs once the fresh account records exist.
-                return DeleteConturiScript + pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6212172) + 
-                    InsertConturiScript + pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6631324);
+                return DeleteConturiScript + Dictionar.GetText(6212172) + 
+                    InsertConturiScript + Dictionar.GetText(6631324);
             }
         }
 

@@ -37,13 +37,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.groupBoxIndemnizatieDeplasare.Controls.Add((Control)this.tbIndemnizatieDeplasareAEValoare);
       // The bold group font only styles the caption. Children that set their own Font keep it,
       // which is why nearly every child below sets a regular font explicitly.
-      this.groupBoxIndemnizatieDeplasare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+      this.groupBoxIndemnizatieDeplasare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
       this.groupBoxIndemnizatieDeplasare.IsStatPersonalComenzi = false;
       this.groupBoxIndemnizatieDeplasare.IsStatPlataComenzi = false;
       // Placed under the two upper panels, which both start at y = 6 and are 390 high, so they end
       // at 396. That leaves a 6 px gap before y = 402.
       this.groupBoxIndemnizatieDeplasare.Location = new System.Drawing.Point(6, 402);
-      this.groupBoxIndemnizatieDeplasare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132948);
+      this.groupBoxIndemnizatieDeplasare.Name = WinSalTexts.Dictionar.GetText(132948);
       // The width of 889 spans from x = 6 to 895, the same right edge as groupBox9 (405 + 490 =
       // 895). Keep both in step if either panel is resized.
       this.groupBoxIndemnizatieDeplasare.Size = new System.Drawing.Size(889, 159);
@@ -58,17 +58,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.groupBox10.Controls.Add((Control)this.label73);
       this.groupBox10.Controls.Add((Control)this.label66);
       this.groupBox10.Controls.Add((Control)this.tbIndDepPerLuniPrecMin1);
-      this.groupBox10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+      this.groupBox10.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
       this.groupBox10.IsStatPersonalComenzi = false;
       this.groupBox10.IsStatPlataComenzi = false;
       // Coordinates are relative to groupBoxIndemnizatieDeplasare, not to the user control. The
       // right edge, 399 + 484 = 883, stays 6 px inside the parent's width of 889.
       this.groupBox10.Location = new System.Drawing.Point(399, 37);
-      this.groupBox10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132242);
+      this.groupBox10.Name = WinSalTexts.Dictionar.GetText(132242);
       this.groupBox10.Size = new System.Drawing.Size(484, 108);
       this.groupBox10.TabIndex = 124;
       this.groupBox10.TabStop = false;
-      this.groupBox10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159516);
+      this.groupBox10.Text = WinSalTexts.Dictionar.GetText(159516);
       // 
       // cbIndDepTipAsigSalIndLuniPrec
       // 
@@ -77,7 +77,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.cbIndDepTipAsigSalIndLuniPrec.DropDownWidth = 232;
       this.cbIndDepTipAsigSalIndLuniPrec.Location = new System.Drawing.Point(197, 78);
       this.cbIndDepTipAsigSalIndLuniPrec.Margin = new System.Windows.Forms.Padding(6);
-      this.cbIndDepTipAsigSalIndLuniPrec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132504);
+      this.cbIndDepTipAsigSalIndLuniPrec.Name = WinSalTexts.Dictionar.GetText(132504);
       // The combo starts with no item chosen, so nothing is preselected until data is bound or a
       // value is assigned.
       this.cbIndDepTipAsigSalIndLuniPrec.SelectedIndex = -1;
@@ -91,44 +91,44 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label73.AutoSize = true;
       this.label73.BackColor = System.Drawing.Color.Transparent;
-      this.label73.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label73.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label73.Location = new System.Drawing.Point(5, 52);
       this.label73.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label73.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+      this.label73.Name = WinSalTexts.Dictionar.GetText(39002);
       this.label73.Size = new System.Drawing.Size(171, 16);
       this.label73.TabIndex = 122;
-      this.label73.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132600);
+      this.label73.Text = WinSalTexts.Dictionar.GetText(132600);
       // 
       // label66
       // 
       this.label66.AutoSize = true;
       this.label66.BackColor = System.Drawing.Color.Transparent;
-      this.label66.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label66.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label66.Location = new System.Drawing.Point(53, 78);
       this.label66.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label66.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
+      this.label66.Name = WinSalTexts.Dictionar.GetText(100206);
       this.label66.Size = new System.Drawing.Size(122, 16);
       this.label66.TabIndex = 154;
-      this.label66.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161140);
+      this.label66.Text = WinSalTexts.Dictionar.GetText(161140);
       // 
       // tbIndDepPerLuniPrecMin1
       // 
-      this.tbIndDepPerLuniPrecMin1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndDepPerLuniPrecMin1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndDepPerLuniPrecMin1.Location = new System.Drawing.Point(197, 49);
       this.tbIndDepPerLuniPrecMin1.Margin = new System.Windows.Forms.Padding(2);
       // Entry is capped at three characters, so the field accepts at most 999.
       this.tbIndDepPerLuniPrecMin1.MaxTextLength = 3;
-      this.tbIndDepPerLuniPrecMin1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(163202);
+      this.tbIndDepPerLuniPrecMin1.Name = WinSalTexts.Dictionar.GetText(163202);
       this.tbIndDepPerLuniPrecMin1.Size = new System.Drawing.Size(60, 22);
       this.tbIndDepPerLuniPrecMin1.TabIndex = 23;
       this.tbIndDepPerLuniPrecMin1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareZileLuna
       // 
-      this.tbIndemnizatieDeplasareZileLuna.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareZileLuna.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareZileLuna.Location = new System.Drawing.Point(244, 7);
       this.tbIndemnizatieDeplasareZileLuna.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareZileLuna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161184);
+      this.tbIndemnizatieDeplasareZileLuna.Name = WinSalTexts.Dictionar.GetText(161184);
       // The box is read-only and skipped by Tab (see TabStop below), so it shows a figure the user
       // cannot type. The same pair of settings recurs on every computed amount in these panels.
       this.tbIndemnizatieDeplasareZileLuna.ReadOnly = true;
@@ -146,7 +146,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.label27.DropDownWidth = 232;
       this.label27.Location = new System.Drawing.Point(596, 6);
       this.label27.Margin = new System.Windows.Forms.Padding(5);
-      this.label27.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145648);
+      this.label27.Name = WinSalTexts.Dictionar.GetText(145648);
       this.label27.SelectedIndex = -1;
       this.label27.SelectedValue = (object) 0;
       this.label27.Size = new System.Drawing.Size(278, 20);
@@ -154,12 +154,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // label90
       // 
-      this.label90.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label90.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // This sits at the same x = 244 and width 75 as the other read-only boxes in this panel, so
       // the figures line up in one column.
       this.label90.Location = new System.Drawing.Point(244, 33);
       this.label90.Margin = new System.Windows.Forms.Padding(2);
-      this.label90.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161226);
+      this.label90.Name = WinSalTexts.Dictionar.GetText(161226);
       this.label90.ReadOnly = true;
       this.label90.Size = new System.Drawing.Size(75, 22);
       this.label90.TabIndex = 4;
@@ -170,46 +170,46 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label133.AutoSize = true;
       this.label133.BackColor = System.Drawing.Color.Transparent;
-      this.label133.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label133.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label133.Location = new System.Drawing.Point(458, 9);
       this.label133.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label133.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145720);
+      this.label133.Name = WinSalTexts.Dictionar.GetText(145720);
       this.label133.Size = new System.Drawing.Size(122, 16);
       this.label133.TabIndex = 152;
-      this.label133.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161140);
+      this.label133.Text = WinSalTexts.Dictionar.GetText(161140);
       // 
       // label153
       // 
       this.label153.AutoSize = true;
       this.label153.BackColor = System.Drawing.Color.Transparent;
-      this.label153.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label153.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label153.Location = new System.Drawing.Point(94, 36);
       this.label153.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label153.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159674);
+      this.label153.Name = WinSalTexts.Dictionar.GetText(159674);
       this.label153.Size = new System.Drawing.Size(146, 16);
       this.label153.TabIndex = 132;
-      this.label153.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134848);
+      this.label153.Text = WinSalTexts.Dictionar.GetText(134848);
       // 
       // tbIndemnizatieDeplasareCentrala
       // 
       this.tbIndemnizatieDeplasareCentrala.AutoSize = true;
       this.tbIndemnizatieDeplasareCentrala.BackColor = System.Drawing.Color.Transparent;
-      this.tbIndemnizatieDeplasareCentrala.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCentrala.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // AutoSize lets this caption grow with its text. With a width of 108 at x = 132, its right
       // edge lands at 240, just before the value column at 244.
       this.tbIndemnizatieDeplasareCentrala.Location = new System.Drawing.Point(132, 10);
       this.tbIndemnizatieDeplasareCentrala.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.tbIndemnizatieDeplasareCentrala.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134902);
+      this.tbIndemnizatieDeplasareCentrala.Name = WinSalTexts.Dictionar.GetText(134902);
       this.tbIndemnizatieDeplasareCentrala.Size = new System.Drawing.Size(108, 16);
       this.tbIndemnizatieDeplasareCentrala.TabIndex = 136;
-      this.tbIndemnizatieDeplasareCentrala.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159692);
+      this.tbIndemnizatieDeplasareCentrala.Text = WinSalTexts.Dictionar.GetText(159692);
       // 
       // tbIndemnizatieDeplasareCazare
       // 
-      this.tbIndemnizatieDeplasareCazare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCazare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCazare.Location = new System.Drawing.Point(244, 59);
       this.tbIndemnizatieDeplasareCazare.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCazare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161276);
+      this.tbIndemnizatieDeplasareCazare.Name = WinSalTexts.Dictionar.GetText(161276);
       this.tbIndemnizatieDeplasareCazare.ReadOnly = true;
       this.tbIndemnizatieDeplasareCazare.Size = new System.Drawing.Size(75, 22);
       this.tbIndemnizatieDeplasareCazare.TabIndex = 5;
@@ -220,32 +220,32 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.tbIndemnizatieDeplasareTransport.AutoSize = true;
       this.tbIndemnizatieDeplasareTransport.BackColor = System.Drawing.Color.Transparent;
-      this.tbIndemnizatieDeplasareTransport.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareTransport.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareTransport.Location = new System.Drawing.Point(84, 62);
       this.tbIndemnizatieDeplasareTransport.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.tbIndemnizatieDeplasareTransport.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159730);
+      this.tbIndemnizatieDeplasareTransport.Name = WinSalTexts.Dictionar.GetText(159730);
       this.tbIndemnizatieDeplasareTransport.Size = new System.Drawing.Size(156, 16);
       this.tbIndemnizatieDeplasareTransport.TabIndex = 133;
-      this.tbIndemnizatieDeplasareTransport.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159750);
+      this.tbIndemnizatieDeplasareTransport.Text = WinSalTexts.Dictionar.GetText(159750);
       // 
       // tbIndemnizatieDeplasareAE
       // 
       this.tbIndemnizatieDeplasareAE.AutoSize = true;
       this.tbIndemnizatieDeplasareAE.BackColor = System.Drawing.Color.Transparent;
-      this.tbIndemnizatieDeplasareAE.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareAE.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareAE.Location = new System.Drawing.Point(74, 88);
       this.tbIndemnizatieDeplasareAE.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.tbIndemnizatieDeplasareAE.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(135148);
+      this.tbIndemnizatieDeplasareAE.Name = WinSalTexts.Dictionar.GetText(135148);
       this.tbIndemnizatieDeplasareAE.Size = new System.Drawing.Size(166, 16);
       this.tbIndemnizatieDeplasareAE.TabIndex = 134;
-      this.tbIndemnizatieDeplasareAE.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(135166);
+      this.tbIndemnizatieDeplasareAE.Text = WinSalTexts.Dictionar.GetText(135166);
       // 
       // tbIndemnizatieDeplasareAEValoare
       // 
-      this.tbIndemnizatieDeplasareAEValoare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareAEValoare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareAEValoare.Location = new System.Drawing.Point(244, 85);
       this.tbIndemnizatieDeplasareAEValoare.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareAEValoare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161330);
+      this.tbIndemnizatieDeplasareAEValoare.Name = WinSalTexts.Dictionar.GetText(161330);
       this.tbIndemnizatieDeplasareAEValoare.ReadOnly = true;
       this.tbIndemnizatieDeplasareAEValoare.Size = new System.Drawing.Size(75, 22);
       this.tbIndemnizatieDeplasareAEValoare.TabIndex = 6;
@@ -298,49 +298,49 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.groupBox9.Controls.Add((Control)this.label93);
       this.groupBox9.Controls.Add((Control)this.label99);
       this.groupBox9.Controls.Add((Control)this.label110);
-      this.groupBox9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+      this.groupBox9.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
       this.groupBox9.IsStatPersonalComenzi = false;
       this.groupBox9.IsStatPlataComenzi = false;
       this.groupBox9.Location = new System.Drawing.Point(405, 6);
-      this.groupBox9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(126908);
+      this.groupBox9.Name = WinSalTexts.Dictionar.GetText(126908);
       this.groupBox9.Size = new System.Drawing.Size(490, 390);
       this.groupBox9.TabIndex = 1;
       this.groupBox9.TabStop = false;
-      this.groupBox9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(136038);
+      this.groupBox9.Text = WinSalTexts.Dictionar.GetText(136038);
       // 
       // tbIndemnizatieDeplasareZileCrescuta
       // 
-      this.tbIndemnizatieDeplasareZileCrescuta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareZileCrescuta.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // Entry is capped at two characters (at most 99), which is enough for a day count within one
       // month.
       this.tbIndemnizatieDeplasareZileCrescuta.Location = new System.Drawing.Point(277, 177);
       this.tbIndemnizatieDeplasareZileCrescuta.Margin = new System.Windows.Forms.Padding(2);
       this.tbIndemnizatieDeplasareZileCrescuta.MaxTextLength = 2;
-      this.tbIndemnizatieDeplasareZileCrescuta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162224);
+      this.tbIndemnizatieDeplasareZileCrescuta.Name = WinSalTexts.Dictionar.GetText(162224);
       this.tbIndemnizatieDeplasareZileCrescuta.Size = new System.Drawing.Size(44, 22);
       this.tbIndemnizatieDeplasareZileCrescuta.TabIndex = 10;
       // This box starts with preset text rather than empty text. The same string is preset on the
       // tax box further down and on tbIndDepPerLuniPrecAnterior.
-      this.tbIndemnizatieDeplasareZileCrescuta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+      this.tbIndemnizatieDeplasareZileCrescuta.Text = WinSalTexts.Dictionar.GetText(22688);
       this.tbIndemnizatieDeplasareZileCrescuta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // cbFPC
       // 
       this.cbFPC.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cbFPC.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.cbFPC.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.cbFPC.FormattingEnabled = true;
       this.cbFPC.Location = new System.Drawing.Point(277, 200);
-      this.cbFPC.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162278);
+      this.cbFPC.Name = WinSalTexts.Dictionar.GetText(162278);
       this.cbFPC.Size = new System.Drawing.Size(44, 23);
       this.cbFPC.TabIndex = 12;
       // 
       // cbFC
       // 
       this.cbFC.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cbFC.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.cbFC.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.cbFC.FormattingEnabled = true;
       this.cbFC.Location = new System.Drawing.Point(277, 77);
-      this.cbFC.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162326);
+      this.cbFC.Name = WinSalTexts.Dictionar.GetText(162326);
       this.cbFC.Size = new System.Drawing.Size(44, 23);
       // TabIndex 0 makes this combo the first stop in groupBox9, even though it sits on the third
       // row (y = 77).
@@ -348,15 +348,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareBonImpozabil
       // 
-      this.tbIndemnizatieDeplasareBonImpozabil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareBonImpozabil.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareBonImpozabil.Location = new System.Drawing.Point(336, 357);
       this.tbIndemnizatieDeplasareBonImpozabil.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareBonImpozabil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161384);
+      this.tbIndemnizatieDeplasareBonImpozabil.Name = WinSalTexts.Dictionar.GetText(161384);
       this.tbIndemnizatieDeplasareBonImpozabil.ReadOnly = true;
       this.tbIndemnizatieDeplasareBonImpozabil.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareBonImpozabil.TabIndex = 27;
       this.tbIndemnizatieDeplasareBonImpozabil.TabStop = false;
-      this.tbIndemnizatieDeplasareBonImpozabil.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+      this.tbIndemnizatieDeplasareBonImpozabil.Text = WinSalTexts.Dictionar.GetText(22688);
       this.tbIndemnizatieDeplasareBonImpozabil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // This box is hidden at startup. Its place at (336, 357) stays reserved, so other controls
       // must not be moved onto it while it can still be shown.
@@ -364,13 +364,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareBonScutitImpozit
       // 
-      this.tbIndemnizatieDeplasareBonScutitImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareBonScutitImpozit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareBonScutitImpozit.Location = new System.Drawing.Point(277, 356);
       this.tbIndemnizatieDeplasareBonScutitImpozit.Margin = new System.Windows.Forms.Padding(2);
       // Capped at three characters; this box is also hidden at startup, like its companion and its
       // label.
       this.tbIndemnizatieDeplasareBonScutitImpozit.MaxTextLength = 3;
-      this.tbIndemnizatieDeplasareBonScutitImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162362);
+      this.tbIndemnizatieDeplasareBonScutitImpozit.Name = WinSalTexts.Dictionar.GetText(162362);
       this.tbIndemnizatieDeplasareBonScutitImpozit.Size = new System.Drawing.Size(44, 22);
       this.tbIndemnizatieDeplasareBonScutitImpozit.TabIndex = 26;
       this.tbIndemnizatieDeplasareBonScutitImpozit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -380,23 +380,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label96.AutoSize = true;
       this.label96.BackColor = System.Drawing.Color.Transparent;
-      this.label96.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label96.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label96.Location = new System.Drawing.Point(115, 359);
       this.label96.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label96.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28498);
+      this.label96.Name = WinSalTexts.Dictionar.GetText(28498);
       this.label96.Size = new System.Drawing.Size(159, 16);
       this.label96.TabIndex = 139;
-      this.label96.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(135720);
+      this.label96.Text = WinSalTexts.Dictionar.GetText(135720);
       // The caption is hidden along with the two boxes on the same row (y = 356–359). Showing only
       // some of them would leave an unlabeled box or a caption with no field.
       this.label96.Visible = false;
       // 
       // tbIndemnizatieDeplasareDrepturiZi
       // 
-      this.tbIndemnizatieDeplasareDrepturiZi.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareDrepturiZi.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareDrepturiZi.Location = new System.Drawing.Point(336, 330);
       this.tbIndemnizatieDeplasareDrepturiZi.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareDrepturiZi.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161434);
+      this.tbIndemnizatieDeplasareDrepturiZi.Name = WinSalTexts.Dictionar.GetText(161434);
       this.tbIndemnizatieDeplasareDrepturiZi.ReadOnly = true;
       this.tbIndemnizatieDeplasareDrepturiZi.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareDrepturiZi.TabIndex = 25;
@@ -405,11 +405,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareDrepturiZiImpozabil
       // 
-      this.tbIndemnizatieDeplasareDrepturiZiImpozabil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareDrepturiZiImpozabil.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareDrepturiZiImpozabil.Location = new System.Drawing.Point(277, 329);
       this.tbIndemnizatieDeplasareDrepturiZiImpozabil.Margin = new System.Windows.Forms.Padding(2);
       this.tbIndemnizatieDeplasareDrepturiZiImpozabil.MaxTextLength = 3;
-      this.tbIndemnizatieDeplasareDrepturiZiImpozabil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162406);
+      this.tbIndemnizatieDeplasareDrepturiZiImpozabil.Name = WinSalTexts.Dictionar.GetText(162406);
       this.tbIndemnizatieDeplasareDrepturiZiImpozabil.Size = new System.Drawing.Size(44, 22);
       this.tbIndemnizatieDeplasareDrepturiZiImpozabil.TabIndex = 24;
       this.tbIndemnizatieDeplasareDrepturiZiImpozabil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -418,34 +418,34 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label100.AutoSize = true;
       this.label100.BackColor = System.Drawing.Color.Transparent;
-      this.label100.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label100.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label100.Location = new System.Drawing.Point(172, 332);
       this.label100.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label100.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
+      this.label100.Name = WinSalTexts.Dictionar.GetText(93164);
       this.label100.Size = new System.Drawing.Size(101, 16);
       this.label100.TabIndex = 136;
-      this.label100.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(138346);
+      this.label100.Text = WinSalTexts.Dictionar.GetText(138346);
       // 
       // chkIndemnizatieDeplasareDrepturiPenaliz
       // 
       this.chkIndemnizatieDeplasareDrepturiPenaliz.AutoSize = true;
-      this.chkIndemnizatieDeplasareDrepturiPenaliz.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f);
+      this.chkIndemnizatieDeplasareDrepturiPenaliz.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f);
       this.chkIndemnizatieDeplasareDrepturiPenaliz.Location = new System.Drawing.Point(190, 279);
-      this.chkIndemnizatieDeplasareDrepturiPenaliz.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161466);
+      this.chkIndemnizatieDeplasareDrepturiPenaliz.Name = WinSalTexts.Dictionar.GetText(161466);
       // RightToLeft puts the check square after its text. This places the square next to the value
       // column at x = 336 instead of in front of the caption.
       this.chkIndemnizatieDeplasareDrepturiPenaliz.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
       this.chkIndemnizatieDeplasareDrepturiPenaliz.Size = new System.Drawing.Size(101, 20);
       this.chkIndemnizatieDeplasareDrepturiPenaliz.TabIndex = 20;
-      this.chkIndemnizatieDeplasareDrepturiPenaliz.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(135534);
+      this.chkIndemnizatieDeplasareDrepturiPenaliz.Text = WinSalTexts.Dictionar.GetText(135534);
       this.chkIndemnizatieDeplasareDrepturiPenaliz.UseVisualStyleBackColor = true;
       // 
       // tbIndemnizatieDeplasareDrepturiPenaliz
       // 
-      this.tbIndemnizatieDeplasareDrepturiPenaliz.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareDrepturiPenaliz.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareDrepturiPenaliz.Location = new System.Drawing.Point(336, 277);
       this.tbIndemnizatieDeplasareDrepturiPenaliz.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareDrepturiPenaliz.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162432);
+      this.tbIndemnizatieDeplasareDrepturiPenaliz.Name = WinSalTexts.Dictionar.GetText(162432);
       this.tbIndemnizatieDeplasareDrepturiPenaliz.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareDrepturiPenaliz.TabIndex = 21;
       this.tbIndemnizatieDeplasareDrepturiPenaliz.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -455,10 +455,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareBaza
       // 
-      this.tbIndemnizatieDeplasareBaza.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareBaza.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareBaza.Location = new System.Drawing.Point(336, 304);
       this.tbIndemnizatieDeplasareBaza.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162482);
+      this.tbIndemnizatieDeplasareBaza.Name = WinSalTexts.Dictionar.GetText(162482);
       this.tbIndemnizatieDeplasareBaza.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareBaza.TabIndex = 23;
       // TabStop is false but ReadOnly is not set. The user can still click in and edit, but Tab
@@ -468,10 +468,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareVenitBrutZilnic
       // 
-      this.tbIndemnizatieDeplasareVenitBrutZilnic.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareVenitBrutZilnic.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareVenitBrutZilnic.Location = new System.Drawing.Point(277, 303);
       this.tbIndemnizatieDeplasareVenitBrutZilnic.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareVenitBrutZilnic.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159806);
+      this.tbIndemnizatieDeplasareVenitBrutZilnic.Name = WinSalTexts.Dictionar.GetText(159806);
       this.tbIndemnizatieDeplasareVenitBrutZilnic.Size = new System.Drawing.Size(44, 22);
       // Unlike its right-hand neighbour, this box has no MaxTextLength or TextAlign, so it keeps
       // the control's default limits and alignment.
@@ -481,31 +481,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label104.AutoSize = true;
       this.label104.BackColor = System.Drawing.Color.Transparent;
-      this.label104.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label104.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label104.Location = new System.Drawing.Point(129, 306);
       this.label104.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label104.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(133686);
+      this.label104.Name = WinSalTexts.Dictionar.GetText(133686);
       this.label104.Size = new System.Drawing.Size(144, 16);
       this.label104.TabIndex = 131;
-      this.label104.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159844);
+      this.label104.Text = WinSalTexts.Dictionar.GetText(159844);
       // 
       // tbIndemnizatieDeplasareRazaCST
       // 
       this.tbIndemnizatieDeplasareRazaCST.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.tbIndemnizatieDeplasareRazaCST.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareRazaCST.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareRazaCST.FormattingEnabled = true;
       this.tbIndemnizatieDeplasareRazaCST.Location = new System.Drawing.Point(277, 102);
-      this.tbIndemnizatieDeplasareRazaCST.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162524);
+      this.tbIndemnizatieDeplasareRazaCST.Name = WinSalTexts.Dictionar.GetText(162524);
       this.tbIndemnizatieDeplasareRazaCST.Size = new System.Drawing.Size(44, 23);
       this.tbIndemnizatieDeplasareRazaCST.TabIndex = 2;
       // 
       // tbIndemnizatieDeplasareRazaCAM
       // 
       this.tbIndemnizatieDeplasareRazaCAM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.tbIndemnizatieDeplasareRazaCAM.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareRazaCAM.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareRazaCAM.FormattingEnabled = true;
       this.tbIndemnizatieDeplasareRazaCAM.Location = new System.Drawing.Point(277, 127);
-      this.tbIndemnizatieDeplasareRazaCAM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162562);
+      this.tbIndemnizatieDeplasareRazaCAM.Name = WinSalTexts.Dictionar.GetText(162562);
       this.tbIndemnizatieDeplasareRazaCAM.Size = new System.Drawing.Size(44, 23);
       this.tbIndemnizatieDeplasareRazaCAM.TabIndex = 5;
       // 
@@ -513,76 +513,76 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label108.AutoSize = true;
       this.label108.BackColor = System.Drawing.Color.Transparent;
-      this.label108.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label108.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label108.Location = new System.Drawing.Point(340, 50);
       this.label108.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label108.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(104838);
+      this.label108.Name = WinSalTexts.Dictionar.GetText(104838);
       this.label108.Size = new System.Drawing.Size(56, 16);
       this.label108.TabIndex = 120;
-      this.label108.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(135878);
+      this.label108.Text = WinSalTexts.Dictionar.GetText(135878);
       // 
       // label102
       // 
       this.label102.BackColor = System.Drawing.Color.Transparent;
-      this.label102.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label102.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // The header is two lines tall (height 32) and centred over the right-hand column starting
       // at x = 409.
       this.label102.Location = new System.Drawing.Point(399, 48);
       this.label102.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label102.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101504);
+      this.label102.Name = WinSalTexts.Dictionar.GetText(101504);
       this.label102.Size = new System.Drawing.Size(86, 32);
       this.label102.TabIndex = 120;
-      this.label102.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161494);
+      this.label102.Text = WinSalTexts.Dictionar.GetText(161494);
       this.label102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
       // tbIndemnizatieDeplasareRazaCCI
       // 
-      this.tbIndemnizatieDeplasareRazaCCI.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareRazaCCI.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // This box belongs to the third column (x = 409, width 60), whose right edge of 469 stays
       // inside groupBox9's width of 490.
       this.tbIndemnizatieDeplasareRazaCCI.Location = new System.Drawing.Point(409, 252);
       this.tbIndemnizatieDeplasareRazaCCI.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareRazaCCI.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162590);
+      this.tbIndemnizatieDeplasareRazaCCI.Name = WinSalTexts.Dictionar.GetText(162590);
       this.tbIndemnizatieDeplasareRazaCCI.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareRazaCCI.TabIndex = 19;
       this.tbIndemnizatieDeplasareRazaCCI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareRazaCAM2
       // 
-      this.tbIndemnizatieDeplasareRazaCAM2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareRazaCAM2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareRazaCAM2.Location = new System.Drawing.Point(409, 227);
       this.tbIndemnizatieDeplasareRazaCAM2.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareRazaCAM2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162630);
+      this.tbIndemnizatieDeplasareRazaCAM2.Name = WinSalTexts.Dictionar.GetText(162630);
       this.tbIndemnizatieDeplasareRazaCAM2.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareRazaCAM2.TabIndex = 16;
       this.tbIndemnizatieDeplasareRazaCAM2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareCCI
       // 
-      this.tbIndemnizatieDeplasareCCI.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCCI.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCCI.Location = new System.Drawing.Point(409, 128);
       this.tbIndemnizatieDeplasareCCI.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCCI.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162674);
+      this.tbIndemnizatieDeplasareCCI.Name = WinSalTexts.Dictionar.GetText(162674);
       this.tbIndemnizatieDeplasareCCI.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareCCI.TabIndex = 7;
       this.tbIndemnizatieDeplasareCCI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareCAM
       // 
-      this.tbIndemnizatieDeplasareCAM.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCAM.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCAM.Location = new System.Drawing.Point(409, 103);
       this.tbIndemnizatieDeplasareCAM.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCAM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162734);
+      this.tbIndemnizatieDeplasareCAM.Name = WinSalTexts.Dictionar.GetText(162734);
       this.tbIndemnizatieDeplasareCAM.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareCAM.TabIndex = 4;
       this.tbIndemnizatieDeplasareCAM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareCST
       // 
-      this.tbIndemnizatieDeplasareCST.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCST.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCST.Location = new System.Drawing.Point(337, 251);
       this.tbIndemnizatieDeplasareCST.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCST.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161544);
+      this.tbIndemnizatieDeplasareCST.Name = WinSalTexts.Dictionar.GetText(161544);
       this.tbIndemnizatieDeplasareCST.ReadOnly = true;
       this.tbIndemnizatieDeplasareCST.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareCST.TabIndex = 18;
@@ -591,10 +591,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareComisionAE
       // 
-      this.tbIndemnizatieDeplasareComisionAE.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareComisionAE.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareComisionAE.Location = new System.Drawing.Point(337, 226);
       this.tbIndemnizatieDeplasareComisionAE.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareComisionAE.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162794);
+      this.tbIndemnizatieDeplasareComisionAE.Name = WinSalTexts.Dictionar.GetText(162794);
       this.tbIndemnizatieDeplasareComisionAE.Size = new System.Drawing.Size(60, 22);
       // The tab position comes from a named constant instead of a literal. Changing that constant
       // moves this box in the tab order.
@@ -605,10 +605,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareCAS
       // 
-      this.tbIndemnizatieDeplasareCAS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCAS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCAS.Location = new System.Drawing.Point(337, 201);
       this.tbIndemnizatieDeplasareCAS.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCAS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162822);
+      this.tbIndemnizatieDeplasareCAS.Name = WinSalTexts.Dictionar.GetText(162822);
       this.tbIndemnizatieDeplasareCAS.ReadOnly = true;
       this.tbIndemnizatieDeplasareCAS.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareCAS.TabIndex = 13;
@@ -617,10 +617,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareCASNet
       // 
-      this.tbIndemnizatieDeplasareCASNet.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCASNet.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCASNet.Location = new System.Drawing.Point(337, 177);
       this.tbIndemnizatieDeplasareCASNet.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCASNet.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162876);
+      this.tbIndemnizatieDeplasareCASNet.Name = WinSalTexts.Dictionar.GetText(162876);
       // Unlike the CAS box above it, this one is not read-only; only TabStop is off.
       this.tbIndemnizatieDeplasareCASNet.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareCASNet.TabIndex = 11;
@@ -629,20 +629,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareSomaj
       // 
-      this.tbIndemnizatieDeplasareSomaj.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareSomaj.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareSomaj.Location = new System.Drawing.Point(337, 152);
       this.tbIndemnizatieDeplasareSomaj.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareSomaj.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161568);
+      this.tbIndemnizatieDeplasareSomaj.Name = WinSalTexts.Dictionar.GetText(161568);
       this.tbIndemnizatieDeplasareSomaj.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareSomaj.TabIndex = 9;
       this.tbIndemnizatieDeplasareSomaj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareCASS
       // 
-      this.tbIndemnizatieDeplasareCASS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCASS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCASS.Location = new System.Drawing.Point(337, 127);
       this.tbIndemnizatieDeplasareCASS.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCASS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161626);
+      this.tbIndemnizatieDeplasareCASS.Name = WinSalTexts.Dictionar.GetText(161626);
       this.tbIndemnizatieDeplasareCASS.ReadOnly = true;
       this.tbIndemnizatieDeplasareCASS.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareCASS.TabIndex = 6;
@@ -651,10 +651,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareBrut
       // 
-      this.tbIndemnizatieDeplasareBrut.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareBrut.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareBrut.Location = new System.Drawing.Point(337, 102);
       this.tbIndemnizatieDeplasareBrut.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareBrut.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161670);
+      this.tbIndemnizatieDeplasareBrut.Name = WinSalTexts.Dictionar.GetText(161670);
       this.tbIndemnizatieDeplasareBrut.ReadOnly = true;
       this.tbIndemnizatieDeplasareBrut.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareBrut.TabIndex = 3;
@@ -663,10 +663,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // cbIndemnizatieDeplasare
       // 
-      this.cbIndemnizatieDeplasare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.cbIndemnizatieDeplasare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.cbIndemnizatieDeplasare.Location = new System.Drawing.Point(337, 77);
       this.cbIndemnizatieDeplasare.Margin = new System.Windows.Forms.Padding(2);
-      this.cbIndemnizatieDeplasare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(160110);
+      this.cbIndemnizatieDeplasare.Name = WinSalTexts.Dictionar.GetText(160110);
       this.cbIndemnizatieDeplasare.ReadOnly = true;
       this.cbIndemnizatieDeplasare.Size = new System.Drawing.Size(60, 22);
       this.cbIndemnizatieDeplasare.TabIndex = 1;
@@ -675,12 +675,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareCCI2
       // 
-      this.tbIndemnizatieDeplasareCCI2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCCI2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // This box has no MaxTextLength or TextAlign, so it keeps the defaults, unlike its
       // neighbours in the same column.
       this.tbIndemnizatieDeplasareCCI2.Location = new System.Drawing.Point(277, 225);
       this.tbIndemnizatieDeplasareCCI2.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCCI2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162936);
+      this.tbIndemnizatieDeplasareCCI2.Name = WinSalTexts.Dictionar.GetText(162936);
       this.tbIndemnizatieDeplasareCCI2.Size = new System.Drawing.Size(44, 22);
       this.tbIndemnizatieDeplasareCCI2.TabIndex = 14;
       // 
@@ -688,20 +688,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label95.AutoSize = true;
       this.label95.BackColor = System.Drawing.Color.Transparent;
-      this.label95.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label95.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label95.Location = new System.Drawing.Point(85, 155);
       this.label95.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label95.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161714);
+      this.label95.Name = WinSalTexts.Dictionar.GetText(161714);
       this.label95.Size = new System.Drawing.Size(188, 16);
       this.label95.TabIndex = 128;
-      this.label95.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(138858);
+      this.label95.Text = WinSalTexts.Dictionar.GetText(138858);
       // 
       // tbIndemnizatieDeplasareCAM2
       // 
-      this.tbIndemnizatieDeplasareCAM2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareCAM2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareCAM2.Location = new System.Drawing.Point(277, 152);
       this.tbIndemnizatieDeplasareCAM2.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareCAM2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(159892);
+      this.tbIndemnizatieDeplasareCAM2.Name = WinSalTexts.Dictionar.GetText(159892);
       // At 45 px wide, this box is 1 px wider than the other 44 px boxes in the x = 277 column.
       this.tbIndemnizatieDeplasareCAM2.Size = new System.Drawing.Size(45, 22);
       this.tbIndemnizatieDeplasareCAM2.TabIndex = 8;
@@ -710,33 +710,33 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label118.AutoSize = true;
       this.label118.BackColor = System.Drawing.Color.Transparent;
-      this.label118.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label118.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label118.Location = new System.Drawing.Point(212, 254);
       this.label118.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label118.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161732);
+      this.label118.Name = WinSalTexts.Dictionar.GetText(161732);
       this.label118.Size = new System.Drawing.Size(61, 16);
       this.label118.TabIndex = 126;
-      this.label118.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(135954);
+      this.label118.Text = WinSalTexts.Dictionar.GetText(135954);
       // 
       // label28
       // 
       this.label28.AutoSize = true;
       this.label28.BackColor = System.Drawing.Color.Transparent;
-      this.label28.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label28.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label28.Location = new System.Drawing.Point(47, 80);
       this.label28.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161750);
+      this.label28.Name = WinSalTexts.Dictionar.GetText(161750);
       this.label28.Size = new System.Drawing.Size(226, 16);
       this.label28.TabIndex = 107;
-      this.label28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144082);
+      this.label28.Text = WinSalTexts.Dictionar.GetText(144082);
       // 
       // label226
       // 
-      this.label226.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label226.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label226.Location = new System.Drawing.Point(277, 251);
       this.label226.Margin = new System.Windows.Forms.Padding(2);
       this.label226.MaxTextLength = 3;
-      this.label226.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162958);
+      this.label226.Name = WinSalTexts.Dictionar.GetText(162958);
       this.label226.Size = new System.Drawing.Size(44, 22);
       this.label226.TabIndex = 17;
       this.label226.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -745,63 +745,63 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label94.AutoSize = true;
       this.label94.BackColor = System.Drawing.Color.Transparent;
-      this.label94.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label94.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label94.Location = new System.Drawing.Point(139, 105);
       this.label94.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label94.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161768);
+      this.label94.Name = WinSalTexts.Dictionar.GetText(161768);
       this.label94.Size = new System.Drawing.Size(134, 16);
       this.label94.TabIndex = 109;
-      this.label94.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(139352);
+      this.label94.Text = WinSalTexts.Dictionar.GetText(139352);
       // 
       // label123
       // 
       this.label123.AutoSize = true;
       this.label123.BackColor = System.Drawing.Color.Transparent;
-      this.label123.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label123.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label123.Location = new System.Drawing.Point(184, 229);
       this.label123.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label123.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161786);
+      this.label123.Name = WinSalTexts.Dictionar.GetText(161786);
       this.label123.Size = new System.Drawing.Size(89, 16);
       this.label123.TabIndex = 119;
-      this.label123.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(139160);
+      this.label123.Text = WinSalTexts.Dictionar.GetText(139160);
       // 
       // label93
       // 
       this.label93.AutoSize = true;
       this.label93.BackColor = System.Drawing.Color.Transparent;
-      this.label93.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label93.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label93.Location = new System.Drawing.Point(150, 129);
       this.label93.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label93.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161804);
+      this.label93.Name = WinSalTexts.Dictionar.GetText(161804);
       this.label93.Size = new System.Drawing.Size(123, 16);
       this.label93.TabIndex = 111;
-      this.label93.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(143342);
+      this.label93.Text = WinSalTexts.Dictionar.GetText(143342);
       // 
       // label99
       // 
       this.label99.AutoSize = true;
       this.label99.BackColor = System.Drawing.Color.Transparent;
-      this.label99.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label99.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label99.Location = new System.Drawing.Point(102, 203);
       this.label99.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label99.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161822);
+      this.label99.Name = WinSalTexts.Dictionar.GetText(161822);
       this.label99.Size = new System.Drawing.Size(171, 16);
       this.label99.TabIndex = 117;
-      this.label99.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(142696);
+      this.label99.Text = WinSalTexts.Dictionar.GetText(142696);
       // 
       // label110
       // 
       this.label110.AutoSize = true;
       this.label110.BackColor = System.Drawing.Color.Transparent;
-      this.label110.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label110.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // At x = 2 with a width of 271, this caption ends at 273, just left of the entry column at
       // 277. A longer text would run under it.
       this.label110.Location = new System.Drawing.Point(2, 179);
       this.label110.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label110.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161840);
+      this.label110.Name = WinSalTexts.Dictionar.GetText(161840);
       this.label110.Size = new System.Drawing.Size(271, 16);
       this.label110.TabIndex = 115;
-      this.label110.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(139040);
+      this.label110.Text = WinSalTexts.Dictionar.GetText(139040);
       // 
       // groupBox4
       // 
@@ -834,93 +834,93 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.groupBox4.Controls.Add((Control)this.tbIndemnizatieDeplasareNET);
       // This font is built with the lowercase 9f literal and the others with 9F; both are the same
       // float value.
-      this.groupBox4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Bold);
+      this.groupBox4.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Bold);
       this.groupBox4.IsStatPersonalComenzi = false;
       this.groupBox4.IsStatPlataComenzi = false;
       this.groupBox4.Location = new System.Drawing.Point(6, 6);
-      this.groupBox4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161858);
+      this.groupBox4.Name = WinSalTexts.Dictionar.GetText(161858);
       this.groupBox4.Size = new System.Drawing.Size(392, 390);
       this.groupBox4.TabIndex = 0;
       this.groupBox4.TabStop = false;
-      this.groupBox4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(139596);
+      this.groupBox4.Text = WinSalTexts.Dictionar.GetText(139596);
       // 
       // cbVenituri
       // 
       this.cbVenituri.AutoSize = true;
       // This font is created with GDI character set 204, while every other font here passes 0.
       // Text in this check box is rendered with that character set.
-      this.cbVenituri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 204);
+      this.cbVenituri.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 204);
       this.cbVenituri.Location = new System.Drawing.Point(317, 149);
-      this.cbVenituri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161880);
+      this.cbVenituri.Name = WinSalTexts.Dictionar.GetText(161880);
       this.cbVenituri.Size = new System.Drawing.Size(69, 19);
       this.cbVenituri.TabIndex = 123;
-      this.cbVenituri.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(19310);
+      this.cbVenituri.Text = WinSalTexts.Dictionar.GetText(19310);
       this.cbVenituri.UseVisualStyleBackColor = true;
       // 
       // cbFactori
       // 
       this.cbFactori.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cbFactori.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.cbFactori.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.cbFactori.FormattingEnabled = true;
       // This combo sits at x = 186 while the other small combos in groupBox4 use x = 185, so it is
       // offset by one pixel.
       this.cbFactori.Location = new System.Drawing.Point(186, 123);
-      this.cbFactori.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162976);
+      this.cbFactori.Name = WinSalTexts.Dictionar.GetText(162976);
       this.cbFactori.Size = new System.Drawing.Size(44, 23);
       this.cbFactori.TabIndex = 1;
       // 
       // cbMotivRestituire
       // 
       this.cbMotivRestituire.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cbMotivRestituire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.cbMotivRestituire.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.cbMotivRestituire.FormattingEnabled = true;
       this.cbMotivRestituire.Location = new System.Drawing.Point(185, 221);
-      this.cbMotivRestituire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(163014);
+      this.cbMotivRestituire.Name = WinSalTexts.Dictionar.GetText(163014);
       this.cbMotivRestituire.Size = new System.Drawing.Size(44, 23);
       this.cbMotivRestituire.TabIndex = 10;
       // 
       // label106
       // 
       this.label106.BackColor = System.Drawing.Color.Transparent;
-      this.label106.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label106.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label106.Location = new System.Drawing.Point(306, 87);
       this.label106.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label106.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95658);
+      this.label106.Name = WinSalTexts.Dictionar.GetText(95658);
       this.label106.Size = new System.Drawing.Size(86, 32);
       this.label106.TabIndex = 119;
       // This header uses the same text, size and alignment as label102 in groupBox9. The two
       // column headers match across both panels.
-      this.label106.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161494);
+      this.label106.Text = WinSalTexts.Dictionar.GetText(161494);
       this.label106.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
       // label117
       // 
       this.label117.AutoSize = true;
       this.label117.BackColor = System.Drawing.Color.Transparent;
-      this.label117.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label117.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label117.Location = new System.Drawing.Point(248, 89);
       this.label117.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label117.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95812);
+      this.label117.Name = WinSalTexts.Dictionar.GetText(95812);
       this.label117.Size = new System.Drawing.Size(56, 16);
       this.label117.TabIndex = 118;
-      this.label117.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(135878);
+      this.label117.Text = WinSalTexts.Dictionar.GetText(135878);
       // 
       // tbIndemnizatieDeplasareZileDeplasare
       // 
-      this.tbIndemnizatieDeplasareZileDeplasare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareZileDeplasare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareZileDeplasare.Location = new System.Drawing.Point(317, 175);
       this.tbIndemnizatieDeplasareZileDeplasare.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareZileDeplasare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(163044);
+      this.tbIndemnizatieDeplasareZileDeplasare.Name = WinSalTexts.Dictionar.GetText(163044);
       this.tbIndemnizatieDeplasareZileDeplasare.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareZileDeplasare.TabIndex = 7;
       this.tbIndemnizatieDeplasareZileDeplasare.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareZileRestituire
       // 
-      this.tbIndemnizatieDeplasareZileRestituire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareZileRestituire.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareZileRestituire.Location = new System.Drawing.Point(244, 222);
       this.tbIndemnizatieDeplasareZileRestituire.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareZileRestituire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161906);
+      this.tbIndemnizatieDeplasareZileRestituire.Name = WinSalTexts.Dictionar.GetText(161906);
       this.tbIndemnizatieDeplasareZileRestituire.ReadOnly = true;
       this.tbIndemnizatieDeplasareZileRestituire.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareZileRestituire.TabIndex = 11;
@@ -929,10 +929,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareZileNLP
       // 
-      this.tbIndemnizatieDeplasareZileNLP.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareZileNLP.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareZileNLP.Location = new System.Drawing.Point(244, 198);
       this.tbIndemnizatieDeplasareZileNLP.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareZileNLP.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161942);
+      this.tbIndemnizatieDeplasareZileNLP.Name = WinSalTexts.Dictionar.GetText(161942);
       this.tbIndemnizatieDeplasareZileNLP.ReadOnly = true;
       this.tbIndemnizatieDeplasareZileNLP.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareZileNLP.TabIndex = 9;
@@ -941,10 +941,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareImpozit
       // 
-      this.tbIndemnizatieDeplasareImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareImpozit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareImpozit.Location = new System.Drawing.Point(244, 174);
       this.tbIndemnizatieDeplasareImpozit.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(161982);
+      this.tbIndemnizatieDeplasareImpozit.Name = WinSalTexts.Dictionar.GetText(161982);
       this.tbIndemnizatieDeplasareImpozit.ReadOnly = true;
       this.tbIndemnizatieDeplasareImpozit.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareImpozit.TabIndex = 6;
@@ -953,10 +953,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareDeScazut
       // 
-      this.tbIndemnizatieDeplasareDeScazut.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareDeScazut.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareDeScazut.Location = new System.Drawing.Point(244, 150);
       this.tbIndemnizatieDeplasareDeScazut.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareDeScazut.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162038);
+      this.tbIndemnizatieDeplasareDeScazut.Name = WinSalTexts.Dictionar.GetText(162038);
       this.tbIndemnizatieDeplasareDeScazut.ReadOnly = true;
       this.tbIndemnizatieDeplasareDeScazut.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareDeScazut.TabIndex = 4;
@@ -965,25 +965,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndDepPerLuniPrecAnterior
       // 
-      this.tbIndDepPerLuniPrecAnterior.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndDepPerLuniPrecAnterior.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndDepPerLuniPrecAnterior.Location = new System.Drawing.Point(244, 125);
       this.tbIndDepPerLuniPrecAnterior.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndDepPerLuniPrecAnterior.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162094);
+      this.tbIndDepPerLuniPrecAnterior.Name = WinSalTexts.Dictionar.GetText(162094);
       // This box is read-only and preset with the same starting text as the other preset fields.
       // The user never types this value.
       this.tbIndDepPerLuniPrecAnterior.ReadOnly = true;
       this.tbIndDepPerLuniPrecAnterior.Size = new System.Drawing.Size(60, 22);
       this.tbIndDepPerLuniPrecAnterior.TabIndex = 2;
       this.tbIndDepPerLuniPrecAnterior.TabStop = false;
-      this.tbIndDepPerLuniPrecAnterior.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+      this.tbIndDepPerLuniPrecAnterior.Text = WinSalTexts.Dictionar.GetText(22688);
       this.tbIndDepPerLuniPrecAnterior.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
       // tbIndemnizatieDeplasareImpozabil
       // 
-      this.tbIndemnizatieDeplasareImpozabil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareImpozabil.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareImpozabil.Location = new System.Drawing.Point(185, 197);
       this.tbIndemnizatieDeplasareImpozabil.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareImpozabil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(163244);
+      this.tbIndemnizatieDeplasareImpozabil.Name = WinSalTexts.Dictionar.GetText(163244);
       this.tbIndemnizatieDeplasareImpozabil.Size = new System.Drawing.Size(44, 22);
       // This is an entry field with no MaxTextLength, unlike tbIndDepPerLuniPrecPrealabil two rows
       // up, which is capped at three.
@@ -991,10 +991,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareFOGACASS
       // 
-      this.tbIndemnizatieDeplasareFOGACASS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareFOGACASS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareFOGACASS.Location = new System.Drawing.Point(185, 173);
       this.tbIndemnizatieDeplasareFOGACASS.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareFOGACASS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(160150);
+      this.tbIndemnizatieDeplasareFOGACASS.Name = WinSalTexts.Dictionar.GetText(160150);
       this.tbIndemnizatieDeplasareFOGACASS.Size = new System.Drawing.Size(44, 22);
       this.tbIndemnizatieDeplasareFOGACASS.TabIndex = 5;
       // 
@@ -1002,20 +1002,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label103.AutoSize = true;
       this.label103.BackColor = System.Drawing.Color.Transparent;
-      this.label103.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label103.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label103.Location = new System.Drawing.Point(51, 60);
       this.label103.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label103.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(143864);
+      this.label103.Name = WinSalTexts.Dictionar.GetText(143864);
       this.label103.Size = new System.Drawing.Size(130, 16);
       this.label103.TabIndex = 103;
-      this.label103.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(143882);
+      this.label103.Text = WinSalTexts.Dictionar.GetText(143882);
       // 
       // tbIndemnizatieDeplasareBrut2
       // 
-      this.tbIndemnizatieDeplasareBrut2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareBrut2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareBrut2.Location = new System.Drawing.Point(185, 55);
       this.tbIndemnizatieDeplasareBrut2.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareBrut2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162138);
+      this.tbIndemnizatieDeplasareBrut2.Name = WinSalTexts.Dictionar.GetText(162138);
       this.tbIndemnizatieDeplasareBrut2.ReadOnly = true;
       this.tbIndemnizatieDeplasareBrut2.Size = new System.Drawing.Size(90, 22);
       this.tbIndemnizatieDeplasareBrut2.TabIndex = 0;
@@ -1026,33 +1026,33 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label113.AutoSize = true;
       this.label113.BackColor = System.Drawing.Color.Transparent;
-      this.label113.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label113.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label113.Location = new System.Drawing.Point(61, 128);
       this.label113.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label113.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101724);
+      this.label113.Name = WinSalTexts.Dictionar.GetText(101724);
       this.label113.Size = new System.Drawing.Size(120, 16);
       this.label113.TabIndex = 93;
-      this.label113.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(143996);
+      this.label113.Text = WinSalTexts.Dictionar.GetText(143996);
       // 
       // label109
       // 
       this.label109.AutoSize = true;
       this.label109.BackColor = System.Drawing.Color.Transparent;
-      this.label109.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label109.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label109.Location = new System.Drawing.Point(11, 152);
       this.label109.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label109.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101578);
+      this.label109.Name = WinSalTexts.Dictionar.GetText(101578);
       this.label109.Size = new System.Drawing.Size(170, 16);
       this.label109.TabIndex = 95;
-      this.label109.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28588);
+      this.label109.Text = WinSalTexts.Dictionar.GetText(28588);
       // 
       // tbIndDepPerLuniPrecPrealabil
       // 
-      this.tbIndDepPerLuniPrecPrealabil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndDepPerLuniPrecPrealabil.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndDepPerLuniPrecPrealabil.Location = new System.Drawing.Point(185, 149);
       this.tbIndDepPerLuniPrecPrealabil.Margin = new System.Windows.Forms.Padding(2);
       this.tbIndDepPerLuniPrecPrealabil.MaxTextLength = 3;
-      this.tbIndDepPerLuniPrecPrealabil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(163116);
+      this.tbIndDepPerLuniPrecPrealabil.Name = WinSalTexts.Dictionar.GetText(163116);
       this.tbIndDepPerLuniPrecPrealabil.Size = new System.Drawing.Size(44, 22);
       this.tbIndDepPerLuniPrecPrealabil.TabIndex = 3;
       this.tbIndDepPerLuniPrecPrealabil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1061,46 +1061,46 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label52.AutoSize = true;
       this.label52.BackColor = System.Drawing.Color.Transparent;
-      this.label52.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label52.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label52.Location = new System.Drawing.Point(6, 176);
       this.label52.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label52.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(141676);
+      this.label52.Name = WinSalTexts.Dictionar.GetText(141676);
       this.label52.Size = new System.Drawing.Size(175, 16);
       this.label52.TabIndex = 97;
-      this.label52.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144266);
+      this.label52.Text = WinSalTexts.Dictionar.GetText(144266);
       // 
       // tbIndemnizatieDeplasareDedRest
       // 
       this.tbIndemnizatieDeplasareDedRest.AutoSize = true;
       this.tbIndemnizatieDeplasareDedRest.BackColor = System.Drawing.Color.Transparent;
-      this.tbIndemnizatieDeplasareDedRest.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareDedRest.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareDedRest.Location = new System.Drawing.Point(67, 224);
       this.tbIndemnizatieDeplasareDedRest.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.tbIndemnizatieDeplasareDedRest.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144324);
+      this.tbIndemnizatieDeplasareDedRest.Name = WinSalTexts.Dictionar.GetText(144324);
       this.tbIndemnizatieDeplasareDedRest.Size = new System.Drawing.Size(114, 16);
       this.tbIndemnizatieDeplasareDedRest.TabIndex = 101;
-      this.tbIndemnizatieDeplasareDedRest.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144360);
+      this.tbIndemnizatieDeplasareDedRest.Text = WinSalTexts.Dictionar.GetText(144360);
       // 
       // tbIndemnizatieDeplasareNET
       // 
       this.tbIndemnizatieDeplasareNET.AutoSize = true;
       this.tbIndemnizatieDeplasareNET.BackColor = System.Drawing.Color.Transparent;
-      this.tbIndemnizatieDeplasareNET.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareNET.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareNET.Location = new System.Drawing.Point(66, 200);
       this.tbIndemnizatieDeplasareNET.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.tbIndemnizatieDeplasareNET.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144396);
+      this.tbIndemnizatieDeplasareNET.Name = WinSalTexts.Dictionar.GetText(144396);
       this.tbIndemnizatieDeplasareNET.Size = new System.Drawing.Size(115, 16);
       this.tbIndemnizatieDeplasareNET.TabIndex = 99;
-      this.tbIndemnizatieDeplasareNET.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144436);
+      this.tbIndemnizatieDeplasareNET.Text = WinSalTexts.Dictionar.GetText(144436);
       // 
       // tbIndemnizatieDeplasareRestitutie
       // 
-      this.tbIndemnizatieDeplasareRestitutie.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareRestitutie.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       // At y = 363 with a height of 22, the bottom edge is 385, just inside groupBox4's height of
       // 390. The box starts hidden, together with its label.
       this.tbIndemnizatieDeplasareRestitutie.Location = new System.Drawing.Point(244, 363);
       this.tbIndemnizatieDeplasareRestitutie.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareRestitutie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(162194);
+      this.tbIndemnizatieDeplasareRestitutie.Name = WinSalTexts.Dictionar.GetText(162194);
       this.tbIndemnizatieDeplasareRestitutie.ReadOnly = true;
       this.tbIndemnizatieDeplasareRestitutie.Size = new System.Drawing.Size(75, 22);
       this.tbIndemnizatieDeplasareRestitutie.TabIndex = 137;
@@ -1112,13 +1112,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       this.label126.AutoSize = true;
       this.label126.BackColor = System.Drawing.Color.Transparent;
-      this.label126.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.label126.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.label126.Location = new System.Drawing.Point(182, 366);
       this.label126.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.label126.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(142956);
+      this.label126.Name = WinSalTexts.Dictionar.GetText(142956);
       this.label126.Size = new System.Drawing.Size(56, 16);
       this.label126.TabIndex = 138;
-      this.label126.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(160002);
+      this.label126.Text = WinSalTexts.Dictionar.GetText(160002);
       // This caption is hidden with tbIndemnizatieDeplasareRestitutie, so the pair shows or hides
       // as one row.
       this.label126.Visible = false;
@@ -1134,10 +1134,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // 
       // tbIndemnizatieDeplasareDrepturiPenaliz2
       // 
-      this.tbIndemnizatieDeplasareDrepturiPenaliz2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      this.tbIndemnizatieDeplasareDrepturiPenaliz2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
       this.tbIndemnizatieDeplasareDrepturiPenaliz2.Location = new System.Drawing.Point(409, 278);
       this.tbIndemnizatieDeplasareDrepturiPenaliz2.Margin = new System.Windows.Forms.Padding(2);
-      this.tbIndemnizatieDeplasareDrepturiPenaliz2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(163166);
+      this.tbIndemnizatieDeplasareDrepturiPenaliz2.Name = WinSalTexts.Dictionar.GetText(163166);
       this.tbIndemnizatieDeplasareDrepturiPenaliz2.Size = new System.Drawing.Size(60, 22);
       this.tbIndemnizatieDeplasareDrepturiPenaliz2.TabIndex = 140;
       this.tbIndemnizatieDeplasareDrepturiPenaliz2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1152,7 +1152,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.Controls.Add((Control)this.groupBoxIndemnizatieDeplasare);
       this.Controls.Add((Control)this.groupBox9);
       this.Controls.Add((Control)this.groupBox4);
-      this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(160180);
+      this.Name = WinSalTexts.Dictionar.GetText(160180);
       // The control is 900×560. The right-most panel edge is 895 and the bottom panel ends at 402
       // + 159 = 561.
       this.Size = new System.Drawing.Size(900, 560);

@@ -198,7 +198,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if (gbEchivalareGradDidactic != null && gbEchivalareGradDidactic.Visible && !string.IsNullOrEmpty(cmbEchivalareGradDidactic.Text))
             {
                 StatPlataDetaliiRow detaliiPersoana = editDate.DetaliiPersoana;
-                detaliiPersoana.EchivalareGradDidactic = new bool?(cmbEchivalareGradDidactic.Text == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13758) ? true : false);
+                detaliiPersoana.EchivalareGradDidactic = new bool?(cmbEchivalareGradDidactic.Text == WinSalTexts.Dictionar.GetText(13758) ? true : false);
                 if (detaliiPersoana.EchivalareGradDidactic.GetValueOrDefault())
                 {
                     detaliiPersoana.NrOrdinAcordareGrad = txtNrOrdinAcordareGrad.Text;

@@ -13,24 +13,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label8.AutoSize = true;
             this.label8.BackColor = System.Drawing.Color.Transparent;
-            this.label8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label8.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label8.Location = new System.Drawing.Point(518, 186);
             this.label8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145002);
+            this.label8.Name = WinSalTexts.Dictionar.GetText(145002);
             this.label8.Size = new System.Drawing.Size(153, 16);
             this.label8.TabIndex = 148;
-            this.label8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
+            this.label8.Text = WinSalTexts.Dictionar.GetText(145020);
             // 
             // lbl_ConcediiBrut
             // 
             this.lbl_ConcediiBrut.AutoSize = true;
             this.lbl_ConcediiBrut.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_ConcediiBrut.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ConcediiBrut.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_ConcediiBrut.Location = new System.Drawing.Point(704, 307);
-            this.lbl_ConcediiBrut.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+            this.lbl_ConcediiBrut.Name = WinSalTexts.Dictionar.GetText(39002);
             this.lbl_ConcediiBrut.Size = new System.Drawing.Size(162, 20);
             this.lbl_ConcediiBrut.TabIndex = 152;
-            this.lbl_ConcediiBrut.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
+            this.lbl_ConcediiBrut.Text = WinSalTexts.Dictionar.GetText(145074);
             // 
             // grpIncadrare
             // 
@@ -145,41 +145,41 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.grpIncadrare.Controls.Add(this.label28);
             this.grpIncadrare.Controls.Add(this.cbPOTeritoriul);
             this.grpIncadrare.Controls.Add(this.cmbNormaMunca);
-            this.grpIncadrare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.grpIncadrare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
             this.grpIncadrare.IsStatAvansComenzi = false;
             this.grpIncadrare.IsStatPersonalComenzi = false;
             this.grpIncadrare.IsStatPlataComenzi = false;
             this.grpIncadrare.Location = new System.Drawing.Point(0, 0);
-            this.grpIncadrare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145118);
+            this.grpIncadrare.Name = WinSalTexts.Dictionar.GetText(145118);
             this.grpIncadrare.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.grpIncadrare.Size = new System.Drawing.Size(997, 470);
             this.grpIncadrare.TabIndex = 0;
             this.grpIncadrare.TabStop = false;
-            this.grpIncadrare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29972);
+            this.grpIncadrare.Text = WinSalTexts.Dictionar.GetText(29972);
             // 
             // label_SumaNetaDeContinuat
             // 
             this.label_SumaNetaDeContinuat.BackColor = System.Drawing.Color.Transparent;
-            this.label_SumaNetaDeContinuat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SumaNetaDeContinuat.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_SumaNetaDeContinuat.Location = new System.Drawing.Point(498, 295);
             this.label_SumaNetaDeContinuat.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_SumaNetaDeContinuat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145162);
+            this.label_SumaNetaDeContinuat.Name = WinSalTexts.Dictionar.GetText(145162);
             this.label_SumaNetaDeContinuat.Size = new System.Drawing.Size(65, 20);
             this.label_SumaNetaDeContinuat.TabIndex = 218;
-            this.label_SumaNetaDeContinuat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145200);
+            this.label_SumaNetaDeContinuat.Text = WinSalTexts.Dictionar.GetText(145200);
             this.label_SumaNetaDeContinuat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label_SumaNetaDeContinuat.Visible = false;
             // 
             // label_SumaBruta
             // 
             this.label_SumaBruta.BackColor = System.Drawing.Color.Transparent;
-            this.label_SumaBruta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SumaBruta.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_SumaBruta.Location = new System.Drawing.Point(445, 295);
             this.label_SumaBruta.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_SumaBruta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145222);
+            this.label_SumaBruta.Name = WinSalTexts.Dictionar.GetText(145222);
             this.label_SumaBruta.Size = new System.Drawing.Size(53, 20);
             this.label_SumaBruta.TabIndex = 217;
-            this.label_SumaBruta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
+            this.label_SumaBruta.Text = WinSalTexts.Dictionar.GetText(140852);
             this.label_SumaBruta.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label_SumaBruta.Visible = false;
             // 
@@ -190,7 +190,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta7.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta7.Location = new System.Drawing.Point(505, 343);
             this.decimalTextBox_SumaBruta7.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta7.MaxLength = 11;
@@ -200,13 +200,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145262);
+            this.decimalTextBox_SumaBruta7.Name = WinSalTexts.Dictionar.GetText(145262);
             this.decimalTextBox_SumaBruta7.ReadOnly = true;
             this.decimalTextBox_SumaBruta7.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaBruta7.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta7.TabIndex = 216;
             this.decimalTextBox_SumaBruta7.TabStop = false;
-            this.decimalTextBox_SumaBruta7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta7.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SumaBruta7.Visible = false;
             // 
@@ -217,7 +217,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta7.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta7.Location = new System.Drawing.Point(504, 318);
             this.decimalTextBox_SumaNeta7.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta7.MaxLength = 11;
@@ -227,11 +227,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145334);
+            this.decimalTextBox_SumaNeta7.Name = WinSalTexts.Dictionar.GetText(145334);
             this.decimalTextBox_SumaNeta7.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaNeta7.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta7.TabIndex = 215;
-            this.decimalTextBox_SumaNeta7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta7.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SumaNeta7.Visible = false;
             // 
@@ -239,25 +239,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.checkBox_FunctieImpozit.AutoSize = true;
             this.checkBox_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox_FunctieImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_FunctieImpozit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_FunctieImpozit.Location = new System.Drawing.Point(381, 156);
-            this.checkBox_FunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145390);
+            this.checkBox_FunctieImpozit.Name = WinSalTexts.Dictionar.GetText(145390);
             this.checkBox_FunctieImpozit.Size = new System.Drawing.Size(93, 20);
             this.checkBox_FunctieImpozit.TabIndex = 214;
-            this.checkBox_FunctieImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145436);
+            this.checkBox_FunctieImpozit.Text = WinSalTexts.Dictionar.GetText(145436);
             this.checkBox_FunctieImpozit.UseVisualStyleBackColor = false;
             this.checkBox_FunctieImpozit.Visible = false;
             // 
             // label40
             // 
             this.label40.BackColor = System.Drawing.Color.Transparent;
-            this.label40.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label40.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label40.Location = new System.Drawing.Point(465, 272);
             this.label40.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label40.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145466);
+            this.label40.Name = WinSalTexts.Dictionar.GetText(145466);
             this.label40.Size = new System.Drawing.Size(77, 20);
             this.label40.TabIndex = 213;
-            this.label40.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145496);
+            this.label40.Text = WinSalTexts.Dictionar.GetText(145496);
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label40.Visible = false;
             // 
@@ -268,7 +268,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta6.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta6.Location = new System.Drawing.Point(447, 343);
             this.decimalTextBox_SumaBruta6.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta6.MaxLength = 11;
@@ -278,13 +278,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145516);
+            this.decimalTextBox_SumaBruta6.Name = WinSalTexts.Dictionar.GetText(145516);
             this.decimalTextBox_SumaBruta6.ReadOnly = true;
             this.decimalTextBox_SumaBruta6.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaBruta6.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta6.TabIndex = 212;
             this.decimalTextBox_SumaBruta6.TabStop = false;
-            this.decimalTextBox_SumaBruta6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta6.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SumaBruta6.Visible = false;
             // 
@@ -295,7 +295,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta6.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta6.Location = new System.Drawing.Point(446, 318);
             this.decimalTextBox_SumaNeta6.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta6.MaxLength = 11;
@@ -305,11 +305,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145590);
+            this.decimalTextBox_SumaNeta6.Name = WinSalTexts.Dictionar.GetText(145590);
             this.decimalTextBox_SumaNeta6.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaNeta6.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta6.TabIndex = 211;
-            this.decimalTextBox_SumaNeta6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta6.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SumaNeta6.Visible = false;
             // 
@@ -318,10 +318,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cbModalitatePlata.BackColor = System.Drawing.Color.Transparent;
             this.cbModalitatePlata.DisableMessagePopup = false;
             this.cbModalitatePlata.DropDownWidth = 300;
-            this.cbModalitatePlata.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F);
+            this.cbModalitatePlata.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F);
             this.cbModalitatePlata.Location = new System.Drawing.Point(112, 84);
             this.cbModalitatePlata.Margin = new System.Windows.Forms.Padding(5);
-            this.cbModalitatePlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145648);
+            this.cbModalitatePlata.Name = WinSalTexts.Dictionar.GetText(145648);
             this.cbModalitatePlata.Size = new System.Drawing.Size(431, 20);
             this.cbModalitatePlata.TabIndex = 153;
             // 
@@ -329,23 +329,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_ModalitatePlata.AutoSize = true;
             this.label_ModalitatePlata.BackColor = System.Drawing.Color.Transparent;
-            this.label_ModalitatePlata.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_ModalitatePlata.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_ModalitatePlata.Location = new System.Drawing.Point(15, 87);
             this.label_ModalitatePlata.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_ModalitatePlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145720);
+            this.label_ModalitatePlata.Name = WinSalTexts.Dictionar.GetText(145720);
             this.label_ModalitatePlata.Size = new System.Drawing.Size(97, 16);
             this.label_ModalitatePlata.TabIndex = 154;
-            this.label_ModalitatePlata.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132660);
+            this.label_ModalitatePlata.Text = WinSalTexts.Dictionar.GetText(132660);
             // 
             // ucDropDownList_CategoriePensieMilitara
             // 
             this.ucDropDownList_CategoriePensieMilitara.DataSource = null;
             this.ucDropDownList_CategoriePensieMilitara.DisableMessagePopup = false;
             this.ucDropDownList_CategoriePensieMilitara.DropDownWidth = 500;
-            this.ucDropDownList_CategoriePensieMilitara.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_CategoriePensieMilitara.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_CategoriePensieMilitara.Location = new System.Drawing.Point(765, 350);
             this.ucDropDownList_CategoriePensieMilitara.Margin = new System.Windows.Forms.Padding(5);
-            this.ucDropDownList_CategoriePensieMilitara.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145762);
+            this.ucDropDownList_CategoriePensieMilitara.Name = WinSalTexts.Dictionar.GetText(145762);
             this.ucDropDownList_CategoriePensieMilitara.SelectedIndex = -1;
             this.ucDropDownList_CategoriePensieMilitara.SelectedItem = null;
             this.ucDropDownList_CategoriePensieMilitara.SelectedValue = 0;
@@ -357,21 +357,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_FunctieOrganigrama.AutoSize = true;
             this.label_FunctieOrganigrama.BackColor = System.Drawing.Color.Transparent;
-            this.label_FunctieOrganigrama.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieOrganigrama.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_FunctieOrganigrama.Location = new System.Drawing.Point(678, 353);
             this.label_FunctieOrganigrama.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_FunctieOrganigrama.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145810);
+            this.label_FunctieOrganigrama.Name = WinSalTexts.Dictionar.GetText(145810);
             this.label_FunctieOrganigrama.Size = new System.Drawing.Size(80, 16);
             this.label_FunctieOrganigrama.TabIndex = 210;
-            this.label_FunctieOrganigrama.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145840);
+            this.label_FunctieOrganigrama.Text = WinSalTexts.Dictionar.GetText(145840);
             // 
             // textBox_DataIntrare
             // 
-            this.textBox_DataIntrare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.textBox_DataIntrare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.textBox_DataIntrare.Location = new System.Drawing.Point(861, 218);
             this.textBox_DataIntrare.Margin = new System.Windows.Forms.Padding(2);
             this.textBox_DataIntrare.MaxLength = 12;
-            this.textBox_DataIntrare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145872);
+            this.textBox_DataIntrare.Name = WinSalTexts.Dictionar.GetText(145872);
             this.textBox_DataIntrare.Size = new System.Drawing.Size(124, 22);
             this.textBox_DataIntrare.TabIndex = 37;
             // 
@@ -379,22 +379,22 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label30.AutoSize = true;
             this.label30.BackColor = System.Drawing.Color.Transparent;
-            this.label30.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label30.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label30.Location = new System.Drawing.Point(858, 202);
             this.label30.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145906);
+            this.label30.Name = WinSalTexts.Dictionar.GetText(145906);
             this.label30.Size = new System.Drawing.Size(121, 16);
             this.label30.TabIndex = 208;
-            this.label30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145936);
+            this.label30.Text = WinSalTexts.Dictionar.GetText(145936);
             // 
             // calendarDateTextbox_DataIntrare
             // 
             this.calendarDateTextbox_DataIntrare.DisableLeaveEvent = false;
-            this.calendarDateTextbox_DataIntrare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.calendarDateTextbox_DataIntrare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
             this.calendarDateTextbox_DataIntrare.FormatLLAAAA = false;
             this.calendarDateTextbox_DataIntrare.IgnoreThrownException = false;
             this.calendarDateTextbox_DataIntrare.Location = new System.Drawing.Point(861, 242);
-            this.calendarDateTextbox_DataIntrare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145990);
+            this.calendarDateTextbox_DataIntrare.Name = WinSalTexts.Dictionar.GetText(145990);
             this.calendarDateTextbox_DataIntrare.Size = new System.Drawing.Size(124, 22);
             this.calendarDateTextbox_DataIntrare.TabIndex = 38;
             this.calendarDateTextbox_DataIntrare.Value = null;
@@ -404,25 +404,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.checkBox_Perioade.AutoSize = true;
             this.checkBox_Perioade.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox_Perioade.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_Perioade.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_Perioade.Location = new System.Drawing.Point(474, 156);
-            this.checkBox_Perioade.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146038);
+            this.checkBox_Perioade.Name = WinSalTexts.Dictionar.GetText(146038);
             this.checkBox_Perioade.Size = new System.Drawing.Size(69, 20);
             this.checkBox_Perioade.TabIndex = 206;
-            this.checkBox_Perioade.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146072);
+            this.checkBox_Perioade.Text = WinSalTexts.Dictionar.GetText(146072);
             this.checkBox_Perioade.UseVisualStyleBackColor = false;
             this.checkBox_Perioade.Visible = false;
             // 
             // label_OraLaLucru
             // 
             this.label_OraLaLucru.BackColor = System.Drawing.Color.Transparent;
-            this.label_OraLaLucru.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_OraLaLucru.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_OraLaLucru.Location = new System.Drawing.Point(379, 253);
             this.label_OraLaLucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_OraLaLucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146090);
+            this.label_OraLaLucru.Name = WinSalTexts.Dictionar.GetText(146090);
             this.label_OraLaLucru.Size = new System.Drawing.Size(60, 20);
             this.label_OraLaLucru.TabIndex = 205;
-            this.label_OraLaLucru.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
+            this.label_OraLaLucru.Text = WinSalTexts.Dictionar.GetText(146114);
             this.label_OraLaLucru.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // ucDropDownList_Coloana5
@@ -431,10 +431,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDropDownList_Coloana5.DisableMessagePopup = false;
             this.ucDropDownList_Coloana5.DropDownWidth = 92;
             this.ucDropDownList_Coloana5.Enabled = false;
-            this.ucDropDownList_Coloana5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Coloana5.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_Coloana5.Location = new System.Drawing.Point(374, 273);
             this.ucDropDownList_Coloana5.Margin = new System.Windows.Forms.Padding(5);
-            this.ucDropDownList_Coloana5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146126);
+            this.ucDropDownList_Coloana5.Name = WinSalTexts.Dictionar.GetText(146126);
             this.ucDropDownList_Coloana5.SelectedIndex = -1;
             this.ucDropDownList_Coloana5.SelectedItem = null;
             this.ucDropDownList_Coloana5.SelectedValue = 0;
@@ -449,7 +449,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta5.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta5.Location = new System.Drawing.Point(374, 343);
             this.decimalTextBox_SumaBruta5.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta5.MaxLength = 11;
@@ -459,13 +459,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146202);
+            this.decimalTextBox_SumaBruta5.Name = WinSalTexts.Dictionar.GetText(146202);
             this.decimalTextBox_SumaBruta5.ReadOnly = true;
             this.decimalTextBox_SumaBruta5.Size = new System.Drawing.Size(70, 22);
             this.decimalTextBox_SumaBruta5.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta5.TabIndex = 203;
             this.decimalTextBox_SumaBruta5.TabStop = false;
-            this.decimalTextBox_SumaBruta5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta5.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // decimalTextBox_SumaNeta5
@@ -475,7 +475,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta5.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta5.Location = new System.Drawing.Point(374, 318);
             this.decimalTextBox_SumaNeta5.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta5.MaxLength = 11;
@@ -485,34 +485,34 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146260);
+            this.decimalTextBox_SumaNeta5.Name = WinSalTexts.Dictionar.GetText(146260);
             this.decimalTextBox_SumaNeta5.Size = new System.Drawing.Size(70, 22);
             this.decimalTextBox_SumaNeta5.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta5.TabIndex = 202;
-            this.decimalTextBox_SumaNeta5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta5.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label35
             // 
             this.label35.AutoSize = true;
             this.label35.BackColor = System.Drawing.Color.Transparent;
-            this.label35.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label35.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label35.Location = new System.Drawing.Point(180, 62);
             this.label35.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label35.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
+            this.label35.Name = WinSalTexts.Dictionar.GetText(93164);
             this.label35.Size = new System.Drawing.Size(99, 16);
             this.label35.TabIndex = 201;
-            this.label35.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146302);
+            this.label35.Text = WinSalTexts.Dictionar.GetText(146302);
             // 
             // ucDropDownList_Iesire
             // 
             this.ucDropDownList_Iesire.DataSource = null;
             this.ucDropDownList_Iesire.DisableMessagePopup = false;
             this.ucDropDownList_Iesire.DropDownWidth = 92;
-            this.ucDropDownList_Iesire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Iesire.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_Iesire.Location = new System.Drawing.Point(277, 60);
             this.ucDropDownList_Iesire.Margin = new System.Windows.Forms.Padding(5);
-            this.ucDropDownList_Iesire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146350);
+            this.ucDropDownList_Iesire.Name = WinSalTexts.Dictionar.GetText(146350);
             this.ucDropDownList_Iesire.SelectedIndex = -1;
             this.ucDropDownList_Iesire.SelectedItem = null;
             this.ucDropDownList_Iesire.SelectedValue = 0;
@@ -524,12 +524,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.checkBox_SumaNeta.AutoSize = true;
             this.checkBox_SumaNeta.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox_SumaNeta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_SumaNeta.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_SumaNeta.Location = new System.Drawing.Point(365, 138);
-            this.checkBox_SumaNeta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146416);
+            this.checkBox_SumaNeta.Name = WinSalTexts.Dictionar.GetText(146416);
             this.checkBox_SumaNeta.Size = new System.Drawing.Size(86, 20);
             this.checkBox_SumaNeta.TabIndex = 7;
-            this.checkBox_SumaNeta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146458);
+            this.checkBox_SumaNeta.Text = WinSalTexts.Dictionar.GetText(146458);
             this.checkBox_SumaNeta.UseVisualStyleBackColor = false;
             // 
             // ucDropDownList_Coloana4
@@ -537,10 +537,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDropDownList_Coloana4.DataSource = null;
             this.ucDropDownList_Coloana4.DisableMessagePopup = false;
             this.ucDropDownList_Coloana4.DropDownWidth = 92;
-            this.ucDropDownList_Coloana4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Coloana4.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_Coloana4.Location = new System.Drawing.Point(302, 272);
             this.ucDropDownList_Coloana4.Margin = new System.Windows.Forms.Padding(5);
-            this.ucDropDownList_Coloana4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146484);
+            this.ucDropDownList_Coloana4.Name = WinSalTexts.Dictionar.GetText(146484);
             this.ucDropDownList_Coloana4.SelectedIndex = -1;
             this.ucDropDownList_Coloana4.SelectedItem = null;
             this.ucDropDownList_Coloana4.SelectedValue = 0;
@@ -552,13 +552,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label43.AutoSize = true;
             this.label43.BackColor = System.Drawing.Color.Transparent;
-            this.label43.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label43.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label43.Location = new System.Drawing.Point(185, 372);
             this.label43.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label43.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146558);
+            this.label43.Name = WinSalTexts.Dictionar.GetText(146558);
             this.label43.Size = new System.Drawing.Size(116, 16);
             this.label43.TabIndex = 199;
-            this.label43.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146588);
+            this.label43.Text = WinSalTexts.Dictionar.GetText(146588);
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // decimalTextBox_SumaBrutaCorsBNR
@@ -569,11 +569,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBrutaCorsBNR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBrutaCorsBNR.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBrutaCorsBNR.Location = new System.Drawing.Point(302, 369);
             this.decimalTextBox_SumaBrutaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
-            this.decimalTextBox_SumaBrutaCorsBNR.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_SumaBrutaCorsBNR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146638);
+            this.decimalTextBox_SumaBrutaCorsBNR.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_SumaBrutaCorsBNR.Name = WinSalTexts.Dictionar.GetText(146638);
             this.decimalTextBox_SumaBrutaCorsBNR.PromptChar = '0';
             this.decimalTextBox_SumaBrutaCorsBNR.ShowThousandSeparator = true;
             this.decimalTextBox_SumaBrutaCorsBNR.Size = new System.Drawing.Size(70, 22);
@@ -584,13 +584,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // label44
             // 
             this.label44.BackColor = System.Drawing.Color.Transparent;
-            this.label44.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label44.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label44.Location = new System.Drawing.Point(308, 253);
             this.label44.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label44.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146686);
+            this.label44.Name = WinSalTexts.Dictionar.GetText(146686);
             this.label44.Size = new System.Drawing.Size(60, 20);
             this.label44.TabIndex = 197;
-            this.label44.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132330);
+            this.label44.Text = WinSalTexts.Dictionar.GetText(132330);
             this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // decimalTextBox_SumaBruta4
@@ -600,7 +600,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta4.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta4.Location = new System.Drawing.Point(302, 344);
             this.decimalTextBox_SumaBruta4.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta4.MaxLength = 11;
@@ -610,13 +610,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146708);
+            this.decimalTextBox_SumaBruta4.Name = WinSalTexts.Dictionar.GetText(146708);
             this.decimalTextBox_SumaBruta4.ReadOnly = true;
             this.decimalTextBox_SumaBruta4.Size = new System.Drawing.Size(70, 22);
             this.decimalTextBox_SumaBruta4.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta4.TabIndex = 22;
             this.decimalTextBox_SumaBruta4.TabStop = false;
-            this.decimalTextBox_SumaBruta4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta4.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // decimalTextBox_SumaNeta4
@@ -626,7 +626,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta4.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta4.Location = new System.Drawing.Point(302, 318);
             this.decimalTextBox_SumaNeta4.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta4.MaxLength = 11;
@@ -636,23 +636,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146764);
+            this.decimalTextBox_SumaNeta4.Name = WinSalTexts.Dictionar.GetText(146764);
             this.decimalTextBox_SumaNeta4.Size = new System.Drawing.Size(70, 22);
             this.decimalTextBox_SumaNeta4.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta4.TabIndex = 21;
-            this.decimalTextBox_SumaNeta4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta4.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label47
             // 
             this.label47.BackColor = System.Drawing.Color.Transparent;
-            this.label47.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label47.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label47.Location = new System.Drawing.Point(241, 253);
             this.label47.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label47.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146804);
+            this.label47.Name = WinSalTexts.Dictionar.GetText(146804);
             this.label47.Size = new System.Drawing.Size(65, 20);
             this.label47.TabIndex = 194;
-            this.label47.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145200);
+            this.label47.Text = WinSalTexts.Dictionar.GetText(145200);
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // decimalTextBox_SumaBruta3
@@ -662,7 +662,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta3.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta3.Location = new System.Drawing.Point(243, 343);
             this.decimalTextBox_SumaBruta3.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta3.MaxLength = 11;
@@ -672,13 +672,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146826);
+            this.decimalTextBox_SumaBruta3.Name = WinSalTexts.Dictionar.GetText(146826);
             this.decimalTextBox_SumaBruta3.ReadOnly = true;
             this.decimalTextBox_SumaBruta3.Size = new System.Drawing.Size(57, 22);
             this.decimalTextBox_SumaBruta3.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta3.TabIndex = 20;
             this.decimalTextBox_SumaBruta3.TabStop = false;
-            this.decimalTextBox_SumaBruta3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta3.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // decimalTextBox_SumaNeta3
@@ -688,7 +688,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta3.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta3.Location = new System.Drawing.Point(243, 318);
             this.decimalTextBox_SumaNeta3.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta3.MaxLength = 11;
@@ -698,11 +698,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146882);
+            this.decimalTextBox_SumaNeta3.Name = WinSalTexts.Dictionar.GetText(146882);
             this.decimalTextBox_SumaNeta3.Size = new System.Drawing.Size(57, 22);
             this.decimalTextBox_SumaNeta3.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta3.TabIndex = 19;
-            this.decimalTextBox_SumaNeta3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta3.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // cbCategoriePensieJudecatoreasca
@@ -710,10 +710,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cbCategoriePensieJudecatoreasca.DataSource = null;
             this.cbCategoriePensieJudecatoreasca.DisableMessagePopup = false;
             this.cbCategoriePensieJudecatoreasca.DropDownWidth = 92;
-            this.cbCategoriePensieJudecatoreasca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbCategoriePensieJudecatoreasca.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbCategoriePensieJudecatoreasca.Location = new System.Drawing.Point(185, 273);
             this.cbCategoriePensieJudecatoreasca.Margin = new System.Windows.Forms.Padding(5);
-            this.cbCategoriePensieJudecatoreasca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146922);
+            this.cbCategoriePensieJudecatoreasca.Name = WinSalTexts.Dictionar.GetText(146922);
             this.cbCategoriePensieJudecatoreasca.SelectedIndex = -1;
             this.cbCategoriePensieJudecatoreasca.SelectedItem = null;
             this.cbCategoriePensieJudecatoreasca.SelectedValue = 0;
@@ -724,26 +724,26 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // label48
             // 
             this.label48.BackColor = System.Drawing.Color.Transparent;
-            this.label48.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label48.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label48.Location = new System.Drawing.Point(188, 253);
             this.label48.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label48.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146998);
+            this.label48.Name = WinSalTexts.Dictionar.GetText(146998);
             this.label48.Size = new System.Drawing.Size(53, 20);
             this.label48.TabIndex = 191;
-            this.label48.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
+            this.label48.Text = WinSalTexts.Dictionar.GetText(140852);
             this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label48.AutoSize = true;
             // 
             // label49
             // 
             this.label49.BackColor = System.Drawing.Color.Transparent;
-            this.label49.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label49.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label49.Location = new System.Drawing.Point(113, 253);
             this.label49.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label49.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147022);
+            this.label49.Name = WinSalTexts.Dictionar.GetText(147022);
             this.label49.Size = new System.Drawing.Size(80, 18);
             this.label49.TabIndex = 190;
-            this.label49.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(137922);
+            this.label49.Text = WinSalTexts.Dictionar.GetText(137922);
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // decimalTextBox_SumaBruta2
@@ -753,7 +753,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta2.Location = new System.Drawing.Point(185, 343);
             this.decimalTextBox_SumaBruta2.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta2.MaxLength = 11;
@@ -763,13 +763,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147042);
+            this.decimalTextBox_SumaBruta2.Name = WinSalTexts.Dictionar.GetText(147042);
             this.decimalTextBox_SumaBruta2.ReadOnly = true;
             this.decimalTextBox_SumaBruta2.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaBruta2.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta2.TabIndex = 18;
             this.decimalTextBox_SumaBruta2.TabStop = false;
-            this.decimalTextBox_SumaBruta2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta2.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // decimalTextBox_SumaNeta2
@@ -779,7 +779,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta2.Location = new System.Drawing.Point(185, 318);
             this.decimalTextBox_SumaNeta2.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta2.MaxLength = 11;
@@ -789,22 +789,22 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147100);
+            this.decimalTextBox_SumaNeta2.Name = WinSalTexts.Dictionar.GetText(147100);
             this.decimalTextBox_SumaNeta2.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaNeta2.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta2.TabIndex = 17;
-            this.decimalTextBox_SumaNeta2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta2.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // persoanaLookupSalariat
             // 
             this.persoanaLookupSalariat.BackColor = System.Drawing.Color.Transparent;
             this.persoanaLookupSalariat.Disable = false;
-            this.persoanaLookupSalariat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.persoanaLookupSalariat.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.persoanaLookupSalariat.IdPersoana = 0;
             this.persoanaLookupSalariat.Location = new System.Drawing.Point(765, 321);
             this.persoanaLookupSalariat.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.persoanaLookupSalariat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147142);
+            this.persoanaLookupSalariat.Name = WinSalTexts.Dictionar.GetText(147142);
             this.persoanaLookupSalariat.Salariat = null;
             this.persoanaLookupSalariat.Size = new System.Drawing.Size(148, 21);
             this.persoanaLookupSalariat.TabIndex = 41;
@@ -814,10 +814,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDropDownList_Ocupatii.DataSource = null;
             this.ucDropDownList_Ocupatii.DisableMessagePopup = false;
             this.ucDropDownList_Ocupatii.DropDownWidth = 200;
-            this.ucDropDownList_Ocupatii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Ocupatii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_Ocupatii.Location = new System.Drawing.Point(765, 296);
             this.ucDropDownList_Ocupatii.Margin = new System.Windows.Forms.Padding(8);
-            this.ucDropDownList_Ocupatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147194);
+            this.ucDropDownList_Ocupatii.Name = WinSalTexts.Dictionar.GetText(147194);
             this.ucDropDownList_Ocupatii.SelectedIndex = -1;
             this.ucDropDownList_Ocupatii.SelectedItem = null;
             this.ucDropDownList_Ocupatii.SelectedValue = 0;
@@ -829,25 +829,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.lbl_ChemarePlata.AutoSize = true;
             this.lbl_ChemarePlata.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_ChemarePlata.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ChemarePlata.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_ChemarePlata.Location = new System.Drawing.Point(643, 299);
             this.lbl_ChemarePlata.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl_ChemarePlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147236);
+            this.lbl_ChemarePlata.Name = WinSalTexts.Dictionar.GetText(147236);
             this.lbl_ChemarePlata.Size = new System.Drawing.Size(116, 16);
             this.lbl_ChemarePlata.TabIndex = 187;
-            this.lbl_ChemarePlata.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147260);
+            this.lbl_ChemarePlata.Text = WinSalTexts.Dictionar.GetText(147260);
             // 
             // label38
             // 
             this.label38.AutoSize = true;
             this.label38.BackColor = System.Drawing.Color.Transparent;
-            this.label38.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label38.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label38.Location = new System.Drawing.Point(709, 324);
             this.label38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label38.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147308);
+            this.label38.Name = WinSalTexts.Dictionar.GetText(147308);
             this.label38.Size = new System.Drawing.Size(49, 16);
             this.label38.TabIndex = 185;
-            this.label38.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147338);
+            this.label38.Text = WinSalTexts.Dictionar.GetText(147338);
             // 
             // decimalTextBox_Remuneratie
             // 
@@ -857,11 +857,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_Remuneratie.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_Remuneratie.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_Remuneratie.Location = new System.Drawing.Point(765, 268);
             this.decimalTextBox_Remuneratie.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_Remuneratie.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_Remuneratie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147362);
+            this.decimalTextBox_Remuneratie.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_Remuneratie.Name = WinSalTexts.Dictionar.GetText(147362);
             this.decimalTextBox_Remuneratie.PromptChar = '0';
             this.decimalTextBox_Remuneratie.ShowThousandSeparator = true;
             this.decimalTextBox_Remuneratie.Size = new System.Drawing.Size(87, 22);
@@ -873,24 +873,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.lbl_Telefon.AutoSize = true;
             this.lbl_Telefon.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_Telefon.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_Telefon.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Telefon.Location = new System.Drawing.Point(571, 272);
             this.lbl_Telefon.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl_Telefon.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147430);
+            this.lbl_Telefon.Name = WinSalTexts.Dictionar.GetText(147430);
             this.lbl_Telefon.Size = new System.Drawing.Size(188, 16);
             this.lbl_Telefon.TabIndex = 183;
-            this.lbl_Telefon.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147504);
+            this.lbl_Telefon.Text = WinSalTexts.Dictionar.GetText(147504);
             // 
             // checkBox_SporNetitular
             // 
             this.checkBox_SporNetitular.AutoSize = true;
             this.checkBox_SporNetitular.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox_SporNetitular.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_SporNetitular.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_SporNetitular.Location = new System.Drawing.Point(365, 121);
-            this.checkBox_SporNetitular.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147584);
+            this.checkBox_SporNetitular.Name = WinSalTexts.Dictionar.GetText(147584);
             this.checkBox_SporNetitular.Size = new System.Drawing.Size(87, 20);
             this.checkBox_SporNetitular.TabIndex = 5;
-            this.checkBox_SporNetitular.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147620);
+            this.checkBox_SporNetitular.Text = WinSalTexts.Dictionar.GetText(147620);
             this.checkBox_SporNetitular.UseVisualStyleBackColor = false;
             // 
             // decimalTextBox_SporVechime
@@ -901,11 +901,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SporVechime.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporVechime.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SporVechime.Location = new System.Drawing.Point(765, 128);
             this.decimalTextBox_SporVechime.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_SporVechime.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_SporVechime.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147642);
+            this.decimalTextBox_SporVechime.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_SporVechime.Name = WinSalTexts.Dictionar.GetText(147642);
             this.decimalTextBox_SporVechime.PromptChar = '0';
             this.decimalTextBox_SporVechime.ShowThousandSeparator = true;
             this.decimalTextBox_SporVechime.Size = new System.Drawing.Size(87, 22);
@@ -917,13 +917,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_SporVechime.AutoSize = true;
             this.label_SporVechime.BackColor = System.Drawing.Color.Transparent;
-            this.label_SporVechime.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporVechime.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_SporVechime.Location = new System.Drawing.Point(609, 134);
             this.label_SporVechime.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_SporVechime.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147700);
+            this.label_SporVechime.Name = WinSalTexts.Dictionar.GetText(147700);
             this.label_SporVechime.Size = new System.Drawing.Size(150, 16);
             this.label_SporVechime.TabIndex = 180;
-            this.label_SporVechime.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147764);
+            this.label_SporVechime.Text = WinSalTexts.Dictionar.GetText(147764);
             // 
             // decimalTextBox_FosteSporuriConditiiSpec
             // 
@@ -934,11 +934,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0});
             this.decimalTextBox_FosteSporuriConditiiSpec.Enabled = false;
-            this.decimalTextBox_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(765, 235);
             this.decimalTextBox_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_FosteSporuriConditiiSpec.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_FosteSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147832);
+            this.decimalTextBox_FosteSporuriConditiiSpec.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_FosteSporuriConditiiSpec.Name = WinSalTexts.Dictionar.GetText(147832);
             this.decimalTextBox_FosteSporuriConditiiSpec.PromptChar = '0';
             this.decimalTextBox_FosteSporuriConditiiSpec.ShowThousandSeparator = true;
             this.decimalTextBox_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
@@ -950,23 +950,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_FosteSporuriConditiiSpec.AutoSize = true;
             this.label_FosteSporuriConditiiSpec.BackColor = System.Drawing.Color.Transparent;
-            this.label_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(589, 241);
             this.label_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_FosteSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147896);
+            this.label_FosteSporuriConditiiSpec.Name = WinSalTexts.Dictionar.GetText(147896);
             this.label_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(169, 16);
             this.label_FosteSporuriConditiiSpec.TabIndex = 178;
-            this.label_FosteSporuriConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147960);
+            this.label_FosteSporuriConditiiSpec.Text = WinSalTexts.Dictionar.GetText(147960);
             // 
             // checkBox_CompletareTimp
             // 
             this.checkBox_CompletareTimp.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox_CompletareTimp.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_CompletareTimp.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_CompletareTimp.Location = new System.Drawing.Point(855, 134);
-            this.checkBox_CompletareTimp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
+            this.checkBox_CompletareTimp.Name = WinSalTexts.Dictionar.GetText(144732);
             this.checkBox_CompletareTimp.Size = new System.Drawing.Size(78, 57);
             this.checkBox_CompletareTimp.TabIndex = 33;
-            this.checkBox_CompletareTimp.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
+            this.checkBox_CompletareTimp.Text = WinSalTexts.Dictionar.GetText(144778);
             this.checkBox_CompletareTimp.UseVisualStyleBackColor = false;
             // 
             // ucDropDownList_Studii
@@ -974,10 +974,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDropDownList_Studii.DataSource = null;
             this.ucDropDownList_Studii.DisableMessagePopup = false;
             this.ucDropDownList_Studii.DropDownWidth = 200;
-            this.ucDropDownList_Studii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Studii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_Studii.Location = new System.Drawing.Point(765, 404);
             this.ucDropDownList_Studii.Margin = new System.Windows.Forms.Padding(6);
-            this.ucDropDownList_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
+            this.ucDropDownList_Studii.Name = WinSalTexts.Dictionar.GetText(144674);
             this.ucDropDownList_Studii.SelectedIndex = -1;
             this.ucDropDownList_Studii.SelectedItem = null;
             this.ucDropDownList_Studii.SelectedValue = 0;
@@ -989,23 +989,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_Studii.AutoSize = true;
             this.label_Studii.BackColor = System.Drawing.Color.Transparent;
-            this.label_Studii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Studii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_Studii.Location = new System.Drawing.Point(669, 407);
             this.label_Studii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
+            this.label_Studii.Name = WinSalTexts.Dictionar.GetText(144592);
             this.label_Studii.Size = new System.Drawing.Size(89, 16);
             this.label_Studii.TabIndex = 175;
-            this.label_Studii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148036);
+            this.label_Studii.Text = WinSalTexts.Dictionar.GetText(148036);
             // 
             // checkBox_SporDeNoapte
             // 
             this.checkBox_SporDeNoapte.BackColor = System.Drawing.Color.Transparent;
-            this.checkBox_SporDeNoapte.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_SporDeNoapte.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_SporDeNoapte.Location = new System.Drawing.Point(855, 47);
-            this.checkBox_SporDeNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148076);
+            this.checkBox_SporDeNoapte.Name = WinSalTexts.Dictionar.GetText(148076);
             this.checkBox_SporDeNoapte.Size = new System.Drawing.Size(65, 43);
             this.checkBox_SporDeNoapte.TabIndex = 28;
-            this.checkBox_SporDeNoapte.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148108);
+            this.checkBox_SporDeNoapte.Text = WinSalTexts.Dictionar.GetText(148108);
             this.checkBox_SporDeNoapte.UseVisualStyleBackColor = false;
             // 
             // decimalTextBox_SporDeNoapte
@@ -1016,11 +1016,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SporDeNoapte.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporDeNoapte.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SporDeNoapte.Location = new System.Drawing.Point(765, 78);
             this.decimalTextBox_SporDeNoapte.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_SporDeNoapte.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_SporDeNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148132);
+            this.decimalTextBox_SporDeNoapte.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_SporDeNoapte.Name = WinSalTexts.Dictionar.GetText(148132);
             this.decimalTextBox_SporDeNoapte.PromptChar = '0';
             this.decimalTextBox_SporDeNoapte.ShowThousandSeparator = true;
             this.decimalTextBox_SporDeNoapte.Size = new System.Drawing.Size(87, 22);
@@ -1032,23 +1032,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_Diurna.AutoSize = true;
             this.label_Diurna.BackColor = System.Drawing.Color.Transparent;
-            this.label_Diurna.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Diurna.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_Diurna.Location = new System.Drawing.Point(657, 83);
             this.label_Diurna.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_Diurna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148168);
+            this.label_Diurna.Name = WinSalTexts.Dictionar.GetText(148168);
             this.label_Diurna.Size = new System.Drawing.Size(102, 16);
             this.label_Diurna.TabIndex = 173;
-            this.label_Diurna.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148210);
+            this.label_Diurna.Text = WinSalTexts.Dictionar.GetText(148210);
             // 
             // cbFunctieImpozit
             // 
             this.cbFunctieImpozit.DataSource = null;
             this.cbFunctieImpozit.DisableMessagePopup = false;
             this.cbFunctieImpozit.DropDownWidth = 232;
-            this.cbFunctieImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbFunctieImpozit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbFunctieImpozit.Location = new System.Drawing.Point(112, 156);
             this.cbFunctieImpozit.Margin = new System.Windows.Forms.Padding(5);
-            this.cbFunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148250);
+            this.cbFunctieImpozit.Name = WinSalTexts.Dictionar.GetText(148250);
             this.cbFunctieImpozit.SelectedIndex = -1;
             this.cbFunctieImpozit.SelectedItem = null;
             this.cbFunctieImpozit.SelectedValue = 0;
@@ -1061,25 +1061,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_TotalInfo.AutoSize = true;
             this.label_TotalInfo.BackColor = System.Drawing.Color.Transparent;
-            this.label_TotalInfo.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_TotalInfo.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_TotalInfo.Location = new System.Drawing.Point(14, 373);
             this.label_TotalInfo.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_TotalInfo.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148296);
+            this.label_TotalInfo.Name = WinSalTexts.Dictionar.GetText(148296);
             this.label_TotalInfo.Size = new System.Drawing.Size(98, 16);
             this.label_TotalInfo.TabIndex = 156;
-            this.label_TotalInfo.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148328);
+            this.label_TotalInfo.Text = WinSalTexts.Dictionar.GetText(148328);
             // 
             // label_Observatii
             // 
             this.label_Observatii.AutoSize = true;
             this.label_Observatii.BackColor = System.Drawing.Color.Transparent;
-            this.label_Observatii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Observatii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_Observatii.Location = new System.Drawing.Point(14, 399);
             this.label_Observatii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_Observatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148368);
+            this.label_Observatii.Name = WinSalTexts.Dictionar.GetText(148368);
             this.label_Observatii.Size = new System.Drawing.Size(97, 16);
             this.label_Observatii.TabIndex = 0;
-            this.label_Observatii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148418);
+            this.label_Observatii.Text = WinSalTexts.Dictionar.GetText(148418);
             // 
             // decimalTextBox_SumaNetaCorsBNR
             // 
@@ -1088,7 +1088,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNetaCorsBNR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNetaCorsBNR.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNetaCorsBNR.Location = new System.Drawing.Point(112, 369);
             this.decimalTextBox_SumaNetaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNetaCorsBNR.MaxLength = 11;
@@ -1098,22 +1098,22 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNetaCorsBNR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148462);
+            this.decimalTextBox_SumaNetaCorsBNR.Name = WinSalTexts.Dictionar.GetText(148462);
             this.decimalTextBox_SumaNetaCorsBNR.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.decimalTextBox_SumaNetaCorsBNR.Size = new System.Drawing.Size(70, 22);
             this.decimalTextBox_SumaNetaCorsBNR.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNetaCorsBNR.TabIndex = 23;
-            this.decimalTextBox_SumaNetaCorsBNR.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNetaCorsBNR.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNetaCorsBNR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // textBox_Observatii
             // 
             this.textBox_Observatii.BackColor = System.Drawing.SystemColors.Window;
-            this.textBox_Observatii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.textBox_Observatii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.textBox_Observatii.Location = new System.Drawing.Point(112, 399);
             this.textBox_Observatii.Margin = new System.Windows.Forms.Padding(2);
             this.textBox_Observatii.Multiline = true;
-            this.textBox_Observatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148480);
+            this.textBox_Observatii.Name = WinSalTexts.Dictionar.GetText(148480);
             this.textBox_Observatii.Size = new System.Drawing.Size(431, 55);
             this.textBox_Observatii.TabIndex = 25;
             this.textBox_Observatii.TabStop = false;
@@ -1123,12 +1123,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.checkBox_Suspendare.BackColor = System.Drawing.Color.Transparent;
             this.checkBox_Suspendare.Checked = true;
             this.checkBox_Suspendare.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox_Suspendare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_Suspendare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_Suspendare.Location = new System.Drawing.Point(382, 210);
-            this.checkBox_Suspendare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148520);
+            this.checkBox_Suspendare.Name = WinSalTexts.Dictionar.GetText(148520);
             this.checkBox_Suspendare.Size = new System.Drawing.Size(126, 41);
             this.checkBox_Suspendare.TabIndex = 14;
-            this.checkBox_Suspendare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148568);
+            this.checkBox_Suspendare.Text = WinSalTexts.Dictionar.GetText(148568);
             this.checkBox_Suspendare.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.checkBox_Suspendare.UseVisualStyleBackColor = false;
             // 
@@ -1136,13 +1136,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_NrCALucru.AutoSize = true;
             this.label_NrCALucru.BackColor = System.Drawing.Color.Transparent;
-            this.label_NrCALucru.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_NrCALucru.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_NrCALucru.Location = new System.Drawing.Point(609, 180);
             this.label_NrCALucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_NrCALucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148640);
+            this.label_NrCALucru.Name = WinSalTexts.Dictionar.GetText(148640);
             this.label_NrCALucru.Size = new System.Drawing.Size(150, 16);
             this.label_NrCALucru.TabIndex = 135;
-            this.label_NrCALucru.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148682);
+            this.label_NrCALucru.Text = WinSalTexts.Dictionar.GetText(148682);
             // 
             // checkBox_ScutireImpozit
             // 
@@ -1150,35 +1150,35 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.checkBox_ScutireImpozit.BackColor = System.Drawing.Color.Transparent;
             this.checkBox_ScutireImpozit.Checked = true;
             this.checkBox_ScutireImpozit.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox_ScutireImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_ScutireImpozit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_ScutireImpozit.Location = new System.Drawing.Point(365, 54);
-            this.checkBox_ScutireImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148748);
+            this.checkBox_ScutireImpozit.Name = WinSalTexts.Dictionar.GetText(148748);
             this.checkBox_ScutireImpozit.Size = new System.Drawing.Size(127, 20);
             this.checkBox_ScutireImpozit.TabIndex = 3;
-            this.checkBox_ScutireImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148794);
+            this.checkBox_ScutireImpozit.Text = WinSalTexts.Dictionar.GetText(148794);
             this.checkBox_ScutireImpozit.UseVisualStyleBackColor = false;
             // 
             // label_NormaDeMunca
             // 
             this.label_NormaDeMunca.AutoSize = true;
             this.label_NormaDeMunca.BackColor = System.Drawing.Color.Transparent;
-            this.label_NormaDeMunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_NormaDeMunca.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_NormaDeMunca.Location = new System.Drawing.Point(34, 231);
             this.label_NormaDeMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_NormaDeMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148836);
+            this.label_NormaDeMunca.Name = WinSalTexts.Dictionar.GetText(148836);
             this.label_NormaDeMunca.Size = new System.Drawing.Size(78, 16);
             this.label_NormaDeMunca.TabIndex = 134;
-            this.label_NormaDeMunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148874);
+            this.label_NormaDeMunca.Text = WinSalTexts.Dictionar.GetText(148874);
             // 
             // cmbRegimMuncaID
             // 
             this.cmbRegimMuncaID.DataSource = null;
             this.cmbRegimMuncaID.DisableMessagePopup = false;
             this.cmbRegimMuncaID.DropDownWidth = 232;
-            this.cmbRegimMuncaID.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbRegimMuncaID.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmbRegimMuncaID.Location = new System.Drawing.Point(112, 108);
             this.cmbRegimMuncaID.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbRegimMuncaID.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148910);
+            this.cmbRegimMuncaID.Name = WinSalTexts.Dictionar.GetText(148910);
             this.cmbRegimMuncaID.SelectedIndex = -1;
             this.cmbRegimMuncaID.SelectedItem = null;
             this.cmbRegimMuncaID.SelectedValue = 0;
@@ -1191,23 +1191,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_SalariuBaza.AutoSize = true;
             this.label_SalariuBaza.BackColor = System.Drawing.Color.Transparent;
-            this.label_SalariuBaza.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SalariuBaza.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_SalariuBaza.Location = new System.Drawing.Point(647, 36);
             this.label_SalariuBaza.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_SalariuBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148980);
+            this.label_SalariuBaza.Name = WinSalTexts.Dictionar.GetText(148980);
             this.label_SalariuBaza.Size = new System.Drawing.Size(111, 16);
             this.label_SalariuBaza.TabIndex = 132;
-            this.label_SalariuBaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149016);
+            this.label_SalariuBaza.Text = WinSalTexts.Dictionar.GetText(149016);
             // 
             // cmbFirmaID
             // 
             this.cmbFirmaID.DataSource = null;
             this.cmbFirmaID.DisableMessagePopup = false;
             this.cmbFirmaID.DropDownWidth = 232;
-            this.cmbFirmaID.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbFirmaID.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmbFirmaID.Location = new System.Drawing.Point(765, 380);
             this.cmbFirmaID.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbFirmaID.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149064);
+            this.cmbFirmaID.Name = WinSalTexts.Dictionar.GetText(149064);
             this.cmbFirmaID.SelectedIndex = -1;
             this.cmbFirmaID.SelectedItem = null;
             this.cmbFirmaID.SelectedValue = 0;
@@ -1219,71 +1219,71 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_TipContract.AutoSize = true;
             this.label_TipContract.BackColor = System.Drawing.Color.Transparent;
-            this.label_TipContract.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_TipContract.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_TipContract.Location = new System.Drawing.Point(71, 209);
             this.label_TipContract.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_TipContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149124);
+            this.label_TipContract.Name = WinSalTexts.Dictionar.GetText(149124);
             this.label_TipContract.Size = new System.Drawing.Size(42, 16);
             this.label_TipContract.TabIndex = 131;
-            this.label_TipContract.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149150);
+            this.label_TipContract.Text = WinSalTexts.Dictionar.GetText(149150);
             // 
             // label_RegimMunca
             // 
             this.label_RegimMunca.AutoSize = true;
             this.label_RegimMunca.BackColor = System.Drawing.Color.Transparent;
-            this.label_RegimMunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_RegimMunca.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_RegimMunca.Location = new System.Drawing.Point(-2, 110);
             this.label_RegimMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_RegimMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149172);
+            this.label_RegimMunca.Name = WinSalTexts.Dictionar.GetText(149172);
             this.label_RegimMunca.Size = new System.Drawing.Size(115, 16);
             this.label_RegimMunca.TabIndex = 152;
-            this.label_RegimMunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149224);
+            this.label_RegimMunca.Text = WinSalTexts.Dictionar.GetText(149224);
             // 
             // lbl_ConcediiBrutAn
             // 
             this.lbl_ConcediiBrutAn.AutoSize = true;
             this.lbl_ConcediiBrutAn.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_ConcediiBrutAn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ConcediiBrutAn.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_ConcediiBrutAn.Location = new System.Drawing.Point(2, 276);
             this.lbl_ConcediiBrutAn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl_ConcediiBrutAn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149276);
+            this.lbl_ConcediiBrutAn.Name = WinSalTexts.Dictionar.GetText(149276);
             this.lbl_ConcediiBrutAn.Size = new System.Drawing.Size(110, 16);
             this.lbl_ConcediiBrutAn.TabIndex = 130;
-            this.lbl_ConcediiBrutAn.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149324);
+            this.lbl_ConcediiBrutAn.Text = WinSalTexts.Dictionar.GetText(149324);
             // 
             // label_Firma
             // 
             this.label_Firma.AutoSize = true;
             this.label_Firma.BackColor = System.Drawing.Color.Transparent;
-            this.label_Firma.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Firma.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_Firma.Location = new System.Drawing.Point(672, 382);
             this.label_Firma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_Firma.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149370);
+            this.label_Firma.Name = WinSalTexts.Dictionar.GetText(149370);
             this.label_Firma.Size = new System.Drawing.Size(87, 16);
             this.label_Firma.TabIndex = 152;
-            this.label_Firma.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149412);
+            this.label_Firma.Text = WinSalTexts.Dictionar.GetText(149412);
             // 
             // label_concediiIzolare
             // 
             this.label_concediiIzolare.AutoSize = true;
             this.label_concediiIzolare.BackColor = System.Drawing.Color.Transparent;
-            this.label_concediiIzolare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_concediiIzolare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_concediiIzolare.Location = new System.Drawing.Point(40, 321);
             this.label_concediiIzolare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_concediiIzolare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
+            this.label_concediiIzolare.Name = WinSalTexts.Dictionar.GetText(100206);
             this.label_concediiIzolare.Size = new System.Drawing.Size(73, 16);
             this.label_concediiIzolare.TabIndex = 136;
-            this.label_concediiIzolare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149450);
+            this.label_concediiIzolare.Text = WinSalTexts.Dictionar.GetText(149450);
             // 
             // cmbFunctiiGenerale
             // 
             this.cmbFunctiiGenerale.DataSource = null;
             this.cmbFunctiiGenerale.DisableMessagePopup = false;
             this.cmbFunctiiGenerale.DropDownWidth = 232;
-            this.cmbFunctiiGenerale.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbFunctiiGenerale.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmbFunctiiGenerale.Location = new System.Drawing.Point(112, 181);
             this.cmbFunctiiGenerale.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbFunctiiGenerale.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149486);
+            this.cmbFunctiiGenerale.Name = WinSalTexts.Dictionar.GetText(149486);
             this.cmbFunctiiGenerale.SelectedIndex = -1;
             this.cmbFunctiiGenerale.SelectedItem = null;
             this.cmbFunctiiGenerale.SelectedValue = 0;
@@ -1295,25 +1295,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_FunctiePost.AutoSize = true;
             this.label_FunctiePost.BackColor = System.Drawing.Color.Transparent;
-            this.label_FunctiePost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctiePost.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_FunctiePost.Location = new System.Drawing.Point(4, 134);
             this.label_FunctiePost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_FunctiePost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134554);
+            this.label_FunctiePost.Name = WinSalTexts.Dictionar.GetText(134554);
             this.label_FunctiePost.Size = new System.Drawing.Size(108, 16);
             this.label_FunctiePost.TabIndex = 129;
-            this.label_FunctiePost.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149550);
+            this.label_FunctiePost.Text = WinSalTexts.Dictionar.GetText(149550);
             // 
             // label_FunctieGenerala
             // 
             this.label_FunctieGenerala.AutoSize = true;
             this.label_FunctieGenerala.BackColor = System.Drawing.Color.Transparent;
-            this.label_FunctieGenerala.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieGenerala.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_FunctieGenerala.Location = new System.Drawing.Point(8, 184);
             this.label_FunctieGenerala.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_FunctieGenerala.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149596);
+            this.label_FunctieGenerala.Name = WinSalTexts.Dictionar.GetText(149596);
             this.label_FunctieGenerala.Size = new System.Drawing.Size(104, 16);
             this.label_FunctieGenerala.TabIndex = 150;
-            this.label_FunctieGenerala.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
+            this.label_FunctieGenerala.Text = WinSalTexts.Dictionar.GetText(145074);
             // 
             // decimalTextBox_SumaNeta
             // 
@@ -1322,7 +1322,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta.Location = new System.Drawing.Point(113, 318);
             this.decimalTextBox_SumaNeta.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta.MaxLength = 11;
@@ -1332,11 +1332,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149642);
+            this.decimalTextBox_SumaNeta.Name = WinSalTexts.Dictionar.GetText(149642);
             this.decimalTextBox_SumaNeta.Size = new System.Drawing.Size(70, 22);
             this.decimalTextBox_SumaNeta.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta.TabIndex = 15;
-            this.decimalTextBox_SumaNeta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // decimalTextBox_AlteSporuriConditii
@@ -1348,11 +1348,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0});
             this.decimalTextBox_AlteSporuriConditii.Enabled = false;
-            this.decimalTextBox_AlteSporuriConditii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_AlteSporuriConditii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_AlteSporuriConditii.Location = new System.Drawing.Point(765, 210);
             this.decimalTextBox_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_AlteSporuriConditii.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_AlteSporuriConditii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149674);
+            this.decimalTextBox_AlteSporuriConditii.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_AlteSporuriConditii.Name = WinSalTexts.Dictionar.GetText(149674);
             this.decimalTextBox_AlteSporuriConditii.PromptChar = '0';
             this.decimalTextBox_AlteSporuriConditii.ShowThousandSeparator = true;
             this.decimalTextBox_AlteSporuriConditii.Size = new System.Drawing.Size(87, 22);
@@ -1365,37 +1365,37 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_Personal.AutoSize = true;
             this.label_Personal.BackColor = System.Drawing.Color.Transparent;
-            this.label_Personal.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Personal.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_Personal.Location = new System.Drawing.Point(1, 63);
             this.label_Personal.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_Personal.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149718);
+            this.label_Personal.Name = WinSalTexts.Dictionar.GetText(149718);
             this.label_Personal.Size = new System.Drawing.Size(111, 16);
             this.label_Personal.TabIndex = 128;
-            this.label_Personal.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149754);
+            this.label_Personal.Text = WinSalTexts.Dictionar.GetText(149754);
             // 
             // label_AlteSporuriConditii
             // 
             this.label_AlteSporuriConditii.AutoSize = true;
             this.label_AlteSporuriConditii.BackColor = System.Drawing.Color.Transparent;
-            this.label_AlteSporuriConditii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_AlteSporuriConditii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_AlteSporuriConditii.Location = new System.Drawing.Point(633, 216);
             this.label_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_AlteSporuriConditii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149808);
+            this.label_AlteSporuriConditii.Name = WinSalTexts.Dictionar.GetText(149808);
             this.label_AlteSporuriConditii.Size = new System.Drawing.Size(126, 16);
             this.label_AlteSporuriConditii.TabIndex = 148;
-            this.label_AlteSporuriConditii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
+            this.label_AlteSporuriConditii.Text = WinSalTexts.Dictionar.GetText(145020);
             // 
             // lbl_ConcediiBrut90
             // 
             this.lbl_ConcediiBrut90.AutoSize = true;
             this.lbl_ConcediiBrut90.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_ConcediiBrut90.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ConcediiBrut90.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_ConcediiBrut90.Location = new System.Drawing.Point(-1, 346);
             this.lbl_ConcediiBrut90.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl_ConcediiBrut90.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149852);
+            this.lbl_ConcediiBrut90.Name = WinSalTexts.Dictionar.GetText(149852);
             this.lbl_ConcediiBrut90.Size = new System.Drawing.Size(114, 16);
             this.lbl_ConcediiBrut90.TabIndex = 137;
-            this.lbl_ConcediiBrut90.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149870);
+            this.lbl_ConcediiBrut90.Text = WinSalTexts.Dictionar.GetText(149870);
             // 
             // decimalTextBox_SporMarire
             // 
@@ -1405,11 +1405,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SporMarire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporMarire.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SporMarire.Location = new System.Drawing.Point(765, 153);
             this.decimalTextBox_SporMarire.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_SporMarire.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_SporMarire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149924);
+            this.decimalTextBox_SporMarire.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_SporMarire.Name = WinSalTexts.Dictionar.GetText(149924);
             this.decimalTextBox_SporMarire.PromptChar = '0';
             this.decimalTextBox_SporMarire.ShowThousandSeparator = true;
             this.decimalTextBox_SporMarire.Size = new System.Drawing.Size(87, 22);
@@ -1425,7 +1425,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta.Location = new System.Drawing.Point(113, 343);
             this.decimalTextBox_SumaBruta.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta.MaxLength = 11;
@@ -1435,38 +1435,38 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149952);
+            this.decimalTextBox_SumaBruta.Name = WinSalTexts.Dictionar.GetText(149952);
             this.decimalTextBox_SumaBruta.ReadOnly = true;
             this.decimalTextBox_SumaBruta.Size = new System.Drawing.Size(70, 22);
             this.decimalTextBox_SumaBruta.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta.TabIndex = 16;
             this.decimalTextBox_SumaBruta.TabStop = false;
-            this.decimalTextBox_SumaBruta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label_SporMarire
             // 
             this.label_SporMarire.AutoSize = true;
             this.label_SporMarire.BackColor = System.Drawing.Color.Transparent;
-            this.label_SporMarire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporMarire.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_SporMarire.Location = new System.Drawing.Point(679, 159);
             this.label_SporMarire.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_SporMarire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150000);
+            this.label_SporMarire.Name = WinSalTexts.Dictionar.GetText(150000);
             this.label_SporMarire.Size = new System.Drawing.Size(79, 16);
             this.label_SporMarire.TabIndex = 147;
-            this.label_SporMarire.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150034);
+            this.label_SporMarire.Text = WinSalTexts.Dictionar.GetText(150034);
             // 
             // label_TipPost
             // 
             this.label_TipPost.AutoSize = true;
             this.label_TipPost.BackColor = System.Drawing.Color.Transparent;
-            this.label_TipPost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_TipPost.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_TipPost.Location = new System.Drawing.Point(2, 36);
             this.label_TipPost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_TipPost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150066);
+            this.label_TipPost.Name = WinSalTexts.Dictionar.GetText(150066);
             this.label_TipPost.Size = new System.Drawing.Size(110, 16);
             this.label_TipPost.TabIndex = 138;
-            this.label_TipPost.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150084);
+            this.label_TipPost.Text = WinSalTexts.Dictionar.GetText(150084);
             // 
             // decimalTextBox_SporSpecific
             // 
@@ -1476,11 +1476,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SporSpecific.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporSpecific.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SporSpecific.Location = new System.Drawing.Point(765, 103);
             this.decimalTextBox_SporSpecific.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_SporSpecific.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_SporSpecific.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150134);
+            this.decimalTextBox_SporSpecific.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_SporSpecific.Name = WinSalTexts.Dictionar.GetText(150134);
             this.decimalTextBox_SporSpecific.PromptChar = '0';
             this.decimalTextBox_SporSpecific.ShowThousandSeparator = true;
             this.decimalTextBox_SporSpecific.Size = new System.Drawing.Size(87, 22);
@@ -1491,13 +1491,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             // txtLeftHidden
             // 
-            this.txtLeftHidden.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtLeftHidden.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtLeftHidden.Location = new System.Drawing.Point(88, -1);
             this.txtLeftHidden.Margin = new System.Windows.Forms.Padding(2);
-            this.txtLeftHidden.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150172);
+            this.txtLeftHidden.Name = WinSalTexts.Dictionar.GetText(150172);
             this.txtLeftHidden.Size = new System.Drawing.Size(112, 22);
             this.txtLeftHidden.TabIndex = 22;
-            this.txtLeftHidden.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftHidden.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtLeftHidden.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtLeftHidden.Visible = false;
             // 
@@ -1505,25 +1505,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_FunctieIncadrareGrila.AutoSize = true;
             this.label_FunctieIncadrareGrila.BackColor = System.Drawing.Color.Transparent;
-            this.label_FunctieIncadrareGrila.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieIncadrareGrila.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_FunctieIncadrareGrila.Location = new System.Drawing.Point(653, 109);
             this.label_FunctieIncadrareGrila.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_FunctieIncadrareGrila.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150212);
+            this.label_FunctieIncadrareGrila.Name = WinSalTexts.Dictionar.GetText(150212);
             this.label_FunctieIncadrareGrila.Size = new System.Drawing.Size(107, 16);
             this.label_FunctieIncadrareGrila.TabIndex = 146;
-            this.label_FunctieIncadrareGrila.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150256);
+            this.label_FunctieIncadrareGrila.Text = WinSalTexts.Dictionar.GetText(150256);
             // 
             // lblLeftHidden
             // 
             this.lblLeftHidden.AutoSize = true;
             this.lblLeftHidden.BackColor = System.Drawing.Color.Transparent;
-            this.lblLeftHidden.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblLeftHidden.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblLeftHidden.Location = new System.Drawing.Point(30, 5);
             this.lblLeftHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblLeftHidden.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150302);
+            this.lblLeftHidden.Name = WinSalTexts.Dictionar.GetText(150302);
             this.lblLeftHidden.Size = new System.Drawing.Size(150, 16);
             this.lblLeftHidden.TabIndex = 139;
-            this.lblLeftHidden.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150342);
+            this.lblLeftHidden.Text = WinSalTexts.Dictionar.GetText(150342);
             this.lblLeftHidden.Visible = false;
             // 
             // decimalTextBox_SporSpecular
@@ -1534,11 +1534,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SporSpecular.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporSpecular.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SporSpecular.Location = new System.Drawing.Point(765, 54);
             this.decimalTextBox_SporSpecular.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_SporSpecular.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_SporSpecular.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150408);
+            this.decimalTextBox_SporSpecular.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_SporSpecular.Name = WinSalTexts.Dictionar.GetText(150408);
             this.decimalTextBox_SporSpecular.PromptChar = '0';
             this.decimalTextBox_SporSpecular.ShowThousandSeparator = true;
             this.decimalTextBox_SporSpecular.Size = new System.Drawing.Size(87, 22);
@@ -1555,11 +1555,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SalariuBaza.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SalariuBaza.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SalariuBaza.Location = new System.Drawing.Point(765, 30);
             this.decimalTextBox_SalariuBaza.Margin = new System.Windows.Forms.Padding(4);
-            this.decimalTextBox_SalariuBaza.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.decimalTextBox_SalariuBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150438);
+            this.decimalTextBox_SalariuBaza.Mask = WinSalTexts.Dictionar.GetText(22688);
+            this.decimalTextBox_SalariuBaza.Name = WinSalTexts.Dictionar.GetText(150438);
             this.decimalTextBox_SalariuBaza.PromptChar = '0';
             this.decimalTextBox_SalariuBaza.ShowThousandSeparator = true;
             this.decimalTextBox_SalariuBaza.Size = new System.Drawing.Size(87, 22);
@@ -1571,13 +1571,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_SporSpec.AutoSize = true;
             this.label_SporSpec.BackColor = System.Drawing.Color.Transparent;
-            this.label_SporSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporSpec.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_SporSpec.Location = new System.Drawing.Point(669, 60);
             this.label_SporSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_SporSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150468);
+            this.label_SporSpec.Name = WinSalTexts.Dictionar.GetText(150468);
             this.label_SporSpec.Size = new System.Drawing.Size(90, 16);
             this.label_SporSpec.TabIndex = 145;
-            this.label_SporSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150500);
+            this.label_SporSpec.Text = WinSalTexts.Dictionar.GetText(150500);
             // 
             // decimalTextBox_SporVechimeCalculat
             // 
@@ -1586,7 +1586,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SporVechimeCalculat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporVechimeCalculat.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SporVechimeCalculat.Location = new System.Drawing.Point(765, 266);
             this.decimalTextBox_SporVechimeCalculat.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SporVechimeCalculat.MaxLength = 11;
@@ -1596,13 +1596,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SporVechimeCalculat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150536);
+            this.decimalTextBox_SporVechimeCalculat.Name = WinSalTexts.Dictionar.GetText(150536);
             this.decimalTextBox_SporVechimeCalculat.ReadOnly = true;
             this.decimalTextBox_SporVechimeCalculat.Size = new System.Drawing.Size(87, 22);
             this.decimalTextBox_SporVechimeCalculat.SkipThousandsPlaces = false;
             this.decimalTextBox_SporVechimeCalculat.TabIndex = 26;
             this.decimalTextBox_SporVechimeCalculat.TabStop = false;
-            this.decimalTextBox_SporVechimeCalculat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporVechimeCalculat.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SporVechimeCalculat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SporVechimeCalculat.Visible = false;
             // 
@@ -1612,12 +1612,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.checkBox_PS.BackColor = System.Drawing.Color.Transparent;
             this.checkBox_PS.Checked = true;
             this.checkBox_PS.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox_PS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_PS.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.checkBox_PS.Location = new System.Drawing.Point(365, 36);
-            this.checkBox_PS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150574);
+            this.checkBox_PS.Name = WinSalTexts.Dictionar.GetText(150574);
             this.checkBox_PS.Size = new System.Drawing.Size(162, 20);
             this.checkBox_PS.TabIndex = 1;
-            this.checkBox_PS.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150610);
+            this.checkBox_PS.Text = WinSalTexts.Dictionar.GetText(150610);
             this.checkBox_PS.UseVisualStyleBackColor = false;
             // 
             // decimalTextBox_SporSporuriConditiiSpec
@@ -1627,7 +1627,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SporSporuriConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporSporuriConditiiSpec.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SporSporuriConditiiSpec.Location = new System.Drawing.Point(765, 291);
             this.decimalTextBox_SporSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SporSporuriConditiiSpec.MaxLength = 11;
@@ -1637,13 +1637,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SporSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150676);
+            this.decimalTextBox_SporSporuriConditiiSpec.Name = WinSalTexts.Dictionar.GetText(150676);
             this.decimalTextBox_SporSporuriConditiiSpec.ReadOnly = true;
             this.decimalTextBox_SporSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
             this.decimalTextBox_SporSporuriConditiiSpec.SkipThousandsPlaces = false;
             this.decimalTextBox_SporSporuriConditiiSpec.TabIndex = 27;
             this.decimalTextBox_SporSporuriConditiiSpec.TabStop = false;
-            this.decimalTextBox_SporSporuriConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporSporuriConditiiSpec.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SporSporuriConditiiSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SporSporuriConditiiSpec.Visible = false;
             // 
@@ -1653,10 +1653,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDropDownList_FunctiePost.DataSource = null;
             this.ucDropDownList_FunctiePost.DisableMessagePopup = false;
             this.ucDropDownList_FunctiePost.DropDownWidth = 92;
-            this.ucDropDownList_FunctiePost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_FunctiePost.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_FunctiePost.Location = new System.Drawing.Point(112, 132);
             this.ucDropDownList_FunctiePost.Margin = new System.Windows.Forms.Padding(5);
-            this.ucDropDownList_FunctiePost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150714);
+            this.ucDropDownList_FunctiePost.Name = WinSalTexts.Dictionar.GetText(150714);
             this.ucDropDownList_FunctiePost.SelectedIndex = -1;
             this.ucDropDownList_FunctiePost.SelectedItem = null;
             this.ucDropDownList_FunctiePost.SelectedValue = 0;
@@ -1668,13 +1668,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label20.AutoSize = true;
             this.label20.BackColor = System.Drawing.Color.Transparent;
-            this.label20.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label20.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label20.Location = new System.Drawing.Point(665, 271);
             this.label20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label20.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150780);
+            this.label20.Name = WinSalTexts.Dictionar.GetText(150780);
             this.label20.Size = new System.Drawing.Size(79, 16);
             this.label20.TabIndex = 140;
-            this.label20.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150818);
+            this.label20.Text = WinSalTexts.Dictionar.GetText(150818);
             this.label20.Visible = false;
             // 
             // ucDropDownList_Personal
@@ -1682,10 +1682,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDropDownList_Personal.DataSource = null;
             this.ucDropDownList_Personal.DisableMessagePopup = false;
             this.ucDropDownList_Personal.DropDownWidth = 92;
-            this.ucDropDownList_Personal.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Personal.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_Personal.Location = new System.Drawing.Point(112, 60);
             this.ucDropDownList_Personal.Margin = new System.Windows.Forms.Padding(5);
-            this.ucDropDownList_Personal.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150854);
+            this.ucDropDownList_Personal.Name = WinSalTexts.Dictionar.GetText(150854);
             this.ucDropDownList_Personal.SelectedIndex = -1;
             this.ucDropDownList_Personal.SelectedItem = null;
             this.ucDropDownList_Personal.SelectedValue = 0;
@@ -1697,13 +1697,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_SporConditiiSpec.AutoSize = true;
             this.label_SporConditiiSpec.BackColor = System.Drawing.Color.Transparent;
-            this.label_SporConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporConditiiSpec.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_SporConditiiSpec.Location = new System.Drawing.Point(661, 295);
             this.label_SporConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_SporConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150914);
+            this.label_SporConditiiSpec.Name = WinSalTexts.Dictionar.GetText(150914);
             this.label_SporConditiiSpec.Size = new System.Drawing.Size(83, 16);
             this.label_SporConditiiSpec.TabIndex = 141;
-            this.label_SporConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150952);
+            this.label_SporConditiiSpec.Text = WinSalTexts.Dictionar.GetText(150952);
             this.label_SporConditiiSpec.Visible = false;
             // 
             // cmbTipPost
@@ -1712,10 +1712,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cmbTipPost.DataSource = null;
             this.cmbTipPost.DisableMessagePopup = false;
             this.cmbTipPost.DropDownWidth = 92;
-            this.cmbTipPost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbTipPost.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmbTipPost.Location = new System.Drawing.Point(112, 33);
             this.cmbTipPost.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbTipPost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150988);
+            this.cmbTipPost.Name = WinSalTexts.Dictionar.GetText(150988);
             this.cmbTipPost.SelectedIndex = -1;
             this.cmbTipPost.SelectedItem = null;
             this.cmbTipPost.SelectedValue = 0;
@@ -1728,21 +1728,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label_FunctieImpozit.AutoSize = true;
             this.label_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
-            this.label_FunctieImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieImpozit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label_FunctieImpozit.Location = new System.Drawing.Point(61, 157);
             this.label_FunctieImpozit.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_FunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151042);
+            this.label_FunctieImpozit.Name = WinSalTexts.Dictionar.GetText(151042);
             this.label_FunctieImpozit.Size = new System.Drawing.Size(51, 16);
             this.label_FunctieImpozit.TabIndex = 142;
-            this.label_FunctieImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151082);
+            this.label_FunctieImpozit.Text = WinSalTexts.Dictionar.GetText(151082);
             // 
             // ucDecimalDropDownList_NrCALucru
             // 
             this.ucDecimalDropDownList_NrCALucru.BackColor = System.Drawing.Color.Transparent;
-            this.ucDecimalDropDownList_NrCALucru.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDecimalDropDownList_NrCALucru.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDecimalDropDownList_NrCALucru.Location = new System.Drawing.Point(765, 177);
             this.ucDecimalDropDownList_NrCALucru.Margin = new System.Windows.Forms.Padding(5);
-            this.ucDecimalDropDownList_NrCALucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151106);
+            this.ucDecimalDropDownList_NrCALucru.Name = WinSalTexts.Dictionar.GetText(151106);
             this.ucDecimalDropDownList_NrCALucru.Size = new System.Drawing.Size(86, 20);
             this.ucDecimalDropDownList_NrCALucru.TabIndex = 34;
             this.ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(this.OnValoareModificata);
@@ -1752,10 +1752,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDropDownList_Impozit.DataSource = null;
             this.ucDropDownList_Impozit.DisableMessagePopup = false;
             this.ucDropDownList_Impozit.DropDownWidth = 400;
-            this.ucDropDownList_Impozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Impozit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.ucDropDownList_Impozit.Location = new System.Drawing.Point(113, 157);
             this.ucDropDownList_Impozit.Margin = new System.Windows.Forms.Padding(4);
-            this.ucDropDownList_Impozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151182);
+            this.ucDropDownList_Impozit.Name = WinSalTexts.Dictionar.GetText(151182);
             this.ucDropDownList_Impozit.SelectedIndex = -1;
             this.ucDropDownList_Impozit.SelectedItem = null;
             this.ucDropDownList_Impozit.SelectedValue = 0;
@@ -1769,10 +1769,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cmbTipContract.DataSource = null;
             this.cmbTipContract.DisableMessagePopup = false;
             this.cmbTipContract.DropDownWidth = 92;
-            this.cmbTipContract.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbTipContract.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmbTipContract.Location = new System.Drawing.Point(112, 206);
             this.cmbTipContract.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbTipContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151240);
+            this.cmbTipContract.Name = WinSalTexts.Dictionar.GetText(151240);
             this.cmbTipContract.SelectedIndex = -1;
             this.cmbTipContract.SelectedItem = null;
             this.cmbTipContract.SelectedValue = 0;
@@ -1784,13 +1784,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.label28.AutoSize = true;
             this.label28.BackColor = System.Drawing.Color.Transparent;
-            this.label28.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label28.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label28.ForeColor = System.Drawing.Color.Red;
             this.label28.Location = new System.Drawing.Point(110, 303);
-            this.label28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151284);
+            this.label28.Name = WinSalTexts.Dictionar.GetText(151284);
             this.label28.Size = new System.Drawing.Size(235, 16);
             this.label28.TabIndex = 143;
-            this.label28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151318);
+            this.label28.Text = WinSalTexts.Dictionar.GetText(151318);
             this.label28.Visible = false;
             // 
             // cbPOTeritoriul
@@ -1798,10 +1798,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cbPOTeritoriul.DataSource = null;
             this.cbPOTeritoriul.DisableMessagePopup = false;
             this.cbPOTeritoriul.DropDownWidth = 92;
-            this.cbPOTeritoriul.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbPOTeritoriul.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cbPOTeritoriul.Location = new System.Drawing.Point(112, 273);
             this.cbPOTeritoriul.Margin = new System.Windows.Forms.Padding(5);
-            this.cbPOTeritoriul.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151430);
+            this.cbPOTeritoriul.Name = WinSalTexts.Dictionar.GetText(151430);
             this.cbPOTeritoriul.SelectedIndex = -1;
             this.cbPOTeritoriul.SelectedItem = null;
             this.cbPOTeritoriul.SelectedValue = 0;
@@ -1814,10 +1814,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cmbNormaMunca.DataSource = null;
             this.cmbNormaMunca.DisableMessagePopup = false;
             this.cmbNormaMunca.DropDownWidth = 232;
-            this.cmbNormaMunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbNormaMunca.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmbNormaMunca.Location = new System.Drawing.Point(112, 231);
             this.cmbNormaMunca.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbNormaMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151496);
+            this.cmbNormaMunca.Name = WinSalTexts.Dictionar.GetText(151496);
             this.cmbNormaMunca.SelectedIndex = -1;
             this.cmbNormaMunca.SelectedItem = null;
             this.cmbNormaMunca.SelectedValue = 0;
@@ -1833,13 +1833,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // label41
             // 
             this.label41.BackColor = System.Drawing.Color.Transparent;
-            this.label41.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label41.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.label41.Location = new System.Drawing.Point(556, 295);
             this.label41.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label41.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151552);
+            this.label41.Name = WinSalTexts.Dictionar.GetText(151552);
             this.label41.Size = new System.Drawing.Size(65, 20);
             this.label41.TabIndex = 221;
-            this.label41.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
+            this.label41.Text = WinSalTexts.Dictionar.GetText(146114);
             this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label41.Visible = false;
             // 
@@ -1850,7 +1850,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaBruta8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta8.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaBruta8.Location = new System.Drawing.Point(563, 343);
             this.decimalTextBox_SumaBruta8.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaBruta8.MaxLength = 11;
@@ -1860,13 +1860,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaBruta8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151592);
+            this.decimalTextBox_SumaBruta8.Name = WinSalTexts.Dictionar.GetText(151592);
             this.decimalTextBox_SumaBruta8.ReadOnly = true;
             this.decimalTextBox_SumaBruta8.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaBruta8.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaBruta8.TabIndex = 220;
             this.decimalTextBox_SumaBruta8.TabStop = false;
-            this.decimalTextBox_SumaBruta8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta8.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaBruta8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SumaBruta8.Visible = false;
             // 
@@ -1877,7 +1877,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             0,
             0,
             0});
-            this.decimalTextBox_SumaNeta8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta8.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.decimalTextBox_SumaNeta8.Location = new System.Drawing.Point(562, 318);
             this.decimalTextBox_SumaNeta8.Margin = new System.Windows.Forms.Padding(2);
             this.decimalTextBox_SumaNeta8.MaxLength = 11;
@@ -1887,11 +1887,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             -1,
             -1,
             0});
-            this.decimalTextBox_SumaNeta8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151666);
+            this.decimalTextBox_SumaNeta8.Name = WinSalTexts.Dictionar.GetText(151666);
             this.decimalTextBox_SumaNeta8.Size = new System.Drawing.Size(56, 22);
             this.decimalTextBox_SumaNeta8.SkipThousandsPlaces = false;
             this.decimalTextBox_SumaNeta8.TabIndex = 219;
-            this.decimalTextBox_SumaNeta8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta8.Text = WinSalTexts.Dictionar.GetText(22688);
             this.decimalTextBox_SumaNeta8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SumaNeta8.Visible = false;
             // 
@@ -1900,7 +1900,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.grpIncadrare);
-            this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151724);
+            this.Name = WinSalTexts.Dictionar.GetText(151724);
             this.Size = new System.Drawing.Size(1000, 473);
             this.Load += new System.EventHandler(this.UCPersoanaIncadrare_Load);
             this.grpIncadrare.ResumeLayout(false);

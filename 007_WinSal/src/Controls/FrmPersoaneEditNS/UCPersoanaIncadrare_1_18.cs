@@ -490,15 +490,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.label_Studii.AutoSize = true;
             this.label_Studii.BackColor = System.Drawing.Color.Transparent;
             // 9.75 point in the same font family as checkBox_CompletareTimp, which uses 9.25 point.
-            this.label_Studii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_Studii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // The label spans x=531 to 642 (width 112), and the drop-down starts at 644, so both
             // sit on one row at y=415.
             this.label_Studii.Location = new System.Drawing.Point(531, 415);
             this.label_Studii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.label_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
+            this.label_Studii.Name = WinSalTexts.Dictionar.GetText(144592);
             this.label_Studii.Size = new System.Drawing.Size(112, 16);
             this.label_Studii.TabIndex = 175;
-            this.label_Studii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144632);
+            this.label_Studii.Text = WinSalTexts.Dictionar.GetText(144632);
 
             ucDropDownList_Studii.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
             ucDropDownList_Studii.BackColor = System.Drawing.Color.Transparent;
@@ -508,7 +508,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             ucDropDownList_Studii.DropDownWidth = 200;
             ucDropDownList_Studii.Location = new System.Drawing.Point(644, 415);
             ucDropDownList_Studii.Margin = new System.Windows.Forms.Padding(6, 6, 6, 6);
-            ucDropDownList_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
+            ucDropDownList_Studii.Name = WinSalTexts.Dictionar.GetText(144674);
             // Starts with nothing selected. SelectedIndex -1, SelectedItem null and SelectedValue
             // 0 together mean "no choice".
             ucDropDownList_Studii.SelectedIndex = -1;
@@ -520,14 +520,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // checkbox Q85
             checkBox_CompletareTimp.BackColor = System.Drawing.Color.Transparent;
-            checkBox_CompletareTimp.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.25F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (byte)204);
+            checkBox_CompletareTimp.Font = new Font(WinSalTexts.Dictionar.GetText(4422), 9.25F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (byte)204);
             // Placed at x=758, just right of the 756 edge of the study-act row, but higher up at
             // y=151. Its 78x57 size leaves room for text that wraps.
             checkBox_CompletareTimp.Location = new Point(758, 151);
-            checkBox_CompletareTimp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
+            checkBox_CompletareTimp.Name = WinSalTexts.Dictionar.GetText(144732);
             checkBox_CompletareTimp.Size = new System.Drawing.Size(78, 57);
             checkBox_CompletareTimp.TabIndex = 176;
-            checkBox_CompletareTimp.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
+            checkBox_CompletareTimp.Text = WinSalTexts.Dictionar.GetText(144778);
             checkBox_CompletareTimp.UseVisualStyleBackColor = false;
 
             // These three controls are added only in the 2_00 layout and in versions built on it.

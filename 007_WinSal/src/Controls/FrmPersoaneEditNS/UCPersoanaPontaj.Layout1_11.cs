@@ -227,34 +227,34 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The group fills the whole user control, and both are sized 767 by 267, so the group
 			// box is the only visible content.
 			this.groupBoxPontaj.Dock = DockStyle.Fill;
-			this.groupBoxPontaj.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold);
+			this.groupBoxPontaj.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f, FontStyle.Bold);
 			this.groupBoxPontaj.IsStatPersonalComenzi = false;
 			this.groupBoxPontaj.IsStatPlataComenzi = false;
 			this.groupBoxPontaj.Location = new Point(0, 0);
-			this.groupBoxPontaj.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168754);
+			this.groupBoxPontaj.Name = WinSalTexts.Dictionar.GetText(168754);
 			this.groupBoxPontaj.Size = new Size(767, 267);
 			this.groupBoxPontaj.TabIndex = 1;
 			this.groupBoxPontaj.TabStop = false;
-			this.groupBoxPontaj.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130846);
+			this.groupBoxPontaj.Text = WinSalTexts.Dictionar.GetText(130846);
 
 			this.sIoUU17tmgV.AutoSize = true;
 			this.sIoUU17tmgV.BackColor = Color.Transparent;
-			this.sIoUU17tmgV.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.sIoUU17tmgV.Font = new Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// Each label's x-position plus its width comes to 232, so every label ends 4 pixels
 			// before the fields, which start at x 236. For example, 89 + 143 = 232. Changing a
 			// label's text or width needs its x-position adjusted to keep the labels
 			// right-aligned.
 			this.sIoUU17tmgV.Location = new Point(89, 52);
 			this.sIoUU17tmgV.Margin = new Padding(2, 0, 2, 0);
-			this.sIoUU17tmgV.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131334);
+			this.sIoUU17tmgV.Name = WinSalTexts.Dictionar.GetText(131334);
 			this.sIoUU17tmgV.Size = new Size(143, 16);
 			this.sIoUU17tmgV.TabIndex = 111;
-			this.sIoUU17tmgV.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131370);
+			this.sIoUU17tmgV.Text = WinSalTexts.Dictionar.GetText(131370);
 
-			this.txtZileLucratoareInLuna.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileLucratoareInLuna.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.txtZileLucratoareInLuna.Location = new Point(236, 48);
 			this.txtZileLucratoareInLuna.Margin = new Padding(2);
-			this.txtZileLucratoareInLuna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
+			this.txtZileLucratoareInLuna.Name = WinSalTexts.Dictionar.GetText(131426);
 			// Row 1 is read-only, and so is row 4. Row 4 is still part of the sum that is
 			// validated, so an over-limit total can flag a field the user cannot edit directly.
 			this.txtZileLucratoareInLuna.ReadOnly = true;
@@ -266,57 +266,57 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 			this.SR9UU7SCEsB.AutoSize = true;
 			this.SR9UU7SCEsB.BackColor = Color.Transparent;
-			this.SR9UU7SCEsB.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.SR9UU7SCEsB.Font = new Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// Row 6 sits below row 5, with y-positions rising by about 23 to 24 pixels per row
 			// from row 1 at 48. A new row should follow the same spacing to keep the labels lined
 			// up.
 			this.SR9UU7SCEsB.Location = new Point(141, 170);
 			this.SR9UU7SCEsB.Margin = new Padding(2, 0, 2, 0);
-			this.SR9UU7SCEsB.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131480);
+			this.SR9UU7SCEsB.Name = WinSalTexts.Dictionar.GetText(131480);
 			this.SR9UU7SCEsB.Size = new Size(91, 16);
 			this.SR9UU7SCEsB.TabIndex = 109;
-			this.SR9UU7SCEsB.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131516);
+			this.SR9UU7SCEsB.Text = WinSalTexts.Dictionar.GetText(131516);
 
-			this.txtZileNemotivate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileNemotivate.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.txtZileNemotivate.Location = new Point(236, 167);
 			this.txtZileNemotivate.Margin = new Padding(2);
-			this.txtZileNemotivate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
+			this.txtZileNemotivate.Name = WinSalTexts.Dictionar.GetText(131550);
 			this.txtZileNemotivate.Size = new Size(90, 22);
 			this.txtZileNemotivate.TabIndex = 7;
 			this.txtZileNemotivate.TextAlign = HorizontalAlignment.Right;
 
 			this.BxDUU3t3jim.AutoSize = true;
 			this.BxDUU3t3jim.BackColor = Color.Transparent;
-			this.BxDUU3t3jim.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.BxDUU3t3jim.Font = new Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.BxDUU3t3jim.Location = new Point(148, 147);
 			this.BxDUU3t3jim.Margin = new Padding(2, 0, 2, 0);
-			this.BxDUU3t3jim.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131602);
+			this.BxDUU3t3jim.Name = WinSalTexts.Dictionar.GetText(131602);
 			this.BxDUU3t3jim.Size = new Size(84, 16);
 			this.BxDUU3t3jim.TabIndex = 105;
-			this.BxDUU3t3jim.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131634);
+			this.BxDUU3t3jim.Text = WinSalTexts.Dictionar.GetText(131634);
 
-			this.txtOreNoapte.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtOreNoapte.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.txtOreNoapte.Location = new Point(236, 144);
 			this.txtOreNoapte.Margin = new Padding(2);
-			this.txtOreNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
+			this.txtOreNoapte.Name = WinSalTexts.Dictionar.GetText(131664);
 			this.txtOreNoapte.Size = new Size(90, 22);
 			this.txtOreNoapte.TabIndex = 4;
 			this.txtOreNoapte.TextAlign = HorizontalAlignment.Right;
 
 			this.DZsUUioXJ0M.AutoSize = true;
 			this.DZsUUioXJ0M.BackColor = Color.Transparent;
-			this.DZsUUioXJ0M.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.DZsUUioXJ0M.Font = new Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.DZsUUioXJ0M.Location = new Point(84, 123);
 			this.DZsUUioXJ0M.Margin = new Padding(2, 0, 2, 0);
-			this.DZsUUioXJ0M.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131714);
+			this.DZsUUioXJ0M.Name = WinSalTexts.Dictionar.GetText(131714);
 			this.DZsUUioXJ0M.Size = new Size(148, 16);
 			this.DZsUUioXJ0M.TabIndex = 101;
-			this.DZsUUioXJ0M.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131766);
+			this.DZsUUioXJ0M.Text = WinSalTexts.Dictionar.GetText(131766);
 
-			this.txtZileCM.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileCM.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.txtZileCM.Location = new Point(236, 120);
 			this.txtZileCM.Margin = new Padding(2);
-			this.txtZileCM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
+			this.txtZileCM.Name = WinSalTexts.Dictionar.GetText(131818);
 			this.txtZileCM.ReadOnly = true;
 			this.txtZileCM.Size = new Size(90, 22);
 			this.txtZileCM.TabIndex = 3;
@@ -324,36 +324,36 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 			this.FIRUUnNh3UP.AutoSize = true;
 			this.FIRUUnNh3UP.BackColor = Color.Transparent;
-			this.FIRUUnNh3UP.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.FIRUUnNh3UP.Font = new Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.FIRUUnNh3UP.Location = new Point(72, 99);
 			this.FIRUUnNh3UP.Margin = new Padding(2, 0, 2, 0);
-			this.FIRUUnNh3UP.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131862);
+			this.FIRUUnNh3UP.Name = WinSalTexts.Dictionar.GetText(131862);
 			this.FIRUUnNh3UP.Size = new Size(160, 16);
 			this.FIRUUnNh3UP.TabIndex = 99;
-			this.FIRUUnNh3UP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131916);
+			this.FIRUUnNh3UP.Text = WinSalTexts.Dictionar.GetText(131916);
 
-			this.txtZileCO.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileCO.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.txtZileCO.Location = new Point(236, 96);
 			this.txtZileCO.Margin = new Padding(2);
-			this.txtZileCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
+			this.txtZileCO.Name = WinSalTexts.Dictionar.GetText(131972);
 			this.txtZileCO.Size = new Size(90, 22);
 			this.txtZileCO.TabIndex = 2;
 			this.txtZileCO.TextAlign = HorizontalAlignment.Right;
 
 			this.M4EUUx3JlMu.AutoSize = true;
 			this.M4EUUx3JlMu.BackColor = Color.Transparent;
-			this.M4EUUx3JlMu.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.M4EUUx3JlMu.Font = new Font(WinSalTexts.Dictionar.GetText(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.M4EUUx3JlMu.Location = new Point(150, 75);
 			this.M4EUUx3JlMu.Margin = new Padding(2, 0, 2, 0);
-			this.M4EUUx3JlMu.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132016);
+			this.M4EUUx3JlMu.Name = WinSalTexts.Dictionar.GetText(132016);
 			this.M4EUUx3JlMu.Size = new Size(82, 16);
 			this.M4EUUx3JlMu.TabIndex = 97;
-			this.M4EUUx3JlMu.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132052);
+			this.M4EUUx3JlMu.Text = WinSalTexts.Dictionar.GetText(132052);
 
-			this.txtZileLucrate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtZileLucrate.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.txtZileLucrate.Location = new Point(236, 72);
 			this.txtZileLucrate.Margin = new Padding(2);
-			this.txtZileLucrate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
+			this.txtZileLucrate.Name = WinSalTexts.Dictionar.GetText(132086);
 			this.txtZileLucrate.Size = new Size(90, 22);
 			this.txtZileLucrate.TabIndex = 1;
 			this.txtZileLucrate.TextAlign = HorizontalAlignment.Right;
@@ -363,7 +363,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.AutoScaleDimensions = new SizeF(6F, 13F);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.Controls.Add(this.groupBoxPontaj);
-			this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168776);
+			this.Name = WinSalTexts.Dictionar.GetText(168776);
 			this.Size = new Size(767, 267);
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
 			// Layout is resumed without an immediate pass, and then PerformLayout runs once for

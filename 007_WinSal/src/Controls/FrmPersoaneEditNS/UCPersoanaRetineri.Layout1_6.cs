@@ -37,7 +37,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.grpRetineri.Controls.Add((System.Windows.Forms.Control)this.OyMU8pDOKQy);
                     // The group uses a bold 9-point caption font. Children that set their own Font
                     // below override it, so changing this line does not restyle the fields.
-                    this.grpRetineri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+                    this.grpRetineri.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
                     // Both flags are switched off for this group. The properties belong to the
                     // group's own type, so what they change happens inside that type.
                     this.grpRetineri.IsStatPersonalComenzi = false;
@@ -45,7 +45,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // A 3-pixel inset from the control's edge. With the 325x259 size below, the
                     // group ends at 328x262, which fits inside this control's 658x269 client area.
                     this.grpRetineri.Location = new System.Drawing.Point(3, 3);
-                    this.grpRetineri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177194);
+                    this.grpRetineri.Name = WinSalTexts.Dictionar.GetText(177194);
                     // The group must stay tall enough for the lowest field inside it. That field
                     // sits at y 231 with height 22, so it ends at 253, leaving 6 pixels at the 259
                     // height.
@@ -54,24 +54,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // The group is not a tab stop itself. Keyboard focus passes straight to the
                     // boxes inside it.
                     this.grpRetineri.TabStop = false;
-                    this.grpRetineri.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(30230);
+                    this.grpRetineri.Text = WinSalTexts.Dictionar.GetText(30230);
                     // This box and the next one are added to the control itself, not to the group.
                     // Their x of 552 puts them to the right of the group's right edge at 328, so
                     // they only take space once made visible.
-                    this.txtDebite.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtDebite.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtDebite.Location = new System.Drawing.Point(552, 181);
                     this.txtDebite.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtDebite.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177216);
+                    this.txtDebite.Name = WinSalTexts.Dictionar.GetText(177216);
                     this.txtDebite.Size = new System.Drawing.Size(90, 22);
                     this.txtDebite.TabIndex = 123;
                     this.txtDebite.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     // Hidden on start. Anything that shows it must also show its label, which is
                     // set up separately and also starts hidden.
                     this.txtDebite.Visible = false;
-                    this.txtTitluriExecutorii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtTitluriExecutorii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtTitluriExecutorii.Location = new System.Drawing.Point(552, 154);
                     this.txtTitluriExecutorii.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtTitluriExecutorii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177240);
+                    this.txtTitluriExecutorii.Name = WinSalTexts.Dictionar.GetText(177240);
                     this.txtTitluriExecutorii.Size = new System.Drawing.Size(90, 22);
                     this.txtTitluriExecutorii.TabIndex = 122;
                     this.txtTitluriExecutorii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -80,45 +80,45 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // is only the starting size, and it changes with the resolved text and font.
                     this.aAvU8BuQuIZ.AutoSize = true;
                     this.aAvU8BuQuIZ.BackColor = System.Drawing.Color.Transparent;
-                    this.aAvU8BuQuIZ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.aAvU8BuQuIZ.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.aAvU8BuQuIZ.Location = new System.Drawing.Point(491, 182);
                     // Labels get no top or bottom margin, and boxes get 2 pixels on every side.
                     // This matters only if the control is later placed in a layout panel that
                     // honours margins.
                     this.aAvU8BuQuIZ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.aAvU8BuQuIZ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176352);
+                    this.aAvU8BuQuIZ.Name = WinSalTexts.Dictionar.GetText(176352);
                     this.aAvU8BuQuIZ.Size = new System.Drawing.Size(57, 16);
                     this.aAvU8BuQuIZ.TabIndex = 121;
-                    this.aAvU8BuQuIZ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177286);
+                    this.aAvU8BuQuIZ.Text = WinSalTexts.Dictionar.GetText(177286);
                     this.aAvU8BuQuIZ.Visible = false;
                     this.GudU8C897F8.AutoSize = true;
                     this.GudU8C897F8.BackColor = System.Drawing.Color.Transparent;
-                    this.GudU8C897F8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.GudU8C897F8.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.GudU8C897F8.Location = new System.Drawing.Point(439, 158);
                     this.GudU8C897F8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.GudU8C897F8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176394);
+                    this.GudU8C897F8.Name = WinSalTexts.Dictionar.GetText(176394);
                     this.GudU8C897F8.Size = new System.Drawing.Size(109, 16);
                     this.GudU8C897F8.TabIndex = 120;
-                    this.GudU8C897F8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177308);
+                    this.GudU8C897F8.Text = WinSalTexts.Dictionar.GetText(177308);
                     this.GudU8C897F8.Visible = false;
                     this.NYeU8VIE4pb.AutoSize = true;
                     this.NYeU8VIE4pb.BackColor = System.Drawing.Color.Transparent;
-                    this.NYeU8VIE4pb.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.NYeU8VIE4pb.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     // Labels are right-aligned by hand to end near x 210. For example, 69 + 141 =
                     // 210, and the boxes start at 214, which leaves a 4-pixel gap. A label whose
                     // text width changes needs its x moved to keep that gap.
                     this.NYeU8VIE4pb.Location = new System.Drawing.Point(69, 75);
                     this.NYeU8VIE4pb.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.NYeU8VIE4pb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176854);
+                    this.NYeU8VIE4pb.Name = WinSalTexts.Dictionar.GetText(176854);
                     this.NYeU8VIE4pb.Size = new System.Drawing.Size(141, 16);
                     this.NYeU8VIE4pb.TabIndex = 119;
-                    this.NYeU8VIE4pb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176904);
+                    this.NYeU8VIE4pb.Text = WinSalTexts.Dictionar.GetText(176904);
                     // Every amount box inside the group sits at x 214, is 90 pixels wide, and has
                     // right-aligned text, so the figures line up by their last digit.
-                    this.txtSindicatNedeductibil.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtSindicatNedeductibil.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtSindicatNedeductibil.Location = new System.Drawing.Point(214, 72);
                     this.txtSindicatNedeductibil.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtSindicatNedeductibil.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177354);
+                    this.txtSindicatNedeductibil.Name = WinSalTexts.Dictionar.GetText(177354);
                     this.txtSindicatNedeductibil.Size = new System.Drawing.Size(90, 22);
                     // Tab order inside the group runs from 0 to 7 by these values, not by position
                     // on screen. This box and the one at y 97 both use 1, and between equal values
@@ -127,25 +127,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.txtSindicatNedeductibil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     this.JLbU8yc2ghT.AutoSize = true;
                     this.JLbU8yc2ghT.BackColor = System.Drawing.Color.Transparent;
-                    this.JLbU8yc2ghT.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.JLbU8yc2ghT.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.JLbU8yc2ghT.Location = new System.Drawing.Point(84, 51);
                     this.JLbU8yc2ghT.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.JLbU8yc2ghT.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177406);
+                    this.JLbU8yc2ghT.Name = WinSalTexts.Dictionar.GetText(177406);
                     this.JLbU8yc2ghT.Size = new System.Drawing.Size(126, 16);
                     this.JLbU8yc2ghT.TabIndex = 93;
-                    this.JLbU8yc2ghT.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177456);
-                    this.txtDeducerePensieFacultativa.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.JLbU8yc2ghT.Text = WinSalTexts.Dictionar.GetText(177456);
+                    this.txtDeducerePensieFacultativa.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtDeducerePensieFacultativa.Location = new System.Drawing.Point(214, 123);
                     this.txtDeducerePensieFacultativa.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtDeducerePensieFacultativa.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177504);
+                    this.txtDeducerePensieFacultativa.Name = WinSalTexts.Dictionar.GetText(177504);
                     this.txtDeducerePensieFacultativa.Size = new System.Drawing.Size(90, 22);
                     this.txtDeducerePensieFacultativa.TabIndex = 2;
                     this.txtDeducerePensieFacultativa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.txtSindicat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtSindicat.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     // TabIndex 0 makes this top box, at y 48, the first to get focus in the group.
                     this.txtSindicat.Location = new System.Drawing.Point(214, 48);
                     this.txtSindicat.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtSindicat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177584);
+                    this.txtSindicat.Name = WinSalTexts.Dictionar.GetText(177584);
                     this.txtSindicat.Size = new System.Drawing.Size(90, 22);
                     this.txtSindicat.TabIndex = 0;
                     this.txtSindicat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -153,42 +153,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // edge.
                     this.NHDU8LJmiN3.AutoSize = true;
                     this.NHDU8LJmiN3.BackColor = System.Drawing.Color.Transparent;
-                    this.NHDU8LJmiN3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.NHDU8LJmiN3.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.NHDU8LJmiN3.Location = new System.Drawing.Point(19, 126);
                     this.NHDU8LJmiN3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.NHDU8LJmiN3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176602);
+                    this.NHDU8LJmiN3.Name = WinSalTexts.Dictionar.GetText(176602);
                     this.NHDU8LJmiN3.Size = new System.Drawing.Size(191, 16);
                     this.NHDU8LJmiN3.TabIndex = 99;
-                    this.NHDU8LJmiN3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176672);
+                    this.NHDU8LJmiN3.Text = WinSalTexts.Dictionar.GetText(176672);
                     this.ImJU81uTvEw.AutoSize = true;
                     this.ImJU81uTvEw.BackColor = System.Drawing.Color.Transparent;
-                    this.ImJU81uTvEw.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.ImJU81uTvEw.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.ImJU81uTvEw.Location = new System.Drawing.Point(85, 98);
                     this.ImJU81uTvEw.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.ImJU81uTvEw.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176742);
+                    this.ImJU81uTvEw.Name = WinSalTexts.Dictionar.GetText(176742);
                     this.ImJU81uTvEw.Size = new System.Drawing.Size(125, 16);
                     this.ImJU81uTvEw.TabIndex = 97;
-                    this.ImJU81uTvEw.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177612);
-                    this.txtPensieAlimentara.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.ImJU81uTvEw.Text = WinSalTexts.Dictionar.GetText(177612);
+                    this.txtPensieAlimentara.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtPensieAlimentara.Location = new System.Drawing.Point(214, 97);
                     this.txtPensieAlimentara.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtPensieAlimentara.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177656);
+                    this.txtPensieAlimentara.Name = WinSalTexts.Dictionar.GetText(177656);
                     this.txtPensieAlimentara.Size = new System.Drawing.Size(90, 22);
                     this.txtPensieAlimentara.TabIndex = 1;
                     this.txtPensieAlimentara.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.txtAlteRetineri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtAlteRetineri.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     // This is the lowest box in the group and sets how tall the group must be, as
                     // worked out at the group's Size line.
                     this.txtAlteRetineri.Location = new System.Drawing.Point(214, 231);
                     this.txtAlteRetineri.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtAlteRetineri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177720);
+                    this.txtAlteRetineri.Name = WinSalTexts.Dictionar.GetText(177720);
                     this.txtAlteRetineri.Size = new System.Drawing.Size(90, 22);
                     this.txtAlteRetineri.TabIndex = 7;
                     this.txtAlteRetineri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-                    this.txtPopriri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtPopriri.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtPopriri.Location = new System.Drawing.Point(214, 204);
                     this.txtPopriri.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtPopriri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177756);
+                    this.txtPopriri.Name = WinSalTexts.Dictionar.GetText(177756);
                     this.txtPopriri.Size = new System.Drawing.Size(90, 22);
                     this.txtPopriri.TabIndex = 6;
                     this.txtPopriri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -196,108 +196,108 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // this method does not add them to any Controls collection.
                     this.bxBU83EAwSy.AutoSize = true;
                     this.bxBU83EAwSy.BackColor = System.Drawing.Color.Transparent;
-                    this.bxBU83EAwSy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.bxBU83EAwSy.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.bxBU83EAwSy.Location = new System.Drawing.Point(540, 122);
                     this.bxBU83EAwSy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.bxBU83EAwSy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166036);
+                    this.bxBU83EAwSy.Name = WinSalTexts.Dictionar.GetText(166036);
                     this.bxBU83EAwSy.Size = new System.Drawing.Size(83, 16);
                     this.bxBU83EAwSy.TabIndex = 111;
-                    this.bxBU83EAwSy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166074);
+                    this.bxBU83EAwSy.Text = WinSalTexts.Dictionar.GetText(166074);
                     this.bxBU83EAwSy.Visible = false;
                     this.YJaU8PY2bYQ.AutoSize = true;
                     this.YJaU8PY2bYQ.BackColor = System.Drawing.Color.Transparent;
-                    this.YJaU8PY2bYQ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.YJaU8PY2bYQ.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.YJaU8PY2bYQ.Location = new System.Drawing.Point(567, 97);
                     this.YJaU8PY2bYQ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.YJaU8PY2bYQ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166110);
+                    this.YJaU8PY2bYQ.Name = WinSalTexts.Dictionar.GetText(166110);
                     this.YJaU8PY2bYQ.Size = new System.Drawing.Size(56, 16);
                     this.YJaU8PY2bYQ.TabIndex = 117;
-                    this.YJaU8PY2bYQ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166140);
+                    this.YJaU8PY2bYQ.Text = WinSalTexts.Dictionar.GetText(166140);
                     this.YJaU8PY2bYQ.Visible = false;
                     // This box is added to the control itself, at x 552, beside the group, and it
                     // starts hidden like the other boxes outside the group.
-                    this.txtGarantii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtGarantii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtGarantii.Location = new System.Drawing.Point(552, 31);
                     this.txtGarantii.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtGarantii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177782);
+                    this.txtGarantii.Name = WinSalTexts.Dictionar.GetText(177782);
                     this.txtGarantii.Size = new System.Drawing.Size(90, 22);
                     this.txtGarantii.TabIndex = 4;
                     this.txtGarantii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     this.txtGarantii.Visible = false;
-                    this.txtDeducerePensieFacultativaNedeductibila.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtDeducerePensieFacultativaNedeductibila.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtDeducerePensieFacultativaNedeductibila.Location = new System.Drawing.Point(214, 149);
                     this.txtDeducerePensieFacultativaNedeductibila.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtDeducerePensieFacultativaNedeductibila.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177810);
+                    this.txtDeducerePensieFacultativaNedeductibila.Name = WinSalTexts.Dictionar.GetText(177810);
                     this.txtDeducerePensieFacultativaNedeductibila.Size = new System.Drawing.Size(90, 22);
                     this.txtDeducerePensieFacultativaNedeductibila.TabIndex = 3;
                     this.txtDeducerePensieFacultativaNedeductibila.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     this.jJeU8nqt81T.AutoSize = true;
                     this.jJeU8nqt81T.BackColor = System.Drawing.Color.Transparent;
-                    this.jJeU8nqt81T.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.jJeU8nqt81T.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.jJeU8nqt81T.Location = new System.Drawing.Point(560, 49);
                     this.jJeU8nqt81T.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.jJeU8nqt81T.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166164);
+                    this.jJeU8nqt81T.Name = WinSalTexts.Dictionar.GetText(166164);
                     this.jJeU8nqt81T.Size = new System.Drawing.Size(63, 16);
                     this.jJeU8nqt81T.TabIndex = 107;
-                    this.jJeU8nqt81T.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
+                    this.jJeU8nqt81T.Text = WinSalTexts.Dictionar.GetText(166194);
                     this.jJeU8nqt81T.Visible = false;
-                    this.txtCAR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.txtCAR.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.txtCAR.Location = new System.Drawing.Point(214, 178);
                     this.txtCAR.Margin = new System.Windows.Forms.Padding(2);
-                    this.txtCAR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176338);
+                    this.txtCAR.Name = WinSalTexts.Dictionar.GetText(176338);
                     this.txtCAR.Size = new System.Drawing.Size(90, 22);
                     this.txtCAR.TabIndex = 5;
                     this.txtCAR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     this.mmkU8xGu8CY.AutoSize = true;
                     this.mmkU8xGu8CY.BackColor = System.Drawing.Color.Transparent;
-                    this.mmkU8xGu8CY.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.mmkU8xGu8CY.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.mmkU8xGu8CY.Location = new System.Drawing.Point(4, 152);
                     this.mmkU8xGu8CY.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.mmkU8xGu8CY.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175244);
+                    this.mmkU8xGu8CY.Name = WinSalTexts.Dictionar.GetText(175244);
                     this.mmkU8xGu8CY.Size = new System.Drawing.Size(206, 16);
                     this.mmkU8xGu8CY.TabIndex = 126;
-                    this.mmkU8xGu8CY.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175294);
+                    this.mmkU8xGu8CY.Text = WinSalTexts.Dictionar.GetText(175294);
                     this.V7wU8FtomjL.AutoSize = true;
                     this.V7wU8FtomjL.BackColor = System.Drawing.Color.Transparent;
-                    this.V7wU8FtomjL.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.V7wU8FtomjL.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.V7wU8FtomjL.Location = new System.Drawing.Point(165, 182);
                     this.V7wU8FtomjL.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.V7wU8FtomjL.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176482);
+                    this.V7wU8FtomjL.Name = WinSalTexts.Dictionar.GetText(176482);
                     this.V7wU8FtomjL.Size = new System.Drawing.Size(45, 16);
                     this.V7wU8FtomjL.TabIndex = 125;
-                    this.V7wU8FtomjL.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176498);
+                    this.V7wU8FtomjL.Text = WinSalTexts.Dictionar.GetText(176498);
                     this.OyMU8pDOKQy.AutoSize = true;
                     this.OyMU8pDOKQy.BackColor = System.Drawing.Color.Transparent;
-                    this.OyMU8pDOKQy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.OyMU8pDOKQy.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.OyMU8pDOKQy.Location = new System.Drawing.Point(127, 231);
                     this.OyMU8pDOKQy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.OyMU8pDOKQy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175368);
+                    this.OyMU8pDOKQy.Name = WinSalTexts.Dictionar.GetText(175368);
                     this.OyMU8pDOKQy.Size = new System.Drawing.Size(83, 16);
                     this.OyMU8pDOKQy.TabIndex = 124;
                     // This caption uses the same lookup key as the hidden label at (540, 122), so
                     // the two show the same text. Changing that key changes both.
-                    this.OyMU8pDOKQy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166074);
+                    this.OyMU8pDOKQy.Text = WinSalTexts.Dictionar.GetText(166074);
                     this.LV1U89JnIoy.AutoSize = true;
                     this.LV1U89JnIoy.BackColor = System.Drawing.Color.Transparent;
-                    this.LV1U89JnIoy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.LV1U89JnIoy.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.LV1U89JnIoy.Location = new System.Drawing.Point(154, 206);
                     this.LV1U89JnIoy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.LV1U89JnIoy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175402);
+                    this.LV1U89JnIoy.Name = WinSalTexts.Dictionar.GetText(175402);
                     this.LV1U89JnIoy.Size = new System.Drawing.Size(56, 16);
                     this.LV1U89JnIoy.TabIndex = 127;
                     // This label shares its caption key with the hidden label at (567, 97).
-                    this.LV1U89JnIoy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166140);
+                    this.LV1U89JnIoy.Text = WinSalTexts.Dictionar.GetText(166140);
                     this.q5qU8MS8Nw0.AutoSize = true;
                     this.q5qU8MS8Nw0.BackColor = System.Drawing.Color.Transparent;
-                    this.q5qU8MS8Nw0.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.q5qU8MS8Nw0.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     this.q5qU8MS8Nw0.Location = new System.Drawing.Point(485, 37);
                     this.q5qU8MS8Nw0.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-                    this.q5qU8MS8Nw0.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175426);
+                    this.q5qU8MS8Nw0.Name = WinSalTexts.Dictionar.GetText(175426);
                     this.q5qU8MS8Nw0.Size = new System.Drawing.Size(63, 16);
                     this.q5qU8MS8Nw0.TabIndex = 123;
                     // This label shares its caption key with the hidden label at (560, 49). It is
                     // added to the control itself and is hidden on start.
-                    this.q5qU8MS8Nw0.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
+                    this.q5qU8MS8Nw0.Text = WinSalTexts.Dictionar.GetText(166194);
                     this.q5qU8MS8Nw0.Visible = false;
                     // These 6x13 base dimensions are what AutoScaleMode compares against the
                     // run-time font to scale every location and size above. If they are changed,
@@ -313,7 +313,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.Controls.Add((System.Windows.Forms.Control)this.q5qU8MS8Nw0);
                     // The group is added last, so it is at the bottom of this control's z-order.
                     this.Controls.Add((System.Windows.Forms.Control)this.grpRetineri);
-                    this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177898);
+                    this.Name = WinSalTexts.Dictionar.GetText(177898);
                     // The 658 width holds the group plus the hidden column that reaches 552 + 90 =
                     // 642. The 269 height holds the group, which ends at 262.
                     this.Size = new System.Drawing.Size(658, 269);

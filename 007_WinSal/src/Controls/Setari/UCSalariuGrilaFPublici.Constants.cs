@@ -1,4 +1,4 @@
-using S = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82;
+using S = WinSalTexts.Dictionar;
 
 namespace WinSal.Controls.Setari
 {
@@ -13,37 +13,37 @@ namespace WinSal.Controls.Setari
     {
         // Fonts: labels and column headers "Tahoma" (written out in the other control), the rest as it reads them.
         private const string _FontLabel = "Tahoma";
-        private static readonly string _FontBold = S.X6rr9Nv6Sw7(13604);
-        private static readonly string _FontGridAlternating = S.X6rr9Nv6Sw7(93104);
+        private static readonly string _FontBold = S.GetText(13604);
+        private static readonly string _FontGridAlternating = S.GetText(93104);
 
         // Grid column headers (function, studies, category, minimum, maximum, start, end).
-        private static readonly string _TORVAVIKInstitutie = S.X6rr9Nv6Sw7(20382);
-        private static readonly string _TORVAVIKStudii = S.X6rr9Nv6Sw7(185940);
-        private static readonly string _TORVAVIKCategorieAngajare = S.X6rr9Nv6Sw7(188878);
-        private static readonly string _TORVAVIKGrupaMin = S.X6rr9Nv6Sw7(188918);
-        private static readonly string _TORVAVIKGrupaMax = S.X6rr9Nv6Sw7(188960);
-        private static readonly string _TORVAVIKDataInceput = S.X6rr9Nv6Sw7(186030);
-        private static readonly string _TORVAVIKDataSfarsit = S.X6rr9Nv6Sw7(186058);
+        private static readonly string _TORVAVIKInstitutie = S.GetText(20382);
+        private static readonly string _TORVAVIKStudii = S.GetText(185940);
+        private static readonly string _TORVAVIKCategorieAngajare = S.GetText(188878);
+        private static readonly string _TORVAVIKGrupaMin = S.GetText(188918);
+        private static readonly string _TORVAVIKGrupaMax = S.GetText(188960);
+        private static readonly string _TORVAVIKDataInceput = S.GetText(186030);
+        private static readonly string _TORVAVIKDataSfarsit = S.GetText(186058);
 
         // Filter labels, update group and buttons.
-        private static readonly string _TextDataSfarsit = S.X6rr9Nv6Sw7(186250);
-        private static readonly string _TextDataInceput = S.X6rr9Nv6Sw7(186314);
-        private static readonly string _TextCategorieAngajare = S.X6rr9Nv6Sw7(187744);
-        private static readonly string _TextInstitutie = S.X6rr9Nv6Sw7(188180);
-        private static readonly string _TextGrupaMax = S.X6rr9Nv6Sw7(189236);
-        private static readonly string _TextGrupaMin = S.X6rr9Nv6Sw7(189294);
-        private static readonly string _TextStudii = S.X6rr9Nv6Sw7(186688);
-        private static readonly string _TextActualizare = S.X6rr9Nv6Sw7(93482);
-        private static readonly string _TextActualizareOnline = S.X6rr9Nv6Sw7(187086);
-        private static readonly string _TextActualizareOffline = S.X6rr9Nv6Sw7(187316);
+        private static readonly string _TextDataSfarsit = S.GetText(186250);
+        private static readonly string _TextDataInceput = S.GetText(186314);
+        private static readonly string _TextCategorieAngajare = S.GetText(187744);
+        private static readonly string _TextInstitutie = S.GetText(188180);
+        private static readonly string _TextGrupaMax = S.GetText(189236);
+        private static readonly string _TextGrupaMin = S.GetText(189294);
+        private static readonly string _TextStudii = S.GetText(186688);
+        private static readonly string _TextActualizare = S.GetText(93482);
+        private static readonly string _TextActualizareOnline = S.GetText(187086);
+        private static readonly string _TextActualizareOffline = S.GetText(187316);
 
         // Offline update dialog.
-        private static readonly string _SalariuGrilaNeDidacticActualizareOffline = S.X6rr9Nv6Sw7(185846);
-        private static readonly string _ComputeFileSelectFilter = S.X6rr9Nv6Sw7(22778);
+        private static readonly string _SalariuGrilaNeDidacticActualizareOffline = S.GetText(185846);
+        private static readonly string _ComputeFileSelectFilter = S.GetText(22778);
 
         // Button images in UCSalariuGrilaNedidactic's resources.
-        private static readonly string _ResBtnActualOnlineBackground = S.X6rr9Nv6Sw7(189362);
-        private static readonly string _ResBtnActualOfflineBackground = S.X6rr9Nv6Sw7(189554);
+        private static readonly string _ResBtnActualOnlineBackground = S.GetText(189362);
+        private static readonly string _ResBtnActualOfflineBackground = S.GetText(189554);
 
         // Control names.
         private const string _NameUCSalariuGrilaFPublici = "UCSalariuGrilaFPublici";

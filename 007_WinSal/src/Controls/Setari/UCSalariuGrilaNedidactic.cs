@@ -54,12 +54,12 @@ namespace WinSal.Controls.Setari
             InitializeComponent();
             ddlTip.Items.AddRange(new object[]
             {
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195872),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600)
+                WinSalTexts.Dictionar.GetText(195872),
+                WinSalTexts.Dictionar.GetText(45070),
+                WinSalTexts.Dictionar.GetText(125026),
+                WinSalTexts.Dictionar.GetText(195884),
+                WinSalTexts.Dictionar.GetText(195890),
+                WinSalTexts.Dictionar.GetText(153600)
             });
             // Setting SelectedIndex before the handler is attached keeps this initial selection
             // from running IncarcaGrid while the other filters and idCategorieNedidacticTORVAVIK are
@@ -100,9 +100,9 @@ namespace WinSal.Controls.Setari
             // The dialog is disposed when the handler exits, whichever path it takes.
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                openFileDialog.Title = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(185846);
+                openFileDialog.Title = WinSalTexts.Dictionar.GetText(185846);
                 openFileDialog.Multiselect = false;
-                openFileDialog.Filter = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22778);
+                openFileDialog.Filter = WinSalTexts.Dictionar.GetText(22778);
                 openFileDialog.InitialDirectory =
                     Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
@@ -201,19 +201,19 @@ namespace WinSal.Controls.Setari
             // hidden once the data source is assigned.
             Util.AddColumn(dgvGrila, schemaGrila.IDNomSalariuGrilaNedidactic, false);
             Util.AddColumn(dgvGrila, schemaGrila.NomFunctie,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(20382), true);
+                WinSalTexts.Dictionar.GetText(20382), true);
             Util.AddColumn(dgvGrila, schemaStudii.NomStudiiValue,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(185940), true);
+                WinSalTexts.Dictionar.GetText(185940), true);
             Util.AddColumn(dgvGrila, schemaCategorie.NomCategorieAngajareValue,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(188878), true);
+                WinSalTexts.Dictionar.GetText(188878), true);
             Util.AddColumn(dgvGrila, schemaGrila.NomSalariuGrilMin,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(188918), true);
+                WinSalTexts.Dictionar.GetText(188918), true);
             Util.AddColumn(dgvGrila, schemaGrila.NomSalariuGrilMax,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(188960), true);
+                WinSalTexts.Dictionar.GetText(188960), true);
             Util.AddColumn(dgvGrila, schemaValori.DataInceput,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(186030), true);
+                WinSalTexts.Dictionar.GetText(186030), true);
             Util.AddColumn(dgvGrila, schemaValori.DataSfarsit,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(186058), true);
+                WinSalTexts.Dictionar.GetText(186058), true);
 
             //Set the filter parameters:
             string idStudii = null;
@@ -382,7 +382,7 @@ namespace WinSal.Controls.Setari
             // 
             alternatingStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(196)))),
                 ((int)(((byte)(254)))));
-            alternatingStyle.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93104), 8.25F,
+            alternatingStyle.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(93104), 8.25F,
                 System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             alternatingStyle.ForeColor = System.Drawing.Color.Black;
             this.dgvGrila.AlternatingRowsDefaultCellStyle = alternatingStyle;
@@ -406,7 +406,7 @@ namespace WinSal.Controls.Setari
             cellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             cellStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(196)))),
                 ((int)(((byte)(254)))));
-            cellStyle.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F,
+            cellStyle.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F,
                 System.Drawing.FontStyle.Bold);
             cellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
             cellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
@@ -440,7 +440,7 @@ namespace WinSal.Controls.Setari
             this.grpFiltre.Controls.Add(this.lblStudii);
             this.grpFiltre.Controls.Add(this.ddlStudii);
             this.grpFiltre.Controls.Add(this.txtFunctie);
-            this.grpFiltre.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F,
+            this.grpFiltre.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F,
                 System.Drawing.FontStyle.Bold);
             this.grpFiltre.IsStatAvansComenzi = false;
             this.grpFiltre.IsStatPersonalComenzi = false;
@@ -461,7 +461,7 @@ namespace WinSal.Controls.Setari
             this.lblDataSfarsit.Name = "lblDataSfarsit";
             this.lblDataSfarsit.Size = new System.Drawing.Size(101, 16);
             this.lblDataSfarsit.TabIndex = 16;
-            this.lblDataSfarsit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(186250);
+            this.lblDataSfarsit.Text = WinSalTexts.Dictionar.GetText(186250);
             // 
             // lblDataInceput
             // 
@@ -472,12 +472,12 @@ namespace WinSal.Controls.Setari
             this.lblDataInceput.Name = "lblDataInceput";
             this.lblDataInceput.Size = new System.Drawing.Size(86, 16);
             this.lblDataInceput.TabIndex = 15;
-            this.lblDataInceput.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(186314);
+            this.lblDataInceput.Text = WinSalTexts.Dictionar.GetText(186314);
             // 
             // calDataSfarsit
             // 
             this.calDataSfarsit.DisableLeaveEvent = false;
-            this.calDataSfarsit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F,
+            this.calDataSfarsit.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F,
                 System.Drawing.FontStyle.Bold);
             this.calDataSfarsit.FormatLLAAAA = false;
             this.calDataSfarsit.IgnoreThrownException = false;
@@ -491,7 +491,7 @@ namespace WinSal.Controls.Setari
             // calDataInceput
             // 
             this.calDataInceput.DisableLeaveEvent = false;
-            this.calDataInceput.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F,
+            this.calDataInceput.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F,
                 System.Drawing.FontStyle.Bold);
             this.calDataInceput.FormatLLAAAA = false;
             this.calDataInceput.IgnoreThrownException = false;
@@ -511,7 +511,7 @@ namespace WinSal.Controls.Setari
             this.lblCategorieAngajare.Name = "lblCategorieAngajare";
             this.lblCategorieAngajare.Size = new System.Drawing.Size(127, 16);
             this.lblCategorieAngajare.TabIndex = 12;
-            this.lblCategorieAngajare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(187744);
+            this.lblCategorieAngajare.Text = WinSalTexts.Dictionar.GetText(187744);
             // 
             // ddlCategorieAngajare
             // 
@@ -557,7 +557,7 @@ namespace WinSal.Controls.Setari
             this.lblFunctie.Name = "lblFunctie";
             this.lblFunctie.Size = new System.Drawing.Size(54, 16);
             this.lblFunctie.TabIndex = 8;
-            this.lblFunctie.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(188180);
+            this.lblFunctie.Text = WinSalTexts.Dictionar.GetText(188180);
             // 
             // lblSalariuMaxim
             // 
@@ -568,7 +568,7 @@ namespace WinSal.Controls.Setari
             this.lblSalariuMaxim.Name = "lblSalariuMaxim";
             this.lblSalariuMaxim.Size = new System.Drawing.Size(95, 16);
             this.lblSalariuMaxim.TabIndex = 7;
-            this.lblSalariuMaxim.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(189236);
+            this.lblSalariuMaxim.Text = WinSalTexts.Dictionar.GetText(189236);
             // 
             // lblSalariuMinim
             // 
@@ -579,7 +579,7 @@ namespace WinSal.Controls.Setari
             this.lblSalariuMinim.Name = "lblSalariuMinim";
             this.lblSalariuMinim.Size = new System.Drawing.Size(91, 16);
             this.lblSalariuMinim.TabIndex = 5;
-            this.lblSalariuMinim.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(189294);
+            this.lblSalariuMinim.Text = WinSalTexts.Dictionar.GetText(189294);
             // 
             // lblStudii
             // 
@@ -590,7 +590,7 @@ namespace WinSal.Controls.Setari
             this.lblStudii.Name = "lblStudii";
             this.lblStudii.Size = new System.Drawing.Size(44, 16);
             this.lblStudii.TabIndex = 3;
-            this.lblStudii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(186688);
+            this.lblStudii.Text = WinSalTexts.Dictionar.GetText(186688);
             // 
             // ddlStudii
             // 
@@ -627,7 +627,7 @@ namespace WinSal.Controls.Setari
             this.grpActualizare.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.grpActualizare.Controls.Add(this.btnActualizareOnline);
             this.grpActualizare.Controls.Add(this.btnActualizareOffline);
-            this.grpActualizare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F,
+            this.grpActualizare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F,
                 System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.grpActualizare.IsStatAvansComenzi = false;
             this.grpActualizare.IsStatPersonalComenzi = false;
@@ -638,15 +638,15 @@ namespace WinSal.Controls.Setari
             this.grpActualizare.Size = new System.Drawing.Size(181, 210);
             this.grpActualizare.TabIndex = 17;
             this.grpActualizare.TabStop = false;
-            this.grpActualizare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93482);
+            this.grpActualizare.Text = WinSalTexts.Dictionar.GetText(93482);
             // 
             // btnActualizareOnline
             // 
             this.btnActualizareOnline.BackgroundImage =
-                ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(189362))));
+                ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(189362))));
             this.btnActualizareOnline.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnActualizareOnline.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.btnActualizareOnline.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F,
+            this.btnActualizareOnline.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F,
                 System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnActualizareOnline.ImagineClicked = WinSal.Properties.Resources.ActualizareOnline;
             this.btnActualizareOnline.ImagineDisable = WinSal.Properties.Resources.ActualizareOnline;
@@ -658,7 +658,7 @@ namespace WinSal.Controls.Setari
             this.btnActualizareOnline.Proportie = false;
             this.btnActualizareOnline.Size = new System.Drawing.Size(166, 28);
             this.btnActualizareOnline.TabIndex = 26;
-            this.btnActualizareOnline.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(187086);
+            this.btnActualizareOnline.Text = WinSalTexts.Dictionar.GetText(187086);
             this.btnActualizareOnline.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnActualizareOnline.UseMnemonic = true;
             this.btnActualizareOnline.Click += new System.EventHandler(this.btnActualizareOnline_Click);
@@ -666,10 +666,10 @@ namespace WinSal.Controls.Setari
             // btnActualizareOffline
             // 
             this.btnActualizareOffline.BackgroundImage =
-                ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(189554))));
+                ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(189554))));
             this.btnActualizareOffline.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnActualizareOffline.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.btnActualizareOffline.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F,
+            this.btnActualizareOffline.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F,
                 System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnActualizareOffline.ImagineClicked = WinSal.Properties.Resources.ActualizareOffline;
             this.btnActualizareOffline.ImagineDisable = WinSal.Properties.Resources.ActualizareOffline;
@@ -681,7 +681,7 @@ namespace WinSal.Controls.Setari
             this.btnActualizareOffline.Proportie = false;
             this.btnActualizareOffline.Size = new System.Drawing.Size(166, 28);
             this.btnActualizareOffline.TabIndex = 23;
-            this.btnActualizareOffline.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(187316);
+            this.btnActualizareOffline.Text = WinSalTexts.Dictionar.GetText(187316);
             this.btnActualizareOffline.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnActualizareOffline.UseMnemonic = true;
             this.btnActualizareOffline.Click += new System.EventHandler(this.btnActualizareOffline_Click);
@@ -695,7 +695,7 @@ namespace WinSal.Controls.Setari
             this.lblTip.Name = "lblTip";
             this.lblTip.Size = new System.Drawing.Size(63, 16);
             this.lblTip.TabIndex = 18;
-            this.lblTip.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195896);
+            this.lblTip.Text = WinSalTexts.Dictionar.GetText(195896);
             // 
             // ddlTip
             // 

@@ -225,18 +225,18 @@ namespace WinSal.Forms.Utilitare
 			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			this.luni = new List<string>
 			{
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404166),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23926),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23936),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23946),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404176),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404186),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404196),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23986),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(24032),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23886),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23896),
-				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23906)
+				WinSalTexts.Dictionar.GetText(404166),
+				WinSalTexts.Dictionar.GetText(23926),
+				WinSalTexts.Dictionar.GetText(23936),
+				WinSalTexts.Dictionar.GetText(23946),
+				WinSalTexts.Dictionar.GetText(404176),
+				WinSalTexts.Dictionar.GetText(404186),
+				WinSalTexts.Dictionar.GetText(404196),
+				WinSalTexts.Dictionar.GetText(23986),
+				WinSalTexts.Dictionar.GetText(24032),
+				WinSalTexts.Dictionar.GetText(23886),
+				WinSalTexts.Dictionar.GetText(23896),
+				WinSalTexts.Dictionar.GetText(23906)
 			};
 			this.InitializeComponent();
 		}
@@ -303,7 +303,7 @@ namespace WinSal.Forms.Utilitare
 			List<WinSal.Controls.WindowsControls.Int32TextBox> list = new List<WinSal.Controls.WindowsControls.Int32TextBox>();
 			foreach (string current in this.luni)
 			{
-				string text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404206) + current + containerName;
+				string text = WinSalTexts.Dictionar.GetText(404206) + current + containerName;
 				list.Add((WinSal.Controls.WindowsControls.Int32TextBox)this.Controls.Find(text, true).FirstOrDefault<Control>());
 			}
 			return list;
@@ -312,7 +312,7 @@ namespace WinSal.Forms.Utilitare
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitForm()
 		{
-			this.txtNumeAngajat.Text = this.planificare.Nume + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8116) + this.planificare.Prenume;
+			this.txtNumeAngajat.Text = this.planificare.Nume + WinSalTexts.Dictionar.GetText(8116) + this.planificare.Prenume;
 			this.PerioadaCO = PerioadaCOManager.Get(this.planificare.PerioadaId);
 			StatePersonalRow statePersonalRow = Globals.GetStatPersonal();
 			// The period counts as active only when the current payroll month lies inside the
@@ -342,19 +342,19 @@ namespace WinSal.Forms.Utilitare
 			// Working days come from the calendar year of the payroll month, not from the leave
 			// period.
 			List<int> nrZileLucratoarePeAn = NomCalendarZileLibereManager.GetNrZileLucratoarePeAn(statePersonalRow.LunaAn.Year);
-			List<WinSal.Controls.WindowsControls.Int32TextBox> list2 = this.GetLunaTextBoxes(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(341206));
+			List<WinSal.Controls.WindowsControls.Int32TextBox> list2 = this.GetLunaTextBoxes(WinSalTexts.Dictionar.GetText(341206));
 			// This assumes the returned list holds at least twelve entries in the same order as
 			// luni.
 			for (int j = 0; j < 12; j++)
 			{
 				list2[j].SetValue(nrZileLucratoarePeAn[j]);
 			}
-			this.ddlMotivReplanificare.AddItem(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404216), 0);
-			this.ddlMotivReplanificare.AddItem(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404250), 1);
-			this.ddlMotivReplanificare.AddItem(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404286), 2);
-			this.ddlMotivReplanificare.AddItem(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(34934), 3);
-			this.ddlMotivReplanificare.AddItem(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404334), 4);
-			this.ddlMotivReplanificare.AddItem(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404390), 5);
+			this.ddlMotivReplanificare.AddItem(WinSalTexts.Dictionar.GetText(404216), 0);
+			this.ddlMotivReplanificare.AddItem(WinSalTexts.Dictionar.GetText(404250), 1);
+			this.ddlMotivReplanificare.AddItem(WinSalTexts.Dictionar.GetText(404286), 2);
+			this.ddlMotivReplanificare.AddItem(WinSalTexts.Dictionar.GetText(34934), 3);
+			this.ddlMotivReplanificare.AddItem(WinSalTexts.Dictionar.GetText(404334), 4);
+			this.ddlMotivReplanificare.AddItem(WinSalTexts.Dictionar.GetText(404390), 5);
 			// Starts with no selection. ValidateForm treats index 0 and below as missing, so the
 			// first item also counts as no reason.
 			this.ddlMotivReplanificare.SelectedIndex = -1;
@@ -434,7 +434,7 @@ namespace WinSal.Forms.Utilitare
 				return true;
 			}
 			List<WinSal.Controls.WindowsControls.Int32TextBox> list = this.GetLunaTextBoxes(string.Empty);
-			List<WinSal.Controls.WindowsControls.Int32TextBox> list2 = this.GetLunaTextBoxes(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(341206));
+			List<WinSal.Controls.WindowsControls.Int32TextBox> list2 = this.GetLunaTextBoxes(WinSalTexts.Dictionar.GetText(341206));
 			int totalPlanificate = 0;
 			int zileLunaCurenta = 0;
 			bool valid = true;
@@ -450,7 +450,7 @@ namespace WinSal.Forms.Utilitare
 					// example, with 21 working days, 22 is rejected.
 					if (list[i].GetInt32Value() < 0 || list[i].GetInt32Value() > int32Value)
 					{
-						this.errorProvider.SetError(list[i], string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404464), int32Value));
+						this.errorProvider.SetError(list[i], string.Format(WinSalTexts.Dictionar.GetText(404464), int32Value));
 						valid = false;
 					}
 				}
@@ -465,7 +465,7 @@ namespace WinSal.Forms.Utilitare
 			// 10 + 12 + 5 = 27 against a total of 25 is rejected.
 			if (valid && totalPlanificate > this.txtTotalCO.GetInt32Value())
 			{
-				this.errorProvider.SetError(this.txtTotalPlanificate, string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404592), this.txtTotalCO.GetInt32Value()));
+				this.errorProvider.SetError(this.txtTotalPlanificate, string.Format(WinSalTexts.Dictionar.GetText(404592), this.txtTotalCO.GetInt32Value()));
 				valid = false;
 			}
 			// A reason, number and date are required only when the current month's days did not
@@ -475,7 +475,7 @@ namespace WinSal.Forms.Utilitare
 			{
 				if (this.ddlMotivReplanificare.SelectedIndex <= 0)
 				{
-					this.errorProvider.SetError(this.ddlMotivReplanificare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404714) + this.lblMotiv.Text + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404732));
+					this.errorProvider.SetError(this.ddlMotivReplanificare, WinSalTexts.Dictionar.GetText(404714) + this.lblMotiv.Text + WinSalTexts.Dictionar.GetText(404732));
 					valid = false;
 				}
 				else if (this.ddlMotivReplanificare.SelectedValue == 3)
@@ -485,18 +485,18 @@ namespace WinSal.Forms.Utilitare
 					Compute.PersoaneRow personaRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(Globals.GetStatPersonal().IdStatPersonal, null, this.planificare.CNP).FirstOrDefault<Compute.PersoaneRow>(p => p.PersoanaGuid == this.planificare.PersoanaGuid);
 					if (!personaRow.DataSuspendarii.HasValue)
 					{
-						this.errorProvider.SetError(this.ddlMotivReplanificare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404772));
+						this.errorProvider.SetError(this.ddlMotivReplanificare, WinSalTexts.Dictionar.GetText(404772));
 						valid = false;
 					}
 				}
 				if (string.IsNullOrEmpty(this.txtNrDocReplanificare.Text))
 				{
-					this.errorProvider.SetError(this.txtNrDocReplanificare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404714) + this.lblNrDoc.Text + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404732));
+					this.errorProvider.SetError(this.txtNrDocReplanificare, WinSalTexts.Dictionar.GetText(404714) + this.lblNrDoc.Text + WinSalTexts.Dictionar.GetText(404732));
 					valid = false;
 				}
 				if (!this.dtDataDocReplanificare.DateTimeValue.HasValue)
 				{
-					this.errorProvider.SetError(this.dtDataDocReplanificare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404714) + this.lblDataDoc.Text + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404732));
+					this.errorProvider.SetError(this.dtDataDocReplanificare, WinSalTexts.Dictionar.GetText(404714) + this.lblDataDoc.Text + WinSalTexts.Dictionar.GetText(404732));
 					valid = false;
 				}
 			}
@@ -510,7 +510,7 @@ namespace WinSal.Forms.Utilitare
 			{
 				if (!this.ValidateForm())
 				{
-					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentionare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404864), WinSal.Resources.Mesaje.EDSD_0005);
+					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentionare, WinSalTexts.Dictionar.GetText(404864), WinSal.Resources.Mesaje.EDSD_0005);
 				}
 				else
 				{
@@ -520,7 +520,7 @@ namespace WinSal.Forms.Utilitare
 					if (Globals.GetStatPlata() != null)
 					{
 						statPlataNewVersionManager = StatPlataNewVersionManager.Init(Globals.GetStatPlata().IDStatPlata, false, true);
-						if (statPlataNewVersionManager.NewVersionRequired() && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404864), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404906)) == DialogResult.No)
+						if (statPlataNewVersionManager.NewVersionRequired() && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSalTexts.Dictionar.GetText(404864), WinSalTexts.Dictionar.GetText(404906)) == DialogResult.No)
 						{
 							return;
 						}
@@ -559,14 +559,14 @@ namespace WinSal.Forms.Utilitare
 					{
 						statPlataNewVersionManager.NewVersion(dataAccess);
 					}
-					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Operatie, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404864), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28428));
+					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Operatie, WinSalTexts.Dictionar.GetText(404864), WinSalTexts.Dictionar.GetText(28428));
 					base.DialogResult = DialogResult.OK;
 					base.Close();
 				}
 			}
 			catch (System.Exception ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Operatie, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404864), ex);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Operatie, WinSalTexts.Dictionar.GetText(404864), ex);
 			}
 		}
 
@@ -672,40 +672,40 @@ namespace WinSal.Forms.Utilitare
 			((System.ComponentModel.ISupportInitialize)this.errorProvider).BeginInit();
 			base.SuspendLayout();
 			this.btnAnuleaza.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
-			this.btnAnuleaza.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13766));
+			this.btnAnuleaza.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject(WinSalTexts.Dictionar.GetText(13766));
 			this.btnAnuleaza.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.btnAnuleaza.DialogResult = DialogResult.Cancel;
-			this.btnAnuleaza.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.btnAnuleaza.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.btnAnuleaza.ImagineClicked = Resources.icon_anuleaza_02;
 			this.btnAnuleaza.ImagineDisable = Resources.icon_anuleaza_02;
 			this.btnAnuleaza.ImagineEnter = Resources.icon_anuleaza_02;
 			this.btnAnuleaza.ImagineNormal = Resources.icon_anuleaza_02;
 			this.btnAnuleaza.Location = new System.Drawing.Point(330, 486);
 			this.btnAnuleaza.MinimumSize = new System.Drawing.Size(50, 24);
-			this.btnAnuleaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13832);
+			this.btnAnuleaza.Name = WinSalTexts.Dictionar.GetText(13832);
 			this.btnAnuleaza.Proportie = false;
 			this.btnAnuleaza.Size = new System.Drawing.Size(128, 28);
 			this.btnAnuleaza.TabIndex = 5;
-			this.btnAnuleaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29330);
+			this.btnAnuleaza.Text = WinSalTexts.Dictionar.GetText(29330);
 			this.btnAnuleaza.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnAnuleaza.UseMnemonic = true;
 			this.btnAnuleaza.Click += new System.EventHandler(this.btnAnuleaza_Click);
 			this.btnSalveaza.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
-			this.btnSalveaza.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13874));
+			this.btnSalveaza.BackgroundImage = (System.Drawing.Image)componentResourceManager.GetObject(WinSalTexts.Dictionar.GetText(13874));
 			this.btnSalveaza.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.btnSalveaza.DialogResult = DialogResult.OK;
-			this.btnSalveaza.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.btnSalveaza.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.btnSalveaza.ImagineClicked = Resources.icon_salveaza_02;
 			this.btnSalveaza.ImagineDisable = Resources.icon_salveaza_02;
 			this.btnSalveaza.ImagineEnter = Resources.icon_salveaza_02;
 			this.btnSalveaza.ImagineNormal = Resources.icon_salveaza_02;
 			this.btnSalveaza.Location = new System.Drawing.Point(198, 486);
 			this.btnSalveaza.MinimumSize = new System.Drawing.Size(50, 24);
-			this.btnSalveaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13932);
+			this.btnSalveaza.Name = WinSalTexts.Dictionar.GetText(13932);
 			this.btnSalveaza.Proportie = false;
 			this.btnSalveaza.Size = new System.Drawing.Size(128, 28);
 			this.btnSalveaza.TabIndex = 4;
-			this.btnSalveaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(26832);
+			this.btnSalveaza.Text = WinSalTexts.Dictionar.GetText(26832);
 			this.btnSalveaza.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.btnSalveaza.UseMnemonic = true;
 			this.btnSalveaza.Click += new System.EventHandler(this.btnSalveaza_Click);
@@ -754,53 +754,53 @@ namespace WinSal.Forms.Utilitare
 			this.grpPlanificare.Controls.Add(this.lblMar);
 			this.grpPlanificare.Controls.Add(this.lblFeb);
 			this.grpPlanificare.Controls.Add(this.lblIan);
-			this.grpPlanificare.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold);
+			this.grpPlanificare.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f, FontStyle.Bold);
 			this.grpPlanificare.IsStatAvansComenzi = false;
 			this.grpPlanificare.IsStatPersonalComenzi = false;
 			this.grpPlanificare.IsStatPlataComenzi = false;
 			this.grpPlanificare.Location = new System.Drawing.Point(12, 12);
-			this.grpPlanificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405138);
+			this.grpPlanificare.Name = WinSalTexts.Dictionar.GetText(405138);
 			this.grpPlanificare.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
 			this.grpPlanificare.Size = new System.Drawing.Size(691, 468);
 			this.grpPlanificare.TabIndex = 3;
 			this.grpPlanificare.TabStop = false;
-			this.grpPlanificare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(64092);
+			this.grpPlanificare.Text = WinSalTexts.Dictionar.GetText(64092);
 			this.txtNeplanificate.Enabled = false;
-			this.txtNeplanificate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtNeplanificate.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtNeplanificate.Location = new System.Drawing.Point(541, 393);
 			this.txtNeplanificate.Margin = new System.Windows.Forms.Padding(2);
 			this.txtNeplanificate.MaxLength = 2;
-			this.txtNeplanificate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405168);
+			this.txtNeplanificate.Name = WinSalTexts.Dictionar.GetText(405168);
 			this.txtNeplanificate.Size = new System.Drawing.Size(55, 21);
 			this.txtNeplanificate.TabIndex = 65;
-			this.txtNeplanificate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtNeplanificate.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblNeplanificate.AutoSize = true;
 			this.lblNeplanificate.BackColor = System.Drawing.Color.Transparent;
-			this.lblNeplanificate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblNeplanificate.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblNeplanificate.Location = new System.Drawing.Point(395, 396);
 			this.lblNeplanificate.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblNeplanificate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101504);
+			this.lblNeplanificate.Name = WinSalTexts.Dictionar.GetText(101504);
 			this.lblNeplanificate.Size = new System.Drawing.Size(142, 15);
 			this.lblNeplanificate.TabIndex = 64;
-			this.lblNeplanificate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405212);
+			this.lblNeplanificate.Text = WinSalTexts.Dictionar.GetText(405212);
 			this.txtTotalPlanificate.Enabled = false;
-			this.txtTotalPlanificate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtTotalPlanificate.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtTotalPlanificate.Location = new System.Drawing.Point(501, 343);
 			this.txtTotalPlanificate.Margin = new System.Windows.Forms.Padding(2);
 			this.txtTotalPlanificate.MaxLength = 2;
-			this.txtTotalPlanificate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405266);
+			this.txtTotalPlanificate.Name = WinSalTexts.Dictionar.GetText(405266);
 			this.txtTotalPlanificate.Size = new System.Drawing.Size(55, 21);
 			this.txtTotalPlanificate.TabIndex = 61;
-			this.txtTotalPlanificate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtTotalPlanificate.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblTotalPlanificate.AutoSize = true;
 			this.lblTotalPlanificate.BackColor = System.Drawing.Color.Transparent;
-			this.lblTotalPlanificate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblTotalPlanificate.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblTotalPlanificate.Location = new System.Drawing.Point(385, 346);
 			this.lblTotalPlanificate.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblTotalPlanificate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28684);
+			this.lblTotalPlanificate.Name = WinSalTexts.Dictionar.GetText(28684);
 			this.lblTotalPlanificate.Size = new System.Drawing.Size(113, 15);
 			this.lblTotalPlanificate.TabIndex = 60;
-			this.lblTotalPlanificate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405308);
+			this.lblTotalPlanificate.Text = WinSalTexts.Dictionar.GetText(405308);
 			this.grpAngajat.Controls.Add(this.txtCOAditional);
 			this.grpAngajat.Controls.Add(this.lblCOAditional);
 			this.grpAngajat.Controls.Add(this.txtNumeAngajat);
@@ -815,148 +815,148 @@ namespace WinSal.Forms.Utilitare
 			this.grpAngajat.Controls.Add(this.txtCORestante);
 			this.grpAngajat.Controls.Add(this.txtCOCfContract);
 			this.grpAngajat.Controls.Add(this.lblCORestante);
-			this.grpAngajat.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold);
+			this.grpAngajat.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f, FontStyle.Bold);
 			this.grpAngajat.IsStatAvansComenzi = false;
 			this.grpAngajat.IsStatPersonalComenzi = false;
 			this.grpAngajat.IsStatPlataComenzi = false;
 			this.grpAngajat.Location = new System.Drawing.Point(17, 39);
-			this.grpAngajat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(107714);
+			this.grpAngajat.Name = WinSalTexts.Dictionar.GetText(107714);
 			this.grpAngajat.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
 			this.grpAngajat.Size = new System.Drawing.Size(350, 247);
 			this.grpAngajat.TabIndex = 59;
 			this.grpAngajat.TabStop = false;
-			this.grpAngajat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405356);
+			this.grpAngajat.Text = WinSalTexts.Dictionar.GetText(405356);
 			this.txtCOAditional.Enabled = false;
-			this.txtCOAditional.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtCOAditional.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtCOAditional.Location = new System.Drawing.Point(254, 182);
 			this.txtCOAditional.Margin = new System.Windows.Forms.Padding(2);
 			this.txtCOAditional.MaxLength = 2;
-			this.txtCOAditional.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405376);
+			this.txtCOAditional.Name = WinSalTexts.Dictionar.GetText(405376);
 			this.txtCOAditional.Size = new System.Drawing.Size(55, 21);
 			this.txtCOAditional.TabIndex = 63;
-			this.txtCOAditional.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtCOAditional.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblCOAditional.AutoSize = true;
 			this.lblCOAditional.BackColor = System.Drawing.Color.Transparent;
-			this.lblCOAditional.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblCOAditional.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblCOAditional.Location = new System.Drawing.Point(145, 185);
 			this.lblCOAditional.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblCOAditional.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(104838);
+			this.lblCOAditional.Name = WinSalTexts.Dictionar.GetText(104838);
 			this.lblCOAditional.Size = new System.Drawing.Size(102, 15);
 			this.lblCOAditional.TabIndex = 62;
-			this.lblCOAditional.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405402);
+			this.lblCOAditional.Text = WinSalTexts.Dictionar.GetText(405402);
 			this.txtNumeAngajat.Enabled = false;
 			this.txtNumeAngajat.Location = new System.Drawing.Point(66, 31);
-			this.txtNumeAngajat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405444);
+			this.txtNumeAngajat.Name = WinSalTexts.Dictionar.GetText(405444);
 			this.txtNumeAngajat.Size = new System.Drawing.Size(243, 21);
 			this.txtNumeAngajat.TabIndex = 59;
 			this.txtCOSuplimentare.Enabled = false;
-			this.txtCOSuplimentare.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtCOSuplimentare.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtCOSuplimentare.Location = new System.Drawing.Point(254, 208);
 			this.txtCOSuplimentare.Margin = new System.Windows.Forms.Padding(2);
 			this.txtCOSuplimentare.MaxLength = 2;
-			this.txtCOSuplimentare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405470);
+			this.txtCOSuplimentare.Name = WinSalTexts.Dictionar.GetText(405470);
 			this.txtCOSuplimentare.Size = new System.Drawing.Size(55, 21);
 			this.txtCOSuplimentare.TabIndex = 58;
-			this.txtCOSuplimentare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtCOSuplimentare.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblTotalCO.AutoSize = true;
 			this.lblTotalCO.BackColor = System.Drawing.Color.Transparent;
-			this.lblTotalCO.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblTotalCO.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblTotalCO.Location = new System.Drawing.Point(174, 63);
 			this.lblTotalCO.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblTotalCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95812);
+			this.lblTotalCO.Name = WinSalTexts.Dictionar.GetText(95812);
 			this.lblTotalCO.Size = new System.Drawing.Size(75, 15);
 			this.lblTotalCO.TabIndex = 48;
-			this.lblTotalCO.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405508);
+			this.lblTotalCO.Text = WinSalTexts.Dictionar.GetText(405508);
 			this.lblCOSuplimentare.AutoSize = true;
 			this.lblCOSuplimentare.BackColor = System.Drawing.Color.Transparent;
-			this.lblCOSuplimentare.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblCOSuplimentare.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblCOSuplimentare.Location = new System.Drawing.Point(169, 210);
 			this.lblCOSuplimentare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblCOSuplimentare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101724);
+			this.lblCOSuplimentare.Name = WinSalTexts.Dictionar.GetText(101724);
 			this.lblCOSuplimentare.Size = new System.Drawing.Size(81, 15);
 			this.lblCOSuplimentare.TabIndex = 57;
-			this.lblCOSuplimentare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405538);
+			this.lblCOSuplimentare.Text = WinSalTexts.Dictionar.GetText(405538);
 			this.txtTotalCO.Enabled = false;
-			this.txtTotalCO.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtTotalCO.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtTotalCO.Location = new System.Drawing.Point(254, 59);
 			this.txtTotalCO.Margin = new System.Windows.Forms.Padding(2);
 			this.txtTotalCO.MaxLength = 2;
-			this.txtTotalCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405566);
+			this.txtTotalCO.Name = WinSalTexts.Dictionar.GetText(405566);
 			this.txtTotalCO.Size = new System.Drawing.Size(55, 21);
 			this.txtTotalCO.TabIndex = 49;
-			this.txtTotalCO.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtTotalCO.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtCOAniAnteriori.Enabled = false;
-			this.txtCOAniAnteriori.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtCOAniAnteriori.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtCOAniAnteriori.Location = new System.Drawing.Point(254, 157);
 			this.txtCOAniAnteriori.Margin = new System.Windows.Forms.Padding(2);
 			this.txtCOAniAnteriori.MaxLength = 2;
-			this.txtCOAniAnteriori.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405590);
+			this.txtCOAniAnteriori.Name = WinSalTexts.Dictionar.GetText(405590);
 			this.txtCOAniAnteriori.Size = new System.Drawing.Size(55, 21);
 			this.txtCOAniAnteriori.TabIndex = 56;
-			this.txtCOAniAnteriori.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtCOAniAnteriori.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblDinCare.AutoSize = true;
 			this.lblDinCare.BackColor = System.Drawing.Color.Transparent;
-			this.lblDinCare.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblDinCare.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblDinCare.Location = new System.Drawing.Point(231, 85);
 			this.lblDinCare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblDinCare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95658);
+			this.lblDinCare.Name = WinSalTexts.Dictionar.GetText(95658);
 			this.lblDinCare.Size = new System.Drawing.Size(54, 15);
 			this.lblDinCare.TabIndex = 50;
-			this.lblDinCare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405628);
+			this.lblDinCare.Text = WinSalTexts.Dictionar.GetText(405628);
 			this.lblCOAniAnteriori.AutoSize = true;
 			this.lblCOAniAnteriori.BackColor = System.Drawing.Color.Transparent;
-			this.lblCOAniAnteriori.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblCOAniAnteriori.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblCOAniAnteriori.Location = new System.Drawing.Point(41, 160);
 			this.lblCOAniAnteriori.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblCOAniAnteriori.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28572);
+			this.lblCOAniAnteriori.Name = WinSalTexts.Dictionar.GetText(28572);
 			this.lblCOAniAnteriori.Size = new System.Drawing.Size(205, 15);
 			this.lblCOAniAnteriori.TabIndex = 55;
-			this.lblCOAniAnteriori.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405650);
+			this.lblCOAniAnteriori.Text = WinSalTexts.Dictionar.GetText(405650);
 			this.lblCOCfContract.AutoSize = true;
 			this.lblCOCfContract.BackColor = System.Drawing.Color.Transparent;
-			this.lblCOCfContract.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblCOCfContract.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblCOCfContract.Location = new System.Drawing.Point(79, 111);
 			this.lblCOCfContract.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblCOCfContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28498);
+			this.lblCOCfContract.Name = WinSalTexts.Dictionar.GetText(28498);
 			this.lblCOCfContract.Size = new System.Drawing.Size(168, 15);
 			this.lblCOCfContract.TabIndex = 51;
-			this.lblCOCfContract.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405732);
+			this.lblCOCfContract.Text = WinSalTexts.Dictionar.GetText(405732);
 			this.txtCORestante.Enabled = false;
-			this.txtCORestante.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtCORestante.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtCORestante.Location = new System.Drawing.Point(254, 133);
 			this.txtCORestante.Margin = new System.Windows.Forms.Padding(2);
 			this.txtCORestante.MaxLength = 2;
-			this.txtCORestante.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405794);
+			this.txtCORestante.Name = WinSalTexts.Dictionar.GetText(405794);
 			this.txtCORestante.Size = new System.Drawing.Size(55, 21);
 			this.txtCORestante.TabIndex = 54;
-			this.txtCORestante.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtCORestante.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtCOCfContract.Enabled = false;
-			this.txtCOCfContract.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtCOCfContract.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtCOCfContract.Location = new System.Drawing.Point(254, 108);
 			this.txtCOCfContract.Margin = new System.Windows.Forms.Padding(2);
 			this.txtCOCfContract.MaxLength = 2;
-			this.txtCOCfContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405824);
+			this.txtCOCfContract.Name = WinSalTexts.Dictionar.GetText(405824);
 			this.txtCOCfContract.Size = new System.Drawing.Size(55, 21);
 			this.txtCOCfContract.TabIndex = 52;
-			this.txtCOCfContract.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtCOCfContract.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblCORestante.AutoSize = true;
 			this.lblCORestante.BackColor = System.Drawing.Color.Transparent;
-			this.lblCORestante.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblCORestante.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblCORestante.Location = new System.Drawing.Point(88, 136);
 			this.lblCORestante.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblCORestante.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
+			this.lblCORestante.Name = WinSalTexts.Dictionar.GetText(100206);
 			this.lblCORestante.Size = new System.Drawing.Size(158, 15);
 			this.lblCORestante.TabIndex = 53;
-			this.lblCORestante.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405858);
+			this.lblCORestante.Text = WinSalTexts.Dictionar.GetText(405858);
 			this.lblPlanificate.AutoSize = true;
 			this.lblPlanificate.BackColor = System.Drawing.Color.Transparent;
-			this.lblPlanificate.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblPlanificate.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblPlanificate.Location = new System.Drawing.Point(470, 32);
 			this.lblPlanificate.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblPlanificate.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+			this.lblPlanificate.Name = WinSalTexts.Dictionar.GetText(39002);
 			this.lblPlanificate.Size = new System.Drawing.Size(86, 15);
 			this.lblPlanificate.TabIndex = 34;
-			this.lblPlanificate.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405918);
+			this.lblPlanificate.Text = WinSalTexts.Dictionar.GetText(405918);
 			this.lblPlanificate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.grpReplanificare.Controls.Add(this.lblDataDoc);
 			this.grpReplanificare.Controls.Add(this.lblNrDoc);
@@ -964,50 +964,50 @@ namespace WinSal.Forms.Utilitare
 			this.grpReplanificare.Controls.Add(this.ddlMotivReplanificare);
 			this.grpReplanificare.Controls.Add(this.dtDataDocReplanificare);
 			this.grpReplanificare.Controls.Add(this.txtNrDocReplanificare);
-			this.grpReplanificare.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold);
+			this.grpReplanificare.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f, FontStyle.Bold);
 			this.grpReplanificare.IsStatAvansComenzi = false;
 			this.grpReplanificare.IsStatPersonalComenzi = false;
 			this.grpReplanificare.IsStatPlataComenzi = false;
 			this.grpReplanificare.Location = new System.Drawing.Point(17, 306);
 			this.grpReplanificare.Margin = new System.Windows.Forms.Padding(2);
-			this.grpReplanificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405954);
+			this.grpReplanificare.Name = WinSalTexts.Dictionar.GetText(405954);
 			this.grpReplanificare.Padding = new System.Windows.Forms.Padding(2, 27, 2, 2);
 			this.grpReplanificare.Size = new System.Drawing.Size(350, 146);
 			this.grpReplanificare.TabIndex = 33;
 			this.grpReplanificare.TabStop = false;
-			this.grpReplanificare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(405986);
+			this.grpReplanificare.Text = WinSalTexts.Dictionar.GetText(405986);
 			this.lblDataDoc.AutoSize = true;
 			this.lblDataDoc.BackColor = System.Drawing.Color.Transparent;
-			this.lblDataDoc.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblDataDoc.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblDataDoc.Location = new System.Drawing.Point(45, 96);
 			this.lblDataDoc.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblDataDoc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361582);
+			this.lblDataDoc.Name = WinSalTexts.Dictionar.GetText(361582);
 			this.lblDataDoc.Size = new System.Drawing.Size(91, 15);
 			this.lblDataDoc.TabIndex = 23;
-			this.lblDataDoc.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406016);
+			this.lblDataDoc.Text = WinSalTexts.Dictionar.GetText(406016);
 			this.lblNrDoc.AutoSize = true;
 			this.lblNrDoc.BackColor = System.Drawing.Color.Transparent;
-			this.lblNrDoc.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblNrDoc.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblNrDoc.Location = new System.Drawing.Point(33, 65);
 			this.lblNrDoc.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblNrDoc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361640);
+			this.lblNrDoc.Name = WinSalTexts.Dictionar.GetText(361640);
 			this.lblNrDoc.Size = new System.Drawing.Size(103, 15);
 			this.lblNrDoc.TabIndex = 22;
-			this.lblNrDoc.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406046);
+			this.lblNrDoc.Text = WinSalTexts.Dictionar.GetText(406046);
 			this.lblMotiv.AutoSize = true;
 			this.lblMotiv.BackColor = System.Drawing.Color.Transparent;
-			this.lblMotiv.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblMotiv.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblMotiv.Location = new System.Drawing.Point(102, 40);
 			this.lblMotiv.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblMotiv.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406078);
+			this.lblMotiv.Name = WinSalTexts.Dictionar.GetText(406078);
 			this.lblMotiv.Size = new System.Drawing.Size(34, 15);
 			this.lblMotiv.TabIndex = 21;
-			this.lblMotiv.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406098);
+			this.lblMotiv.Text = WinSalTexts.Dictionar.GetText(406098);
 			this.ddlMotivReplanificare.DataSource = null;
 			this.ddlMotivReplanificare.DisableMessagePopup = false;
 			this.ddlMotivReplanificare.DropDownWidth = 174;
 			this.ddlMotivReplanificare.Location = new System.Drawing.Point(138, 37);
-			this.ddlMotivReplanificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406112);
+			this.ddlMotivReplanificare.Name = WinSalTexts.Dictionar.GetText(406112);
 			this.ddlMotivReplanificare.SelectedIndex = -1;
 			this.ddlMotivReplanificare.SelectedItem = null;
 			this.ddlMotivReplanificare.SelectedValue = 0;
@@ -1016,348 +1016,348 @@ namespace WinSal.Forms.Utilitare
 			this.ddlMotivReplanificare.TabIndex = 2;
 			this.dtDataDocReplanificare.DateTimeValue = null;
 			this.dtDataDocReplanificare.Location = new System.Drawing.Point(138, 90);
-			this.dtDataDocReplanificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406132);
+			this.dtDataDocReplanificare.Name = WinSalTexts.Dictionar.GetText(406132);
 			this.dtDataDocReplanificare.RetinereDedPopUpTitle = null;
 			this.dtDataDocReplanificare.Size = new System.Drawing.Size(174, 24);
 			this.dtDataDocReplanificare.StatPlataId = 0;
 			this.dtDataDocReplanificare.TabIndex = 1;
 			this.txtNrDocReplanificare.Location = new System.Drawing.Point(138, 62);
-			this.txtNrDocReplanificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406158);
+			this.txtNrDocReplanificare.Name = WinSalTexts.Dictionar.GetText(406158);
 			this.txtNrDocReplanificare.Size = new System.Drawing.Size(174, 21);
 			this.txtNrDocReplanificare.TabIndex = 0;
-			this.txtFeb.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtFeb.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtFeb.Location = new System.Drawing.Point(501, 79);
 			this.txtFeb.Margin = new System.Windows.Forms.Padding(2);
 			this.txtFeb.MaxLength = 2;
-			this.txtFeb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406178);
+			this.txtFeb.Name = WinSalTexts.Dictionar.GetText(406178);
 			this.txtFeb.Size = new System.Drawing.Size(55, 21);
 			this.txtFeb.TabIndex = 31;
-			this.txtFeb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-			this.txtIan.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtFeb.Text = WinSalTexts.Dictionar.GetText(22688);
+			this.txtIan.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtIan.Location = new System.Drawing.Point(501, 54);
 			this.txtIan.Margin = new System.Windows.Forms.Padding(2);
 			this.txtIan.MaxLength = 2;
-			this.txtIan.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406194);
+			this.txtIan.Name = WinSalTexts.Dictionar.GetText(406194);
 			this.txtIan.Size = new System.Drawing.Size(55, 21);
 			this.txtIan.TabIndex = 30;
-			this.txtIan.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-			this.txtDec.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtIan.Text = WinSalTexts.Dictionar.GetText(22688);
+			this.txtDec.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtDec.Location = new System.Drawing.Point(501, 318);
 			this.txtDec.Margin = new System.Windows.Forms.Padding(2);
 			this.txtDec.MaxLength = 2;
-			this.txtDec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406210);
+			this.txtDec.Name = WinSalTexts.Dictionar.GetText(406210);
 			this.txtDec.Size = new System.Drawing.Size(55, 21);
 			this.txtDec.TabIndex = 29;
-			this.txtDec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtDec.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblDec.AutoSize = true;
 			this.lblDec.BackColor = System.Drawing.Color.Transparent;
-			this.lblDec.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblDec.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblDec.Location = new System.Drawing.Point(430, 320);
 			this.lblDec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblDec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406226);
+			this.lblDec.Name = WinSalTexts.Dictionar.GetText(406226);
 			this.lblDec.Size = new System.Drawing.Size(68, 15);
 			this.lblDec.TabIndex = 28;
-			this.lblDec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406242);
-			this.txtNov.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblDec.Text = WinSalTexts.Dictionar.GetText(406242);
+			this.txtNov.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtNov.Location = new System.Drawing.Point(501, 294);
 			this.txtNov.Margin = new System.Windows.Forms.Padding(2);
 			this.txtNov.MaxLength = 2;
-			this.txtNov.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406264);
+			this.txtNov.Name = WinSalTexts.Dictionar.GetText(406264);
 			this.txtNov.Size = new System.Drawing.Size(55, 21);
 			this.txtNov.TabIndex = 27;
-			this.txtNov.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtNov.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblNov.AutoSize = true;
 			this.lblNov.BackColor = System.Drawing.Color.Transparent;
-			this.lblNov.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblNov.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblNov.Location = new System.Drawing.Point(433, 297);
 			this.lblNov.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblNov.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406280);
+			this.lblNov.Name = WinSalTexts.Dictionar.GetText(406280);
 			this.lblNov.Size = new System.Drawing.Size(65, 15);
 			this.lblNov.TabIndex = 26;
-			this.lblNov.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406296);
-			this.txtOct.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblNov.Text = WinSalTexts.Dictionar.GetText(406296);
+			this.txtOct.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtOct.Location = new System.Drawing.Point(501, 269);
 			this.txtOct.Margin = new System.Windows.Forms.Padding(2);
 			this.txtOct.MaxLength = 2;
-			this.txtOct.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406318);
+			this.txtOct.Name = WinSalTexts.Dictionar.GetText(406318);
 			this.txtOct.Size = new System.Drawing.Size(55, 21);
 			this.txtOct.TabIndex = 25;
-			this.txtOct.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtOct.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblOct.AutoSize = true;
 			this.lblOct.BackColor = System.Drawing.Color.Transparent;
-			this.lblOct.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblOct.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblOct.Location = new System.Drawing.Point(431, 271);
 			this.lblOct.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblOct.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406334);
+			this.lblOct.Name = WinSalTexts.Dictionar.GetText(406334);
 			this.lblOct.Size = new System.Drawing.Size(64, 15);
 			this.lblOct.TabIndex = 24;
-			this.lblOct.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406350);
-			this.txtSep.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblOct.Text = WinSalTexts.Dictionar.GetText(406350);
+			this.txtSep.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtSep.Location = new System.Drawing.Point(501, 245);
 			this.txtSep.Margin = new System.Windows.Forms.Padding(2);
 			this.txtSep.MaxLength = 2;
-			this.txtSep.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406372);
+			this.txtSep.Name = WinSalTexts.Dictionar.GetText(406372);
 			this.txtSep.Size = new System.Drawing.Size(55, 21);
 			this.txtSep.TabIndex = 23;
-			this.txtSep.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtSep.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblSep.AutoSize = true;
 			this.lblSep.BackColor = System.Drawing.Color.Transparent;
-			this.lblSep.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblSep.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblSep.Location = new System.Drawing.Point(427, 246);
 			this.lblSep.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblSep.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406388);
+			this.lblSep.Name = WinSalTexts.Dictionar.GetText(406388);
 			this.lblSep.Size = new System.Drawing.Size(71, 15);
 			this.lblSep.TabIndex = 22;
-			this.lblSep.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406406);
-			this.txtAug.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblSep.Text = WinSalTexts.Dictionar.GetText(406406);
+			this.txtAug.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtAug.Location = new System.Drawing.Point(501, 220);
 			this.txtAug.Margin = new System.Windows.Forms.Padding(2);
 			this.txtAug.MaxLength = 2;
-			this.txtAug.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406430);
+			this.txtAug.Name = WinSalTexts.Dictionar.GetText(406430);
 			this.txtAug.Size = new System.Drawing.Size(55, 21);
 			this.txtAug.TabIndex = 21;
-			this.txtAug.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtAug.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblAug.AutoSize = true;
 			this.lblAug.BackColor = System.Drawing.Color.Transparent;
-			this.lblAug.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblAug.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblAug.Location = new System.Drawing.Point(453, 223);
 			this.lblAug.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblAug.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406446);
+			this.lblAug.Name = WinSalTexts.Dictionar.GetText(406446);
 			this.lblAug.Size = new System.Drawing.Size(45, 15);
 			this.lblAug.TabIndex = 20;
-			this.lblAug.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406462);
-			this.txtIul.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblAug.Text = WinSalTexts.Dictionar.GetText(406462);
+			this.txtIul.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtIul.Location = new System.Drawing.Point(501, 196);
 			this.txtIul.Margin = new System.Windows.Forms.Padding(2);
 			this.txtIul.MaxLength = 2;
-			this.txtIul.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406478);
+			this.txtIul.Name = WinSalTexts.Dictionar.GetText(406478);
 			this.txtIul.Size = new System.Drawing.Size(55, 21);
 			this.txtIul.TabIndex = 19;
-			this.txtIul.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtIul.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblIul.AutoSize = true;
 			this.lblIul.BackColor = System.Drawing.Color.Transparent;
-			this.lblIul.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblIul.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblIul.Location = new System.Drawing.Point(468, 198);
 			this.lblIul.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblIul.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406494);
+			this.lblIul.Name = WinSalTexts.Dictionar.GetText(406494);
 			this.lblIul.Size = new System.Drawing.Size(30, 15);
 			this.lblIul.TabIndex = 18;
-			this.lblIul.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406510);
-			this.txtIun.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblIul.Text = WinSalTexts.Dictionar.GetText(406510);
+			this.txtIun.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtIun.Location = new System.Drawing.Point(501, 173);
 			this.txtIun.Margin = new System.Windows.Forms.Padding(2);
 			this.txtIun.MaxLength = 2;
-			this.txtIun.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406524);
+			this.txtIun.Name = WinSalTexts.Dictionar.GetText(406524);
 			this.txtIun.Size = new System.Drawing.Size(55, 21);
 			this.txtIun.TabIndex = 17;
-			this.txtIun.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtIun.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblIun.AutoSize = true;
 			this.lblIun.BackColor = System.Drawing.Color.Transparent;
-			this.lblIun.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblIun.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblIun.Location = new System.Drawing.Point(465, 176);
 			this.lblIun.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblIun.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406540);
+			this.lblIun.Name = WinSalTexts.Dictionar.GetText(406540);
 			this.lblIun.Size = new System.Drawing.Size(34, 15);
 			this.lblIun.TabIndex = 16;
-			this.lblIun.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406556);
-			this.txtMai.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblIun.Text = WinSalTexts.Dictionar.GetText(406556);
+			this.txtMai.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtMai.Location = new System.Drawing.Point(501, 150);
 			this.txtMai.Margin = new System.Windows.Forms.Padding(2);
 			this.txtMai.MaxLength = 2;
-			this.txtMai.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406570);
+			this.txtMai.Name = WinSalTexts.Dictionar.GetText(406570);
 			this.txtMai.Size = new System.Drawing.Size(55, 21);
 			this.txtMai.TabIndex = 15;
-			this.txtMai.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtMai.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblMai.AutoSize = true;
 			this.lblMai.BackColor = System.Drawing.Color.Transparent;
-			this.lblMai.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblMai.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblMai.Location = new System.Drawing.Point(473, 153);
 			this.lblMai.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblMai.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406586);
+			this.lblMai.Name = WinSalTexts.Dictionar.GetText(406586);
 			this.lblMai.Size = new System.Drawing.Size(26, 15);
 			this.lblMai.TabIndex = 14;
-			this.lblMai.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23956);
-			this.txtApr.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblMai.Text = WinSalTexts.Dictionar.GetText(23956);
+			this.txtApr.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtApr.Location = new System.Drawing.Point(501, 126);
 			this.txtApr.Margin = new System.Windows.Forms.Padding(2);
 			this.txtApr.MaxLength = 2;
-			this.txtApr.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406602);
+			this.txtApr.Name = WinSalTexts.Dictionar.GetText(406602);
 			this.txtApr.Size = new System.Drawing.Size(55, 21);
 			this.txtApr.TabIndex = 13;
-			this.txtApr.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtApr.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblApr.AutoSize = true;
 			this.lblApr.BackColor = System.Drawing.Color.Transparent;
-			this.lblApr.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblApr.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblApr.Location = new System.Drawing.Point(457, 129);
 			this.lblApr.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblApr.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406618);
+			this.lblApr.Name = WinSalTexts.Dictionar.GetText(406618);
 			this.lblApr.Size = new System.Drawing.Size(41, 15);
 			this.lblApr.TabIndex = 12;
-			this.lblApr.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406634);
-			this.txtMar.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblApr.Text = WinSalTexts.Dictionar.GetText(406634);
+			this.txtMar.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtMar.Location = new System.Drawing.Point(501, 103);
 			this.txtMar.Margin = new System.Windows.Forms.Padding(2);
 			this.txtMar.MaxLength = 2;
-			this.txtMar.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406652);
+			this.txtMar.Name = WinSalTexts.Dictionar.GetText(406652);
 			this.txtMar.Size = new System.Drawing.Size(55, 21);
 			this.txtMar.TabIndex = 11;
-			this.txtMar.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtMar.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.lblMar.AutoSize = true;
 			this.lblMar.BackColor = System.Drawing.Color.Transparent;
-			this.lblMar.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblMar.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblMar.Location = new System.Drawing.Point(458, 106);
 			this.lblMar.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblMar.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406668);
+			this.lblMar.Name = WinSalTexts.Dictionar.GetText(406668);
 			this.lblMar.Size = new System.Drawing.Size(40, 15);
 			this.lblMar.TabIndex = 10;
-			this.lblMar.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406684);
+			this.lblMar.Text = WinSalTexts.Dictionar.GetText(406684);
 			this.lblFeb.AutoSize = true;
 			this.lblFeb.BackColor = System.Drawing.Color.Transparent;
-			this.lblFeb.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblFeb.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblFeb.Location = new System.Drawing.Point(438, 82);
 			this.lblFeb.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblFeb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406700);
+			this.lblFeb.Name = WinSalTexts.Dictionar.GetText(406700);
 			this.lblFeb.Size = new System.Drawing.Size(60, 15);
 			this.lblFeb.TabIndex = 8;
-			this.lblFeb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406716);
+			this.lblFeb.Text = WinSalTexts.Dictionar.GetText(406716);
 			this.lblIan.AutoSize = true;
 			this.lblIan.BackColor = System.Drawing.Color.Transparent;
-			this.lblIan.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblIan.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblIan.Location = new System.Drawing.Point(446, 56);
 			this.lblIan.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblIan.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406738);
+			this.lblIan.Name = WinSalTexts.Dictionar.GetText(406738);
 			this.lblIan.Size = new System.Drawing.Size(52, 15);
 			this.lblIan.TabIndex = 6;
-			this.lblIan.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406754);
+			this.lblIan.Text = WinSalTexts.Dictionar.GetText(406754);
 			this.errorProvider.ContainerControl = this;
 			this.lblZileLucratoare.AutoSize = true;
 			this.lblZileLucratoare.BackColor = System.Drawing.Color.Transparent;
-			this.lblZileLucratoare.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.lblZileLucratoare.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.lblZileLucratoare.Location = new System.Drawing.Point(560, 32);
 			this.lblZileLucratoare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.lblZileLucratoare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
+			this.lblZileLucratoare.Name = WinSalTexts.Dictionar.GetText(93164);
 			this.lblZileLucratoare.Size = new System.Drawing.Size(85, 15);
 			this.lblZileLucratoare.TabIndex = 78;
-			this.lblZileLucratoare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(46452);
+			this.lblZileLucratoare.Text = WinSalTexts.Dictionar.GetText(46452);
 			this.lblZileLucratoare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.txtZileLucrIun.Enabled = false;
-			this.txtZileLucrIun.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrIun.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrIun.Location = new System.Drawing.Point(574, 176);
 			this.txtZileLucrIun.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrIun.MaxLength = 2;
-			this.txtZileLucrIun.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406774);
+			this.txtZileLucrIun.Name = WinSalTexts.Dictionar.GetText(406774);
 			this.txtZileLucrIun.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrIun.TabIndex = 77;
 			this.txtZileLucrIun.TabStop = false;
-			this.txtZileLucrIun.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrIun.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrMai.Enabled = false;
-			this.txtZileLucrMai.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrMai.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrMai.Location = new System.Drawing.Point(574, 151);
 			this.txtZileLucrMai.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrMai.MaxLength = 2;
-			this.txtZileLucrMai.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406810);
+			this.txtZileLucrMai.Name = WinSalTexts.Dictionar.GetText(406810);
 			this.txtZileLucrMai.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrMai.TabIndex = 76;
 			this.txtZileLucrMai.TabStop = false;
-			this.txtZileLucrMai.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrMai.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrApr.Enabled = false;
-			this.txtZileLucrApr.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrApr.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrApr.Location = new System.Drawing.Point(574, 127);
 			this.txtZileLucrApr.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrApr.MaxLength = 2;
-			this.txtZileLucrApr.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406846);
+			this.txtZileLucrApr.Name = WinSalTexts.Dictionar.GetText(406846);
 			this.txtZileLucrApr.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrApr.TabIndex = 75;
 			this.txtZileLucrApr.TabStop = false;
-			this.txtZileLucrApr.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrApr.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrMar.Enabled = false;
-			this.txtZileLucrMar.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrMar.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrMar.Location = new System.Drawing.Point(574, 103);
 			this.txtZileLucrMar.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrMar.MaxLength = 2;
-			this.txtZileLucrMar.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406882);
+			this.txtZileLucrMar.Name = WinSalTexts.Dictionar.GetText(406882);
 			this.txtZileLucrMar.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrMar.TabIndex = 74;
 			this.txtZileLucrMar.TabStop = false;
-			this.txtZileLucrMar.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrMar.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrFeb.Enabled = false;
-			this.txtZileLucrFeb.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrFeb.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrFeb.Location = new System.Drawing.Point(574, 78);
 			this.txtZileLucrFeb.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrFeb.MaxLength = 2;
-			this.txtZileLucrFeb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406918);
+			this.txtZileLucrFeb.Name = WinSalTexts.Dictionar.GetText(406918);
 			this.txtZileLucrFeb.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrFeb.TabIndex = 73;
 			this.txtZileLucrFeb.TabStop = false;
-			this.txtZileLucrFeb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrFeb.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrIan.Enabled = false;
-			this.txtZileLucrIan.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrIan.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrIan.Location = new System.Drawing.Point(574, 54);
 			this.txtZileLucrIan.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrIan.MaxLength = 2;
-			this.txtZileLucrIan.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406954);
+			this.txtZileLucrIan.Name = WinSalTexts.Dictionar.GetText(406954);
 			this.txtZileLucrIan.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrIan.TabIndex = 72;
 			this.txtZileLucrIan.TabStop = false;
-			this.txtZileLucrIan.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrIan.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrDec.Enabled = false;
-			this.txtZileLucrDec.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrDec.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrDec.Location = new System.Drawing.Point(574, 317);
 			this.txtZileLucrDec.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrDec.MaxLength = 2;
-			this.txtZileLucrDec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406990);
+			this.txtZileLucrDec.Name = WinSalTexts.Dictionar.GetText(406990);
 			this.txtZileLucrDec.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrDec.TabIndex = 71;
-			this.txtZileLucrDec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrDec.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrNov.Enabled = false;
-			this.txtZileLucrNov.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrNov.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrNov.Location = new System.Drawing.Point(574, 293);
 			this.txtZileLucrNov.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrNov.MaxLength = 2;
-			this.txtZileLucrNov.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(407026);
+			this.txtZileLucrNov.Name = WinSalTexts.Dictionar.GetText(407026);
 			this.txtZileLucrNov.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrNov.TabIndex = 70;
-			this.txtZileLucrNov.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrNov.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrOct.Enabled = false;
-			this.txtZileLucrOct.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrOct.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrOct.Location = new System.Drawing.Point(574, 270);
 			this.txtZileLucrOct.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrOct.MaxLength = 2;
-			this.txtZileLucrOct.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(407062);
+			this.txtZileLucrOct.Name = WinSalTexts.Dictionar.GetText(407062);
 			this.txtZileLucrOct.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrOct.TabIndex = 69;
 			this.txtZileLucrOct.TabStop = false;
-			this.txtZileLucrOct.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrOct.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrSep.Enabled = false;
-			this.txtZileLucrSep.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrSep.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrSep.Location = new System.Drawing.Point(574, 247);
 			this.txtZileLucrSep.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrSep.MaxLength = 2;
-			this.txtZileLucrSep.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(407098);
+			this.txtZileLucrSep.Name = WinSalTexts.Dictionar.GetText(407098);
 			this.txtZileLucrSep.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrSep.TabIndex = 68;
 			this.txtZileLucrSep.TabStop = false;
-			this.txtZileLucrSep.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrSep.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrAug.Enabled = false;
-			this.txtZileLucrAug.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrAug.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrAug.Location = new System.Drawing.Point(574, 223);
 			this.txtZileLucrAug.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrAug.MaxLength = 2;
-			this.txtZileLucrAug.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(407134);
+			this.txtZileLucrAug.Name = WinSalTexts.Dictionar.GetText(407134);
 			this.txtZileLucrAug.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrAug.TabIndex = 67;
 			this.txtZileLucrAug.TabStop = false;
-			this.txtZileLucrAug.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrAug.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.txtZileLucrIul.Enabled = false;
-			this.txtZileLucrIul.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f);
+			this.txtZileLucrIul.Font = new Font(WinSalTexts.Dictionar.GetText(13604), 9f);
 			this.txtZileLucrIul.Location = new System.Drawing.Point(574, 200);
 			this.txtZileLucrIul.Margin = new System.Windows.Forms.Padding(2);
 			this.txtZileLucrIul.MaxLength = 2;
-			this.txtZileLucrIul.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(407170);
+			this.txtZileLucrIul.Name = WinSalTexts.Dictionar.GetText(407170);
 			this.txtZileLucrIul.Size = new System.Drawing.Size(55, 21);
 			this.txtZileLucrIul.TabIndex = 66;
 			this.txtZileLucrIul.TabStop = false;
-			this.txtZileLucrIul.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+			this.txtZileLucrIul.Text = WinSalTexts.Dictionar.GetText(22688);
 			this.AcceptButton = this.btnSalveaza;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			this.AutoScaleMode = AutoScaleMode.Font;
@@ -1368,14 +1368,14 @@ namespace WinSal.Forms.Utilitare
 			base.Controls.Add(this.btnSalveaza);
 			base.Controls.Add(this.btnAnuleaza);
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.Icon = (System.Drawing.Icon)componentResourceManager.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(27202));
+			this.Icon = (System.Drawing.Icon)componentResourceManager.GetObject(WinSalTexts.Dictionar.GetText(27202));
 			base.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(407206);
+			this.Name = WinSalTexts.Dictionar.GetText(407206);
 			this.ShowInTaskbar = false;
 			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(64092);
+			this.Text = WinSalTexts.Dictionar.GetText(64092);
 			base.Load += new System.EventHandler(this.FrmPlanificareCOAnCalendaristic_Load);
 			this.grpPlanificare.ResumeLayout(false);
 			this.grpPlanificare.PerformLayout();

@@ -243,7 +243,7 @@ namespace WinSal.Classes.Core.Communication
 					}
 					else
 					{
-						text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6816588);
+						text = WinSalTexts.Dictionar.GetText(6816588);
 					}
 				}
 			}
@@ -290,7 +290,7 @@ namespace WinSal.Classes.Core.Communication
 				Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer> dictionary2 = dictionary;
 				int iDPersoana = statPlataDetaliiRow.IDPersoana;
 				RequestStatPlataSenderManager.PersoanaContainer persoanaContainer = new RequestStatPlataSenderManager.PersoanaContainer();
-				persoanaContainer.NumePrenume = Mesaje.EDSD_5380 + statPlataDetaliiRow.Nume + Mesaje.EDSD_5380 + statPlataDetaliiRow.Prenume + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(313106);
+				persoanaContainer.NumePrenume = Mesaje.EDSD_5380 + statPlataDetaliiRow.Nume + Mesaje.EDSD_5380 + statPlataDetaliiRow.Prenume + WinSalTexts.Dictionar.GetText(313106);
 				persoanaContainer.PersoanaGuid = statPlataDetaliiRow.PersoanaGuid;
 				persoanaContainer.TotalRetineriMaster = computeItem.GetTotalRetineri(statPlataDetaliiRow);
 				decimal? venitBrutDinSalarii = statPlataDetaliiRow.VenitBrutDinSalarii;
@@ -419,7 +419,7 @@ namespace WinSal.Classes.Core.Communication
 					bool flag12 = !flag3;
 					if (flag12)
 					{
-						text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6816720);
+						text = WinSalTexts.Dictionar.GetText(6816720);
 					}
 				}
 				StringBuilder stringBuilder = new StringBuilder();

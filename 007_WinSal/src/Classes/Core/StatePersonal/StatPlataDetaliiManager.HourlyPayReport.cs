@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Compute;
-using sBr59fqZl5vQoBePYge;
+using WinSalTexts;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
@@ -152,7 +152,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                         }
                                     }
                                     OrePlataCuOraRowRaport rand = randuriPePersoana[persoana.PersoanaGuid];
-                                    string numeProprietate = string.Format(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6786828), (object)(indexLuna + 1));
+                                    string numeProprietate = string.Format(Dictionar.GetText(6786828), (object)(indexLuna + 1));
                                     // The property is matched by name through reflection, so
                                     // renaming the monthly properties silently stops them being
                                     // filled.
@@ -197,13 +197,13 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 foreach (int sursa in surseFinantare)
                 {
-                    listaSurse += string.Format(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6757878), (object)sursa);
+                    listaSurse += string.Format(Dictionar.GetText(6757878), (object)sursa);
                 }
                 // Drops the trailing separator left by the last item in the loop.
                 listaSurse = listaSurse.Substring(0, listaSurse.Length - 1);
             }
             StatePlataIncadrariSchema schema = new StatePlataIncadrariSchema();
-            string interogare = string.Format(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6786864), new object[] {
+            string interogare = string.Format(Dictionar.GetText(6786864), new object[] {
                 schema.IdNomSursaFinantare.ColumnName,
                 schema.TableName,
                 schema.IDStatPlata.ColumnName,
@@ -214,7 +214,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // counted.
             if (surseFinantare.Count > 0)
             {
-                interogare += string.Format(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6760310), (object)schema.IdNomSursaFinantare.ColumnName, (object)listaSurse);
+                interogare += string.Format(Dictionar.GetText(6760310), (object)schema.IdNomSursaFinantare.ColumnName, (object)listaSurse);
             }
             DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             System.Data.DataTable tabel = dataAccess.ExecuteQuery(interogare);
@@ -351,7 +351,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     {
                         if (istoricLuna.Luna.Month == lunaCurenta.Month)
                         {
-                            lunaAn = istoricLuna.Luna.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17122));
+                            lunaAn = istoricLuna.Luna.ToString(Dictionar.GetText(17122));
                             string codIndemnizatie = string.Empty;
                             string procent = string.Empty;
                             IstoricCMManager.TipIstoricCM tipIstoric = IstoricCMManager.TipIstoricCM.FNUASS;
@@ -375,7 +375,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                         data = new DateTime(2026, 2, 1);
                                         if (perioada.HasValue ? perioada.GetValueOrDefault() <= data : false)
                                         {
-                                            if (tip.CodIndemnizatie == pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496) || tip.CodIndemnizatie == pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522))
+                                            if (tip.CodIndemnizatie == Dictionar.GetText(198496) || tip.CodIndemnizatie == Dictionar.GetText(198522))
                                             {
                                                 valoareCertificat = certificat.MediaZilnica;
                                                 // Both the daily average and the day count must be
@@ -396,7 +396,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                             // For the other indemnity codes the loop exits with
                                             // the certificate's own percentage, taken before this
                                             // block.
-                                            if (!(tip.CodIndemnizatie == pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496)) && !(tip.CodIndemnizatie == pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522)))
+                                            if (!(tip.CodIndemnizatie == Dictionar.GetText(198496)) && !(tip.CodIndemnizatie == Dictionar.GetText(198522)))
                                             {
                                                 break;
                                             }
@@ -409,7 +409,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                             {
                                                 break;
                                             }
-                                            procent = pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                                            procent = Dictionar.GetText(22688);
                                             break;
                                         }
                                     }
@@ -457,23 +457,23 @@ namespace WinSal.Classes.Core.StatePersonal
                             {
                                 notaAntet.TipCM = codIndemnizatie;
                                 notaAntet.Procent = procent;
-                                notaAntet.InitialContinuare = esteContinuare ? pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(10836) : pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(10772);
-                                string formatPerioada = pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8036);
+                                notaAntet.InitialContinuare = esteContinuare ? Dictionar.GetText(10836) : Dictionar.GetText(10772);
+                                string formatPerioada = Dictionar.GetText(8036);
                                 perioada = certificat.PerioadaDeLa;
                                 data = perioada.Value;
-                                string inceput = data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098));
+                                string inceput = data.ToString(Dictionar.GetText(17098));
                                 perioada = certificat.PerioadaPanaLa;
                                 data = perioada.Value;
-                                notaAntet.Perioada = string.Format(formatPerioada, (object)inceput, (object)data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098)));
+                                notaAntet.Perioada = string.Format(formatPerioada, (object)inceput, (object)data.ToString(Dictionar.GetText(17098)));
                                 if (esteContinuare)
                                 {
-                                    string formatReferinta = pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8036);
+                                    string formatReferinta = Dictionar.GetText(8036);
                                     perioada = certificatInitial.PerioadaDeLa;
                                     data = perioada.Value;
-                                    string inceputReferinta = data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098));
+                                    string inceputReferinta = data.ToString(Dictionar.GetText(17098));
                                     perioada = certificatInitial.PerioadaPanaLa;
                                     data = perioada.Value;
-                                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, (object)inceputReferinta, (object)data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098)));
+                                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, (object)inceputReferinta, (object)data.ToString(Dictionar.GetText(17098)));
                                 }
                                 notaAntet.ZileFdSalarii = certificat.ZileFdSalFNUASS + certificat.ZileFdSalFAMBP;
                                 notaAntet.ZileFNUASS = certificat.ZileFNUASS;
@@ -540,23 +540,23 @@ namespace WinSal.Classes.Core.StatePersonal
                 }
                 notaAntet.TipCM = codIndemnizatie;
                 notaAntet.Procent = procent;
-                notaAntet.InitialContinuare = esteContinuare ? pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(10836) : pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(10772);
-                string formatPerioada = pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8036);
+                notaAntet.InitialContinuare = esteContinuare ? Dictionar.GetText(10836) : Dictionar.GetText(10772);
+                string formatPerioada = Dictionar.GetText(8036);
                 perioada = certificat.PerioadaDeLa;
                 data = perioada.Value;
-                string inceput = data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098));
+                string inceput = data.ToString(Dictionar.GetText(17098));
                 perioada = certificat.PerioadaPanaLa;
                 data = perioada.Value;
-                notaAntet.Perioada = string.Format(formatPerioada, (object)inceput, (object)data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098)));
+                notaAntet.Perioada = string.Format(formatPerioada, (object)inceput, (object)data.ToString(Dictionar.GetText(17098)));
                 if (esteContinuare)
                 {
-                    string formatReferinta = pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8036);
+                    string formatReferinta = Dictionar.GetText(8036);
                     perioada = certificatInitial.PerioadaDeLa;
                     data = perioada.Value;
-                    string inceputReferinta = data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098));
+                    string inceputReferinta = data.ToString(Dictionar.GetText(17098));
                     perioada = certificatInitial.PerioadaPanaLa;
                     data = perioada.Value;
-                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, (object)inceputReferinta, (object)data.ToString(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098)));
+                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, (object)inceputReferinta, (object)data.ToString(Dictionar.GetText(17098)));
                 }
                 notaAntet.ZileFdSalarii = certificat.ZileFdSalFNUASS + certificat.ZileFdSalFAMBP;
                 notaAntet.ZileFNUASS = certificat.ZileFNUASS;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using WinSal.Classes.Core.ExceptiiScoala;
 using WinSal.Classes.Core.SystemParameters;
 using static WinSal.Resources.Mesaje;
-using static sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82;
+using static WinSalTexts.Dictionar;
 
 namespace WinSal.Classes.Core.UI
 {
@@ -16,7 +16,7 @@ namespace WinSal.Classes.Core.UI
         {
             int maxPlataCuOra = ValMaxSalPrimeAjutoare;
             if (b.MajorareSalariala < decimal.Zero)
-                e[X6rr9Nv6Sw7(132352)] = EDSD_0308;
+                e[GetText(132352)] = EDSD_0308;
             else if (ValidateMajorarePersonal(b, e))
             {
                 // Default cap is 30% of the full-norm grid salary; category branches below may
@@ -82,12 +82,12 @@ namespace WinSal.Classes.Core.UI
                 // Rounded to whole units before comparing, e.g. 0.3 × 2345 = 703.5 becomes 704.
                 totalsal = Math.Round(totalsal, MidpointRounding.AwayFromZero); 
                 if (b.MajorareSalariala > totalsal) 
-                        e[X6rr9Nv6Sw7(132352)] = string.Format(EDSD_0307, Convert.ToInt32(totalsal));
+                        e[GetText(132352)] = string.Format(EDSD_0307, Convert.ToInt32(totalsal));
 
                     // The L153 raise is checked against the same cap and writes the same key, so
                     // only one message remains if both exceed it.
                     if ((int)Globals.GetUIVersion() >= 84 && b.MajorareSalarialaL153 > totalsal) 
-                        e[X6rr9Nv6Sw7(132352)] = string.Format(EDSD_0307, Convert.ToInt32(totalsal));
+                        e[GetText(132352)] = string.Format(EDSD_0307, Convert.ToInt32(totalsal));
             }
             // Hourly pay checks apply only below threshold 118; the upper limit applies to both
             // hourly fields whatever the period, while the negative checks depend on threshold 71.
@@ -97,20 +97,20 @@ namespace WinSal.Classes.Core.UI
                  (int)Globals.GetUIVersion() >= 71 && b.DrepturiCuvenitePlataCuOraOUG20 < decimal.Zero ||
                  b.DrepturiCuvenitePlataCuOraOUG20 > maxPlataCuOra))
             {
-                e[X6rr9Nv6Sw7(134992)] = EDSD_3109 + ValMaxSalPrimeAjutoare;
+                e[GetText(134992)] = EDSD_3109 + ValMaxSalPrimeAjutoare;
             }
             // From threshold 163 only funding sources 4 and 5 are accepted; a missing source is
             // handled by the next check.
             if ((int)Globals.GetUIVersion() >= 163 && b.IdNomSursaFinantareMajSalariala.HasValue && b.IdNomSursaFinantareMajSalariala.Value != 4 && b.IdNomSursaFinantareMajSalariala.Value != 5)
             {
-                e[X6rr9Nv6Sw7(132504)] = X6rr9Nv6Sw7(6752626);
+                e[GetText(132504)] = GetText(6752626);
             }
 
             // A positive raise needs a funding source; this writes the same key and message as the
             // check above.
             if (b.IdNomSursaFinantareMajSalariala == null && b.MajorareSalariala > 0)
             {
-                e[X6rr9Nv6Sw7(132504)] = X6rr9Nv6Sw7(6752626);
+                e[GetText(132504)] = GetText(6752626);
             }
         }
 
@@ -121,7 +121,7 @@ namespace WinSal.Classes.Core.UI
             if (b.IDNomCategorieAngajare != 4 &&
                 b.IDNomCategorieAngajare != 8 &&
                 b.SporNeuropsihicPr > decimal.Zero)
-                e[X6rr9Nv6Sw7(141846)] = EDSD_3407;
+                e[GetText(141846)] = EDSD_3407;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.UI
             if (b.IDNomCategorieAngajare != 4 &&
                 b.IDNomCategorieAngajare != 8 &&
                 b.StimulenteOIPOSDRUCuvenit > decimal.Zero)
-                e[X6rr9Nv6Sw7(139452)] = EDSD_3414;
+                e[GetText(139452)] = EDSD_3414;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -141,19 +141,19 @@ namespace WinSal.Classes.Core.UI
             if (b.IDNomCategorieAngajare == 1 || b.IDNomCategorieAngajare == 4)
             {
                 if (b.SporLegea490Pe2004Pr > cMaxLeg2004)
-                    e[X6rr9Nv6Sw7(137842)] = EDSD_3408;
+                    e[GetText(137842)] = EDSD_3408;
             }
-            else if ((int)Globals.GetUIVersion() >= 163 && !Globals.GetSetariScoala().CodScoala.Equals(X6rr9Nv6Sw7(164060)) &&
+            else if ((int)Globals.GetUIVersion() >= 163 && !Globals.GetSetariScoala().CodScoala.Equals(GetText(164060)) &&
                      b.IDNomCategorieAngajare != 7 && 
                      b.IDNomCategorieAngajare != 6 && 
                      b.IDNomCategorieAngajare != 5 && 
                      b.SporLegea490Pe2004Pr > decimal.Zero)
             {
-                e[X6rr9Nv6Sw7(137842)] = EDSD_3409;
+                e[GetText(137842)] = EDSD_3409;
             }
             // Runs last and overwrites any message set above for the same key.
             if (b.SporLegea490Pe2004Pr > cMaxLeg2004_202101 && (int)Globals.GetUIVersion() >= 199)
-                e[X6rr9Nv6Sw7(137842)] = X6rr9Nv6Sw7(6752972);
+                e[GetText(137842)] = GetText(6752972);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -165,22 +165,22 @@ namespace WinSal.Classes.Core.UI
             if (b.SporPenitenciarPr > decimal.Zero)
                 if (b.IDNomCategorieAngajare == 1 || b.IDNomCategorieAngajare == 2)
                     if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporPenetenciar, b.CNP, Globals.GetStatPersonal().LunaAn))
-                        e[X6rr9Nv6Sw7(137522)] = X6rr9Nv6Sw7(6753084);
+                        e[GetText(137522)] = GetText(6753084);
                     else
                     {
                         if (b.SporPenitenciarPr > cMaxleg)
-                            e[X6rr9Nv6Sw7(137522)] = EDSD_3417;
+                            e[GetText(137522)] = EDSD_3417;
 
                         // Prison and special education allowances may not both be present; both
                         // fields get the same message.
                         if (b.IndemnizatieInvatamentSpecialPr > decimal.Zero && b.SporPenitenciarPr>decimal.Zero)
                         {
-                            e[X6rr9Nv6Sw7(160150)] = X6rr9Nv6Sw7(6753228);
-                            e[X6rr9Nv6Sw7(137522)] = X6rr9Nv6Sw7(6753228);
+                            e[GetText(160150)] = GetText(6753228);
+                            e[GetText(137522)] = GetText(6753228);
                         }
                     }
                 else
-                    e[X6rr9Nv6Sw7(137522)] = EDSD_3418;
+                    e[GetText(137522)] = EDSD_3418;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -190,7 +190,7 @@ namespace WinSal.Classes.Core.UI
             // month.
             if (b.SporStresPersMedicalPr > decimal.Zero)
                 if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporStresSalSanitari, b.CNP, Globals.GetStatPersonal().LunaAn))
-                    e[X6rr9Nv6Sw7(164416)] = X6rr9Nv6Sw7(6753084);
+                    e[GetText(164416)] = GetText(6753084);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -203,11 +203,11 @@ namespace WinSal.Classes.Core.UI
             {
                 if (b.ControlFinanciarPreventivPr < 0 ||
                     b.ControlFinanciarPreventivPr > cMaxCF)
-                    e[X6rr9Nv6Sw7(165026)] = X6rr9Nv6Sw7(6753394);
+                    e[GetText(165026)] = GetText(6753394);
             }
             else if (b.IDNomCategorieAngajare == 1 && b.ControlFinanciarPreventivPr > decimal.Zero)
             {
-                e[X6rr9Nv6Sw7(165026)] = X6rr9Nv6Sw7(6753544);
+                e[GetText(165026)] = GetText(6753544);
             }
             else if (b.MaxControlFinanciarPreventiv == null &&
                      b.ControlFinanciarPreventivPr > decimal.Zero &&
@@ -217,19 +217,19 @@ namespace WinSal.Classes.Core.UI
                      b.IDNomCategorieAngajare != 5 &&
                      b.IDNomCategorieAngajare != 6)
             {
-                e[X6rr9Nv6Sw7(165026)] = X6rr9Nv6Sw7(6753658);
+                e[GetText(165026)] = GetText(6753658);
             }
             else if (b.ControlFinanciarPreventivCuvenit > b.MaxControlFinanciarPreventiv)
             {
-                e[X6rr9Nv6Sw7(139238)] = string.Format(X6rr9Nv6Sw7(6753728), DecimalManager.DecimalToString10(b.MaxControlFinanciarPreventiv.Value, CInfo));
+                e[GetText(139238)] = string.Format(GetText(6753728), DecimalManager.DecimalToString10(b.MaxControlFinanciarPreventiv.Value, CInfo));
             }
 
             // Compensation is checked separately from the percentage checks, so both keys can be
             // reported.
             if (b.ControlFinanciarPreventivCompensatii < decimal.Zero)
-                e[X6rr9Nv6Sw7(143006)] = X6rr9Nv6Sw7(6753846);
+                e[GetText(143006)] = GetText(6753846);
             else if (b.ControlFinanciarPreventivCompensatii > decimal.Zero && b.IDNomCategorieAngajare == 1)
-                e[X6rr9Nv6Sw7(143006)] = X6rr9Nv6Sw7(6754016);
+                e[GetText(143006)] = GetText(6754016);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -261,7 +261,7 @@ namespace WinSal.Classes.Core.UI
             }
 
             if (b.IndemnizatieHranaCuvenit > ind)
-                e[X6rr9Nv6Sw7(136348)] = X6rr9Nv6Sw7(6754188) + ind.ToString(X6rr9Nv6Sw7(6754260));
+                e[GetText(136348)] = GetText(6754188) + ind.ToString(GetText(6754260));
 
         }
     }

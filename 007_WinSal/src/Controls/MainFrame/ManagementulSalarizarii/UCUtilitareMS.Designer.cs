@@ -9,7 +9,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             if (Globals.GetStatPlata() == null)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227320));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, WinSalTexts.Dictionar.GetText(227320));
             }
             else
             {
@@ -34,7 +34,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 var fiseLst = new WinSal.Classes.Core.FiseFiscale.FiseFiscaleManager().Search(2011);
                 if (fiseLst.Count == 0)
                 {
-                    fisaRow = new WinSal.Classes.DataMapper.FiseFiscale.FiseFiscaleRow(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227488), 2011);
+                    fisaRow = new WinSal.Classes.DataMapper.FiseFiscale.FiseFiscaleRow(WinSalTexts.Dictionar.GetText(227488), 2011);
                     fisaRow.Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal;
                     fisaRow.Denumire = Globals.GetSetariScoala().DenumireScoala;
                     fisaRow.CnpCIF = string.IsNullOrEmpty(Globals.GetSetariScoala().CodFiscal) || Globals.GetSetariScoala().CodFiscal.Length <= 13
@@ -55,7 +55,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             }
             catch (System.Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227526), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(WinSalTexts.Dictionar.GetText(227526), ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -174,20 +174,20 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void LoadHelp()
         {
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(61452));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnFluturasi, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCentralizatorStatPlata, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCentralizatorCategorieInvatamant, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnStatPlataMEN, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnRaportRecapitulatieStatSalarii, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnStatPlataPeNiveluri, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(32324));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCalculeazaToateTaxelePrecedent, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnSetariOP, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnConfigurareFisiereBanci, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.comboBoxAnLuna, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnFisiereBanci, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnD112Precedent, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227736));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnD205Precedent, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227786));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this, WinSalTexts.Dictionar.GetText(61452));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnFluturasi, WinSalTexts.Dictionar.GetText(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCentralizatorStatPlata, WinSalTexts.Dictionar.GetText(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCentralizatorCategorieInvatamant, WinSalTexts.Dictionar.GetText(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnStatPlataMEN, WinSalTexts.Dictionar.GetText(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnRaportRecapitulatieStatSalarii, WinSalTexts.Dictionar.GetText(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnStatPlataPeNiveluri, WinSalTexts.Dictionar.GetText(32324));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnCalculeazaToateTaxelePrecedent, WinSalTexts.Dictionar.GetText(227622));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnSetariOP, WinSalTexts.Dictionar.GetText(227622));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnConfigurareFisiereBanci, WinSalTexts.Dictionar.GetText(227680));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.comboBoxAnLuna, WinSalTexts.Dictionar.GetText(227680));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnFisiereBanci, WinSalTexts.Dictionar.GetText(227680));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnD112Precedent, WinSalTexts.Dictionar.GetText(227736));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.btnD205Precedent, WinSalTexts.Dictionar.GetText(227786));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

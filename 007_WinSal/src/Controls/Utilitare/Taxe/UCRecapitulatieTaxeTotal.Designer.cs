@@ -131,17 +131,17 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.grbRecapitulatie.Controls.Add(this.lblAntet1);
             this.grbRecapitulatie.Controls.Add(this.lblAntet3);
             this.grbRecapitulatie.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grbRecapitulatie.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.grbRecapitulatie.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
             this.grbRecapitulatie.IsStatAvansComenzi = false;
             this.grbRecapitulatie.IsStatPersonalComenzi = false;
             this.grbRecapitulatie.IsStatPlataComenzi = false;
             this.grbRecapitulatie.Location = new System.Drawing.Point(0, 0);
-            this.grbRecapitulatie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202752);
+            this.grbRecapitulatie.Name = WinSalTexts.Dictionar.GetText(202752);
             this.grbRecapitulatie.Padding = new System.Windows.Forms.Padding(3, 35, 3, 3);
             this.grbRecapitulatie.Size = new System.Drawing.Size(924, 591);
             this.grbRecapitulatie.TabIndex = 0;
             this.grbRecapitulatie.TabStop = false;
-            this.grbRecapitulatie.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8116);
+            this.grbRecapitulatie.Text = WinSalTexts.Dictionar.GetText(8116);
             // 
             // pnlRecapitulatie
             // 
@@ -228,7 +228,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.pnlRecapitulatie.Controls.Add(this.txtRand4B);
             this.pnlRecapitulatie.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlRecapitulatie.Location = new System.Drawing.Point(3, 49);
-            this.pnlRecapitulatie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202498);
+            this.pnlRecapitulatie.Name = WinSalTexts.Dictionar.GetText(202498);
             this.pnlRecapitulatie.Size = new System.Drawing.Size(918, 539);
             this.pnlRecapitulatie.TabIndex = 0;
             // 
@@ -240,17 +240,17 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.grbDetalii.Controls.Add(this.txtDetaliu1);
             this.grbDetalii.Controls.Add(this.lblDetaliu2);
             this.grbDetalii.Controls.Add(this.lblDetaliu1);
-            this.grbDetalii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.grbDetalii.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
             this.grbDetalii.IsStatAvansComenzi = false;
             this.grbDetalii.IsStatPersonalComenzi = false;
             this.grbDetalii.IsStatPlataComenzi = false;
             this.grbDetalii.Location = new System.Drawing.Point(636, 332);
-            this.grbDetalii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202784);
+            this.grbDetalii.Name = WinSalTexts.Dictionar.GetText(202784);
             this.grbDetalii.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.grbDetalii.Size = new System.Drawing.Size(279, 80);
             this.grbDetalii.TabIndex = 162;
             this.grbDetalii.TabStop = false;
-            this.grbDetalii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202816);
+            this.grbDetalii.Text = WinSalTexts.Dictionar.GetText(202816);
             // 
             // txtDetaliu2
             // 
@@ -260,7 +260,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtDetaliu2.Enabled = false;
-            this.txtDetaliu2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtDetaliu2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtDetaliu2.Location = new System.Drawing.Point(202, 51);
             this.txtDetaliu2.MaxLength = 11;
             this.txtDetaliu2.MaxTextLength = 0;
@@ -269,68 +269,68 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtDetaliu2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202846);
+            this.txtDetaliu2.Name = WinSalTexts.Dictionar.GetText(202846);
             this.txtDetaliu2.Size = new System.Drawing.Size(69, 21);
             this.txtDetaliu2.SkipThousandsPlaces = false;
             this.txtDetaliu2.TabIndex = 166;
-            this.txtDetaliu2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtDetaliu2.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtDetaliu2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtDetaliu1
             // 
             this.txtDetaliu1.Enabled = false;
-            this.txtDetaliu1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtDetaliu1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtDetaliu1.Location = new System.Drawing.Point(202, 27);
             this.txtDetaliu1.MaxLength = 11;
-            this.txtDetaliu1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202884);
+            this.txtDetaliu1.Name = WinSalTexts.Dictionar.GetText(202884);
             this.txtDetaliu1.Size = new System.Drawing.Size(69, 21);
             this.txtDetaliu1.TabIndex = 165;
-            this.txtDetaliu1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtDetaliu1.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtDetaliu1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblDetaliu2
             // 
             this.lblDetaliu2.AutoSize = true;
             this.lblDetaliu2.BackColor = System.Drawing.Color.Transparent;
-            this.lblDetaliu2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetaliu2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetaliu2.Location = new System.Drawing.Point(6, 53);
-            this.lblDetaliu2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101504);
+            this.lblDetaliu2.Name = WinSalTexts.Dictionar.GetText(101504);
             this.lblDetaliu2.Size = new System.Drawing.Size(191, 16);
             this.lblDetaliu2.TabIndex = 164;
-            this.lblDetaliu2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202930);
+            this.lblDetaliu2.Text = WinSalTexts.Dictionar.GetText(202930);
             // 
             // lblDetaliu1
             // 
             this.lblDetaliu1.AutoSize = true;
             this.lblDetaliu1.BackColor = System.Drawing.Color.Transparent;
-            this.lblDetaliu1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetaliu1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetaliu1.Location = new System.Drawing.Point(53, 29);
-            this.lblDetaliu1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95812);
+            this.lblDetaliu1.Name = WinSalTexts.Dictionar.GetText(95812);
             this.lblDetaliu1.Size = new System.Drawing.Size(144, 16);
             this.lblDetaliu1.TabIndex = 163;
-            this.lblDetaliu1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202990);
+            this.lblDetaliu1.Text = WinSalTexts.Dictionar.GetText(202990);
             // 
             // lblTotal2
             // 
             this.lblTotal2.AutoSize = true;
             this.lblTotal2.BackColor = System.Drawing.Color.Transparent;
-            this.lblTotal2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTotal2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTotal2.Location = new System.Drawing.Point(5, 517);
-            this.lblTotal2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203040);
+            this.lblTotal2.Name = WinSalTexts.Dictionar.GetText(203040);
             this.lblTotal2.Size = new System.Drawing.Size(289, 16);
             this.lblTotal2.TabIndex = 161;
-            this.lblTotal2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203074);
+            this.lblTotal2.Text = WinSalTexts.Dictionar.GetText(203074);
             // 
             // lblTotal1
             // 
             this.lblTotal1.AutoSize = true;
             this.lblTotal1.BackColor = System.Drawing.Color.Transparent;
-            this.lblTotal1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTotal1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTotal1.Location = new System.Drawing.Point(5, 497);
-            this.lblTotal1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203160);
+            this.lblTotal1.Name = WinSalTexts.Dictionar.GetText(203160);
             this.lblTotal1.Size = new System.Drawing.Size(307, 16);
             this.lblTotal1.TabIndex = 160;
-            this.lblTotal1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203202);
+            this.lblTotal1.Text = WinSalTexts.Dictionar.GetText(203202);
             // 
             // txtTotal2
             // 
@@ -340,7 +340,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtTotal2.Enabled = false;
-            this.txtTotal2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtTotal2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtTotal2.Location = new System.Drawing.Point(547, 515);
             this.txtTotal2.MaxLength = 11;
             this.txtTotal2.MaxTextLength = 0;
@@ -349,11 +349,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtTotal2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203296);
+            this.txtTotal2.Name = WinSalTexts.Dictionar.GetText(203296);
             this.txtTotal2.Size = new System.Drawing.Size(83, 21);
             this.txtTotal2.SkipThousandsPlaces = false;
             this.txtTotal2.TabIndex = 159;
-            this.txtTotal2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtTotal2.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtTotal2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtTotal1
@@ -364,7 +364,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtTotal1.Enabled = false;
-            this.txtTotal1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtTotal1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtTotal1.Location = new System.Drawing.Point(547, 491);
             this.txtTotal1.MaxLength = 11;
             this.txtTotal1.MaxTextLength = 0;
@@ -373,11 +373,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtTotal1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203338);
+            this.txtTotal1.Name = WinSalTexts.Dictionar.GetText(203338);
             this.txtTotal1.Size = new System.Drawing.Size(83, 21);
             this.txtTotal1.SkipThousandsPlaces = false;
             this.txtTotal1.TabIndex = 158;
-            this.txtTotal1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtTotal1.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtTotal1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand15E
@@ -387,7 +387,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand15E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand15E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand15E.Location = new System.Drawing.Point(547, 380);
             this.txtRand15E.MaxLength = 11;
             this.txtRand15E.MaxTextLength = 0;
@@ -396,11 +396,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand15E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203388);
+            this.txtRand15E.Name = WinSalTexts.Dictionar.GetText(203388);
             this.txtRand15E.Size = new System.Drawing.Size(83, 21);
             this.txtRand15E.SkipThousandsPlaces = false;
             this.txtRand15E.TabIndex = 157;
-            this.txtRand15E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand15E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand15E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand15B
@@ -411,7 +411,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand15B.Enabled = false;
-            this.txtRand15B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand15B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand15B.Location = new System.Drawing.Point(301, 380);
             this.txtRand15B.MaxLength = 11;
             this.txtRand15B.MaxTextLength = 0;
@@ -420,11 +420,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand15B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203460);
+            this.txtRand15B.Name = WinSalTexts.Dictionar.GetText(203460);
             this.txtRand15B.Size = new System.Drawing.Size(83, 21);
             this.txtRand15B.SkipThousandsPlaces = false;
             this.txtRand15B.TabIndex = 45;
-            this.txtRand15B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand15B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand15B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand15D
@@ -435,7 +435,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand15D.Enabled = false;
-            this.txtRand15D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand15D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand15D.Location = new System.Drawing.Point(458, 380);
             this.txtRand15D.MaxLength = 11;
             this.txtRand15D.MaxTextLength = 0;
@@ -444,23 +444,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand15D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203522);
+            this.txtRand15D.Name = WinSalTexts.Dictionar.GetText(203522);
             this.txtRand15D.Size = new System.Drawing.Size(83, 21);
             this.txtRand15D.SkipThousandsPlaces = false;
             this.txtRand15D.TabIndex = 46;
-            this.txtRand15D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand15D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand15D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand15
             // 
             this.lblRand15.AutoSize = true;
             this.lblRand15.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand15.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand15.Location = new System.Drawing.Point(8, 377);
-            this.lblRand15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203584);
+            this.lblRand15.Name = WinSalTexts.Dictionar.GetText(203584);
             this.lblRand15.Size = new System.Drawing.Size(231, 16);
             this.lblRand15.TabIndex = 156;
-            this.lblRand15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203630);
+            this.lblRand15.Text = WinSalTexts.Dictionar.GetText(203630);
             // 
             // grbLista
             // 
@@ -468,17 +468,17 @@ namespace WinSal.Controls.Utilitare.Taxe
             | System.Windows.Forms.AnchorStyles.Right)));
             this.grbLista.Controls.Add(this.grbNavigare);
             this.grbLista.Controls.Add(this.dgvLista);
-            this.grbLista.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.grbLista.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
             this.grbLista.IsStatAvansComenzi = false;
             this.grbLista.IsStatPersonalComenzi = false;
             this.grbLista.IsStatPlataComenzi = false;
             this.grbLista.Location = new System.Drawing.Point(636, 4);
-            this.grbLista.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203710);
+            this.grbLista.Name = WinSalTexts.Dictionar.GetText(203710);
             this.grbLista.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.grbLista.Size = new System.Drawing.Size(279, 314);
             this.grbLista.TabIndex = 155;
             this.grbLista.TabStop = false;
-            this.grbLista.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203758);
+            this.grbLista.Text = WinSalTexts.Dictionar.GetText(203758);
             // 
             // grbNavigare
             // 
@@ -486,23 +486,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.grbNavigare.Controls.Add(this.btnAdaugare);
             this.grbNavigare.Controls.Add(this.btnInchide);
             this.grbNavigare.Controls.Add(this.btnModificare);
-            this.grbNavigare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.grbNavigare.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
             this.grbNavigare.IsStatAvansComenzi = false;
             this.grbNavigare.IsStatPersonalComenzi = false;
             this.grbNavigare.IsStatPlataComenzi = false;
             this.grbNavigare.Location = new System.Drawing.Point(126, 44);
-            this.grbNavigare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203792);
+            this.grbNavigare.Name = WinSalTexts.Dictionar.GetText(203792);
             this.grbNavigare.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.grbNavigare.Size = new System.Drawing.Size(147, 140);
             this.grbNavigare.TabIndex = 165;
             this.grbNavigare.TabStop = false;
-            this.grbNavigare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93482);
+            this.grbNavigare.Text = WinSalTexts.Dictionar.GetText(93482);
             // 
             // btnAdaugare
             // 
             this.btnAdaugare.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAdaugare.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203854))));
+            this.btnAdaugare.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(203854))));
             this.btnAdaugare.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnAdaugare.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnAdaugare.ImagineClicked = WinSal.Properties.Resources.icon_adaugare_02;
@@ -511,11 +511,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.btnAdaugare.ImagineNormal = WinSal.Properties.Resources.icon_adaugare_02;
             this.btnAdaugare.Location = new System.Drawing.Point(6, 36);
             this.btnAdaugare.MinimumSize = new System.Drawing.Size(136, 32);
-            this.btnAdaugare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203928);
+            this.btnAdaugare.Name = WinSalTexts.Dictionar.GetText(203928);
             this.btnAdaugare.Proportie = false;
             this.btnAdaugare.Size = new System.Drawing.Size(136, 32);
             this.btnAdaugare.TabIndex = 80;
-            this.btnAdaugare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(94388);
+            this.btnAdaugare.Text = WinSalTexts.Dictionar.GetText(94388);
             this.btnAdaugare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAdaugare.UseMnemonic = true;
             this.btnAdaugare.Click += new System.EventHandler(this.btnAdaugaAjutorDeces_Click);
@@ -524,7 +524,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // 
             this.btnInchide.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnInchide.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(203970))));
+            this.btnInchide.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(203970))));
             this.btnInchide.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnInchide.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInchide.Enabled = false;
@@ -534,11 +534,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.btnInchide.ImagineNormal = WinSal.Properties.Resources.icon_inchide_02;
             this.btnInchide.Location = new System.Drawing.Point(6, 102);
             this.btnInchide.MinimumSize = new System.Drawing.Size(136, 32);
-            this.btnInchide.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204040);
+            this.btnInchide.Name = WinSalTexts.Dictionar.GetText(204040);
             this.btnInchide.Proportie = false;
             this.btnInchide.Size = new System.Drawing.Size(136, 32);
             this.btnInchide.TabIndex = 82;
-            this.btnInchide.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(108786);
+            this.btnInchide.Text = WinSalTexts.Dictionar.GetText(108786);
             this.btnInchide.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnInchide.UseMnemonic = true;
             this.btnInchide.Click += new System.EventHandler(this.btnStergeAjutorDeces_Click);
@@ -547,7 +547,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // 
             this.btnModificare.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnModificare.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204078))));
+            this.btnModificare.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(204078))));
             this.btnModificare.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnModificare.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnModificare.Enabled = false;
@@ -557,11 +557,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.btnModificare.ImagineNormal = WinSal.Properties.Resources.icon_modificare_02;
             this.btnModificare.Location = new System.Drawing.Point(6, 69);
             this.btnModificare.MinimumSize = new System.Drawing.Size(136, 32);
-            this.btnModificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204156);
+            this.btnModificare.Name = WinSalTexts.Dictionar.GetText(204156);
             this.btnModificare.Proportie = false;
             this.btnModificare.Size = new System.Drawing.Size(136, 32);
             this.btnModificare.TabIndex = 81;
-            this.btnModificare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93366);
+            this.btnModificare.Text = WinSalTexts.Dictionar.GetText(93366);
             this.btnModificare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnModificare.UseMnemonic = true;
             this.btnModificare.Click += new System.EventHandler(this.btnModificaAjutorDeces_Click);
@@ -574,7 +574,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvLista.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvLista.Location = new System.Drawing.Point(6, 44);
-            this.dgvLista.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204202);
+            this.dgvLista.Name = WinSalTexts.Dictionar.GetText(204202);
             this.dgvLista.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dgvLista.RowTemplate.Height = 24;
             this.dgvLista.Size = new System.Drawing.Size(120, 257);
@@ -584,7 +584,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // 
             this.lblSeparator1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblSeparator1.Location = new System.Drawing.Point(11, 135);
-            this.lblSeparator1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(137824);
+            this.lblSeparator1.Name = WinSalTexts.Dictionar.GetText(137824);
             this.lblSeparator1.Size = new System.Drawing.Size(639, 2);
             this.lblSeparator1.TabIndex = 154;
             // 
@@ -594,29 +594,29 @@ namespace WinSal.Controls.Utilitare.Taxe
             | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSeparator2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblSeparator2.Location = new System.Drawing.Point(8, 415);
-            this.lblSeparator2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95522);
+            this.lblSeparator2.Name = WinSalTexts.Dictionar.GetText(95522);
             this.lblSeparator2.Size = new System.Drawing.Size(909, 2);
             this.lblSeparator2.TabIndex = 153;
             // 
             // lblRand17
             // 
             this.lblRand17.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand17.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand17.Location = new System.Drawing.Point(5, 461);
-            this.lblRand17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204252);
+            this.lblRand17.Name = WinSalTexts.Dictionar.GetText(204252);
             this.lblRand17.Size = new System.Drawing.Size(350, 38);
             this.lblRand17.TabIndex = 152;
-            this.lblRand17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204274);
+            this.lblRand17.Text = WinSalTexts.Dictionar.GetText(204274);
             // 
             // lblRand16
             // 
             this.lblRand16.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand16.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand16.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand16.Location = new System.Drawing.Point(8, 425);
-            this.lblRand16.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204466);
+            this.lblRand16.Name = WinSalTexts.Dictionar.GetText(204466);
             this.lblRand16.Size = new System.Drawing.Size(450, 41);
             this.lblRand16.TabIndex = 151;
-            this.lblRand16.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204488);
+            this.lblRand16.Text = WinSalTexts.Dictionar.GetText(204488);
             // 
             // txtRand17E
             // 
@@ -625,7 +625,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand17E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand17E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand17E.Location = new System.Drawing.Point(547, 464);
             this.txtRand17E.MaxLength = 11;
             this.txtRand17E.MaxTextLength = 0;
@@ -634,11 +634,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand17E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204730);
+            this.txtRand17E.Name = WinSalTexts.Dictionar.GetText(204730);
             this.txtRand17E.Size = new System.Drawing.Size(83, 21);
             this.txtRand17E.SkipThousandsPlaces = false;
             this.txtRand17E.TabIndex = 46;
-            this.txtRand17E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand17E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand17E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand16E
@@ -648,7 +648,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand16E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand16E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand16E.Location = new System.Drawing.Point(547, 423);
             this.txtRand16E.MaxLength = 11;
             this.txtRand16E.MaxTextLength = 0;
@@ -657,11 +657,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand16E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204792);
+            this.txtRand16E.Name = WinSalTexts.Dictionar.GetText(204792);
             this.txtRand16E.Size = new System.Drawing.Size(83, 21);
             this.txtRand16E.SkipThousandsPlaces = false;
             this.txtRand16E.TabIndex = 45;
-            this.txtRand16E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand16E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand16E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand12E
@@ -671,7 +671,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand12E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand12E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand12E.Location = new System.Drawing.Point(547, 309);
             this.txtRand12E.MaxLength = 11;
             this.txtRand12E.MaxTextLength = 0;
@@ -680,11 +680,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand12E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204862);
+            this.txtRand12E.Name = WinSalTexts.Dictionar.GetText(204862);
             this.txtRand12E.Size = new System.Drawing.Size(83, 21);
             this.txtRand12E.SkipThousandsPlaces = false;
             this.txtRand12E.TabIndex = 41;
-            this.txtRand12E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand12E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand12E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand11E
@@ -694,7 +694,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand11E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand11E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand11E.Location = new System.Drawing.Point(547, 285);
             this.txtRand11E.MaxLength = 11;
             this.txtRand11E.MaxTextLength = 0;
@@ -703,11 +703,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand11E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(204940);
+            this.txtRand11E.Name = WinSalTexts.Dictionar.GetText(204940);
             this.txtRand11E.Size = new System.Drawing.Size(83, 21);
             this.txtRand11E.SkipThousandsPlaces = false;
             this.txtRand11E.TabIndex = 38;
-            this.txtRand11E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand11E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand11E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand10E
@@ -717,7 +717,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand10E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand10E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand10E.Location = new System.Drawing.Point(547, 261);
             this.txtRand10E.MaxLength = 11;
             this.txtRand10E.MaxTextLength = 0;
@@ -726,11 +726,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand10E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205026);
+            this.txtRand10E.Name = WinSalTexts.Dictionar.GetText(205026);
             this.txtRand10E.Size = new System.Drawing.Size(83, 21);
             this.txtRand10E.SkipThousandsPlaces = false;
             this.txtRand10E.TabIndex = 35;
-            this.txtRand10E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand10E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand10E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand9E
@@ -740,7 +740,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand9E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand9E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand9E.Location = new System.Drawing.Point(547, 238);
             this.txtRand9E.MaxLength = 11;
             this.txtRand9E.MaxTextLength = 0;
@@ -749,11 +749,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand9E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205090);
+            this.txtRand9E.Name = WinSalTexts.Dictionar.GetText(205090);
             this.txtRand9E.Size = new System.Drawing.Size(83, 21);
             this.txtRand9E.SkipThousandsPlaces = false;
             this.txtRand9E.TabIndex = 32;
-            this.txtRand9E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand9E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand9E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand8E
@@ -763,7 +763,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand8E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand8E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand8E.Location = new System.Drawing.Point(547, 215);
             this.txtRand8E.MaxLength = 11;
             this.txtRand8E.MaxTextLength = 0;
@@ -772,11 +772,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand8E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205154);
+            this.txtRand8E.Name = WinSalTexts.Dictionar.GetText(205154);
             this.txtRand8E.Size = new System.Drawing.Size(83, 21);
             this.txtRand8E.SkipThousandsPlaces = false;
             this.txtRand8E.TabIndex = 29;
-            this.txtRand8E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand8E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand8E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand7E
@@ -786,7 +786,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand7E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand7E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand7E.Location = new System.Drawing.Point(547, 192);
             this.txtRand7E.MaxLength = 11;
             this.txtRand7E.MaxTextLength = 0;
@@ -795,11 +795,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand7E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205206);
+            this.txtRand7E.Name = WinSalTexts.Dictionar.GetText(205206);
             this.txtRand7E.Size = new System.Drawing.Size(83, 21);
             this.txtRand7E.SkipThousandsPlaces = false;
             this.txtRand7E.TabIndex = 26;
-            this.txtRand7E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand7E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand7E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand6E
@@ -809,7 +809,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand6E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand6E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand6E.Location = new System.Drawing.Point(547, 169);
             this.txtRand6E.MaxLength = 11;
             this.txtRand6E.MaxTextLength = 0;
@@ -818,11 +818,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand6E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205268);
+            this.txtRand6E.Name = WinSalTexts.Dictionar.GetText(205268);
             this.txtRand6E.Size = new System.Drawing.Size(83, 21);
             this.txtRand6E.SkipThousandsPlaces = false;
             this.txtRand6E.TabIndex = 23;
-            this.txtRand6E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand6E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand6E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand5E
@@ -832,7 +832,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand5E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand5E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand5E.Location = new System.Drawing.Point(547, 140);
             this.txtRand5E.MaxLength = 11;
             this.txtRand5E.MaxTextLength = 0;
@@ -841,11 +841,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand5E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205326);
+            this.txtRand5E.Name = WinSalTexts.Dictionar.GetText(205326);
             this.txtRand5E.Size = new System.Drawing.Size(83, 21);
             this.txtRand5E.SkipThousandsPlaces = false;
             this.txtRand5E.TabIndex = 20;
-            this.txtRand5E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand5E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand5E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand4E
@@ -855,7 +855,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand4E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand4E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand4E.Location = new System.Drawing.Point(547, 110);
             this.txtRand4E.MaxLength = 11;
             this.txtRand4E.MaxTextLength = 0;
@@ -864,31 +864,31 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand4E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205390);
+            this.txtRand4E.Name = WinSalTexts.Dictionar.GetText(205390);
             this.txtRand4E.Size = new System.Drawing.Size(83, 21);
             this.txtRand4E.SkipThousandsPlaces = false;
             this.txtRand4E.TabIndex = 16;
-            this.txtRand4E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand4E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand4E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // cmdTiparire
             // 
             this.cmdTiparire.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmdTiparire.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205446))));
+            this.cmdTiparire.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(205446))));
             this.cmdTiparire.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmdTiparire.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.cmdTiparire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdTiparire.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmdTiparire.ImagineClicked = WinSal.Properties.Resources.icon_tiparire_02;
             this.cmdTiparire.ImagineDisable = WinSal.Properties.Resources.icon_tiparire_01;
             this.cmdTiparire.ImagineEnter = WinSal.Properties.Resources.icon_tiparire_02;
             this.cmdTiparire.ImagineNormal = WinSal.Properties.Resources.icon_tiparire_02;
             this.cmdTiparire.Location = new System.Drawing.Point(787, 497);
             this.cmdTiparire.MinimumSize = new System.Drawing.Size(68, 28);
-            this.cmdTiparire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205524);
+            this.cmdTiparire.Name = WinSalTexts.Dictionar.GetText(205524);
             this.cmdTiparire.Proportie = false;
             this.cmdTiparire.Size = new System.Drawing.Size(128, 28);
             this.cmdTiparire.TabIndex = 47;
-            this.cmdTiparire.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(94258);
+            this.cmdTiparire.Text = WinSalTexts.Dictionar.GetText(94258);
             this.cmdTiparire.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.cmdTiparire.UseMnemonic = true;
             // 
@@ -896,12 +896,12 @@ namespace WinSal.Controls.Utilitare.Taxe
             // 
             this.lblColoana1.AutoSize = true;
             this.lblColoana1.BackColor = System.Drawing.Color.Transparent;
-            this.lblColoana1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblColoana1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblColoana1.Location = new System.Drawing.Point(167, 4);
-            this.lblColoana1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205570);
+            this.lblColoana1.Name = WinSalTexts.Dictionar.GetText(205570);
             this.lblColoana1.Size = new System.Drawing.Size(98, 15);
             this.lblColoana1.TabIndex = 148;
-            this.lblColoana1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205606);
+            this.lblColoana1.Text = WinSalTexts.Dictionar.GetText(205606);
             // 
             // txtRand1A
             // 
@@ -911,7 +911,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand1A.Enabled = false;
-            this.txtRand1A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand1A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand1A.Location = new System.Drawing.Point(175, 38);
             this.txtRand1A.MaxLength = 11;
             this.txtRand1A.MaxTextLength = 0;
@@ -920,11 +920,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand1A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205640);
+            this.txtRand1A.Name = WinSalTexts.Dictionar.GetText(205640);
             this.txtRand1A.Size = new System.Drawing.Size(83, 21);
             this.txtRand1A.SkipThousandsPlaces = false;
             this.txtRand1A.TabIndex = 0;
-            this.txtRand1A.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand1A.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand1A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand3A
@@ -935,7 +935,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand3A.Enabled = false;
-            this.txtRand3A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand3A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand3A.Location = new System.Drawing.Point(175, 86);
             this.txtRand3A.MaxLength = 11;
             this.txtRand3A.MaxTextLength = 0;
@@ -944,11 +944,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand3A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205694);
+            this.txtRand3A.Name = WinSalTexts.Dictionar.GetText(205694);
             this.txtRand3A.Size = new System.Drawing.Size(83, 21);
             this.txtRand3A.SkipThousandsPlaces = false;
             this.txtRand3A.TabIndex = 8;
-            this.txtRand3A.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand3A.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand3A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand2A
@@ -959,7 +959,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand2A.Enabled = false;
-            this.txtRand2A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand2A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand2A.Location = new System.Drawing.Point(175, 62);
             this.txtRand2A.MaxLength = 11;
             this.txtRand2A.MaxTextLength = 0;
@@ -968,11 +968,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand2A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205752);
+            this.txtRand2A.Name = WinSalTexts.Dictionar.GetText(205752);
             this.txtRand2A.Size = new System.Drawing.Size(83, 21);
             this.txtRand2A.SkipThousandsPlaces = false;
             this.txtRand2A.TabIndex = 4;
-            this.txtRand2A.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand2A.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand2A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand4A
@@ -983,7 +983,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand4A.Enabled = false;
-            this.txtRand4A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand4A.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand4A.Location = new System.Drawing.Point(175, 110);
             this.txtRand4A.MaxLength = 11;
             this.txtRand4A.MaxTextLength = 0;
@@ -992,11 +992,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand4A.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205812);
+            this.txtRand4A.Name = WinSalTexts.Dictionar.GetText(205812);
             this.txtRand4A.Size = new System.Drawing.Size(83, 21);
             this.txtRand4A.SkipThousandsPlaces = false;
             this.txtRand4A.TabIndex = 12;
-            this.txtRand4A.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand4A.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand4A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand14E
@@ -1006,7 +1006,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand14E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand14E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand14E.Location = new System.Drawing.Point(547, 356);
             this.txtRand14E.MaxLength = 11;
             this.txtRand14E.MaxTextLength = 0;
@@ -1015,24 +1015,24 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand14E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205864);
+            this.txtRand14E.Name = WinSalTexts.Dictionar.GetText(205864);
             this.txtRand14E.ReadOnly = true;
             this.txtRand14E.Size = new System.Drawing.Size(83, 21);
             this.txtRand14E.SkipThousandsPlaces = false;
             this.txtRand14E.TabIndex = 44;
-            this.txtRand14E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand14E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand14E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand14
             // 
             this.lblRand14.AutoSize = true;
             this.lblRand14.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand14.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand14.Location = new System.Drawing.Point(8, 355);
-            this.lblRand14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205920);
+            this.lblRand14.Name = WinSalTexts.Dictionar.GetText(205920);
             this.lblRand14.Size = new System.Drawing.Size(118, 16);
             this.lblRand14.TabIndex = 147;
-            this.lblRand14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205952);
+            this.lblRand14.Text = WinSalTexts.Dictionar.GetText(205952);
             // 
             // txtRand11D
             // 
@@ -1042,7 +1042,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand11D.Enabled = false;
-            this.txtRand11D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand11D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand11D.Location = new System.Drawing.Point(458, 285);
             this.txtRand11D.MaxLength = 11;
             this.txtRand11D.MaxTextLength = 0;
@@ -1051,11 +1051,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand11D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(205990);
+            this.txtRand11D.Name = WinSalTexts.Dictionar.GetText(205990);
             this.txtRand11D.Size = new System.Drawing.Size(83, 21);
             this.txtRand11D.SkipThousandsPlaces = false;
             this.txtRand11D.TabIndex = 37;
-            this.txtRand11D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand11D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand11D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand11B
@@ -1066,7 +1066,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand11B.Enabled = false;
-            this.txtRand11B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand11B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand11B.Location = new System.Drawing.Point(301, 284);
             this.txtRand11B.MaxLength = 11;
             this.txtRand11B.MaxTextLength = 0;
@@ -1075,23 +1075,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand11B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206066);
+            this.txtRand11B.Name = WinSalTexts.Dictionar.GetText(206066);
             this.txtRand11B.Size = new System.Drawing.Size(83, 21);
             this.txtRand11B.SkipThousandsPlaces = false;
             this.txtRand11B.TabIndex = 36;
-            this.txtRand11B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand11B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand11B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand11
             // 
             this.lblRand11.AutoSize = true;
             this.lblRand11.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand11.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand11.Location = new System.Drawing.Point(8, 287);
-            this.lblRand11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(104838);
+            this.lblRand11.Name = WinSalTexts.Dictionar.GetText(104838);
             this.lblRand11.Size = new System.Drawing.Size(180, 16);
             this.lblRand11.TabIndex = 146;
-            this.lblRand11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206142);
+            this.lblRand11.Text = WinSalTexts.Dictionar.GetText(206142);
             // 
             // txtRand12D
             // 
@@ -1101,7 +1101,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand12D.Enabled = false;
-            this.txtRand12D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand12D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand12D.Location = new System.Drawing.Point(458, 309);
             this.txtRand12D.MaxLength = 11;
             this.txtRand12D.MaxTextLength = 0;
@@ -1110,11 +1110,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand12D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206198);
+            this.txtRand12D.Name = WinSalTexts.Dictionar.GetText(206198);
             this.txtRand12D.Size = new System.Drawing.Size(83, 21);
             this.txtRand12D.SkipThousandsPlaces = false;
             this.txtRand12D.TabIndex = 40;
-            this.txtRand12D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand12D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand12D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand12B
@@ -1125,7 +1125,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand12B.Enabled = false;
-            this.txtRand12B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand12B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand12B.Location = new System.Drawing.Point(301, 308);
             this.txtRand12B.MaxLength = 11;
             this.txtRand12B.MaxTextLength = 0;
@@ -1134,23 +1134,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand12B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206266);
+            this.txtRand12B.Name = WinSalTexts.Dictionar.GetText(206266);
             this.txtRand12B.Size = new System.Drawing.Size(83, 21);
             this.txtRand12B.SkipThousandsPlaces = false;
             this.txtRand12B.TabIndex = 39;
-            this.txtRand12B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand12B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand12B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand12
             // 
             this.lblRand12.AutoSize = true;
             this.lblRand12.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand12.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand12.Location = new System.Drawing.Point(8, 311);
-            this.lblRand12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101578);
+            this.lblRand12.Name = WinSalTexts.Dictionar.GetText(101578);
             this.lblRand12.Size = new System.Drawing.Size(157, 16);
             this.lblRand12.TabIndex = 145;
-            this.lblRand12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206334);
+            this.lblRand12.Text = WinSalTexts.Dictionar.GetText(206334);
             // 
             // txtRand13E
             // 
@@ -1159,7 +1159,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0,
             0});
-            this.txtRand13E.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand13E.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand13E.Location = new System.Drawing.Point(547, 332);
             this.txtRand13E.MaxLength = 11;
             this.txtRand13E.MaxTextLength = 0;
@@ -1168,11 +1168,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand13E.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206382);
+            this.txtRand13E.Name = WinSalTexts.Dictionar.GetText(206382);
             this.txtRand13E.Size = new System.Drawing.Size(83, 21);
             this.txtRand13E.SkipThousandsPlaces = false;
             this.txtRand13E.TabIndex = 43;
-            this.txtRand13E.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand13E.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand13E.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand13B
@@ -1183,7 +1183,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand13B.Enabled = false;
-            this.txtRand13B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand13B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand13B.Location = new System.Drawing.Point(301, 332);
             this.txtRand13B.MaxLength = 11;
             this.txtRand13B.MaxTextLength = 0;
@@ -1192,11 +1192,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand13B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206456);
+            this.txtRand13B.Name = WinSalTexts.Dictionar.GetText(206456);
             this.txtRand13B.Size = new System.Drawing.Size(83, 21);
             this.txtRand13B.SkipThousandsPlaces = false;
             this.txtRand13B.TabIndex = 42;
-            this.txtRand13B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand13B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand13B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtRand13B.Visible = false;
             // 
@@ -1204,12 +1204,12 @@ namespace WinSal.Controls.Utilitare.Taxe
             // 
             this.lblRand13.AutoSize = true;
             this.lblRand13.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand13.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand13.Location = new System.Drawing.Point(8, 335);
-            this.lblRand13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101724);
+            this.lblRand13.Name = WinSalTexts.Dictionar.GetText(101724);
             this.lblRand13.Size = new System.Drawing.Size(253, 16);
             this.lblRand13.TabIndex = 144;
-            this.lblRand13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206530);
+            this.lblRand13.Text = WinSalTexts.Dictionar.GetText(206530);
             // 
             // txtRand10D
             // 
@@ -1219,7 +1219,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand10D.Enabled = false;
-            this.txtRand10D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand10D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand10D.Location = new System.Drawing.Point(458, 261);
             this.txtRand10D.MaxLength = 11;
             this.txtRand10D.MaxTextLength = 0;
@@ -1228,11 +1228,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand10D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206610);
+            this.txtRand10D.Name = WinSalTexts.Dictionar.GetText(206610);
             this.txtRand10D.Size = new System.Drawing.Size(83, 21);
             this.txtRand10D.SkipThousandsPlaces = false;
             this.txtRand10D.TabIndex = 34;
-            this.txtRand10D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand10D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand10D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand10B
@@ -1243,7 +1243,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand10B.Enabled = false;
-            this.txtRand10B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand10B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand10B.Location = new System.Drawing.Point(301, 260);
             this.txtRand10B.MaxLength = 11;
             this.txtRand10B.MaxTextLength = 0;
@@ -1252,23 +1252,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand10B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206664);
+            this.txtRand10B.Name = WinSalTexts.Dictionar.GetText(206664);
             this.txtRand10B.Size = new System.Drawing.Size(83, 21);
             this.txtRand10B.SkipThousandsPlaces = false;
             this.txtRand10B.TabIndex = 33;
-            this.txtRand10B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand10B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand10B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand10
             // 
             this.lblRand10.AutoSize = true;
             this.lblRand10.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand10.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand10.Location = new System.Drawing.Point(8, 266);
-            this.lblRand10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
+            this.lblRand10.Name = WinSalTexts.Dictionar.GetText(93164);
             this.lblRand10.Size = new System.Drawing.Size(113, 16);
             this.lblRand10.TabIndex = 143;
-            this.lblRand10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206718);
+            this.lblRand10.Text = WinSalTexts.Dictionar.GetText(206718);
             // 
             // txtRand9D
             // 
@@ -1278,7 +1278,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand9D.Enabled = false;
-            this.txtRand9D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand9D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand9D.Location = new System.Drawing.Point(458, 238);
             this.txtRand9D.MaxLength = 11;
             this.txtRand9D.MaxTextLength = 0;
@@ -1287,11 +1287,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand9D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206754);
+            this.txtRand9D.Name = WinSalTexts.Dictionar.GetText(206754);
             this.txtRand9D.Size = new System.Drawing.Size(83, 21);
             this.txtRand9D.SkipThousandsPlaces = false;
             this.txtRand9D.TabIndex = 31;
-            this.txtRand9D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand9D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand9D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand9B
@@ -1302,7 +1302,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand9B.Enabled = false;
-            this.txtRand9B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand9B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand9B.Location = new System.Drawing.Point(301, 237);
             this.txtRand9B.MaxLength = 11;
             this.txtRand9B.MaxTextLength = 0;
@@ -1311,23 +1311,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand9B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206808);
+            this.txtRand9B.Name = WinSalTexts.Dictionar.GetText(206808);
             this.txtRand9B.Size = new System.Drawing.Size(83, 21);
             this.txtRand9B.SkipThousandsPlaces = false;
             this.txtRand9B.TabIndex = 30;
-            this.txtRand9B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand9B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand9B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand9
             // 
             this.lblRand9.AutoSize = true;
             this.lblRand9.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand9.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand9.Location = new System.Drawing.Point(8, 243);
-            this.lblRand9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29398);
+            this.lblRand9.Name = WinSalTexts.Dictionar.GetText(29398);
             this.lblRand9.Size = new System.Drawing.Size(294, 16);
             this.lblRand9.TabIndex = 142;
-            this.lblRand9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206862);
+            this.lblRand9.Text = WinSalTexts.Dictionar.GetText(206862);
             // 
             // txtRand8D
             // 
@@ -1337,7 +1337,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand8D.Enabled = false;
-            this.txtRand8D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand8D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand8D.Location = new System.Drawing.Point(458, 215);
             this.txtRand8D.MaxLength = 11;
             this.txtRand8D.MaxTextLength = 0;
@@ -1346,11 +1346,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand8D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(206958);
+            this.txtRand8D.Name = WinSalTexts.Dictionar.GetText(206958);
             this.txtRand8D.Size = new System.Drawing.Size(83, 21);
             this.txtRand8D.SkipThousandsPlaces = false;
             this.txtRand8D.TabIndex = 28;
-            this.txtRand8D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand8D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand8D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand8B
@@ -1361,7 +1361,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand8B.Enabled = false;
-            this.txtRand8B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand8B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand8B.Location = new System.Drawing.Point(301, 214);
             this.txtRand8B.MaxLength = 11;
             this.txtRand8B.MaxTextLength = 0;
@@ -1370,23 +1370,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand8B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207000);
+            this.txtRand8B.Name = WinSalTexts.Dictionar.GetText(207000);
             this.txtRand8B.Size = new System.Drawing.Size(83, 21);
             this.txtRand8B.SkipThousandsPlaces = false;
             this.txtRand8B.TabIndex = 27;
-            this.txtRand8B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand8B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand8B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand8
             // 
             this.lblRand8.AutoSize = true;
             this.lblRand8.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand8.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand8.Location = new System.Drawing.Point(8, 219);
-            this.lblRand8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97092);
+            this.lblRand8.Name = WinSalTexts.Dictionar.GetText(97092);
             this.lblRand8.Size = new System.Drawing.Size(213, 16);
             this.lblRand8.TabIndex = 141;
-            this.lblRand8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207042);
+            this.lblRand8.Text = WinSalTexts.Dictionar.GetText(207042);
             // 
             // txtRand7D
             // 
@@ -1396,7 +1396,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand7D.Enabled = false;
-            this.txtRand7D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand7D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand7D.Location = new System.Drawing.Point(458, 192);
             this.txtRand7D.MaxLength = 11;
             this.txtRand7D.MaxTextLength = 0;
@@ -1405,11 +1405,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand7D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207114);
+            this.txtRand7D.Name = WinSalTexts.Dictionar.GetText(207114);
             this.txtRand7D.Size = new System.Drawing.Size(83, 21);
             this.txtRand7D.SkipThousandsPlaces = false;
             this.txtRand7D.TabIndex = 25;
-            this.txtRand7D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand7D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand7D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand7B
@@ -1420,7 +1420,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand7B.Enabled = false;
-            this.txtRand7B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand7B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand7B.Location = new System.Drawing.Point(301, 191);
             this.txtRand7B.MaxLength = 11;
             this.txtRand7B.MaxTextLength = 0;
@@ -1429,23 +1429,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand7B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207166);
+            this.txtRand7B.Name = WinSalTexts.Dictionar.GetText(207166);
             this.txtRand7B.Size = new System.Drawing.Size(83, 21);
             this.txtRand7B.SkipThousandsPlaces = false;
             this.txtRand7B.TabIndex = 24;
-            this.txtRand7B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand7B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand7B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand7
             // 
             this.lblRand7.AutoSize = true;
             this.lblRand7.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand7.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand7.Location = new System.Drawing.Point(8, 195);
-            this.lblRand7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29352);
+            this.lblRand7.Name = WinSalTexts.Dictionar.GetText(29352);
             this.lblRand7.Size = new System.Drawing.Size(222, 16);
             this.lblRand7.TabIndex = 140;
-            this.lblRand7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207218);
+            this.lblRand7.Text = WinSalTexts.Dictionar.GetText(207218);
             // 
             // txtRand6D
             // 
@@ -1455,7 +1455,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand6D.Enabled = false;
-            this.txtRand6D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand6D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand6D.Location = new System.Drawing.Point(458, 169);
             this.txtRand6D.MaxLength = 11;
             this.txtRand6D.MaxTextLength = 0;
@@ -1464,11 +1464,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand6D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207292);
+            this.txtRand6D.Name = WinSalTexts.Dictionar.GetText(207292);
             this.txtRand6D.Size = new System.Drawing.Size(83, 21);
             this.txtRand6D.SkipThousandsPlaces = false;
             this.txtRand6D.TabIndex = 22;
-            this.txtRand6D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand6D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand6D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand5D
@@ -1479,7 +1479,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand5D.Enabled = false;
-            this.txtRand5D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand5D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand5D.Location = new System.Drawing.Point(458, 140);
             this.txtRand5D.MaxLength = 11;
             this.txtRand5D.MaxTextLength = 0;
@@ -1488,11 +1488,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand5D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207340);
+            this.txtRand5D.Name = WinSalTexts.Dictionar.GetText(207340);
             this.txtRand5D.Size = new System.Drawing.Size(83, 21);
             this.txtRand5D.SkipThousandsPlaces = false;
             this.txtRand5D.TabIndex = 19;
-            this.txtRand5D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand5D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand5D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand4D
@@ -1503,7 +1503,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand4D.Enabled = false;
-            this.txtRand4D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand4D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand4D.Location = new System.Drawing.Point(458, 110);
             this.txtRand4D.MaxLength = 11;
             this.txtRand4D.MaxTextLength = 0;
@@ -1512,11 +1512,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand4D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207394);
+            this.txtRand4D.Name = WinSalTexts.Dictionar.GetText(207394);
             this.txtRand4D.Size = new System.Drawing.Size(83, 21);
             this.txtRand4D.SkipThousandsPlaces = false;
             this.txtRand4D.TabIndex = 15;
-            this.txtRand4D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand4D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand4D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand1D
@@ -1527,7 +1527,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand1D.Enabled = false;
-            this.txtRand1D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand1D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand1D.Location = new System.Drawing.Point(458, 38);
             this.txtRand1D.MaxLength = 11;
             this.txtRand1D.MaxTextLength = 0;
@@ -1536,11 +1536,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand1D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207440);
+            this.txtRand1D.Name = WinSalTexts.Dictionar.GetText(207440);
             this.txtRand1D.Size = new System.Drawing.Size(83, 21);
             this.txtRand1D.SkipThousandsPlaces = false;
             this.txtRand1D.TabIndex = 3;
-            this.txtRand1D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand1D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand1D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand6B
@@ -1551,7 +1551,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand6B.Enabled = false;
-            this.txtRand6B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand6B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand6B.Location = new System.Drawing.Point(301, 168);
             this.txtRand6B.MaxLength = 11;
             this.txtRand6B.MaxTextLength = 0;
@@ -1560,11 +1560,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand6B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207490);
+            this.txtRand6B.Name = WinSalTexts.Dictionar.GetText(207490);
             this.txtRand6B.Size = new System.Drawing.Size(83, 21);
             this.txtRand6B.SkipThousandsPlaces = false;
             this.txtRand6B.TabIndex = 21;
-            this.txtRand6B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand6B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand6B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand2D
@@ -1575,7 +1575,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand2D.Enabled = false;
-            this.txtRand2D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand2D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand2D.Location = new System.Drawing.Point(458, 62);
             this.txtRand2D.MaxLength = 11;
             this.txtRand2D.MaxTextLength = 0;
@@ -1584,11 +1584,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand2D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207538);
+            this.txtRand2D.Name = WinSalTexts.Dictionar.GetText(207538);
             this.txtRand2D.Size = new System.Drawing.Size(83, 21);
             this.txtRand2D.SkipThousandsPlaces = false;
             this.txtRand2D.TabIndex = 7;
-            this.txtRand2D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand2D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand2D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand5B
@@ -1599,7 +1599,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand5B.Enabled = false;
-            this.txtRand5B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand5B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand5B.Location = new System.Drawing.Point(271, 140);
             this.txtRand5B.MaxLength = 11;
             this.txtRand5B.MaxTextLength = 0;
@@ -1608,23 +1608,23 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand5B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207592);
+            this.txtRand5B.Name = WinSalTexts.Dictionar.GetText(207592);
             this.txtRand5B.Size = new System.Drawing.Size(83, 21);
             this.txtRand5B.SkipThousandsPlaces = false;
             this.txtRand5B.TabIndex = 17;
-            this.txtRand5B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand5B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand5B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand6
             // 
             this.lblRand6.AutoSize = true;
             this.lblRand6.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand6.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand6.Location = new System.Drawing.Point(8, 171);
-            this.lblRand6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28572);
+            this.lblRand6.Name = WinSalTexts.Dictionar.GetText(28572);
             this.lblRand6.Size = new System.Drawing.Size(79, 16);
             this.lblRand6.TabIndex = 129;
-            this.lblRand6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207648);
+            this.lblRand6.Text = WinSalTexts.Dictionar.GetText(207648);
             // 
             // txtRand3D
             // 
@@ -1634,7 +1634,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand3D.Enabled = false;
-            this.txtRand3D.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand3D.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand3D.Location = new System.Drawing.Point(458, 86);
             this.txtRand3D.MaxLength = 11;
             this.txtRand3D.MaxTextLength = 0;
@@ -1643,11 +1643,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand3D.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207672);
+            this.txtRand3D.Name = WinSalTexts.Dictionar.GetText(207672);
             this.txtRand3D.Size = new System.Drawing.Size(83, 21);
             this.txtRand3D.SkipThousandsPlaces = false;
             this.txtRand3D.TabIndex = 11;
-            this.txtRand3D.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand3D.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand3D.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand5C
@@ -1658,7 +1658,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand5C.Enabled = false;
-            this.txtRand5C.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand5C.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand5C.Location = new System.Drawing.Point(365, 141);
             this.txtRand5C.MaxLength = 11;
             this.txtRand5C.MaxTextLength = 0;
@@ -1667,66 +1667,66 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand5C.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207724);
+            this.txtRand5C.Name = WinSalTexts.Dictionar.GetText(207724);
             this.txtRand5C.Size = new System.Drawing.Size(83, 21);
             this.txtRand5C.SkipThousandsPlaces = false;
             this.txtRand5C.TabIndex = 18;
-            this.txtRand5C.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand5C.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand5C.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand3
             // 
             this.lblRand3.AutoSize = true;
             this.lblRand3.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand3.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand3.Location = new System.Drawing.Point(8, 88);
-            this.lblRand3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
+            this.lblRand3.Name = WinSalTexts.Dictionar.GetText(100206);
             this.lblRand3.Size = new System.Drawing.Size(148, 16);
             this.lblRand3.TabIndex = 127;
-            this.lblRand3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207778);
+            this.lblRand3.Text = WinSalTexts.Dictionar.GetText(207778);
             // 
             // lblRand5
             // 
             this.lblRand5.AutoSize = true;
             this.lblRand5.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand5.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand5.Location = new System.Drawing.Point(8, 148);
-            this.lblRand5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+            this.lblRand5.Name = WinSalTexts.Dictionar.GetText(39002);
             this.lblRand5.Size = new System.Drawing.Size(223, 16);
             this.lblRand5.TabIndex = 117;
-            this.lblRand5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207830);
+            this.lblRand5.Text = WinSalTexts.Dictionar.GetText(207830);
             // 
             // lblRand4
             // 
             this.lblRand4.AutoSize = true;
             this.lblRand4.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand4.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand4.Location = new System.Drawing.Point(8, 112);
-            this.lblRand4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28684);
+            this.lblRand4.Name = WinSalTexts.Dictionar.GetText(28684);
             this.lblRand4.Size = new System.Drawing.Size(78, 16);
             this.lblRand4.TabIndex = 133;
-            this.lblRand4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207910);
+            this.lblRand4.Text = WinSalTexts.Dictionar.GetText(207910);
             // 
             // lblRand1
             // 
             this.lblRand1.AutoSize = true;
             this.lblRand1.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand1.Location = new System.Drawing.Point(8, 40);
-            this.lblRand1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95658);
+            this.lblRand1.Name = WinSalTexts.Dictionar.GetText(95658);
             this.lblRand1.Size = new System.Drawing.Size(145, 16);
             this.lblRand1.TabIndex = 122;
-            this.lblRand1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207932);
+            this.lblRand1.Text = WinSalTexts.Dictionar.GetText(207932);
             // 
             // lblColoana3
             // 
             this.lblColoana3.BackColor = System.Drawing.Color.Transparent;
-            this.lblColoana3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblColoana3.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblColoana3.Location = new System.Drawing.Point(359, 4);
-            this.lblColoana3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(207982);
+            this.lblColoana3.Name = WinSalTexts.Dictionar.GetText(207982);
             this.lblColoana3.Size = new System.Drawing.Size(99, 31);
             this.lblColoana3.TabIndex = 132;
-            this.lblColoana3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208038);
+            this.lblColoana3.Text = WinSalTexts.Dictionar.GetText(208038);
             this.lblColoana3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtRand4C
@@ -1737,7 +1737,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand4C.Enabled = false;
-            this.txtRand4C.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand4C.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand4C.Location = new System.Drawing.Point(365, 110);
             this.txtRand4C.MaxLength = 11;
             this.txtRand4C.MaxTextLength = 0;
@@ -1746,11 +1746,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand4C.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208098);
+            this.txtRand4C.Name = WinSalTexts.Dictionar.GetText(208098);
             this.txtRand4C.Size = new System.Drawing.Size(83, 21);
             this.txtRand4C.SkipThousandsPlaces = false;
             this.txtRand4C.TabIndex = 14;
-            this.txtRand4C.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand4C.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand4C.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand2C
@@ -1761,7 +1761,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand2C.Enabled = false;
-            this.txtRand2C.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand2C.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand2C.Location = new System.Drawing.Point(365, 62);
             this.txtRand2C.MaxLength = 11;
             this.txtRand2C.MaxTextLength = 0;
@@ -1770,33 +1770,33 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand2C.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208144);
+            this.txtRand2C.Name = WinSalTexts.Dictionar.GetText(208144);
             this.txtRand2C.Size = new System.Drawing.Size(83, 21);
             this.txtRand2C.SkipThousandsPlaces = false;
             this.txtRand2C.TabIndex = 6;
-            this.txtRand2C.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand2C.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand2C.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblRand2
             // 
             this.lblRand2.AutoSize = true;
             this.lblRand2.BackColor = System.Drawing.Color.Transparent;
-            this.lblRand2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRand2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRand2.Location = new System.Drawing.Point(8, 64);
-            this.lblRand2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28498);
+            this.lblRand2.Name = WinSalTexts.Dictionar.GetText(28498);
             this.lblRand2.Size = new System.Drawing.Size(157, 16);
             this.lblRand2.TabIndex = 125;
-            this.lblRand2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208198);
+            this.lblRand2.Text = WinSalTexts.Dictionar.GetText(208198);
             // 
             // lblColoana2
             // 
             this.lblColoana2.BackColor = System.Drawing.Color.Transparent;
-            this.lblColoana2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblColoana2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblColoana2.Location = new System.Drawing.Point(267, 4);
-            this.lblColoana2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208252);
+            this.lblColoana2.Name = WinSalTexts.Dictionar.GetText(208252);
             this.lblColoana2.Size = new System.Drawing.Size(93, 31);
             this.lblColoana2.TabIndex = 121;
-            this.lblColoana2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208288);
+            this.lblColoana2.Text = WinSalTexts.Dictionar.GetText(208288);
             this.lblColoana2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txtRand3C
@@ -1807,7 +1807,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand3C.Enabled = false;
-            this.txtRand3C.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand3C.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand3C.Location = new System.Drawing.Point(365, 86);
             this.txtRand3C.MaxLength = 11;
             this.txtRand3C.MaxTextLength = 0;
@@ -1816,11 +1816,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand3C.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208340);
+            this.txtRand3C.Name = WinSalTexts.Dictionar.GetText(208340);
             this.txtRand3C.Size = new System.Drawing.Size(83, 21);
             this.txtRand3C.SkipThousandsPlaces = false;
             this.txtRand3C.TabIndex = 10;
-            this.txtRand3C.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand3C.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand3C.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand1B
@@ -1831,7 +1831,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand1B.Enabled = false;
-            this.txtRand1B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand1B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand1B.Location = new System.Drawing.Point(271, 38);
             this.txtRand1B.MaxLength = 11;
             this.txtRand1B.MaxTextLength = 0;
@@ -1840,11 +1840,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand1B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208392);
+            this.txtRand1B.Name = WinSalTexts.Dictionar.GetText(208392);
             this.txtRand1B.Size = new System.Drawing.Size(83, 21);
             this.txtRand1B.SkipThousandsPlaces = false;
             this.txtRand1B.TabIndex = 1;
-            this.txtRand1B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand1B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand1C
@@ -1855,7 +1855,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand1C.Enabled = false;
-            this.txtRand1C.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand1C.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand1C.Location = new System.Drawing.Point(365, 38);
             this.txtRand1C.MaxLength = 11;
             this.txtRand1C.MaxTextLength = 0;
@@ -1864,11 +1864,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand1C.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208442);
+            this.txtRand1C.Name = WinSalTexts.Dictionar.GetText(208442);
             this.txtRand1C.Size = new System.Drawing.Size(83, 21);
             this.txtRand1C.SkipThousandsPlaces = false;
             this.txtRand1C.TabIndex = 2;
-            this.txtRand1C.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand1C.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand1C.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand3B
@@ -1879,7 +1879,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand3B.Enabled = false;
-            this.txtRand3B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand3B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand3B.Location = new System.Drawing.Point(271, 86);
             this.txtRand3B.MaxLength = 11;
             this.txtRand3B.MaxTextLength = 0;
@@ -1888,11 +1888,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand3B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208492);
+            this.txtRand3B.Name = WinSalTexts.Dictionar.GetText(208492);
             this.txtRand3B.Size = new System.Drawing.Size(83, 21);
             this.txtRand3B.SkipThousandsPlaces = false;
             this.txtRand3B.TabIndex = 9;
-            this.txtRand3B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand3B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand3B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand2B
@@ -1903,7 +1903,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand2B.Enabled = false;
-            this.txtRand2B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand2B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand2B.Location = new System.Drawing.Point(271, 62);
             this.txtRand2B.MaxLength = 11;
             this.txtRand2B.MaxTextLength = 0;
@@ -1912,11 +1912,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand2B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208546);
+            this.txtRand2B.Name = WinSalTexts.Dictionar.GetText(208546);
             this.txtRand2B.Size = new System.Drawing.Size(83, 21);
             this.txtRand2B.SkipThousandsPlaces = false;
             this.txtRand2B.TabIndex = 5;
-            this.txtRand2B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand2B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand2B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtRand4B
@@ -1927,7 +1927,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             0,
             0});
             this.txtRand4B.Enabled = false;
-            this.txtRand4B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtRand4B.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtRand4B.Location = new System.Drawing.Point(271, 110);
             this.txtRand4B.MaxLength = 11;
             this.txtRand4B.MaxTextLength = 0;
@@ -1936,56 +1936,56 @@ namespace WinSal.Controls.Utilitare.Taxe
             -1,
             -1,
             0});
-            this.txtRand4B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208602);
+            this.txtRand4B.Name = WinSalTexts.Dictionar.GetText(208602);
             this.txtRand4B.Size = new System.Drawing.Size(83, 21);
             this.txtRand4B.SkipThousandsPlaces = false;
             this.txtRand4B.TabIndex = 13;
-            this.txtRand4B.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRand4B.Text = WinSalTexts.Dictionar.GetText(22688);
             this.txtRand4B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblAntet4
             // 
             this.lblAntet4.AutoSize = true;
             this.lblAntet4.BackColor = System.Drawing.Color.Transparent;
-            this.lblAntet4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAntet4.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAntet4.Location = new System.Drawing.Point(588, 5);
-            this.lblAntet4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208650);
+            this.lblAntet4.Name = WinSalTexts.Dictionar.GetText(208650);
             this.lblAntet4.Size = new System.Drawing.Size(50, 15);
             this.lblAntet4.TabIndex = 4;
-            this.lblAntet4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208674);
+            this.lblAntet4.Text = WinSalTexts.Dictionar.GetText(208674);
             // 
             // lblAntet2
             // 
             this.lblAntet2.AutoSize = true;
             this.lblAntet2.BackColor = System.Drawing.Color.Transparent;
-            this.lblAntet2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAntet2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAntet2.Location = new System.Drawing.Point(301, 5);
-            this.lblAntet2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134554);
+            this.lblAntet2.Name = WinSalTexts.Dictionar.GetText(134554);
             this.lblAntet2.Size = new System.Drawing.Size(89, 15);
             this.lblAntet2.TabIndex = 2;
-            this.lblAntet2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208694);
+            this.lblAntet2.Text = WinSalTexts.Dictionar.GetText(208694);
             // 
             // lblAntet1
             // 
             this.lblAntet1.AutoSize = true;
             this.lblAntet1.BackColor = System.Drawing.Color.Transparent;
-            this.lblAntet1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAntet1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAntet1.Location = new System.Drawing.Point(31, 5);
-            this.lblAntet1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132412);
+            this.lblAntet1.Name = WinSalTexts.Dictionar.GetText(132412);
             this.lblAntet1.Size = new System.Drawing.Size(126, 15);
             this.lblAntet1.TabIndex = 1;
-            this.lblAntet1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208726);
+            this.lblAntet1.Text = WinSalTexts.Dictionar.GetText(208726);
             // 
             // lblAntet3
             // 
             this.lblAntet3.AutoSize = true;
             this.lblAntet3.BackColor = System.Drawing.Color.Transparent;
-            this.lblAntet3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAntet3.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAntet3.Location = new System.Drawing.Point(480, 5);
-            this.lblAntet3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(141676);
+            this.lblAntet3.Name = WinSalTexts.Dictionar.GetText(141676);
             this.lblAntet3.Size = new System.Drawing.Size(82, 15);
             this.lblAntet3.TabIndex = 3;
-            this.lblAntet3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208770);
+            this.lblAntet3.Text = WinSalTexts.Dictionar.GetText(208770);
             // 
             // UCRecapitulatieTaxeTotal
             // 
@@ -1993,7 +1993,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.Controls.Add(this.grbRecapitulatie);
-            this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(208802);
+            this.Name = WinSalTexts.Dictionar.GetText(208802);
             this.Size = new System.Drawing.Size(924, 591);
             this.grbRecapitulatie.ResumeLayout(false);
             this.grbRecapitulatie.PerformLayout();

@@ -95,7 +95,7 @@ namespace WinSal.Controls.Utilitare.Taxe
 
             // The active-person count is formatted with Romanian culture, so separators match the
             // rest of the screen.
-            txtNrPersActive.Text = taxe.NrPersActive.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(117472),
+            txtNrPersActive.Text = taxe.NrPersActive.ToString(WinSalTexts.Dictionar.GetText(117472),
                 CultureInfo.CreateSpecificCulture("ro-RO"));
             txtNrPersHandicap.DecimalValue = taxe.NrPersHandicap;
 
@@ -366,44 +366,44 @@ namespace WinSal.Controls.Utilitare.Taxe
             _errorManager.RemoveErrors();
 
             ValidateDecimalText(txtTotalPlataCASTotalVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199160),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199266));
+                WinSalTexts.Dictionar.GetText(199160),
+                WinSalTexts.Dictionar.GetText(199266));
 
             ValidateDecimalText(txtTotalPlataAsigurariAccidenteVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199406),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199570));
+                WinSalTexts.Dictionar.GetText(199406),
+                WinSalTexts.Dictionar.GetText(199570));
 
             ValidateDecimalText(txtTotalPlataFondSomajVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199768),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199876));
+                WinSalTexts.Dictionar.GetText(199768),
+                WinSalTexts.Dictionar.GetText(199876));
 
             ValidateDecimalText(txtTotalPlataCreanteSalarialeVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200018),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200176));
+                WinSalTexts.Dictionar.GetText(200018),
+                WinSalTexts.Dictionar.GetText(200176));
 
             ValidateDecimalText(txtTotalPlataCotaCMVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200370),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200526));
+                WinSalTexts.Dictionar.GetText(200370),
+                WinSalTexts.Dictionar.GetText(200526));
 
             ValidateDecimalText(txtTotalPlataCotaCMPentruAMBPVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200718),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200898));
+                WinSalTexts.Dictionar.GetText(200718),
+                WinSalTexts.Dictionar.GetText(200898));
 
             ValidateDecimalText(txtTotalPlataFondSanatateVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201112),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201232));
+                WinSalTexts.Dictionar.GetText(201112),
+                WinSalTexts.Dictionar.GetText(201232));
 
             ValidateDecimalText(txtTotalPlataCASSAsigurariVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201386),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201526));
+                WinSalTexts.Dictionar.GetText(201386),
+                WinSalTexts.Dictionar.GetText(201526));
 
             ValidateDecimalText(txtTotalPlataCASSFirmaVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201700),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201832));
+                WinSalTexts.Dictionar.GetText(201700),
+                WinSalTexts.Dictionar.GetText(201832));
 
             ValidateDecimalText(txtTotalPlataContribAsigMuncaVirat,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201998),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202160));
+                WinSalTexts.Dictionar.GetText(201998),
+                WinSalTexts.Dictionar.GetText(202160));
 
             // The death-aid comparison runs only when every amount to transfer passed its own
             // check. That way it never compares against a value already flagged as wrong.
@@ -413,9 +413,9 @@ namespace WinSal.Controls.Utilitare.Taxe
                 if (txtTotalPlataCASTotalVirat.DecimalValue < txtBazaCalculAjutoareDeces.DecimalValue)
                 {
                     _errorManager.AddError(txtBazaCalculAjutoareDeces,
-                        sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202356));
+                        WinSalTexts.Dictionar.GetText(202356));
                     _toolTip.SetToolTip(txtBazaCalculAjutoareDeces,
-                        sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202356));
+                        WinSalTexts.Dictionar.GetText(202356));
                 }
             }
 
@@ -497,7 +497,7 @@ namespace WinSal.Controls.Utilitare.Taxe
                     if (recapitTaxe.TotalPlataVarsamintePersHandicap > 0)
                     {
                         _errorManager.AddError(txtTotalPlataVarsamintePersHandicap,
-                            sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202530));
+                            WinSalTexts.Dictionar.GetText(202530));
                         isValid = false;
                     }
 
@@ -507,7 +507,7 @@ namespace WinSal.Controls.Utilitare.Taxe
                         (!_errorManager.HasError(txtBazaCalculAjutoareDeces)))
                     {
                         _errorManager.AddError(txtBazaCalculAjutoareDeces,
-                            sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202662));
+                            WinSalTexts.Dictionar.GetText(202662));
                         isValid = false;
                     }
                 }

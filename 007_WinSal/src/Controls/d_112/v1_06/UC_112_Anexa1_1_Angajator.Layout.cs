@@ -274,17 +274,17 @@ namespace WinSal.Controls.d_112.v1_06
         private void CaptionValidatedBoxes()
         {
             int index = 0;
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259716), txtRequired1, txtRequired2, txtRequired3, txtRequired4, txtRequired5, txtRequired6, txtFirstGroupCount, txtFirstGroupField1, txtFirstGroupField2, txtFirstGroupField3, txtSecondGroupCount, txtSecondGroupField1, txtSecondGroupField2);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259754), txtNonNegative1, txtNonNegative2, txtNonNegative3, txtNonNegative4, txtNonNegative5, txtNonNegative6, txtNonNegative7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259716), txtRequired1, txtRequired2, txtRequired3, txtRequired4, txtRequired5, txtRequired6, txtFirstGroupCount, txtFirstGroupField1, txtFirstGroupField2, txtFirstGroupField3, txtSecondGroupCount, txtSecondGroupField1, txtSecondGroupField2);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259754), txtNonNegative1, txtNonNegative2, txtNonNegative3, txtNonNegative4, txtNonNegative5, txtNonNegative6, txtNonNegative7);
             ValidatedBoxes.Caption(pnlLayout, ref index, null, chkInsured);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtCheckedAmount1, txtCheckedAmount2, txtCheckedAmount3, txtCheckedAmount4, txtCheckedAmount5, txtCheckedAmount6, txtCheckedAmount7);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtInsuredAmount1, txtInsuredAmount2, txtInsuredAmount3, txtInsuredAmount4, txtInsuredAmount5, txtInsuredAmount6, txtInsuredAmount7, txtInsuredAmount8, txtInsuredAmount9, txtInsuredAmount10);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtOptionalAmount1);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259998) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtPart1, txtPart2, txtPart3, txtPart4);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtInsuredAmount11);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(260198) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(260446), txtBalance);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtTotal1, txtInsuredAmount12, txtInsuredAmount13, txtTotal2, txtInsuredAmount14, txtInsuredAmount15, txtTotal3, txtInsuredAmount16, txtInsuredAmount17, txtTotal4, txtInsuredAmount18, txtInsuredAmount19);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtOptionalAmount2);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259784), txtCheckedAmount1, txtCheckedAmount2, txtCheckedAmount3, txtCheckedAmount4, txtCheckedAmount5, txtCheckedAmount6, txtCheckedAmount7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtInsuredAmount1, txtInsuredAmount2, txtInsuredAmount3, txtInsuredAmount4, txtInsuredAmount5, txtInsuredAmount6, txtInsuredAmount7, txtInsuredAmount8, txtInsuredAmount9, txtInsuredAmount10);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259784), txtOptionalAmount1);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259998) + " / " + WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtPart1, txtPart2, txtPart3, txtPart4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtInsuredAmount11);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(260198) + " / " + WinSalTexts.Dictionar.GetText(260446), txtBalance);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtTotal1, txtInsuredAmount12, txtInsuredAmount13, txtTotal2, txtInsuredAmount14, txtInsuredAmount15, txtTotal3, txtInsuredAmount16, txtInsuredAmount17, txtTotal4, txtInsuredAmount18, txtInsuredAmount19);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259784), txtOptionalAmount2);
         }
 
         private void InitializeLayout()

@@ -176,15 +176,15 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         }
 
         asig.asigCI = chkCI.Checked
-            ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
-            : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+            ? WinSalTexts.Dictionar.GetText(45070)
+            : WinSalTexts.Dictionar.GetText(125026);
         asig.asigSO = chkSO.Checked
-            ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
-            : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+            ? WinSalTexts.Dictionar.GetText(45070)
+            : WinSalTexts.Dictionar.GetText(125026);
         // Unlike the two flags above, this one is null when unchecked rather than holding the
         // negative value, so it can be left out.
         asig.asigScu = chkSCU.Checked
-            ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
+            ? WinSalTexts.Dictionar.GetText(45070)
             : null;
         // Grid columns 0, 2, 3 and 4 are mapped by position; column 1 is not read, so reordering
         // the grid columns changes the mapping.
@@ -336,7 +336,7 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         {
             AsiguratCType asiguratCType = new()
             {
-                C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914) + cmbC1.SelectedValue.ToString()),
+                C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), WinSalTexts.Dictionar.GetText(256914) + cmbC1.SelectedValue.ToString()),
                 C_10 = txtC10.Text,
                 C_11 = txtC11.Text,
                 C_17 = txtC17.Text,
@@ -412,7 +412,7 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         // added twice.
         foreach (Control control in ucAsiguratE3.Parent.Controls)
         {
-            if (control is UC_112_AsiguratE3_2_08 v && control.Name != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660))
+            if (control is UC_112_AsiguratE3_2_08 v && control.Name != WinSalTexts.Dictionar.GetText(274660))
             {
                 list.Add(v.ReadFormData());
             }
@@ -436,54 +436,54 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         // never block saving.
         if (txtID_Asig.Enabled && string.IsNullOrEmpty(txtID_Asig.Text))
         {
-            _erManager.AddError(txtID_Asig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            _erManager.AddError(txtID_Asig, WinSalTexts.Dictionar.GetText(274702));
         }
 
         if (txtCNP.Enabled && string.IsNullOrEmpty(txtCNP.Text))
         {
-            _erManager.AddError(txtCNP, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            _erManager.AddError(txtCNP, WinSalTexts.Dictionar.GetText(274702));
         }
 
         if (txtNume.Enabled && string.IsNullOrEmpty(txtNume.Text))
         {
-            _erManager.AddError(txtNume, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            _erManager.AddError(txtNume, WinSalTexts.Dictionar.GetText(274702));
         }
 
         if (txtPrenume.Enabled && string.IsNullOrEmpty(txtPrenume.Text))
         {
-            _erManager.AddError(txtPrenume, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            _erManager.AddError(txtPrenume, WinSalTexts.Dictionar.GetText(274702));
         }
 
         if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text))
         {
-            _erManager.AddError(txtDataAng, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            _erManager.AddError(txtDataAng, WinSalTexts.Dictionar.GetText(274702));
         }
 
         if (ddlTipSalariat.Enabled)
         {
             if (ddlTipSalariat.SelectedValue == 0)
             {
-                _erManager.AddError(ddlTipSalariat, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274738));
+                _erManager.AddError(ddlTipSalariat, WinSalTexts.Dictionar.GetText(274738));
             }
 
             if (ddlPensionar.SelectedIndex < 0)
             {
-                _erManager.AddError(ddlPensionar, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274894));
+                _erManager.AddError(ddlPensionar, WinSalTexts.Dictionar.GetText(274894));
             }
 
             if (ddlTipContract.SelectedIndex < 0)
             {
-                _erManager.AddError(ddlTipContract, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275074));
+                _erManager.AddError(ddlTipContract, WinSalTexts.Dictionar.GetText(275074));
             }
 
-            if (ddlOreNorma.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688))
+            if (ddlOreNorma.SelectedValue.ToString() == WinSalTexts.Dictionar.GetText(22688))
             {
-                _erManager.AddError(ddlOreNorma, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275230));
+                _erManager.AddError(ddlOreNorma, WinSalTexts.Dictionar.GetText(275230));
             }
 
             if (txtA11.Text == "")
             {
-                _erManager.AddError(txtA11, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275406));
+                _erManager.AddError(txtA11, WinSalTexts.Dictionar.GetText(275406));
             }
         }
         else
@@ -493,13 +493,13 @@ public partial class UC_112_Asigurat_2_08 : UserControl
             if (gridSectiuneaB1.Rows.Count == 0)
             {
                 gridSectiuneaB1.Focus();
-                throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275534));
+                throw new EduSalException(WinSalTexts.Dictionar.GetText(275534));
             }
 
             if (dgvAsigD.Rows.Count == 0)
             {
                 dgvAsigD.Focus();
-                throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275610));
+                throw new EduSalException(WinSalTexts.Dictionar.GetText(275610));
             }
 
             // The value is read and discarded; any exception raised while getting Impozit stops
@@ -579,8 +579,8 @@ public partial class UC_112_Asigurat_2_08 : UserControl
             // from the same record that is put into Tag.
             _asigToRemen = formData.Asigurat.ToXml();
             EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare,
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972),
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
+                WinSalTexts.Dictionar.GetText(229972),
+                WinSalTexts.Dictionar.GetText(275772));
             // The parent is cast to FrmAsigurat_2_08; hosting this control in any other form makes
             // the cast throw, and the general handler below reports it.
             Parent.Tag = Tag;
@@ -589,11 +589,11 @@ public partial class UC_112_Asigurat_2_08 : UserControl
         }
         catch (EduSalException ex)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(4156), ex);
         }
         catch (Exception orig)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275842), orig));
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(4156), new Exception(WinSalTexts.Dictionar.GetText(275842), orig));
             WinSalUtils.Util.LogMessage(orig);
         }
     }

@@ -343,7 +343,7 @@ namespace WinSal.Controls.d_112.v2_10
                         // a duplicate the method returns with the grid unchanged, and the dialog
                         // is disposed on the way out.
                         if (dgvSubventii.Rows.Cast<DataGridViewRow>().Any(subventie.EsteDuplicat)){
-                            BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258616), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258690)); return;
+                            BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(258616), WinSalTexts.Dictionar.GetText(258690)); return;
                         }
                         // The four values returned by the dialog go into the four columns in the
                         // same order.
@@ -369,8 +369,8 @@ namespace WinSal.Controls.d_112.v2_10
                 WinSalUtils.Util.LogMessage(ex);
                 // The same title key as in the duplicate message is used. The original exception
                 // is kept as the inner exception of the one shown.
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258616),
-                                      new System.Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258826), ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(258616),
+                                      new System.Exception(WinSalTexts.Dictionar.GetText(258826), ex));
             }
         }
 
@@ -400,7 +400,7 @@ namespace WinSal.Controls.d_112.v2_10
                     // bound to the selected row. Any match stops the edit before a cell is
                     // written, so the row keeps all of its old values.
                     if (dgvSubventii.Rows.Cast<DataGridViewRow>().Where(subventie.EsteDuplicat).Any(selectedRow.EsteAltRand)) {
-                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258920), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258690));
+                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(258920), WinSalTexts.Dictionar.GetText(258690));
                         return;
                     }
                     // All four cells are overwritten in place, so the row keeps its position and
@@ -422,7 +422,7 @@ namespace WinSal.Controls.d_112.v2_10
         private void DeleteSubventie_Click(object sender, System.EventArgs e) {
             // The null test comes first, so with no current row the confirmation is never asked.
             // Only a Yes answer removes the row.
-            if (dgvSubventii.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.AvertIntrebare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112932)) == DialogResult.Yes) {
+            if (dgvSubventii.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.AvertIntrebare, WinSalTexts.Dictionar.GetText(112890), WinSalTexts.Dictionar.GetText(112932)) == DialogResult.Yes) {
                 // The current row is removed, which can differ from the selected row that the edit
                 // handler uses.
                 dgvSubventii.Rows.Remove(dgvSubventii.CurrentRow);
@@ -456,7 +456,7 @@ namespace WinSal.Controls.d_112.v2_10
                        // The duplicate test runs before Rows.Add. A duplicate shows an error and
                        // returns, and the using block still disposes the dialog.
                        if (dgvSediiSecundare.Rows.Cast <DataGridViewRow >().Any(sediuSecundar.EsteDuplicat)) {
-                            BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258992), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259042));return;
+                            BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(258992), WinSalTexts.Dictionar.GetText(259042));return;
                        }
                       
                        // The first column is the next 1-based position, taken before the row is
@@ -477,7 +477,7 @@ namespace WinSal.Controls.d_112.v2_10
                 WinSalUtils.Util.LogMessage(ex);
                 // The title key matches the duplicate message of this list. The caught exception
                 // is wrapped as the inner exception of the one displayed.
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258992), new System.Exception (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259186),ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(258992), new System.Exception (WinSalTexts.Dictionar.GetText(259186),ex));
             }
         }
 
@@ -506,7 +506,7 @@ namespace WinSal.Controls.d_112.v2_10
                         // This is the same two-step test as for subsidies. A match leaves the
                         // selected row untouched and returns before renumbering.
                         if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Where(sediuSecundar.EsteDuplicat).Any(selectedRow.EsteAltRand)) {
-                            BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259042)); return;
+                            BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(259256), WinSalTexts.Dictionar.GetText(259042)); return;
                         }
 
                         // The first column is rewritten from the row's current index, 1-based. For
@@ -528,7 +528,7 @@ namespace WinSal.Controls.d_112.v2_10
         {
             // This uses the same question keys as the subsidy delete, so both lists show the same
             // confirmation. A null current row skips the question.
-            if (dgvSediiSecundare.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.AvertIntrebare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112932)) == DialogResult.Yes) {
+            if (dgvSediiSecundare.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.AvertIntrebare, WinSalTexts.Dictionar.GetText(112890), WinSalTexts.Dictionar.GetText(112932)) == DialogResult.Yes) {
                 // The remaining rows get their first column rewritten from their index, 1-based.
                 dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
                 foreach (DataGridViewRow row in dgvSediiSecundare.Rows) {

@@ -51,7 +51,7 @@ namespace WinSal.Controls.d_112.v2_10
                     sectiuneE3.Size =
                         pnSectiuneaE3.Size;
                     sectiuneE3.Name =
-                        string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274612), t);
+                        string.Format(WinSalTexts.Dictionar.GetText(274612), t);
                     sectiuneE3.Default = false;
                     sectiuneE3.AreSectiuneaA =
                         areSectiuneaA;
@@ -215,13 +215,13 @@ namespace WinSal.Controls.d_112.v2_10
                 asiguratType.casaSnSpecified = true;
             }
             asiguratType.asigCI =
-                chkAsigCI.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070):
-                                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+                chkAsigCI.Checked ? WinSalTexts.Dictionar.GetText(45070):
+                                    WinSalTexts.Dictionar.GetText(125026);
             asiguratType.asigSO =
-                chkAsigSO.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+                chkAsigSO.Checked ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(125026);
             // When the selected value equals the marker value, asigScu is sent as null.
             asiguratType.asigScu =
-                ddlAsigScu.SelectedValue.ToString() !=sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) ?
+                ddlAsigScu.SelectedValue.ToString() !=WinSalTexts.Dictionar.GetText(22688) ?
                     ddlAsigScu.SelectedValue.ToString() : null;
             // Grid cells 0, 2, 3 and 4 are read, and cell 1 is skipped. Each cell must hold
             // exactly the cast type, or the direct cast throws.
@@ -362,7 +362,7 @@ namespace WinSal.Controls.d_112.v2_10
                 asiguratCType.C_1 = (Int_asigTypeCSType)
                                     Enum.Parse(
                                         typeof (Int_asigTypeCSType),
-                                        sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914) +
+                                        WinSalTexts.Dictionar.GetText(256914) +
                                         ddlC_1.SelectedValue.ToString());
                 asiguratCType.C_10 = txtC_10.Text;
                 asiguratCType.C_11 = txtC_11.Text;
@@ -426,7 +426,7 @@ namespace WinSal.Controls.d_112.v2_10
             foreach(Control control in pnSectiuneaE3.Parent.Controls)
             {
                 if(control is UC_112_AsiguratE3_2_10 &&
-                   control.Name != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660))
+                   control.Name != WinSalTexts.Dictionar.GetText(274660))
                 {
                     asiguratE3List.Add(
                         ((UC_112_AsiguratE3_2_10)control).ReadFormData());
@@ -450,30 +450,30 @@ namespace WinSal.Controls.d_112.v2_10
                string.IsNullOrEmpty(txtIdAsig.Text))
             {
                 errors.AddError(txtIdAsig,
-                                   sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                                   WinSalTexts.Dictionar.GetText(274702));
             }
             if(this.txtCnpAsig.Enabled &&
                string.IsNullOrEmpty(txtCnpAsig.Text))
             {
                 errors.AddError(txtCnpAsig,
-                                   sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                                   WinSalTexts.Dictionar.GetText(274702));
             }
             if(this.txtNumeAsig.Enabled &&
                string.IsNullOrEmpty(txtNumeAsig.Text))
             {
                 errors.AddError(txtNumeAsig,
-                                   sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                                   WinSalTexts.Dictionar.GetText(274702));
             }
             if(this.txtPrenAsig.Enabled &&
                string.IsNullOrEmpty(txtPrenAsig.Text))
             {
                 errors.AddError(txtPrenAsig,
-                                   sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                                   WinSalTexts.Dictionar.GetText(274702));
             }
             if(this.txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text))
             {
                 errors.AddError(txtDataAng,
-                                   sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                                   WinSalTexts.Dictionar.GetText(274702));
             }
             decimal impozitA = 0;
             decimal impozitE3 = 0;
@@ -481,21 +481,21 @@ namespace WinSal.Controls.d_112.v2_10
             {
                 if(this.ddlA_1.SelectedValue == 0)
                     errors.AddError(ddlA_1,
-                                       sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274738));
+                                       WinSalTexts.Dictionar.GetText(274738));
                 if(this.ddlA_2.SelectedIndex < 0)
                     errors.AddError(ddlA_2,
-                                       sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274894));
+                                       WinSalTexts.Dictionar.GetText(274894));
                 if(this.ddlA_3.SelectedIndex < 0)
                     errors.AddError(ddlA_3,
-                                       sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275074));
+                                       WinSalTexts.Dictionar.GetText(275074));
 
                 if(this.ddlA_4.SelectedValue.ToString() ==  
-                   sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688))
+                   WinSalTexts.Dictionar.GetText(22688))
                     errors.AddError(ddlA_4,
-                                       sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275230));
+                                       WinSalTexts.Dictionar.GetText(275230));
                 if(txtA_11.Text == "")
                     errors.AddError(txtA_11,
-                                       sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275406));
+                                       WinSalTexts.Dictionar.GetText(275406));
                 if(!Decimal.TryParse(txtSumImpozit.Text, out impozitA))
                     impozitA = 0;
             }
@@ -507,13 +507,13 @@ namespace WinSal.Controls.d_112.v2_10
                 {
                     dgvSectiuneaB1.Focus();
                     throw new EduSalException(
-                        sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275534));
+                        WinSalTexts.Dictionar.GetText(275534));
                 }
                 if(dgvSectA.Rows.Count == 0)
                 {
                     dgvSectA.Focus();
                     throw new EduSalException(
-                        sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275610));
+                        WinSalTexts.Dictionar.GetText(275610));
                 }
                 impozitE3 =
                     Asigurat.Impozit;
@@ -588,8 +588,8 @@ namespace WinSal.Controls.d_112.v2_10
                 // This XML is the snapshot that FormWasModified compares against.
                 strDataXmlInset = asigurat.Asigurat.ToXml();
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informatie,
-                                      sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972),
-                                      sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
+                                      WinSalTexts.Dictionar.GetText(229972),
+                                      WinSalTexts.Dictionar.GetText(275772));
                 // The parent must be FrmAsigurat_2_10. Any other parent makes the cast throw,
                 // which lands in the general handler and is logged.
                 Parent.Tag = Tag;
@@ -600,14 +600,14 @@ namespace WinSal.Controls.d_112.v2_10
             {
                 // Expected validation errors are shown to the user without being logged.
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                                      sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), exc);
+                                      WinSalTexts.Dictionar.GetText(4156), exc);
             }
             catch(Exception exc)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                                      sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156),
+                                      WinSalTexts.Dictionar.GetText(4156),
                                       new Exception(
-                                          sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275842), exc));
+                                          WinSalTexts.Dictionar.GetText(275842), exc));
                 WinSalUtils.Util.LogMessage(exc);
             }
         }

@@ -328,7 +328,7 @@ namespace WinSal.Controls.d_112.v2_13
                         // and Equals is never called on null.
                         if (subventiiGrid.Rows.Cast<DataGridViewRow>().Any(p => p.Cells[0].Value != null && p.Cells[0].Value.Equals(result[0])))
                         {
-                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.X6rr9Nv6Sw7(258616), Farsi.Text.X6rr9Nv6Sw7(258690));
+                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.GetText(258616), Farsi.Text.GetText(258690));
                             // On a duplicate the dialog's data is dropped and the grid stays
                             // unchanged. The using block still disposes the form.
                             return;
@@ -354,7 +354,7 @@ namespace WinSal.Controls.d_112.v2_13
                 Util.LogMessage(ex);
                 // The original exception is kept as the inner exception, so the message box can
                 // show the cause while the log gets the full details.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.X6rr9Nv6Sw7(258616), new Exception(Farsi.Text.X6rr9Nv6Sw7(258826), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.GetText(258616), new Exception(Farsi.Text.GetText(258826), ex));
             }
         }
 
@@ -376,7 +376,7 @@ namespace WinSal.Controls.d_112.v2_13
                     // cell blocks the save.
                     if (subventiiGrid.Rows.Cast<DataGridViewRow>().Where(p => !p.Equals(cell)).Any(p => p.Cells[0].Value.Equals(result[0])))
                     {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.X6rr9Nv6Sw7(258920), Farsi.Text.X6rr9Nv6Sw7(258690));
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.GetText(258920), Farsi.Text.GetText(258690));
                         return;
                     }
                     // The cells are written only after the duplicate check passes, so a rejected
@@ -396,7 +396,7 @@ namespace WinSal.Controls.d_112.v2_13
             {
                 // Rows are removed only on an explicit Yes. Any other answer leaves the grid
                 // untouched.
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Farsi.Text.X6rr9Nv6Sw7(112890), Farsi.Text.X6rr9Nv6Sw7(112932)) == DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Farsi.Text.GetText(112890), Farsi.Text.GetText(112932)) == DialogResult.Yes)
                 {
                     subventiiGrid.Rows.Remove(subventiiGrid.CurrentRow);
                     subventiiGrid.Refresh();
@@ -424,7 +424,7 @@ namespace WinSal.Controls.d_112.v2_13
                         // holds the row number.
                         if (sediiSecundareGrid.Rows.Cast<DataGridViewRow>().Any(p => p.Cells[1].Value.Equals(result[0])))
                         {
-                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.X6rr9Nv6Sw7(258992), Farsi.Text.X6rr9Nv6Sw7(259042));
+                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.GetText(258992), Farsi.Text.GetText(259042));
                             return;
                         }
 
@@ -446,7 +446,7 @@ namespace WinSal.Controls.d_112.v2_13
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.X6rr9Nv6Sw7(258992), new Exception(Farsi.Text.X6rr9Nv6Sw7(259186), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.GetText(258992), new Exception(Farsi.Text.GetText(259186), ex));
             }
         }
 
@@ -467,7 +467,7 @@ namespace WinSal.Controls.d_112.v2_13
                     // unchanged key is not flagged as a duplicate.
                     if (sediiSecundareGrid.Rows.Cast<DataGridViewRow>().Where(p => !p.Equals(cell)).Any(p => p.Cells[1].Value.Equals(result[0])))
                     {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.X6rr9Nv6Sw7(259256), Farsi.Text.X6rr9Nv6Sw7(259042));
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Farsi.Text.GetText(259256), Farsi.Text.GetText(259042));
                         return;
                     }
 
@@ -486,7 +486,7 @@ namespace WinSal.Controls.d_112.v2_13
         {
             if (sediiSecundareGrid.CurrentRow != null)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Farsi.Text.X6rr9Nv6Sw7(112890), Farsi.Text.X6rr9Nv6Sw7(112932)) == DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Farsi.Text.GetText(112890), Farsi.Text.GetText(112932)) == DialogResult.Yes)
                 {
                     sediiSecundareGrid.Rows.Remove(sediiSecundareGrid.CurrentRow);
                     foreach (DataGridViewRow row in sediiSecundareGrid.Rows)

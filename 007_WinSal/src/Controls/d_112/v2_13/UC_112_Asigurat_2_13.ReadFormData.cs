@@ -52,8 +52,8 @@ namespace WinSal.Controls.d_112.v2_13
                     ctrl.Location = new Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + (ucAsiguratE3.Size.Height * (lstAsigE3.Count + 1)) + 10);
                     ctrl.Size = ucAsiguratE3.Size;
                     // ReadFormData_E3 tells extra controls from the template only by Name, so this
-                    // name must never equal sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660).
-                    ctrl.Name = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274612), i);
+                    // name must never equal WinSalTexts.Dictionar.GetText(274660).
+                    ctrl.Name = string.Format(WinSalTexts.Dictionar.GetText(274612), i);
                     ctrl.Default = false;
                     ctrl.AreSectiuneaA = areSectiuneaA;
                     // The delete handler is attached before the control is shown, so every added
@@ -478,7 +478,7 @@ namespace WinSal.Controls.d_112.v2_13
 
             foreach (Control ctrl in ucAsiguratE3.Parent.Controls)
             {
-                if (ctrl is UC_112_AsiguratE3_2_13 && ctrl.Name != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660))
+                if (ctrl is UC_112_AsiguratE3_2_13 && ctrl.Name != WinSalTexts.Dictionar.GetText(274660))
                 {
                     E3.Add((ctrl as UC_112_AsiguratE3_2_13).ReadFormData());
                 }
@@ -503,23 +503,23 @@ namespace WinSal.Controls.d_112.v2_13
             // saving.
             if (txtIdAsig.Enabled && string.IsNullOrEmpty(txtIdAsig.Text))
             {
-                errorManager.AddError(txtIdAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(txtIdAsig, WinSalTexts.Dictionar.GetText(274702));
             }
             if (txtCnpAsig.Enabled && string.IsNullOrEmpty(txtCnpAsig.Text))
             {
-                errorManager.AddError(txtCnpAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(txtCnpAsig, WinSalTexts.Dictionar.GetText(274702));
             }
             if (txtNumeAsig.Enabled && string.IsNullOrEmpty(txtNumeAsig.Text))
             {
-                errorManager.AddError(txtNumeAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(txtNumeAsig, WinSalTexts.Dictionar.GetText(274702));
             }
             if (txtPrenAsig.Enabled && string.IsNullOrEmpty(txtPrenAsig.Text))
             {
-                errorManager.AddError(txtPrenAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(txtPrenAsig, WinSalTexts.Dictionar.GetText(274702));
             }
             if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text))
             {
-                errorManager.AddError(txtDataAng, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(txtDataAng, WinSalTexts.Dictionar.GetText(274702));
             }
 
             decimal venitNetReziStd = 0;
@@ -629,7 +629,7 @@ namespace WinSal.Controls.d_112.v2_13
                 // The saved XML becomes the baseline that FormWasModified compares against.
                 xmlInitial = asig.Asigurat.ToXml();
 
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Info, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Info, WinSalTexts.Dictionar.GetText(229972), WinSalTexts.Dictionar.GetText(275772));
                 // The record is handed to the parent through Tag. The cast below requires the
                 // parent to be a FrmAsigurat_2_13.
                 this.Parent.Tag = this.Tag;
@@ -640,12 +640,12 @@ namespace WinSal.Controls.d_112.v2_13
             catch (EduSalException ex)
             {
                 // Validation exceptions are shown as they are and are not logged.
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, WinSalTexts.Dictionar.GetText(4156), ex);
             }
             catch (Exception ex)
             {
                 // Any other failure is wrapped, shown and logged, and the dialog stays open.
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), new Exception("Error on UC_112_Asigurat_2_13.Valid() function.", ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, WinSalTexts.Dictionar.GetText(4156), new Exception("Error on UC_112_Asigurat_2_13.Valid() function.", ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }

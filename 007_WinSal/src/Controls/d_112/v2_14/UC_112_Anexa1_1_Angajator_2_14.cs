@@ -336,8 +336,8 @@ namespace WinSal.Controls.d_112.v2_14
                             }))
                         {
                             BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning,
-                                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258616),
-                                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258690));
+                                WinSalTexts.Dictionar.GetText(258616),
+                                WinSalTexts.Dictionar.GetText(258690));
                             // Returning here discards the dialog's data. The user has to reopen
                             // the form to try again.
                             return;
@@ -371,8 +371,8 @@ namespace WinSal.Controls.d_112.v2_14
                 WinSalUtils.Util.LogMessage(ex);
 
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning,
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258616),
-                    new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258826), ex));
+                    WinSalTexts.Dictionar.GetText(258616),
+                    new Exception(WinSalTexts.Dictionar.GetText(258826), ex));
             }
         }
 
@@ -412,8 +412,8 @@ namespace WinSal.Controls.d_112.v2_14
                             }))
                     {
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning,
-                            sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258920),
-                            sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258690));
+                            WinSalTexts.Dictionar.GetText(258920),
+                            WinSalTexts.Dictionar.GetText(258690));
                         return;
                     }
 
@@ -436,8 +436,8 @@ namespace WinSal.Controls.d_112.v2_14
             // row. The row is removed only if the user answers Yes.
             if (dgvSubventii.CurrentRow != null &&
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Question,
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112890),
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112932)) == DialogResult.Yes)
+                    WinSalTexts.Dictionar.GetText(112890),
+                    WinSalTexts.Dictionar.GetText(112932)) == DialogResult.Yes)
             {
                 // The row removed is CurrentRow, but editing uses SelectedRows[0]. These are two
                 // different grid properties.
@@ -482,8 +482,8 @@ namespace WinSal.Controls.d_112.v2_14
                             }))
                         {
                             BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning,
-                                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258992),
-                                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259042));
+                                WinSalTexts.Dictionar.GetText(258992),
+                                WinSalTexts.Dictionar.GetText(259042));
                             return;
                         }
 
@@ -509,8 +509,8 @@ namespace WinSal.Controls.d_112.v2_14
                 WinSalUtils.Util.LogMessage(ex);
 
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning,
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258992),
-                    new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259186), ex));
+                    WinSalTexts.Dictionar.GetText(258992),
+                    new Exception(WinSalTexts.Dictionar.GetText(259186), ex));
             }
         }
 
@@ -544,8 +544,8 @@ namespace WinSal.Controls.d_112.v2_14
                             }))
                     {
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning,
-                            sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259256),
-                            sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259042));
+                            WinSalTexts.Dictionar.GetText(259256),
+                            WinSalTexts.Dictionar.GetText(259042));
                         return;
                     }
 
@@ -565,7 +565,7 @@ namespace WinSal.Controls.d_112.v2_14
             // confirmation. The same message keys are shared by both grids.
             if (dgvSediiSecundare.CurrentRow != null && 
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Question, 
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(112932)) == DialogResult.Yes)
+                    WinSalTexts.Dictionar.GetText(112890), WinSalTexts.Dictionar.GetText(112932)) == DialogResult.Yes)
             {
                 dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
                 foreach (DataGridViewRow row in dgvSediiSecundare.Rows)

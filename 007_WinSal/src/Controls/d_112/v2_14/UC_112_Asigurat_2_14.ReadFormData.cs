@@ -60,7 +60,7 @@ namespace WinSal.Controls.d_112.v2_14
                     // lands at Y + h + 10 and i = 2 at Y + 2h + 10.
                     f.Location = new System.Drawing.Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (listaSectiuniE3.Count + 1) + 10);
                     f.Size = ucAsiguratE3.Size;
-                    f.Name = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274612), i);
+                    f.Name = string.Format(WinSalTexts.Dictionar.GetText(274612), i);
                     f.Default = false;
                     f.AreSectiuneaA = areSectiuneaA;
 
@@ -239,12 +239,12 @@ namespace WinSal.Controls.d_112.v2_14
                 b.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cboCAS.SelectedValue.ToString());
                 b.casaSnSpecified = true;
             }
-            b.asigCI = chkAsigCI.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
-            b.asigSO = chkAsigSO.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+            b.asigCI = chkAsigCI.Checked ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(125026);
+            b.asigSO = chkAsigSO.Checked ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(125026);
             // Unlike asigCI and asigSO, which always get one of two values, asigExc becomes null
             // when unchecked.
-            b.asigExc = chkAsigExc.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : null;
-            b.asigScu = cmbAsigScu.SelectedValue.ToString() != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) ? cmbAsigScu.SelectedValue.ToString() : null;
+            b.asigExc = chkAsigExc.Checked ? WinSalTexts.Dictionar.GetText(45070) : null;
+            b.asigScu = cmbAsigScu.SelectedValue.ToString() != WinSalTexts.Dictionar.GetText(22688) ? cmbAsigScu.SelectedValue.ToString() : null;
 
             // The array has exactly one entry per grid row. The direct casts throw if a cell holds
             // a value of another type.
@@ -378,7 +378,7 @@ namespace WinSal.Controls.d_112.v2_14
                 AsiguratCType aOb = new AsiguratCType();
                 // The enum member name is built from a fixed prefix plus the selected value.
                 // Enum.Parse throws ArgumentException if no such member exists.
-                aOb.C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914) + ddlC_1.SelectedValue.ToString());
+                aOb.C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), WinSalTexts.Dictionar.GetText(256914) + ddlC_1.SelectedValue.ToString());
                 aOb.C_10 = txtC_10.Text;
                 aOb.C_11 = txtC_11.Text;
                 aOb.C_17 = txtC_17.Text;
@@ -436,7 +436,7 @@ namespace WinSal.Controls.d_112.v2_14
             // excluded by name, since it was already added first.
             foreach (Control ctrl in ucAsiguratE3.Parent.Controls)
             {
-                if (ctrl is UC_112_AsiguratE3_2_14 && ctrl.Name != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660))
+                if (ctrl is UC_112_AsiguratE3_2_14 && ctrl.Name != WinSalTexts.Dictionar.GetText(274660))
                 {
                     liE3.Add((ctrl as UC_112_AsiguratE3_2_14).ReadFormData());
                 }
@@ -454,22 +454,22 @@ namespace WinSal.Controls.d_112.v2_14
             }
 
             // Only enabled fields are required, so a locked field may stay empty.
-            if (txtIdAsig.Enabled && string.IsNullOrEmpty(txtIdAsig.Text)) _errorManager.AddError(txtIdAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtCnpAsig.Enabled && string.IsNullOrEmpty(txtCnpAsig.Text)) _errorManager.AddError(txtCnpAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtNumeAsig.Enabled && string.IsNullOrEmpty(txtNumeAsig.Text)) _errorManager.AddError(txtNumeAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtPrenAsig.Enabled && string.IsNullOrEmpty(txtPrenAsig.Text)) _errorManager.AddError(txtPrenAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text)) _errorManager.AddError(txtDataAng, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            if (txtIdAsig.Enabled && string.IsNullOrEmpty(txtIdAsig.Text)) _errorManager.AddError(txtIdAsig, WinSalTexts.Dictionar.GetText(274702));
+            if (txtCnpAsig.Enabled && string.IsNullOrEmpty(txtCnpAsig.Text)) _errorManager.AddError(txtCnpAsig, WinSalTexts.Dictionar.GetText(274702));
+            if (txtNumeAsig.Enabled && string.IsNullOrEmpty(txtNumeAsig.Text)) _errorManager.AddError(txtNumeAsig, WinSalTexts.Dictionar.GetText(274702));
+            if (txtPrenAsig.Enabled && string.IsNullOrEmpty(txtPrenAsig.Text)) _errorManager.AddError(txtPrenAsig, WinSalTexts.Dictionar.GetText(274702));
+            if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text)) _errorManager.AddError(txtDataAng, WinSalTexts.Dictionar.GetText(274702));
 
             decimal t, d;
             t = d = 0;
 
             if (cboTipSalariat.Enabled)
             {
-                if (cboTipSalariat.SelectedValue == 0) _errorManager.AddError(cboTipSalariat, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274738));
-                if (cboPensionar.SelectedIndex < 0) _errorManager.AddError(cboPensionar, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274894));
-                if (cboTipContract.SelectedIndex < 0) _errorManager.AddError(cboTipContract, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275074));
-                if (cboNormaZilnica.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688)) _errorManager.AddError(cboNormaZilnica, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275230));
-                if (txtA_11.Text == "") _errorManager.AddError(txtA_11, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275406));
+                if (cboTipSalariat.SelectedValue == 0) _errorManager.AddError(cboTipSalariat, WinSalTexts.Dictionar.GetText(274738));
+                if (cboPensionar.SelectedIndex < 0) _errorManager.AddError(cboPensionar, WinSalTexts.Dictionar.GetText(274894));
+                if (cboTipContract.SelectedIndex < 0) _errorManager.AddError(cboTipContract, WinSalTexts.Dictionar.GetText(275074));
+                if (cboNormaZilnica.SelectedValue.ToString() == WinSalTexts.Dictionar.GetText(22688)) _errorManager.AddError(cboNormaZilnica, WinSalTexts.Dictionar.GetText(275230));
+                if (txtA_11.Text == "") _errorManager.AddError(txtA_11, WinSalTexts.Dictionar.GetText(275406));
                 if (!decimal.TryParse(txtImpozit.Text, out t))
                 {
                     t = 0;
@@ -482,12 +482,12 @@ namespace WinSal.Controls.d_112.v2_14
                 if (dgvSectiuneaB1.Rows.Count == 0)
                 {
                     dgvSectiuneaB1.Focus();
-                    throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275534));
+                    throw new EduSalException(WinSalTexts.Dictionar.GetText(275534));
                 }
                 if (dgvD.Rows.Count == 0)
                 {
                     dgvD.Focus();
-                    throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275610));
+                    throw new EduSalException(WinSalTexts.Dictionar.GetText(275610));
                 }
                 d = Asigurat.Impozit;
             }
@@ -567,7 +567,7 @@ namespace WinSal.Controls.d_112.v2_14
                 //citesc datele ca string
                 initialransparatRate = o.Asigurat.ToXml();
 
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, WinSalTexts.Dictionar.GetText(229972), WinSalTexts.Dictionar.GetText(275772));
                 // The parent must be a FrmAsigurat_2_14. Any other parent throws
                 // InvalidCastException, which the general handler below shows and logs.
                 this.Parent.Tag = Tag;
@@ -577,11 +577,11 @@ namespace WinSal.Controls.d_112.v2_14
             catch (EduSalException ex)
             {
                 // Validation errors are only shown. Unexpected errors are also wrapped and logged.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(4156), ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275842), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSalTexts.Dictionar.GetText(4156), new Exception(WinSalTexts.Dictionar.GetText(275842), ex));
 
                 Util.LogMessage(ex);
             }

@@ -208,13 +208,13 @@ namespace WinSal.Controls.d_112.v2_21
                 formData.casaSnSpecified = true;
             }
             // lost values (StandardTrue/StandardFalse, Libview.D8G, iiY.*): in no file; the 2.14 screen\'s keys for the same places.
-            formData.asigCI = chkAsigCI.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
-            formData.asigSO = chkAsigSO.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
-            // Unlike the two flags above, an unchecked box gives null rather than sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026).
-            formData.asigExc = chkAsigExc.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : (string)null;
-            // sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) is the value meaning no choice. It is stored as null so that the field
+            formData.asigCI = chkAsigCI.Checked ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(125026);
+            formData.asigSO = chkAsigSO.Checked ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(125026);
+            // Unlike the two flags above, an unchecked box gives null rather than WinSalTexts.Dictionar.GetText(125026).
+            formData.asigExc = chkAsigExc.Checked ? WinSalTexts.Dictionar.GetText(45070) : (string)null;
+            // WinSalTexts.Dictionar.GetText(22688) is the value meaning no choice. It is stored as null so that the field
             // is left out.
-            formData.asigScu = ddlAsigScu.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) ? null : ddlAsigScu.SelectedValue.ToString();
+            formData.asigScu = ddlAsigScu.SelectedValue.ToString() == WinSalTexts.Dictionar.GetText(22688) ? null : ddlAsigScu.SelectedValue.ToString();
 
             // Only grid columns 0, 2, 3 and 4 are read. Column 0 must hold the enum value itself,
             // or the cast throws.
@@ -437,23 +437,23 @@ namespace WinSal.Controls.d_112.v2_21
             // save.
             if (textBox1.Enabled && (string.IsNullOrEmpty(textBox1.Text)))
             {
-                errorManager.AddError(textBox1, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(textBox1, WinSalTexts.Dictionar.GetText(274702));
             }
             if (textBox2.Enabled && (string.IsNullOrEmpty(textBox2.Text)))
             {
-                errorManager.AddError(textBox2, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(textBox2, WinSalTexts.Dictionar.GetText(274702));
             }
             if (textBox3.Enabled && (string.IsNullOrEmpty(textBox3.Text)))
             {
-                errorManager.AddError(textBox3, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(textBox3, WinSalTexts.Dictionar.GetText(274702));
             }
             if (textBox4.Enabled && (string.IsNullOrEmpty(textBox4.Text)))
             {
-                errorManager.AddError(textBox4, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(textBox4, WinSalTexts.Dictionar.GetText(274702));
             }
             if (textBox8.Enabled && (string.IsNullOrEmpty(textBox8.Text)))
             {
-                errorManager.AddError(textBox8, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+                errorManager.AddError(textBox8, WinSalTexts.Dictionar.GetText(274702));
             }
 
             decimal valImpozit = decimal.Zero;
@@ -465,23 +465,23 @@ namespace WinSal.Controls.d_112.v2_21
                 // code.
                 if (ddlTipSalariat.SelectedValue == 0)
                 {
-                    errorManager.AddError(ddlTipSalariat, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274738));
+                    errorManager.AddError(ddlTipSalariat, WinSalTexts.Dictionar.GetText(274738));
                 }
                 if (ddlPensionar.SelectedIndex < 0)
                 {
-                    errorManager.AddError(ddlPensionar, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274894));
+                    errorManager.AddError(ddlPensionar, WinSalTexts.Dictionar.GetText(274894));
                 }
                 if (ddlTipContract.SelectedIndex < 0)
                 {
-                    errorManager.AddError(ddlTipContract, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275074));
+                    errorManager.AddError(ddlTipContract, WinSalTexts.Dictionar.GetText(275074));
                 }
-                if (ddlOreNorma.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688))
+                if (ddlOreNorma.SelectedValue.ToString() == WinSalTexts.Dictionar.GetText(22688))
                 {
-                    errorManager.AddError(ddlOreNorma, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275230));
+                    errorManager.AddError(ddlOreNorma, WinSalTexts.Dictionar.GetText(275230));
                 }
                 if (txtA_11.Text == "")
                 {
-                    errorManager.AddError(txtA_11, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275406));
+                    errorManager.AddError(txtA_11, WinSalTexts.Dictionar.GetText(275406));
                 }
                 // Tax text that cannot be read counts as zero here and does not add an error.
                 if (!decimal.TryParse(txtImpozitCalculat.Text, out valImpozit))
@@ -496,12 +496,12 @@ namespace WinSal.Controls.d_112.v2_21
                 if (gridSectiuneaB1.Rows.Count == 0)
                 {
                     gridSectiuneaB1.Focus();
-                    throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275534));
+                    throw new EduSalException(WinSalTexts.Dictionar.GetText(275534));
                 }
                 if (dgvAsiguratD.Rows.Count == 0)
                 {
                     dgvAsiguratD.Focus();
-                    throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275610));
+                    throw new EduSalException(WinSalTexts.Dictionar.GetText(275610));
                 }
                 valImpozitEdusal = Asigurat.Impozit;
             }
@@ -569,7 +569,7 @@ namespace WinSal.Controls.d_112.v2_21
                 // on.
                 origintalXml = formData.Asigurat.ToXml();
 
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, WinSalTexts.Dictionar.GetText(229972), WinSalTexts.Dictionar.GetText(275772));
 
                 // The parent must be a FrmAsigurat_2_21, which receives the entry through its Tag
                 // and closes with OK.
@@ -579,13 +579,13 @@ namespace WinSal.Controls.d_112.v2_21
             }
             catch (EduSalException ese)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), ese);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSalTexts.Dictionar.GetText(4156), ese);
             }
             catch (Exception e)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error,
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156),
-                    new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275842), e));
+                    WinSalTexts.Dictionar.GetText(4156),
+                    new Exception(WinSalTexts.Dictionar.GetText(275842), e));
                 Util.LogMessage(e);
             }
         }

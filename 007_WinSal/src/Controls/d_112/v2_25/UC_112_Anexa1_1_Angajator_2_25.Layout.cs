@@ -789,16 +789,16 @@ namespace WinSal.Controls.d_112.v2_25
         private void CaptionValidatedBoxes()
         {
             int index = 0;
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259716), txtRequired1, txtRequired2, txtRequired3, txtRequired4, txtGroup1Count, txtGroup1Field1, txtGroup1Field2, txtGroup1Field3, txtGroup2Count, txtGroup2Field1, txtGroup2Field2);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259754), txtNumber1, txtNumber2, txtNumber3, txtNumber4, txtNumber5, txtNumber6, txtNumber7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259716), txtRequired1, txtRequired2, txtRequired3, txtRequired4, txtGroup1Count, txtGroup1Field1, txtGroup1Field2, txtGroup1Field3, txtGroup2Count, txtGroup2Field1, txtGroup2Field2);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259754), txtNumber1, txtNumber2, txtNumber3, txtNumber4, txtNumber5, txtNumber6, txtNumber7);
             ValidatedBoxes.Caption(pnlLayout, ref index, null, chkApplies);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtAmount1, txtAmount2, txtAmount3, txtAmount4, txtAmount5, txtAmount6, txtAmount7);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtValue1, txtValue2, txtValue3, txtValue4, txtValue5, txtValue6, txtValue7, txtValue8, txtValue9, txtValue10);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtNonNegative);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259998) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtPart1, txtPart2, txtPart3, txtPart4);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtValue11);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(260198) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(260446), txtSpecialValue);
-            ValidatedBoxes.Caption(pnlLayout, ref index, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259844) + " / " + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259784), txtTotal1, txtValue12, txtValue13, txtTotal2, txtValue14, txtValue15, txtTotal3, txtValue16, txtValue17, txtTotal4, txtValue18, txtValue19);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259784), txtAmount1, txtAmount2, txtAmount3, txtAmount4, txtAmount5, txtAmount6, txtAmount7);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtValue1, txtValue2, txtValue3, txtValue4, txtValue5, txtValue6, txtValue7, txtValue8, txtValue9, txtValue10);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259784), txtNonNegative);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259998) + " / " + WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtPart1, txtPart2, txtPart3, txtPart4);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtValue11);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(260198) + " / " + WinSalTexts.Dictionar.GetText(260446), txtSpecialValue);
+            ValidatedBoxes.Caption(pnlLayout, ref index, WinSalTexts.Dictionar.GetText(259844) + " / " + WinSalTexts.Dictionar.GetText(259784), txtTotal1, txtValue12, txtValue13, txtTotal2, txtValue14, txtValue15, txtTotal3, txtValue16, txtValue17, txtTotal4, txtValue18, txtValue19);
         }
 
         private void InitializeLayout()

@@ -29,7 +29,7 @@ Enum.Parse(typeof(Str_casaAngListSType), this.cbCasAngajat.SelectedValue.ToStrin
 
             // The checkbox becomes "1" when checked and "0" when not.
             declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(this.chkChecSal.Checked).ToString();
-            declaratieUnica.dUnica.angajator.bifa_CAM = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            declaratieUnica.dUnica.angajator.bifa_CAM = WinSalTexts.Dictionar.GetText(22688);
 
             #region Completez informatii tehnice
 

@@ -395,29 +395,29 @@ namespace WinSal.Controls.d_112.v2_30
                 dgvDeclarareAsiguratInconjurator.Columns.Clear();
                 // The id column is added hidden: it is kept for lookups but not shown to the user.
                 Util.AddColumn(dgvDeclarareAsiguratInconjurator, schemaPersoane.IdPersoanaIntretinere, false);
-                Util.AddColumn(dgvDeclarareAsiguratInconjurator, asiguratSchema.TipAsigurat, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(185404), true);
-                Util.AddColumn(dgvDeclarareAsiguratInconjurator, schemaPersoane.CNP, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17448), true, 150);
-                Util.AddColumn(dgvDeclarareAsiguratInconjurator, schemaPersoane.Nume, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(3564), true, 150);
-                Util.AddColumn(dgvDeclarareAsiguratInconjurator, schemaPersoane.Prenume, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(20266), true, 200);
+                Util.AddColumn(dgvDeclarareAsiguratInconjurator, asiguratSchema.TipAsigurat, WinSalTexts.Dictionar.GetText(185404), true);
+                Util.AddColumn(dgvDeclarareAsiguratInconjurator, schemaPersoane.CNP, WinSalTexts.Dictionar.GetText(17448), true, 150);
+                Util.AddColumn(dgvDeclarareAsiguratInconjurator, schemaPersoane.Nume, WinSalTexts.Dictionar.GetText(3564), true, 150);
+                Util.AddColumn(dgvDeclarareAsiguratInconjurator, schemaPersoane.Prenume, WinSalTexts.Dictionar.GetText(20266), true, 200);
             }
             #region Datatype Sectiunea B2
             // These grids are set up outside the DesignMode guard, so they also get their columns
             // in the designer.
             DataGridViewManager.ApplyGridStyle(dgvDetasare);
             dgvDetasare.Columns.Clear();
-            Util.AddColumn(dgvDetasare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(272758), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(185404), true);
-            Util.AddColumn(dgvDetasare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273562), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273574), true);
-            Util.AddColumn(dgvDetasare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273630), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273642), true);
+            Util.AddColumn(dgvDetasare, WinSalTexts.Dictionar.GetText(272758), WinSalTexts.Dictionar.GetText(185404), true);
+            Util.AddColumn(dgvDetasare, WinSalTexts.Dictionar.GetText(273562), WinSalTexts.Dictionar.GetText(273574), true);
+            Util.AddColumn(dgvDetasare, WinSalTexts.Dictionar.GetText(273630), WinSalTexts.Dictionar.GetText(273642), true);
             #endregion
 
             #region Datatype Sectiunea B3
 
             DataGridViewManager.ApplyGridStyle(dgvListaAntet);
             dgvListaAntet.Columns.Clear();
-            dgvListaAntet.Columns.Add(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273700), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273710));
-            dgvListaAntet.Columns.Add(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273766), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273776));
-            dgvListaAntet.Columns.Add(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273836), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273846));
-            dgvListaAntet.Columns.Add(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273878), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(178752));
+            dgvListaAntet.Columns.Add(WinSalTexts.Dictionar.GetText(273700), WinSalTexts.Dictionar.GetText(273710));
+            dgvListaAntet.Columns.Add(WinSalTexts.Dictionar.GetText(273766), WinSalTexts.Dictionar.GetText(273776));
+            dgvListaAntet.Columns.Add(WinSalTexts.Dictionar.GetText(273836), WinSalTexts.Dictionar.GetText(273846));
+            dgvListaAntet.Columns.Add(WinSalTexts.Dictionar.GetText(273878), WinSalTexts.Dictionar.GetText(178752));
             #endregion
 
             if (!this.DesignMode)
@@ -434,8 +434,8 @@ namespace WinSal.Controls.d_112.v2_30
                     catch (Exception ex)
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning,
-                                  sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156),
-                                  new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(273888), ex));
+                                  WinSalTexts.Dictionar.GetText(4156),
+                                  new Exception(WinSalTexts.Dictionar.GetText(273888), ex));
                         WinSalUtils.Util.LogMessage(ex);
 
                     }
@@ -518,7 +518,7 @@ namespace WinSal.Controls.d_112.v2_30
             // string throws FormatException.
             if (txtCTS.Text.Length == 0)
             {
-                txtCTS.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                txtCTS.Text = WinSalTexts.Dictionar.GetText(22688);
             }
 
             decimal salaruSomaj = 0;
@@ -599,7 +599,7 @@ namespace WinSal.Controls.d_112.v2_30
                 // Failures are logged and shown as a warning; the grid is left without the row.
                 WinSalUtils.Util.LogMessage(ex);
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning,
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274004), new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274104), ex));
+                    WinSalTexts.Dictionar.GetText(274004), new Exception(WinSalTexts.Dictionar.GetText(274104), ex));
             }
         }
 

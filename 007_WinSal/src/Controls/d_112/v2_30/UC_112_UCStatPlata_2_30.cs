@@ -38,7 +38,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.ddlTipRectificare.SuspendLayout();
             // The list deliberately has no value 6. SelectedValue for the other methods comes from
             // this list.
-            this.ddlTipRectificare.DataSource = new List<ListItemRow<int>> { new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x47862), 0), new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x470dc), 1), new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x48a82), 2), new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x4798a), 3), new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x47a00), 4), new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x47afa), 5), new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x48cca), 7), new ListItemRow<int>(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x48da6), 8) };
+            this.ddlTipRectificare.DataSource = new List<ListItemRow<int>> { new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x47862), 0), new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x470dc), 1), new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x48a82), 2), new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x4798a), 3), new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x47a00), 4), new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x47afa), 5), new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x48cca), 7), new ListItemRow<int>(WinSalTexts.Dictionar.GetText(0x48da6), 8) };
             this.ddlTipRectificare.DataBind();
             // Starts on the first item (value 0) until SetFormData or the type handler changes it.
             this.ddlTipRectificare.SelectedIndex = 0;
@@ -105,12 +105,12 @@ namespace WinSal.Controls.d_112.v2_30
             }
             else
             {
-                declaratieUnica.dUnica.d_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x58a0);
+                declaratieUnica.dUnica.d_rec = WinSalTexts.Dictionar.GetText(0x58a0);
             }
             // Here d_rec equals the value written for a hidden number box. In that case tip_rec is
             // written only for correction types 3 and 5; any other choice leaves the existing
             // tip_rec unchanged.
-            if (declaratieUnica.dUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x58a0))
+            if (declaratieUnica.dUnica.d_rec == WinSalTexts.Dictionar.GetText(0x58a0))
             {
                 if ((this.ddlTipRectificare.SelectedValue == 3) || (this.ddlTipRectificare.SelectedValue == 5))
                 {
@@ -139,7 +139,7 @@ namespace WinSal.Controls.d_112.v2_30
                 // Zero and non-numeric text are rejected; negative numbers pass this check.
                 if (!int.TryParse(this.txtNumarRectificativ.Text, out num) || (num == 0))
                 {
-                    this.SetError(this.txtNumarRectificativ, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x4705e));
+                    this.SetError(this.txtNumarRectificativ, WinSalTexts.Dictionar.GetText(0x4705e));
                     flag = false;
                 }
             }
@@ -154,7 +154,7 @@ namespace WinSal.Controls.d_112.v2_30
                     {
                         if (WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year <= 0x7e1)
                         {
-                            this.SetError(this.ddlTipRectificare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x48072));
+                            this.SetError(this.ddlTipRectificare, WinSalTexts.Dictionar.GetText(0x48072));
                             flag = false;
                         }
                     }
@@ -212,23 +212,23 @@ namespace WinSal.Controls.d_112.v2_30
             this.grpStatPlata.Controls.Add(this.txtLuna);
             this.grpStatPlata.Controls.Add(this.lblLuna);
             this.grpStatPlata.Dock = DockStyle.Fill;
-            this.grpStatPlata.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.grpStatPlata.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.grpStatPlata.IsStatAvansComenzi = false;
             this.grpStatPlata.IsStatPersonalComenzi = false;
             this.grpStatPlata.IsStatPlataComenzi = false;
             this.grpStatPlata.Location = new Point(0, 0);
-            this.grpStatPlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x1a4c2);
+            this.grpStatPlata.Name = WinSalTexts.Dictionar.GetText(0x1a4c2);
             this.grpStatPlata.Padding = new Padding(3, 0x2a, 3, 3);
             this.grpStatPlata.Size = new Size(0x138, 210);
             this.grpStatPlata.TabIndex = 0;
             this.grpStatPlata.TabStop = false;
-            this.grpStatPlata.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x470ae);
+            this.grpStatPlata.Text = WinSalTexts.Dictionar.GetText(0x470ae);
             this.ddlTipRectificare.Anchor = AnchorStyles.Right | AnchorStyles.Left | AnchorStyles.Top;
             this.ddlTipRectificare.DataSource = null;
             this.ddlTipRectificare.DisableMessagePopup = false;
             this.ddlTipRectificare.DropDownWidth = 450;
             this.ddlTipRectificare.Location = new Point(0x80, 0x9f);
-            this.ddlTipRectificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x471d2);
+            this.ddlTipRectificare.Name = WinSalTexts.Dictionar.GetText(0x471d2);
             this.ddlTipRectificare.SelectedIndex = -1;
             this.ddlTipRectificare.SelectedItem = null;
             this.ddlTipRectificare.SelectedValue = 0;
@@ -237,73 +237,73 @@ namespace WinSal.Controls.d_112.v2_30
             this.ddlTipRectificare.TabIndex = 9;
             this.lblTipRectificare.AutoSize = true;
             this.lblTipRectificare.BackColor = Color.Transparent;
-            this.lblTipRectificare.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.lblTipRectificare.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblTipRectificare.Location = new Point(40, 0xa5);
-            this.lblTipRectificare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x471ea);
+            this.lblTipRectificare.Name = WinSalTexts.Dictionar.GetText(0x471ea);
             this.lblTipRectificare.Size = new Size(0x57, 15);
             this.lblTipRectificare.TabIndex = 8;
-            this.lblTipRectificare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x48110);
+            this.lblTipRectificare.Text = WinSalTexts.Dictionar.GetText(0x48110);
             this.cmbTipDeclaratie.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbTipDeclaratie.FormattingEnabled = true;
-            this.cmbTipDeclaratie.Items.AddRange(new object[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x1a32), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x2c6e) });
+            this.cmbTipDeclaratie.Items.AddRange(new object[] { WinSalTexts.Dictionar.GetText(0x1a32), WinSalTexts.Dictionar.GetText(0x2c6e) });
             this.cmbTipDeclaratie.Location = new Point(0x80, 0x66);
-            this.cmbTipDeclaratie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3ea70);
+            this.cmbTipDeclaratie.Name = WinSalTexts.Dictionar.GetText(0x3ea70);
             this.cmbTipDeclaratie.Size = new Size(0x62, 0x17);
             this.cmbTipDeclaratie.TabIndex = 7;
             this.cmbTipDeclaratie.SelectedIndexChanged += new EventHandler(this.cmbTipDeclaratie_SelectedIndexChanged);
-            this.txtNumarRectificativ.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.txtNumarRectificativ.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtNumarRectificativ.Location = new Point(0x80, 0x84);
-            this.txtNumarRectificativ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3ea8a);
+            this.txtNumarRectificativ.Name = WinSalTexts.Dictionar.GetText(0x3ea8a);
             this.txtNumarRectificativ.Size = new Size(0x62, 0x15);
             this.txtNumarRectificativ.TabIndex = 3;
             this.lblNumarRectificativ.AutoSize = true;
             this.lblNumarRectificativ.BackColor = Color.Transparent;
-            this.lblNumarRectificativ.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.lblNumarRectificativ.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblNumarRectificativ.Location = new Point(5, 0x87);
-            this.lblNumarRectificativ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3eaac);
+            this.lblNumarRectificativ.Name = WinSalTexts.Dictionar.GetText(0x3eaac);
             this.lblNumarRectificativ.Size = new Size(120, 15);
             this.lblNumarRectificativ.TabIndex = 6;
-            this.lblNumarRectificativ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x4722a);
+            this.lblNumarRectificativ.Text = WinSalTexts.Dictionar.GetText(0x4722a);
             this.lblTipDeclaratie.AutoSize = true;
             this.lblTipDeclaratie.BackColor = Color.Transparent;
-            this.lblTipDeclaratie.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.lblTipDeclaratie.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblTipDeclaratie.Location = new Point(0x1f, 0x6c);
-            this.lblTipDeclaratie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3eb02);
+            this.lblTipDeclaratie.Name = WinSalTexts.Dictionar.GetText(0x3eb02);
             this.lblTipDeclaratie.Size = new Size(0x5e, 15);
             this.lblTipDeclaratie.TabIndex = 4;
-            this.lblTipDeclaratie.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3eb24);
-            this.txtAn.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.lblTipDeclaratie.Text = WinSalTexts.Dictionar.GetText(0x3eb24);
+            this.txtAn.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtAn.Location = new Point(0x80, 0x4b);
-            this.txtAn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x4725a);
+            this.txtAn.Name = WinSalTexts.Dictionar.GetText(0x4725a);
             this.txtAn.ReadOnly = true;
             this.txtAn.Size = new Size(0x62, 0x15);
             this.txtAn.TabIndex = 1;
             this.lblAn.AutoSize = true;
             this.lblAn.BackColor = Color.Transparent;
-            this.lblAn.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.lblAn.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblAn.Location = new Point(0x62, 0x4e);
-            this.lblAn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x2f1d4);
+            this.lblAn.Name = WinSalTexts.Dictionar.GetText(0x2f1d4);
             this.lblAn.Size = new Size(0x1b, 15);
             this.lblAn.TabIndex = 2;
-            this.lblAn.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3eb4e);
-            this.txtLuna.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.lblAn.Text = WinSalTexts.Dictionar.GetText(0x3eb4e);
+            this.txtLuna.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtLuna.Location = new Point(0x80, 0x30);
-            this.txtLuna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x4726e);
+            this.txtLuna.Name = WinSalTexts.Dictionar.GetText(0x4726e);
             this.txtLuna.ReadOnly = true;
             this.txtLuna.Size = new Size(0x62, 0x15);
             this.txtLuna.TabIndex = 0;
             this.lblLuna.AutoSize = true;
             this.lblLuna.BackColor = Color.Transparent;
-            this.lblLuna.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.lblLuna.Font = new Font(WinSalTexts.Dictionar.GetText(0x3524), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblLuna.Location = new Point(0x54, 0x36);
-            this.lblLuna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x47286);
+            this.lblLuna.Name = WinSalTexts.Dictionar.GetText(0x47286);
             this.lblLuna.Size = new Size(0x29, 15);
             this.lblLuna.TabIndex = 0;
-            this.lblLuna.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x4729c);
+            this.lblLuna.Text = WinSalTexts.Dictionar.GetText(0x4729c);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.Controls.Add(this.grpStatPlata);
-            base.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x489c8);
+            base.Name = WinSalTexts.Dictionar.GetText(0x489c8);
             base.Size = new Size(0x138, 210);
             this.grpStatPlata.ResumeLayout(false);
             this.grpStatPlata.PerformLayout();

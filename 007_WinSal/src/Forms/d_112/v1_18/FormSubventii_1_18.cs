@@ -212,7 +212,7 @@ namespace WinSal.Forms.d_112.v1_18
         /// </summary>
         private string GetFormState()
         {
-            return ddlScutire.SelectedIndex + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(104116) + txtValoare1.Text + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(104116) + txtValoare2.Text;
+            return ddlScutire.SelectedIndex + WinSalTexts.Dictionar.GetText(104116) + txtValoare1.Text + WinSalTexts.Dictionar.GetText(104116) + txtValoare2.Text;
         }
         #endregion
 
@@ -245,9 +245,9 @@ namespace WinSal.Forms.d_112.v1_18
             // 
             // txtValoare2
             // 
-            this.txtValoare2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtValoare2.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtValoare2.Location = new System.Drawing.Point(366, 106);
-            this.txtValoare2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388374);
+            this.txtValoare2.Name = WinSalTexts.Dictionar.GetText(388374);
             this.txtValoare2.Size = new System.Drawing.Size(100, 21);
             this.txtValoare2.TabIndex = 153;
             this.txtValoare2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -256,9 +256,9 @@ namespace WinSal.Forms.d_112.v1_18
             // 
             // txtValoare1
             // 
-            this.txtValoare1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.txtValoare1.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.txtValoare1.Location = new System.Drawing.Point(366, 76);
-            this.txtValoare1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388416);
+            this.txtValoare1.Name = WinSalTexts.Dictionar.GetText(388416);
             this.txtValoare1.Size = new System.Drawing.Size(100, 21);
             this.txtValoare1.TabIndex = 152;
             this.txtValoare1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -271,9 +271,9 @@ namespace WinSal.Forms.d_112.v1_18
             this.ddlScutire.DataSource = null;
             this.ddlScutire.DisableMessagePopup = false;
             this.ddlScutire.DropDownWidth = 350;
-            this.ddlScutire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F);
+            this.ddlScutire.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F);
             this.ddlScutire.Location = new System.Drawing.Point(173, 51);
-            this.ddlScutire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388458);
+            this.ddlScutire.Name = WinSalTexts.Dictionar.GetText(388458);
             this.ddlScutire.SelectedIndex = -1;
             this.ddlScutire.SelectedValue = 0;
             this.ddlScutire.Size = new System.Drawing.Size(293, 25);
@@ -284,30 +284,30 @@ namespace WinSal.Forms.d_112.v1_18
             this.lblValoare2.AutoSize = true;
             this.lblValoare2.BackColor = System.Drawing.Color.Transparent;
             this.lblValoare2.Location = new System.Drawing.Point(6, 110);
-            this.lblValoare2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(261444);
+            this.lblValoare2.Name = WinSalTexts.Dictionar.GetText(261444);
             this.lblValoare2.Size = new System.Drawing.Size(226, 15);
             this.lblValoare2.TabIndex = 150;
-            this.lblValoare2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388488);
+            this.lblValoare2.Text = WinSalTexts.Dictionar.GetText(388488);
             // 
             // lblValoare1
             // 
             this.lblValoare1.AutoSize = true;
             this.lblValoare1.BackColor = System.Drawing.Color.Transparent;
             this.lblValoare1.Location = new System.Drawing.Point(6, 82);
-            this.lblValoare1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(261486);
+            this.lblValoare1.Name = WinSalTexts.Dictionar.GetText(261486);
             this.lblValoare1.Size = new System.Drawing.Size(251, 15);
             this.lblValoare1.TabIndex = 149;
-            this.lblValoare1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259386);
+            this.lblValoare1.Text = WinSalTexts.Dictionar.GetText(259386);
             // 
             // lblScutire
             // 
             this.lblScutire.AutoSize = true;
             this.lblScutire.BackColor = System.Drawing.Color.Transparent;
             this.lblScutire.Location = new System.Drawing.Point(6, 51);
-            this.lblScutire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(261528);
+            this.lblScutire.Name = WinSalTexts.Dictionar.GetText(261528);
             this.lblScutire.Size = new System.Drawing.Size(161, 15);
             this.lblScutire.TabIndex = 148;
-            this.lblScutire.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(259330);
+            this.lblScutire.Text = WinSalTexts.Dictionar.GetText(259330);
             // 
             // grpSubventie
             // 
@@ -317,24 +317,24 @@ namespace WinSal.Forms.d_112.v1_18
             this.grpSubventie.Controls.Add(this.ddlScutire);
             this.grpSubventie.Controls.Add(this.txtValoare1);
             this.grpSubventie.Controls.Add(this.lblValoare1);
-            this.grpSubventie.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.grpSubventie.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
             this.grpSubventie.IsStatAvansComenzi = false;
             this.grpSubventie.IsStatPersonalComenzi = false;
             this.grpSubventie.IsStatPlataComenzi = false;
             this.grpSubventie.Location = new System.Drawing.Point(12, 12);
-            this.grpSubventie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(107714);
+            this.grpSubventie.Name = WinSalTexts.Dictionar.GetText(107714);
             this.grpSubventie.Size = new System.Drawing.Size(489, 144);
             this.grpSubventie.TabIndex = 154;
             this.grpSubventie.TabStop = false;
-            this.grpSubventie.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(267790);
+            this.grpSubventie.Text = WinSalTexts.Dictionar.GetText(267790);
             // 
             // btnSalveaza
             // 
             this.btnSalveaza.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnSalveaza.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(287296))));
+            this.btnSalveaza.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(287296))));
             this.btnSalveaza.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnSalveaza.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnSalveaza.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSalveaza.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnSalveaza.ImagineClicked = WinSal.Properties.Resources.icon_salveaza_02;
             this.btnSalveaza.ImagineDisable = WinSal.Properties.Resources.icon_salveaza_02;
             this.btnSalveaza.ImagineEnter = WinSal.Properties.Resources.icon_salveaza_02;
@@ -342,10 +342,10 @@ namespace WinSal.Forms.d_112.v1_18
             this.btnSalveaza.Location = new System.Drawing.Point(11, 166);
             this.btnSalveaza.Margin = new System.Windows.Forms.Padding(2);
             this.btnSalveaza.MinimumSize = new System.Drawing.Size(50, 24);
-            this.btnSalveaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(287358);
+            this.btnSalveaza.Name = WinSalTexts.Dictionar.GetText(287358);
             this.btnSalveaza.Size = new System.Drawing.Size(128, 28);
             this.btnSalveaza.TabIndex = 156;
-            this.btnSalveaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(26832);
+            this.btnSalveaza.Text = WinSalTexts.Dictionar.GetText(26832);
             this.btnSalveaza.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSalveaza.UseMnemonic = true;
             this.btnSalveaza.Click += new System.EventHandler(this.btnSalveaza_Click);
@@ -353,10 +353,10 @@ namespace WinSal.Forms.d_112.v1_18
             // btnAnuleaza
             // 
             this.btnAnuleaza.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnAnuleaza.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13766))));
+            this.btnAnuleaza.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(WinSalTexts.Dictionar.GetText(13766))));
             this.btnAnuleaza.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnAnuleaza.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnAnuleaza.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnAnuleaza.Font = new System.Drawing.Font(WinSalTexts.Dictionar.GetText(13604), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAnuleaza.ImagineClicked = WinSal.Properties.Resources.icon_anuleaza_02;
             this.btnAnuleaza.ImagineDisable = WinSal.Properties.Resources.icon_anuleaza_02;
             this.btnAnuleaza.ImagineEnter = WinSal.Properties.Resources.icon_anuleaza_02;
@@ -364,10 +364,10 @@ namespace WinSal.Forms.d_112.v1_18
             this.btnAnuleaza.Location = new System.Drawing.Point(143, 166);
             this.btnAnuleaza.Margin = new System.Windows.Forms.Padding(2);
             this.btnAnuleaza.MinimumSize = new System.Drawing.Size(50, 24);
-            this.btnAnuleaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13832);
+            this.btnAnuleaza.Name = WinSalTexts.Dictionar.GetText(13832);
             this.btnAnuleaza.Size = new System.Drawing.Size(128, 28);
             this.btnAnuleaza.TabIndex = 155;
-            this.btnAnuleaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29330);
+            this.btnAnuleaza.Text = WinSalTexts.Dictionar.GetText(29330);
             this.btnAnuleaza.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAnuleaza.UseMnemonic = true;
             this.btnAnuleaza.Click += new System.EventHandler(this.btnAnuleaza_Click);
@@ -389,13 +389,13 @@ namespace WinSal.Forms.d_112.v1_18
             this.Controls.Add(this.btnAnuleaza);
             this.Controls.Add(this.grpSubventie);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(27202))));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(WinSalTexts.Dictionar.GetText(27202))));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388564);
+            this.Name = WinSalTexts.Dictionar.GetText(388564);
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(267790);
+            this.Text = WinSalTexts.Dictionar.GetText(267790);
             this.Load += new System.EventHandler(this.FormSubventii_1_18_Load);
             this.grpSubventie.ResumeLayout(false);
             this.grpSubventie.PerformLayout();

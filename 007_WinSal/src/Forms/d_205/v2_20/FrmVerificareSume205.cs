@@ -23,7 +23,7 @@ namespace WinSal.Forms.d_205.v2_20
         {
             WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             InitializeComponent();
-            RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Edusal, ReportEngine.ReportKeys[sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388204)]);
+            RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Edusal, ReportEngine.ReportKeys[WinSalTexts.Dictionar.GetText(388204)]);
         }
 
         /// <summary>
@@ -60,19 +60,19 @@ namespace WinSal.Forms.d_205.v2_20
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
 
             ReportViewerRaport.LocalReport.SetParameters(new ReportParameter[]{ 
-                new ReportParameter(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(31552), DenumireScoala, true),
-                new ReportParameter(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(31590), CodScoala, true),
-                new ReportParameter(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(31612), CuiScoala, true),
-                new ReportParameter(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(31634), string.Empty, true),
-                new ReportParameter(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(31648), fontSize, true)});
+                new ReportParameter(WinSalTexts.Dictionar.GetText(31552), DenumireScoala, true),
+                new ReportParameter(WinSalTexts.Dictionar.GetText(31590), CodScoala, true),
+                new ReportParameter(WinSalTexts.Dictionar.GetText(31612), CuiScoala, true),
+                new ReportParameter(WinSalTexts.Dictionar.GetText(31634), string.Empty, true),
+                new ReportParameter(WinSalTexts.Dictionar.GetText(31648), fontSize, true)});
         }
 
         public override void OnReportLoadDataSources()
         {
             // Clearing first keeps a reload from adding the two named sources a second time.
             ReportViewerRaport.LocalReport.DataSources.Clear();
-            ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388216), SourceMaster));
-            ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388240), SourceDetalii));
+            ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource(WinSalTexts.Dictionar.GetText(388216), SourceMaster));
+            ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource(WinSalTexts.Dictionar.GetText(388240), SourceDetalii));
         }
 
         /// <summary>
@@ -99,8 +99,8 @@ namespace WinSal.Forms.d_205.v2_20
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(961, 636);
-            this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388266);
-            this.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388310);
+            this.Name = WinSalTexts.Dictionar.GetText(388266);
+            this.Text = WinSalTexts.Dictionar.GetText(388310);
             this.ResumeLayout(false);
         }
     }

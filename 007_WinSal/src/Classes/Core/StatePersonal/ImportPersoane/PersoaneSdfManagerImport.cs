@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 					{
 						continue;
 					}
-					msg.Append(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8116) + cod + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(313106));
+					msg.Append(WinSalTexts.Dictionar.GetText(8116) + cod + WinSalTexts.Dictionar.GetText(313106));
 					ignoreList.Add(cod);
 				}
 			}
@@ -193,7 +193,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 			// missing locally.
 			if (msg.Length > 0)
 			{
-				throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6801932) + msg.ToString());
+				throw new EduSalException(WinSalTexts.Dictionar.GetText(6801932) + msg.ToString());
 			}
 			base.ValidateLoadedPersons(persons);
 		}

@@ -231,7 +231,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
                 }
 
                 //Suma cu baza de calcul efectiva
-                if (cm != null && (cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496)))
+                if (cm != null && (cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198496)))
                 {
                     if (cm.Procent == _5)
                     {
@@ -253,15 +253,15 @@ namespace WinSal.Classes.Core.d_112.Anexe
             #region C2
             Anexa_4_5DetaliiRowRaport single = new Anexa_4_5DetaliiRowRaport
             {
-                C2_16 = mng.DecimalToString10(decimal.Parse(d112.angajator.angajatorC2.C2_16 == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : d112.angajator.angajatorC2.C2_16)),
+                C2_16 = mng.DecimalToString10(decimal.Parse(d112.angajator.angajatorC2.C2_16 == null ? WinSalTexts.Dictionar.GetText(22688) : d112.angajator.angajatorC2.C2_16)),
                 C2_26 = d112.angajator.angajatorC2.C2_26,
                 C2_36 = d112.angajator.angajatorC2.C2_36,
                 C2_46 = d112.angajator.angajatorC2.C2_46,
                 C2_46_1 = mng.DecimalToString10(c2TotalImpozit),
                 C2_56 = d112.angajator.angajatorC2.C2_56,
                 C2_66 = mng.DecimalToString10(c2TotalBru),
-                C2_13 = d112.angajator.angajatorC2.C2_13 == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : d112.angajator.angajatorC2.C2_13,
-                C2_9 = d112.angajator.angajatorC2.C2_13 == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : d112.angajator.angajatorC2.C2_13,
+                C2_13 = d112.angajator.angajatorC2.C2_13 == null ? WinSalTexts.Dictionar.GetText(22688) : d112.angajator.angajatorC2.C2_13,
+                C2_9 = d112.angajator.angajatorC2.C2_13 == null ? WinSalTexts.Dictionar.GetText(22688) : d112.angajator.angajatorC2.C2_13,
                 C2_140 = d112.angajator.angajatorC2.C2_140
             };
             // NrCM counts every D entry across all insured persons, with a null array counting as
@@ -272,24 +272,24 @@ namespace WinSal.Classes.Core.d_112.Anexe
             #region J1
             // The J1 and J2 fields get an initial value here and are replaced on lines 295-301
             // once the sums are known.
-            single.J1_1 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            single.J1_1 = WinSalTexts.Dictionar.GetText(22688);
             #endregion
             #region J1_2
-            single.J1_2 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            single.J1_2 = WinSalTexts.Dictionar.GetText(22688);
             #endregion
             #region J1_3
-            single.J1_3 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            single.J1_3 = WinSalTexts.Dictionar.GetText(22688);
             #endregion
             #region J1_4
-            single.J1_4 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            single.J1_4 = WinSalTexts.Dictionar.GetText(22688);
             #endregion
             #region J1_5
-            single.J1_5 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            single.J1_5 = WinSalTexts.Dictionar.GetText(22688);
             #endregion
 
             #region J2
-            single.J2_2 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            single.J2_3 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            single.J2_2 = WinSalTexts.Dictionar.GetText(22688);
+            single.J2_3 = WinSalTexts.Dictionar.GetText(22688);
             #endregion
             lstObiecte.Add(single);
 
@@ -363,12 +363,12 @@ namespace WinSal.Classes.Core.d_112.Anexe
                         lstObiecte.Add(new Anexa_4_5CMRowRaport
                         {
                             NrCrt = nrCrt.ToString(),
-                            NumePrenumeAsigurat = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8368), d112.asigurat[a].numeAsig, d112.asigurat[a].prenAsig),
+                            NumePrenumeAsigurat = string.Format(WinSalTexts.Dictionar.GetText(8368), d112.asigurat[a].numeAsig, d112.asigurat[a].prenAsig),
                             CNPAsigurat = d112.asigurat[a].cnpAsig,
                             CNPCopil = d112.asigurat[a].asiguratD[b].D_8,
-                            SerieNumarCertificat = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8368), d112.asigurat[a].asiguratD[b].D_1, d112.asigurat[a].asiguratD[b].D_2),
-                            SerieNumarCertificatInitial = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8368), d112.asigurat[a].asiguratD[b].D_3, d112.asigurat[a].asiguratD[b].D_4),
-                            CodIndemnizatie = d112.asigurat[a].asiguratD[b].D_9.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty)
+                            SerieNumarCertificat = string.Format(WinSalTexts.Dictionar.GetText(8368), d112.asigurat[a].asiguratD[b].D_1, d112.asigurat[a].asiguratD[b].D_2),
+                            SerieNumarCertificatInitial = string.Format(WinSalTexts.Dictionar.GetText(8368), d112.asigurat[a].asiguratD[b].D_3, d112.asigurat[a].asiguratD[b].D_4),
+                            CodIndemnizatie = d112.asigurat[a].asiguratD[b].D_9.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty)
                         });
                         nrCrt++;
                     }
@@ -394,7 +394,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
         /// </summary>
         static Anexa_4_5_Print_2_30()
         {
-            Luni = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406754), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406716), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406684), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406634), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23956), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406556), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406510), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406462), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406406), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406350), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406296), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(406242) };
+            Luni = new string[] { WinSalTexts.Dictionar.GetText(406754), WinSalTexts.Dictionar.GetText(406716), WinSalTexts.Dictionar.GetText(406684), WinSalTexts.Dictionar.GetText(406634), WinSalTexts.Dictionar.GetText(23956), WinSalTexts.Dictionar.GetText(406556), WinSalTexts.Dictionar.GetText(406510), WinSalTexts.Dictionar.GetText(406462), WinSalTexts.Dictionar.GetText(406406), WinSalTexts.Dictionar.GetText(406350), WinSalTexts.Dictionar.GetText(406296), WinSalTexts.Dictionar.GetText(406242) };
         }
     }
 }

@@ -381,7 +381,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // The risk-fund amount is worked out only when the declaration's dat field equals
             // 45070; in every other case it is zero. The value that ADatorat06 held before this
             // line is part of the base.
-            totalAsigurat.ADatorat06 = ((dUnica.angajator.dat != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) ? decimal.Zero : (Math.Round((bazaRiscAdaugata + totalAsigurat.ADatorat06 - bazaRiscScazuta) * tarifDeRisc, MidpointRounding.AwayFromZero)));
+            totalAsigurat.ADatorat06 = ((dUnica.angajator.dat != WinSalTexts.Dictionar.GetText(45070)) ? decimal.Zero : (Math.Round((bazaRiscAdaugata + totalAsigurat.ADatorat06 - bazaRiscScazuta) * tarifDeRisc, MidpointRounding.AwayFromZero)));
             FillSectionD(dUnica, medie1, medie2, medie3, medie4);
             FillSectionE1(totalAsigurat, dUnica, salariulMediuPeEconomie, procentCASConditiiNormale, medie3, medie5, medie6, medie8);
             // Each health amount is rounded on its own with Math.Round's default banker's

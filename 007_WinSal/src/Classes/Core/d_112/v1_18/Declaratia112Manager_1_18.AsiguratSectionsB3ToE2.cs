@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             item.B3_2 = _decimalManager.DecimalToString10(zileIncapacitateMuncaFAAMBPFsalMarfa);
             item.B3_3 = _decimalManager.DecimalToString10(zileIncapacitateMuncaFNUASSFsalMarfa);
             item.B3_4 = _decimalManager.DecimalToString10(persoana.ZileFAAMBP);
-            item.B3_5 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            item.B3_5 = WinSalTexts.Dictionar.GetText(22688);
 
             item.B3_6 = _decimalManager.DecimalToString10(persoana.TotalZileFNUASS);
             var totalZileFNUASS = persoana.TotalZileFNUASS;
@@ -99,7 +99,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             for (int i = 0; i < itemB1.Length; i++)
             {
-                if ((itemB1[i].B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) | itemB1[i].B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884))
+                if ((itemB1[i].B1_1 == WinSalTexts.Dictionar.GetText(45070)) | itemB1[i].B1_1 == WinSalTexts.Dictionar.GetText(195884))
                 {
                     decimal B4_3_TotalBaza_B1_10 = _decimalManager.DecimalParseExact(itemB1[i].B1_10);
                     B4_2_IndemnizatiePtS501 += _decimalManager.DecimalParseExact(itemB1[i].B1_9);
@@ -194,16 +194,16 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 item.D_4 = CM.NumarCMInitial;
             // A certificate without a grant date is reported with the current date and time,
             // formatted the same way as the period dates.
-            item.D_5 = CM.DataAcordare.HasValue ? CM.DataAcordare.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture) : DateTime.Now.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
+            item.D_5 = CM.DataAcordare.HasValue ? CM.DataAcordare.Value.ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture) : DateTime.Now.ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
             // PerioadaDeLa and PerioadaPanaLa must be set, otherwise .Value throws.
-            item.D_6 = CM.PerioadaDeLa.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
-            item.D_7 = CM.PerioadaPanaLa.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
+            item.D_6 = CM.PerioadaDeLa.Value.ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
+            item.D_7 = CM.PerioadaPanaLa.Value.ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
             if (!string.IsNullOrEmpty(CM.CNPCopil))
                 item.D_8 = CM.CNPCopil;
             // Removes a fixed text from the code, parses the rest as a short and shifts it down by
             // one to get the zero-based enum value; a non-numeric remainder throws
             // FormatException.
-            item.D_9 = (Str_codBoalaSType)(Convert.ToInt16(CM.CodIndemnizatie.Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830306), string.Empty)) - 1);
+            item.D_9 = (Str_codBoalaSType)(Convert.ToInt16(CM.CodIndemnizatie.Replace(WinSalTexts.Dictionar.GetText(6830306), string.Empty)) - 1);
             return item;
         }
 
@@ -247,13 +247,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
             }
             else
             {
-                item.E1_1 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E1_2 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E1_3 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E1_4 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E1_5 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E1_6 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E1_7 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                item.E1_1 = WinSalTexts.Dictionar.GetText(22688);
+                item.E1_2 = WinSalTexts.Dictionar.GetText(22688);
+                item.E1_3 = WinSalTexts.Dictionar.GetText(22688);
+                item.E1_4 = WinSalTexts.Dictionar.GetText(22688);
+                item.E1_5 = WinSalTexts.Dictionar.GetText(22688);
+                item.E1_6 = WinSalTexts.Dictionar.GetText(22688);
+                item.E1_7 = WinSalTexts.Dictionar.GetText(22688);
             }
 
             return item;
@@ -273,10 +273,10 @@ namespace WinSal.Classes.Core.d_112.v1_18
             }
             else
             {
-                item.E2_1 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E2_2 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E2_3 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                item.E2_4 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                item.E2_1 = WinSalTexts.Dictionar.GetText(22688);
+                item.E2_2 = WinSalTexts.Dictionar.GetText(22688);
+                item.E2_3 = WinSalTexts.Dictionar.GetText(22688);
+                item.E2_4 = WinSalTexts.Dictionar.GetText(22688);
             }
 
             return item;

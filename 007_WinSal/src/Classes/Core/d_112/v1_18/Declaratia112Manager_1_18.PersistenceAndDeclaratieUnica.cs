@@ -215,12 +215,12 @@ namespace WinSal.Classes.Core.d_112.v1_18
             dUnica.luna_r = statePlata.LunaAn.Month.ToString();
 
             // Pay statement type 2 marks the declaration as a correction.
-            dUnica.d_rec = statePlata.TipStatPlata == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            dUnica.d_rec = statePlata.TipStatPlata == 2 ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(22688);
             // The correction type is set only for the current session's period after 30 June 2012,
             // not the loaded statement's period.
-            if (dUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
+            if (dUnica.d_rec == WinSalTexts.Dictionar.GetText(45070) && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
             {
-                dUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+                dUnica.tip_rec = WinSalTexts.Dictionar.GetText(45070);
             }
         }
 
@@ -260,7 +260,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // TarifDeRisc must have a value, otherwise .Value throws; it is turned into a double
             // by text round-trip using the current culture.
             dUnica.angajator.tRisc = double.Parse(setareGenerala.TarifDeRisc.Value.ToString());
-            dUnica.angajator.dat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            dUnica.angajator.dat = WinSalTexts.Dictionar.GetText(45070);
 
             if (!string.IsNullOrEmpty(setareGenerala.CodCAEN))
             {
@@ -432,13 +432,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 // even (2.5 becomes 2).
                 asiguratE3Type.E3_8 = Convert.ToInt32(bazaCalcPens < 0 ? 0 : bazaCalcPens).ToString();
                 asiguratE3Type.E3_9 = Convert.ToInt32(bazaCalcPensCass + bazaCalcSanatate + bazaCalcSomaj < 0 ? 0 : bazaCalcPensCass + bazaCalcSanatate + bazaCalcSomaj).ToString();
-                asiguratE3Type.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                asiguratE3Type.E3_10 = WinSalTexts.Dictionar.GetText(22688);
                 asiguratE3Type.E3_14 = Convert.ToInt32(bazaCalcVenitNet < 0 ? 0 : bazaCalcVenitNet).ToString();
                 asiguratE3Type.E3_15 = Convert.ToInt32(bazaCalcImpozitVal < 0 ? 0 : bazaCalcImpozitVal).ToString();
                 int tmp = Convert.ToInt32(bazaCalcVenitNet - bazaCalcImpozitVal + statPlataDetRow.DeducerePersonala.Value + statPlataDetRow.AlteDeduceri.Value);
                 // A negative net after tax, plus deductions, is written as the NO marker instead
                 // of a number.
-                asiguratE3Type.E3_16 = tmp >= 0 ? tmp.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                asiguratE3Type.E3_16 = tmp >= 0 ? tmp.ToString() : WinSalTexts.Dictionar.GetText(22688);
                 retList.Add(asiguratE3Type);
             }
             //----------------!CAZUL 3
@@ -490,13 +490,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             e3Type.E3_8 = Convert.ToInt32((venitBrut - bazaCalc) < 0 ? 0 : venitBrut - bazaCalc).ToString();
             e3Type.E3_9 = Convert.ToInt32((pensie - bazaCalcCassPensie) + (sanatate - bazaCalcCassSanatate) + (somaj - bazaCalcCM) < 0 ? 0 : (pensie - bazaCalcCassPensie) + (sanatate - bazaCalcCassSanatate) + (somaj - bazaCalcCM)).ToString();
-            e3Type.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            e3Type.E3_10 = WinSalTexts.Dictionar.GetText(22688);
             e3Type.E3_14 = Convert.ToInt32(venitNet - bazaCalcImpozitVenitBC < 0 ? 0 : venitNet - bazaCalcImpozitVenitBC).ToString();
             e3Type.E3_15 = Convert.ToInt32((impozit - bazaCalcImpozit) < 0 ? 0 : impozit - bazaCalcImpozit).ToString();
             // E3_16 is derived from the already rounded strings, e.g. 2000 - 350 - 165 = 1485; a
             // negative result becomes the NO marker.
             int tmp = (int.Parse(e3Type.E3_8)) - int.Parse(e3Type.E3_9) - int.Parse(e3Type.E3_15);
-            e3Type.E3_16 = tmp >= 0 ? tmp.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            e3Type.E3_16 = tmp >= 0 ? tmp.ToString() : WinSalTexts.Dictionar.GetText(22688);
 
             // With no dated lines the main line is appended; otherwise it is put first so the
             // deductions set later land on it.
@@ -553,11 +553,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             e3Row.E3_8 = Convert.ToInt32(bazaCalcVenitBrut).ToString();
             e3Row.E3_9 = Convert.ToInt32(bazaCalcPensie + bazaCalcSanatate + bazaCalcSomaj).ToString();
-            e3Row.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            e3Row.E3_10 = WinSalTexts.Dictionar.GetText(22688);
             e3Row.E3_14 = Convert.ToInt32(bazaCalcVenitNet < 0 ? 0 : bazaCalcVenitNet).ToString();
             e3Row.E3_15 = Convert.ToInt32(bazaCalcImpozitDb < 0 ? 0 : bazaCalcImpozitDb).ToString();
             int tmp = Convert.ToInt32(bazaCalcVenitNet - bazaCalcImpozitDb);
-            e3Row.E3_16 = tmp >= 0 ? tmp.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            e3Row.E3_16 = tmp >= 0 ? tmp.ToString() : WinSalTexts.Dictionar.GetText(22688);
 
             // Running totals let the caller compare the sum of dated lines with the person's
             // gross.

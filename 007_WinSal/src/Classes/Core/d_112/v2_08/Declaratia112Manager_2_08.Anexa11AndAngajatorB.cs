@@ -315,7 +315,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // held in ADatorat06, less deducereRisc, times tarifRisc (already divided by 100).
             // Example: base 10000, prior 0, deduction 2000, rate 0.5% gives round(8000 * 0.005) =
             // 40.
-            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.dat != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)?decimal.Zero: Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * tarifRisc, MidpointRounding.AwayFromZero);
+            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.dat != WinSalTexts.Dictionar.GetText(45070)?decimal.Zero: Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * tarifRisc, MidpointRounding.AwayFromZero);
 
             AngajatorD(dUnica, suma1, suma2, suma3, suma4);
 

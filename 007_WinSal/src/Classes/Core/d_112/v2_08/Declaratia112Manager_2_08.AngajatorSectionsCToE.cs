@@ -229,7 +229,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         /// </summary>
         private static bool cp_AsiguratSALMapL(DataMapper.TotaluriAsigurat_2_08 totaluriAsigurat, ref decimal bazaA11Ag, ref decimal venitA13, ref decimal somajA9, ref decimal oreA5, ref int nrAsiguratiSomaj, ref int nrAsiguratiCas, ref int nrAsiguratiCI, AsiguratEduSALItem_2_08 angajatorSAL)
         {
-            bool isBp = angajatorSAL.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            bool isBp = angajatorSAL.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070);
             if (angajatorSAL.A != null)
             {
                 // decimal.Parse throws on an empty or non-numeric day count, unlike the TryParse
@@ -244,18 +244,18 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 nrAsiguratiCas = nrAsiguratiCas + (_DecimalManager.DecimalParseExact(tA.A_14) > 0 ? 1 : 0);
                 venitA13 = venitA13 + _DecimalManager.DecimalParseExact(tA.A_13);
                 decimal bazaA11 = _DecimalManager.DecimalParseExact(tA.A_11);
-                nrAsiguratiSomaj = nrAsiguratiSomaj + (angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tA.A_2 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) && (tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)) ? 1 : 0);
-                bazaA11Ag = bazaA11Ag + (isBp && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? bazaA11 : 0);
+                nrAsiguratiSomaj = nrAsiguratiSomaj + (angajatorSAL.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && tA.A_2 == WinSalTexts.Dictionar.GetText(22688) && (tA.A_1 == WinSalTexts.Dictionar.GetText(45070) || tA.A_1 == WinSalTexts.Dictionar.GetText(195884) || tA.A_1 == WinSalTexts.Dictionar.GetText(195890) || tA.A_1 == WinSalTexts.Dictionar.GetText(432736) || tA.A_1 == WinSalTexts.Dictionar.GetText(25200) || tA.A_1 == WinSalTexts.Dictionar.GetText(198736) || tA.A_1 == WinSalTexts.Dictionar.GetText(198764) || tA.A_1 == WinSalTexts.Dictionar.GetText(198792) || tA.A_1 == WinSalTexts.Dictionar.GetText(361088) || tA.A_1 == WinSalTexts.Dictionar.GetText(432768) || tA.A_1 == WinSalTexts.Dictionar.GetText(361104) || tA.A_1 == WinSalTexts.Dictionar.GetText(432800) || tA.A_1 == WinSalTexts.Dictionar.GetText(432808)) ? 1 : 0);
+                bazaA11Ag = bazaA11Ag + (isBp && tA.A_1 != WinSalTexts.Dictionar.GetText(432768) ? bazaA11 : 0);
                 totaluriAsigurat.Pensie += _DecimalManager.DecimalParseExact(tA.A_14);
                 totaluriAsigurat.Sanatate += _DecimalManager.DecimalParseExact(tA.A_12);
-                totaluriAsigurat.Somaj += angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)) ? _DecimalManager.DecimalParseExact(tA.A_10) : 0;
-                somajA9 = somajA9 + (angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) ? _DecimalManager.DecimalParseExact(tA.A_9) : 0);
+                totaluriAsigurat.Somaj += angajatorSAL.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && (tA.A_1 == WinSalTexts.Dictionar.GetText(45070) || tA.A_1 == WinSalTexts.Dictionar.GetText(195890) || tA.A_1 == WinSalTexts.Dictionar.GetText(432736) || tA.A_1 == WinSalTexts.Dictionar.GetText(25200) || tA.A_1 == WinSalTexts.Dictionar.GetText(198736) || tA.A_1 == WinSalTexts.Dictionar.GetText(198764) || tA.A_1 == WinSalTexts.Dictionar.GetText(198792) || tA.A_1 == WinSalTexts.Dictionar.GetText(361088) || tA.A_1 == WinSalTexts.Dictionar.GetText(432768) || tA.A_1 == WinSalTexts.Dictionar.GetText(361104) || tA.A_1 == WinSalTexts.Dictionar.GetText(432800) || tA.A_1 == WinSalTexts.Dictionar.GetText(432808)) ? _DecimalManager.DecimalParseExact(tA.A_10) : 0;
+                somajA9 = somajA9 + (angajatorSAL.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && tA.A_1 != WinSalTexts.Dictionar.GetText(125026) && tA.A_1 != WinSalTexts.Dictionar.GetText(195884) && tA.A_1 != WinSalTexts.Dictionar.GetText(153600) && tA.A_1 != WinSalTexts.Dictionar.GetText(432724) && tA.A_1 != WinSalTexts.Dictionar.GetText(432730) ? _DecimalManager.DecimalParseExact(tA.A_9) : 0);
                 // Above the same threshold of 85, the base added to ADatorat13 is raised to the
                 // prorated minimum under the same rules as in FillAngajatorC1. Below it, records
                 // of one code add nothing.
                 if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85)
                 {
-                    bool esteCmStatutDPind = tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736);
+                    bool esteCmStatutDPind = tA.A_1 == WinSalTexts.Dictionar.GetText(45070) || tA.A_1 == WinSalTexts.Dictionar.GetText(432736);
                     // A missing entry counts as after the period, so no minimum is applied for
                     // that employee.
                     bool esteCmAsigDupaPerioada = !_indexCache.ContainsKey(int.Parse(angajatorSAL.Asigurat.idAsig)) || _indexCache[int.Parse(angajatorSAL.Asigurat.idAsig)] > 1;
@@ -272,10 +272,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 }
                 else
                 {
-                    totaluriAsigurat.ADatorat13 += tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) ? bazaA11 : 0;
+                    totaluriAsigurat.ADatorat13 += tA.A_1 != WinSalTexts.Dictionar.GetText(432730) ? bazaA11 : 0;
                 }
                 oreA5 = oreA5 + _DecimalManager.DecimalParseExact(tA.A_5);
-                nrAsiguratiCI = nrAsiguratiCI + (angajatorSAL.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? 1 : 0);
+                nrAsiguratiCI = nrAsiguratiCI + (angajatorSAL.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070) && tA.A_1 != WinSalTexts.Dictionar.GetText(432768) ? 1 : 0);
             }
             return isBp;
         }
@@ -294,10 +294,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
             {
                 foreach (AsiguratB1Type tB1 in angajatorSAL.B1)
                 {
-                    nrAsiguratiSomajB1 = nrAsiguratiSomajB1 + (angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)) ? 1 : 0);
-                    nrAsiguratiCIB1 = nrAsiguratiCIB1 + (angajatorSAL.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? 1 : 0);
-                    areSomaj = tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800) || tB1.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808);
-                    areCas = tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724) && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730);
+                    nrAsiguratiSomajB1 = nrAsiguratiSomajB1 + (angajatorSAL.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && (tB1.B1_1 == WinSalTexts.Dictionar.GetText(45070) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(195890) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432736) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(25200) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(198736) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(198764) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(198792) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(361088) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432768) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(361104) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432800) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432808)) ? 1 : 0);
+                    nrAsiguratiCIB1 = nrAsiguratiCIB1 + (angajatorSAL.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070) && tB1.B1_1 != WinSalTexts.Dictionar.GetText(432768) ? 1 : 0);
+                    areSomaj = tB1.B1_1 == WinSalTexts.Dictionar.GetText(45070) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(195890) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432736) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(25200) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(198736) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(198764) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(198792) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(361088) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432768) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(361104) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432800) || tB1.B1_1 == WinSalTexts.Dictionar.GetText(432808);
+                    areCas = tB1.B1_1 != WinSalTexts.Dictionar.GetText(125026) && tB1.B1_1 != WinSalTexts.Dictionar.GetText(153600) && tB1.B1_1 != WinSalTexts.Dictionar.GetText(432724) && tB1.B1_1 != WinSalTexts.Dictionar.GetText(432730);
 
                     decimal veniAji = 0;
                     if (tB1.asiguratB11 != null && tB1.asiguratB11.Length > 0)
@@ -310,19 +310,19 @@ namespace WinSal.Classes.Core.d_112.v2_08
                                 bazaBfsB11 += _DecimalManager.DecimalParseExact(asiguratB11.B11_42);
                                 chBFS += _DecimalManager.DecimalParseExact(asiguratB11.B11_43);
                                 decimal cas2021 = _DecimalManager.DecimalParseExact(asiguratB11.B11_3);
-                                somajScAn += (isB && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && asiguratB11.B11_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? cas2021 : 0);
-                                pensLimAn = pensLimAn && asiguratB11.B11_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+                                somajScAn += (isB && tB1.B1_1 != WinSalTexts.Dictionar.GetText(195890) && tB1.B1_1 != WinSalTexts.Dictionar.GetText(153600) && asiguratB11.B11_1 == WinSalTexts.Dictionar.GetText(125026) ? cas2021 : 0);
+                                pensLimAn = pensLimAn && asiguratB11.B11_1 != WinSalTexts.Dictionar.GetText(125026);
                                 // For matching B11 codes, ADatorat13 is increased by C3_13 minus
                                 // C3_14 minus the B11 amount. It therefore depends on C3 totals
                                 // that were filled in earlier.
-                                totaluriAsigurat.ADatorat13 += asiguratB11.B11_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14 - cas2021 : 0;
+                                totaluriAsigurat.ADatorat13 += asiguratB11.B11_1 == WinSalTexts.Dictionar.GetText(125026) ? totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14 - cas2021 : 0;
                                 veniAji += _DecimalManager.DecimalParseExact(asiguratB11.B11_2);
                             }
                         }
                     }
                     // The health base is rounded per B1 entry, away from zero, and is added only
                     // when the unemployment flag matches.
-                    bazaCassB11 += angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) ? Math.Round(veniAji * datVenitCass50, MidpointRounding.AwayFromZero) : 0;
+                    bazaCassB11 += angajatorSAL.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) ? Math.Round(veniAji * datVenitCass50, MidpointRounding.AwayFromZero) : 0;
                 }
             }
         }

@@ -105,12 +105,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 asigurat_A.A_10 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
             // The health base is zero for the one employee type compared here; every other type
             // gets gross pay less the FNUASS and FAAMBP allowances.
-            asigurat_A.A_11 = _DecimalManager.DecimalToString10(asigurat_A.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? stat.VenitBrut + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP : 0);
+            asigurat_A.A_11 = _DecimalManager.DecimalToString10(asigurat_A.A_1 != WinSalTexts.Dictionar.GetText(432768) ? stat.VenitBrut + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP : 0);
             // A_11 is parsed back with Convert.ToInt32, so DecimalToString10 must produce a
             // whole-number string. A fractional string here would throw FormatException.
             asigurat_A.A_12 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero).ToString();
             asigurat_A.A_13 = _DecimalManager.DecimalToString10(asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) || asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096) ||
-                                                            asigurat_A.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || asigurat_A.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808) ? 0 : D);
+                                                            asigurat_A.A_1 == WinSalTexts.Dictionar.GetText(361104) || asigurat_A.A_1 == WinSalTexts.Dictionar.GetText(432808) ? 0 : D);
             asigurat_A.A_14 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero).ToString();
 
             return asigurat_A;

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Compute;
 using Compute.Row.StatPlata;
-using static sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82;
+using static WinSalTexts.Dictionar;
 using System.Globalization;
 
 namespace WinSal.Classes.Core.d_112.v2_08
@@ -44,7 +44,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             asigurat.B3_3 = _DecimalManager.DecimalToString10(TotalZileFNUASS);
             asigurat.B3_4 = _DecimalManager.DecimalToString10(selectedRow.ZileFAAMBP);
             // B3_5
-            asigurat.B3_5 = X6rr9Nv6Sw7(22688);
+            asigurat.B3_5 = GetText(22688);
             asigurat.B3_6 = _DecimalManager.DecimalToString10(selectedRow.TotalZileFNUASS);
             // Allowance is 35% of the average economy-wide salary per unit of _indexCount, per
             // FNUASS day, rounded half away from zero. Example: 10 days, salary 4000, divisor 20
@@ -85,7 +85,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // earlier rows are dropped from those two fields.
             for (int i = 0; i < itemB1.Length; i++)
             {
-                if (itemB1[i].B1_1 == X6rr9Nv6Sw7(45070) || itemB1[i].B1_1 == X6rr9Nv6Sw7(195884))
+                if (itemB1[i].B1_1 == GetText(45070) || itemB1[i].B1_1 == GetText(195884))
                 {
                     valB411 = _DecimalManager.DecimalParseExact(itemB1[i].B1_10);
                     valB41 += _DecimalManager.DecimalParseExact(itemB1[i].B1_9);
@@ -164,15 +164,15 @@ namespace WinSal.Classes.Core.d_112.v2_08
             if (!string.IsNullOrEmpty(certificateMedicale.SerieCMInitial)) asigurat.D_3 = certificateMedicale.SerieCMInitial;
             if (!string.IsNullOrEmpty(certificateMedicale.NumarCMInitial)) asigurat.D_4 = certificateMedicale.NumarCMInitial;
             // A missing grant date falls back to the current date rather than leaving D_5 empty.
-            asigurat.D_5 = certificateMedicale.DataAcordare.HasValue ? certificateMedicale.DataAcordare.Value.ToString(X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture) : DateTime.Now.ToString(X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
-            asigurat.D_6 = certificateMedicale.PerioadaDeLa.Value.ToString(X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
-            asigurat.D_7 = certificateMedicale.PerioadaPanaLa.Value.ToString(X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
-            asigurat.D_22 = certificateMedicale.DataAviz.HasValue ? certificateMedicale.DataAviz.Value.ToString(X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture) : null;
+            asigurat.D_5 = certificateMedicale.DataAcordare.HasValue ? certificateMedicale.DataAcordare.Value.ToString(GetText(17098), CultureInfo.InvariantCulture) : DateTime.Now.ToString(GetText(17098), CultureInfo.InvariantCulture);
+            asigurat.D_6 = certificateMedicale.PerioadaDeLa.Value.ToString(GetText(17098), CultureInfo.InvariantCulture);
+            asigurat.D_7 = certificateMedicale.PerioadaPanaLa.Value.ToString(GetText(17098), CultureInfo.InvariantCulture);
+            asigurat.D_22 = certificateMedicale.DataAviz.HasValue ? certificateMedicale.DataAviz.Value.ToString(GetText(17098), CultureInfo.InvariantCulture) : null;
             if (!string.IsNullOrEmpty(certificateMedicale.CNPCopil)) asigurat.D_8 = certificateMedicale.CNPCopil;
             // The code has a text part removed, is parsed as a number and is shifted down by one
             // to index the enum, so code 1 maps to the first member. A non-numeric remainder
             // throws.
-            asigurat.D_9 = (Str_codBoalaSType)(Convert.ToInt16(certificateMedicale.CodIndemnizatie.Replace(X6rr9Nv6Sw7(6830306), string.Empty)) - 1);
+            asigurat.D_9 = (Str_codBoalaSType)(Convert.ToInt16(certificateMedicale.CodIndemnizatie.Replace(GetText(6830306), string.Empty)) - 1);
             return asigurat;
         }
 
@@ -230,13 +230,13 @@ namespace WinSal.Classes.Core.d_112.v2_08
             }
             else
             {
-                asigurat.E1_1 = X6rr9Nv6Sw7(22688);
-                asigurat.E1_2 = X6rr9Nv6Sw7(22688);
-                asigurat.E1_3 = X6rr9Nv6Sw7(22688);
-                asigurat.E1_4 = X6rr9Nv6Sw7(22688);
-                asigurat.E1_5 = X6rr9Nv6Sw7(22688);
-                asigurat.E1_6 = X6rr9Nv6Sw7(22688);
-                asigurat.E1_7 = X6rr9Nv6Sw7(22688);
+                asigurat.E1_1 = GetText(22688);
+                asigurat.E1_2 = GetText(22688);
+                asigurat.E1_3 = GetText(22688);
+                asigurat.E1_4 = GetText(22688);
+                asigurat.E1_5 = GetText(22688);
+                asigurat.E1_6 = GetText(22688);
+                asigurat.E1_7 = GetText(22688);
             }
             return asigurat;
         }
@@ -255,10 +255,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
             }
             else
             {
-                asigurat.E2_1 = X6rr9Nv6Sw7(22688);
-                asigurat.E2_2 = X6rr9Nv6Sw7(22688);
-                asigurat.E2_3 = X6rr9Nv6Sw7(22688);
-                asigurat.E2_4 = X6rr9Nv6Sw7(22688);
+                asigurat.E2_1 = GetText(22688);
+                asigurat.E2_2 = GetText(22688);
+                asigurat.E2_3 = GetText(22688);
+                asigurat.E2_4 = GetText(22688);
             }
             return asigurat;
         }

@@ -19,16 +19,16 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [MethodImpl(MethodImplOptions.NoInlining)]
         static Declaratia112Manager_2_08()
         {
-            _campuri1 = new string[6] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
-            _campuri2 = new string[2] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
-            _campuri3 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };
-            _campuri4 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) };
-            _campuri5 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) };
-            _campuri6 = new string[6] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830248), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830264) };
-            _campuri7 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) };
+            _campuri1 = new string[6] { WinSalTexts.Dictionar.GetText(45070), WinSalTexts.Dictionar.GetText(153600), WinSalTexts.Dictionar.GetText(432724), WinSalTexts.Dictionar.GetText(198792), WinSalTexts.Dictionar.GetText(361080), WinSalTexts.Dictionar.GetText(361088) };
+            _campuri2 = new string[2] { WinSalTexts.Dictionar.GetText(432730), WinSalTexts.Dictionar.GetText(198736) };
+            _campuri3 = new string[1] { WinSalTexts.Dictionar.GetText(432736) };
+            _campuri4 = new string[1] { WinSalTexts.Dictionar.GetText(25200) };
+            _campuri5 = new string[1] { WinSalTexts.Dictionar.GetText(361096) };
+            _campuri6 = new string[6] { WinSalTexts.Dictionar.GetText(125026), WinSalTexts.Dictionar.GetText(6830248), WinSalTexts.Dictionar.GetText(195884), WinSalTexts.Dictionar.GetText(6830256), WinSalTexts.Dictionar.GetText(195890), WinSalTexts.Dictionar.GetText(6830264) };
+            _campuri7 = new string[1] { WinSalTexts.Dictionar.GetText(198764) };
             _campuri8 = new string[0];
             _campuri9 = new string[0];
-            _campuri10 = new string[2] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
+            _campuri10 = new string[2] { WinSalTexts.Dictionar.GetText(45070), WinSalTexts.Dictionar.GetText(195884) };
             _indexCache = new Dictionary<int, int>();
             _indexCount = 0;
 
@@ -68,12 +68,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 asigurat.numeAsig = angajat.Nume;
                 asigurat.prenAsig = angajat.Prenume;
                 if (angajat.DataAngajare.HasValue)
-                    asigurat.dataAng = angajat.DataAngajare.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
+                    asigurat.dataAng = angajat.DataAngajare.Value.ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
                 if (angajat.DataPlecare.HasValue)
-                    asigurat.dataSf = angajat.DataPlecare.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
-                asigurat.asigCI = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
-                asigurat.asigSO = !angajat.IDNomPensionar.HasValue || angajat.IDNomPensionar == 1 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
-                asigurat.asigScu = angajat.IDNomScutireImpozit == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : null;
+                    asigurat.dataSf = angajat.DataPlecare.Value.ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
+                asigurat.asigCI = WinSalTexts.Dictionar.GetText(45070);
+                asigurat.asigSO = !angajat.IDNomPensionar.HasValue || angajat.IDNomPensionar == 1 ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(125026);
+                asigurat.asigScu = angajat.IDNomScutireImpozit == 2 ? WinSalTexts.Dictionar.GetText(45070) : null;
                 NomCASRow casaSanatate = SafeParseCasStatus(angajat.IdNomCJAS);
                 if (casaSanatate != null)
                 {
@@ -140,7 +140,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         // Every certificate type id must be present in _cacheTipuriCM, otherwise the
                         // dictionary lookup throws.
                         TipuriCMRow tipCM = _cacheTipuriCM[cm.IdTipCM];
-                        if (tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) && tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) && tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574))
+                        if (tipCM.CodMedicalLegislatie != WinSalTexts.Dictionar.GetText(198522) && tipCM.CodMedicalLegislatie != WinSalTexts.Dictionar.GetText(198548) && tipCM.CodMedicalLegislatie != WinSalTexts.Dictionar.GetText(198574))
                         {
                             AsiguratDType rand = D1(cm);
                             if (asigurat.asiguratD == null)
@@ -164,7 +164,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // the value computed before this change.
                     if (zileCM >= WinSal.Classes.Globals.NrZileLucratoare)
                     {
-                        asigurat.asigSO = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+                        asigurat.asigSO = WinSalTexts.Dictionar.GetText(125026);
                     }
                 }
 
@@ -239,10 +239,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 totaluriAsigurat112.Sanatate += _DecimalManager.DecimalParseExact(b4.B4_6);
                 // Unemployment and the B4_8 total only take persons whose asigSO still has the
                 // default value, which also excludes people turned over by a full month of leave.
-                if (item.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && aplicaSomaj)
+                if (item.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && aplicaSomaj)
                     totaluriAsigurat112.Somaj += _DecimalManager.DecimalParseExact(b4.B4_4);
 
-                if (item.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && aplicaB4_7)
+                if (item.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && aplicaB4_7)
                     asiguratB4_8_suma += _DecimalManager.DecimalParseExact(b4.B4_3);
 
                 totaluriAsigurat112.ADatorat13 += zileasigurat;
@@ -280,8 +280,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 totaluriAsigurat112.Pensie += pensie.Contains(c.C_1) ? _DecimalManager.DecimalParseExact(c.C_11) : 0;
                 totaluriAsigurat112.Sanatate += c.C_1 == Int_asigTypeCSType.Item14 ? _DecimalManager.DecimalParseExact(c.C_11) : 0;
 
-                asiguratB1_7_suma += item.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && c.C_1 == Int_asigTypeCSType.Item17 ? 1 : 0;
-                asiguratB1_11_suma += item.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (c.C_1 == Int_asigTypeCSType.Item2 || c.C_1 == Int_asigTypeCSType.Item11) && campul8 + campul4 > 0 ? 1 : 0;
+                asiguratB1_7_suma += item.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && c.C_1 == Int_asigTypeCSType.Item17 ? 1 : 0;
+                asiguratB1_11_suma += item.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070) && (c.C_1 == Int_asigTypeCSType.Item2 || c.C_1 == Int_asigTypeCSType.Item11) && campul8 + campul4 > 0 ? 1 : 0;
                 asiguratB1_12_suma += c.C_1 == Int_asigTypeCSType.Item2 || c.C_1 == Int_asigTypeCSType.Item13 || c.C_1 == Int_asigTypeCSType.Item14 ? 1 : 0;
                 asiguratB1_13_suma += c.C_1 == Int_asigTypeCSType.Item2 ? campul8 : 0;
 

@@ -240,7 +240,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     E3_8 = Convert.ToInt32(e31BaseCAS < decimal.Zero ? decimal.Zero : e31BaseCAS).ToString(),
                     E3_9 = Convert.ToInt32(e3PensiePlatita + e3SanatatePlatita + e3SomajPlatit < decimal.Zero ?
                         decimal.Zero : e3PensiePlatita + e3SanatatePlatita + e3SomajPlatit).ToString(),
-                    E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
+                    E3_10 = WinSalTexts.Dictionar.GetText(22688),
                     E3_14 = Convert.ToInt32(e31VenitBC < decimal.Zero ? decimal.Zero : e31VenitBC).ToString(),
                     E3_15 = Convert.ToInt32(e3ImpozitlPlatit < decimal.Zero ? decimal.Zero : e3ImpozitlPlatit).ToString(),
                     E3_16 = 
@@ -253,7 +253,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                                 (e31VenitBC - e3ImpozitlPlatit) +
                                 statDetRow.DeducerePersonala.Value +
                                 statDetRow.AlteDeduceri.Value).ToString()
-                            : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688)
+                            : WinSalTexts.Dictionar.GetText(22688)
                 };
 
 
@@ -317,7 +317,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 decimal.Zero : (e3PensiePlatita - totalPensie) + (e3SanatatePlatita - totalSanatate) +
                 (e3SomajPlatit - totalSomaj)).ToString();
 
-            e3LastElement.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            e3LastElement.E3_10 = WinSalTexts.Dictionar.GetText(22688);
 
             e3LastElement.E3_14 = Convert.ToInt32(e3VenitBC - totalVenitBC < decimal.Zero ? 
                 decimal.Zero : e3VenitBC - totalVenitBC).ToString();
@@ -329,7 +329,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             int result = Int32.Parse(e3LastElement.E3_8) - Int32.Parse(e3LastElement.E3_9) - 
                     Int32.Parse(e3LastElement.E3_15);
             // A negative result is not written as a number.
-            e3LastElement.E3_16 = result >= 0 ? result.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            e3LastElement.E3_16 = result >= 0 ? result.ToString() : WinSalTexts.Dictionar.GetText(22688);
                     
 
             // With no secondary elements the list is empty, so adding and inserting give the same
@@ -403,14 +403,14 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             returnE3Element.E3_9 = Convert.ToInt32(e3PensiePlatita + e3SanatatePlatita + e3SomajPlatit).ToString();
            
-            returnE3Element.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            returnE3Element.E3_10 = WinSalTexts.Dictionar.GetText(22688);
        
             returnE3Element.E3_14 = Convert.ToInt32(e3VenitBC < decimal.Zero ? decimal.Zero : e3VenitBC).ToString();
             returnE3Element.E3_15 = Convert.ToInt32(e3ImpozitlPlatit < decimal.Zero ?
                 decimal.Zero : e3ImpozitlPlatit).ToString();
 
             int result = Convert.ToInt32(e3VenitBC - e3ImpozitlPlatit);
-            returnE3Element.E3_16 = result >= 0 ? result.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            returnE3Element.E3_16 = result >= 0 ? result.ToString() : WinSalTexts.Dictionar.GetText(22688);
 
             // The totals are passed by reference so the caller can subtract them from the person's
             // row totals in the remainder element.
@@ -738,9 +738,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), 
                         "-" + obligPlata.Valoare);
                 
-                lReturn.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                lReturn.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                lReturn.A_plata = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                lReturn.A_datorat = WinSalTexts.Dictionar.GetText(22688);
+                lReturn.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
+                lReturn.A_plata = WinSalTexts.Dictionar.GetText(22688);
 
             return lReturn;
             
@@ -794,7 +794,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Going through ToString and double.Parse depends on the current culture's decimal
             // separator.
             declUnica.angajator.tRisc = double.Parse(setareGeneralaRow.TarifDeRisc.Value.ToString());
-            declUnica.angajator.dat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            declUnica.angajator.dat = WinSalTexts.Dictionar.GetText(45070);
             // An empty activity code leaves the field unset instead of making Enum.Parse throw.
             if (!String.IsNullOrEmpty(setareGeneralaRow.CodCAEN))
             {
@@ -816,12 +816,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
             declUnica.an_r = statPlataRow.LunaAn.Year.ToString();
             declUnica.luna_r = statPlataRow.LunaAn.Month.ToString();
             // Statement type 2 selects the other d_rec value.
-            declUnica.d_rec = statPlataRow.TipStatPlata == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            declUnica.d_rec = statPlataRow.TipStatPlata == 2 ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(22688);
 
             // tip_rec is set only for that type and only for months after 30 June 2012.
-            if (declUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && Globals.GetStatPlata().LunaAn > new DateTime(2012, 6, 30)) // Centralizator complementar
+            if (declUnica.d_rec == WinSalTexts.Dictionar.GetText(45070) && Globals.GetStatPlata().LunaAn > new DateTime(2012, 6, 30)) // Centralizator complementar
             {
-                declUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+                declUnica.tip_rec = WinSalTexts.Dictionar.GetText(45070);
             }
         }
 

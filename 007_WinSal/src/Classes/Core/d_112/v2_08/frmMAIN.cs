@@ -120,7 +120,7 @@ public class frmMAIN {
             serializer.Serialize(writer, this);
             writer.Flush();
 
-            builder.Insert(0, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830352));
+            builder.Insert(0, WinSalTexts.Dictionar.GetText(6830352));
             return builder.ToString();
         }
     }
@@ -140,8 +140,8 @@ public class frmMAIN {
         frmMAINVariabile variabile = new frmMAINVariabile();
         variabile.tfNZL = Globals.NrZileLucratoare.ToString();
         variabile.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
-        variabile.S_oug85 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-        variabile.S_plcomp = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+        variabile.S_oug85 = WinSalTexts.Dictionar.GetText(22688);
+        variabile.S_plcomp = WinSalTexts.Dictionar.GetText(22688);
         Variabile = new frmMAINVariabile[] { variabile };
     }
 
@@ -152,15 +152,15 @@ public class frmMAIN {
     frmMAINSbfrmPage1Ang pageAng = new frmMAINSbfrmPage1Ang();
     frmMAINSbfrmPage1AngSfmIdentif identif = new frmMAINSbfrmPage1AngSfmIdentif();
     identif.d_rec = dUnica.d_rec.ToString();
-    identif.luna_r = short.Parse(dUnica.luna_r) < (short)10 ? (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) + dUnica.luna_r) : dUnica.luna_r.ToString();
+    identif.luna_r = short.Parse(dUnica.luna_r) < (short)10 ? (WinSalTexts.Dictionar.GetText(22688) + dUnica.luna_r) : dUnica.luna_r.ToString();
     identif.an_r = dUnica.an_r.ToString();
     identif.den = dUnica.angajator.den;
     identif.adrFisc = dUnica.angajator.adrFisc;
     identif.telFisc = dUnica.angajator.telFisc;
     identif.faxFisc = dUnica.angajator.faxFisc;
     identif.mailFisc = dUnica.angajator.mailFisc;
-    identif.tRisc = dUnica.angajator.tRisc.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(117472), System.Globalization.CultureInfo.InvariantCulture);
-    identif.caen = dUnica.angajator.caen.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
+    identif.tRisc = dUnica.angajator.tRisc.ToString(WinSalTexts.Dictionar.GetText(117472), System.Globalization.CultureInfo.InvariantCulture);
+    identif.caen = dUnica.angajator.caen.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
     identif.cif = dUnica.angajator.cif;
     pageAng.sfmIdentif = new frmMAINSbfrmPage1AngSfmIdentif[1] { identif };
     frmMAINSbfrmPage1AngSfmIdentif2 identif2 = new frmMAINSbfrmPage1AngSfmIdentif2();
@@ -178,8 +178,8 @@ public class frmMAIN {
     {
       pageAng.sfmSectAVal[k] = new frmMAINSbfrmPage1AngSfmSectAVal();
       pageAng.sfmSectAVal[k].nrcrt = (k + 1).ToString();
-      pageAng.sfmSectAVal[k].A_codOblig = dUnica.angajator.angajatorA[k].A_codOblig.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
-      pageAng.sfmSectAVal[k].codbuget = dUnica.angajator.angajatorA[k].A_codBugetar.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
+      pageAng.sfmSectAVal[k].A_codOblig = dUnica.angajator.angajatorA[k].A_codOblig.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
+      pageAng.sfmSectAVal[k].codbuget = dUnica.angajator.angajatorA[k].A_codBugetar.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
       pageAng.sfmSectAVal[k].a_datorat = dUnica.angajator.angajatorA[k].A_datorat;
       pageAng.sfmSectAVal[k].a_deductibil = dUnica.angajator.angajatorA[k].A_deductibil;
       pageAng.sfmSectAVal[k].a_plata = dUnica.angajator.angajatorA[k].A_plata;
@@ -209,12 +209,12 @@ public class frmMAIN {
             sfmDateIdentif.cnp_asig = dUnica.asigurat[z].cnpAsig;
             sfmDateIdentif.Nume_asig = dUnica.asigurat[z].numeAsig;
             sfmDateIdentif.Pren_asig = dUnica.asigurat[z].prenAsig;
-            sfmDateIdentif.Data_ang = Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataAng) == null ? string.Empty : Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataAng).Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6810928), System.Globalization.CultureInfo.InvariantCulture);
+            sfmDateIdentif.Data_ang = Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataAng) == null ? string.Empty : Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataAng).Value.ToString(WinSalTexts.Dictionar.GetText(6810928), System.Globalization.CultureInfo.InvariantCulture);
             sfmDateIdentif.Casa_sn = dUnica.asigurat[z].casaSn.ToString();
             sfmDateIdentif.Cnp_ant = dUnica.asigurat[z].cnpAnt;
             sfmDateIdentif.Nume_ant = dUnica.asigurat[z].numeAnt;
             sfmDateIdentif.Pre_ant = dUnica.asigurat[z].prenAnt;
-            sfmDateIdentif.Data_sf = Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataSf) == null ? string.Empty : Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataSf).Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6810928), System.Globalization.CultureInfo.InvariantCulture);
+            sfmDateIdentif.Data_sf = Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataSf) == null ? string.Empty : Compute.DateTimeManager.DateFromStringMMHHyyyyPoint(dUnica.asigurat[z].dataSf).Value.ToString(WinSalTexts.Dictionar.GetText(6810928), System.Globalization.CultureInfo.InvariantCulture);
             sfmDateIdentif.Asig_ci = dUnica.asigurat[z].asigCI.ToString();
             sfmDateIdentif.Asig_so = dUnica.asigurat[z].asigSO.ToString();
             sfmDateIdentif.idAsig = dUnica.asigurat[z].idAsig.ToString();
@@ -253,23 +253,23 @@ public class frmMAIN {
 
             frmMAINSbfrmPage1AsigSfmButoane sfmButoane = new frmMAINSbfrmPage1AsigSfmButoane();
             sfmButoane.tfNZL = Globals.NrZileLucratoare.ToString();
-            sfmButoane.flag = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            sfmButoane.flag = WinSalTexts.Dictionar.GetText(45070);
             sfmButoane.rbl2 = new frmMAINSrbl2();
-            sfmButoane.rbl2.rbA = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            sfmButoane.rbl2.rbB = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            sfmButoane.rbl2.rbC = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            sfmButoane.rbl2.rbA = WinSalTexts.Dictionar.GetText(22688);
+            sfmButoane.rbl2.rbB = WinSalTexts.Dictionar.GetText(22688);
+            sfmButoane.rbl2.rbC = WinSalTexts.Dictionar.GetText(22688);
             bool flag2 = false;
             if (it.asiguratA != null && it.asiguratA != null)
             {
                 flag2 = true;
                 LoadSectiuneaA(it.asiguratA, sbfrmPage1Asig[z]);
-                sfmButoane.rbl = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
-                sfmButoane.rbl2.rbA = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+                sfmButoane.rbl = WinSalTexts.Dictionar.GetText(45070);
+                sfmButoane.rbl2.rbA = WinSalTexts.Dictionar.GetText(45070);
             }
             if (!flag2)
             {
-                sfmButoane.rbl = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
-                sfmButoane.rbl2.rbB = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+                sfmButoane.rbl = WinSalTexts.Dictionar.GetText(125026);
+                sfmButoane.rbl2.rbB = WinSalTexts.Dictionar.GetText(45070);
                 frmMAINSbfrmPage1AsigSbfrmSectiuneaB sectiuneaB = new frmMAINSbfrmPage1AsigSbfrmSectiuneaB();
                 LoadSectiuneaB1(it.asiguratB1, sectiuneaB);
                 LoadSectiuneaB2(it.asiguratB2, sectiuneaB);
@@ -406,7 +406,7 @@ public class frmMAIN {
             item.D_6 = asiguratD[i].D_6;
             item.D_7 = asiguratD[i].D_7;
             item.D_8 = asiguratD[i].D_8;
-            item.D_9 = asiguratD[i].D_9.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
+            item.D_9 = asiguratD[i].D_9.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
             item.D_10 = asiguratD[i].D_10.ToString();
             item.D_11 = asiguratD[i].D_11;
             item.D_12 = asiguratD[i].D_12;
@@ -416,7 +416,7 @@ public class frmMAIN {
             item.D_16 = asiguratD[i].D_16;
             item.D_17 = asiguratD[i].D_17;
             item.D_18 = asiguratD[i].D_18;
-            item.D_19 = asiguratD[i].D_19.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(117472), System.Globalization.CultureInfo.InvariantCulture);
+            item.D_19 = asiguratD[i].D_19.ToString(WinSalTexts.Dictionar.GetText(117472), System.Globalization.CultureInfo.InvariantCulture);
             item.D_20 = asiguratD[i].D_20;
             item.D_21 = asiguratD[i].D_21;
             list.Add(item);
@@ -473,13 +473,13 @@ public class frmMAIN {
             sectiuneaE.sbfrmSectiuneaE3[i].E3_4 = asiguratE3[i].E3_4.ToString();
             sectiuneaE.sbfrmSectiuneaE3[i].E3_5 = asiguratE3[i].E3_5;
             sectiuneaE.sbfrmSectiuneaE3[i].E3_6 = asiguratE3[i].E3_6;
-            if (asiguratE3[i].E3_4.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(288608))
+            if (asiguratE3[i].E3_4.ToString() == WinSalTexts.Dictionar.GetText(288608))
             {
                 sectiuneaE.sbfrmSectiuneaE3[i].E3_7 = string.Empty;
             }
             else
             {
-                sectiuneaE.sbfrmSectiuneaE3[i].E3_7 = asiguratE3[i].E3_7.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), "");
+                sectiuneaE.sbfrmSectiuneaE3[i].E3_7 = asiguratE3[i].E3_7.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), "");
             }
             sectiuneaE.sbfrmSectiuneaE3[i].E3_8 = asiguratE3[i].E3_8;
             sectiuneaE.sbfrmSectiuneaE3[i].E3_9 = asiguratE3[i].E3_9.ToString();

@@ -2,7 +2,7 @@ using Compute;
 using Compute.Row.StatPlata;
 using EduPayOUG48.Entities.DomainEntities;
 using EduSal.DataAccessLayer;
-using sBr59fqZl5vQoBePYge;
+using WinSalTexts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -57,11 +57,11 @@ namespace WinSal.Classes.Core.d_112.v2_10
             {
                 // Five obligation codes are left out of annex 1; every other code from the
                 // reference list gets a row, in list order.
-                if ((lstObligatiiPlata[i].Valoare != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258190)) &&
-                (lstObligatiiPlata[i].Valoare != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258200)) &&
-                (lstObligatiiPlata[i].Valoare != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830312)) &&
-                (lstObligatiiPlata[i].Valoare != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258220)) &&
-                (lstObligatiiPlata[i].Valoare != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258230)))
+                if ((lstObligatiiPlata[i].Valoare != WinSalTexts.Dictionar.GetText(258190)) &&
+                (lstObligatiiPlata[i].Valoare != WinSalTexts.Dictionar.GetText(258200)) &&
+                (lstObligatiiPlata[i].Valoare != WinSalTexts.Dictionar.GetText(6830312)) &&
+                (lstObligatiiPlata[i].Valoare != WinSalTexts.Dictionar.GetText(258220)) &&
+                (lstObligatiiPlata[i].Valoare != WinSalTexts.Dictionar.GetText(258230)))
                 {
                     AngajatorAType angajatorAItem = NewAngajatorAType(lstObligatiiPlata[i], ref totalPlata, dUnicaEdusal, totalAsigurat);
                     lstAngajatorA.Add(angajatorAItem);
@@ -94,21 +94,21 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // The budget code is stored either with or without the prefix; the prefix is added
             // only when missing so the value matches an enum member. Enum.Parse throws for a code
             // that has no member.
-            if (obligPlata.CodBugetar.Contains(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914)))
+            if (obligPlata.CodBugetar.Contains(WinSalTexts.Dictionar.GetText(256914)))
             {
                 angajatorAItem.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), obligPlata.CodBugetar);
             }
             else
             {
-                angajatorAItem.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914) + obligPlata.CodBugetar);
+                angajatorAItem.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), WinSalTexts.Dictionar.GetText(256914) + obligPlata.CodBugetar);
             }
-            angajatorAItem.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914) + obligPlata.Valoare);
+            angajatorAItem.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), WinSalTexts.Dictionar.GetText(256914) + obligPlata.Valoare);
 
             // The three amount columns start at the same default value; the overload that computes
             // amounts overwrites only those it handles.
-            angajatorAItem.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            angajatorAItem.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            angajatorAItem.A_plata = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            angajatorAItem.A_datorat = WinSalTexts.Dictionar.GetText(22688);
+            angajatorAItem.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
+            angajatorAItem.A_plata = WinSalTexts.Dictionar.GetText(22688);
             return angajatorAItem;
         }
 
@@ -119,15 +119,15 @@ namespace WinSal.Classes.Core.d_112.v2_10
             dUnica.luna_r = curStatPlata.LunaAn.Month.ToString();
             // Payroll type 2 marks the declaration as a correction; every other type gets the
             // default flag.
-            dUnica.d_rec = curStatPlata.TipStatPlata == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            dUnica.d_rec = curStatPlata.TipStatPlata == 2 ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(22688);
 
-            if (dUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070))
+            if (dUnica.d_rec == WinSalTexts.Dictionar.GetText(45070))
             {
                 // The correction type is only set for school years whose month is after 30 June
                 // 2012.
                 if (Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
                 {
-                    dUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+                    dUnica.tip_rec = WinSalTexts.Dictionar.GetText(45070);
                 }
             }
         }
@@ -164,7 +164,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             dUnica.nume_declar = setareGeneralaRow.NumeReprezentantLegal;
             dUnica.prenume_declar = setareGeneralaRow.PrenumeReprezentantLegal;
             dUnica.functie_declar = setareGeneralaRow.FunctieReprezentantLegal;
-            dUnica.angajator.datCAM = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            dUnica.angajator.datCAM = WinSalTexts.Dictionar.GetText(45070);
 
             // An empty CAEN code leaves caen unset; a non-empty code that matches no enum member
             // throws.
@@ -221,7 +221,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             //fill datorat column for each
             string valoare = obligPlata.Valoare;
-            if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(296716))   // CAS
+            if (valoare == WinSalTexts.Dictionar.GetText(296716))   // CAS
             {
                 angajatorAItem.A_datorat = conv.DecimalToString10(total.C1_t3 + total.E1_ct);
                 // The deductible part is capped at the amount owed, so the CAS payment never goes
@@ -229,25 +229,25 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // plata 0.
                 angajatorAItem.A_deductibil = conv.DecimalToString10(Math.Min(total.C3_aj_suma, total.C1_t3 + total.E1_ct));
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830322))   // Pensie
+            else if (valoare == WinSalTexts.Dictionar.GetText(6830322))   // Pensie
             {
                 angajatorAItem.A_datorat = conv.DecimalToString10(total.Pensie);
-                angajatorAItem.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                angajatorAItem.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(296726)) // CCI
+            else if (valoare == WinSalTexts.Dictionar.GetText(296726)) // CCI
             {
-                angajatorAItem.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                angajatorAItem.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                angajatorAItem.A_datorat = WinSalTexts.Dictionar.GetText(22688);
+                angajatorAItem.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(296756))
+            else if (valoare == WinSalTexts.Dictionar.GetText(296756))
             {
                 angajatorAItem.A_datorat = conv.DecimalToString10(total.Somaj);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830332))
+            else if (valoare == WinSalTexts.Dictionar.GetText(6830332))
             {
                 angajatorAItem.A_datorat = conv.DecimalToString10(total.Sanatate);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(296776))
+            else if (valoare == WinSalTexts.Dictionar.GetText(296776))
             {
                 // Base is ADatorat13 plus C3_13 minus C3_14, then multiplied by the FondSanatate
                 // rate and rounded half away from zero, so 100.5 becomes 101 rather than the
@@ -256,15 +256,15 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 sanatateAngajatorDatorat34 = Math.Round(sanatateAngajatorDatorat34 * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                 angajatorAItem.A_datorat = conv.DecimalToString10(sanatateAngajatorDatorat34);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(296816)) // Fond risc
+            else if (valoare == WinSalTexts.Dictionar.GetText(296816)) // Fond risc
             {
-                angajatorAItem.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                angajatorAItem.A_datorat = WinSalTexts.Dictionar.GetText(22688);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(296886))   // CASS
+            else if (valoare == WinSalTexts.Dictionar.GetText(296886))   // CASS
             {
-                angajatorAItem.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                angajatorAItem.A_datorat = WinSalTexts.Dictionar.GetText(22688);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(258210))    // Conditii de munca
+            else if (valoare == WinSalTexts.Dictionar.GetText(258210))    // Conditii de munca
             {
                 // The contribution is C4_baza times the work insurance rate, rounded half away
                 // from zero to whole units.
@@ -272,12 +272,12 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 var total_d2u_131 = totalD2U_134;
                 angajatorAItem.A_datorat = conv.DecimalToString10(total_d2u_131);
             }
-            else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830342))    // Drepturi Art 32
+            else if (valoare == WinSalTexts.Dictionar.GetText(6830342))    // Drepturi Art 32
             {
                 // Column III comes from the F1 section amount read at the start, or zero when the
                 // employer or F1 section is missing.
                 angajatorAItem.A_datorat = conv.DecimalToString10(colIII);
-                angajatorAItem.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                angajatorAItem.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
             }
 
             // A_plata is always datorat minus deductibil, and that difference is what feeds the

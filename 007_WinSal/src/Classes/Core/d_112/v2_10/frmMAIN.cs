@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             {
                 serializer.Serialize(writer, this);
                 writer.Flush();
-                sb.Insert(0, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830352));
+                sb.Insert(0, WinSalTexts.Dictionar.GetText(6830352));
                 return sb.ToString();
             }
         }
@@ -71,7 +71,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             item.faxFisc = dUnica.angajator.faxFisc;
             item.mailFisc = dUnica.angajator.mailFisc;
             item.tRisc = "0";
-            item.caen = dUnica.angajator.caen.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), "");
+            item.caen = dUnica.angajator.caen.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), "");
             item.cif = dUnica.angajator.cif;
             frmMAINSbfrmPage1AngSfmIdentif[] identifArray1 = new frmMAINSbfrmPage1AngSfmIdentif[] { item };
             frmMAINSbfrmPage1AngSfmIdentif2 item2 = new frmMAINSbfrmPage1AngSfmIdentif2();
@@ -89,8 +89,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
             {
                 valArray[i] = new frmMAINSbfrmPage1AngSfmSectAVal();
                 (valArray[i]).nrcrt = (i + 1).ToString();
-                (valArray[i]).A_codOblig = dUnica.angajator.angajatorA[i].A_codOblig.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), "");
-                (valArray[i]).codbuget = dUnica.angajator.angajatorA[i].A_codBugetar.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), "");
+                (valArray[i]).A_codOblig = dUnica.angajator.angajatorA[i].A_codOblig.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), "");
+                (valArray[i]).codbuget = dUnica.angajator.angajatorA[i].A_codBugetar.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), "");
                 (valArray[i]).a_datorat = dUnica.angajator.angajatorA[i].A_datorat;
                 (valArray[i]).a_deductibil = dUnica.angajator.angajatorA[i].A_deductibil;
                 (valArray[i]).a_plata = dUnica.angajator.angajatorA[i].A_plata;
@@ -316,7 +316,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     D_6 = asigD[i].D_6,
                     D_7 = asigD[i].D_7,
                     D_8 = asigD[i].D_8,
-                    D_9 = asigD[i].D_9.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), ""),
+                    D_9 = asigD[i].D_9.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), ""),
                     D_10 = asigD[i].D_10.ToString(),
                     D_11 = asigD[i].D_11,
                     D_12 = asigD[i].D_12,
@@ -398,7 +398,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 }
                 else
                 {
-                    item.E3_7 = asigE3[i].E3_7.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), "");
+                    item.E3_7 = asigE3[i].E3_7.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), "");
                 }
                 item.E3_8 = asigE3[i].E3_8;
                 item.E3_9 = asigE3[i].E3_9.ToString();

@@ -53,7 +53,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 B3_2 = decimalManager.DecimalToString10(zileDeosebite),
                 B3_3 = decimalManager.DecimalToString10(zileSpeciale),
                 B3_4 = decimalManager.DecimalToString10(detaliu.ZileFAAMBP),
-                B3_5 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
+                B3_5 = WinSalTexts.Dictionar.GetText(22688),
                 B3_6 = decimalManager.DecimalToString10(detaliu.TotalZileFNUASS),
                 B3_7 = decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value),
                 B3_8 = decimalManager.DecimalToString10(detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP),
@@ -93,7 +93,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             // keeps the last row's B1_5.
             foreach (var venitSalarial in itemB1)
             {
-                if (venitSalarial.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || venitSalarial.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884))
+                if (venitSalarial.B1_1 == WinSalTexts.Dictionar.GetText(45070) || venitSalarial.B1_1 == WinSalTexts.Dictionar.GetText(195884))
                 {
                     var itemB3_B3_8d = decimalManager.DecimalParseExact(venitSalarial.B1_10);
                     B4_2d = B4_2d + decimalManager.DecimalParseExact(venitSalarial.B1_9);
@@ -181,7 +181,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
                     if (!certificat.Continuare)
                     {
-                        if (codIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198680) || codIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198708) || codIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096))
+                        if (codIndemnizatie == WinSalTexts.Dictionar.GetText(198680) || codIndemnizatie == WinSalTexts.Dictionar.GetText(198708) || codIndemnizatie == WinSalTexts.Dictionar.GetText(361096))
                         {
                             aplicaPlafonare = true;
                         }
@@ -262,18 +262,18 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 sectiuneD.D_4 = certificat.NumarCMInitial;
             // Missing grant date falls back to today's date; the period dates are required and
             // throw when null.
-            sectiuneD.D_5 = certificat.DataAcordare.HasValue ? certificat.DataAcordare.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), System.Globalization.CultureInfo.InvariantCulture) : DateTime.Now.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), System.Globalization.CultureInfo.InvariantCulture);
-            sectiuneD.D_6 = certificat.PerioadaDeLa.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), System.Globalization.CultureInfo.InvariantCulture);
-            sectiuneD.D_7 = certificat.PerioadaPanaLa.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), System.Globalization.CultureInfo.InvariantCulture);
+            sectiuneD.D_5 = certificat.DataAcordare.HasValue ? certificat.DataAcordare.Value.ToString(WinSalTexts.Dictionar.GetText(17098), System.Globalization.CultureInfo.InvariantCulture) : DateTime.Now.ToString(WinSalTexts.Dictionar.GetText(17098), System.Globalization.CultureInfo.InvariantCulture);
+            sectiuneD.D_6 = certificat.PerioadaDeLa.Value.ToString(WinSalTexts.Dictionar.GetText(17098), System.Globalization.CultureInfo.InvariantCulture);
+            sectiuneD.D_7 = certificat.PerioadaPanaLa.Value.ToString(WinSalTexts.Dictionar.GetText(17098), System.Globalization.CultureInfo.InvariantCulture);
             if (!string.IsNullOrEmpty(certificat.CNPCopil))
                 sectiuneD.D_8 = certificat.CNPCopil;
             // The indemnity code, stripped of the replaced text, must parse as a number; the enum
             // is zero-based, so code 1 maps to the first member and a code that is not numeric
             // throws here.
-            sectiuneD.D_9 = (Str_codBoalaSType)(System.Convert.ToInt16(certificat.CodIndemnizatie.Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830306), string.Empty)) - 1);
+            sectiuneD.D_9 = (Str_codBoalaSType)(System.Convert.ToInt16(certificat.CodIndemnizatie.Replace(WinSalTexts.Dictionar.GetText(6830306), string.Empty)) - 1);
 
             // The diagnosis code is sent only for the Item15 disease code.
-            sectiuneD.D_23 = (sectiuneD.D_9 == Str_codBoalaSType.Item15) ? certificat.CodDiagnostic : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            sectiuneD.D_23 = (sectiuneD.D_9 == Str_codBoalaSType.Item15) ? certificat.CodDiagnostic : WinSalTexts.Dictionar.GetText(22688);
             return sectiuneD;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -315,7 +315,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             }
             else
             {
-                sectiuneE1.E1_1 = sectiuneE1.E1_2 = sectiuneE1.E1_3 = sectiuneE1.E1_4 = sectiuneE1.E1_5 = sectiuneE1.E1_6 = sectiuneE1.E1_7 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                sectiuneE1.E1_1 = sectiuneE1.E1_2 = sectiuneE1.E1_3 = sectiuneE1.E1_4 = sectiuneE1.E1_5 = sectiuneE1.E1_6 = sectiuneE1.E1_7 = WinSalTexts.Dictionar.GetText(22688);
             }
             return sectiuneE1;
         }
@@ -334,7 +334,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             }
             else
             {
-                sectiuneE2.E2_1 = sectiuneE2.E2_2 = sectiuneE2.E2_3 = sectiuneE2.E2_4 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                sectiuneE2.E2_1 = sectiuneE2.E2_2 = sectiuneE2.E2_3 = sectiuneE2.E2_4 = WinSalTexts.Dictionar.GetText(22688);
             }
             return sectiuneE2;
         }

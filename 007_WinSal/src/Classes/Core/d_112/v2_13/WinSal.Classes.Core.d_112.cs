@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.d_112.v2_13 {
             part_11.faxFisc = b.angajator.faxFisc;
             part_11.mailFisc = b.angajator.mailFisc;
             part_11.tRisc = "";
-            part_11.caen = b.angajator.caen.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
+            part_11.caen = b.angajator.caen.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
             part_11.cif = b.angajator.cif;
 
             a_1.sfmIdentif = new frmMAINSbfrmPage1AngSfmIdentif[] { part_11 };
@@ -178,8 +178,8 @@ namespace WinSal.Classes.Core.d_112.v2_13 {
             for (int i = 0; i < b.angajator.angajatorA.Length; i++) {
                 a_1.sfmSectAVal[i] = new frmMAINSbfrmPage1AngSfmSectAVal();
                 a_1.sfmSectAVal[i].nrcrt = (i + 1).ToString();
-                a_1.sfmSectAVal[i].A_codOblig = b.angajator.angajatorA[i].A_codOblig.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
-                a_1.sfmSectAVal[i].codbuget = b.angajator.angajatorA[i].A_codBugetar.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
+                a_1.sfmSectAVal[i].A_codOblig = b.angajator.angajatorA[i].A_codOblig.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
+                a_1.sfmSectAVal[i].codbuget = b.angajator.angajatorA[i].A_codBugetar.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
 
                 a_1.sfmSectAVal[i].a_datorat = b.angajator.angajatorA[i].A_datorat;
                 a_1.sfmSectAVal[i].a_deductibil = b.angajator.angajatorA[i].A_deductibil;
@@ -431,7 +431,7 @@ namespace WinSal.Classes.Core.d_112.v2_13 {
                 Section_II.D_6 = AsiguratDType[i].D_6;
                 Section_II.D_7 = AsiguratDType[i].D_7;
                 Section_II.D_8 = AsiguratDType[i].D_8;
-                Section_II.D_9 = AsiguratDType[i].D_9.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), string.Empty);
+                Section_II.D_9 = AsiguratDType[i].D_9.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), string.Empty);
                 Section_II.D_10 = AsiguratDType[i].D_10.ToString();
                 Section_II.D_11 = AsiguratDType[i].D_11;
                 Section_II.D_12 = AsiguratDType[i].D_12;
@@ -507,11 +507,11 @@ namespace WinSal.Classes.Core.d_112.v2_13 {
                 parent.sbfrmSectiuneaE3[i].E3_5 = AsiguratE3Type[i].E3_5;
                 parent.sbfrmSectiuneaE3[i].E3_6 = AsiguratE3Type[i].E3_6;
 
-                if (AsiguratE3Type[i].E3_4.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(288608)) {
+                if (AsiguratE3Type[i].E3_4.ToString() == WinSalTexts.Dictionar.GetText(288608)) {
                     parent.sbfrmSectiuneaE3[i].E3_7 = String.Empty;
                 }
                 else {
-                    parent.sbfrmSectiuneaE3[i].E3_7 = AsiguratE3Type[i].E3_7.ToString().Replace(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(256914), "");
+                    parent.sbfrmSectiuneaE3[i].E3_7 = AsiguratE3Type[i].E3_7.ToString().Replace(WinSalTexts.Dictionar.GetText(256914), "");
                 }
 
                 parent.sbfrmSectiuneaE3[i].E3_8 = AsiguratE3Type[i].E3_8;

@@ -414,7 +414,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // The accident risk amount is computed only when datCAM equals the value returned for
             // this key; otherwise it is zero. It adds the existing ADatorat06 to the risk base
             // before the deduction.
-            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) ? decimal.Zero : System.Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * tarifRisc, System.MidpointRounding.AwayFromZero);
+            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != WinSalTexts.Dictionar.GetText(45070) ? decimal.Zero : System.Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * tarifRisc, System.MidpointRounding.AwayFromZero);
             CompleteazaSectiuneaD(dUnica, sumaE1, sumaE2, sumaE3, sumaE4);
             CalculeazaSectiuneaE1(totalAsigurat, dUnica, salariulMediu, procentCasNormale, sumaE3, sumaE5, sumaE6, sumaE8);
             // The health share is rounded separately for C3_14 and E3_14 with Math.Round's default

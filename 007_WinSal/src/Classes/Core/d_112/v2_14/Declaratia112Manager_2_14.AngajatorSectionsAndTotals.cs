@@ -202,7 +202,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         {
             // Whether asigCI equals the first code decides model B. Model B in turn controls which
             // CASS amounts are added to val_4, val_11 and val_10_1 in the later sections.
-            bool modelB = asig.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            bool modelB = asig.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070);
             if (asig.A != null)
             {
                 decimal zileLucrate = decimal.Parse(asig.A.A_8);
@@ -217,22 +217,22 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 #region Calcul CASS
                 // The person is counted as owing CASS only when asigSO and A_2 match and A_1 is
                 // one of the listed codes. At most 1 is added per section A.
-                c_nrAsigCass = c_nrAsigCass + ((asig.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && val_1.A_2 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688))
-                   && (val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800)
-                       || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808))?1:0);
+                c_nrAsigCass = c_nrAsigCass + ((asig.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && val_1.A_2 == WinSalTexts.Dictionar.GetText(22688))
+                   && (val_1.A_1 == WinSalTexts.Dictionar.GetText(45070)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(195884)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(195890)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(432736)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(25200)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(198736)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(198764)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(198792)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(361088)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(432768)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(361104)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(432800)
+                       || val_1.A_1 == WinSalTexts.Dictionar.GetText(432808))?1:0);
                 // A_1 equal to one listed code is left out of val_4 even under model B.
-                val_4 = val_4 + (modelB && val_1.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? cass : 0);
+                val_4 = val_4 + (modelB && val_1.A_1 != WinSalTexts.Dictionar.GetText(432768) ? cass : 0);
                 #endregion
                 totaluriAngajator.Pensie = totaluriAngajator.Pensie + m_decimalManager.DecimalParseExact(val_1.A_14);
                 totaluriAngajator.Sanatate = totaluriAngajator.Sanatate + m_decimalManager.DecimalParseExact(val_1.A_12);
@@ -240,7 +240,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 val_9 = val_9 + m_decimalManager.DecimalParseExact(val_1.A_5);
                 totaluriAngajator.C4_baza = totaluriAngajator.C4_baza + m_decimalManager.DecimalParseExact(val_1.A_5);
                 bool AuSpcCode = !m_taxaSindicale.ContainsKey(int.Parse(asig.Asigurat.idAsig)) || m_taxaSindicale[int.Parse(asig.Asigurat.idAsig)] > 1;
-                bool AuValidA1A8 = val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736);
+                bool AuValidA1A8 = val_1.A_1 == WinSalTexts.Dictionar.GetText(45070) || val_1.A_1 == WinSalTexts.Dictionar.GetText(432736);
                 decimal val_17 = 0;
 
                 // This uses the same floor rule as C1, except that the valid A_1 codes come from
@@ -256,7 +256,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 totaluriAngajator.ADatorat13 = totaluriAngajator.ADatorat13 + val_17;
                 // Unemployment is counted per section A when asigCI matches, except for the one
                 // excluded A_1 code.
-                c_nrAsigSomaj = c_nrAsigSomaj + ((asig.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && val_1.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768))?1:0);
+                c_nrAsigSomaj = c_nrAsigSomaj + ((asig.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070) && val_1.A_1 != WinSalTexts.Dictionar.GetText(432768))?1:0);
             }
             return modelB;
         }
@@ -277,39 +277,39 @@ namespace WinSal.Classes.Core.d_112.v2_14
             {
                 foreach (AsiguratB1Type val_2 in asig.B1)
                 {
-                    c_nrAsigCass = c_nrAsigCass + ((asig.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
-                       && (val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800)
-                       || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)))?1:0);
-                    c_nrAsigSomaj = c_nrAsigSomaj + ((asig.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
-                        && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768))?1:0);
+                    c_nrAsigCass = c_nrAsigCass + ((asig.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070)
+                       && (val_2.B1_1 == WinSalTexts.Dictionar.GetText(45070)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(195890)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432736)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(25200)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(198736)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(198764)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(198792)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(361088)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432768)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(361104)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432800)
+                       || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432808)))?1:0);
+                    c_nrAsigSomaj = c_nrAsigSomaj + ((asig.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070)
+                        && val_2.B1_1 != WinSalTexts.Dictionar.GetText(432768))?1:0);
                     // multiSPO and spo are overwritten on each pass, so only the last B1 entry
                     // decides them.
-                    multiSPO = val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800)
-                        || val_2.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808);
-                    spo = val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026)
-                        && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600)
-                        && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724)
-                        && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730);
+                    multiSPO = val_2.B1_1 == WinSalTexts.Dictionar.GetText(45070)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(195890)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432736)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(25200)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(198736)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(198764)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(198792)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(361088)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432768)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(361104)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432800)
+                        || val_2.B1_1 == WinSalTexts.Dictionar.GetText(432808);
+                    spo = val_2.B1_1 != WinSalTexts.Dictionar.GetText(125026)
+                        && val_2.B1_1 != WinSalTexts.Dictionar.GetText(153600)
+                        && val_2.B1_1 != WinSalTexts.Dictionar.GetText(432724)
+                        && val_2.B1_1 != WinSalTexts.Dictionar.GetText(432730);
                     if (val_2.asiguratB11 != null && val_2.asiguratB11.Length > 0)
                     {
                         foreach (AsiguratB11Type val_25 in val_2.asiguratB11)
@@ -319,15 +319,15 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                 val_5 = val_5 + m_decimalManager.DecimalParseExact(val_25.B11_42);
                                 val_9 = val_9 + m_decimalManager.DecimalParseExact(val_25.B11_43);
                                 decimal val_3 = m_decimalManager.DecimalParseExact(val_25.B11_3);
-                                val_11 = val_11 + (modelB && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)
-                                 && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600)
-                                 && val_25.B11_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? val_3 : 0);
+                                val_11 = val_11 + (modelB && val_2.B1_1 != WinSalTexts.Dictionar.GetText(195890)
+                                 && val_2.B1_1 != WinSalTexts.Dictionar.GetText(153600)
+                                 && val_25.B11_1 == WinSalTexts.Dictionar.GetText(125026) ? val_3 : 0);
                                 // Stays true only if no B11 row of any B1 entry carries the code
                                 // 125026.
-                                noSocialOldAge = noSocialOldAge && val_25.B11_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+                                noSocialOldAge = noSocialOldAge && val_25.B11_1 != WinSalTexts.Dictionar.GetText(125026);
                                 // For code 125026 rows, the amount added is C3_13 minus C3_14
                                 // minus the row's B11_3, which can be negative.
-                                totaluriAngajator.ADatorat13 = totaluriAngajator.ADatorat13 + (val_25.B11_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026)
+                                totaluriAngajator.ADatorat13 = totaluriAngajator.ADatorat13 + (val_25.B11_1 == WinSalTexts.Dictionar.GetText(125026)
                                     ? totaluriAngajator.C3_13 - totaluriAngajator.C3_14 - val_3 : 0);
                             }
                         }

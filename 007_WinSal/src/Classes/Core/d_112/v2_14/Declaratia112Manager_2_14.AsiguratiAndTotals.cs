@@ -28,9 +28,9 @@ namespace WinSal.Classes.Core.d_112.v2_14
         totaluri.Pensie += (Enumerable.Contains(tipuriPensie, sectiuneC.C_1) ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_11) : decimal.Zero);
         // The health total adds C_11 only for type Item14.
         totaluri.Sanatate += (sectiuneC.C_1 == Int_asigTypeCSType.Item14 ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_11) : decimal.Zero);
-        nrAsiguratiSO += ((asigurat.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && sectiuneC.C_1 == Int_asigTypeCSType.Item17) ? 1 : 0);
+        nrAsiguratiSO += ((asigurat.Asigurat.asigSO == WinSalTexts.Dictionar.GetText(45070) && sectiuneC.C_1 == Int_asigTypeCSType.Item17) ? 1 : 0);
         // An employee is counted only for types Item2 or Item11 with a positive C_8 + C_4.
-        nrAsiguratiCI += ((asigurat.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item11) && valoareC8 + valoareC4 > decimal.Zero) ? 1 : 0);
+        nrAsiguratiCI += ((asigurat.Asigurat.asigCI == WinSalTexts.Dictionar.GetText(45070) && (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item11) && valoareC8 + valoareC4 > decimal.Zero) ? 1 : 0);
         nrAsiguratiTipuriPrincipale += ((sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item13 || sectiuneC.C_1 == Int_asigTypeCSType.Item14) ? 1 : 0);
         // C_8 is summed only for type Item2.
         totalC8 += (sectiuneC.C_1 == Int_asigTypeCSType.Item2 ? valoareC8 : decimal.Zero);
@@ -98,17 +98,17 @@ namespace WinSal.Classes.Core.d_112.v2_14
     static Declaratia112Manager_2_14()
     {
       WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
-      m_codeList1 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
-      m_codeList2 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
-      m_codeList3 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };
-      m_codeList4 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) };
-      m_codeList5 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) };
-      m_codeList6 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830248), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830264) };
-      m_codeList7 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) };
+      m_codeList1 = new string[] { WinSalTexts.Dictionar.GetText(45070), WinSalTexts.Dictionar.GetText(153600), WinSalTexts.Dictionar.GetText(432724), WinSalTexts.Dictionar.GetText(198792), WinSalTexts.Dictionar.GetText(361080), WinSalTexts.Dictionar.GetText(361088) };
+      m_codeList2 = new string[] { WinSalTexts.Dictionar.GetText(432730), WinSalTexts.Dictionar.GetText(198736) };
+      m_codeList3 = new string[] { WinSalTexts.Dictionar.GetText(432736) };
+      m_codeList4 = new string[] { WinSalTexts.Dictionar.GetText(25200) };
+      m_codeList5 = new string[] { WinSalTexts.Dictionar.GetText(361096) };
+      m_codeList6 = new string[] { WinSalTexts.Dictionar.GetText(125026), WinSalTexts.Dictionar.GetText(6830248), WinSalTexts.Dictionar.GetText(195884), WinSalTexts.Dictionar.GetText(6830256), WinSalTexts.Dictionar.GetText(195890), WinSalTexts.Dictionar.GetText(6830264) };
+      m_codeList7 = new string[] { WinSalTexts.Dictionar.GetText(198764) };
       // Empty arrays, not null, so lookups against them simply find nothing.
       m_codeList8 = new string[0];
       m_codeList9 = new string[0];
-      m_codeList10 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
+      m_codeList10 = new string[] { WinSalTexts.Dictionar.GetText(45070), WinSalTexts.Dictionar.GetText(195884) };
       m_taxaSindicale = new Dictionary<int, int>();
       // This stays 0 when the working-day lookup returns null or an empty list.
       m_referenceVersion = 0;
@@ -176,21 +176,21 @@ namespace WinSal.Classes.Core.d_112.v2_14
         asigurat.prenAsig = detaliu.Prenume;
         if (detaliu.DataAngajare.HasValue)
         {
-          asigurat.dataAng = detaliu.DataAngajare.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), System.Globalization.CultureInfo.InvariantCulture);
+          asigurat.dataAng = detaliu.DataAngajare.Value.ToString(WinSalTexts.Dictionar.GetText(17098), System.Globalization.CultureInfo.InvariantCulture);
         }
         if (detaliu.DataPlecare.HasValue)
         {
-          asigurat.dataSf = detaliu.DataPlecare.Value.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), System.Globalization.CultureInfo.InvariantCulture);
+          asigurat.dataSf = detaliu.DataPlecare.Value.ToString(WinSalTexts.Dictionar.GetText(17098), System.Globalization.CultureInfo.InvariantCulture);
         }
-        asigurat.asigCI = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+        asigurat.asigCI = WinSalTexts.Dictionar.GetText(45070);
         valoare = detaliu.IDNomPensionar;
-        asigurat.asigSO = valoare.HasValue ? (valoare.GetValueOrDefault() == 1 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026)) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+        asigurat.asigSO = valoare.HasValue ? (valoare.GetValueOrDefault() == 1 ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(125026)) : WinSalTexts.Dictionar.GetText(45070);
         valoare = detaliu.IdTipScutireImpozit;
         // A null or zero exemption type leaves asigScu null, so the element is omitted.
         asigurat.asigScu = (valoare.HasValue && valoare.Value != 0) ? detaliu.IdTipScutireImpozit.ToString() : null;
         valoare = detaliu.IdNomMotivScutireOG4;
         // Any reason id other than 1 marks the exclusion flag. A null id leaves it unset.
-        asigurat.asigExc = (valoare.HasValue && valoare.Value != 1) ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : null;
+        asigurat.asigExc = (valoare.HasValue && valoare.Value != 1) ? WinSalTexts.Dictionar.GetText(45070) : null;
         WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow casa = NomCASForId(detaliu.IdNomCJAS);
         if (casa != null)
         {
@@ -240,7 +240,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             zileCertificate += certificat.ZileFAMBP + certificat.ZileFNUASS;
             Compute.TipuriCMRow tipCertificat = _tipuriCMCurent[certificat.IdTipCM];
             // Certificates with these three legal codes get no section D entry.
-            if (tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) && tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) && tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574))
+            if (tipCertificat.CodMedicalLegislatie != WinSalTexts.Dictionar.GetText(198522) && tipCertificat.CodMedicalLegislatie != WinSalTexts.Dictionar.GetText(198548) && tipCertificat.CodMedicalLegislatie != WinSalTexts.Dictionar.GetText(198574))
             {
               AsiguratDType sectiuneD = PopuleazaSectiuneaD(certificat);
               if (asigurat.asiguratD == null)
@@ -262,7 +262,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
           // Once they reach the month's working days, asigSO is overridden, but only after B1 has
           // been built from the earlier value.
           if (zileCertificate >= WinSal.Classes.Globals.NrZileLucratoare)
-            asigurat.asigSO = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+            asigurat.asigSO = WinSalTexts.Dictionar.GetText(125026);
         }
         asigurat.asiguratC = PopuleazaSectiuneaC();
         asigurat.asiguratE1 = PopuleazaSectiuneaE1(detaliu, surseFinantare);

@@ -210,11 +210,11 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
             // Only a payroll of type 2 gets the marker in d_rec. Any other payroll type
             // writes "0".
-            dUnica.d_rec = (stat_plata.TipStatPlata == 2) ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : "0";
+            dUnica.d_rec = (stat_plata.TipStatPlata == 2) ? WinSalTexts.Dictionar.GetText(45070) : "0";
 
             //obligatiilor care se depun lunar, incepand de la perioada fiscala I 2012, li se completeaza obligatoriu tipul fiscal 
-            if (dUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
-                dUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            if (dUnica.d_rec == WinSalTexts.Dictionar.GetText(45070) && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
+                dUnica.tip_rec = WinSalTexts.Dictionar.GetText(45070);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void FillAngajatorData(declaratieUnica_2_25 dUnica)
@@ -244,7 +244,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             dUnica.nume_declar = setGenerale.NumeReprezentantLegal;
             dUnica.prenume_declar = setGenerale.PrenumeReprezentantLegal;
             dUnica.functie_declar = setGenerale.FunctieReprezentantLegal;
-            dUnica.angajator.datCAM = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+            dUnica.angajator.datCAM = WinSalTexts.Dictionar.GetText(45070);
 
             // The CAEN code is parsed only when present. An unknown code throws from Enum.Parse.
             if (!string.IsNullOrEmpty(setGenerale.CodCAEN))

@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
     public partial class Declaratia112Manager_2_25
     {
         // The text of the empty E3 fields: the hidden text the 2.08 manager writes into them.
-        private static string E3_E21_E22_E23 { get { return sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688); } }
+        private static string E3_E21_E22_E23 { get { return WinSalTexts.Dictionar.GetText(22688); } }
 
         private static List<AsiguratE3Type> GetAsiguratiE3DataEmolumente(StatPlataDetaliiRow persoana, List<AlteDrepturiRow> alteDrepturi, List<StatPlataDetaliiSursaFinantareRow> persoaneSursaFinantare, bool esteSalariatSotivitCanonic
             )

@@ -113,7 +113,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             declaratie.angajator.angajatorF1 = new AngajatorF1Type
             {
                 F1_suma = decimalManager.DecimalToString10(totalImpozit + (decimal)Convert.ToInt32(totalScutit)),
-                F1_suma_ded = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
+                F1_suma_ded = WinSalTexts.Dictionar.GetText(22688),
                 F1_deplata = decimalManager.DecimalToString10(totalImpozit),
                 F1_suma_scut = decimalManager.DecimalToString10((decimal)Convert.ToInt32(totalScutit))
             };
@@ -131,21 +131,21 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // payroll data.
             return new AngajatorC1Type
             {
-                C1_11 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_31 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_T1 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_T2 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_T = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_T3 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_12 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_32 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_13 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_23 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_33 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_5 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                C1_7 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688)
+                C1_11 = WinSalTexts.Dictionar.GetText(22688),
+                C1_21 = WinSalTexts.Dictionar.GetText(22688),
+                C1_31 = WinSalTexts.Dictionar.GetText(22688),
+                C1_T1 = WinSalTexts.Dictionar.GetText(22688),
+                C1_T2 = WinSalTexts.Dictionar.GetText(22688),
+                C1_T = WinSalTexts.Dictionar.GetText(22688),
+                C1_T3 = WinSalTexts.Dictionar.GetText(22688),
+                C1_12 = WinSalTexts.Dictionar.GetText(22688),
+                C1_22 = WinSalTexts.Dictionar.GetText(22688),
+                C1_32 = WinSalTexts.Dictionar.GetText(22688),
+                C1_13 = WinSalTexts.Dictionar.GetText(22688),
+                C1_23 = WinSalTexts.Dictionar.GetText(22688),
+                C1_33 = WinSalTexts.Dictionar.GetText(22688),
+                C1_5 = WinSalTexts.Dictionar.GetText(22688),
+                C1_7 = WinSalTexts.Dictionar.GetText(22688)
             };
         }
 
@@ -315,7 +315,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     cnp_d = item.CNPPersoanaDecedata,
                     den_d = item.NumePrenumePersoanaDecedata,
                     nr_act_d = item.SerieNumarCertificat,
-                    data_d = item.DataCertificat.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098)),
+                    data_d = item.DataCertificat.ToString(WinSalTexts.Dictionar.GetText(17098)),
                     cuantum_d = decimalManager.DecimalToString10(item.Cuantum)
                 };
                 list.Add(angajatorGType);

@@ -585,7 +585,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 current.sbfrmSectiuneaE3[i].E3_5 = asiguratE3Type[i].E3_5;
                 current.sbfrmSectiuneaE3[i].E3_6 = asiguratE3Type[i].E3_6;
 
-                if (asiguratE3Type[i].E3_4.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(288608))
+                if (asiguratE3Type[i].E3_4.ToString() == WinSalTexts.Dictionar.GetText(288608))
                 {
                     current.sbfrmSectiuneaE3[i].E3_7 = string.Empty;
                 }

@@ -293,7 +293,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // The risk amount is computed only when datCAM equals the value ComputeAngajator writes there; otherwise it
             // is zero. The base adds any ADatorat06 already accumulated and subtracts the risk
             // deduction before the rate is applied. Example: (5000 + 0 - 1000) * 0.005 = 20.
-            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) ? 0M : Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * rate, MidpointRounding.AwayFromZero);
+            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != WinSalTexts.Dictionar.GetText(45070) ? 0M : Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * rate, MidpointRounding.AwayFromZero);
             CompleteazaSectiuneaD(decl, sumaG1, sumaG2, sumaG3, sumaG4);
             CompleteazaSectiuneaE1(totalAsigurat, decl, salariuMediu, procCAS, sumaG3, sumaG5, sumaG6, sumaG8);
 

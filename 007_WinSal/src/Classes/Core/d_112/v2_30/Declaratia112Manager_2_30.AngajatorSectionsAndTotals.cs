@@ -229,7 +229,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static bool CumuleazaSectiuneaA(WinSal.Classes.Core.d_112.v2_30.DataMapper.TotaluriAsigurat_2_30 totaluri, ref decimal totalVenitCI, ref decimal totalA13, ref decimal totalA5, ref int nrAsiguratiSO, ref int nrAsiguratiPensie, ref int nrAsiguratiCI, WinSal.Classes.Core.d_112.v2_30.DataMapper.AsiguratEduSALItem_2_30 item)
     {
-        bool areCI = item.Asigurat.asigCI == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070));
+        bool areCI = item.Asigurat.asigCI == (WinSalTexts.Dictionar.GetText(45070));
         if ((item).A != null)
         {
             // A missing or unparsable A_8 counts as zero days, so no minimum-wage raise can apply.
@@ -242,8 +242,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
             decimal venitA11 = decimalManager.DecimalParse(sectiuneaA.A_11) ?? 0;
             // Each person with section A adds at most one to the SO count, and only when the SO
             // flag, the A_2 value and an allowed A_1 category all match.
-            nrAsiguratiSO = nrAsiguratiSO + (((item).Asigurat.asigSO == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) && sectiuneaA.A_2 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688)) && (sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(sectiuneaA.A_1) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)))) ? 1 : 0);
-            totalVenitCI = totalVenitCI + (areCI && sectiuneaA.A_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) ? venitA11 : 0);
+            nrAsiguratiSO = nrAsiguratiSO + (((item).Asigurat.asigSO == (WinSalTexts.Dictionar.GetText(45070)) && sectiuneaA.A_2 == (WinSalTexts.Dictionar.GetText(22688)) && (sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(45070)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(sectiuneaA.A_1) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(195884)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(195890)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(432736)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(25200)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(198736)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(198764)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(198792)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(361088)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(432768)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(361104)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(432776)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(432800)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(432808)))) ? 1 : 0);
+            totalVenitCI = totalVenitCI + (areCI && sectiuneaA.A_1 != (WinSalTexts.Dictionar.GetText(432768)) ? venitA11 : 0);
             totaluri.Pensie += (decimalManager.DecimalParse(sectiuneaA.A_14) ?? 0);
             totaluri.Sanatate += (decimalManager.DecimalParse(sectiuneaA.A_12) ?? 0);
             totaluri.Somaj += 0;
@@ -252,14 +252,14 @@ namespace WinSal.Classes.Core.d_112.v2_30
             totalA5 = totalA5 + (decimalManager.DecimalParse(sectiuneaA.A_5) ?? 0);
             // A_5 feeds both the caller's total and the C4 base.
             totaluri.C4_baza += (decimalManager.DecimalParse(sectiuneaA.A_5) ?? 0);
-            bool esteSalariatNormal = sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(sectiuneaA.A_1);
+            bool esteSalariatNormal = sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(45070)) || sectiuneaA.A_1 == (WinSalTexts.Dictionar.GetText(432736)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(sectiuneaA.A_1);
             bool contractMultiplu = !MapareInt1.ContainsKey(int.Parse((item).Asigurat.idAsig)) || MapareInt1[int.Parse((item).Asigurat.idAsig)] > 1;
             // This follows the same minimum-wage raise rule as section C1, but it uses A_11 and a
             // different set of normal categories.
             decimal venitDatorat = zileLucrate != 0 && esteSalariatNormal && !contractMultiplu && venitA11 > 0 ? (venitA11 > salariuMinimProportional ? venitA11 : salariuMinimProportional) : venitA11;
             totaluri.ADatorat13 += venitDatorat;
             var asigurat = item.Asigurat;
-            nrAsiguratiCI = nrAsiguratiCI + ((asigurat.asigCI == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) && sectiuneaA.A_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) && sectiuneaA.A_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776))) ? 1 : 0);
+            nrAsiguratiCI = nrAsiguratiCI + ((asigurat.asigCI == (WinSalTexts.Dictionar.GetText(45070)) && sectiuneaA.A_1 != (WinSalTexts.Dictionar.GetText(432768)) && sectiuneaA.A_1 != (WinSalTexts.Dictionar.GetText(432776))) ? 1 : 0);
         }
         return areCI;
     }
@@ -276,41 +276,41 @@ private static void CumuleazaSectiuneaB1(ref decimal totalB1_16, ref int nrAsigu
 		foreach (var rand in item.B1)
 		{
 			nrAsiguratiSO += 
-				item.Asigurat.asigSO == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) &&
+				item.Asigurat.asigSO == (WinSalTexts.Dictionar.GetText(45070)) &&
 				(
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(rand.B1_1) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736)) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776)) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830650)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830658)) ||
-					rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830666))
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(45070)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(rand.B1_1) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(195890)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(432736)) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(25200)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(198736)) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(198764)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(198792)) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(361088)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(432768)) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(361104)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(432776)) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(432800)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(432808)) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(6830650)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(6830658)) ||
+					rand.B1_1 == (WinSalTexts.Dictionar.GetText(6830666))
 				) ? 1 : 0;
 
 			nrAsiguratiCI +=
-				item.Asigurat.asigCI == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) &&
-				rand.B1_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) &&
-				rand.B1_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776)) ? 1 : 0;
+				item.Asigurat.asigCI == (WinSalTexts.Dictionar.GetText(45070)) &&
+				rand.B1_1 != (WinSalTexts.Dictionar.GetText(432768)) &&
+				rand.B1_1 != (WinSalTexts.Dictionar.GetText(432776)) ? 1 : 0;
 
 			esteSalariatNormal =
-				rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) ||
+				rand.B1_1 == (WinSalTexts.Dictionar.GetText(45070)) ||
 				WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(rand.B1_1) ||
-				rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)) ||
-				rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736)) ||
-				rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)) ||
-				rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) ||
-				rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)) || rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800)) ||
-				rand.B1_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808));
+				rand.B1_1 == (WinSalTexts.Dictionar.GetText(195890)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(432736)) ||
+				rand.B1_1 == (WinSalTexts.Dictionar.GetText(25200)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(198736)) ||
+				rand.B1_1 == (WinSalTexts.Dictionar.GetText(198764)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(198792)) ||
+				rand.B1_1 == (WinSalTexts.Dictionar.GetText(361088)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(432768)) ||
+				rand.B1_1 == (WinSalTexts.Dictionar.GetText(361104)) || rand.B1_1 == (WinSalTexts.Dictionar.GetText(432800)) ||
+				rand.B1_1 == (WinSalTexts.Dictionar.GetText(432808));
 
 			// nuEsteExceptat is false when the last row's category is one of these four codes, or
 			// when there are no rows.
 			nuEsteExceptat =
-				rand.B1_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026)) &&
-				rand.B1_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600)) &&
-				rand.B1_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724)) &&
-				rand.B1_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730));
+				rand.B1_1 != (WinSalTexts.Dictionar.GetText(125026)) &&
+				rand.B1_1 != (WinSalTexts.Dictionar.GetText(153600)) &&
+				rand.B1_1 != (WinSalTexts.Dictionar.GetText(432724)) &&
+				rand.B1_1 != (WinSalTexts.Dictionar.GetText(432730));
 
 			// DecimalParseExact is used here, unlike the nullable DecimalParse, so B1_16 is
 			// expected to be present on every row.

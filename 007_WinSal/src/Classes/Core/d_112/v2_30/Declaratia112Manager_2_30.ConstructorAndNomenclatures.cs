@@ -38,12 +38,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
       d112.luna_r = statePlataRow.LunaAn.Month.ToString();
       // Payroll type 2 marks the declaration as a correction; every other type produces a normal
       // one.
-      d112.d_rec = statePlataRow.TipStatPlata == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+      d112.d_rec = statePlataRow.TipStatPlata == 2 ? WinSalTexts.Dictionar.GetText(45070) : WinSalTexts.Dictionar.GetText(22688);
       // The correction type is filled in only for corrections whose current period is after 30
       // June 2012; older periods return without it.
-      if (!(d112.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || Globals.GetStatPersonal().LunaAn <= new DateTime(2012, 6, 30))
+      if (!(d112.d_rec == WinSalTexts.Dictionar.GetText(45070)) || Globals.GetStatPersonal().LunaAn <= new DateTime(2012, 6, 30))
         return;
-      d112.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+      d112.tip_rec = WinSalTexts.Dictionar.GetText(45070);
     }
 
     private static void ComputeAngajator(declaratieUnica_2_30 d112)
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
       d112.nume_declar = rand.NumeReprezentantLegal;
       d112.prenume_declar = rand.PrenumeReprezentantLegal;
       d112.functie_declar = rand.FunctieReprezentantLegal;
-      d112.angajator.datCAM = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
+      d112.angajator.datCAM = WinSalTexts.Dictionar.GetText(45070);
       // An empty CAEN code leaves the activity field unset instead of failing in Enum.Parse.
       if (string.IsNullOrEmpty(rand.CodCAEN))
         return;
@@ -122,70 +122,70 @@ namespace WinSal.Classes.Core.d_112.v2_30
           // The deductible part is capped at the amount owed, so the payable amount for this
           // obligation never goes below zero on account of the deduction.
           angajatorAtypeObj1.A_deductibil = decimalManager.DecimalToString10(new Decimal?(Math.Min(totaluriAsigurat.C3_aj_suma, totaluriAsigurat.C1_t3 + totaluriAsigurat.E1_ct)));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "2.1.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.Pensie));
-          angajatorAtypeObj1.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "2.2.1":
           // This sum is computed but never written to the row; for this obligation all three
           // amounts are set to the same constant.
           Decimal num3 = totaluriAsigurat.C3_suma + totaluriAsigurat.E3_suma + Math.Round(totaluriAsigurat.C3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + Math.Round(totaluriAsigurat.E3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + totaluriAsigurat.ADatorat24;
-          angajatorAtypeObj1.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-          angajatorAtypeObj1.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_datorat = WinSalTexts.Dictionar.GetText(22688);
+          angajatorAtypeObj1.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "2.2.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.Somaj));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "3.2.1":
           // Health contribution base is ADatorat13 plus C3_13 minus C3_14, rounded half away from
           // zero. Example: base 1000 at rate 0.07 gives 70.00; 10.05 at 0.5 gives 5.03.
           Decimal num4 = Math.Round((totaluriAsigurat.ADatorat13 + totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num4));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "3.2.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.Sanatate));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "3.4.1":
-          angajatorAtypeObj1.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_datorat = WinSalTexts.Dictionar.GetText(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "3.4.2":
-          angajatorAtypeObj1.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_datorat = WinSalTexts.Dictionar.GetText(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "4.4.1":
           Decimal num5 = Math.Round(totaluriAsigurat.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num5));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "8.4.1":
           Decimal num6 = 0M;
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num6));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "8.4.2":
           Decimal num7 = 0M;
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num7));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "9.9.1":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.PensieDiferenta));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "9.9.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.SanatateDiferenta));
-          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = WinSalTexts.Dictionar.GetText(22688);
           break;
         case "9.9.3":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num1));
-          angajatorAtypeObj1.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_deductibil = WinSalTexts.Dictionar.GetText(22688);
           angajatorAtypeObj1.A_scutit = decimalManager.DecimalToString10(new Decimal?(num2));
           break;
       }

@@ -90,10 +90,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     asigurat.prenAsig = detaliu.Prenume;
 
                     if (detaliu.DataAngajare != null)
-                        asigurat.dataAng = ((DateTime)detaliu.DataAngajare).ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
+                        asigurat.dataAng = ((DateTime)detaliu.DataAngajare).ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
 
                     if (detaliu.DataPlecare != null)
-                        asigurat.dataSf = ((DateTime)detaliu.DataPlecare).ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
+                        asigurat.dataSf = ((DateTime)detaliu.DataPlecare).ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
 
 
                     asigurat.asigCI = "DA";

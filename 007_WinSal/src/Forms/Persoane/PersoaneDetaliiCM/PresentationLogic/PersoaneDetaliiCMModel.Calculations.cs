@@ -97,33 +97,33 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             {
                 // For this code combined with this contagious-disease code, 31 fund-paid days
                 // replace the configured number.
-                int zilePlatiteDinFS = cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198600) && CboCodContagioasa.Selected != null && CboCodContagioasa.Selected.CODE == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360388) ? 31 : cm.ZilePlatiteDinFS;
+                int zilePlatiteDinFS = cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198600) && CboCodContagioasa.Selected != null && CboCodContagioasa.Selected.CODE == WinSalTexts.Dictionar.GetText(360388) ? 31 : cm.ZilePlatiteDinFS;
                 var idCertificatMedical = RGTipCertificat.Selected == rbGroupItemTipCMContinuare && CboPerioadaDeReferinta.Selected != null ? CboPerioadaDeReferinta.Selected.IdCertificat : (int?)null;
 
                 var zile = new[] { 0, 0 };
                 zile = editManager.GetZileCM(DtDeLa.Value, DtPanLa.Value, zilePlatiteDinFS, cm.TipCM,
                     cm.ZileCalendaristice,
                     idCertificatMedical);
-                bool isConceduCopil = cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360976) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360986) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360996) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361006);
-                bool isConceduAccidentar = cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360976) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360986) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360996) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361006) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198680) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) ||
-                                    cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104);
+                bool isConceduCopil = cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198522) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(360976) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198548) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(360986) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198574) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(360996) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(361006);
+                bool isConceduAccidentar = cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198522) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(360976) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198548) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(360986) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198574) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(360996) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(361006) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198680) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198792) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(361080) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(361088) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(361096) ||
+                                    cm.CodIndemnizatie == WinSalTexts.Dictionar.GetText(361104);
                 // A prescription place must already be selected here.
                 bool isSpitalDeZi = CboLocPrescriereCarteDeMunca.Selected.Value == 2;
 
@@ -354,14 +354,14 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                             var codIndemnizatie = CboCodIndemnizatie.Selected.CodIndemnizatie.Trim();
                             var coduriVenitBrut = new[]
                             {
-                                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198600)
-                                , sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198626)
-                                , sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198652)
-                                , sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)
-                                , sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)
-                                , sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096)
-                                , sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)
-                                , sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361006)
+                                WinSalTexts.Dictionar.GetText(198600)
+                                , WinSalTexts.Dictionar.GetText(198626)
+                                , WinSalTexts.Dictionar.GetText(198652)
+                                , WinSalTexts.Dictionar.GetText(198792)
+                                , WinSalTexts.Dictionar.GetText(361088)
+                                , WinSalTexts.Dictionar.GetText(361096)
+                                , WinSalTexts.Dictionar.GetText(361104)
+                                , WinSalTexts.Dictionar.GetText(361006)
                             };
 
                             // When there is no prior history, the listed codes take the current
@@ -425,8 +425,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 // On any error a message is shown and logged, and the output fields keep their
                 // earlier values.
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156),
-                    new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361112), e));
+                    WinSalTexts.Dictionar.GetText(4156),
+                    new Exception(WinSalTexts.Dictionar.GetText(361112), e));
                 WinSalUtils.Util.LogMessage(e);
             }
         }
@@ -447,7 +447,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 var consideredData = (DateTime)DtDeLa.Value;
                 if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare)
                 {
-                    if (CboPerioadaDeReferinta.Selected.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361200))
+                    if (CboPerioadaDeReferinta.Selected.ToString() == WinSalTexts.Dictionar.GetText(361200))
                         return false;
 
                     consideredData = CboPerioadaDeReferinta.Selected.PerioadaDeLa.Value;
@@ -464,7 +464,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                         if (tip.StagiuMinimDeCotizare.Value == true)
                         {
                             int zileStagiuCotizare = istoricCM.Sum(i => i.ZileStagiu);
-                            if (tip.CodIndemnizatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096))
+                            if (tip.CodIndemnizatie != WinSalTexts.Dictionar.GetText(361096))
                                 if (zileStagiuCotizare < MinimZileCotizateFNUASS)
                                     result = false;
                         }

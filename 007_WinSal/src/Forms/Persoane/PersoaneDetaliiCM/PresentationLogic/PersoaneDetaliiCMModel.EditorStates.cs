@@ -41,7 +41,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             {
                 return;
             }
-            bool validareIndemnizatiaCamin = CboCodIndemnizatie.Selected.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496);
+            bool validareIndemnizatiaCamin = CboCodIndemnizatie.Selected.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198496);
 
             // Differences are only computed from this threshold on; the check below on the same
             // value uses 219, which this early return already makes always true.
@@ -87,7 +87,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
             WUL8FKNRbGE();
             var primulCertificatDinSerie = certificateMedicalePrecedentesPana202508
-                .FindAll(c => c.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496))
+                .FindAll(c => c.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198496))
                 .OrderBy(c => c.PerioadaDeLa)
                 .FirstOrDefault();
 
@@ -171,8 +171,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 }
                 temp = 0;
                 if (
-                   CboCodIndemnizatie.Selected.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496)
-                   || lstCertificateAcelasiAngajatCuIndemnizatie.Any(c => c.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496)))
+                   CboCodIndemnizatie.Selected.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198496)
+                   || lstCertificateAcelasiAngajatCuIndemnizatie.Any(c => c.CodIndemnizatie == WinSalTexts.Dictionar.GetText(198496)))
                 {
                     foreach (var certificat in lstCertificateAcelasiAngajatCuIndemnizatie)
                     {
@@ -217,7 +217,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
         private NomCmTipBoliRow CodUrgentaSelectat() => CboCodMedical_Enabled() ? CboCodUrgenta.Selected : null;
 
-        private string CodDiagnosticText() => CboCodUrgenta_Enabled() ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361208) : DecCodDiagnostic.Text;
+        private string CodDiagnosticText() => CboCodUrgenta_Enabled() ? WinSalTexts.Dictionar.GetText(361208) : DecCodDiagnostic.Text;
 
         private bool ConditiaAEnabled() => EsteCodTipTN();
 

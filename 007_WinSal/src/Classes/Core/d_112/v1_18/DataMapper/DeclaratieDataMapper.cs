@@ -69,13 +69,13 @@ namespace WinSal.Classes.Core.d_112.v1_18.DataMapper
             {
                 // Only the codes 45070 and 125026 give 1; any other value gives 0. If neither A
                 // nor a non-empty B1 is present, ValPentruBSal keeps its default of 0.
-                this.ValPentruBSal = asigurat.asiguratA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || asigurat.asiguratA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? 1 : 0;
+                this.ValPentruBSal = asigurat.asiguratA.A_1 == WinSalTexts.Dictionar.GetText(45070) || asigurat.asiguratA.A_1 == WinSalTexts.Dictionar.GetText(125026) ? 1 : 0;
             }
             else if (asigurat.asiguratB1 != null && asigurat.asiguratB1.Length != 0)
             {
                 // When A is missing, only the first B1 entry decides the flag; later B1 entries
                 // are ignored.
-                this.ValPentruBSal = asigurat.asiguratB1[0].B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || asigurat.asiguratB1[0].B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? 1 : 0;
+                this.ValPentruBSal = asigurat.asiguratB1[0].B1_1 == WinSalTexts.Dictionar.GetText(45070) || asigurat.asiguratB1[0].B1_1 == WinSalTexts.Dictionar.GetText(125026) ? 1 : 0;
             }
 
             this.A = asigurat.asiguratA;

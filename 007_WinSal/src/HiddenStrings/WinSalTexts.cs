@@ -1,0 +1,14 @@
+// Hidden-string lookup the program's files call as WinSalTexts.Dictionar.GetText(n) (also through using, using static and the alias Dictionar).
+// The texts are not in the checkout: every member gives back its key in brackets
+// through WinSal.HiddenStrings.HiddenString and interprets nothing else.
+
+namespace WinSalTexts
+{
+    internal static class Dictionar
+    {
+        internal static string GetText(int key)
+        {
+            return global::WinSal.HiddenStrings.HiddenString.Key(key);
+        }
+    }
+}
