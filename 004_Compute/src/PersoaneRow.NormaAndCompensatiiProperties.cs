@@ -165,7 +165,7 @@ namespace Compute
 				}
 				// DateTime.ToString(string) formats with the current thread culture, so month and
 				// day names and separators follow the machine's settings.
-				return _dataPlecare.Value.ToString(ITXfC1LiYMP3hZxe2Qd.OXDA4xLdOdPNWAMt7Bq.JHMrM18jCC0(45722));
+				return _dataPlecare.Value.ToString(RaportTexts.Dictionar.GetText(45722));
 			}
 		}
 

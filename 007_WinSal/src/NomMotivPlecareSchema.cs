@@ -10,11 +10,11 @@ internal class NomMotivPlecareSchema : ITableSchema
 	/// The Id and Code columns both use non-null-flagged convertors here; keep the flags aligned
 	/// with the table definition.
 	/// </summary>
-	public  DBColumn IdColumn = new DBColumn(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(2407888), new IntToSqlConvertor(false), 0);
+	public  DBColumn IdColumn = new DBColumn(ResourceTexts.Dictionar.GetText(2407888), new IntToSqlConvertor(false), 0);
 
-	public  DBColumn CodeColumn = new DBColumn(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(2407926), new StringToSqlConvertor(false), 0);
+	public  DBColumn CodeColumn = new DBColumn(ResourceTexts.Dictionar.GetText(2407926), new StringToSqlConvertor(false), 0);
 
-	public string TableName => uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(2407854);
+	public string TableName => ResourceTexts.Dictionar.GetText(2407854);
 
 	public System.Type RowType => typeof(NomMotivPlecareRow);
 

@@ -8,11 +8,11 @@ internal class NomScutiri112Schema : ITableSchema
 	/// The two columns pass different flags to their SQL convertors, so change them independently
 	/// and keep each one as it stands.
 	/// </summary>
-	public  DBColumn IdColumn = new DBColumn(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(2401340), new IntToSqlConvertor(false), 0);
+	public  DBColumn IdColumn = new DBColumn(ResourceTexts.Dictionar.GetText(2401340), new IntToSqlConvertor(false), 0);
 
-	public  DBColumn NameColumn = new DBColumn(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(127720), new StringToSqlConvertor(true), 0);
+	public  DBColumn NameColumn = new DBColumn(ResourceTexts.Dictionar.GetText(127720), new StringToSqlConvertor(true), 0);
 
-	public string TableName => uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(2403032);
+	public string TableName => ResourceTexts.Dictionar.GetText(2403032);
 
 	/// <summary>
 	/// NewRow must create the same type that RowType reports, or the mapper will build rows that do

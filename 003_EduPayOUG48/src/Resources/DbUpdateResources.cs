@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using MuxAOosT4bI4dFyjtN;
+using OUG48Texts;
 
 namespace Localization
 {
@@ -54,7 +54,7 @@ namespace Localization
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ResourceManager.GetString(StringPool.FAD8nl7TjY(23684), resourceCulture);
+                return ResourceManager.GetString(StringPool.GetText(23684), resourceCulture);
             }
         }
     }

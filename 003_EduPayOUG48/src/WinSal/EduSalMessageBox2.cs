@@ -208,7 +208,7 @@ namespace WinSal
 						text = exceptie.InnerException.Source;
 					}
 					string text2 = BuildDetails(exceptie, exceptie.Message);
-					string text3 = string.Format(Keys.Ids.HX4JyIU5tr(0), text, text2);
+					string text3 = string.Format(Keys.Ids.GetText(0), text, text2);
 					eduSalMessageBox.richTextBox1.Text = text3;
 					eduSalMessageBox.BtnCopy.Visible = true;
 				}
@@ -272,14 +272,14 @@ namespace WinSal
 			{
 				text += e.Message;
 			}
-			text = text + e.StackTrace + Keys.Ids.HX4JyIU5tr(64);
+			text = text + e.StackTrace + Keys.Ids.GetText(64);
 			for (; e != null; e = e.InnerException)
 			{
 				if (e.Message != o)
 				{
 					text += e.Message;
 				}
-				text = text + e.StackTrace + Keys.Ids.HX4JyIU5tr(64);
+				text = text + e.StackTrace + Keys.Ids.GetText(64);
 			}
 			return text;
 		}
@@ -309,7 +309,7 @@ namespace WinSal
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnClickCopy(object sender, EventArgs e)
 		{
-			Clipboard.SetText(label1.Text + Keys.Ids.HX4JyIU5tr(72) + richTextBox1.Text);
+			Clipboard.SetText(label1.Text + Keys.Ids.GetText(72) + richTextBox1.Text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -337,36 +337,36 @@ namespace WinSal
 			SuspendLayout();
 			pictureBox1.Location = new Point(16, 15);
 			pictureBox1.Margin = new Padding(4, 4, 4, 4);
-			pictureBox1.Name = Keys.Ids.HX4JyIU5tr(88);
+			pictureBox1.Name = Keys.Ids.GetText(88);
 			pictureBox1.Size = new Size(107, 98);
 			pictureBox1.TabIndex = 18;
 			pictureBox1.TabStop = false;
 			label1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			label1.BackColor = Color.Transparent;
-			label1.Font = new Font(Keys.Ids.HX4JyIU5tr(118), 9f, FontStyle.Bold, GraphicsUnit.Point, 204);
+			label1.Font = new Font(Keys.Ids.GetText(118), 9f, FontStyle.Bold, GraphicsUnit.Point, 204);
 			label1.ForeColor = Color.White;
 			label1.Location = new Point(131, 17);
 			label1.Margin = new Padding(4, 0, 4, 0);
-			label1.Name = Keys.Ids.HX4JyIU5tr(134);
+			label1.Name = Keys.Ids.GetText(134);
 			label1.Size = new Size(645, 96);
 			label1.TabIndex = 2;
 			label1.TextAlign = ContentAlignment.TopCenter;
 			richTextBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			richTextBox1.BackColor = SystemColors.ControlLight;
-			richTextBox1.Font = new Font(Keys.Ids.HX4JyIU5tr(168), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			richTextBox1.Font = new Font(Keys.Ids.GetText(168), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			richTextBox1.Location = new Point(135, 117);
 			richTextBox1.Margin = new Padding(4, 4, 4, 4);
-			richTextBox1.Name = Keys.Ids.HX4JyIU5tr(194);
+			richTextBox1.Name = Keys.Ids.GetText(194);
 			richTextBox1.ReadOnly = true;
 			richTextBox1.ScrollBars = RichTextBoxScrollBars.Vertical;
 			richTextBox1.Size = new Size(640, 0);
 			richTextBox1.TabIndex = 3;
 			richTextBox1.Text = "";
 			BtnCopy.Anchor = AnchorStyles.Bottom;
-			BtnCopy.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.HX4JyIU5tr(230));
+			BtnCopy.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.GetText(230));
 			BtnCopy.BackgroundImageLayout = ImageLayout.Stretch;
 			BtnCopy.DialogResult = DialogResult.None;
-			BtnCopy.Font = new Font(Keys.Ids.HX4JyIU5tr(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			BtnCopy.Font = new Font(Keys.Ids.GetText(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			BtnCopy.ImagineClicked = null;
 			BtnCopy.ImagineDisable = null;
 			BtnCopy.ImagineEnter = null;
@@ -374,18 +374,18 @@ namespace WinSal
 			BtnCopy.Location = new Point(628, 118);
 			BtnCopy.Margin = new Padding(5, 5, 5, 5);
 			BtnCopy.MinimumSize = new Size(67, 30);
-			BtnCopy.Name = Keys.Ids.HX4JyIU5tr(328);
+			BtnCopy.Name = Keys.Ids.GetText(328);
 			BtnCopy.Size = new Size(148, 30);
 			BtnCopy.TabIndex = 19;
-			BtnCopy.Text = Keys.Ids.HX4JyIU5tr(380);
+			BtnCopy.Text = Keys.Ids.GetText(380);
 			BtnCopy.UseMnemonic = true;
 			BtnCopy.Visible = false;
 			BtnCopy.Click += OnClickCopy;
 			BtnOK.Anchor = AnchorStyles.Bottom;
-			BtnOK.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.HX4JyIU5tr(410));
+			BtnOK.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.GetText(410));
 			BtnOK.BackgroundImageLayout = ImageLayout.Stretch;
 			BtnOK.DialogResult = DialogResult.None;
-			BtnOK.Font = new Font(Keys.Ids.HX4JyIU5tr(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			BtnOK.Font = new Font(Keys.Ids.GetText(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			BtnOK.ImagineClicked = null;
 			BtnOK.ImagineDisable = null;
 			BtnOK.ImagineEnter = null;
@@ -393,18 +393,18 @@ namespace WinSal
 			BtnOK.Location = new Point(377, 130);
 			BtnOK.Margin = new Padding(5, 5, 5, 5);
 			BtnOK.MinimumSize = new Size(67, 30);
-			BtnOK.Name = Keys.Ids.HX4JyIU5tr(474);
+			BtnOK.Name = Keys.Ids.GetText(474);
 			BtnOK.Size = new Size(133, 39);
 			BtnOK.TabIndex = 0;
-			BtnOK.Text = Keys.Ids.HX4JyIU5tr(506);
+			BtnOK.Text = Keys.Ids.GetText(506);
 			BtnOK.UseMnemonic = true;
 			BtnOK.Visible = false;
 			BtnOK.Click += OnClickOK;
 			BtnNU.Anchor = AnchorStyles.Bottom;
-			BtnNU.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.HX4JyIU5tr(514));
+			BtnNU.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.GetText(514));
 			BtnNU.BackgroundImageLayout = ImageLayout.Stretch;
 			BtnNU.DialogResult = DialogResult.None;
-			BtnNU.Font = new Font(Keys.Ids.HX4JyIU5tr(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			BtnNU.Font = new Font(Keys.Ids.GetText(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			BtnNU.ImagineClicked = null;
 			BtnNU.ImagineDisable = null;
 			BtnNU.ImagineEnter = null;
@@ -412,18 +412,18 @@ namespace WinSal
 			BtnNU.Location = new Point(484, 130);
 			BtnNU.Margin = new Padding(5, 5, 5, 5);
 			BtnNU.MinimumSize = new Size(67, 30);
-			BtnNU.Name = Keys.Ids.HX4JyIU5tr(578);
+			BtnNU.Name = Keys.Ids.GetText(578);
 			BtnNU.Size = new Size(133, 39);
 			BtnNU.TabIndex = 1;
-			BtnNU.Text = Keys.Ids.HX4JyIU5tr(610);
+			BtnNU.Text = Keys.Ids.GetText(610);
 			BtnNU.UseMnemonic = true;
 			BtnNU.Visible = false;
 			BtnNU.Click += OnClickNU;
 			BtnDA.Anchor = AnchorStyles.Bottom;
-			BtnDA.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.HX4JyIU5tr(618));
+			BtnDA.BackgroundImage = (Image)componentResourceManager.GetObject(Keys.Ids.GetText(618));
 			BtnDA.BackgroundImageLayout = ImageLayout.Stretch;
 			BtnDA.DialogResult = DialogResult.None;
-			BtnDA.Font = new Font(Keys.Ids.HX4JyIU5tr(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			BtnDA.Font = new Font(Keys.Ids.GetText(314), 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			BtnDA.ImagineClicked = null;
 			BtnDA.ImagineDisable = null;
 			BtnDA.ImagineEnter = null;
@@ -431,10 +431,10 @@ namespace WinSal
 			BtnDA.Location = new Point(271, 130);
 			BtnDA.Margin = new Padding(5, 5, 5, 5);
 			BtnDA.MinimumSize = new Size(67, 30);
-			BtnDA.Name = Keys.Ids.HX4JyIU5tr(682);
+			BtnDA.Name = Keys.Ids.GetText(682);
 			BtnDA.Size = new Size(133, 39);
 			BtnDA.TabIndex = 0;
-			BtnDA.Text = Keys.Ids.HX4JyIU5tr(714);
+			BtnDA.Text = Keys.Ids.GetText(714);
 			BtnDA.UseMnemonic = true;
 			BtnDA.Visible = false;
 			BtnDA.Click += OnClickDA;
@@ -453,11 +453,11 @@ namespace WinSal
 			base.Margin = new Padding(4, 4, 4, 4);
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
-			base.Name = Keys.Ids.HX4JyIU5tr(722);
+			base.Name = Keys.Ids.GetText(722);
 			base.ShowIcon = false;
 			base.ShowInTaskbar = false;
 			base.StartPosition = FormStartPosition.CenterScreen;
-			base.Text = Keys.Ids.HX4JyIU5tr(760);
+			base.Text = Keys.Ids.GetText(760);
 			((System.ComponentModel.ISupportInitialize)pictureBox1).EndInit();
 			ResumeLayout(false);
 		}

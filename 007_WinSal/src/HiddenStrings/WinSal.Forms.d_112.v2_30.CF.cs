@@ -1,4 +1,4 @@
-// Hidden-string lookup the program's files call as CF.RgX27jSlLGKrp(CF.<key>) from namespace WinSal.Forms.d_112.v2_30
+// Hidden-string lookup the program's files call as CF.GetText(CF.<key>) from namespace WinSal.Forms.d_112.v2_30
 // (FrmAsiguratSectiuneaD_2_30's validation messages). The texts are not in the checkout and the keys are named, not numbered:
 // each key member holds its own name, and the lookup gives back that key in brackets through
 // WinSal.HiddenStrings.HiddenString and interprets nothing else.
@@ -24,7 +24,7 @@ namespace WinSal.Forms.d_112.v2_30
         internal const string zCX8SBFeT7f = "zCX8SBFeT7f";
         internal const string zcx8WxbQiRT = "zcx8WxbQiRT";
 
-        internal static string RgX27jSlLGKrp(string key)
+        internal static string GetText(string key)
         {
             return global::WinSal.HiddenStrings.HiddenString.Key(key);
         }

@@ -19,8 +19,8 @@ namespace WinSal.Resources
 			get
 			{
 				// The key and culture lookup pattern is the same for every EDSD_ property below.
-				// Only the argument passed to pI0jXTjhaWD differs.
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81856), resourceCulture);
+				// Only the argument passed to GetText differs.
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(81856), resourceCulture);
 			}
 		}
 
@@ -29,7 +29,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81878), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(81878), resourceCulture);
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81900), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(81900), resourceCulture);
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81922), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(81922), resourceCulture);
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81944), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(81944), resourceCulture);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81966), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(81966), resourceCulture);
 			}
 		}
 	}

@@ -70,7 +70,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81988), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(81988), resourceCulture);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82010), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82010), resourceCulture);
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82034), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82034), resourceCulture);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82056), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82056), resourceCulture);
 			}
 		}
 	}

@@ -70,7 +70,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82188), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82188), resourceCulture);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82220), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82220), resourceCulture);
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82252), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82252), resourceCulture);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82276), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82276), resourceCulture);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace WinSal.Resources
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(82308), resourceCulture);
+				return ResourceManager.GetString(ResourceTexts.Dictionar.GetText(82308), resourceCulture);
 			}
 		}
 	}

@@ -1,4 +1,4 @@
-using AUeq0qpyXPEybEMaoS;
+using UpdaterTexts;
 
 namespace WinSal.Classes.Updaters
 {

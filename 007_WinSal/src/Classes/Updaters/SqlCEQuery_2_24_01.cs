@@ -1,6 +1,6 @@
 namespace WinSal.Classes.Updaters
 {
-    using AUeq0qpyXPEybEMaoS;
+    using UpdaterTexts;
     using System.Runtime.CompilerServices;
 
     /// <summary>
@@ -33,7 +33,7 @@ namespace WinSal.Classes.Updaters
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                yqS2qbWidlM6vylDqC.XEtdpJOy7E(0x518E);
+                Dictionar.GetText(0x518E);
         }
     }
 }

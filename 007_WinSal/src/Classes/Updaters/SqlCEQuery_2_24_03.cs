@@ -1,6 +1,6 @@
 namespace WinSal.Classes.Updaters
 {
-    using AUeq0qpyXPEybEMaoS;
+    using UpdaterTexts;
     using System.Runtime.CompilerServices;
 
     public class SqlCEQuery_2_24_03 : SqlCEQuery
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Updaters
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
-                yqS2qbWidlM6vylDqC.XEtdpJOy7E(0x1BFA7A);
+                Dictionar.GetText(0x1BFA7A);
         }
     }
 }

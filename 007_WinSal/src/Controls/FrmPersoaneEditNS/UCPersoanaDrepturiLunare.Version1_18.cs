@@ -4,7 +4,7 @@ using SalGroupBox = WinSal.Controls.SalGroupBox;
 using DorleDor.Common;
 using WinSal.Controls;
 using WinSal.Controls.WindowsControls;
-using static WinSal.vEjSTq87aftN14hthMa.WOUZSF1R9NGxLYWjmx5;
+using static WinSal.DrepturiLunareTexts.Dictionar;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
@@ -118,12 +118,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             ckbPlafonatLaBazaAnt.BackColor = System.Drawing.Color.Transparent;
             ckbPlafonatLaBazaAnt.ForeColor = System.Drawing.Color.Red;
             // Charset 204 selects the Cyrillic character set for the font.
-            ckbPlafonatLaBazaAnt.Font = new System.Drawing.Font(Undq8kA528reskqr21l("¦«¬°º½gÇªz°ÃÙ¯Ûá"), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            ckbPlafonatLaBazaAnt.Font = new System.Drawing.Font(GetText("¦«¬°º½gÇªz°ÃÙ¯Ûá"), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             ckbPlafonatLaBazaAnt.Location = new System.Drawing.Point(644, 75);
-            ckbPlafonatLaBazaAnt.Name = Undq8kA528reskqr21l("¦ëæðî¢ñïÍ´ÇÌÈÂÊÏ");
+            ckbPlafonatLaBazaAnt.Name = GetText("¦ëæðî¢ñïÍ´ÇÌÈÂÊÏ");
             ckbPlafonatLaBazaAnt.Size = new System.Drawing.Size(223, 35);
             ckbPlafonatLaBazaAnt.TabIndex = 150;
-            ckbPlafonatLaBazaAnt.Text = Undq8kA528reskqr21l("ÎØö¸Û(å؁اۆع߲ơǴƦamerič");
+            ckbPlafonatLaBazaAnt.Text = GetText("ÎØö¸Û(å؁اۆع߲ơǴƦamerič");
             ckbPlafonatLaBazaAnt.UseVisualStyleBackColor = false;
             tYk0I3gCvI.Controls.Add(ckbPlafonatLaBazaAnt);
         }

@@ -4,7 +4,7 @@ using WinSal.Controls;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    public partial class UCPersoanaDrepturiLunare239 : UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl, vEjSTq87aftN14hthMa.Iw2VEK8lJoYo4wWXs0d
+    public partial class UCPersoanaDrepturiLunare239 : UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl, DrepturiLunareTexts.Iw2VEK8lJoYo4wWXs0d
     {
     
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -60,7 +60,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// Versions are compared by their numeric enum value, so this label text applies to
 			// this version and every later one.
 			if ((int)WinSal.Classes.Globals.GetUIVersion() >= 158) {
-				this.NHDU8LJmiN3.Text = OGribUtility.C6h0AdIb0(178016);
+				this.NHDU8LJmiN3.Text = OGribUtility.GetText(178016);
 			}
 		}
 

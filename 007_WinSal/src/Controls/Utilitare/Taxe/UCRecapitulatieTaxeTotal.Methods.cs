@@ -34,13 +34,13 @@ namespace WinSal.Controls.Utilitare.Taxe
                     if (taxe[i].CategorieInvatamantId.Value == 0)
                     {
                         row = TaxePrintRow.FromTaxeRow(taxe[i]);
-                        row.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199026));
+                        row.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(TaxeTexts.Dictionar.GetText(199026));
                         row.CodScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
                         // This check always passes inside the outer condition, so the funding
                         // source name is always looked up here.
-                        row.SursaFinantare = idNomSurseFinantare_CCF > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, WinSal.Classes.Globals.GetSurseFinantare()) : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
+                        row.SursaFinantare = idNomSurseFinantare_CCF > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, WinSal.Classes.Globals.GetSurseFinantare()) : TaxeTexts.Dictionar.GetText(19568);
                         row.IdNivelInvatamant = taxe[i].CategorieInvatamantId.Value;
-                        row.CategorieDeInvatamant = luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568); ;
+                        row.CategorieDeInvatamant = TaxeTexts.Dictionar.GetText(19568); ;
                         // Category 0 is passed so that the payment details are filled for the
                         // unclassified level.
                         StatPlataDetaliiManager.FillTaxePrintRow(row, aa_Lun_An_CCF, idNomSurseFinantare_CCF, 0);
@@ -81,11 +81,11 @@ namespace WinSal.Controls.Utilitare.Taxe
                             if (itemTaxe.IdNomSursaFinantare == idNomSurseFinantare_CCF && itemTaxe.CategorieInvatamantId.Value == item.Value)
                             {
                                 row = TaxePrintRow.FromTaxeRow(itemTaxe);
-                                row.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199026));
+                                row.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(TaxeTexts.Dictionar.GetText(199026));
                                 row.CodScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
-                                row.SursaFinantare = idNomSurseFinantare_CCF > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, WinSal.Classes.Globals.GetSurseFinantare()) : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
+                                row.SursaFinantare = idNomSurseFinantare_CCF > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, WinSal.Classes.Globals.GetSurseFinantare()) : TaxeTexts.Dictionar.GetText(19568);
                                 row.IdNivelInvatamant = itemTaxe.CategorieInvatamantId.Value;
-                                row.CategorieDeInvatamant = item.Value > 0 ? NomCategorieInvatamantManager.ExtractCategorieInvatamantName(item.Value, WinSal.Classes.Globals.GetCategoriiInvatamant()) : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
+                                row.CategorieDeInvatamant = item.Value > 0 ? NomCategorieInvatamantManager.ExtractCategorieInvatamantName(item.Value, WinSal.Classes.Globals.GetCategoriiInvatamant()) : TaxeTexts.Dictionar.GetText(19568);
                                 StatPlataDetaliiManager.FillTaxePrintRow(row, aa_Lun_An_CCF, idNomSurseFinantare_CCF, item.Value);
                                 ValoriRealizateManager.FillTaxePrintRow(row, aa_Lun_An_CCF, idNomSurseFinantare_CCF);
                                 result.Add(row);

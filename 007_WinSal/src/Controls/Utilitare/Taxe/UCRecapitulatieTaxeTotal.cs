@@ -190,8 +190,8 @@ namespace WinSal.Controls.Utilitare.Taxe
             dgAjutoareDeces.EditMode = DataGridViewEditMode.EditProgrammatically;
 
             dgAjutoareDeces.Columns.Add(
-                luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(105998),
-                luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(105998));
+                TaxeTexts.Dictionar.GetText(105998),
+                TaxeTexts.Dictionar.GetText(105998));
             // nu dorim sa vedem acest header
             dgAjutoareDeces.Columns[0].ReadOnly = true;
             // Column 0 holds the record id. The edit and delete handlers read it from here, so it
@@ -199,13 +199,13 @@ namespace WinSal.Controls.Utilitare.Taxe
             dgAjutoareDeces.Columns[0].Visible = false;
 
             dgAjutoareDeces.Columns.Add(
-                luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(198870),
-                luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(198894));
+                TaxeTexts.Dictionar.GetText(198870),
+                TaxeTexts.Dictionar.GetText(198894));
             dgAjutoareDeces.Columns[1].ReadOnly = true;
 
             dgAjutoareDeces.Columns.Add(
-                luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(198944),
-                luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(198962));
+                TaxeTexts.Dictionar.GetText(198944),
+                TaxeTexts.Dictionar.GetText(198962));
             dgAjutoareDeces.Columns[2].ReadOnly = true;
 
             #endregion Tab "Ajutor Deces"
@@ -247,18 +247,18 @@ namespace WinSal.Controls.Utilitare.Taxe
                 {
                     TaxePrintRow row = TaxePrintRow.FromTaxeRow(ReadFormData());
                     row.Data = Globals.GetStatPersonal().LunaAn.ToString(
-                        luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199026));
+                        TaxeTexts.Dictionar.GetText(199026));
                     row.CodScoala = Globals.GetStatPersonal().CodScoala;
                     // A value of 0 or less means no funding source is chosen, so a fixed text is
                     // printed instead of a name looked up in the nomenclature.
                     row.SursaFinantare = idNomSurseFinantare_CCF > 0 ?
                         NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, Globals.GetSurseFinantare())
-                        : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
+                        : TaxeTexts.Dictionar.GetText(19568);
                     // This works like the funding source above, with the name looked up in the
                     // education categories.
                     row.CategorieDeInvatamant = idNivelInvatamant_CCF > 0 ?
                         NomCategorieInvatamantManager.ExtractCategorieInvatamantName(idNivelInvatamant_CCF, Globals.GetCategoriiInvatamant())
-                        : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
+                        : TaxeTexts.Dictionar.GetText(19568);
 
                     // The details are filled after the header fields. Both fill calls use
                     // aa_Lun_An_CCF, the month key. The second call gets no education level, so
@@ -273,14 +273,14 @@ namespace WinSal.Controls.Utilitare.Taxe
                 {
                     EduSalMessageBox.Show(
                         EduSalMessageBox.TipMesaj.Error,
-                        luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(4156),
+                        TaxeTexts.Dictionar.GetText(4156),
                         emsg);
                 }
                 catch (Exception ex)
                 {
                     EduSalMessageBox.Show(
                         EduSalMessageBox.TipMesaj.Error,
-                        luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(4156),
+                        TaxeTexts.Dictionar.GetText(4156),
                         new Exception(
                             WinSal.Resources.Mesaje.EDSD_3187,
                             ex));
@@ -337,9 +337,9 @@ namespace WinSal.Controls.Utilitare.Taxe
                 Util.LogMessage(ex);
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Error,
-                    luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199044),
+                    TaxeTexts.Dictionar.GetText(199044),
                     new Exception(
-                        luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199092),
+                        TaxeTexts.Dictionar.GetText(199092),
                         ex));
             }
         }
@@ -376,8 +376,8 @@ namespace WinSal.Controls.Utilitare.Taxe
                 // leaves the list unchanged.
                 if (EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Intrebare,
-                    luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(112890),
-                    luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(112932)) == DialogResult.Yes)
+                    TaxeTexts.Dictionar.GetText(112890),
+                    TaxeTexts.Dictionar.GetText(112932)) == DialogResult.Yes)
                 {
                     // The row to delete comes from SelectedRows, not from CurrentRow, which the
                     // check above tests. The id comes from the same hidden column 0 as in the edit

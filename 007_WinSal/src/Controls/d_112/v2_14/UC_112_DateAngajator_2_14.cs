@@ -80,7 +80,7 @@ namespace WinSal.Controls.d_112.v2_14
             // The activity code is stored as an enum member whose name carries a fixed prefix
             // before the digits; the prefix is stripped for display, and a zero value (the enum
             // default) shows as an empty box.
-            caenListTextBox.Text = (dUnica212.angajator.caen != 0) ? dUnica212.angajator.caen.ToString().Replace(global::_smethana.o8qYoDYYZ4ph9(929692), "") : string.Empty;
+            caenListTextBox.Text = (dUnica212.angajator.caen != 0) ? dUnica212.angajator.caen.ToString().Replace(global::_smethana.GetText(929692), "") : string.Empty;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -124,7 +124,7 @@ namespace WinSal.Controls.d_112.v2_14
                     // text, so this must stay the mirror of the stripping done in SetFormData. If
                     // the text names no member, the exception is swallowed and caen keeps the
                     // default of the freshly created AngajatorType.
-                    declaratieUnica.dUnica.angajator.caen = (global::WinSal.Classes.Core.d_112.v2_14.Str_caenListSType)Enum.Parse(typeof(global::WinSal.Classes.Core.d_112.v2_14.Str_caenListSType), global::_smethana.o8qYoDYYZ4ph9(929692) + caenListTextBox.Text);
+                    declaratieUnica.dUnica.angajator.caen = (global::WinSal.Classes.Core.d_112.v2_14.Str_caenListSType)Enum.Parse(typeof(global::WinSal.Classes.Core.d_112.v2_14.Str_caenListSType), global::_smethana.GetText(929692) + caenListTextBox.Text);
                 }
                 catch
                 {
@@ -142,25 +142,25 @@ namespace WinSal.Controls.d_112.v2_14
             // labels also carry an asterisk.
             if (string.IsNullOrEmpty(denTextBox.Text))
             {
-                ShowError(denTextBox, global::_smethana.o8qYoDYYZ4ph9(929796));
+                ShowError(denTextBox, global::_smethana.GetText(929796));
                 result = false;
             }
 
             if (string.IsNullOrEmpty(nume_declarTextBox.Text))
             {
-                ShowError(nume_declarTextBox, global::_smethana.o8qYoDYYZ4ph9(929820));
+                ShowError(nume_declarTextBox, global::_smethana.GetText(929820));
                 result = false;
             }
 
             if (string.IsNullOrEmpty(prenume_declarTextBox.Text))
             {
-                ShowError(prenume_declarTextBox, global::_smethana.o8qYoDYYZ4ph9(929904));
+                ShowError(prenume_declarTextBox, global::_smethana.GetText(929904));
                 result = false;
             }
 
             if (string.IsNullOrEmpty(functie_declarTextBox.Text))
             {
-                ShowError(functie_declarTextBox, global::_smethana.o8qYoDYYZ4ph9(930000));
+                ShowError(functie_declarTextBox, global::_smethana.GetText(930000));
                 result = false;
             }
 

@@ -87,7 +87,7 @@ namespace WinSal.Controls.d_205.v2_20
 			if (tipVenitControl != null)
 			{
 				// An empty string is returned when no control matches the income type.
-				return string.Format(a.b("wológ.rpÓ/1lyla¤nw\u007fÉ5\u0005Å<Ì=Wt]èiJäa…dÇ|oB¥t¾éay\u0019p#\u000e7å¦§\u0088ìÊ%ï\u0098×¤ù+k\rÄ}ö]Àu\u0002§R×ý\u0097@>§\u007fZ\u0092j¨'l~†FLh~ò.:R¸½WÉs\u0005ðîñÝ8$@¹\u000bííÄj7ø\u0096¨{\u0081b\u0017âT7\u0003\u0002âÏ.ï\u0094k¤Ë¬Ô\u0099Ïà\"m\u000e#ï ¢\u0010'\u0096Ðjt[\u0090\u001a//½úm§x\u0010B¯¯ð\u001e`êî²\u0096Ê\u009bäx¬·Ö\u0098ÍÉ;nçEóÓ¨ãë¢=¦KMçP¡øÊúêf@aVÊvÙw}l´\u0019\t»R½P¾"), (object)(withNumber ? text + a.b("OÿVe\u0019b.>\u007f#bYm/") : string.Empty), (object)tipVenitControl.Text);
+				return string.Format(D205KeyTexts.GetText("wológ.rpÓ/1lyla¤nw\u007fÉ5\u0005Å<Ì=Wt]èiJäa…dÇ|oB¥t¾éay\u0019p#\u000e7å¦§\u0088ìÊ%ï\u0098×¤ù+k\rÄ}ö]Àu\u0002§R×ý\u0097@>§\u007fZ\u0092j¨'l~†FLh~ò.:R¸½WÉs\u0005ðîñÝ8$@¹\u000bííÄj7ø\u0096¨{\u0081b\u0017âT7\u0003\u0002âÏ.ï\u0094k¤Ë¬Ô\u0099Ïà\"m\u000e#ï ¢\u0010'\u0096Ðjt[\u0090\u001a//½úm§x\u0010B¯¯ð\u001e`êî²\u0096Ê\u009bäx¬·Ö\u0098ÍÉ;nçEóÓ¨ãë¢=¦KMçP¡øÊúêf@aVÊvÙw}l´\u0019\t»R½P¾"), (object)(withNumber ? text + D205KeyTexts.GetText("OÿVe\u0019b.>\u007f#bYm/") : string.Empty), (object)tipVenitControl.Text);
 			}
 			return string.Empty;
 		}
@@ -163,7 +163,7 @@ namespace WinSal.Controls.d_205.v2_20
 			tipuriDeVenitAsString.Clear();
 			for (int i = 1; i <= 18; i++)
 			{
-				string searchPattern = string.Format(a.b("wó^oosxvÓ‰\u0007Wáj°ksó¥$µw"), (object)i);
+				string searchPattern = string.Format(D205KeyTexts.GetText("wó^oosxvÓ‰\u0007Wáj°ksó¥$µw"), (object)i);
 				// This searches only the direct children of groupBox8. Zero or several matches
 				// count as no control.
 				Control[] array = groupBox8.Controls.Find(searchPattern, false);
@@ -181,11 +181,11 @@ namespace WinSal.Controls.d_205.v2_20
 			// is ticked.
 			if (checkBox23.Checked || checkBox24.Checked || checkBox25.Checked || checkBox26.Checked || checkBox27.Checked || checkBox28.Checked)
 			{
-				return a.b("PMÞlÌC¢MqL*Ñ$lgdcá¥H%");
+				return D205KeyTexts.GetText("PMÞlÌC¢MqL*Ñ$lgdcá¥H%");
 			}
 			if (checkBox7.Checked || checkBox8.Checked || checkBox11.Checked || checkBox10.Checked || checkBox14.Checked || checkBox13.Checked || checkBox12.Checked || checkBox15.Checked || checkBox16.Checked || checkBox18.Checked || checkBox17.Checked || checkBox21.Checked || checkBox15.Checked)
 			{
-				return a.b("øslÓ‰\u0007Wáj¦¹]¸v5©");
+				return D205KeyTexts.GetText("øslÓ‰\u0007Wáj¦¹]¸v5©");
 			}
 			return string.Empty;
 		}
@@ -270,8 +270,8 @@ namespace WinSal.Controls.d_205.v2_20
 		private tip_venitSType GetTipVenitByControl(Control ctrl)
 		{
 			// int.Parse throws if the name still holds non-digits after the replacement.
-			int num = int.Parse(ctrl.Name.Replace(a.b("\u001e¦&£/©°ÿ­¸>Å&È)á"), ""));
-			string text = string.Format(a.b("~ËËéÂûÏ¦Ðü.Âsé$ã¨j|¿õß\u009eÑ!Í¥\u0007»zÒæ3\"\u0099.T³Zè0\u000e%Ç!/¡7ý)\u001e´|\rÑò\u0086U\u008boîS¨l\u0094Ï\u000e<jÛ”\u009c\u001cµël\u0012"), (object)((num < 10) ? a.b("NÅ") : ""), (object)num);
+			int num = int.Parse(ctrl.Name.Replace(D205KeyTexts.GetText("\u001e¦&£/©°ÿ­¸>Å&È)á"), ""));
+			string text = string.Format(D205KeyTexts.GetText("~ËËéÂûÏ¦Ðü.Âsé$ã¨j|¿õß\u009eÑ!Í¥\u0007»zÒæ3\"\u0099.T³Zè0\u000e%Ç!/¡7ý)\u001e´|\rÑò\u0086U\u008boîS¨l\u0094Ï\u000e<jÛ”\u009c\u001cµël\u0012"), (object)((num < 10) ? D205KeyTexts.GetText("NÅ") : ""), (object)num);
 			// Enum.Parse throws when no tip_venitSType member matches the built name.
 			return (tip_venitSType)Enum.Parse(typeof(tip_venitSType), text);
 		}
@@ -282,7 +282,7 @@ namespace WinSal.Controls.d_205.v2_20
 			// The last two characters of the enum name give the number. For example, Item07 gives
 			// "07", which parses as 7. Names that do not end in two digits make int.Parse throw.
 			int num = int.Parse(value.Substring(value.Length - 2, 2));
-			string searchPattern = string.Format(a.b("wó^oosxvÓ‰\u0007Wáj°ksó¥$µw"), (object)num);
+			string searchPattern = string.Format(D205KeyTexts.GetText("wó^oosxvÓ‰\u0007Wáj°ksó¥$µw"), (object)num);
 			Control[] array = groupBox8.Controls.Find(searchPattern, false);
 			if (array.Length == 1)
 			{
@@ -304,7 +304,7 @@ namespace WinSal.Controls.d_205.v2_20
 					{
 						break;
 					}
-					if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, a.b("SÄ>Ró[À\u007f>é(]\u001eRì\r×3a%×\u0088j¨~û;\u0016ýå#ÅN\u0002?/x.\bjï`y^ªÀbxVÿFâ÷=\t·\u000f¤÷S\u0080*\u0004\u008fDø C\u001bó\t<!ò\u0094&à\u0081Ð\u00993s©\u0092°\u009ahu\fæÏè\u0098\u0081!»{Â]ö¿©J¿}'F\u0002\r,\r±%=ûÞÅ÷°IÚlÆéøÇ¹y²,×±oÆ\"¶Å/@\u0010\n\u0084E\u001b=%\u008cªó\b+ñ®ÛuÅ<¯ÙÍGç\t{1s#Ç&ë'/äÉP@^Þ\t;¦¾*Ñò\u0001åc¨4uPª"), a.b("ß9½2÷Ø\u0018m>A8Ç\u0095Hk\u007f\u0017ÌQ¨2ý:\u0005Ñ#4¼¤ï¡+(@í\u000e[I")) != DialogResult.No)
+					if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, D205KeyTexts.GetText("SÄ>Ró[À\u007f>é(]\u001eRì\r×3a%×\u0088j¨~û;\u0016ýå#ÅN\u0002?/x.\bjï`y^ªÀbxVÿFâ÷=\t·\u000f¤÷S\u0080*\u0004\u008fDø C\u001bó\t<!ò\u0094&à\u0081Ð\u00993s©\u0092°\u009ahu\fæÏè\u0098\u0081!»{Â]ö¿©J¿}'F\u0002\r,\r±%=ûÞÅ÷°IÚlÆéøÇ¹y²,×±oÆ\"¶Å/@\u0010\n\u0084E\u001b=%\u008cªó\b+ñ®ÛuÅ<¯ÙÍGç\t{1s#Ç&ë'/äÉP@^Þ\t;¦¾*Ñò\u0001åc¨4uPª"), D205KeyTexts.GetText("ß9½2÷Ø\u0018m>A8Ç\u0095Hk\u007f\u0017ÌQ¨2ý:\u0005Ñ#4¼¤ï¡+(@í\u000e[I")) != DialogResult.No)
 					{
 						break;
 					}

@@ -75,20 +75,20 @@ namespace WinSal.Forms.d_112.v2_30
 
             if (txtD1.Text == string.Empty)
             {
-                errorProvider.SetError(txtD1, CF.RgX27jSlLGKrp(CF.osiwXRS1Wk));
+                errorProvider.SetError(txtD1, CF.GetText(CF.osiwXRS1Wk));
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
             }
 
             if (txtD2.Text == string.Empty)
             {
-                errorProvider.SetError(txtD2, CF.RgX27jSlLGKrp(CF.PR5M04Zq4K));
+                errorProvider.SetError(txtD2, CF.GetText(CF.PR5M04Zq4K));
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
             }
 
             if (!calD5.Value.HasValue)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(calD5, CF.RgX27jSlLGKrp(CF.W5ZJVNKfoUG42));
+                errorProvider.SetError(calD5, CF.GetText(CF.W5ZJVNKfoUG42));
             }
 
             
@@ -96,13 +96,13 @@ namespace WinSal.Forms.d_112.v2_30
             if (!calD6.Value.HasValue)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(calD6, CF.RgX27jSlLGKrp(CF.CQmb0JPKCfe));
+                errorProvider.SetError(calD6, CF.GetText(CF.CQmb0JPKCfe));
             }
 
             if (!calD7.Value.HasValue)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(calD7, CF.RgX27jSlLGKrp(CF.BticRuCAsG8c3L));
+                errorProvider.SetError(calD7, CF.GetText(CF.BticRuCAsG8c3L));
             }
 
             // A SelectedValue of "0" counts as no choice. A null SelectedValue would throw here,
@@ -110,66 +110,66 @@ namespace WinSal.Forms.d_112.v2_30
             if (ddlCodIndemnizatie.SelectedValue.ToString() == "0")
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(ddlCodIndemnizatie, CF.RgX27jSlLGKrp(CF.Of58bg8Iywa));
+                errorProvider.SetError(ddlCodIndemnizatie, CF.GetText(CF.Of58bg8Iywa));
             }
 
             if (ddlLocPrescriere.SelectedValue.ToString() == "0")
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(ddlLocPrescriere, CF.RgX27jSlLGKrp(CF.Of58bg8Iywa));
+                errorProvider.SetError(ddlLocPrescriere, CF.GetText(CF.Of58bg8Iywa));
             }
 
             if (txtD14.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD14, CF.RgX27jSlLGKrp(CF.um672LaBk0W));
+                errorProvider.SetError(txtD14, CF.GetText(CF.um672LaBk0W));
             }
 
             if (txtD15.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD15, CF.RgX27jSlLGKrp(CF.V798MKLBt0));
+                errorProvider.SetError(txtD15, CF.GetText(CF.V798MKLBt0));
             }
 
             if (txtD16.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD16, CF.RgX27jSlLGKrp(CF.sQxoud1ZV2));
+                errorProvider.SetError(txtD16, CF.GetText(CF.sQxoud1ZV2));
             }
 
             if (txtD17.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD17, CF.RgX27jSlLGKrp(CF.zCX8SBFeT7f));
+                errorProvider.SetError(txtD17, CF.GetText(CF.zCX8SBFeT7f));
             }
 
             if (txtD18.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD18, CF.RgX27jSlLGKrp(CF.yONbjSEqsmG));
+                errorProvider.SetError(txtD18, CF.GetText(CF.yONbjSEqsmG));
             }
             else if (Convert.ToInt32(txtD18.Text) == 0)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD18, CF.RgX27jSlLGKrp(CF.yQZFlMDw5Vk));
+                errorProvider.SetError(txtD18, CF.GetText(CF.yQZFlMDw5Vk));
             }
 
             if (txtD19.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD19, CF.RgX27jSlLGKrp(CF.Qim6iMgydLy));
+                errorProvider.SetError(txtD19, CF.GetText(CF.Qim6iMgydLy));
             }
 
             if (txtD20.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD20, CF.RgX27jSlLGKrp(CF.C2wWQ9Jn5a8pF));
+                errorProvider.SetError(txtD20, CF.GetText(CF.C2wWQ9Jn5a8pF));
             }
 
             if (txtD21.Text == string.Empty)
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD21, CF.RgX27jSlLGKrp(CF.zcx8WxbQiRT));
+                errorProvider.SetError(txtD21, CF.GetText(CF.zcx8WxbQiRT));
             }
 
             // This check applies only to indemnity code 04; the values end in the two-digit code.
@@ -178,7 +178,7 @@ namespace WinSal.Forms.d_112.v2_30
                 && ddlCodIndemnizatie.SelectedValue.ToString().EndsWith("04"))
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
-                errorProvider.SetError(txtD12, CF.RgX27jSlLGKrp(CF.P7A2UgaGNvVjJAUp));
+                errorProvider.SetError(txtD12, CF.GetText(CF.P7A2UgaGNvVjJAUp));
             }
 
             // The Tag is the error flag: it is reset to empty at the start and any failed check

@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             decimal D = Math.Round(salariuNetD112, 0, MidpointRounding.AwayFromZero);
 
             AsiguratAType asigurat_A = new AsiguratAType();
-            asigurat_A.A_1 = stat.IdNomTipSalariat != null ? stat.IdNomTipSalariat.Value.ToString() : LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+            asigurat_A.A_1 = stat.IdNomTipSalariat != null ? stat.IdNomTipSalariat.Value.ToString() : Declaratia112Texts.GetText("5Bspt2", 22688);
             asigurat_A.A_2 = SafeParseCodPensionar(stat.IDNomPensionar).ToString();
                      
             // are Pensionar stabilit mai sus 
@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 asigurat_A.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), contractType);
 
             asigurat_A.A_4 = ((short)ore).ToString();
-            asigurat_A.A_5 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+            asigurat_A.A_5 = Declaratia112Texts.GetText("5Bspt2", 22688);
 
             decimal? totalZileLucrate = ( stat.Pontaj.ZileLucrate + stat.Pontaj.ZileInvoiri + stat.Pontaj.ZileLibereMECS + stat.Pontaj.ZileConcediuDeOdihna + stat.Pontaj.ZileConcediuDeOdihnaEvSpec + stat.Pontaj.ZileConcediuDeStudii);
             if (stat.CoeficientNormare == 0 && stat.NumarOrePlataCuOraRealizat > 0)
@@ -84,11 +84,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Unemployment contribution applies only to non-pensioners and to employee types
             // outside the listed set. For everyone else salariuT stays 0, so A_9 is zero.
             if (stat.IDNomPensionar.Value != 2
-                       && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("hNcGsk", 195890)
-                       && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("LCC9ZN", 153600) && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("TKnaLT", 432724)
-                       && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("fkkxcA", 361080) && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096)
-                       && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("ryzXWR", 432776) && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("ryzXRX", 432784)
-                       && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("fkkxRP", 432792))  {
+                       && asigurat_A.A_1 != Declaratia112Texts.GetText("zvZeIO", 125026) && asigurat_A.A_1 != Declaratia112Texts.GetText("hNcGsk", 195890)
+                       && asigurat_A.A_1 != Declaratia112Texts.GetText("LCC9ZN", 153600) && asigurat_A.A_1 != Declaratia112Texts.GetText("TKnaLT", 432724)
+                       && asigurat_A.A_1 != Declaratia112Texts.GetText("fkkxcA", 361080) && asigurat_A.A_1 != Declaratia112Texts.GetText("jS9NME", 361096)
+                       && asigurat_A.A_1 != Declaratia112Texts.GetText("ryzXWR", 432776) && asigurat_A.A_1 != Declaratia112Texts.GetText("ryzXRX", 432784)
+                       && asigurat_A.A_1 != Declaratia112Texts.GetText("fkkxRP", 432792))  {
                 // daca nu e pensionar (cand e pensionar - SOMAJ = 0)
                 // detasati nu au somaj
                 salariuT = stat.VenitBrut.Value + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat
@@ -102,14 +102,14 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 asigurat_A.A_10 = Math.Max(1, B33).ToString();
             }
             else
-                asigurat_A.A_10 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+                asigurat_A.A_10 = Declaratia112Texts.GetText("5Bspt2", 22688);
             // The health base is zero for the one employee type compared here; every other type
             // gets gross pay less the FNUASS and FAAMBP allowances.
             asigurat_A.A_11 = _DecimalManager.DecimalToString10(asigurat_A.A_1 != WinSalTexts.Dictionar.GetText(432768) ? stat.VenitBrut + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP : 0);
             // A_11 is parsed back with Convert.ToInt32, so DecimalToString10 must produce a
             // whole-number string. A fractional string here would throw FormatException.
             asigurat_A.A_12 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero).ToString();
-            asigurat_A.A_13 = _DecimalManager.DecimalToString10(asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) || asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096) ||
+            asigurat_A.A_13 = _DecimalManager.DecimalToString10(asigurat_A.A_1 == Declaratia112Texts.GetText("zvZeIO", 125026) || asigurat_A.A_1 == Declaratia112Texts.GetText("jS9NME", 361096) ||
                                                             asigurat_A.A_1 == WinSalTexts.Dictionar.GetText(361104) || asigurat_A.A_1 == WinSalTexts.Dictionar.GetText(432808) ? 0 : D);
             asigurat_A.A_14 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero).ToString();
 
@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         /// <returns></returns>
         private static AsiguratB1Type BuildAsigurat_B1(Compute.StatPlataDetaliiRow stat, int ore, IEnumerable<Compute.Row.StatPlata.CertificateMedicaleRow> dateCertificateMedicale, short suspendareNormal, int zileMaxime) {
             AsiguratB1Type asigurat_B1 = new AsiguratB1Type();
-            asigurat_B1.B1_1 = stat.IdNomTipSalariat != null ? stat.IdNomTipSalariat.Value.ToString() : LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+            asigurat_B1.B1_1 = stat.IdNomTipSalariat != null ? stat.IdNomTipSalariat.Value.ToString() : Declaratia112Texts.GetText("5Bspt2", 22688);
             asigurat_B1.B1_2 = SafeParseCodPensionar(stat.IDNomPensionar).ToString();
             
             // are Pensionar stabilit mai sus 
@@ -135,9 +135,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Convert.ToInt16 throws OverflowException for values outside the short range, whereas
             // the cast in A wraps silently.
             asigurat_B1.B1_4 = Convert.ToInt16(ore).ToString();
-            asigurat_B1.B1_5 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
-            asigurat_B1.B1_8 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
-            asigurat_B1.B1_9 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+            asigurat_B1.B1_5 = Declaratia112Texts.GetText("5Bspt2", 22688);
+            asigurat_B1.B1_8 = Declaratia112Texts.GetText("5Bspt2", 22688);
+            asigurat_B1.B1_9 = Declaratia112Texts.GetText("5Bspt2", 22688);
 
             int zileNelucrate = (int)stat.Pontaj.ZileAbsente + (int)stat.Pontaj.ZileCFP + (int)(stat.ZileFNUASS.Value + stat.ZileFAAMBP.Value);
             // Unlike A, B1 uses the contract enum value for daily hours only for types in
@@ -156,21 +156,21 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Integer division turns worked hours back into whole days; B1_15 is computed only
             // when ore is positive and otherwise gets its default string. oreCuCa5 must be
             // non-zero here, or the division throws. Example: 168 hours at 8 per day gives 21.
-            asigurat_B1.B1_15 = ore > 0 ? _DecimalManager.DecimalToString10(ore_lucrate / oreCuCa5) : LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+            asigurat_B1.B1_15 = ore > 0 ? _DecimalManager.DecimalToString10(ore_lucrate / oreCuCa5) : Declaratia112Texts.GetText("5Bspt2", 22688);
 
             // cond 1 suspendareNormal - nu completam B1_10
             if (suspendareNormal == 1 && ore_lucrate == 0 &&
-                   (asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zPoxbx", 45070) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("hNcGsk", 195890) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("LCC9ZN", 153600) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("TKnaLT", 432724) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("fkkxcA", 361080) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("ryzXWR", 432776) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("ryzXRX", 432784) ||
-                    asigurat_B1.B1_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("fkkxRP", 432792))) {
-                asigurat_B1.B1_10 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+                   (asigurat_B1.B1_1 == Declaratia112Texts.GetText("zPoxbx", 45070) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("zvZeIO", 125026) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("hNcGsk", 195890) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("LCC9ZN", 153600) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("TKnaLT", 432724) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("fkkxcA", 361080) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("jS9NME", 361096) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("ryzXWR", 432776) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("ryzXRX", 432784) ||
+                    asigurat_B1.B1_1 == Declaratia112Texts.GetText("fkkxRP", 432792))) {
+                asigurat_B1.B1_10 = Declaratia112Texts.GetText("5Bspt2", 22688);
             }
             else{
                 // The Nullable sum is cast to decimal, so a null in any of these fields throws

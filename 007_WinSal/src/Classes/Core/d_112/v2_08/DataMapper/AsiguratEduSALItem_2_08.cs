@@ -34,11 +34,11 @@ namespace WinSal.Classes.Core.d_112.v2_08.DataMapper
             // The A section is checked first and the first B1 entry is the fallback. If both are
             // absent, or B1 is empty, the value stays 0.
             if (asigurat.asiguratA != null)
-                this.ValPentruBSal = ((asigurat.asiguratA.A_1 == Compute.w3816uge2p7m955lx(45070)) || (asigurat.asiguratA.A_1 == Compute.w3816uge2p7m955lx(125026))
-                    || (asigurat.asiguratA.A_1 == Compute.w3816uge2p7m955lx(432736)) || (asigurat.asiguratA.A_1 == Compute.w3816uge2p7m955lx(198736))) ? 1 : 0;
+                this.ValPentruBSal = ((asigurat.asiguratA.A_1 == Compute.GetText(45070)) || (asigurat.asiguratA.A_1 == Compute.GetText(125026))
+                    || (asigurat.asiguratA.A_1 == Compute.GetText(432736)) || (asigurat.asiguratA.A_1 == Compute.GetText(198736))) ? 1 : 0;
             else if (asigurat.asiguratB1 != null && asigurat.asiguratB1.Length > 0)
-                this.ValPentruBSal = ((asigurat.asiguratB1[0].B1_1 == Compute.w3816uge2p7m955lx(45070)) || (asigurat.asiguratB1[0].B1_1 == Compute.w3816uge2p7m955lx(125026))
-                    || (asigurat.asiguratB1[0].B1_1 == Compute.w3816uge2p7m955lx(432736)) || (asigurat.asiguratB1[0].B1_1 == Compute.w3816uge2p7m955lx(198736))) ? 1 : 0;
+                this.ValPentruBSal = ((asigurat.asiguratB1[0].B1_1 == Compute.GetText(45070)) || (asigurat.asiguratB1[0].B1_1 == Compute.GetText(125026))
+                    || (asigurat.asiguratB1[0].B1_1 == Compute.GetText(432736)) || (asigurat.asiguratB1[0].B1_1 == Compute.GetText(198736))) ? 1 : 0;
             this.A = asigurat.asiguratA;
             if (asigurat.asiguratB1 != null) {
                 this.B1 = new List<AsiguratB1Type>();

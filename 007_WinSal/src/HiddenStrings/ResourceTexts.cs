@@ -1,12 +1,12 @@
-// Hidden-string lookup the program's files call as yqS2qbWidlM6vylDqC.XEtdpJOy7E(n) (callers: using AUeq0qpyXPEybEMaoS;).
+// Hidden-string lookup the program's files call as ResourceTexts.Dictionar.GetText(n).
 // The texts are not in the checkout: every member gives back its key in brackets
 // through WinSal.HiddenStrings.HiddenString and interprets nothing else.
 
-namespace AUeq0qpyXPEybEMaoS
+namespace ResourceTexts
 {
-    internal static class yqS2qbWidlM6vylDqC
+    internal static class Dictionar
     {
-        internal static string XEtdpJOy7E(int key)
+        internal static string GetText(int key)
         {
             return global::WinSal.HiddenStrings.HiddenString.Key(key);
         }

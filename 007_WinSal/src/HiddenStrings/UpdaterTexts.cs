@@ -1,12 +1,12 @@
-// Hidden-string lookup the program's files call as StringPool.FAD8nl7TjY(n) (callers: using MuxAOosT4bI4dFyjtN;).
+// Hidden-string lookup the program's files call as Dictionar.GetText(n) (callers: using UpdaterTexts;).
 // The texts are not in the checkout: every member gives back its key in brackets
 // through WinSal.HiddenStrings.HiddenString and interprets nothing else.
 
-namespace MuxAOosT4bI4dFyjtN
+namespace UpdaterTexts
 {
-    internal static class StringPool
+    internal static class Dictionar
     {
-        internal static string FAD8nl7TjY(int key)
+        internal static string GetText(int key)
         {
             return global::WinSal.HiddenStrings.HiddenString.Key(key);
         }

@@ -1,12 +1,12 @@
-// Hidden-string lookup the program's files call as ITXfC1LiYMP3hZxe2Qd.OXDA4xLdOdPNWAMt7Bq.JHMrM18jCC0(n).
+// Hidden-string lookup the program's files call as TaxeTexts.Dictionar.GetText(n).
 // The texts are not in the checkout: every member gives back its key in brackets
 // through WinSal.HiddenStrings.HiddenString and interprets nothing else.
 
-namespace ITXfC1LiYMP3hZxe2Qd
+namespace TaxeTexts
 {
-    internal static class OXDA4xLdOdPNWAMt7Bq
+    internal static class Dictionar
     {
-        internal static string JHMrM18jCC0(int key)
+        internal static string GetText(int key)
         {
             return global::WinSal.HiddenStrings.HiddenString.Key(key);
         }

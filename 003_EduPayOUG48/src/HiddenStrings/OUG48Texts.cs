@@ -1,12 +1,12 @@
-// Hidden-string lookup the program's files call as uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(n).
+// Hidden-string lookup the program's files call as StringPool.GetText(n) (callers: using OUG48Texts;).
 // The texts are not in the checkout: every member gives back its key in brackets
 // through WinSal.HiddenStrings.HiddenString and interprets nothing else.
 
-namespace uQEMrYOIJnQeq0kDjid
+namespace OUG48Texts
 {
-    internal static class ptUBTxOfo5OVQxBx77M
+    internal static class StringPool
     {
-        internal static string pI0jXTjhaWD(int key)
+        internal static string GetText(int key)
         {
             return global::WinSal.HiddenStrings.HiddenString.Key(key);
         }

@@ -1,12 +1,12 @@
-// Hidden-string lookup the program's files call as luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(n).
+// Hidden-string lookup the program's files call as RaportTexts.Dictionar.GetText(n).
 // The texts are not in the checkout: every member gives back its key in brackets
 // through WinSal.HiddenStrings.HiddenString and interprets nothing else.
 
-namespace luU53ctMTHXiSSKg8N1
+namespace RaportTexts
 {
-    internal static class Bm2182tRl5TNuSnT49i
+    internal static class Dictionar
     {
-        internal static string BnRIR67XlwL(int key)
+        internal static string GetText(int key)
         {
             return global::WinSal.HiddenStrings.HiddenString.Key(key);
         }

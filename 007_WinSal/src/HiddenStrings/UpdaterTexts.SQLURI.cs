@@ -1,9 +1,9 @@
-// Hidden-string lookup the program's files call as SQLURI.UriN (callers: using AUeq0qpyXPEybEMaoS;
+// Hidden-string lookup the program's files call as SQLURI.UriN (callers: using UpdaterTexts;
 // Classes/Updaters/SqlCEQuery_2_22.cs and SqlCEQuery_2_23.cs; the key is the number in the member's name).
 // The texts are not in the checkout: every member gives back its key in brackets
 // through WinSal.HiddenStrings.HiddenString and interprets nothing else.
 
-namespace AUeq0qpyXPEybEMaoS
+namespace UpdaterTexts
 {
     internal static class SQLURI
     {
