@@ -217,13 +217,13 @@ textCiclu = arrTmpText[0].Trim();
 }
 rezIDNomFunctieOUG57 = new WinSal.Classes.Core.Nomenclatures.NomFunctieNonDidManager().SearchEqual(textCiclu.Trim());
 if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163 || WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
-Vir495VgNe.Text = rezIDNomFunctieOUG57.ToString();
+txtIdNomFunctieOUG57.Text = rezIDNomFunctieOUG57.ToString();
 }
 }
 // For category 1 on a simulation base from version 163, the displayed code is taken from the first
 // position list rather than the derived value.
 if (cmbCategAngajare.SelectedValue == 1 && (int)WinSal.Classes.Globals.GetUIVersion() >= 163 && WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
-Vir495VgNe.Text = cmbFunctieDidactica.SelectedValue.ToString();
+txtIdNomFunctieOUG57.Text = cmbFunctieDidactica.SelectedValue.ToString();
 }
 return rezIDNomFunctieOUG57;
 }

@@ -146,7 +146,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private TextBox txtNormaDidacticaFunctieDeBaza;
         private TextBox txtObservatiiScoala;
         private TextBox txtPCONumarContract;
-        private TextBox Vir495VgNe;
+        private TextBox txtIdNomFunctieOUG57;
         private Label lblScutireImpozit;
         private Label lblDataSfarsit;
         private Label lblFunctieConducere;
@@ -376,7 +376,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtNormaDidacticaFunctieDeBaza = new TextBox();
             this.txtObservatiiScoala = new TextBox();
             this.txtPCONumarContract = new TextBox();
-            this.Vir495VgNe = new TextBox();
+            this.txtIdNomFunctieOUG57 = new TextBox();
             this.lblScutireImpozit = new Label();
             this.lblDataSfarsit = new Label();
             this.lblFunctieConducere = new Label();
@@ -541,7 +541,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtNormaDidacticaFunctieDeBaza.Name = "txtNormaDidacticaFunctieDeBaza";
             this.txtObservatiiScoala.Name = "txtObservatiiScoala";
             this.txtPCONumarContract.Name = "txtPCONumarContract";
-            this.Vir495VgNe.Name = "Vir495VgNe";
+            this.txtIdNomFunctieOUG57.Name = "txtIdNomFunctieOUG57";
             this.lblScutireImpozit.Name = "lblScutireImpozit";
             this.lblDataSfarsit.Name = "lblDataSfarsit";
             this.lblFunctieConducere.Name = "lblFunctieConducere";
@@ -697,7 +697,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.flowLayoutIncadrare.Controls.Add(this.txtNormaDidacticaFunctieDeBaza);
             this.flowLayoutIncadrare.Controls.Add(this.txtObservatiiScoala);
             this.flowLayoutIncadrare.Controls.Add(this.txtPCONumarContract);
-            this.flowLayoutIncadrare.Controls.Add(this.Vir495VgNe);
+            this.flowLayoutIncadrare.Controls.Add(this.txtIdNomFunctieOUG57);
             this.flowLayoutIncadrare.Controls.Add(this.lblScutireImpozit);
             this.flowLayoutIncadrare.Controls.Add(this.lblDataSfarsit);
             this.flowLayoutIncadrare.Controls.Add(this.lblFunctieConducere);
