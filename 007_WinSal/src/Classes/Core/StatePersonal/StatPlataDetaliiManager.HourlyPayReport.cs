@@ -152,7 +152,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                         }
                                     }
                                     OrePlataCuOraRowRaport rand = randuriPePersoana[persoana.PersoanaGuid];
-                                    string numeProprietate = string.Format(Dictionar.GetText(6786828), (object)(indexLuna + 1));
+                                    string numeProprietate = string.Format(Dictionar.GetText(6786828), indexLuna + 1);
                                     // The property is matched by name through reflection, so
                                     // renaming the monthly properties silently stops them being
                                     // filled.
@@ -197,7 +197,7 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 foreach (int sursa in surseFinantare)
                 {
-                    listaSurse += string.Format(Dictionar.GetText(6757878), (object)sursa);
+                    listaSurse += string.Format(Dictionar.GetText(6757878), sursa);
                 }
                 // Drops the trailing separator left by the last item in the loop.
                 listaSurse = listaSurse.Substring(0, listaSurse.Length - 1);
@@ -214,7 +214,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // counted.
             if (surseFinantare.Count > 0)
             {
-                interogare += string.Format(Dictionar.GetText(6760310), (object)schema.IdNomSursaFinantare.ColumnName, (object)listaSurse);
+                interogare += string.Format(Dictionar.GetText(6760310), schema.IdNomSursaFinantare.ColumnName, listaSurse);
             }
             DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             System.Data.DataTable tabel = dataAccess.ExecuteQuery(interogare);
@@ -464,7 +464,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                 string inceput = data.ToString(Dictionar.GetText(17098));
                                 perioada = certificat.PerioadaPanaLa;
                                 data = perioada.Value;
-                                notaAntet.Perioada = string.Format(formatPerioada, (object)inceput, (object)data.ToString(Dictionar.GetText(17098)));
+                                notaAntet.Perioada = string.Format(formatPerioada, inceput, data.ToString(Dictionar.GetText(17098)));
                                 if (esteContinuare)
                                 {
                                     string formatReferinta = Dictionar.GetText(8036);
@@ -473,7 +473,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                     string inceputReferinta = data.ToString(Dictionar.GetText(17098));
                                     perioada = certificatInitial.PerioadaPanaLa;
                                     data = perioada.Value;
-                                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, (object)inceputReferinta, (object)data.ToString(Dictionar.GetText(17098)));
+                                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, inceputReferinta, data.ToString(Dictionar.GetText(17098)));
                                 }
                                 notaAntet.ZileFdSalarii = certificat.ZileFdSalFNUASS + certificat.ZileFdSalFAMBP;
                                 notaAntet.ZileFNUASS = certificat.ZileFNUASS;
@@ -547,7 +547,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 string inceput = data.ToString(Dictionar.GetText(17098));
                 perioada = certificat.PerioadaPanaLa;
                 data = perioada.Value;
-                notaAntet.Perioada = string.Format(formatPerioada, (object)inceput, (object)data.ToString(Dictionar.GetText(17098)));
+                notaAntet.Perioada = string.Format(formatPerioada, inceput, data.ToString(Dictionar.GetText(17098)));
                 if (esteContinuare)
                 {
                     string formatReferinta = Dictionar.GetText(8036);
@@ -556,7 +556,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     string inceputReferinta = data.ToString(Dictionar.GetText(17098));
                     perioada = certificatInitial.PerioadaPanaLa;
                     data = perioada.Value;
-                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, (object)inceputReferinta, (object)data.ToString(Dictionar.GetText(17098)));
+                    notaAntet.PerioadaReferinta = string.Format(formatReferinta, inceputReferinta, data.ToString(Dictionar.GetText(17098)));
                 }
                 notaAntet.ZileFdSalarii = certificat.ZileFdSalFNUASS + certificat.ZileFdSalFAMBP;
                 notaAntet.ZileFNUASS = certificat.ZileFNUASS;
