@@ -203,7 +203,7 @@ namespace WinSal
             {
                 // From database version 201 on, "CassEducati" is left out and "CPCaMe" is listed
                 // as "CPECaMe".
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_46)
                 {
                     if(item.Name == "CassEducati")
                     {

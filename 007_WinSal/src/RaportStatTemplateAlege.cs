@@ -250,7 +250,7 @@ namespace WinSal
             semnatar = TipSemnatar;
             base.OnBeforeLoad();
             // Config versions below 12 disable the signature lookups and Excel export.
-            if ((int) Globals.GetUIVersion() < 12)
+            if (Globals.GetUIVersion() < UIVersion.Ver1_14)
             {
                 groupBoxSemnaturi.Enabled = false;
                 UCLookupSemnatarSefServiciu.Disable = true;

@@ -81,7 +81,7 @@ drINC.IDNomVechimeInvatamant = cmbNomVechime.SelectedValue;
 drINC.IDNomVechimeInvatamantOUG20 = cmbNomVechimeOUG20.SelectedValue;
 drINC.IDNomVechimeInvatamantL153 = cmbNomVechimeL153.SelectedValue;
 drINC.IDNomVechimeInvatamantL2022 = cmbNomVechimeL2022.SelectedValue;
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_39) {
 drINC.IDNomVechimeInvatamantOUG57 = cmbVechimeOUG57.SelectedValue;
 }
 drINC.IDNomStudii = cmbNomStudii.SelectedValue;
@@ -139,7 +139,7 @@ drINC.SalariuGrilaNormaCompletaL250Executie = txtSalariuGrilaNormaCompletaL250Ex
 drINC.SalariuGrilaNormaCompletaL2022Executie = txtSalariuGrilaNormaCompletaL2022Executie.DecimalValue;
 drINC.SalariuTarifarNormat2011 = drINC.SalariuTarifarNormat;
 drINC.ObservatiiScoala = txtObservatiiScoala.Text;
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_27) {
 drINC.DocNumireNrContract = docNumireNrContract.Text;
 drINC.DocNumireDataContract = docNumireDataContract.Value;
 }
@@ -147,27 +147,27 @@ if (EsteAltaIncadrare && txtCategoriiVenitInalteINcadrari != null) {
 drINC.DataAngajare = txtCategoriiVenitInalteINcadrari.Value;
 drINC.DataPlecare = txtCategoriiVenitNonPensie.Value;
 }
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_39) {
 drINC.LiderSindicatOMed = checkBoxLiderSindicatORED.Checked;
 }
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201 && cmbLiderSindicatOMENC.SelectedItem != null) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_46 && cmbLiderSindicatOMENC.SelectedItem != null) {
 // The union leader text is stored only when the OMed flag is set; otherwise an empty string is
 // stored.
 drINC.LiderSindicatOMEC = (drINC.LiderSindicatOMed.GetValueOrDefault()) ? cmbLiderSindicatOMENC.SelectedItem.ToString() : "";
 }
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_39) {
 drINC.SalariuTarifarNormatOUG57 = dcmSalariuTarifarNormatOUG57.DecimalValue;
 drINC.SalariuTarifarNormatOUG57Executie = dcmSalariuTarifarNormatOUG57Executie.DecimalValue;
 drINC.SalariuGrilaOUG57 = dcmSalariuGrilaOUG57.DecimalValue;
 drINC.SalariuGrilaOUG57Executie = dcmSalariuGrilaOUG57Executie.DecimalValue;
 drINC.IDNomVechimeInvatamantOUG57 = cmbVechimeOUG57.SelectedValue;
 }
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 189) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_44_2) {
 drINC.NumarClaseNormaPracticaPedagogica = cmbClaseNormaPraticaPedagogica.SelectedValue;
 }
 // This also changes visibility: from version 206 the coordinator box is shown and saved, and below
 // it the box is hidden and its value is not read.
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 206) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_47) {
 chkCoordonatorPracticaPedagogica.Visible = true;
 drINC.CoordonatorPracticaPedagogica = chkCoordonatorPracticaPedagogica.Checked;
 }
@@ -175,7 +175,7 @@ else {
 chkCoordonatorPracticaPedagogica.Visible = false;
 }
 versionManager.ReadFormData(new object[] { drINC });
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 185) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_43_2) {
 List<WinSal.Classes.DataMapper.ScutireImpozit.ScutireImpozitRow> scutiri = new WinSal.Classes.DataMapper.ScutireImpozit.ScutireImpozitManager().GetByPersoanaLaData(editData.PersoanaGuid, WinSal.Classes.Globals.GetStatPersonal().LunaAn);
 // When the person has no exemption rows for the current month, any exemption order above 1 is
 // forced back to 1 in both the combo box and the record, and the user is warned.
@@ -216,13 +216,13 @@ else {
 textCiclu = arrTmpText[0].Trim();
 }
 rezIDNomFunctieOUG57 = new WinSal.Classes.Core.Nomenclatures.NomFunctieNonDidManager().SearchEqual(textCiclu.Trim());
-if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163 || WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
+if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_39 || WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
 txtIdNomFunctieOUG57.Text = rezIDNomFunctieOUG57.ToString();
 }
 }
 // For category 1 on a simulation base from version 163, the displayed code is taken from the first
 // position list rather than the derived value.
-if (cmbCategAngajare.SelectedValue == 1 && (int)WinSal.Classes.Globals.GetUIVersion() >= 163 && WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
+if (cmbCategAngajare.SelectedValue == 1 && WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_39 && WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
 txtIdNomFunctieOUG57.Text = cmbFunctieDidactica.SelectedValue.ToString();
 }
 return rezIDNomFunctieOUG57;

@@ -14,12 +14,12 @@ namespace WinSal.Controls {
             // The worked-time field shows days before version 49, hours plus leave-of-absence
             // hours before 61, and from 61 on also adds the free and telework hours; the label
             // text and position follow the same split.
-            if ((int)Globals.GetUIVersion() < 49) {
+            if (Globals.GetUIVersion() < UIVersion.Ver1_19) {
                 timpLucratTextBox.DecimalValue = (decimal)spdRow.Pontaj.ZileLucrate;
                 lblTimpLucrat.Text = WinSal.Resources.Mesaje.NrZile;
                 lblTimpLucrat.Location = new System.Drawing.Point(103, lblTimpLucrat.Location.Y);
             }
-            else if ((int)Globals.GetUIVersion() < 61) {
+            else if (Globals.GetUIVersion() < UIVersion.Ver2_02_03) {
                 timpLucratTextBox.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri);
                 lblTimpLucrat.Text = WinSal.Resources.Mesaje.NrOre;
                 lblTimpLucrat.Location = new System.Drawing.Point(104, lblTimpLucrat.Location.Y);

@@ -101,7 +101,7 @@ namespace WinSal.Controls
 		{
 			isLoadingValues = true;
 			uiVersionManager = new UIVersionManager(this);
-			if ((int)Globals.GetUIVersion() < 146)
+			if (Globals.GetUIVersion() < UIVersion.Ver2_30)
 			{
 				uiVersionManager.InitializeComponent();
 			}
@@ -127,12 +127,12 @@ namespace WinSal.Controls
 			txtPanelB1.MaxTextLength = 4;
 			txtPanelB2.MaxTextLength = 4;
 			txtPanelB3.MaxTextLength = 4;
-			if ((int)Globals.GetUIVersion() >= 158)
+			if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
 			{
 				ViE1TUKTLK.Text += "(557ˆ";
 			}
 			// These three controls are only shown from data version 198.
-			if ((int)Globals.GetUIVersion() < 198 && DGw1wAiYNT != null)
+			if (Globals.GetUIVersion() < UIVersion.Ver2_45_5 && DGw1wAiYNT != null)
 			{
 				DGw1wAiYNT.Visible = false;
 				Wxx1zHkXUh.Visible = false;
@@ -206,7 +206,7 @@ namespace WinSal.Controls
 		/// </summary>
 		public void ReadStatPlata(StatPlataDetaliiSursaFinantareRow row)
 		{
-			if ((int)Globals.GetUIVersion() < 107)
+			if (Globals.GetUIVersion() < UIVersion.Ver2_14)
 			{
 				row.IndemnizatieExamenRealizat = new decimal?(txtRight04.DecimalValue);
 			}
@@ -240,7 +240,7 @@ namespace WinSal.Controls
 			// Before version 71, and for categories 3, 4 and 8 at any version, the shared controls
 			// are written to the plain columns; from 71 to 83 other categories use the OUG20
 			// columns instead.
-			if ((int)Globals.GetUIVersion() < 71 || row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8)
+			if (Globals.GetUIVersion() < UIVersion.Ver2_05 || row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8)
 			{
 				row.SalariuRealizat = salariu;
 				row.SporStabilitate = new decimal?(txtLeftB07.DecimalValue);
@@ -259,7 +259,7 @@ namespace WinSal.Controls
 				row.SporPracticaPedagogica = new decimal?(sporPracticaPedagogicaTextBox.DecimalValue);
 				row.SporPredareSimultana = new decimal?(sporPredareSimultanaTextBox.DecimalValue);
 			}
-			else if ((int)Globals.GetUIVersion() < 84)
+			else if (Globals.GetUIVersion() < UIVersion.Ver2_08)
 			{
 				row.SalariuRealizatOUG20 = salariu;
 				row.SporStabilitateOUG20 = new decimal?(txtLeftB07.DecimalValue);
@@ -280,7 +280,7 @@ namespace WinSal.Controls
 			}
 			// From version 84 this block runs after the branch above, so for categories 3, 4 and 8
 			// it overwrites SalariuRealizat, SporTitluDoctor and the other fields both blocks set.
-			if ((int)Globals.GetUIVersion() >= 84)
+			if (Globals.GetUIVersion() >= UIVersion.Ver2_08)
 			{
 				row.SalariuRealizat = salariu;
 				row.SporNeuropsihic = new decimal?(sporNeuropsihicTextBox.DecimalValue);

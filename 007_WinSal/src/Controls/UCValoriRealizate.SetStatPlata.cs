@@ -20,7 +20,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             venitBrutTextBox.Name = "StatPlataIncadrare" + spdRow.IDStatPlataIncadrare
                    + "Sursa" + spdRow.IdNomSursaFinantare
                    + "Sursa" + spdRow.CategorieInvatamantId;
-            if ((int)Globals.GetUIVersion() >= 8) {
+            if (Globals.GetUIVersion() >= UIVersion.Ver1_13) {
                 this.PermiseDeCalatorieRealizatTextBox.DecimalValue = spdRow.PermiseDeCalatorieRealizat.Value;                
             }
 
@@ -45,7 +45,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             // From version 49 the leave days come from the timesheet and are split into three
             // kinds. In older versions only the normal leave days are read from the row, and the
             // other two fields keep whatever they already held.
-            if ((int)Globals.GetUIVersion() >= 49) {
+            if (Globals.GetUIVersion() >= UIVersion.Ver1_19) {
 
                 zileConcediuOdihna = spdRow.Pontaj.ZileConcediuDeOdihna;
                 zileConcediuOdihnaEvSpec = spdRow.Pontaj.ZileConcediuDeOdihnaEvSpec;
@@ -76,8 +76,8 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             this.totalDiferenteTextBox.DecimalValue = spdRow.TotalDiferente.Value;
 
             // From version 106 the exam indemnity shown is the variant with tax included.
-            this.txtRight04.DecimalValue = (int)Globals.GetUIVersion() >= 106 ? spdRow.IndemnizatieExamenCuImpozitRealizat.Value : spdRow.IndemnizatieExamenRealizat.Value;
-            if ((int)Globals.GetUIVersion() > 158) indemnizatieConcursPVTextBox.DecimalValue = spdRow.IndemnizatieConcursPVRealizat.Value;
+            this.txtRight04.DecimalValue = Globals.GetUIVersion() >= UIVersion.Ver2_13_3 ? spdRow.IndemnizatieExamenCuImpozitRealizat.Value : spdRow.IndemnizatieExamenRealizat.Value;
+            if (Globals.GetUIVersion() > UIVersion.Ver2_38) indemnizatieConcursPVTextBox.DecimalValue = spdRow.IndemnizatieConcursPVRealizat.Value;
             this.vouchereVacantaTextBox.DecimalValue = spdRow.VouchereVacantaRealizat.Value;
             this.indemnizatieHranaTextBox.DecimalValue = spdRow.IndemnizatieHranaRealizat.Value;
             this.diferenta1Pe4TextBox.DecimalValue = spdRow.Diferenta1Pe4Realizat.Value;
@@ -125,7 +125,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             // Before version 71, and for these three categories in any version, the non-OUG20
             // columns are shown. Between 71 and 83 the other categories use the OUG20 columns
             // below. From 84 on, the later block decides.
-            if ((int)Globals.GetUIVersion() < 71
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05
                     || spdRow.IDNomCategorieAngajare == (int)Categorii.Conferentiar
                     || spdRow.IDNomCategorieAngajare == (int)Categorii.Lector
                     || spdRow.IDNomCategorieAngajare == (int)Categorii.Medic_primar
@@ -158,7 +158,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             {
                 // Only versions 71 to 83 are handled here. From 84 on, the block below fills these
                 // boxes.
-                if ((int)Globals.GetUIVersion() < 84) {
+                if (Globals.GetUIVersion() < UIVersion.Ver2_08) {
                     salariu = spdRow.SalariuRealizatOUG20;
                     diferenta1Pe4 = spdRow.Diferenta1Pe4Realizat;
                     this.salariuTextBox.DecimalValue = salariu.Value; 
@@ -185,7 +185,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             // the block above wrote for Conferentiar, Lector and Medic_primar. Only a Conferentiar
             // without Reincadrare keeps the non-OUG20 columns; every other category, Lector and
             // Medic_primar included, gets the OUG20 columns.
-            if ((int)Globals.GetUIVersion() >= 84)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_08)
             {
                 if (spdRow.IDNomCategorieAngajare == (int)Categorii.Conferentiar &&
                     spdRow.Reincadrare == false)
@@ -281,7 +281,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             }
 
             // From version 158 the Art. 16 allowance and the contest indemnity are shown.
-            if ((int)Globals.GetUIVersion() >= 158)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
             {
                 sporArt16L153TextBox.DecimalValue = spdRow.SporArt16L153_2022.Value;
                 indemnizatieConcursPVTextBox.DecimalValue = spdRow.IndemnizatieConcursPVRealizat.Value;

@@ -252,7 +252,7 @@ namespace WinSal.Forms
                 this._entityCalcul = PersoaneCOManager.CalculCoNeefectuat(Entity.PersoanaId, Globals.GetStatPlata());
                 // Below 194 the computed totals are shown directly and none of the pro-rata
                 // adjustments below run.
-                if ((int)Globals.GetUIVersion() < 194)
+                if (Globals.GetUIVersion() < UIVersion.Ver2_45)
                 {
                     txtZileCOEfectuate.DecimalValue = this._entityCalcul.ZileCOEfectuate;
                     txtZileCONeefectuat.DecimalValue = this._entityCalcul.TotalZileCONeefectuate;
@@ -923,7 +923,7 @@ namespace WinSal.Forms
                 // The RECUP_CO_NEFECT_NETRECUTA limit is 1600, or 800 when an >= 200. It is
                 // enforced only when an >= 180.
                 var flwcheck = 1600;
-                if ((int)Globals.GetUIVersion() >= 200)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_45_7)
                     flwcheck = 800;
 
                 // A zero Suma is an error only when the box is editable. For RECUP_CO_NEFECT the
@@ -946,7 +946,7 @@ namespace WinSal.Forms
 
                             break;
                         case @"RECUP_CO_NFT_NETRECUTA":
-                            if ((suma < 0 || suma > flwcheck) && (int)Globals.GetUIVersion() >= 180)
+                            if ((suma < 0 || suma > flwcheck) && Globals.GetUIVersion() >= UIVersion.Ver2_42_3)
                             {
                                 errorProvider.SetError(txtSuma, "Câmpul " + GetLabelText(lblSuma) + " e invalid. Valoare valabila un întreg de la 0 la " + flwcheck);
                                 isvalid = false;

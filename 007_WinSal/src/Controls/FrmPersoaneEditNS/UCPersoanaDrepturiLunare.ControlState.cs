@@ -161,7 +161,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From database version 140 on, these four fields are read-only in every state except
             // a rectifying payroll sheet in progress. The in-work branch below does not reopen
             // them, so only EnableSimulationControls can make them editable again.
-            if (((int)WinSal.Classes.Globals.GetUIVersion() >= 140) && (frmState != WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru))
+            if ((WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_27) && (frmState != WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru))
             {
                 this.txtIndemnizatieInvSpecialCompensatii.ReadOnly = true;
                 this.txtAuditCompensatii.ReadOnly = true;

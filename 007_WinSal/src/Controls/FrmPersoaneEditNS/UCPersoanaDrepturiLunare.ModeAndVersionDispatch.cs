@@ -24,7 +24,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 // && binds tighter than ||, so the version check below 82 applies only to mode 3;
                 // modes 4 and 8 hide textStTSpec_OUG116 on every version.
-                if (mode == 3 && (int)WinSal.Classes.Globals.GetUIVersion() < 82 || mode == 4 || mode == 8) textStTSpec_OUG116.Visible = false;
+                if (mode == 3 && WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_07 || mode == 4 || mode == 8) textStTSpec_OUG116.Visible = false;
                 // Focus is read before the fields below are hidden, because a hidden control loses
                 // focus.
                 _decPrevSimplaFocused = decPrevSimpla.Focused;
@@ -61,7 +61,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 k3HdUDNxyp.Text = StringTable.Instance.Get(133570);
             }
             // Below 158 the label keeps whatever text it already has.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 158)
+            if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_38)
                 DDmd95r3Yr.Text = StringTable.Instance.Get(163882);
         }
 
@@ -71,7 +71,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Versions below 146 build and fill the form through versionManager. The read and save
             // methods use the same cutoff, and all three must stay matched or the wrong layout
             // gets filled.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 146)
+            if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_30)
                 versionManager.InitializeComponent();
             else
                 InitializeComponent();
@@ -80,14 +80,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ReadVersionedFormData(Compute.StatPlataDetaliiRow row)
         {
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 146) versionManager.ReadFormData(new object[] { row });
+            if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_30) versionManager.ReadFormData(new object[] { row });
             else ReadFormData_2_30(row);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SetVersionedFormData(Compute.StatPlataDetaliiRow row)
         {
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 146) versionManager.SetFormData(new object[] { row });
+            if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_30) versionManager.SetFormData(new object[] { row });
             else SetFormData_2_30(row);
         }
 

@@ -216,7 +216,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// GetUIVersion returns. Below 71 it goes to DrepturiCuvenitePlataCuOra, otherwise to
 			// DrepturiCuvenitePlataCuOraOUG20. The field not chosen is left with whatever it held
 			// before.
-			if ((int)WinSal.Classes.Globals.GetUIVersion() < 71)
+			if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_05)
 			{
 				sp.DrepturiCuvenitePlataCuOra = this.txtDrepturiCuvenitePlataCuOra.DecimalValue;
 			}
@@ -245,7 +245,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The funding source is written only when the same value is below 118. At 118 or
 			// above, IdNomSursaFinantare keeps its stored value, while the funding source for the
 			// salary increase below is always written.
-			if ((int)WinSal.Classes.Globals.GetUIVersion() < 118)
+			if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_19)
 			{
 				sp.IdNomSursaFinantare = decSourceFund.GetINomValue();
 			}

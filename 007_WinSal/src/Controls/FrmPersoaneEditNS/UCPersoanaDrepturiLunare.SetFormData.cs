@@ -38,7 +38,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     detalii.IDNomCategorieAngajare == 8 ||
                     detalii.IDNomCategorieAngajare == 4 ||
                      detalii.IDNomCategorieAngajare == 3 ||
-                    (detalii.IDNomCategorieAngajare == 5 && (int)Globals.GetUIVersion() >= 151)  )
+                    (detalii.IDNomCategorieAngajare == 5 && Globals.GetUIVersion() >= UIVersion.Ver2_32)  )
             {
                 cbSporNpL153.Visible = true;
 
@@ -295,7 +295,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // before period 58 and show 0 afterwards.
                 if (detalii.IDNomCategorieAngajare == 1 || detalii.IDNomCategorieAngajare == 2)
                     tbSalariuBazaCuvenit.DecimalValue = detalii.SalBazaCuvenit.Value;
-                else if ((int)Globals.GetUIVersion() < 58)
+                else if (Globals.GetUIVersion() < UIVersion.Ver2_02)
                     tbSalariuBazaCuvenit.DecimalValue = detalii.SalBazaCuvenit.Value;
                 else
                     tbSalariuBazaCuvenit.DecimalValue = 0;
@@ -374,7 +374,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 TarifOrarMajoratOUG20.DecimalValue = detalii.TarifOrarMajoratOUG20.Value;
                 // From period 71 on, the hourly pay shows the OUG20 variant of the total; before
                 // that it shows the plain total.
-                textSalariulTarifDePlata.DecimalValue = (int)Globals.GetUIVersion() >= 71 ? detalii.DrepturiCuvenitePlataCuOraOUG20.Value : detalii.DrepturiCuvenitePlataCuOra.Value;
+                textSalariulTarifDePlata.DecimalValue = Globals.GetUIVersion() >= UIVersion.Ver2_05 ? detalii.DrepturiCuvenitePlataCuOraOUG20.Value : detalii.DrepturiCuvenitePlataCuOra.Value;
                 textStTSpec.DecimalValue = detalii.SalariuTarifarNormat.Value;
                 textStTSpec_OUG116.DecimalValue = detalii.SalariuTarifarNormatOUG20.Value;
                 textStTSpec_L250.DecimalValue = detalii.SalariuTarifarNormatL250.Value;
@@ -498,7 +498,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From period 194 on, the meal allowance checkbox mirrors the row's update flag.
             // Before that it keeps its previous state. This runs after events are re-armed, so its
             // change handler can fire.
-            if ((int)Globals.GetUIVersion() >= 194)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_45)
             {
                 this.chbHrana.Checked = detalii.UpdateIndemnizatieHrana.Value;
             }

@@ -131,7 +131,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // The fourth seniority list is filled, and its handlers attached, only from this
             // working year on. Before that it stays empty.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 // This list uses the same rows as the previous list.
                 foreach (NomVechimeInvatamantRow row in from r in listVechime153 orderby r.DeLa, r.IDNomVechimeInvatamant select r)
@@ -223,17 +223,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			Util.LoadNomenclature(cmbCategAngajare, new NomCategorieAngajareManager(), -1);
             // Items are removed according to the working year. This happens before the change
             // handler is attached, so the removals raise no recalculation.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 116)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_18)
             {
                 cmbCategAngajare.RemoveItem(5); // Fara norma didactica
                 cmbCategAngajare.RemoveItem(6); // Calcul cumul cu 50+25%
                 cmbCategAngajare.RemoveItem(7); // Calcul cumul cu 50+33,33%
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 156)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_35_2)
             {
                 cmbCategAngajare.RemoveItem(8);
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() > 186)
+            if (WinSal.Classes.Globals.GetUIVersion() > UIVersion.Ver2_43_3)
             {
                 cmbCategAngajare.RemoveItem(4);
             }
@@ -272,7 +272,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			#endregion
 
 			// Contract tip finantare
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 189)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_44_2)
             {
                 // This replaces whatever items the combo held before, leaving a single selected
                 // entry.
@@ -284,7 +284,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
 
             // Contract norma
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201 && (int)WinSal.Classes.Globals.GetUIVersion() < 222)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_46 && WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_48)
             {
                 // The two year ranges do not overlap, so only one set of contract options is
                 // loaded. Below 201 the existing items are kept.
@@ -294,7 +294,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 cmbLiderSindicatOMENC.AddItem("Norma partiala", 2);
                 cmbLiderSindicatOMENC.SelectedIndexChanged += new EventHandler(OnCampModificat);
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 222)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_48)
             {
                 cmbLiderSindicatOMENC.Items.Clear();
 
@@ -367,7 +367,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     txtSalariuGrilaNormaCompletaL2022Executie.DecimalValue = values[8];
                     // From this working year the values array must hold at least 11 entries.
                     // Before it, only indexes up to 8 are read.
-                    if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+                    if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
                     {
                         dcmSalariuGrilaOUG57.DecimalValue = values[9];
                         dcmSalariuGrilaOUG57Executie.DecimalValue = values[10];
@@ -412,7 +412,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 			// Calculeaza valorile per functie
             decimal[] values = GetMaxSalariuGrila(b);
-			if ((int)WinSal.Classes.Globals.GetUIVersion() < 71)
+			if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_05)
 			{
 				txtSalariuGrilaMin.DecimalValue = values[0];
 				txtSalariuGrilaMax.DecimalValue = values[1];
@@ -462,7 +462,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 					txtSalariuGrilaNormaCompletaL2022Executie.Text = values[8].ToString();
 				}
 
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
                 {
                     dcmSalariuGrilaOUG57.DecimalValue = values[9];
                     dcmSalariuGrilaOUG57Executie.DecimalValue = values[10];

@@ -67,7 +67,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtSalariuTotal.Enabled = false;
             // From version 163 the extra salary and fourth step-value boxes are calculated fields,
             // so they are locked like the other result boxes above.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 this.txtSalariuSuplimentar1.Enabled = false;
                 this.txtValoareGradatie4.Enabled = false;
@@ -75,7 +75,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Only versions 107 to 112 restrict the two bonus percentages, and only when the unit
             // type differs from ComputeSalary_2_11.TipuriUnitateFaraMajorare[1]. Every other
             // version leaves both editable.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 107 && (int)WinSal.Classes.Globals.GetUIVersion() < 113)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_14 && WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_17)
             {
                 if (WinSal.Classes.Globals.TipUnitate != ComputeSalary_2_11.TipuriUnitateFaraMajorare[1])
                 {
@@ -103,7 +103,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtSalariuGradatie.TextChanged += new EventHandler(this.OnSalariuGradatieSchimbat);
             this.txtSalariuCalculat.TextChanged += new EventHandler(this.OnSalariuCalculatSchimbat);
             this.txtSalariuTotal.TextChanged += new EventHandler(this.OnSalariuTotalSchimbat);
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 this.chkActivareSelectie.CheckedChanged += new EventHandler(this.OnValoareModificata);
                 this.chkActivareSelectie.Enabled = true;
@@ -114,11 +114,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.chkActivareSelectie.Enabled = false;
                 this.chkActivareSelectie.Visible = false;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201 && this.cmbSelectieOptionala != null)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_46 && this.cmbSelectieOptionala != null)
             {
                 this.cmbSelectieOptionala.Visible = true;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 189)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_44_2)
             {
                 this.cmbTipCalcul.SelectedIndexChanged += new EventHandler(this.OnValoareModificata);
                 this.cmbTipCalcul.Enabled = true;
@@ -131,7 +131,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.cmbTipCalcul.Visible = false;
                 this.lblTipCalcul.Visible = false;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 206)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_47)
             {
                 this.chkTipCalcul.CheckedChanged += new EventHandler(this.OnValoareModificata);
                 this.chkTipCalcul.Enabled = true;
@@ -142,7 +142,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.chkTipCalcul.Enabled = false;
                 this.chkTipCalcul.Visible = false;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 this.txtSalariuSuplimentar1.TextChanged += new EventHandler(this.OnSalariuTotalSchimbat);
                 this.txtSalariuSuplimentar2.TextChanged += new EventHandler(this.OnSalariuTotalSchimbat);
@@ -195,7 +195,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.cmbOptiuneVersiune.SelectedIndexChanged += new EventHandler(this.OnCampModificat);
                 // The label follows the combo's visibility, so both are shown from version 149 and
                 // hidden below it.
-                this.cmbOptiuneVersiune.Visible = this.lblOptiuneVersiune.Visible = (int)WinSal.Classes.Globals.GetUIVersion() >= 149;
+                this.cmbOptiuneVersiune.Visible = this.lblOptiuneVersiune.Visible = WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_31_4;
             }
             this.numProcentSpor1.MaxTextLength = 3;
             this.numProcentSpor1.PlacesLength = 4;
@@ -223,7 +223,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Above version 190 every percentage and work-time field uses 2 decimal places instead
             // of the 4 set above. numNorma7 is not null-checked here, unlike earlier in this
             // constructor.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() > 190)
+            if (WinSal.Classes.Globals.GetUIVersion() > UIVersion.Ver2_44_3)
             {
                 this.numProcentSpor1.PlacesLength = 2;
                 this.numProcentSpor2.PlacesLength = 2;
@@ -242,44 +242,44 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtCoeficientNormare.PlacesLength = 4;
             this.dcmNormaDeBaza.MaxTextLength = 1;
             this.dcmNormaDeBaza.PlacesLength = 4;
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 12)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver1_14)
             {
                 this.cmbGrila2.Enabled = false;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 148)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_30_5)
             {
                 WinSal.Classes.Utils.Util.EnableCtrl(this.cmbOptiuneVersiune, false);
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 52)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_00)
             {
                 this.ctrlDezactivatVechi.Enabled = false;
                 this.chkOptiuneVeche.Visible = true;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 71)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_05)
             {
                 this.txtSalariuGradatie.Visible = true;
                 this.lblSalariuGradatie.Visible = true;
                 this.chkOptiuneVeche.Visible = false;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 79)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_06)
             {
                 this.txtSalariuCalculat.Visible = true;
                 this.lblSalariuCalculat.Visible = true;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 84)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_08)
             {
                 this.txtSalariuTotal.Visible = true;
                 this.lblSalariuTotal.Visible = true;
             }
             // Versions 148 to 162 remove this tab from the tab control. Any code that later looks
             // it up by key gets no page for those versions.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 163 && (int)WinSal.Classes.Globals.GetUIVersion() > 147)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_39 && WinSal.Classes.Globals.GetUIVersion() > UIVersion.Ver2_30_3)
             {
                 this.tabControl.TabPages.Remove(this.tabControl.TabPages["S2Q8KPo1e1MYxIzVM"]);
             }
             this.ctrlSalariatSuplimentar.EventSchimbat += new EventHandler(this.OnValoareModificata);
             this.cmbStil.Style = ComboBoxStyle.DropDownList;
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_27)
             {
                 this.txtCamp4.LostFocus += new EventHandler(this.OnCampModificat);
                 this.dtpData2.ValueChanged += new EventHandler(this.OnCampModificat);
@@ -296,7 +296,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponentPeVersiune()
         {
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 148)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_30_5)
             {
                 this.versionManager.InitializeComponent();
                 return;
@@ -404,7 +404,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.lblGradatie6.Visible = flag;
             this.txtValoareGradatie3.Visible = flag;
             this.lblGradatie7.Visible = flag;
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 this.txtValoareGradatie4.Visible = flag;
                 this.lblGradatie8.Visible = flag;
@@ -527,12 +527,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From version 163 the two studies combos mirror each other. Setting the other combo's
             // SelectedValue can fire its own change event, and the salary is recalculated again
             // after the sync.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163 && (Control)b == this.cmbNomStudii)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39 && (Control)b == this.cmbNomStudii)
             {
                 this.cmbStudii2.SelectedValue = this.cmbNomStudii.SelectedValue;
                 this.CalculSalariuGrilaDidactic(gradatieId);
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163 && (Control)b == this.cmbStudii2)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39 && (Control)b == this.cmbStudii2)
             {
                 this.cmbNomStudii.SelectedValue = this.cmbStudii2.SelectedValue;
                 this.CalculSalariuGrilaDidactic(gradatieId);
@@ -584,7 +584,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if((int)this.cmbTipNorma.SelectedValue == 1)
             {
                 this.cmbDetaliuNorma.Enabled = false;
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_1)
                 {
                     this.cmbDetaliuNorma.SelectedIndex = 0;
                 }
@@ -592,7 +592,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             else
             {
                 this.cmbDetaliuNorma.Enabled = true;
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_1)
                 {
                     this.cmbDetaliuNorma.SelectedItem = ("L39QfFIFYmtZLIEFS0");
                 }

@@ -66,7 +66,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // The OUG57 grid fields are only touched on databases at V163 or later. The same
                 // check guards every later use of OUG57, the union leader checkbox and
                 // cmbVechimeOUG57.
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
                 {
                     this.dcmSalariuGrilaOUG57.ReadOnly = true;
                     this.dcmSalariuGrilaOUG57Executie.ReadOnly = true;
@@ -123,7 +123,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.ctrlSalariatSuplimentar.Enabled = false;
                 }
 
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_27)
                 {
                     this.docNumireNrContract.Enabled = false;
                     this.docNumireDataContract.Enabled = false;
@@ -133,11 +133,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.txtCategoriiVenitInalteINcadrari.Enabled = false;
                     this.txtCategoriiVenitNonPensie.Enabled = false;
                 }
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
                 {
                     this.cmbVechimeOUG57.Enabled = false;
                 }
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
                 {
                     this.checkBoxLiderSindicatORED.Enabled = false;
                 }
@@ -145,7 +145,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // On databases after V148 the decision validity reason is hidden by default. It only
             // shows again in an editable state on a simulation database.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() > 148)
+            if (WinSal.Classes.Globals.GetUIVersion() > UIVersion.Ver2_30_5)
             {
                 this.ctrlMotivValabilitateDecizie.Visible = false;
             }
@@ -189,7 +189,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtSalariuGrilaNormaCompletaOUG20Executie.Enabled = true;
             this.txtSalariuGrilaNormaCompletaL153.Enabled = true;
 
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 this.dcmSalariuGrilaOUG57.ReadOnly = false;
                 this.dcmSalariuGrilaOUG57Executie.ReadOnly = false;
@@ -225,7 +225,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From V168 on, categories 5, 6 and 7 take their OUG57 values from the base grid and
             // the OUG20 execution grid. The OUG57 fields loaded further down therefore show these
             // copies, not whatever was stored.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 168 && (incadrarea.IDNomCategorieAngajare == 5 || incadrarea.IDNomCategorieAngajare == 6 || incadrarea.IDNomCategorieAngajare == 7))
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39_5 && (incadrarea.IDNomCategorieAngajare == 5 || incadrarea.IDNomCategorieAngajare == 6 || incadrarea.IDNomCategorieAngajare == 7))
             {
                 incadrarea.SalariuGrilaOUG57 = incadrarea.SalariuGrilaNormaCompleta;
                 incadrarea.SalariuTarifarNormatOUG57 = incadrarea.SalariuTarifarNormat;
@@ -417,7 +417,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 this.cmbTipScutireImpozit.Enabled = false;
 
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_1)
                 {
                     this.cmbTipScutireImpozit.SelectedIndex = 0;
                 }
@@ -425,18 +425,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             else
             {
                 this.cmbTipScutireImpozit.Enabled = true;
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_1)
                 {
                     this.cmbTipScutireImpozit.SelectedItem = TipScutireImpozitImplicit;
                 }
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_27)
             {
                 this.docNumireNrContract.Text = incadrarea.DocNumireNrContract;
                 this.docNumireDataContract.Value = incadrarea.DocNumireDataContract;
             }
 
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 this.checkBoxLiderSindicatORED.Checked =
                     WinSal.Classes.Utils.Util.GetBoolFromNullable(incadrarea.LiderSindicatOMed);
@@ -444,12 +444,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // The OMEC selection shows only when the OMed leader flag is set. Otherwise it is set
             // to an empty item.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201 && incadrarea.LiderSindicatOMEC != string.Empty)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_46 && incadrarea.LiderSindicatOMEC != string.Empty)
             {
                 this.cmbLiderSindicatOMENC.SelectedItem = WinSal.Classes.Utils.Util.GetBoolFromNullable(incadrarea.LiderSindicatOMed) ? incadrarea.LiderSindicatOMEC : "";
             }
 
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbVechimeOUG57, incadrarea.IDNomVechimeInvatamantOUG57);
                 this.dcmSalariuGrilaOUG57.DecimalValue = incadrarea.SalariuGrilaOUG57.Value;
@@ -458,7 +458,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.dcmSalariuTarifarNormatOUG57Executie.DecimalValue = incadrarea.SalariuTarifarNormatOUG57Executie.Value;
             }
 
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 189)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_44_2)
             {
                 // A missing class count defaults to 1.
                 this.cmbClaseNormaPraticaPedagogica.SelectedValue = incadrarea.NumarClaseNormaPracticaPedagogica ?? 1;
@@ -467,7 +467,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From V206 on, a positive practice bonus percentage pins the class count to 1 and
             // locks it. Both branches do the same thing, so the coordinator flag does not change
             // the outcome. With no positive bonus, the combo's enabled state is left as it was.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 206)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_47)
             {
                 this.chkCoordonatorPracticaPedagogica.Visible = true;
                 this.chkCoordonatorPracticaPedagogica.Checked = incadrarea.CoordonatorPracticaPedagogica.GetValueOrDefault();

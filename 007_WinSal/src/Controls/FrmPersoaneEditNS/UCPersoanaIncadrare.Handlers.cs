@@ -41,7 +41,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if (this.cmbScutireImpozit.SelectedValue == 1)
             {
                 this.cmbTipScutireImpozit.Enabled = false;
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_1)
                 {
                     this.cmbTipScutireImpozit.SelectedIndex = 0;
                 }

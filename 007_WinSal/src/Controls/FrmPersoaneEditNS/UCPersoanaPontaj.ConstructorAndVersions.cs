@@ -80,7 +80,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// that also test the version add no extra condition.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private bool EsteScoalaSpeciala()
-        { return (int)Globals.GetUIVersion() >= 153 && Globals.GetStatPersonal().CodScoala == StrRepo.Get(164060); }
+        { return Globals.GetUIVersion() >= UIVersion.Ver2_33_1 && Globals.GetStatPersonal().CodScoala == StrRepo.Get(164060); }
 
         /// <summary>
         /// Setting this to true renames the timesheet fields so that a secondary position's
@@ -205,7 +205,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // The CO hours field and the two-digit CO day limit come only with database version
             // 197 or later, and only when that layout has the hours box. Otherwise the CO days box keeps
             // its designer limit.
-            if ((int)Globals.GetUIVersion() >= 197 && txtOreCO != null)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_45_4 && txtOreCO != null)
             {
                 txtOreCO.MaxTextLength = 4;
                 txtZileCO.MaxTextLength = 2;
@@ -236,19 +236,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             CoreUtil.SetValueToDecimalTextBox(txtSumaRegularizare, new decimal?(0m));
             CoreUtil.SetValueToDecimalTextBox(txtSumaCorectie, new decimal?(0m));
 
-            CoreUtil.EnableCtrl(txtSumaRegularizare, (int)Globals.GetUIVersion() >= 147);
-            CoreUtil.EnableCtrl(txtSumaCorectie, (int)Globals.GetUIVersion() >= 147);
+            CoreUtil.EnableCtrl(txtSumaRegularizare, Globals.GetUIVersion() >= UIVersion.Ver2_30_3);
+            CoreUtil.EnableCtrl(txtSumaCorectie, Globals.GetUIVersion() >= UIVersion.Ver2_30_3);
 
             CoreUtil.SetValueToDecimalTextBox(txtSumaSpeciala, new decimal?(0m));
             CoreUtil.SetValueToDecimalTextBox(txtSumaSpeciala2, new decimal?(0m));
             // Special sums are editable and shown only for the school matched by
             // EsteScoalaSpeciala. They remain 0 everywhere else.
-            CoreUtil.EnableCtrl(txtSumaSpeciala, (int)Globals.GetUIVersion() >= 153 && EsteScoalaSpeciala());
-            CoreUtil.EnableCtrl(txtSumaSpeciala2, (int)Globals.GetUIVersion() >= 153 && EsteScoalaSpeciala());
+            CoreUtil.EnableCtrl(txtSumaSpeciala, Globals.GetUIVersion() >= UIVersion.Ver2_33_1 && EsteScoalaSpeciala());
+            CoreUtil.EnableCtrl(txtSumaSpeciala2, Globals.GetUIVersion() >= UIVersion.Ver2_33_1 && EsteScoalaSpeciala());
             if (pnlSumaSpeciala != null) pnlSumaSpeciala.Visible = EsteScoalaSpeciala();
 
             // From database version 190 the payment labels get different texts.
-            if ((int)Globals.GetUIVersion() >= 190)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_44_3)
             {
                 lblPlata1.Text = StrRepo.Get(170770);
                 lblPlata2.Text = StrRepo.Get(170826);

@@ -35,7 +35,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 txtZileCO.DecimalValue = pontaj.ZileConcediuDeOdihna;
                 // Article 30 leave days are shown only from month index 197 on, and only when that
                 // control exists on this layout.
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_4)
                 {
                     if (txtZileCOArt30 != null)
                         txtZileCOArt30.DecimalValue = pontaj.ZileConcediuDeOdihnaArt30;
@@ -63,7 +63,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // From month index 151, a job category 1 row has the request fields locked unless
                 // its management role is in the exception list; with no role at all they are
                 // always locked.
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 151)
+                if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_32)
                 {
                     if (incadrare.IDNomCategorieAngajare==1)
                     {
@@ -103,7 +103,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 if (!FormLoaded)
                 {
                     // The session's leave-computation permission is in no file of the program (no static counterpart exists).
-                    bool ShowCOPanel = (int)WinSal.Classes.Globals.GetUIVersion() >= 140;
+                    bool ShowCOPanel = WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_27;
 
                     // For a secondary employment this replaces the first rule entirely, so the
                     // panel shows from April 2020 even where computing rest leave is not allowed.
@@ -144,7 +144,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                         bool DezactivatDidactic = WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2021, 9, 1)
                             && incadrare.IDNomCategorieAngajare == 1
                             && incadrare.IdNomFunctieConducere != 15
-                            && (int)WinSal.Classes.Globals.GetUIVersion() >= 187
+                            && WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_44
                             && !(DidacticAuxiliar & IsFirstYear);
 
                         if (DezactivatDidactic)
@@ -156,13 +156,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // These unlocks run after every lock above, so management roles from index
                     // 194, role 15 from 2022, medical staff and first-year category 1 staff always
                     // end up editable.
-                    if ((int)WinSal.Classes.Globals.GetUIVersion() >= 194 & FunctieConducere)
+                    if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45 & FunctieConducere)
                         txtZileCO.Enabled = true;
                     if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 1, 1) & LiderSuper)
                         txtZileCO.Enabled = true;
                     if (Medic)
                         txtZileCO.Enabled = true;
-                    if ((int)WinSal.Classes.Globals.GetUIVersion() >= 187 && DidacticAuxiliar & IsFirstYear)
+                    if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_44 && DidacticAuxiliar & IsFirstYear)
                         txtZileCO.Enabled = true;
                     if (EsteIncMaxNE)
                         txtZileCO.Enabled = true;

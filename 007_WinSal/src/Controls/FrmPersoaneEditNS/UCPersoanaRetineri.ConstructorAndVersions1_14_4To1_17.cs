@@ -59,7 +59,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.txtPopriri.TextChanged += OnRecalculareValori;
 			// Versions are compared by their numeric enum value, so this label text applies to
 			// this version and every later one.
-			if ((int)WinSal.Classes.Globals.GetUIVersion() >= 158) {
+			if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_38) {
 				this.NHDU8LJmiN3.Text = OGribUtility.GetText(178016);
 			}
 		}

@@ -51,7 +51,7 @@ namespace WinSal.Forms.OUG48
             // The version checks run in ascending order and each later match overwrites
             // RDLCString, so the newest threshold reached wins. Keep this order when adding a
             // threshold, or an older layout would replace a newer one.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 177)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_42)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(version, ReportEngine.ReportKeys[TipRaportEnum.PlatiTranseHGOUG48.ToString()]);
             }
@@ -62,12 +62,12 @@ namespace WinSal.Forms.OUG48
 
             // From 197 on, this replaces the layout chosen above. The report key stays
             // NecesarPlatiCorectie and only the layout version changes.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_4)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_45_4, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
             }
 
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 217)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_47_12)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_47_12, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
             }
@@ -80,7 +80,7 @@ namespace WinSal.Forms.OUG48
             // The schema must match the fields of the layout chosen in OnSetRDLC for the same
             // UIVersion. Both methods switch at 177, so change the thresholds in both places
             // together.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 177)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_42)
             {
                 SourceDetalii.Columns.Add("CNP", typeof(string));
                 SourceDetalii.Columns.Add("NumePrenume", typeof(string));
@@ -137,7 +137,7 @@ namespace WinSal.Forms.OUG48
             // From version 197 the table built above is thrown away and rebuilt with the
             // five-tranche layout. It must run after the branch above so its schema is the one the
             // report binds to.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
+            if (WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_4)
             {
                 SourceDetalii.Dispose();
                 SourceDetalii = new DataTable();

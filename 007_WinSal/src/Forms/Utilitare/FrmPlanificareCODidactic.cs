@@ -105,7 +105,7 @@ namespace WinSal.Forms.Utilitare
 
         private void InitForm()
         {
-            if ((int)Globals.GetUIVersion() >= 194 && Globals.GetStatPlata() != null)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_45 && Globals.GetStatPlata() != null)
             {
                 // Assumes the person exists in the current staff list; persoana is used without a
                 // null check.
@@ -166,7 +166,7 @@ namespace WinSal.Forms.Utilitare
             // This reason is offered only in the same case that sets
             // isStatPlataDatasuspendariiRequired. ValidareInput rejects it otherwise, in case a
             // stored value selects it.
-            if (isStatPlataDatasuspendariiRequired && (int) Globals.GetUIVersion() >=194)
+            if (isStatPlataDatasuspendariiRequired && Globals.GetUIVersion() >=UIVersion.Ver2_45)
             {
                 ddlMotiv.AddItem("Alte motive (EDC-194)", 6);
             }

@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.Avans
                             row.SalariuTarifarNormat = p.SalariuTarifarNormat;
                             // From month index 163 onward the grid salary comes from
                             // SalariuGrilaOUG57, before it from SalariuGrilaNormaCompletaL2022.
-                            if ((int)Globals.GetUIVersion() >= 163)
+                            if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                                 row.SalariuGrilaNormaCompleta = p.SalariuGrilaOUG57;
                             else
                                 row.SalariuGrilaNormaCompleta = p.SalariuGrilaNormaCompletaL2022;

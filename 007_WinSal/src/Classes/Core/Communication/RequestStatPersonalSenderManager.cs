@@ -179,7 +179,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CheckIntentii(RequestStatPersonalSender request)
         {
-            if ((int)Globals.GetUIVersion() >= 126)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_22)
             {
                 bool vallNormaPlataCuOra = ValidariCustomHelper.PermiteOrePCO();
 
@@ -274,7 +274,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void checkse(RequestStatPersonalSender request)
         {
-            if ((int)Globals.GetUIVersion() >= 113)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_17)
             {
             var checkacord = new StringBuilder();
 
@@ -319,7 +319,7 @@ namespace WinSal.Classes.Core.Communication
         {
             Dictionary<int, string> persoaneError = new Dictionary<int, string>();
 
-            if ((int)Globals.GetUIVersion() >= 151)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_32)
             {
                 foreach (var persoane in request.Detalii)
                 {
@@ -335,7 +335,7 @@ namespace WinSal.Classes.Core.Communication
             }
             // Reuses the dictionary from the first block; that block throws when it found anyone,
             // so the dictionary is always empty when this block starts.
-            if ((int)Globals.GetUIVersion() >= 151)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_32)
             {
                 var pachisto = WinSal.Classes.Core.AnScolar.PerioadaAngajareCumulManager.Search(request.Personal.IdStatPersonal);
 
@@ -478,7 +478,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CheckIOSP(RequestStatPersonalSender request)
         {
-            if ((int)Globals.GetUIVersion() >= 112)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_16)
             {
                 if (Globals.GetSetariScoala().TipUnitate == ComputeSalary_2_11.UnitateCJRAE)
                 {
@@ -510,7 +510,7 @@ namespace WinSal.Classes.Core.Communication
                 }
             }
 
-            if ((int)Globals.GetUIVersion() >= 113)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_17)
             {
 
                 if (Globals.GetSetariScoala().IdCategorieScoala == 1)
@@ -839,7 +839,7 @@ namespace WinSal.Classes.Core.Communication
         private static void checkSporINTCgrSapt(RequestStatPersonalSender request)
         {
 
-            if ((int)Globals.GetUIVersion() >= 153)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_33_1)
             {
                 Dictionary<int, string> persoaneError = new Dictionary<int, string>();
                 foreach (var persoane in request.Detalii)

@@ -325,7 +325,7 @@ namespace WinSal.Classes.Core.Communication
         {
             // Skipped while the value returned here is below 113. The same gate style, with other
             // thresholds, appears in the checks below.
-            if ((int)Globals.GetUIVersion() < 113)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_17)
                 return;
 
             StringBuilder sb = new StringBuilder();
@@ -363,7 +363,7 @@ namespace WinSal.Classes.Core.Communication
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckMaxZilePlataCuOra(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary, DateTime currentLuna)
         {
-            if ((int)Globals.GetUIVersion() < 126)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_22)
                 return;
 
             StringBuilder sb = new StringBuilder();
@@ -425,7 +425,7 @@ namespace WinSal.Classes.Core.Communication
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckAlteDrepturiNepermise(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary)
         {
-            if ((int)Globals.GetUIVersion() < 100)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_12)
                 return;
 
             StringBuilder sb = new StringBuilder();
@@ -436,7 +436,7 @@ namespace WinSal.Classes.Core.Communication
                     // Type 3 is rejected only while the value checked is below 128, whereas types
                     // 8 and 9 are always rejected. A person is added once for each offending row,
                     // so the same name can appear more than once.
-                    if ((tip.IdNomTipAlteDrepturi == 3 && (int)Globals.GetUIVersion() < 128) || (tip.IdNomTipAlteDrepturi == 8 || tip.IdNomTipAlteDrepturi == 9))
+                    if ((tip.IdNomTipAlteDrepturi == 3 && Globals.GetUIVersion() < UIVersion.Ver2_24) || (tip.IdNomTipAlteDrepturi == 8 || tip.IdNomTipAlteDrepturi == 9))
                     {
                         sb.Append(PersoaneDictionary.ContainsKey(r.IDPersoana) ? PersoaneDictionary[r.IDPersoana].NumePrenume : "*");
                     }
@@ -452,7 +452,7 @@ namespace WinSal.Classes.Core.Communication
         private static void CheckIndemnizatieInstruire(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary)
         {
             // Units of the UnitateMEN type are exempt, and the check runs only from 116 onward.
-            if (Globals.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN || (int)Globals.GetUIVersion() < 116)
+            if (Globals.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN || Globals.GetUIVersion() < UIVersion.Ver2_18)
                 return;
 
             StringBuilder sb = new StringBuilder();

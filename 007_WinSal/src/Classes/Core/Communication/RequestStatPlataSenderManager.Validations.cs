@@ -17,7 +17,7 @@ namespace WinSal.Classes.Core.Communication
         {
             // Each check returns early on older versions, so the version threshold decides whether
             // the rule applies at all.
-            if ((int)Globals.GetUIVersion() < 100)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_12)
                 return;
             StringBuilder strDuplicate = new StringBuilder();
             StringBuilder strNeplecati = new StringBuilder();
@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidareIndemnizatieHranaNormaRedusa(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)Globals.GetUIVersion() < 121)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_20)
                 return;
             // Keyed by person, so several rows for one person give a single entry, and the last
             // name written wins.
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.Communication
             decimal salariulMinimPeEconomie = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             // From version 146 the limit uses the minimum wage of the last month of 2019, not the
             // current calculation parameter.
-            if ((int)Globals.GetUIVersion() >= 146)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_30)
                 salariulMinimPeEconomie = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
             foreach (var valoareRealizata in sender.ValoriRealizate.Where(p => p.ValoriRealizate.IndemnizatieHranaRealizat.HasValue && p.ValoriRealizate.IndemnizatieHranaRealizat > 0))
             {
@@ -116,7 +116,7 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidareRandOreFurnizoareProgramDecrenut(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)Globals.GetUIVersion() < 107)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_14)
                 return;
             // Runs only for school codes listed in CodScoalaCJRAE.
             if (!ComputeSalary_2_11.CodScoalaCJRAE.Contains(Globals.GetSetariScoala().CodScoala))
@@ -134,7 +134,7 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidareMarcaJudetIncadrare(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)Globals.GetUIVersion() < 27)
+            if (Globals.GetUIVersion() < UIVersion.Ver1_15_10)
                 return;
             StringBuilder str = new StringBuilder();
             // Flags a wrong county identifier taken over, or one that differs from the integration
@@ -189,7 +189,7 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidatorColonaVenitNetScadAc(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)Globals.GetUIVersion() < 90)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_10)
                 return;
             StringBuilder str = new StringBuilder();
             List<int> personeCuSomaj = new List<int>();

@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<DataMapper.Global.ListItemRow<Int32>> response = (from nom in this.SelectAll() orderby nom.OrdineAfisare select new DataMapper.Global.ListItemRow<Int32>(nom.TipSalariat, nom.IDTipSalariat)).ToList();
 
             // 14.03.2016 Partajarea anodina a salariatilor veterani (care se pensioneaza in 2016) cu salariatii noi se ia numai VRE 31 pt cei ce au 30
-            if ((int)Globals.GetUIVersion() >= 194)
+            if (Globals.GetUIVersion() >= Compute.UIVersion.Ver2_45)
             {
                 // FindLast returns null when no item has value 30. Remove(null) then finds nothing
                 // and returns false, so the list comes back unchanged. Only the last item with

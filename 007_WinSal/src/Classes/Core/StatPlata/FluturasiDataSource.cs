@@ -85,19 +85,19 @@ namespace WinSal.Classes.Core.StatPlata
             // SalariuTarifarNormat and SalariuGrilaNormaCompletaL250 after Manage_2_22,
             // Manage_2_30, Manage_2_30_5 and Manage_2_38 have set them. Reordering these lines
             // changes the payslips.
-            if ((int)Globals.GetUIVersion() >= 71) { m.Manage_2_5(); }
-            if ((int)Globals.GetUIVersion() >= 84) { m.Manage_2_8(); }
-            if ((int)Globals.GetUIVersion() >= 90) { m.Manage_2_10(); } 
-            if ((int)Globals.GetUIVersion() >= 113) { m.Manage_2_17(); }
-            if ((int)Globals.GetUIVersion() >= 121) { m.Manage_2_20(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_05) { m.Manage_2_5(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_08) { m.Manage_2_8(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_10) { m.Manage_2_10(); } 
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_17) { m.Manage_2_17(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_20) { m.Manage_2_20(); }
 
-            if ((int)Globals.GetUIVersion() >= 126) { m.Manage_2_22(); }
-            if ((int)Globals.GetUIVersion() >= 146) { m.Manage_2_30(); }
-            if ((int)Globals.GetUIVersion() >= 148) { m.Manage_2_30_5(); }
-            if ((int)Globals.GetUIVersion() >= 158) { m.Manage_2_38(); }
-            if ((int)Globals.GetUIVersion() >= 163) { m.Manage_2_39(); }
-            if ((int)Globals.GetUIVersion() >= 178) { m.Manage_2_42_1(idStatPlata); }
-            if ((int)Globals.GetUIVersion() >= 198) { m.Manage_2_45_5(idStatPlata); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_22) { m.Manage_2_22(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_30) { m.Manage_2_30(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_30_5) { m.Manage_2_30_5(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_38) { m.Manage_2_38(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_39) { m.Manage_2_39(); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_42_1) { m.Manage_2_42_1(idStatPlata); }
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_45_5) { m.Manage_2_45_5(idStatPlata); }
 
             List<FluturasiRow> fluturasi = new List<FluturasiRow>();
             fluturasi = m.Fluturasi;
@@ -971,7 +971,7 @@ namespace WinSal.Classes.Core.StatPlata
                     if (b.IDPersoana != p.PersoanaId)
                         continue;
 
-                    if ((int)Globals.GetUIVersion() >= 49)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver1_19)
                     {
                         b.OreLucrate = p.OreLucrate + p.OreInvoiri + p.OreLibereMECS + p.OreTelemunca;
                         b.ZileConcediuOdihna = p.ZileConcediuDeOdihna;
@@ -991,7 +991,7 @@ namespace WinSal.Classes.Core.StatPlata
                         b.ZileConcediuOdihnaEvenSpec = p.ZileConcediuDeOdihnaEvSpec;
                     }
                     b.OreNoapte = p.OreNoapte;
-                    if ((int)Globals.GetUIVersion() >= 207)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_47_1)
                         b.ZileCM = p.ZileConcediuMedical;                  
                     break;
                 }
@@ -1003,7 +1003,7 @@ namespace WinSal.Classes.Core.StatPlata
                     if (b.IDPersoana != p.PersoanaId)
                         continue;
 
-                    if ((int)Globals.GetUIVersion() >= 49)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver1_19)
                     {
                         b.OreLucrate -= p.OreLucrate + p.OreInvoiri + p.OreLibereMECS + p.OreTelemunca;
                         b.ZileConcediuOdihna -= p.OreConcediuDeOdihna;
@@ -1023,7 +1023,7 @@ namespace WinSal.Classes.Core.StatPlata
 
                 // Before version 207, medical-leave days are the sum of the three funds' day
                 // counts. From 207 they come from the timesheet above.
-                if ((int)Globals.GetUIVersion() < 207)
+                if (Globals.GetUIVersion() < UIVersion.Ver2_47_1)
                 {
                     b.ZileCM = 
                         b.ZileFNUASS + b.ZileFdSalarii +
@@ -1122,7 +1122,7 @@ namespace WinSal.Classes.Core.StatPlata
             // Below version 100, the capped pension, health, BC and tax amounts replace the plain
             // ones, but only when their sum is positive. In every version SindicatMai2012 takes
             // DedSindicPentruImpozit, replacing the form total set in Init.
-            if ((int)Globals.GetUIVersion()<100)
+            if (Globals.GetUIVersion()<UIVersion.Ver2_12)
             {
                 foreach (FluturasiRow b in m_fluturasi)
                 {

@@ -328,7 +328,7 @@ namespace WinSal.Classes.Core.StatPlata
                         // include telework and the day fields are copied one by one. The
                         // comparison uses the raw enum number, so reordering the SetareLuna values
                         // would change this branch.
-                        if ((int) Globals.GetUIVersion() < 49)
+                        if (Globals.GetUIVersion() < UIVersion.Ver1_19)
                         {
                             fluturasiRow.OreLucrate =
                                 row.ZileLucrate + row.OreInvoiri + row.OreLibereMECS;
@@ -363,7 +363,7 @@ namespace WinSal.Classes.Core.StatPlata
                         // The timesheet of the parent payroll (ParentId) is subtracted from the
                         // current one, so each slip shows only the change. When there is no
                         // parent, GetValueOrDefault passes 0 to the search.
-                        if ((int) Globals.GetUIVersion() < 49)
+                        if (Globals.GetUIVersion() < UIVersion.Ver1_19)
                         {
                             fluturasiRow.OreLucrate = fluturasiRow.OreLucrate - (row.ZileLucrate + row.OreInvoiri +
                                                                                  row.OreLibereMECS);
@@ -492,7 +492,7 @@ namespace WinSal.Classes.Core.StatPlata
         /// </summary>
         public void Manage_2_10()
         {
-            if ((int) Globals.GetUIVersion() < 100)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_12)
             {
                 foreach (FluturasiRow fluturas in this._Fluturasi)
                 {

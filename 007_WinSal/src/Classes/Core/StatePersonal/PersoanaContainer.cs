@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.StatePersonal
             #region Verificare angajare iulie-august
             // The summer re-hire check applies only from version 219 onward and only when the
             // working month is July or August.
-            if ((int)Globals.GetUIVersion() >= 219)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_47_14)
             {
                 if (Globals.GetStatPersonal().LunaAn.Month == 7 || Globals.GetStatPersonal().LunaAn.Month == 8)
                 {

@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.StatePersonal
 					decimal value;
 					// Picks which grid salary column feeds the report. Whichever column is chosen
 					// must be non-null, because .Value throws otherwise.
-					if ((int)Globals.GetUIVersion() >= 71)
+					if (Globals.GetUIVersion() >= UIVersion.Ver2_05)
 					{
 						decimal? salariuGrilaNormaCompletaOUG = pers.SalariuGrilaNormaCompletaOUG20;
 						value = salariuGrilaNormaCompletaOUG.Value;
@@ -164,7 +164,7 @@ namespace WinSal.Classes.Core.StatePersonal
 					statDeFunctiiLaDataRowRaport5.VechimeInvatamant = persI.NomVechimeInvatamantValue;
 					StatDeFunctiiLaDataRowRaport statDeFunctiiLaDataRowRaport8 = statDeFunctiiLaDataRowRaport5;
 					decimal value2;
-					if ((int)Globals.GetUIVersion() >= 71)
+					if (Globals.GetUIVersion() >= UIVersion.Ver2_05)
 					{
 						decimal? salariuGrilaNormaCompletaOUG = persI.SalariuGrilaNormaCompletaOUG20;
 						value2 = salariuGrilaNormaCompletaOUG.Value;

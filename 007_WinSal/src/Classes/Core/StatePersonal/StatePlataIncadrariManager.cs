@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.StatePersonal
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
             JoinContainer nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
             nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
-            if ((int)Globals.GetUIVersion() >= 84)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_08)
             {
                 // Only one seniority join ends up in the list, because each branch replaces the
                 // object built above. The thresholds are tested from the highest down, so a LunaAn
@@ -104,7 +104,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantL153.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
                 nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             }
-            else if ((int)Globals.GetUIVersion() >= 71)
+            else if (Globals.GetUIVersion() >= UIVersion.Ver2_05)
             {
                 nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantOUG20.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
                 nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);

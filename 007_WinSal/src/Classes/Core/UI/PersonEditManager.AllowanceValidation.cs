@@ -27,13 +27,13 @@ namespace WinSal.Classes.Core.UI
                     // Globals.GetUIVersion() is compared as an integer threshold throughout; higher values
                     // select a later salary basis, so the order of these checks matters (the 163
                     // test is only reached when the 84 reclassification test fails).
-                    if ((int)Globals.GetUIVersion() >= 79)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_06)
                     {
                         // Reclassified staff take the L153 grid salary from threshold 84 on, ahead
                         // of the 163 branch, even when 163 is also reached.
-                        if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
+                        if (Globals.GetUIVersion() >= UIVersion.Ver2_08 && b.Reincadrare == true)
                                 totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value;
-                        else if ((int)Globals.GetUIVersion() >= 163)
+                        else if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                             totalsal = (decimal)0.3 * b.SalariuTarifarNormatOUG57.Value;
                         else
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaOUG20.Value;
@@ -41,13 +41,13 @@ namespace WinSal.Classes.Core.UI
                 }
                 else if (b.IDNomCategorieAngajare == 2)
                 {
-                    if ((int)Globals.GetUIVersion() >= 79)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_06)
                     {
                         // Same order as category 1, but the L153 and OUG20 bases are scaled by
                         // 1.25 × 1.2 (1.5 overall); the OUG57 basis is not scaled.
-                        if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
+                        if (Globals.GetUIVersion() >= UIVersion.Ver2_08 && b.Reincadrare == true)
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value * (decimal)1.25 * (decimal)1.2;
-                        else if ((int)Globals.GetUIVersion() >= 163)
+                        else if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                             totalsal = (decimal)0.3 * b.SalariuTarifarNormatOUG57.Value;
                         else
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaOUG20.Value * (decimal)1.25 * (decimal)1.2;
@@ -59,7 +59,7 @@ namespace WinSal.Classes.Core.UI
                 {
                         // Category 3 has no 79 threshold; its fallback chain multiplies to about
                         // 1.24 of the grid salary (0.75 × 1.15 × 1.08 × 1.074 × 1.12 × 1.15).
-                        if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
+                        if (Globals.GetUIVersion() >= UIVersion.Ver2_08 && b.Reincadrare == true)
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value;
                         else
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompleta.Value * (decimal)0.75 * (decimal)1.15 * (decimal)1.08 * (decimal)1.074 * (decimal)1.12 * (decimal)1.15;
@@ -72,7 +72,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     // The OIPOSDRU flag only changes the last factor (1.10 instead of 1.15); a
                     // null flag is treated as false.
-                    if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_08 && b.Reincadrare == true)
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value;
                     else if (b.EsteOIPOSDRU != null && (bool)b.EsteOIPOSDRU)
                         totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompleta.Value * (decimal)0.75 * (decimal)1.15 * (decimal)1.08 * (decimal)1.074 * (decimal)1.10;
@@ -86,22 +86,22 @@ namespace WinSal.Classes.Core.UI
 
                     // The L153 raise is checked against the same cap and writes the same key, so
                     // only one message remains if both exceed it.
-                    if ((int)Globals.GetUIVersion() >= 84 && b.MajorareSalarialaL153 > totalsal) 
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_08 && b.MajorareSalarialaL153 > totalsal) 
                         e[GetText(132352)] = string.Format(EDSD_0307, Convert.ToInt32(totalsal));
             }
             // Hourly pay checks apply only below threshold 118; the upper limit applies to both
             // hourly fields whatever the period, while the negative checks depend on threshold 71.
-            if ((int)Globals.GetUIVersion() < 118 &&
-                ((int)Globals.GetUIVersion() < 71 && b.DrepturiCuvenitePlataCuOra < decimal.Zero ||
+            if (Globals.GetUIVersion() < UIVersion.Ver2_19 &&
+                (Globals.GetUIVersion() < UIVersion.Ver2_05 && b.DrepturiCuvenitePlataCuOra < decimal.Zero ||
                  b.DrepturiCuvenitePlataCuOra > maxPlataCuOra ||
-                 (int)Globals.GetUIVersion() >= 71 && b.DrepturiCuvenitePlataCuOraOUG20 < decimal.Zero ||
+                 Globals.GetUIVersion() >= UIVersion.Ver2_05 && b.DrepturiCuvenitePlataCuOraOUG20 < decimal.Zero ||
                  b.DrepturiCuvenitePlataCuOraOUG20 > maxPlataCuOra))
             {
                 e[GetText(134992)] = EDSD_3109 + ValMaxSalPrimeAjutoare;
             }
             // From threshold 163 only funding sources 4 and 5 are accepted; a missing source is
             // handled by the next check.
-            if ((int)Globals.GetUIVersion() >= 163 && b.IdNomSursaFinantareMajSalariala.HasValue && b.IdNomSursaFinantareMajSalariala.Value != 4 && b.IdNomSursaFinantareMajSalariala.Value != 5)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_39 && b.IdNomSursaFinantareMajSalariala.HasValue && b.IdNomSursaFinantareMajSalariala.Value != 4 && b.IdNomSursaFinantareMajSalariala.Value != 5)
             {
                 e[GetText(132504)] = GetText(6752626);
             }
@@ -143,7 +143,7 @@ namespace WinSal.Classes.Core.UI
                 if (b.SporLegea490Pe2004Pr > cMaxLeg2004)
                     e[GetText(137842)] = EDSD_3408;
             }
-            else if ((int)Globals.GetUIVersion() >= 163 && !Globals.GetSetariScoala().CodScoala.Equals(GetText(164060)) &&
+            else if (Globals.GetUIVersion() >= UIVersion.Ver2_39 && !Globals.GetSetariScoala().CodScoala.Equals(GetText(164060)) &&
                      b.IDNomCategorieAngajare != 7 && 
                      b.IDNomCategorieAngajare != 6 && 
                      b.IDNomCategorieAngajare != 5 && 
@@ -152,7 +152,7 @@ namespace WinSal.Classes.Core.UI
                 e[GetText(137842)] = EDSD_3409;
             }
             // Runs last and overwrites any message set above for the same key.
-            if (b.SporLegea490Pe2004Pr > cMaxLeg2004_202101 && (int)Globals.GetUIVersion() >= 199)
+            if (b.SporLegea490Pe2004Pr > cMaxLeg2004_202101 && Globals.GetUIVersion() >= UIVersion.Ver2_45_6)
                 e[GetText(137842)] = GetText(6752972);
         }
 
@@ -247,7 +247,7 @@ namespace WinSal.Classes.Core.UI
 
             var minsal = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             // From threshold 146 the minimum wage is frozen at the last month of 2019.
-            if ((int)Globals.GetUIVersion() >= 146)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_30)
                 minsal = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
 
             // Limit is norm × minimum wage / 6 + 1, e.g. norm 1 and 3000 gives 501.

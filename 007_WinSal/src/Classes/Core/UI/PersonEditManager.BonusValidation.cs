@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.UI
 
             // The flag is rejected only when GetLucrator converts to 140 or more. Below that, it
             // is accepted.
-            if ((detRow.PentruInfirmiere == true) && ((int)Globals.GetUIVersion() >= 140))
+            if ((detRow.PentruInfirmiere == true) && (Globals.GetUIVersion() >= global::Compute.UIVersion.Ver2_27))
             {
                 returnResult["PentruInfirmiere"] = "NU";
             }

@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.UI
             // Below version 71 only the minimum and maximum for the function at calculationDate
             // are filled, and slots 2 and 3 are cleared. The older gates stack from here: 79 and
             // 84 below, then 158 and 163.
-            if ((int)Globals.GetUIVersion() < 71)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05)
             {
                 NomSalariuGrilaNedidacticRow currentRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(calculationDate), new bool?(false));
                 // Convert.ToUInt32 throws OverflowException for negative grid values and for
@@ -52,12 +52,12 @@ namespace WinSal.Classes.Core.UI
                 values[1] = values[0];
                 // Slot 9 is filled early so it has a value even when neither branch below sets it.
                 // On the management paths that follow, slot 9 is overwritten.
-                if ((int)Globals.GetUIVersion() >= 163)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                 {
                     values[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(2.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                     values[10] = 0m;
                 }
-                if ((int)Globals.GetUIVersion() < 79)
+                if (Globals.GetUIVersion() < UIVersion.Ver2_06)
                 {
                     index = 2;
                 }
@@ -87,7 +87,7 @@ namespace WinSal.Classes.Core.UI
 								}
 							}
 						}
-                        if ((int)Globals.GetUIVersion() >= 163)
+                        if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                         {
                             // For management staff, slot 10 keeps the grade grid value and slot 9
                             // takes the management grid value.
@@ -100,14 +100,14 @@ namespace WinSal.Classes.Core.UI
                         NomSalariuGrilaNedidacticRow gradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(DataReferintaOUG20), new bool?(false));
                         values[2] = (decimal)Convert.ToUInt32(gradeRow.NomSalariuGrilMax);
                     }
-                    if ((int)Globals.GetUIVersion() >= 84)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_08)
                     {
                         // The first argument (2) picks the staff category. The sibling methods
                         // pass 3 and 4, matching the category string given to GetValueGrila.
                         values[4] = GetSalariuMinimVechime(2, functionId, grade, amount, option, flag, referenceDate);
                         values[4] = Math.Ceiling(values[4]);
                     }
-                    if ((int)Globals.GetUIVersion() >= 158)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
                     {
                         // From version 158 the amount is raised 10% and rounded up to a whole
                         // number. For example, 4537 × 1.1 = 4990.7, which becomes 4991. The cast
@@ -121,7 +121,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     NomSalariuGrilaConducereRow currentManagementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(calculationDate), new bool?(false), null);
                     values[index] = (decimal)Convert.ToUInt32(currentManagementRow.NomSalariuGrilaConducereValue);
-                    if ((int)Globals.GetUIVersion() >= 158)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
                     {
                         // Same 10% raise with ceiling as slot 4. For example, 1200 gives 1320.
                         values[index] = (int)Math.Ceiling(values[index] * 1.1m);
@@ -145,7 +145,7 @@ namespace WinSal.Classes.Core.UI
                     {
                         values[8] = 0m;
                     }
-                    if ((int)Globals.GetUIVersion() >= 163)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                     {
                         values[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(2.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                         values[9] = new NomSalariuGrilaOug57ConducereValuesManager().GetSalariuGrila(unitType.ToString(), managementFunctionId.ToString(), level.ToString(), new DateTime?(calculationDate));
@@ -155,7 +155,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     NomSalariuGrilaNedidacticRow currentGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(calculationDate), new bool?(false));
                     values[index] = (decimal)Convert.ToUInt32(currentGradeRow.NomSalariuGrilMax);
-                    if ((int)Globals.GetUIVersion() >= 158)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
                     {
                         values[index] = (int)Math.Ceiling(values[index] * 1.1m);
                     }
@@ -169,7 +169,7 @@ namespace WinSal.Classes.Core.UI
                     {
                         values[5] = 0m;
                     }
-                    if ((int)Globals.GetUIVersion() >= 163)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                     {
                         // Non-management staff have no separate grade value, so slot 10 is cleared
                         // and slot 9 holds the grade grid value.
@@ -184,7 +184,7 @@ namespace WinSal.Classes.Core.UI
         private static decimal[] GetGrilaCabinet(int functionId, int typeId, int grade, decimal amount, int secondaryId, int option, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int level, int category)
         {
             decimal[] values = new decimal[11];
-            if ((int)Globals.GetUIVersion() < 71)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05)
             {
                 NomSalariuGrilaNedidacticRow currentRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(calculationDate), new bool?(false));
                 values[0] = (decimal)Convert.ToUInt32(currentRow.NomSalariuGrilMin);
@@ -192,7 +192,7 @@ namespace WinSal.Classes.Core.UI
                 values[2] = 0m;
                 values[3] = 0m;
             }
-            else if ((int)Globals.GetUIVersion() < 82)
+            else if (Globals.GetUIVersion() < UIVersion.Ver2_07)
             {
                 NomSalariuGrilaNedidacticRow oldRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(gVstruyps0I), new bool?(false));
                 values[0] = (decimal)Convert.ToUInt32(oldRow.NomSalariuGrilMin);
@@ -223,12 +223,12 @@ namespace WinSal.Classes.Core.UI
                 NomSalariuGrilaNedidacticRow gradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(calculationDate), new bool?(false));
                 values[2] = (decimal)Convert.ToUInt32(gradeRow.NomSalariuGrilMax);
                 values[3] = 0m;
-                if ((int)Globals.GetUIVersion() >= 84)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_08)
                 {
                     values[4] = GetSalariuMinimVechime(3, functionId, grade, amount, option, flag, referenceDate);
                     values[4] = Math.Ceiling(values[4]);
                 }
-                if ((int)Globals.GetUIVersion() >= 158)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
                 {
                     // Both the grade amount and the slot 4 amount get the 10% raise with ceiling.
                     // For example, 3000 gives 3300.
@@ -246,7 +246,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     values[5] = 0m;
                 }
-                if ((int)Globals.GetUIVersion() >= 163)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                 {
                     values[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(3.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                 }
@@ -257,7 +257,7 @@ namespace WinSal.Classes.Core.UI
 		private static decimal[] GetGrilaAP(int functionId, int managementLevel, int grade, decimal amount, int managementFunctionId, int option, bool useAlternative, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int? unitType, int level, int category)
         {
             decimal[] values = new decimal[11];
-            if ((int)Globals.GetUIVersion() < 71)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05)
             {
                 NomSalariuGrilaNedidacticRow currentRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(calculationDate), new bool?(false));
                 values[0] = (decimal)Convert.ToUInt32(currentRow.NomSalariuGrilMin);
@@ -274,7 +274,7 @@ namespace WinSal.Classes.Core.UI
                 NomSalariuGrilaNedidacticRow baseRow;
                 // Before version 121 the base grid comes from DataReferintaL63 with separate min and
                 // max. From 121 on it comes from AkltrTCAYOo, and min is set equal to max.
-                if ((int)Globals.GetUIVersion() < 121)
+                if (Globals.GetUIVersion() < UIVersion.Ver2_20)
                 {
                     baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(DataReferintaL63), new bool?(false));
                     if (functionId != 0)
@@ -308,17 +308,17 @@ namespace WinSal.Classes.Core.UI
                 // below.
                 values[2] = values[1];
                 values[3] = values[1];
-                if ((int)Globals.GetUIVersion() >= 84)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_08)
                 {
                     values[4] = GetSalariuMinimVechime(4, functionId, grade, amount, option, flag, referenceDate);
                     values[4] = Math.Ceiling(values[4]);
                 }
-                if ((int)Globals.GetUIVersion() >= 158)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
                 {
                     values[2] = (int)Math.Ceiling(values[2] * 1.1m);
                     values[4] = (int)Math.Ceiling(values[4] * 1.1m);
                 }
-                if ((int)Globals.GetUIVersion() >= 163)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                 {
                     values[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(4.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                 }
@@ -328,7 +328,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     NomSalariuGrilaConducereRow managementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(DataGrila2022), new bool?(false), new int?((int)gridVersion));
                     values[5] = (decimal)Convert.ToUInt32(managementRow.NomSalariuGrilaConducereValue);
-                    if ((int)Globals.GetUIVersion() >= 163)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                     {
                         values[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(4.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                         values[9] = new NomSalariuGrilaOug57ConducereValuesManager().GetSalariuGrila(unitType.ToString(), managementFunctionId.ToString(), managementLevel.ToString(), new DateTime?(calculationDate));

@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core.UI
                 // of 5-day weeks. Example: norm 0.5, monthly norm 18 gives 2.25 per week; with 21
                 // school days, ceiling(21/5)=5, so 11.25, rounded up to 12.
                 calculNormaPCODidacticLunareMaximal = detRow.NormaPlataCuOra * detRow.NormaDidacticaLunara.Value / 4m;
-                if ((int)Globals.GetUIVersion() >= 133 && (int)Globals.GetUIVersion() < 149 && detRow.IDNomFunctie == 13 || Globals.GetStatPersonal().LunaAn.Month == 6 && Globals.GetStatPersonal().LunaAn.Year == 2019)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_25 && Globals.GetUIVersion() < UIVersion.Ver2_31_4 && detRow.IDNomFunctie == 13 || Globals.GetStatPersonal().LunaAn.Month == 6 && Globals.GetStatPersonal().LunaAn.Year == 2019)
                 {
                     // In this branch the week count comes from working days, not school days.
                     // Because && binds tighter than ||, the TipAn range and function 13 must all
@@ -75,7 +75,7 @@ namespace WinSal.Classes.Core.UI
                 // Same formula as MaxNrOrePCO but with the minority-section norm. Unlike the main
                 // cap, no school exception is consulted for the day count.
                 calculNormaPCODidacticLunareMaximal = detRow.NormaPlataCuOraMinoritati * detRow.NormaDidacticaLunara.Value / 4m;
-                if ((int)Globals.GetUIVersion() >= 133 && (int)Globals.GetUIVersion() < 149 && detRow.IDNomFunctie == 13 || Globals.GetStatPersonal().LunaAn.Month == 6 && Globals.GetStatPersonal().LunaAn.Year == 2019)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_25 && Globals.GetUIVersion() < UIVersion.Ver2_31_4 && detRow.IDNomFunctie == 13 || Globals.GetStatPersonal().LunaAn.Month == 6 && Globals.GetStatPersonal().LunaAn.Year == 2019)
                 {
                     calculNormaPCODidacticLunareMaximal *= Math.Ceiling(Convert.ToDecimal(Globals.NrZileLucratoare) / 5);
                 }
@@ -97,7 +97,7 @@ namespace WinSal.Classes.Core.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ValidateTotalPCO(StatPlataDetaliiRow detRow, int idTipContract, Dictionary<string, string> returnResult)
         {
-            if ((int)Globals.GetUIVersion() < 90)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_10)
             {
                 return;
             }
@@ -127,7 +127,7 @@ namespace WinSal.Classes.Core.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ValidateNormaPCO(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
         {
-            if ((int)Globals.GetUIVersion() < 113)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_17)
             {
                 decimal normaPlataCuOra = detRow.NormaPlataCuOra;
                 decimal r = detRow.NormaDidacticaLunara.Value;
@@ -146,7 +146,7 @@ namespace WinSal.Classes.Core.UI
                     returnResult[TextConstants.PlataSecundara] = string.Format(Properties.Resources.EDSD_4708, normaMaxNM);
                 }
             }
-            else if ((int)Globals.GetUIVersion() < 126)
+            else if (Globals.GetUIVersion() < UIVersion.Ver2_22)
             {
                 decimal r = detRow.NormaDidacticaLunara.Value;
                 decimal factor_Runtime = detRow.NormaPlataCuOra;
@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.UI
                 }
             }
 
-            if ((int)Globals.GetUIVersion() >= 206)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_47)
             {
                 bool isAsigurareSocialaDeStat = detRow.IdNomSursaFinantare == 2;
                 // For TipAn 206 and later, reason 18 is accepted only with funding source 2.
@@ -266,7 +266,7 @@ namespace WinSal.Classes.Core.UI
                 }
             }
 
-            if ((int)Globals.GetUIVersion() >= 113 && detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati > decimal.Zero)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_17 && detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati > decimal.Zero)
             {
                 if (detRow.Reincadrare == true)
                 {
@@ -302,15 +302,15 @@ namespace WinSal.Classes.Core.UI
         private void ValidateSalariuGrila(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
         {
             int maxVal = MaximumSalariuGrilaOUG20;
-            if (detRow.SalariuGrilaNormaCompleta <= 0m && (int)Globals.GetUIVersion() < 71)
+            if (detRow.SalariuGrilaNormaCompleta <= 0m && Globals.GetUIVersion() < UIVersion.Ver2_05)
             {
                 returnResult[TextConstants.SalariuGrila] = Properties.Resources.EDSD_5850;
             }
-            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20 <= 0m && (((int)Globals.GetUIVersion() >= 71) && ((int)Globals.GetUIVersion() < 79))))
+            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20 <= 0m && ((Globals.GetUIVersion() >= UIVersion.Ver2_05) && (Globals.GetUIVersion() < UIVersion.Ver2_06))))
             {
                 returnResult[TextConstants.SalariuGrilaOUG20] = Properties.Resources.EDSD_5850;
             }
-            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20.GetValueOrDefault() > maxVal && (((int)Globals.GetUIVersion() >= 79) && ((int)Globals.GetUIVersion() < 163))))
+            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20.GetValueOrDefault() > maxVal && ((Globals.GetUIVersion() >= UIVersion.Ver2_06) && (Globals.GetUIVersion() < UIVersion.Ver2_39))))
             {
                 returnResult[TextConstants.SalariuGrilaOUG20] = Properties.Resources.EDSD_5741 + MaximumSalariuGrilaOUG20.ToString();
             }
@@ -336,9 +336,9 @@ namespace WinSal.Classes.Core.UI
                             returnResult[TextConstants.SalariuGrila] = string.Format(Properties.Resources.EDSD_3112, 0, (int)minmax[0]);
                         }
                     }
-                    if (((int)Globals.GetUIVersion() >= 71) && (detRow.SalariuGrilaNormaCompletaOUG20 > minmax[2]))
+                    if ((Globals.GetUIVersion() >= UIVersion.Ver2_05) && (detRow.SalariuGrilaNormaCompletaOUG20 > minmax[2]))
                     {
-                        if (((int)Globals.GetUIVersion() >= 79) && (detRow.SalariuGrilaNormaCompletaL250 > minmax[3]))
+                        if ((Globals.GetUIVersion() >= UIVersion.Ver2_06) && (detRow.SalariuGrilaNormaCompletaL250 > minmax[3]))
                         {
                             decimal salariuGrilaAnteriorL250 = GetSalariuGrilaAnteriorL250();
                             // The earlier L250 grid salary may raise the L250 upper bound.
@@ -348,7 +348,7 @@ namespace WinSal.Classes.Core.UI
                                 returnResult[TextConstants.SalariuMetodologie.LSalariuCategoria.NormaCompleta.OUG20] = string.Format(Properties.Resources.EDSD_3416, (int)minmax[3]);
                             }
                         }
-                        if ((int)Globals.GetUIVersion() < 163)
+                        if (Globals.GetUIVersion() < UIVersion.Ver2_39)
                         {
                             if ((minmax[2] > decimal.Zero) && (detRow.SalariuGrilaNormaCompletaOUG20 > minmax[2]))
                             {
@@ -405,7 +405,7 @@ namespace WinSal.Classes.Core.UI
 
             // The null-conditional operators make this condition false, not throw, when there is
             // no active legality or month.
-            if ((int)Globals.GetUIVersion() >= 115 && ((Globals.GetStatPlata()?.TipStatPlata == 2) || Globals.GetStatPersonal()?.LunaAn > new DateTime(2017, 12, 31)))
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_17_2 && ((Globals.GetStatPlata()?.TipStatPlata == 2) || Globals.GetStatPersonal()?.LunaAn > new DateTime(2017, 12, 31)))
             {
                 if (detRow.IDNomCategorieAngajare.GetValueOrDefault() == 1 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 2 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 3 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 4 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 8)
                 {

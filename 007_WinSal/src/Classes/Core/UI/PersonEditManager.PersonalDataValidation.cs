@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.UI
                     // Only from month-version 219: in July and August, a didactic employee
                     // (category 1, salary type 1) is rejected if the same personal code already
                     // has a grade row from 1 June of that year under a different employee code.
-                    if ((int)Globals.GetUIVersion() >= 219)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_47_14)
                     {
                         if (Globals.GetStatPersonal().LunaAn.Month == 7 || Globals.GetStatPersonal().LunaAn.Month == 8)
                         {
@@ -341,7 +341,7 @@ namespace WinSal.Classes.Core.UI
             {
                 // Both version blocks below apply the same union-leader rule and write the same
                 // key, so from version 206 on it simply runs twice with the same result.
-                if ((int)Globals.GetUIVersion() >= 201)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_46)
                 {
                     // Select is called with 0 when no alert reason is set; the row it returns is
                     // used without a null check.
@@ -354,7 +354,7 @@ namespace WinSal.Classes.Core.UI
                     }
                 }
 
-                if ((int)Globals.GetUIVersion() >= 206)
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_47)
                 {
                     if (new NomMotivAlertaRSManager().Select(detRow.IdMotivAlertaRS.GetValueOrDefault()).MotivAlertaRS.Trim() == ResTranslation.EDSD_Co00060)
                     {

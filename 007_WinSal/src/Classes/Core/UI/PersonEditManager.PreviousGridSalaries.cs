@@ -74,7 +74,7 @@ namespace WinSal.Classes.Core.UI
             // Before processing time 71, teaching staff (category 1) whose seniority is
             // interrupted have the grid maximum reduced by the 15% allowance when the seniority
             // code is above 3. The guard result[1] > -1 leaves the -1 "no value" marker untouched.
-            if ((int)Globals.GetUIVersion() < 71 && (idNomCategorieAngajare == 1) && result[1] > -1 && !vechimeNeintrerupta)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05 && (idNomCategorieAngajare == 1) && result[1] > -1 && !vechimeNeintrerupta)
             {
                 if (idNomVechimeInInvatamantL63 > 3)
                 {
@@ -122,7 +122,7 @@ namespace WinSal.Classes.Core.UI
             // Result layout: 0 = min, 1 = max, 2/3 = OUG20/L250 grid, 4 = seniority minimum, 5 =
             // management grid, 9/10 = OUG57 grid values.
             decimal[] cm = new decimal[11];
-            if ((int)Globals.GetUIVersion() < 71)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05)
             {
                 var NomSalariuGrilValue = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(b), t, false);
                 cm[0] = Convert.ToUInt32(NomSalariuGrilValue.NomSalariuGrilMin);
@@ -135,8 +135,8 @@ namespace WinSal.Classes.Core.UI
                 cm[1] = Convert.ToUInt32(NomSalariuGrilValue.NomSalariuGrilMax); cm[2] = cm[1]; cm[3] = cm[1];
                 // This cm[4] is overwritten unconditionally below, so only the final computation
                 // counts.
-                if ((int)Globals.GetUIVersion() >= 84) { cm[4] = GetSalariuMinimVechime(7, b, k, m, o, y, an); cm[4] = Math.Ceiling(cm[4]); }
-                if ((int)Globals.GetUIVersion() >= 163) { cm[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(7.ToString(), ce.ToString(), null, by.ToString(), null, t, k.ToString()); }
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_08) { cm[4] = GetSalariuMinimVechime(7, b, k, m, o, y, an); cm[4] = Math.Ceiling(cm[4]); }
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_39) { cm[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(7.ToString(), ce.ToString(), null, by.ToString(), null, t, k.ToString()); }
                 {
                     NomSalariuGrilaConducereRow NomSalariuGrilConducereValue;
                     // Management value 38 takes the non-management path below, which uses the
@@ -147,7 +147,7 @@ namespace WinSal.Classes.Core.UI
                         cm[5] = Convert.ToUInt32(NomSalariuGrilConducereValue.NomSalariuGrilaConducereValue);
                         // On the management path cm[9] holds the management OUG57 value, and the
                         // execution grid value moves to cm[10].
-                        if ((int)Globals.GetUIVersion() >= 163) { cm[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(7.ToString(), ce.ToString(), null, by.ToString(), null, t, k.ToString()); cm[9] = new NomSalariuGrilaOug57ConducereValuesManager().GetSalariuGrila(@as.ToString(), n.ToString(), e.ToString(), t); }
+                        if (Globals.GetUIVersion() >= UIVersion.Ver2_39) { cm[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(7.ToString(), ce.ToString(), null, by.ToString(), null, t, k.ToString()); cm[9] = new NomSalariuGrilaOug57ConducereValuesManager().GetSalariuGrila(@as.ToString(), n.ToString(), e.ToString(), t); }
                     }
                     else
                     {
@@ -205,7 +205,7 @@ namespace WinSal.Classes.Core.UI
             }
             // From processing time 90, category 7 drops the seniority result and uses the
             // economy-wide minimum times m instead.
-            if ((int)Globals.GetUIVersion() >= 90)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_10)
             {
                 if (b == 7) { sm = Math.Ceiling(Globals.GetParametriCalcul().SalariulMinimPeEconomie * Convert.ToDecimal(m)); }
                 else
@@ -216,7 +216,7 @@ namespace WinSal.Classes.Core.UI
                     // half away from zero; e.g. 1675 * 1.285 = 2152.375 -> 2152.
                     sm = sm.Value * (100.0M + Percent) / 100.0M;
                     sm = Math.Round(sm.Value, 0, MidpointRounding.AwayFromZero);
-                    if ((int)Globals.GetUIVersion() >= 95)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_11)
                     {
                         // A function counts as excluded from the increase if any of the six
                         // matching rules finds it in FunctiiFaraMajorare.
@@ -226,7 +226,7 @@ namespace WinSal.Classes.Core.UI
                         // unit type is checked against the whole exclusion list, and from 100 only
                         // against its first entry.
                         bool majorareVersiune95 = (b == 2 && !functieFaraMajorare) || (b != 2 && !global::Compute.ComputeSalary_2_11.TipuriUnitateFaraMajorare.Contains(Globals.GetSetariScoala().TipUnitate.Value)); var majorareVersiune100 = (b == 2 && !functieFaraMajorare) || (b != 2 && Globals.GetSetariScoala().TipUnitate != global::Compute.ComputeSalary_2_11.TipuriUnitateFaraMajorare[0]);
-                        if (majorareVersiune95 && (int)Globals.GetUIVersion() == 95 || majorareVersiune100 && (int)Globals.GetUIVersion() >= 100)
+                        if (majorareVersiune95 && Globals.GetUIVersion() == UIVersion.Ver2_11 || majorareVersiune100 && Globals.GetUIVersion() >= UIVersion.Ver2_12)
                         {
                             // The extra 20% applies only to categories 1 and 2, and is rounded
                             // again half away from zero; e.g. 2152 * 1.2 = 2582.4 -> 2582.
@@ -259,7 +259,7 @@ namespace WinSal.Classes.Core.UI
             {
                 // From processing time 168, categories 5, 6 and 7 keep their stored grid salaries;
                 // the hashes are still resynchronised for them.
-                if ((int)Globals.GetUIVersion() >= 168 && (Incadrarea.IDNomCategorieAngajare != 7 && Incadrarea.IDNomCategorieAngajare != 6 && Incadrarea.IDNomCategorieAngajare != 5))
+                if (Globals.GetUIVersion() >= UIVersion.Ver2_39_5 && (Incadrarea.IDNomCategorieAngajare != 7 && Incadrarea.IDNomCategorieAngajare != 6 && Incadrarea.IDNomCategorieAngajare != 5))
                 {
                     var result = GetMinMaxSalariuGrila(Incadrarea);
                     // Negative markers such as -1 are clamped to 0 before being stored.
@@ -292,11 +292,11 @@ namespace WinSal.Classes.Core.UI
         {
             // Auxiliary (category 2) and non-teaching (category 3) rows with no function are bound
             // to the alternative category field once their processing-time thresholds are reached.
-            if ((int)Globals.GetUIVersion() >= 71 && b.IDNomCategorieAngajare == 2 && b.IDNomFunctie == global::Compute.ComputeUtil.NoFunctieIdAuxiliar)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_05 && b.IDNomCategorieAngajare == 2 && b.IDNomFunctie == global::Compute.ComputeUtil.NoFunctieIdAuxiliar)
             {
                 e["IDNomCategorieAngajare"] = "IDNomCategorieAngajareOUGX71";
             }
-            if ((int)Globals.GetUIVersion() >= 82 && b.IDNomCategorieAngajare == 3 && b.IDNomFunctie == global::Compute.ComputeUtil.NoFunctieIdNedidactic)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_07 && b.IDNomCategorieAngajare == 3 && b.IDNomFunctie == global::Compute.ComputeUtil.NoFunctieIdNedidactic)
             {
                 e["IDNomCategorieAngajare"] = "IDNomCategorieAngajareOUGX71";
             }

@@ -338,7 +338,7 @@ namespace WinSal.Classes.Core.UI {
 
 			// The program version is parsed as an integer on every check; from version 84 on, the
 			// separate night limit is also enforced.
-			if ((int)Globals.GetUIVersion() >= 84) {
+			if (Globals.GetUIVersion() >= UIVersion.Ver2_08) {
 				if (detRow.SporNoaptePrevizionatL153 > detRow.MaxNoaptePrevizionatL153) {
 					returnResult[EduSalConstantsUtil.SporNoaptePrevizionatL153] = String.Format(Mesaje.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionatL153));
 				}
@@ -370,7 +370,7 @@ namespace WinSal.Classes.Core.UI {
 			if (Globals.TipUnitate == 999) {
 				decimal maxSporConditiiPericuloase;
 
-				if ((int)Globals.GetUIVersion() >= 198) {
+				if (Globals.GetUIVersion() >= UIVersion.Ver2_45_5) {
 					maxSporConditiiPericuloase = 300;
 				}
 				else {
@@ -391,7 +391,7 @@ namespace WinSal.Classes.Core.UI {
 				}
 			}
 
-            if ((int)Globals.GetUIVersion() >= 200) {
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_45_7) {
 				// The check compares with String.Empty only, so a null union name does not trigger
 				// it. It applies from program version 200 on.
 				if (detRow.LiderSindicatOMed.GetValueOrDefault() && detRow.LiderSindicatOMEC == String.Empty) {

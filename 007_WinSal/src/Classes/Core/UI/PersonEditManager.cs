@@ -614,7 +614,7 @@ namespace WinSal.Classes.Core.UI
                 result[IndexL63Min] = Convert.ToUInt32(grilaRow.NomSalariuGrilaNormaCompletaValue);
                 result[IndexL63Max] = result[IndexL63Min];
 
-                if ((int)Globals.GetUIVersion() < 79)
+                if (Globals.GetUIVersion() < UIVersion.Ver2_06)
                 {
                     ConducereIndex = 2;
                 }
@@ -671,7 +671,7 @@ namespace WinSal.Classes.Core.UI
                         result[IndexOUG20] = Convert.ToUInt32(row.NomSalariuGrilaNormaCompletaValue);
                     }
 
-                   if ((int)Globals.GetUIVersion() >= 84)
+                   if (Globals.GetUIVersion() >= UIVersion.Ver2_08)
                    {
                        // L153 exists only from UI version 84 and is rounded up to a whole amount,
                        // e.g. 3210.2 becomes 3211.
@@ -679,7 +679,7 @@ namespace WinSal.Classes.Core.UI
                        result[IndexL153] = Math.Ceiling(result[IndexL153]);
                    }
                     
-                    if ((int)Globals.GetUIVersion() >= 163)
+                    if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                     {
                         // From UI version 163 the OUG57 value is read from its own grid at the
                         // reference date; for leadership staff it is overwritten further down.
@@ -727,7 +727,7 @@ namespace WinSal.Classes.Core.UI
                                                (false),
                                                (int?)null).NomSalariuGrilaConducereValue);
 
-                   if((int)Globals.GetUIVersion() >= 158)
+                   if(Globals.GetUIVersion() >= UIVersion.Ver2_38)
                    {
                        // From UI version 158 the leadership value is raised by 10% and rounded up,
                        // e.g. 4321 becomes ceiling(4753.1) = 4754; the execution value gets the
@@ -759,7 +759,7 @@ namespace WinSal.Classes.Core.UI
                    // reference date.
                    result[IndexL2022Executie] = Convert.ToUInt32(r4.NomSalariuGrilaNormaCompletaValue);
 
-                   if ((int)Globals.GetUIVersion() >= 163)
+                   if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                    {
                        result[IndexOUG57Executie] = new WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.DIDACTIC).ToString(),
                         idFunctieDid.ToString(), idStudii.ToString(),
@@ -790,7 +790,7 @@ namespace WinSal.Classes.Core.UI
 
                    result[ConducereIndex] = Convert.ToUInt32(r11.NomSalariuGrilaNormaCompletaValue);
 
-                   if ((int)Globals.GetUIVersion() >= 158)
+                   if (Globals.GetUIVersion() >= UIVersion.Ver2_38)
                    {
                        // The same 10% raise with rounding up as for leadership staff, applied only
                        // to the slot chosen by ConducereIndex.
@@ -828,7 +828,7 @@ namespace WinSal.Classes.Core.UI
                        result[IndexL2022] = Convert.ToUInt32(r22.NomSalariuGrilaNormaCompletaValue);
                    }
 
-                   if ((int)Globals.GetUIVersion() >= 163)
+                   if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
                    {
                        result[IndexOUG57] = new WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.DIDACTIC).ToString(),
                         idFunctieDid.ToString(), idStudii.ToString(),

@@ -38,9 +38,9 @@ namespace WinSal.Controls.Forms.FormFields
 				// For a UI version of 200 or more the "GNTNETDIN" choice is left out and
 				// "GNTBRUTDIN" is shown under another name; below 200 every row is listed as it
 				// is.
-				if ((int)WinSal.Classes.Globals.GetUIVersion() < 200 || !row.Name.Trim().Equals("GNTNETDIN"))
+				if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_45_7 || !row.Name.Trim().Equals("GNTNETDIN"))
 				{
-					if((int)WinSal.Classes.Globals.GetUIVersion() >= 200 && row.Name.Trim().Equals("GNTBRUTDIN"))
+					if(WinSal.Classes.Globals.GetUIVersion() >= UIVersion.Ver2_45_7 && row.Name.Trim().Equals("GNTBRUTDIN"))
 					{
 						// This changes the Name on the row itself, and that name is what
 						// ReadFormData stores in the "_TEXT" value.

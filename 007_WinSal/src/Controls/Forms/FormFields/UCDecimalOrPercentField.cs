@@ -108,7 +108,7 @@ namespace WinSal.Controls.Forms.FormFields
 
       // Selects which column backs the first base entry; both branches use the same caption, so
       // the user sees no difference, only the stored column changes.
-      if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
+      if (WinSal.Classes.Globals.GetUIVersion() >= global::Compute.UIVersion.Ver2_39)
       {
         baseComboBox.Items.Add(new ProcentComboItem(incadrari.SalariuTarifarNormatOUG57.ColumnName, WinSal.Properties.Resources.SalariuTarifar));
       }

@@ -470,8 +470,8 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
             // Enabled only for editions 49 through 70 inclusive, the same range the indemnity
             // handler accepts, apart from the gaps in its case list.
             JustificariAbseneInStatButton.Enabled = AreStatPersAles
-                && ((int)Globals.GetUIVersion() >= 49)
-                && ((int)Globals.GetUIVersion() < 71);
+                && (Globals.GetUIVersion() >= UIVersion.Ver1_19)
+                && (Globals.GetUIVersion() < UIVersion.Ver2_05);
 
             XMLPontajeButton.Enabled = AreStatPersAles;
             LegitimatiiVenitDomiciliuButton.Enabled = AreStatPersAles;
@@ -483,13 +483,13 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                 && !isEduSalL2OrV3;
             // Editions below 12 keep this button disabled even with a staff roll selected.
             ExportUniversOpenXMLButton.Enabled = AreStatPersAles
-                && ((int)Globals.GetUIVersion() >= 12);
+                && (Globals.GetUIVersion() >= UIVersion.Ver1_14);
             // Editions below 30 keep both of these buttons disabled.
             StatPersonalAlegeLaIncreCaptButton.Enabled = AreStatPersAles
-                && ((int)Globals.GetUIVersion() >= 30);
+                && (Globals.GetUIVersion() >= UIVersion.Ver1_16);
             StatPersVacantAlegeAngButton.Enabled = AreStatPersAles;
             StatPersonalAlegeAngButton.Enabled = AreStatPersAles
-                && ((int)Globals.GetUIVersion() >= 30);
+                && (Globals.GetUIVersion() >= UIVersion.Ver1_16);
             // Same condition as AreStatPersAles; this button is hidden in the designer, so the
             // flag matters only if it is made visible.
             ExportPDFButton.Enabled = Globals.GetStatPersonal() != null;

@@ -418,7 +418,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 // The numeric value of the UI version picks the 205 format. Values below 121 use
                 // the 2.00 classes and forms, and the rest use 2.20. The two branches are
                 // otherwise the same, so a change to one usually belongs in the other too.
-                if ((int)Globals.GetUIVersion() < 121)
+                if (Globals.GetUIVersion() < UIVersion.Ver2_20)
                 {
                     // When SePoateCreaDeclaratia refuses the year, nothing is opened and no
                     // message is shown.

@@ -490,7 +490,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // Only when this value, cast to int, is below 90 does the check below run. It requires
             // that when nothing is entered in the total CAS amount to transfer, no disability
             // payment and no death-aid base are recorded.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 90)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver2_10)
             {
                 if (recapitTaxe.TotalPlataCASTotalVirat.Value == 0)
                 {

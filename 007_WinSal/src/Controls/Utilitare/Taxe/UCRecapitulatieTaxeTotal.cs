@@ -225,7 +225,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // From data version 90 on the death-aid list is read-only here (ValidateFormContent
             // checks death aid only below 90). The add, edit and delete buttons are disabled, but
             // the list can still be viewed and printed.
-            if ((int)Globals.GetUIVersion() >= 90)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_10)
             {
                 btnAdaugaAjutorDeces.Enabled = false;
                 btnModificaAjutorDeces.Enabled = false;

@@ -198,7 +198,7 @@ namespace WinSal.Controls.d_112.v2_30
             // controls' contents are dropped even if the user typed into them. Both branches must
             // list the same shared fields, or the shared fields would differ between the two
             // paths.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() > 149)
+            if (WinSal.Classes.Globals.GetUIVersion() > Compute.UIVersion.Ver2_31_4)
             {
                 declaratie.angajator.angajatorC2 = new WinSal.Classes.Core.d_112.v2_30.AngajatorC2Type
                     {

@@ -527,7 +527,7 @@ namespace WinSal.Controls.d_112.v2_30
 
                 // The special-function and recalculated-pension rows exist only for program
                 // versions above 149; on older versions those boxes keep their previous text.
-                if ((int)WinSal.Classes.Globals.GetUIVersion() > 149)
+                if (WinSal.Classes.Globals.GetUIVersion() > Compute.UIVersion.Ver2_31_4)
                 {
                     txtC2R2PnsFctSpNrPers1.Text = angajatorC2.angajatorC2.C2_111;
                     txtC2R2PnsFctSpNrPers2.Text = angajatorC2.angajatorC2.C2_112;

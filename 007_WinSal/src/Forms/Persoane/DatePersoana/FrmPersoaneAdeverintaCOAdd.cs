@@ -153,7 +153,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
 			// Zero or negative days fail validation only while the server value is below 200; from
 			// 200 up a zero-day certificate is accepted. The cast truncates first, so 0.9 counts
 			// as 0.
-			if (((int)txtNrZile.DecimalValue <= 0) && ((int)WinSal.Classes.Globals.GetUIVersion() < 200))
+			if (((int)txtNrZile.DecimalValue <= 0) && (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_45_7))
 			{
                 errorProvider.SetError(txtNrZile, ResUlm.CampulUluCompletat + GenColMessage(lblNrZile) + ResUlm.LaFelul);
 				bRes = false;

@@ -74,7 +74,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
 
             // The payroll-based computation is available only to operator profiles of 146 and
             // above.
-            this.btnCalculZileCO.Enabled = (int)Globals.GetUIVersion() >= 146;
+            this.btnCalculZileCO.Enabled = Globals.GetUIVersion() >= UIVersion.Ver2_30;
 
         }
 
@@ -261,7 +261,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
             // Upper limit for extra days: 10, or 7 for operator profiles of 198 and above. It also
             // widens the unused-days limit when nothing was computed from payrolls.
             int suma = 10;
-            if ((int)Globals.GetUIVersion() >= 198)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_45_5)
             {
                 suma = 7;
 

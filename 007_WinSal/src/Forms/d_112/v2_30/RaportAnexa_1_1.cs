@@ -34,7 +34,7 @@ namespace WinSal.Forms.d_112.v2_30
             this.InitializeComponent();
 
             // Load the RDLC definition corresponding to the data version
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 150)
+            if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_31_6)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.UIV10504, Compute.ReportEngine.ReportKeys["Anexa_v1_1"]);
                 return;
@@ -46,7 +46,7 @@ namespace WinSal.Forms.d_112.v2_30
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.UIV15004, Compute.ReportEngine.ReportKeys["Anexa_v1_1"]);
                 return;
             }
-            if ((int)WinSal.Classes.Globals.GetUIVersion() < 187)
+            if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_44)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.UIV15704, Compute.ReportEngine.ReportKeys["Anexa_v1_1"]);
                 return;

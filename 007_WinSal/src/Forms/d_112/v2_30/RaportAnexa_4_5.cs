@@ -22,16 +22,16 @@ namespace WinSal.Forms.d_112.v2_30
             // The branches are tested in order, so each one only covers builds from the previous
             // bound up to its own. Up to 148 uses the B90 layout, then below B190, below B192,
             // below 219, and from 219 on the B206 layout.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() <= 148)
+            if (WinSal.Classes.Globals.GetUIVersion() <= Compute.UIVersion.Ver2_30_5)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V80_WinSal_B90, Compute.ReportEngine.ReportKeys["4_5"]);
 
-            else if ((int)WinSal.Classes.Globals.GetUIVersion() < 190)
+            else if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_44_3)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V90_WinSal_B149, Compute.ReportEngine.ReportKeys["4_5"]);
 
-            else if ((int)WinSal.Classes.Globals.GetUIVersion() < 192)
+            else if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_44_5)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V99_WinSal_B190, Compute.ReportEngine.ReportKeys["4_5"]);
 
-            else if ((int)WinSal.Classes.Globals.GetUIVersion() < 219)
+            else if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_47_14)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V98_WinSal_B187, Compute.ReportEngine.ReportKeys["4_5"]);
 
             else

@@ -473,7 +473,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // OUG57 net income, rounded half away from zero. For example, 2345 gives 703.5, which
             // rounds to 704. The raise funding source, when set, must be 4 or 5. Older versions
             // instead cap each raise at its personal counterpart.
-            if ((int)Globals.GetUIVersion() >= 163)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 var majorareNeconditionata = detRow.MajorareSalariala;
                 var prevVenitNetOUG57 = detRow.SalariuTarifarNormatOUG57;
@@ -567,7 +567,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                     {
                         returnResult[Constants.CtrlCONeefectuat] = mesaj;
                     }
-                    else if ((int)Globals.GetUIVersion() < 194)
+                    else if (Globals.GetUIVersion() < UIVersion.Ver2_45)
                     {
                         var coEntity = PersoaneCOManager.CalculCoNeefectuat(detaliiRow, incadrareRow, Globals.GetStatPlata().LunaAn, incadrareRow.Pontaj);
                         if (coEntity.TotalZileCONeefectuate == 0)
@@ -595,8 +595,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             decimal sumaHG85 = new ValoriRealizateManager().GetSumHG85(detaliiRow.IDPersoana);
             // Between legislative versions 113 and 127, any positive HG85 sum is reported, with
             // 1600 in the message.
-            if ((int)Globals.GetUIVersion() >= 113
-                && (int)Globals.GetUIVersion() < 128
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_17
+                && Globals.GetUIVersion() < UIVersion.Ver2_24
                 && sumaHG85 > decimal.Zero)
             {
                 returnResult[Constants.CtrlVenitBrut] = string.Format(Constants.SumaHG85DepasestePlafonulFormat, ValMaxCOBenef);
@@ -1034,7 +1034,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
         private void ValidateValoriRealizate(StatPlataDetaliiRow detaliiRow, ValoriRealizateContainer container, Dictionary<string, string> returnResult)
         {
             decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
-            if ((int)Globals.GetUIVersion() >= 146)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_30)
             {
                 salariulMinim = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
             }
@@ -1147,7 +1147,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                     // Before legislative version 100, capped contributions are compared with gross
                     // income. Otherwise, for employee types other than 18 and 1000, all
                     // contributions and taxes are compared with all incomes.
-                    if (totalPlafonat.HasValue && totalPlafonat.Value > decimal.Zero && (int)Globals.GetUIVersion() < 100)
+                    if (totalPlafonat.HasValue && totalPlafonat.Value > decimal.Zero && Globals.GetUIVersion() < UIVersion.Ver2_12)
                     {
                         if (totalPlafonat.Value > incadrare.VenitBrut)
                         {

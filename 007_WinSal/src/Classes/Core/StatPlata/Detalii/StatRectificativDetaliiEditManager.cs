@@ -872,8 +872,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             decimal valHGSum85 = vrMgr.GetSumHG85(detRow.IDPersoana);
             // The limit applies only for month indexes from 113 to 127, and only when the sum is
             // positive.
-            if((int)Globals.GetUIVersion() >= 113 && 
-               (int)Globals.GetUIVersion() < 128 &&
+            if(Globals.GetUIVersion() >= UIVersion.Ver2_17 && 
+               Globals.GetUIVersion() < UIVersion.Ver2_24 &&
                valHGSum85 > 0)
             {
                 returnResult["IndemnizatieHrana"] = string.Format("Indemnizația de hrană și Indemnizația suplimentară de hrană nu pot depăși 1600 lei per an (hotărârie localizată pentru 2012 si 2013; luna curentă- {0})", 1600);
@@ -1188,7 +1188,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
         private void ValidateVenituriMinusCAS(WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer vrContainer, Dictionary<string, string> returnResult)
         {
             decimal cMinSal = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
-            if ((int)Globals.GetUIVersion() >= 146)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_30)
                 cMinSal = WinSal.Classes.Core.SystemParameters.ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
 
             // The food allowance is capped at a sixth of the minimum wage, prorated by days
@@ -1331,7 +1331,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // a whole number. For example, 4000 gives 1200. The raise must also be funded from
             // funding source 4 or 5. Earlier months compare it with the values stored on the
             // person.
-            if ((int)Globals.GetUIVersion() >= 163)//OUG 57
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_39)//OUG 57
             {
                 if (detRow.MajorareSalariala > Math.Round(((decimal)detRow.SalariuTarifarNormatOUG57 * 0.30M), 0, MidpointRounding.AwayFromZero))
                 {

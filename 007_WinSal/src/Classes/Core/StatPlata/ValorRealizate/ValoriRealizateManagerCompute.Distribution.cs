@@ -108,11 +108,11 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // The three checks run in order, so the last matching one wins: up to 193 gives 200,
             // above 193 gives 300, and from 219 on it returns to 200.
-            if ((int)Globals.GetUIVersion() <= 193)
+            if (Globals.GetUIVersion() <= UIVersion.Ver2_44_6)
                 deducerePersoanaHandicap = 200;
-            if ((int)Globals.GetUIVersion() > 193)
+            if (Globals.GetUIVersion() > UIVersion.Ver2_44_6)
                 deducerePersoanaHandicap = 300;
-            if ((int)Globals.GetUIVersion() >= 219)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_47_14)
                 deducerePersoanaHandicap = 200;                
 
             // All four Deducere200 fields are set only for a basic job with NormaDeBaza exactly 1
@@ -126,9 +126,9 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                         // is compared with the ceiling, and the ceiling itself moves from 4300 to
                         // 4600 at that same point.
                         decimal? salariuJustific = salariu;
-                        if ((int)Globals.GetUIVersion() >= 219)
+                        if (Globals.GetUIVersion() >= UIVersion.Ver2_47_14)
                             salariuJustific -= incadrare.IndemnizatieHranaRealizat;
-                        if (salariuJustific < ((int)Globals.GetUIVersion() < 219 ? 4300 : 4600))
+                        if (salariuJustific < (Globals.GetUIVersion() < UIVersion.Ver2_47_14 ? 4300 : 4600))
                         {
                             // The same prorated amount goes into CAM, pension and health, and into
                             // tax only when CalculeazaDeducere is true. Example: a value of 300
@@ -338,7 +338,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // Before 106 the plain examination allowance is used, and from 106 on the taxed one is
             // used.
-            incadrare.IndemnizatieExamenRealizat = (int)Globals.GetUIVersion() < 106 ? item.Detalii.IndemnizatieExamen : item.Detalii.IndemnizatieExamenCuImpozitRealizat;
+            incadrare.IndemnizatieExamenRealizat = Globals.GetUIVersion() < UIVersion.Ver2_13_3 ? item.Detalii.IndemnizatieExamen : item.Detalii.IndemnizatieExamenCuImpozitRealizat;
             ((StatPlataDetaliiRow)incadrare).IndemnizatieExamenCIMRealizat = item.Detalii.IndemnizatieExamenCIMRealizat;
 
             ((StatPlataDetaliiRow)incadrare).IndemnizatieConcursPVRealizat = item.Detalii.IndemnizatieConcursPVRealizat;
@@ -353,10 +353,10 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             // Before 71, and for categories 3, 4 and 8, SalariuRealizat is used. Otherwise, before
             // 84, SalariuRealizatOUG20 is used. A null field is read as 0.
-            if ((int)Globals.GetUIVersion() < 71 || item.IDNomCategorieAngajare == 3 || item.IDNomCategorieAngajare == 4 || item.IDNomCategorieAngajare == 8)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05 || item.IDNomCategorieAngajare == 3 || item.IDNomCategorieAngajare == 4 || item.IDNomCategorieAngajare == 8)
                 return item.SalariuRealizat ?? 0;
             else
-                if ((int)Globals.GetUIVersion() < 84)
+                if (Globals.GetUIVersion() < UIVersion.Ver2_08)
                 return item.SalariuRealizatOUG20 ?? 0;
             if (item.IDNomCategorieAngajare == 3 && item.Reincadrare == false)
                 return item.SalariuRealizat ?? 0;
@@ -368,7 +368,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             // The write follows the same split at 71 that GetSalariuRealizat uses for reading:
             // SalariuRealizat before it and SalariuRealizatOUG20 from then on.
-            if ((int)Globals.GetUIVersion() < 71)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_05)
                 item.SalariuRealizat = val;
             else
                 item.SalariuRealizatOUG20 = val;

@@ -49,11 +49,11 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                     // The branches are ordered by ascending computation version, so each threshold
                     // applies only above the previous one; for example version 80 falls in the
                     // below-82 branch.
-                    if ((int)Globals.GetUIVersion() < 71)
+                    if (Globals.GetUIVersion() < UIVersion.Ver2_05)
                     {
                         baza = container.IncadrareaPrincipala.Incadrare.SalariuGrilaNormaCompleta.Value;
                     }
-                    else if ((int)Globals.GetUIVersion() < 79)
+                    else if (Globals.GetUIVersion() < UIVersion.Ver2_06)
                     {
                         // Categories 3, 4 and 8 keep the full-norm grid salary; every other
                         // category uses the OUG20 amount.
@@ -63,7 +63,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                             baza = container.IncadrareaPrincipala.Incadrare.SalariuGrilaNormaCompletaOUG20.Value;
 
                     }
-                    else if ((int)Globals.GetUIVersion() < 82)
+                    else if (Globals.GetUIVersion() < UIVersion.Ver2_07)
                     {
                         if (container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 3 || container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 4 || container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 8)
                             baza = container.IncadrareaPrincipala.Incadrare.SalariuGrilaNormaCompleta.Value;
@@ -71,7 +71,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                             baza = container.IncadrareaPrincipala.Incadrare.SalariuGrilaNormaCompletaL250.Value;
 
                     }
-                    else if ((int)Globals.GetUIVersion() < 84)
+                    else if (Globals.GetUIVersion() < UIVersion.Ver2_08)
                     {
                         // From this version category 3 moves to the OUG20 amount, while 4 and 8
                         // keep the plain grid salary.

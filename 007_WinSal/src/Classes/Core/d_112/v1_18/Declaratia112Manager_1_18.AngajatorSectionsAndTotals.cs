@@ -10,7 +10,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
         private static void FillSectionC1(WinSal.Classes.Core.d_112.v1_18.DataMapper.TotaluriAsigurat_1_18 totals, declaratieUnica_1_18 declaration, decimal rate1, decimal rate2, decimal rate3, decimal c1_11, decimal c1_12, decimal c1_13, decimal c1_21, decimal c1_22, decimal c1_23, decimal c1_31, decimal c1_32, decimal c1_33, decimal c1_41, decimal c1_42, decimal c1_43, int count1, int count2, int count3, out decimal totalT1, out decimal totalT) {
             decimal deductedA20 = 0M;
             decimal adjustedA13 = 0M;
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85) {
+            if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_08_01) {
                 foreach (AsiguratType asiguratType in declaration.asigurat) {
                     // int.Parse throws on a non-numeric id, which aborts the whole fill instead of
                     // skipping the person.
@@ -194,7 +194,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                 totals.Somaj += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? _decimalManager.DecimalParseExact(sectionA.A_10) : 0M;
                 totalA9 += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? _decimalManager.DecimalParseExact(sectionA.A_9) : 0M;
 
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85) {
+                if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_08_01) {
                     bool excluded = !_indexMap.ContainsKey(int.Parse(item.Asigurat.idAsig)) || _indexMap[int.Parse(item.Asigurat.idAsig)] > 1;
                     // The pro-rated minimum replaces A_11 only when the person is not excluded and
                     // has days in A_8. Types outside the listed set add nothing.

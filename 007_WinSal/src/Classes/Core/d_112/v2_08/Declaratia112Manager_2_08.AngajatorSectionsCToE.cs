@@ -19,7 +19,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             decimal ajustare1, ajustare2, ajustare3, ajustare4;
             // The per-employee adjustment runs only when this value is at least 85. Otherwise both
             // totals stay zero and have no net effect in the first relief line below.
-            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85)
+            if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_08_01)
             {
                 foreach (AsiguratType asigurat in _D112.asigurat)
                 {
@@ -253,7 +253,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 // Above the same threshold of 85, the base added to ADatorat13 is raised to the
                 // prorated minimum under the same rules as in FillAngajatorC1. Below it, records
                 // of one code add nothing.
-                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85)
+                if (WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Ver2_08_01)
                 {
                     bool esteCmStatutDPind = tA.A_1 == WinSalTexts.Dictionar.GetText(45070) || tA.A_1 == WinSalTexts.Dictionar.GetText(432736);
                     // A missing entry counts as after the period, so no minimum is applied for

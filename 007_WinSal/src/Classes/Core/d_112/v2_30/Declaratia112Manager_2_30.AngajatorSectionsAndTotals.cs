@@ -155,7 +155,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         declaratie.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(c2_56);
         // The 111 to 216 rows are written only when this value exceeds 149. Otherwise they keep
         // whatever they already held.
-        if ((int)WinSal.Classes.Globals.GetUIVersion() > 149)
+        if (WinSal.Classes.Globals.GetUIVersion() > Compute.UIVersion.Ver2_31_4)
         {
             declaratie.angajator.angajatorC2.C2_111 = decimalManager.DecimalToString10(c2_111);
             declaratie.angajator.angajatorC2.C2_112 = decimalManager.DecimalToString10(c2_112);

@@ -236,7 +236,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                 // 84 up IDNomVechimeInvatamantL153. GetPersoaneVechimeInvatamant joins on the same
                 // column with the same bounds. Both places must change together, or the two
                 // reports will show different seniority steps.
-                if ((int)Globals.GetUIVersion() < 71) {
+                if (Globals.GetUIVersion() < UIVersion.Ver2_05) {
                     if (CustomersRow.IDNomVechimeInvatamant.HasValue) {
                         for (CurrentIndex = 0; CurrentIndex < VechimeInvatamantRow.Count; CurrentIndex++) {
                             if (CustomersRow.IDNomVechimeInvatamant.Value == VechimeInvatamantRow[CurrentIndex].IDNomVechimeInvatamant) {
@@ -245,7 +245,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                             }
                         }
                     }
-                } else if ((int)Globals.GetUIVersion() < 84) {
+                } else if (Globals.GetUIVersion() < UIVersion.Ver2_08) {
                     if (CustomersRow.IDNomVechimeInvatamantOUG20.HasValue) {
                         for (CurrentIndex = 0; CurrentIndex < VechimeInvatamantRow.Count; CurrentIndex++) {
                             if (CustomersRow.IDNomVechimeInvatamantOUG20.Value == VechimeInvatamantRow[CurrentIndex].IDNomVechimeInvatamant) {
@@ -394,7 +394,7 @@ namespace Compute.Operatii.BD.StatePersonal {
 
                 NomVechimeInvatamant.TableName,
                 NomVechimeInvatamant.IDNomVechimeInvatamant.ColumnName,
-                ((int)Globals.GetUIVersion() < 71) ? Persoane.IDNomVechimeInvatamant.ColumnName : ((int)Globals.GetUIVersion() < 84) ? Persoane.IDNomVechimeInvatamantOUG20.ColumnName : Persoane.IDNomVechimeInvatamantL153.ColumnName);
+                (Globals.GetUIVersion() < UIVersion.Ver2_05) ? Persoane.IDNomVechimeInvatamant.ColumnName : (Globals.GetUIVersion() < UIVersion.Ver2_08) ? Persoane.IDNomVechimeInvatamantOUG20.ColumnName : Persoane.IDNomVechimeInvatamantL153.ColumnName);
 
             // Besides the filters used for work seniority, rows with employment category 1 are
             // left out of the teaching seniority list. Corrective rows are not filtered here.

@@ -657,7 +657,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // Legislation version 163 and later: if both grid salaries are 0, both fields get the
             // same error.
-            if ((int)Globals.GetUIVersion() >= 163)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_39)
             {
                 if (detRow.SalariuGrilaOUG57.Value == 0)
                 {
@@ -671,7 +671,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // Versions 187 up to but not including 206 use a fixed map from bonus percent to
             // hours. Any percent not listed leaves pMax at 0, so any practice load above 0 fails.
-            if ((int)Globals.GetUIVersion() >= 187 && (int)Globals.GetUIVersion() < 206)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_44 && Globals.GetUIVersion() < UIVersion.Ver2_47)
             {
                 if (detRow.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -708,7 +708,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 }
             }
 
-            if ((int)Globals.GetUIVersion() >= 206)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_47)
             {
                 if (detRow.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -791,7 +791,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 string eroareMsg = "La norma cumul nu se poate adauga si plata cu ora";
                 returnResult["NormaCumul"] = returnResult["NormaPlataCuOra"] = eroareMsg;
             }
-            else if ((int)Globals.GetUIVersion() < 77 && detRow.NormaCumul > 0 && detRow.IDNomCategorieAngajare == CategorieAngajare.Didactic)
+            else if (Globals.GetUIVersion() < UIVersion.Ver2_05_06 && detRow.NormaCumul > 0 && detRow.IDNomCategorieAngajare == CategorieAngajare.Didactic)
             {
                 string eroareMsg = WinSal.Resources.Mesaje.EDSD_1072;
                 returnResult["NormaCumul"] = eroareMsg;
@@ -834,7 +834,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             decimal pco;
             // The hour limit depends on legislation version. Before 113 it is load × monthly hours
             // × 1.25, rounded up. For example, 0.5 × 18 × 1.25 = 11.25 gives 12.
-            if ((int)Globals.GetUIVersion() < 113)
+            if (Globals.GetUIVersion() < UIVersion.Ver2_17)
             {                
                 pco = Math.Ceiling(detRow.NormaPlataCuOra * detRow.NormaDidacticaLunara.Value * 1.25m);
                 if (detRow.NumarOrePlataCuOra > pco)
@@ -848,7 +848,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                     returnResult["NumarOrePlataCuOraMinoritati"] =  String.Format(WinSal.Resources.Mesaje.EDSD_1086, pco);
                 }
             }
-            else if ((int)Globals.GetUIVersion() < 126)
+            else if (Globals.GetUIVersion() < UIVersion.Ver2_22)
             {
                 // For versions 113 up to 126 the limit is scaled by the working days over 20. For
                 // example, 9 hours with 22 days gives 9.9, which rounds up to 10.
@@ -979,7 +979,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // For version 113 and later, any hourly hours need contract data. A reassignment needs
             // only a number, and a missing number returns at once.
-            if ((int)Globals.GetUIVersion() >= 113 && (detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati) > 0)
+            if (Globals.GetUIVersion() >= UIVersion.Ver2_17 && (detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati) > 0)
             {
                 if (detRow.Reincadrare == true)
                 {
