@@ -51,7 +51,7 @@ namespace Compute
       this._garantii = sourceRow.Garantii;
       this.popriri = sourceRow.Popriri;
       this._alteRetineri = sourceRow.AlteRetineri;
-      this.FWfhJGxhjn = sourceRow.IndemnizatieExamen;
+      this._indemnizatieExamen = sourceRow.IndemnizatieExamen;
       this._titluriExecutorii = sourceRow.TitluriExecutorii;
       this._debite = sourceRow.Debite;
       this.GarantieGestionariValue = sourceRow.GarantieGestionari;
@@ -69,7 +69,7 @@ namespace Compute
       this._updateSomaj = sourceRow.UpdateSomaj;
       this._sanatate = sourceRow.Sanatate;
       this._sanatateHJ = sourceRow.SanatateHJ;
-      this.yWLR67UNGI = sourceRow.UpdateSanatate;
+      this._updateSanatate = sourceRow.UpdateSanatate;
       this._pensie = sourceRow.Pensie;
       this._pensieHJ = sourceRow.PensieHJ;
       this._updatePensie = sourceRow.UpdatePensie;
@@ -79,7 +79,7 @@ namespace Compute
       this.impozitInspectieGrad = sourceRow.ImpozitInspectieGrad;
       this._updateImpozit = sourceRow.UpdateImpozit;
       this._avans = sourceRow.Avans;
-      this.obhRrpCvQg = sourceRow.UpdateAvans;
+      this._updateAvans = sourceRow.UpdateAvans;
       this._UpdatePracticaPedagogicaCuvenit = sourceRow.UpdatePracticaPedagogicaCuvenit;
       this._updateOrePlataCuOra = sourceRow.UpdateOrePlataCuOra;
       this._numarOrePlataCuOra = sourceRow.NumarOrePlataCuOra;
@@ -195,7 +195,7 @@ namespace Compute
       this._VenitBrutDinSalariiEsteImpozabil = masterItem.VenitBrutDinSalariiEsteImpozabil;
       this._venitImpozDinAlteSalarii = masterItem.VenitImpozDinAlteSalarii;
       this._observatiiAlteDrepturi = masterItem.ObservatiiAlteDrepturi;
-      this.FWfhJGxhjn = masterItem.IndemnizatieExamen;
+      this._indemnizatieExamen = masterItem.IndemnizatieExamen;
       // Unlike CopyForUpdate, this assigns the master's list reference itself, so both rows then
       // hold the same list object.
       this._alteDrepturi = masterItem.AlteDrepturi;

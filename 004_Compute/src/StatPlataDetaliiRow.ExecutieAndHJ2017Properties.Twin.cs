@@ -57,11 +57,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return bHXWLZYlgu ?? 0;
+            return _sporComplexitateCuvenit ?? 0;
         }
         set
         {
-            bHXWLZYlgu = value;
+            _sporComplexitateCuvenit = value;
         }
     }
 
@@ -188,11 +188,11 @@ public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
         get
         {
-            return PuVWWSPmlc ?? false;
+            return _esteDocumentarist ?? false;
         }
         set
         {
-            PuVWWSPmlc = value;
+            _esteDocumentarist = value;
         }
     }
 

@@ -229,13 +229,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.TUZ7LYWPHR ?? 0;
+                return this._deducereSuplimentara ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.TUZ7LYWPHR = value;
+                this._deducereSuplimentara = value;
             }
         }
 
@@ -389,13 +389,13 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return this.GGN7WBZOte ?? 0;
+                return this._sporArt16L153_2022_L153_cuvenit ?? 0;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                this.GGN7WBZOte = value;
+                this._sporArt16L153_2022_L153_cuvenit = value;
             }
         }
 
