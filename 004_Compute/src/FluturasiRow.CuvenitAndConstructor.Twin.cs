@@ -35,28 +35,28 @@ namespace Compute
 		/// </summary>
 		public FluturasiRow()
 		{
-			CBjBwl1Ina = 0m;
-			iKHFU0W4Sa = 0m;
-			uyLFEwdmmw = "";
-			GDLFjwkfWk = 0m;
-			tOwFv2TG9J = 0m;
-			b7OFMYNnB6 = 0m;
-			tgiFBFJ84w = 0m;
+			_salariuTarifarNormatL153 = 0m;
+			_salBazaRealizat = 0m;
+			_salBazaRealizatPrAsString = "";
+			_sporLegea490Pe2004Pr = 0m;
+			_sporLegea490Pe2004 = 0m;
+			_zoneIzolateCompRealizat = 0m;
+			_cFPCompRealizat = 0m;
 			_garantieGestionari = 0m;
 			_regularizareImpozit = 0m;
 			_regularizareImpozitSumaNeta = 0m;
 			_diferentaPlafonare = 0m;
 			_numeGradatie = string.Empty;
-			cw3FcPx2VP = 0m;
-			unLFzYbObb = 0m;
-			kbLLon81s3 = 0m;
-			lEJLTiD3Cg = 0m;
-			Tw6L4YANHA = 0m;
-			t22LS2k6Du = 0m;
-			tGtL0t5S22 = 0m;
-			vOwLceMlpD = 0m;
-			CekLzUiLhv = 0m;
-			fZ6tyt629F = 0m;
+			jvvxNhDKuU = 0m;
+			wVSxzbuD9E = 0m;
+			_recuperareSumeOUG48 = 0m;
+			_sumeRecuperateOUG48 = 0m;
+			_sporTitluDoctorCuvenit = 0m;
+			_indemnizatieZoneIzolateCuvenit = 0m;
+			_indemnZoneIzolateCuvenitOUG103 = 0m;
+			_sporSuprasNeuroCuvenit = 0m;
+			_sporSuprasNeuroCuvenitL153 = 0m;
+			_sporConditiiPericuloaseCuvenit = 0m;
 			_sporNevazatoriCuvenit = 0m;
 			_sporNevazatoriCuvenitOUG103 = 0m;
 			_indemnizatieHranaCuvenit = 0m;

@@ -99,8 +99,8 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporSuprasNeuro
         {
-            get { return new decimal?(wxGFXNbtie.HasValue ? wxGFXNbtie.Value : decimal.Zero); }
-            set { wxGFXNbtie = value; }
+            get { return new decimal?(_sporSuprasNeuro.HasValue ? _sporSuprasNeuro.Value : decimal.Zero); }
+            set { _sporSuprasNeuro = value; }
         }
         public string SporSuprasNeuroAsString
         {
@@ -260,13 +260,13 @@ namespace Compute
         [XmlIgnore]
         public int? IDNomCategorieAngajare
         {
-            get { return EkYFPHvlZk; }
-            set { EkYFPHvlZk = value; }
+            get { return _iDNomCategorieAngajare; }
+            set { _iDNomCategorieAngajare = value; }
         }
         public string IDNomCategorieAngajareAsString
         {
             // An unset category gives an empty string.
-            get { return EkYFPHvlZk.HasValue ? EkYFPHvlZk.Value.ToString() : string.Empty; }
+            get { return _iDNomCategorieAngajare.HasValue ? _iDNomCategorieAngajare.Value.ToString() : string.Empty; }
             set { }
         }
         public string EsteNedidactic
@@ -275,7 +275,7 @@ namespace Compute
             {
                 // A null category compares unequal to both IDs, so an unset category never reports
                 // as non-teaching and gets the default text.
-                if (EkYFPHvlZk == 3 || EkYFPHvlZk == 4)
+                if (_iDNomCategorieAngajare == 3 || _iDNomCategorieAngajare == 4)
                 {
                     return Constants.True;
                 }

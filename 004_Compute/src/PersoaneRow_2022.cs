@@ -52,7 +52,7 @@ namespace Compute
         [System.Xml.Serialization.XmlElement(ElementName ="p870")]
         public DateTime? DataIncetareContract { get => _dataIncetareContract; set =>_dataIncetareContract=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p871")]
-        public string NrOrdinGradatie { get =>  cqJNLDDYRO; set => cqJNLDDYRO=value; }
+        public string NrOrdinGradatie { get =>  _nrOrdinGradatie; set => _nrOrdinGradatie=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p872")]
         public DateTime? DataOrdinGradatie { get => _dataOrdinGradatie; set =>_dataOrdinGradatie=value; }
         [System.Xml.Serialization.XmlElement(ElementName ="p873")]
