@@ -33,7 +33,6 @@ namespace Compute
             row["CNP"] = pers.CNP;
             row["NormaDeBaza"] = pers.NormaDeBaza;
             
-
             if (pers.IDNomCategorieAngajare == 1)
             {
                 row["NomFunctie"] = pers.NomFunctieValue;
