@@ -24,7 +24,7 @@ namespace WinSal.Controls.d_112.v2_21
         {
             var declaratieUnica = dUnicaBrametec.dUnica;
             declaratie = dUnicaBrametec;
-            statPlataId = statPlataId;
+            this.statPlataId = statPlataId;
 
             DataGridViewManager.ApplyGridStyle(xewAnGx5oKG);
             xewAnGx5oKG.ReadOnly = false;
