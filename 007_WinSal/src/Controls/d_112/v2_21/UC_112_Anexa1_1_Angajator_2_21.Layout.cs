@@ -2092,7 +2092,7 @@ namespace WinSal.Controls.d_112.v2_21
             NumarOnly_KeyDown(sender, e);
         }
 
-        // The designer parts' digit filters are this control's digit filter (.2 NumarOnly_KeyDown/KeyPress): the same
+        // The designer parts' digit filters are this control's digit filter (.HandlersAndTotals NumarOnly_KeyDown/KeyPress): the same
         // member under several names.
         private void TxtNumeric_KeyPress(object sender, KeyPressEventArgs e)
         {
