@@ -2406,7 +2406,7 @@ namespace WinSal.Controls.d_112.v2_25
         // The closure classes the subsidy / secondary-office handlers of the first piece (.cs) create are in no file; their
         // predicates are written after the same handlers of the 2.21 control (UC_112_Anexa1_1_Angajator_2_21.cs): a subsidy is
         // a duplicate when cells 0..2 match the dialog's first three values as text, a secondary office when cells 1..2 match
-        // its two values; on edit the edited row itself is not a clash.
+        // its two values; on edit the edited row itself is not a clash (OtherRow). The add and edit handlers share the predicates.
         private sealed class SubsidyMatch
         {
             public object[] values;
@@ -2419,25 +2419,13 @@ namespace WinSal.Controls.d_112.v2_25
             }
         }
 
-        private sealed class OtherSubsidyRow
+        private sealed class OtherRow
         {
             public DataGridViewRow editedRow;
 
             public bool IsOther(DataGridViewRow selectedRow)
             {
                 return selectedRow != editedRow;
-            }
-        }
-
-        private sealed class EditedSubsidyMatch
-        {
-            public object[] values;
-
-            public bool Matches(DataGridViewRow selectedRow)
-            {
-                return selectedRow.Cells[0].Value.ToString() == values[0].ToString() &&
-                       selectedRow.Cells[1].Value.ToString() == values[1].ToString() &&
-                       selectedRow.Cells[2].Value.ToString() == values[2].ToString();
             }
         }
 
@@ -2449,27 +2437,6 @@ namespace WinSal.Controls.d_112.v2_25
             {
                 return row.Cells[1].Value.ToString() == values[0].ToString() &&
                        row.Cells[2].Value.ToString() == values[1].ToString();
-            }
-        }
-
-        private sealed class OtherSecondaryOfficeRow
-        {
-            public DataGridViewRow editedRow;
-
-            public bool IsOther(DataGridViewRow selectedRow)
-            {
-                return selectedRow != editedRow;
-            }
-        }
-
-        private sealed class EditedSecondaryOfficeMatch
-        {
-            public object[] values;
-
-            public bool Matches(DataGridViewRow selectedRow)
-            {
-                return selectedRow.Cells[1].Value.ToString() == values[0].ToString() &&
-                       selectedRow.Cells[2].Value.ToString() == values[1].ToString();
             }
         }
     }

@@ -668,7 +668,7 @@ namespace WinSal.Controls.d_112.v2_25
         {
             using (var form = new FormSubventii_2_25())
             {
-                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.OtherSubsidyRow();
+                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.OtherRow();
                 rowScope.editedRow = dgvSubventii.SelectedRows[0];
                 // Only cells 0, 2 and 3 are passed to the form. Cell 1 is still overwritten on
                 // line 686 from the form's result.
@@ -682,7 +682,7 @@ namespace WinSal.Controls.d_112.v2_25
                 );
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.EditedSubsidyMatch();
+                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.SubsidyMatch();
                     dataScope.values = form.GetFormData();
                     // Two stages run over all rows. Candidates are picked by the predicate built
                     // on the new data, then tested by the predicate built on the edited row. Any
@@ -795,14 +795,14 @@ namespace WinSal.Controls.d_112.v2_25
         {
             using (var form = new FrmSediiSecundare_2_25())
             {
-                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.OtherSecondaryOfficeRow();
+                var rowScope = new UC_112_Anexa1_1_Angajator_2_25.OtherRow();
                 rowScope.editedRow = dgv_angajatorF2.SelectedRows[0];
                 // The form receives cells 1 and 2 only. The running number in cell 0 is not part
                 // of the editable data.
                 form.SetFormData(new object[]{rowScope.editedRow.Cells[1].Value, rowScope.editedRow.Cells[2].Value});
                 if (form.ShowDialog() == DialogResult.OK)
                 {
-                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.EditedSecondaryOfficeMatch();
+                    var dataScope = new UC_112_Anexa1_1_Angajator_2_25.SecondaryOfficeMatch();
                     dataScope.values = form.GetFormData();
                     // Candidates are filtered by the new data's predicate and then tested against
                     // the edited row's predicate. A match rejects the edit and leaves the row
