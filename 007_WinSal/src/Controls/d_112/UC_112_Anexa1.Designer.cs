@@ -128,7 +128,7 @@ namespace WinSal.Controls.d_112
             this.dtgNom.Name = "dataGridView1";
             this.dtgNom.Size = new System.Drawing.Size(416, 188);
             this.dtgNom.TabIndex = 0;
-            this.dtgNom.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
+            this.dtgNom.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgNom_CellDoubleClick);
             // 
             // UC_112_Anexa1
             // 

@@ -177,7 +177,7 @@ namespace WinSal.Controls.d_112
 
         #region Eventimente de la datagrid
         
-        private void dataGridView1_CellDoubleClick( object sender, DataGridViewCellEventArgs e )
+        private void dtgNom_CellDoubleClick( object sender, DataGridViewCellEventArgs e )
         {
             ModifyCreante();
             SetTotalSumaPlata();
