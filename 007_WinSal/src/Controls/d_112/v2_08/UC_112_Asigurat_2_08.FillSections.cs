@@ -65,7 +65,7 @@ namespace WinSal.Controls.d_112.v2_08
                         
                         // Clears validation marks left from an earlier check, since the data has
                         // changed.
-                        m_errorProvider.RemoveErrors();
+                        _erManager.RemoveErrors();
 
                     }
                 }
@@ -124,11 +124,11 @@ namespace WinSal.Controls.d_112.v2_08
                     btnAsigD_Anulare.Enabled = false;
                 }
 
-                // Deleting section A is allowed again only while section B1 (dgvAsigA) still has
+                // Deleting section A is allowed again only while section B1 (gridSectiuneaB1) still has
                 // rows.
-                this.EnableSterge_SectA((dgvAsigA.Rows.Count > 0));
+                this.EnableSterge_SectA((gridSectiuneaB1.Rows.Count > 0));
                 
-                m_errorProvider.RemoveErrors();
+                _erManager.RemoveErrors();
 
             }
               
@@ -157,7 +157,7 @@ namespace WinSal.Controls.d_112.v2_08
             txtDataSf.Text = m_asig.dataSf;
             
             // casaSn goes through ToString because the combo's values are strings.
-            cmbCasaSanatate.SelectedValue = m_asig.casaSn.ToString();
+            ddlCAS.SelectedValue = m_asig.casaSn.ToString();
             // The flags are stored as strings. Only "1" checks the box; anything else, null
             // included, leaves it unchecked.
             chkCI.Checked = m_asig.asigCI == "1";
@@ -186,7 +186,7 @@ namespace WinSal.Controls.d_112.v2_08
                     // Any tip other than S gets the id 3 label.
                     string SCP_copas = m_asig.coAsigurati[coef].tip == Str_coAsigTypeSType.S ?
                         sCasaProdSoc : sAsigCoas;
-                    this.dgvCoas.Rows.Add(new object[] { 
+                    this.gridPersoaneIntretinere.Rows.Add(new object[] { 
                                 m_asig.coAsigurati[coef].tip, 
                                 SCP_copas,
                                 m_asig.coAsigurati[coef].cnp, 
@@ -195,7 +195,7 @@ namespace WinSal.Controls.d_112.v2_08
                             });
                 }
                 // Delete is only usable while a co-insured row is current.
-                btnCoas_Sterge.Enabled = dgvCoas.CurrentRow != null;
+                btnCoas_Sterge.Enabled = gridPersoaneIntretinere.CurrentRow != null;
             }
            
             // Turns section A on first. fillSectionA turns it off again when section A data
@@ -231,17 +231,17 @@ namespace WinSal.Controls.d_112.v2_08
         /// </summary>
         private void btnCoas_Sterge_Click(object sender, EventArgs evt)
         {
-            if (this.dgvCoas.CurrentRow == null)
+            if (this.gridPersoaneIntretinere.CurrentRow == null)
             {
                 return;
             }
             PersoaneIntretinereSchema schemaPI = new PersoaneIntretinereSchema();
             // The cast expects an Int32 in the id column and throws for null or any other type.
-            Int32 intIdPersCurent = (Int32)this.dgvCoas.SelectedRows[0].Cells[schemaPI.IdPersoanaIntretinere.ColumnName].Value;
+            Int32 intIdPersCurent = (Int32)this.gridPersoaneIntretinere.SelectedRows[0].Cells[schemaPI.IdPersoanaIntretinere.ColumnName].Value;
 
             string stergereInformations = string.Format("Nume: {0} {1}",
-                this.dgvCoas.SelectedRows[0].Cells[schemaPI.Nume.ColumnName].Value,
-                this.dgvCoas.SelectedRows[0].Cells[schemaPI.Prenume.ColumnName].Value);
+                this.gridPersoaneIntretinere.SelectedRows[0].Cells[schemaPI.Nume.ColumnName].Value,
+                this.gridPersoaneIntretinere.SelectedRows[0].Cells[schemaPI.Prenume.ColumnName].Value);
 
             String stergereConfirmMesaj = String.Format("Aceasta operatie va sterge inregistrarea: {0}.\r\nContinuati?", stergereInformations);
             if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, "Stergere Co-Asigurat", stergereConfirmMesaj) == DialogResult.No)
@@ -251,8 +251,8 @@ namespace WinSal.Controls.d_112.v2_08
             try
             {
                 // Removes CurrentRow, while the confirmation text was built from SelectedRows[0].
-                this.dgvCoas.Rows.RemoveAt(this.dgvCoas.CurrentRow.Index); ;
-                this.btnCoas_Sterge.Enabled = (this.dgvCoas.CurrentRow != null);
+                this.gridPersoaneIntretinere.Rows.RemoveAt(this.gridPersoaneIntretinere.CurrentRow.Index); ;
+                this.btnCoas_Sterge.Enabled = (this.gridPersoaneIntretinere.CurrentRow != null);
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.OK, "Stergere Co-Asigurat", "Stergerea s-a realizat cu succes.");
             }
@@ -274,13 +274,13 @@ namespace WinSal.Controls.d_112.v2_08
             // Builds one <print> document for the annex: combo contents, then nomenclature lists,
             // then the insured data, in this order.
             StringBuilder xml = new StringBuilder("<print>");
-            cmbA1.RenderAsXml(xml, "tc112dSectiuneaA");
-            cmbA2.RenderAsXml(xml, "cmbLocPrescriereCM");
-            cmbA3.RenderAsXml(xml, "cmbTipSalariat");
-            cmbA4.RenderAsXml(xml, "cmbTipAngajator");
+            ddlTipSalariat.RenderAsXml(xml, "tc112dSectiuneaA");
+            ddlPensionar.RenderAsXml(xml, "cmbLocPrescriereCM");
+            ddlTipContract.RenderAsXml(xml, "cmbTipSalariat");
+            ddlOreNorma.RenderAsXml(xml, "cmbTipAngajator");
             cmbB2_1.RenderAsXml(xml, "cmbLocMuncaUM");
             cmbC1.RenderAsXml(xml, "tc112DSectiuneC");
-            cmbCasaSanatate.RenderAsXml(xml, "cmbCasaSanatate");
+            ddlCAS.RenderAsXml(xml, "ddlCAS");
 
             // Under the name NomTipAsigurat this writes the employee-type list
             // (NomTipSalariatManager).
@@ -326,21 +326,21 @@ namespace WinSal.Controls.d_112.v2_08
         {
             //adaugam in flow panel noul uc pe care la adaugam
             this.pnlSectiuneaE3.Size = new System.Drawing.Size(this.pnlSectiuneaE3.Size.Width, 1030 + 
-                this.ucSectiuneaE3.Size.Height * (this.m_listSectiuneaE.Count + 1) + 10);
+                this.ucAsiguratE3.Size.Height * (this.m_listSectiuneaE.Count + 1) + 10);
             // Keeps the add button 35 px above the panel's new bottom. It must come after the
             // resize above.
-            this.adaugaRandE3Buton.Location = new System.Drawing.Point(this.adaugaRandE3Buton.Location.X, this.pnlSectiuneaE3.Height - 35); ;
+            this.btnAdaugaE3.Location = new System.Drawing.Point(this.btnAdaugaE3.Location.X, this.pnlSectiuneaE3.Height - 35); ;
             UC_112_AsiguratE3_2_08 ucE3_ = new UC_112_AsiguratE3_2_08();
             // Scaling is off so the new control keeps the template's pixel size and the height
             // arithmetic stays valid.
             ucE3_.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            // Places the new control below the template ucSectiuneaE3. The offset is one height
+            // Places the new control below the template ucAsiguratE3. The offset is one height
             // per control already added plus the new one, plus 10, so with height 200 and 2 in the
             // list it lands 610 px lower.
             ucE3_.Location = new System.Drawing.Point(
-                this.ucSectiuneaE3.Location.X,
-                this.ucSectiuneaE3.Location.Y + this.ucSectiuneaE3.Size.Height * (this.m_listSectiuneaE.Count + 1) + 10);
-            ucE3_.Size = this.ucSectiuneaE3.Size;
+                this.ucAsiguratE3.Location.X,
+                this.ucAsiguratE3.Location.Y + this.ucAsiguratE3.Size.Height * (this.m_listSectiuneaE.Count + 1) + 10);
+            ucE3_.Size = this.ucAsiguratE3.Size;
             // The name is what ucE3_EventSterge matches on to find the control, so names in the
             // list must differ.
             ucE3_.Name = string.Format("sectiuneaE{0}", Guid.NewGuid().ToString("N"));
@@ -348,9 +348,9 @@ namespace WinSal.Controls.d_112.v2_08
             ucE3_.Default = false;
             ucE3_.AreSectiuneaA = this.m_areE3SectiuneaA;
             ucE3_.EventSterge += new SectiuneaE3StergeEventHandler(ucE3_EventSterge);
-            this.ucSectiuneaE3.Parent.Controls.Add(ucE3_);
+            this.ucAsiguratE3.Parent.Controls.Add(ucE3_);
             ucE3_.Focus();
-            // The list holds only added controls. The template ucSectiuneaE3 is never in it, so
+            // The list holds only added controls. The template ucAsiguratE3 is never in it, so
             // Count is the number of extra rows.
             this.m_listSectiuneaE.Add(ucE3_);
     }
@@ -393,12 +393,12 @@ namespace WinSal.Controls.d_112.v2_08
             }
 
             //stergem controlul pe care dorim sa il stergem
-            this.ucSectiuneaE3.Parent.Controls.Remove(this.m_listSectiuneaE[index]);
+            this.ucAsiguratE3.Parent.Controls.Remove(this.m_listSectiuneaE[index]);
             // The shrink uses Count - 1 because the control is still in the list at this point.
             // For example, 3 rows with height 200 give 1030 + 400 + 10 = 1440.
             this.pnlSectiuneaE3.Size = new System.Drawing.Size(this.pnlSectiuneaE3.Size.Width, 1030 +
-                this.ucSectiuneaE3.Size.Height * (this.m_listSectiuneaE.Count - 1) + 10);
-            this.adaugaRandE3Buton.Location = new System.Drawing.Point(this.adaugaRandE3Buton.Location.X, this.pnlSectiuneaE3.Height - 35); ;
+                this.ucAsiguratE3.Size.Height * (this.m_listSectiuneaE.Count - 1) + 10);
+            this.btnAdaugaE3.Location = new System.Drawing.Point(this.btnAdaugaE3.Location.X, this.pnlSectiuneaE3.Height - 35); ;
             // The list entry is dropped last, after Controls.Remove has used
             // m_listSectiuneaE[index].
             this.m_listSectiuneaE.RemoveAt(index);
@@ -418,7 +418,7 @@ namespace WinSal.Controls.d_112.v2_08
                 {
                     // A_1 must be numeric text, since int.Parse throws otherwise. The combo's
                     // values are ints here.
-                    this.cmbA1.SelectedValue = int.Parse(m_asig.asiguratA.A_1);
+                    this.ddlTipSalariat.SelectedValue = int.Parse(m_asig.asiguratA.A_1);
                 }
                 this.txtA10.Text = m_asig.asiguratA.A_10;
                 this.txtA11.Text = m_asig.asiguratA.A_11;
@@ -428,15 +428,15 @@ namespace WinSal.Controls.d_112.v2_08
                 if (m_asig.asiguratA.A_2 != null)
                 {
                     // A_2 selects by position, not by value, so it must be a valid index into
-                    // cmbA2's items.
-                    this.cmbA2.SelectedIndex = int.Parse(m_asig.asiguratA.A_2);
+                    // ddlPensionar's items.
+                    this.ddlPensionar.SelectedIndex = int.Parse(m_asig.asiguratA.A_2);
                 }
                 this.txtA13.Text = m_asig.asiguratA.A_13;
-                this.cmbA3.SelectedValue = m_asig.asiguratA.A_3.ToString();
+                this.ddlTipContract.SelectedValue = m_asig.asiguratA.A_3.ToString();
                 
                 if (m_asig.asiguratA.A_4 != null)
                 {
-                    this.cmbA4.SelectedValue = m_asig.asiguratA.A_4.ToString();
+                    this.ddlOreNorma.SelectedValue = m_asig.asiguratA.A_4.ToString();
                 }
 
                 this.txtA5.Text = m_asig.asiguratA.A_5;
@@ -479,7 +479,7 @@ namespace WinSal.Controls.d_112.v2_08
                     dgvr.Cells.Add(new DataGridViewTextBoxCell() { Value = b1.B1_4 });
                     dgvr.Cells.Add(new DataGridViewTextBoxCell() { Value = b1.B1_6 });
 
-                    this.dgvAsigA.Rows.Add(dgvr);
+                    this.gridSectiuneaB1.Rows.Add(dgvr);
                 }
             }
         }
@@ -641,21 +641,21 @@ namespace WinSal.Controls.d_112.v2_08
             {
                 if (m_asig.asiguratE3.Length >= 1) 
                 {
-                    this.ucSectiuneaE3.SetFormData(m_asig.asiguratE3[0]);
+                    this.ucAsiguratE3.SetFormData(m_asig.asiguratE3[0]);
                 }
                 // Sized by Length - 1 because the template already shows the first entry.
                 this.pnlSectiuneaE3.Size = new System.Drawing.Size(this.pnlSectiuneaE3.Size.Width, 1030 +
-                    this.ucSectiuneaE3.Size.Height * (m_asig.asiguratE3.Length - 1) + 10);
-                this.adaugaRandE3Buton.Location = new System.Drawing.Point(this.adaugaRandE3Buton.Location.X, this.pnlSectiuneaE3.Height - 35); ;
+                    this.ucAsiguratE3.Size.Height * (m_asig.asiguratE3.Length - 1) + 10);
+                this.btnAdaugaE3.Location = new System.Drawing.Point(this.btnAdaugaE3.Location.X, this.pnlSectiuneaE3.Height - 35); ;
 
                 for (int i = 1; i < m_asig.asiguratE3.Length; i++)
                 {
                     //adaugam in flow panel noul uc pe care la adaugam
                     UC_112_AsiguratE3_2_08 ucE3_ = new UC_112_AsiguratE3_2_08();
                     ucE3_.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-                    ucE3_.Location = new System.Drawing.Point(this.ucSectiuneaE3.Location.X,
-                        this.ucSectiuneaE3.Location.Y + this.ucSectiuneaE3.Size.Height * (this.m_listSectiuneaE.Count + 1) + 10);
-                    ucE3_.Size = this.ucSectiuneaE3.Size;
+                    ucE3_.Location = new System.Drawing.Point(this.ucAsiguratE3.Location.X,
+                        this.ucAsiguratE3.Location.Y + this.ucAsiguratE3.Size.Height * (this.m_listSectiuneaE.Count + 1) + 10);
+                    ucE3_.Size = this.ucAsiguratE3.Size;
                     // Names start at sectiuneaE1 for the second entry, in line with the Count + 1
                     // naming used when adding by hand.
                     ucE3_.Name = string.Format("sectiuneaE{0}", i);
@@ -663,7 +663,7 @@ namespace WinSal.Controls.d_112.v2_08
                     ucE3_.AreSectiuneaA = this.m_areE3SectiuneaA;
                     ucE3_.EventSterge += new SectiuneaE3StergeEventHandler(ucE3_EventSterge);
                     ucE3_.SetFormData(m_asig.asiguratE3[i]);
-                    this.ucSectiuneaE3.Parent.Controls.Add(ucE3_);
+                    this.ucAsiguratE3.Parent.Controls.Add(ucE3_);
                     this.m_listSectiuneaE.Add(ucE3_);
                 }
             }

@@ -1,8 +1,7 @@
 // Layout piece of UC_112_Asigurat_2_08. No designer piece of this control is in any file (the .cs calls an
-// InitializeComponent that no file holds); the .cs declares its controls under generic names, the set side (.FillSections.cs) and the
-// read side (.ReadFormData.cs) use names that no piece declares. This piece declares the set-side names (types from their uses),
-// which the read side now uses too where it reads the same XSD field, and joins the remaining names to the .cs fields
-// where the .cs fills the same list/grid (get-only properties). InitializeLayout() creates every field
+// InitializeComponent that no file holds). The set side (.FillSections.cs) and the read side (.ReadFormData.cs) use the .cs
+// fields for the lists and grids the .cs declares, and for every other XSD field a box named after it that no other piece
+// declares: this piece declares those (types from their uses). InitializeLayout() creates every field
 // the pieces use and nothing creates, in one plain FlowLayoutPanel. No captions: the labels are in no file.
 using System;
 using System.Collections.Generic;
@@ -109,18 +108,6 @@ namespace WinSal.Controls.d_112.v2_08
         private List<UC_112_AsiguratE3_2_08> m_listSectiuneaE = new List<UC_112_AsiguratE3_2_08>();
         private bool m_areE3SectiuneaA;
         private decimal m_impoz;
-
-        // other names of the pieces -> the .cs fields (noted per line)
-        private UCDropDownListMultiLine cmbA1 { get { return ddlTipSalariat; } } // A_1 list the .cs Load fills (NomTipSalariat), as in 2.14
-        private UCObjectDropDownList cmbA2 { get { return ddlPensionar; } } // A_2 list (pensioner), as in 2.14
-        private UCObjectDropDownList cmbA3 { get { return ddlTipContract; } } // A_3 list (contract type, parsed as Str_contractTypeSType)
-        private UCObjectDropDownList cmbA4 { get { return ddlOreNorma; } } // A_4 list (daily hours norm), as in 2.14
-        private UCObjectDropDownList cmbCasaSanatate { get { return ddlCAS; } } // casaSn list (the CAS list the .cs Load fills)
-        private DataGridView dgvAsigA { get { return gridSectiuneaB1; } } // B1 grid (.FillSections fills it, rows carry AsiguratB1Type)
-        private DataGridView dgvCoas { get { return gridPersoaneIntretinere; } } // co-insured grid (.FillSections fills 5 cells)
-        private UC_112_AsiguratE3_2_08 ucSectiuneaE3 { get { return ucAsiguratE3; } } // the primary E3 section (only control of its type)
-        private SalButton adaugaRandE3Buton { get { return btnAdaugaE3; } } // the E3 add button
-        private ErrorManager m_errorProvider { get { return _erManager; } } // the .cs ErrorManager (RemoveErrors)
 
         private void InitializeComponent()
         {
