@@ -717,10 +717,6 @@ namespace WinSal.Forms
 
         private bool DiferentaCOnSiCO(bool isvalid)
         {
-            // The incoming flag is discarded here. SaveFormData combines the result with errors
-            // found before this call.
-            isvalid = true;
-
             // The recoverable total is forced negative. Suma must then lie in [sumDeRecuperat, 0),
             // with 0 excluded. Example: recoverable 500 accepts -500 to -0.01.
             decimal sumDeRecuperat = Math.Abs(CompleteAditionalWithReturn()?.Sum(p => p.SumeDeRecuperat) ?? 0) * -1;
@@ -990,7 +986,7 @@ namespace WinSal.Forms
                             isvalid = AdaugareIndemnizatie(isvalid, false);
                             break;
                         case @"CO":
-                            isvalid = DiferentaCOnSiCO(isvalid) && isvalid;
+                            isvalid = DiferentaCOnSiCO(isvalid);
                             break;
                         case @"AC_ACT_ADITIONAL":
                             isvalid = AdaugareOtherIndemn(isvalid, false);
