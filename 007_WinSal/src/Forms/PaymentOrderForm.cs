@@ -19,7 +19,6 @@ namespace WinSal.Forms
 
         public string DenTrez { get; set; }
         public int IdStat { get; set; }
-        public decimal SumaTotala { get; set; }
 
         public bool FormLoaded { get; set; }
 
@@ -82,12 +81,13 @@ namespace WinSal.Forms
             if (l?.Count > 0)
             {
                 Compute.OPRow OP = new OPManager().SelectForSend(IdStat);
+                int total = l.Sum(d => (int)d.Suma);
                 // Amounts are cast to int, which drops the fraction: a line of 1234.56 is written
                 // as 1234. DRec is 1 only for pay statement type 2.
                 F1129 f1129 = new F1129
                 {
                     DRec = WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2 ? 1 : 0,
-                    TotalOPM = l.Sum(d => (int)d.Suma),
+                    TotalOPM = total,
                     NrInregistrari = l.Count,
                     LunaR = OP.LunaAn.Month,
                     An = OP.LunaAn.Year,
@@ -96,7 +96,7 @@ namespace WinSal.Forms
                     NumeIp = RemoveDiacritics(txtInstitutie.Text),
                     AdresaIp = RemoveDiacritics(WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial),
                     CuiIp = WinSal.Classes.Globals.GetSetariScoala().CodFiscal,
-                    SumaControl = l.Sum(d => (int)d.Suma)
+                    SumaControl = total
                 };
 
                 // With no treasury chosen this walks every bank. A line whose beneficiary account
@@ -269,9 +269,6 @@ namespace WinSal.Forms
         private List<OPDetaliiRow> LoadTabelDetalii()
         {
             List<OPDetaliiRow> l = new OPDetaliiManager().Search(IdStat);
-            // Covers every line of the statement, taken before the treasury filter and the row
-            // exclusions below.
-            SumaTotala = l.Sum(d => d.Suma);
 
             if (cmbTrezorerie.SelectedIndex > 0)
             {
