@@ -84,8 +84,7 @@ namespace EduSAL.StatPlata {
 		}
 
 		/// <summary>
-		/// Returns the contract guids of every new row, duplicates included, so AddAllRows can tell
-		/// which saved rows were matched.
+		/// Returns the contract guids of every new row, duplicates included.
 		/// </summary>
 		public List<Guid> AddNewRows(List<StatPlataDetaliiRow> b, List<StatPlataDetaliiRow> e) {
 			List<Guid> k = new List<Guid>();
@@ -126,12 +125,12 @@ namespace EduSAL.StatPlata {
 		}
 
 		public void AddAllRows(List<StatPlataDetaliiRow> b, List<StatPlataDetaliiRow> e) {
-			var k = AddNewRows(b, e);
+			AddNewRows(b, e);
 
 			// Saved rows not paired with a new row are kept with a null NewRow. Throws if e is
 			// null.
 			foreach (var j in e) {
-				if (!k.Contains(j.IncadrareGuid) || !Pairs.Any(p => ReferenceEquals(p.ExistingRow, j))) {
+				if (!Pairs.Any(p => ReferenceEquals(p.ExistingRow, j))) {
 					StatPlataDetaliiPair m = new StatPlataDetaliiPair();
 					m.ExistingRow = j;
 					Pairs.Add(m);
