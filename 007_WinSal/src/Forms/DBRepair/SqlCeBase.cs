@@ -11,7 +11,7 @@ namespace WinSal.Forms.DBRepair
     {
         public string LastError { get; private set; }
 
-        internal static string ConnectionString(string dbFilename, string password)
+        private static string ConnectionString(string dbFilename, string password)
         {
             return string.Format(@"Data Source = {0}; Password = '{1}'", dbFilename, password);
         }
@@ -47,6 +47,28 @@ namespace WinSal.Forms.DBRepair
                 }
                 LastError = null;
                 return true;
+            }
+            catch (Exception ex)
+            {
+                LastError = ex.Message;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Checks the file without rewriting it. A damaged file also gives false, with an empty
+        /// LastError.
+        /// </summary>
+        public bool Verify(string dbFilename, string password)
+        {
+            try
+            {
+                using (SqlCeEngine eng = new SqlCeEngine(ConnectionString(dbFilename, password)))
+                {
+                    bool ok = eng.Verify();
+                    LastError = ok ? null : string.Empty;
+                    return ok;
+                }
             }
             catch (Exception ex)
             {

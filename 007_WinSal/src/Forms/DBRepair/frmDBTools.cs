@@ -157,16 +157,13 @@ namespace WinSal.Forms.DBRepair
             try
             {
                 // Only checks the database; nothing is rewritten.
-                using (SqlCeEngine engine = new SqlCeEngine(SqlCeBase.ConnectionString(DBFilename, DBPassword)))
+                if (sqlBase.Verify(DBFilename, DBPassword))
                 {
-                    if (engine.Verify())
-                    {
-                        MessageBox.Show("DBToolsUI.Verify.Succeeded");
-                    }
-                    else
-                    {
-                        MessageBox.Show("DBToolsUI.Verify.Failed");
-                    }
+                    MessageBox.Show("DBToolsUI.Verify.Succeeded");
+                }
+                else
+                {
+                    MessageBox.Show("DBToolsUI.Verify.Failed", sqlBase.LastError);
                 }
             }
             catch (Exception ex)
