@@ -369,10 +369,6 @@ namespace WinSal.Forms.StatePlata
         }
 
 
-        private void FrmConcediuMedical_Shown(object sender, EventArgs e)
-        {
-        }
-
         private void FrmConcediuMedical_Activated(object sender, EventArgs e)
         {
         }
