@@ -26,8 +26,8 @@ namespace WinSal.Forms.Utilitare
 			this.Load += FormLoad;
 			this.FormClosing += FormFormClosing;
 
-			this.okButton.Click += CancelButton_Click;
-			this.cancelButton.Click += SaveButton_Click;
+			this.okButton.Click += SaveButton_Click;
+			this.cancelButton.Click += CancelButton_Click;
 		}
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace WinSal.Forms.Utilitare
 
 
 
-		private void CancelButton_Click(object sender, EventArgs e)
+		private void SaveButton_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -112,7 +112,7 @@ namespace WinSal.Forms.Utilitare
 			}
 		}
 
-		private void SaveButton_Click(object sender, EventArgs e)
+		private void CancelButton_Click(object sender, EventArgs e)
 		{
 			DialogResult = DialogResult.Cancel;
 		}
