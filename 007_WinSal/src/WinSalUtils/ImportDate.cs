@@ -555,7 +555,7 @@ namespace WinSalUtils
             }
             // Column 6 is optional and is read only when present on the line.
             if (line.Length > COL_ContAlteInformatii)
-                newCont.AlteInformatiiCont = line[6];
+                newCont.AlteInformatiiCont = line[COL_ContAlteInformatii];
             #endregion
 
             #region - Validate Employee: Salariat & Incadrari
