@@ -28,8 +28,8 @@ internal class PersonalSearcher
 		{
 			// This assumes month is the first day of the month; any other day shifts the window.
 			System.DateTime dateTime = month.Value.AddMonths(1).AddDays(-1.0);
-			list.Add("(" + personSchema.DataAngajare.ColumnName + " <= '" + dateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "')");
-			list.Add(string.Concat("( " + personSchema.DataPlecare.ColumnName + " IS NULL OR " + personSchema.DataPlecare.ColumnName + " >= '", month.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), "')"));
+			list.Add("(" + personSchema.DataAngajare.ColumnName + " <= '" + dateTime.ToString(WinSal.Classes.Constants.FullDateFormat, CultureInfo.InvariantCulture) + "')");
+			list.Add(string.Concat("( " + personSchema.DataPlecare.ColumnName + " IS NULL OR " + personSchema.DataPlecare.ColumnName + " >= '", month.Value.ToString(WinSal.Classes.Constants.FullDateFormat, CultureInfo.InvariantCulture), "')"));
 		}
 		DataAccessReader<PersoaneRow> dataAccessReader = new DataAccessReader<PersoaneRow>((ISqlWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 		return dataAccessReader.Search(personSchema, (List<JoinContainer>)null, list, columns, (int)loadType);
