@@ -280,7 +280,7 @@ namespace WinSal.Controls.d_112.v2_10 {
 			try {
 				global::WinSal.Forms.d_112.v2_10.RaportAnexa_1_1 frmRaportAnexa_1_1 = new global::WinSal.Forms.d_112.v2_10.RaportAnexa_1_1();
 				// StatementID tells the report which declaration to show.
-				frmRaportAnexa_1_1.SetParameters("", 0, global::StringLookup.ResourceKeyLookup.GetText(55386), StatementID);
+				frmRaportAnexa_1_1.SetParameters("", 0, global::StringLookup.ResourceKeyLookup.GetString(55386), StatementID);
 				frmRaportAnexa_1_1.ShowDialog();
 			} catch (Exception ex) {
 				// Any failure while opening the report is shown to the user as a request to save

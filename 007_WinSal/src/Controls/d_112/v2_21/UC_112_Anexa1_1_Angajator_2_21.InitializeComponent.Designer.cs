@@ -311,12 +311,12 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.SectionTitleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top)));
             this.SectionTitleLabel.AutoSize = true;
-            this.SectionTitleLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 11.25F, System.Drawing.FontStyle.Bold);
+            this.SectionTitleLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 11.25F, System.Drawing.FontStyle.Bold);
             this.SectionTitleLabel.Location = new System.Drawing.Point(121, 1664);
-            this.SectionTitleLabel.Name = StringLookup.ResourceKeyLookup.GetText(260600);
+            this.SectionTitleLabel.Name = StringLookup.ResourceKeyLookup.GetString(260600);
             this.SectionTitleLabel.Size = new System.Drawing.Size(526, 18);
             this.SectionTitleLabel.TabIndex = 8;
-            this.SectionTitleLabel.Text = StringLookup.ResourceKeyLookup.GetText(260630);
+            this.SectionTitleLabel.Text = StringLookup.ResourceKeyLookup.GetString(260630);
             // 
             // errorProvider
             // 
@@ -328,22 +328,22 @@ namespace WinSal.Controls.d_112.v2_21
             this.PrintGroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right))));
             this.PrintGroupBox.Controls.Add(this.PrintButton);
-            this.PrintGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.PrintGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, System.Drawing.FontStyle.Bold);
             this.PrintGroupBox.IsStatAvansComenzi = false;
             this.PrintGroupBox.IsStatPersonalComenzi = false;
             this.PrintGroupBox.IsStatPlataComenzi = false;
             this.PrintGroupBox.Location = new System.Drawing.Point(3, 0);
-            this.PrintGroupBox.Name = StringLookup.ResourceKeyLookup.GetText(119744);
+            this.PrintGroupBox.Name = StringLookup.ResourceKeyLookup.GetString(119744);
             this.PrintGroupBox.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.PrintGroupBox.Size = new System.Drawing.Size(754, 40);
             this.PrintGroupBox.TabIndex = 0;
             this.PrintGroupBox.TabStop = false;
-            this.PrintGroupBox.Text = StringLookup.ResourceKeyLookup.GetText(260786);
+            this.PrintGroupBox.Text = StringLookup.ResourceKeyLookup.GetString(260786);
             // 
             // PrintButton
             // 
             this.PrintButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
-            this.PrintButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetText(94150))));
+            this.PrintButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetString(94150))));
             this.PrintButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.PrintButton.DialogResult = System.Windows.Forms.DialogResult.None;
             this.PrintButton.ImagineClicked = global::WinSal.Properties.Resources.icon_tiparire_02;
@@ -352,11 +352,11 @@ namespace WinSal.Controls.d_112.v2_21
             this.PrintButton.ImagineNormal = global::WinSal.Properties.Resources.icon_tiparire_02;
             this.PrintButton.Location = new System.Drawing.Point(560, 2);
             this.PrintButton.MinimumSize = new System.Drawing.Size(68, 32);
-            this.PrintButton.Name = StringLookup.ResourceKeyLookup.GetText(94220);
+            this.PrintButton.Name = StringLookup.ResourceKeyLookup.GetString(94220);
             this.PrintButton.Proportie = false;
             this.PrintButton.Size = new System.Drawing.Size(188, 32);
             this.PrintButton.TabIndex = 0;
-            this.PrintButton.Text = StringLookup.ResourceKeyLookup.GetText(94258);
+            this.PrintButton.Text = StringLookup.ResourceKeyLookup.GetString(94258);
             this.PrintButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.PrintButton.UseMnemonic = true;
             this.PrintButton.Click += new System.EventHandler(this.PrintButton_Click);
@@ -380,23 +380,23 @@ namespace WinSal.Controls.d_112.v2_21
             this.IdentityGroupBox.Controls.Add(this.IdentityLabel1);
             this.IdentityGroupBox.Controls.Add(this.IdentityMultilineTextBox);
             this.IdentityGroupBox.Controls.Add(this.IdentityMultilineLabel);
-            this.IdentityGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.IdentityGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, System.Drawing.FontStyle.Bold);
             this.IdentityGroupBox.IsStatAvansComenzi = false;
             this.IdentityGroupBox.IsStatPersonalComenzi = false;
             this.IdentityGroupBox.IsStatPlataComenzi = false;
             this.IdentityGroupBox.Location = new System.Drawing.Point(3, 50);
-            this.IdentityGroupBox.Name = StringLookup.ResourceKeyLookup.GetText(107714);
+            this.IdentityGroupBox.Name = StringLookup.ResourceKeyLookup.GetString(107714);
             this.IdentityGroupBox.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.IdentityGroupBox.Size = new System.Drawing.Size(752, 191);
             this.IdentityGroupBox.TabIndex = 1;
             this.IdentityGroupBox.TabStop = false;
-            this.IdentityGroupBox.Text = StringLookup.ResourceKeyLookup.GetText(260816);
+            this.IdentityGroupBox.Text = StringLookup.ResourceKeyLookup.GetString(260816);
             // 
             // IdentityTextBox4
             // 
-            this.IdentityTextBox4.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityTextBox4.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityTextBox4.Location = new System.Drawing.Point(459, 67);
-            this.IdentityTextBox4.Name = StringLookup.ResourceKeyLookup.GetText(260928);
+            this.IdentityTextBox4.Name = StringLookup.ResourceKeyLookup.GetString(260928);
             this.IdentityTextBox4.Size = new System.Drawing.Size(152, 21);
             this.IdentityTextBox4.TabIndex = 4;
             // 
@@ -404,18 +404,18 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.IdentityLabel4.AutoSize = true;
             this.IdentityLabel4.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityLabel4.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityLabel4.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityLabel4.Location = new System.Drawing.Point(338, 49);
-            this.IdentityLabel4.Name = StringLookup.ResourceKeyLookup.GetText(260950);
+            this.IdentityLabel4.Name = StringLookup.ResourceKeyLookup.GetString(260950);
             this.IdentityLabel4.Size = new System.Drawing.Size(273, 15);
             this.IdentityLabel4.TabIndex = 34;
-            this.IdentityLabel4.Text = StringLookup.ResourceKeyLookup.GetText(260968);
+            this.IdentityLabel4.Text = StringLookup.ResourceKeyLookup.GetString(260968);
             // 
             // IdentityTextBox5
             // 
-            this.IdentityTextBox5.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityTextBox5.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityTextBox5.Location = new System.Drawing.Point(459, 131);
-            this.IdentityTextBox5.Name = StringLookup.ResourceKeyLookup.GetText(261068);
+            this.IdentityTextBox5.Name = StringLookup.ResourceKeyLookup.GetString(261068);
             this.IdentityTextBox5.Size = new System.Drawing.Size(152, 21);
             this.IdentityTextBox5.TabIndex = 6;
             // 
@@ -423,33 +423,33 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.IdentityLabel5.AutoSize = true;
             this.IdentityLabel5.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityLabel5.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityLabel5.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityLabel5.Location = new System.Drawing.Point(361, 134);
-            this.IdentityLabel5.Name = StringLookup.ResourceKeyLookup.GetText(261090);
+            this.IdentityLabel5.Name = StringLookup.ResourceKeyLookup.GetString(261090);
             this.IdentityLabel5.Size = new System.Drawing.Size(92, 15);
             this.IdentityLabel5.TabIndex = 32;
-            this.IdentityLabel5.Text = StringLookup.ResourceKeyLookup.GetText(261108);
+            this.IdentityLabel5.Text = StringLookup.ResourceKeyLookup.GetString(261108);
             // 
             // IdentityCheckBox
             // 
             this.IdentityCheckBox.AutoSize = true;
             this.IdentityCheckBox.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityCheckBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F);
+            this.IdentityCheckBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F);
             this.IdentityCheckBox.Location = new System.Drawing.Point(353, 158);
-            this.IdentityCheckBox.Name = StringLookup.ResourceKeyLookup.GetText(261146);
+            this.IdentityCheckBox.Name = StringLookup.ResourceKeyLookup.GetString(261146);
             this.IdentityCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.IdentityCheckBox.Size = new System.Drawing.Size(258, 19);
             this.IdentityCheckBox.TabIndex = 7;
-            this.IdentityCheckBox.Text = StringLookup.ResourceKeyLookup.GetText(261164);
+            this.IdentityCheckBox.Text = StringLookup.ResourceKeyLookup.GetString(261164);
             this.IdentityCheckBox.UseVisualStyleBackColor = false;
             // 
             // IdentityDropDown
             // 
             this.IdentityDropDown.DisableMessagePopup = false;
             this.IdentityDropDown.DropDownWidth = 164;
-            this.IdentityDropDown.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityDropDown.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityDropDown.Location = new System.Drawing.Point(459, 106);
-            this.IdentityDropDown.Name = StringLookup.ResourceKeyLookup.GetText(261252);
+            this.IdentityDropDown.Name = StringLookup.ResourceKeyLookup.GetString(261252);
             this.IdentityDropDown.Size = new System.Drawing.Size(152, 19);
             this.IdentityDropDown.TabIndex = 5;
             // 
@@ -457,18 +457,18 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.IdentityDropDownLabel.AutoSize = true;
             this.IdentityDropDownLabel.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityDropDownLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityDropDownLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityDropDownLabel.Location = new System.Drawing.Point(342, 88);
-            this.IdentityDropDownLabel.Name = StringLookup.ResourceKeyLookup.GetText(261278);
+            this.IdentityDropDownLabel.Name = StringLookup.ResourceKeyLookup.GetString(261278);
             this.IdentityDropDownLabel.Size = new System.Drawing.Size(269, 15);
             this.IdentityDropDownLabel.TabIndex = 29;
-            this.IdentityDropDownLabel.Text = StringLookup.ResourceKeyLookup.GetText(261296);
+            this.IdentityDropDownLabel.Text = StringLookup.ResourceKeyLookup.GetString(261296);
             // 
             // IdentityTextBox3
             // 
-            this.IdentityTextBox3.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityTextBox3.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityTextBox3.Location = new System.Drawing.Point(134, 158);
-            this.IdentityTextBox3.Name = StringLookup.ResourceKeyLookup.GetText(261394);
+            this.IdentityTextBox3.Name = StringLookup.ResourceKeyLookup.GetString(261394);
             this.IdentityTextBox3.Size = new System.Drawing.Size(152, 21);
             this.IdentityTextBox3.TabIndex = 3;
             // 
@@ -476,18 +476,18 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.IdentityLabel3.AutoSize = true;
             this.IdentityLabel3.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityLabel3.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityLabel3.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityLabel3.Location = new System.Drawing.Point(83, 161);
-            this.IdentityLabel3.Name = StringLookup.ResourceKeyLookup.GetText(161714);
+            this.IdentityLabel3.Name = StringLookup.ResourceKeyLookup.GetString(161714);
             this.IdentityLabel3.Size = new System.Drawing.Size(45, 15);
             this.IdentityLabel3.TabIndex = 16;
-            this.IdentityLabel3.Text = StringLookup.ResourceKeyLookup.GetText(249110);
+            this.IdentityLabel3.Text = StringLookup.ResourceKeyLookup.GetString(249110);
             // 
             // IdentityTextBox2
             // 
-            this.IdentityTextBox2.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityTextBox2.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityTextBox2.Location = new System.Drawing.Point(134, 131);
-            this.IdentityTextBox2.Name = StringLookup.ResourceKeyLookup.GetText(261420);
+            this.IdentityTextBox2.Name = StringLookup.ResourceKeyLookup.GetString(261420);
             this.IdentityTextBox2.Size = new System.Drawing.Size(152, 21);
             this.IdentityTextBox2.TabIndex = 2;
             // 
@@ -495,18 +495,18 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.IdentityLabel2.AutoSize = true;
             this.IdentityLabel2.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityLabel2.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityLabel2.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityLabel2.Location = new System.Drawing.Point(96, 134);
-            this.IdentityLabel2.Name = StringLookup.ResourceKeyLookup.GetText(261444);
+            this.IdentityLabel2.Name = StringLookup.ResourceKeyLookup.GetString(261444);
             this.IdentityLabel2.Size = new System.Drawing.Size(32, 15);
             this.IdentityLabel2.TabIndex = 14;
-            this.IdentityLabel2.Text = StringLookup.ResourceKeyLookup.GetText(248970);
+            this.IdentityLabel2.Text = StringLookup.ResourceKeyLookup.GetString(248970);
             // 
             // IdentityTextBox1
             // 
-            this.IdentityTextBox1.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityTextBox1.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityTextBox1.Location = new System.Drawing.Point(134, 104);
-            this.IdentityTextBox1.Name = StringLookup.ResourceKeyLookup.GetText(261462);
+            this.IdentityTextBox1.Name = StringLookup.ResourceKeyLookup.GetString(261462);
             this.IdentityTextBox1.Size = new System.Drawing.Size(152, 21);
             this.IdentityTextBox1.TabIndex = 1;
             // 
@@ -514,19 +514,19 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.IdentityLabel1.AutoSize = true;
             this.IdentityLabel1.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityLabel1.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityLabel1.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityLabel1.Location = new System.Drawing.Point(75, 107);
-            this.IdentityLabel1.Name = StringLookup.ResourceKeyLookup.GetText(261486);
+            this.IdentityLabel1.Name = StringLookup.ResourceKeyLookup.GetString(261486);
             this.IdentityLabel1.Size = new System.Drawing.Size(53, 15);
             this.IdentityLabel1.TabIndex = 12;
-            this.IdentityLabel1.Text = StringLookup.ResourceKeyLookup.GetText(257620);
+            this.IdentityLabel1.Text = StringLookup.ResourceKeyLookup.GetString(257620);
             // 
             // IdentityMultilineTextBox
             // 
-            this.IdentityMultilineTextBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityMultilineTextBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityMultilineTextBox.Location = new System.Drawing.Point(134, 49);
             this.IdentityMultilineTextBox.Multiline = true;
-            this.IdentityMultilineTextBox.Name = StringLookup.ResourceKeyLookup.GetText(261504);
+            this.IdentityMultilineTextBox.Name = StringLookup.ResourceKeyLookup.GetString(261504);
             this.IdentityMultilineTextBox.Size = new System.Drawing.Size(199, 49);
             this.IdentityMultilineTextBox.TabIndex = 0;
             // 
@@ -534,12 +534,12 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.IdentityMultilineLabel.AutoSize = true;
             this.IdentityMultilineLabel.BackColor = System.Drawing.Color.Transparent;
-            this.IdentityMultilineLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IdentityMultilineLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IdentityMultilineLabel.Location = new System.Drawing.Point(6, 52);
-            this.IdentityMultilineLabel.Name = StringLookup.ResourceKeyLookup.GetText(261528);
+            this.IdentityMultilineLabel.Name = StringLookup.ResourceKeyLookup.GetString(261528);
             this.IdentityMultilineLabel.Size = new System.Drawing.Size(122, 15);
             this.IdentityMultilineLabel.TabIndex = 10;
-            this.IdentityMultilineLabel.Text = StringLookup.ResourceKeyLookup.GetText(261546);
+            this.IdentityMultilineLabel.Text = StringLookup.ResourceKeyLookup.GetString(261546);
             // 
             // DetailGroupBox
             // 
@@ -555,17 +555,17 @@ namespace WinSal.Controls.d_112.v2_21
             this.DetailGroupBox.Controls.Add(this.DetailValueLabel);
             this.DetailGroupBox.Controls.Add(this.DetailGridLabel);
             this.DetailGroupBox.Controls.Add(this.DetailCaptionLabel);
-            this.DetailGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.DetailGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, System.Drawing.FontStyle.Bold);
             this.DetailGroupBox.IsStatAvansComenzi = false;
             this.DetailGroupBox.IsStatPersonalComenzi = false;
             this.DetailGroupBox.IsStatPlataComenzi = false;
             this.DetailGroupBox.Location = new System.Drawing.Point(5, 2607);
-            this.DetailGroupBox.Name = StringLookup.ResourceKeyLookup.GetText(261592);
+            this.DetailGroupBox.Name = StringLookup.ResourceKeyLookup.GetString(261592);
             this.DetailGroupBox.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.DetailGroupBox.Size = new System.Drawing.Size(752, 330);
             this.DetailGroupBox.TabIndex = 11;
             this.DetailGroupBox.TabStop = false;
-            this.DetailGroupBox.Text = StringLookup.ResourceKeyLookup.GetText(261638);
+            this.DetailGroupBox.Text = StringLookup.ResourceKeyLookup.GetString(261638);
             // 
             // DetailActionsGroupBox
             // 
@@ -573,22 +573,22 @@ namespace WinSal.Controls.d_112.v2_21
             this.DetailActionsGroupBox.Controls.Add(this.DetailAddButton);
             this.DetailActionsGroupBox.Controls.Add(this.DetailRemoveButton);
             this.DetailActionsGroupBox.Controls.Add(this.DetailEditButton);
-            this.DetailActionsGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.DetailActionsGroupBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, System.Drawing.FontStyle.Bold);
             this.DetailActionsGroupBox.IsStatAvansComenzi = false;
             this.DetailActionsGroupBox.IsStatPersonalComenzi = false;
             this.DetailActionsGroupBox.IsStatPlataComenzi = false;
             this.DetailActionsGroupBox.Location = new System.Drawing.Point(572, 135);
-            this.DetailActionsGroupBox.Name = StringLookup.ResourceKeyLookup.GetText(261832);
+            this.DetailActionsGroupBox.Name = StringLookup.ResourceKeyLookup.GetString(261832);
             this.DetailActionsGroupBox.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
             this.DetailActionsGroupBox.Size = new System.Drawing.Size(176, 189);
             this.DetailActionsGroupBox.TabIndex = 162;
             this.DetailActionsGroupBox.TabStop = false;
-            this.DetailActionsGroupBox.Text = StringLookup.ResourceKeyLookup.GetText(93482);
+            this.DetailActionsGroupBox.Text = StringLookup.ResourceKeyLookup.GetString(93482);
             // 
             // DetailAddButton
             // 
             this.DetailAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
-            this.DetailAddButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetText(261874))));
+            this.DetailAddButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetString(261874))));
             this.DetailAddButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.DetailAddButton.DialogResult = System.Windows.Forms.DialogResult.None;
             this.DetailAddButton.ImagineClicked = global::WinSal.Properties.Resources.icon_adaugare_02;
@@ -597,11 +597,11 @@ namespace WinSal.Controls.d_112.v2_21
             this.DetailAddButton.ImagineNormal = global::WinSal.Properties.Resources.icon_adaugare_02;
             this.DetailAddButton.Location = new System.Drawing.Point(0, 49);
             this.DetailAddButton.MinimumSize = new System.Drawing.Size(136, 32);
-            this.DetailAddButton.Name = StringLookup.ResourceKeyLookup.GetText(261944);
+            this.DetailAddButton.Name = StringLookup.ResourceKeyLookup.GetString(261944);
             this.DetailAddButton.Proportie = false;
             this.DetailAddButton.Size = new System.Drawing.Size(170, 32);
             this.DetailAddButton.TabIndex = 159;
-            this.DetailAddButton.Text = StringLookup.ResourceKeyLookup.GetText(94388);
+            this.DetailAddButton.Text = StringLookup.ResourceKeyLookup.GetString(94388);
             this.DetailAddButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.DetailAddButton.UseMnemonic = true;
             this.DetailAddButton.Click += new System.EventHandler(this.DetailAddButton_Click);
@@ -609,7 +609,7 @@ namespace WinSal.Controls.d_112.v2_21
             // DetailRemoveButton
             // 
             this.DetailRemoveButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
-            this.DetailRemoveButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetText(261982))));
+            this.DetailRemoveButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetString(261982))));
             this.DetailRemoveButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.DetailRemoveButton.DialogResult = System.Windows.Forms.DialogResult.None;
             this.DetailRemoveButton.Enabled = false;
@@ -619,11 +619,11 @@ namespace WinSal.Controls.d_112.v2_21
             this.DetailRemoveButton.ImagineNormal = global::WinSal.Properties.Resources.icon_inchide_01;
             this.DetailRemoveButton.Location = new System.Drawing.Point(0, 125);
             this.DetailRemoveButton.MinimumSize = new System.Drawing.Size(136, 32);
-            this.DetailRemoveButton.Name = StringLookup.ResourceKeyLookup.GetText(262058);
+            this.DetailRemoveButton.Name = StringLookup.ResourceKeyLookup.GetString(262058);
             this.DetailRemoveButton.Proportie = false;
             this.DetailRemoveButton.Size = new System.Drawing.Size(170, 32);
             this.DetailRemoveButton.TabIndex = 161;
-            this.DetailRemoveButton.Text = StringLookup.ResourceKeyLookup.GetText(108786);
+            this.DetailRemoveButton.Text = StringLookup.ResourceKeyLookup.GetString(108786);
             this.DetailRemoveButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.DetailRemoveButton.UseMnemonic = true;
             this.DetailRemoveButton.Click += new System.EventHandler(this.DetailRemoveButton_Click);
@@ -631,7 +631,7 @@ namespace WinSal.Controls.d_112.v2_21
             // DetailEditButton
             // 
             this.DetailEditButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))));
-            this.DetailEditButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetText(262102))));
+            this.DetailEditButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject(StringLookup.ResourceKeyLookup.GetString(262102))));
             this.DetailEditButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.DetailEditButton.DialogResult = System.Windows.Forms.DialogResult.None;
             this.DetailEditButton.Enabled = false;
@@ -641,11 +641,11 @@ namespace WinSal.Controls.d_112.v2_21
             this.DetailEditButton.ImagineNormal = global::WinSal.Properties.Resources.icon_modificare_01;
             this.DetailEditButton.Location = new System.Drawing.Point(0, 87);
             this.DetailEditButton.MinimumSize = new System.Drawing.Size(136, 32);
-            this.DetailEditButton.Name = StringLookup.ResourceKeyLookup.GetText(262174);
+            this.DetailEditButton.Name = StringLookup.ResourceKeyLookup.GetString(262174);
             this.DetailEditButton.Proportie = false;
             this.DetailEditButton.Size = new System.Drawing.Size(170, 32);
             this.DetailEditButton.TabIndex = 160;
-            this.DetailEditButton.Text = StringLookup.ResourceKeyLookup.GetText(93366);
+            this.DetailEditButton.Text = StringLookup.ResourceKeyLookup.GetString(93366);
             this.DetailEditButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.DetailEditButton.UseMnemonic = true;
             this.DetailEditButton.Click += new System.EventHandler(this.DetailEditButton_Click);
@@ -657,7 +657,7 @@ namespace WinSal.Controls.d_112.v2_21
             | System.Windows.Forms.AnchorStyles.Right))));
             this.DetailGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DetailGrid.Location = new System.Drawing.Point(8, 135);
-            this.DetailGrid.Name = StringLookup.ResourceKeyLookup.GetText(262214);
+            this.DetailGrid.Name = StringLookup.ResourceKeyLookup.GetString(262214);
             this.DetailGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.DetailGrid.RowTemplate.Height = 24;
             this.DetailGrid.Size = new System.Drawing.Size(558, 189);
@@ -665,10 +665,10 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             // DetailValueTextBox
             // 
-            this.DetailValueTextBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F);
+            this.DetailValueTextBox.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F);
             this.DetailValueTextBox.Location = new System.Drawing.Point(64, 85);
             this.DetailValueTextBox.MaxLength = 32767;
-            this.DetailValueTextBox.Name = StringLookup.ResourceKeyLookup.GetText(262252);
+            this.DetailValueTextBox.Name = StringLookup.ResourceKeyLookup.GetString(262252);
             this.DetailValueTextBox.ReadOnly = false;
             this.DetailValueTextBox.Size = new System.Drawing.Size(118, 21);
             this.DetailValueTextBox.TabIndex = 140;
@@ -680,32 +680,32 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.DetailValueLabel.AutoSize = true;
             this.DetailValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.DetailValueLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetText(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.DetailValueLabel.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DetailValueLabel.Location = new System.Drawing.Point(18, 88);
-            this.DetailValueLabel.Name = StringLookup.ResourceKeyLookup.GetText(262278);
+            this.DetailValueLabel.Name = StringLookup.ResourceKeyLookup.GetString(262278);
             this.DetailValueLabel.Size = new System.Drawing.Size(43, 15);
             this.DetailValueLabel.TabIndex = 11;
-            this.DetailValueLabel.Text = StringLookup.ResourceKeyLookup.GetText(296926);
+            this.DetailValueLabel.Text = StringLookup.ResourceKeyLookup.GetString(296926);
             // 
             // DetailGridLabel
             // 
             this.DetailGridLabel.AutoSize = true;
             this.DetailGridLabel.BackColor = System.Drawing.Color.Transparent;
             this.DetailGridLabel.Location = new System.Drawing.Point(6, 117);
-            this.DetailGridLabel.Name = StringLookup.ResourceKeyLookup.GetText(262326);
+            this.DetailGridLabel.Name = StringLookup.ResourceKeyLookup.GetString(262326);
             this.DetailGridLabel.Size = new System.Drawing.Size(120, 15);
             this.DetailGridLabel.TabIndex = 9;
-            this.DetailGridLabel.Text = StringLookup.ResourceKeyLookup.GetText(262340);
+            this.DetailGridLabel.Text = StringLookup.ResourceKeyLookup.GetString(262340);
             // 
             // DetailCaptionLabel
             // 
             this.DetailCaptionLabel.AutoSize = true;
             this.DetailCaptionLabel.BackColor = System.Drawing.Color.Transparent;
             this.DetailCaptionLabel.Location = new System.Drawing.Point(6, 58);
-            this.DetailCaptionLabel.Name = StringLookup.ResourceKeyLookup.GetText(262384);
+            this.DetailCaptionLabel.Name = StringLookup.ResourceKeyLookup.GetString(262384);
             this.DetailCaptionLabel.Size = new System.Drawing.Size(112, 15);
             this.DetailCaptionLabel.TabIndex = 7;
-            this.DetailCaptionLabel.Text = StringLookup.ResourceKeyLookup.GetText(262398);
+            this.DetailCaptionLabel.Text = StringLookup.ResourceKeyLookup.GetString(262398);
             // 
             // TableGroupBox
             // 

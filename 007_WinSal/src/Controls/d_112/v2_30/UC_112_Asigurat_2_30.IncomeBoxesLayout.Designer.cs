@@ -10,7 +10,7 @@ namespace WinSal.Controls.d_112.v2_30
         private void InitializeComponentPart2()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WinSal.Controls.d_112.v2_30.UC_112_Asigurat_2_30));
-            this.label3.Text = StringLookup.ResourceKeyLookup.GetText(285998);
+            this.label3.Text = StringLookup.ResourceKeyLookup.GetString(285998);
             this.CBCAOrdonatori.BackColor = System.Drawing.Color.Transparent;
             this.CBCAOrdonatori.DataSource = null;
             this.CBCAOrdonatori.DisableMessagePopup = false;
