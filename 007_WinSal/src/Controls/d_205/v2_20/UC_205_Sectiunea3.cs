@@ -87,7 +87,7 @@ namespace WinSal.Controls.d_205.v2_20
 			if (tipVenitControl != null)
 			{
 				// An empty string is returned when no control matches the income type.
-				return string.Format(D205KeyTexts.GetText("wológ.rpÓ/1lyla¤nw\u007fÉ5\u0005Å<Ì=Wt]èiJäa…dÇ|oB¥t¾éay\u0019p#\u000e7å¦§\u0088ìÊ%ï\u0098×¤ù+k\rÄ}ö]Àu\u0002§R×ý\u0097@>§\u007fZ\u0092j¨'l~†FLh~ò.:R¸½WÉs\u0005ðîñÝ8$@¹\u000bííÄj7ø\u0096¨{\u0081b\u0017âT7\u0003\u0002âÏ.ï\u0094k¤Ë¬Ô\u0099Ïà\"m\u000e#ï ¢\u0010'\u0096Ðjt[\u0090\u001a//½úm§x\u0010B¯¯ð\u001e`êî²\u0096Ê\u009bäx¬·Ö\u0098ÍÉ;nçEóÓ¨ãë¢=¦KMçP¡øÊúêf@aVÊvÙw}l´\u0019\t»R½P¾"), (object)(withNumber ? text + D205KeyTexts.GetText("OÿVe\u0019b.>\u007f#bYm/") : string.Empty), tipVenitControl.Text);
+				return string.Format(D205KeyTexts.GetText("wológ.rpÓ/1lyla¤nw\u007fÉ5\u0005Å<Ì=Wt]èiJäa…dÇ|oB¥t¾éay\u0019p#\u000e7å¦§\u0088ìÊ%ï\u0098×¤ù+k\rÄ}ö]Àu\u0002§R×ý\u0097@>§\u007fZ\u0092j¨'l~†FLh~ò.:R¸½WÉs\u0005ðîñÝ8$@¹\u000bííÄj7ø\u0096¨{\u0081b\u0017âT7\u0003\u0002âÏ.ï\u0094k¤Ë¬Ô\u0099Ïà\"m\u000e#ï ¢\u0010'\u0096Ðjt[\u0090\u001a//½úm§x\u0010B¯¯ð\u001e`êî²\u0096Ê\u009bäx¬·Ö\u0098ÍÉ;nçEóÓ¨ãë¢=¦KMçP¡øÊúêf@aVÊvÙw}l´\u0019\t»R½P¾"), (withNumber ? text + D205KeyTexts.GetText("OÿVe\u0019b.>\u007f#bYm/") : string.Empty), tipVenitControl.Text);
 			}
 			return string.Empty;
 		}
@@ -271,7 +271,7 @@ namespace WinSal.Controls.d_205.v2_20
 		{
 			// int.Parse throws if the name still holds non-digits after the replacement.
 			int num = int.Parse(ctrl.Name.Replace(D205KeyTexts.GetText("\u001e¦&£/©°ÿ­¸>Å&È)á"), ""));
-			string text = string.Format(D205KeyTexts.GetText("~ËËéÂûÏ¦Ðü.Âsé$ã¨j|¿õß\u009eÑ!Í¥\u0007»zÒæ3\"\u0099.T³Zè0\u000e%Ç!/¡7ý)\u001e´|\rÑò\u0086U\u008boîS¨l\u0094Ï\u000e<jÛ”\u009c\u001cµël\u0012"), (object)((num < 10) ? D205KeyTexts.GetText("NÅ") : ""), num);
+			string text = string.Format(D205KeyTexts.GetText("~ËËéÂûÏ¦Ðü.Âsé$ã¨j|¿õß\u009eÑ!Í¥\u0007»zÒæ3\"\u0099.T³Zè0\u000e%Ç!/¡7ý)\u001e´|\rÑò\u0086U\u008boîS¨l\u0094Ï\u000e<jÛ”\u009c\u001cµël\u0012"), ((num < 10) ? D205KeyTexts.GetText("NÅ") : ""), num);
 			// Enum.Parse throws when no tip_venitSType member matches the built name.
 			return (tip_venitSType)Enum.Parse(typeof(tip_venitSType), text);
 		}
