@@ -170,7 +170,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
             // Below database version 0x99 (153) this control is always disabled, whatever the form
             // state.
-            if (((int)WinSal.Classes.Globals.GetUIVersion() < 0x99) && (this.decSporStresPersMedicalPr != null))
+            if ((WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Ver2_33_1) && (this.decSporStresPersMedicalPr != null))
             {
                 this.decSporStresPersMedicalPr.Enabled = false;
             }

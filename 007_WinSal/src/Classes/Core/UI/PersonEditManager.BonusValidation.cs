@@ -170,7 +170,7 @@ namespace WinSal.Classes.Core.UI
                 // The GetLucrator value decides which entitled amount caps the compensation. A
                 // missing amount counts as 0, so any positive compensation is then rejected. For
                 // example, with cuvenit null and compensation 10, the row is flagged.
-                if ((int)Globals.GetUIVersion() >= 0xa3)
+                if (Globals.GetUIVersion() >= global::Compute.UIVersion.Ver2_39)
                 {
                     cuvenit = detRow.SporTitluDoctorCuvenitL153 ?? 0M;
                 }
