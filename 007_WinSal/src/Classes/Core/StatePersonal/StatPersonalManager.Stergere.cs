@@ -1,4 +1,4 @@
-// The person delete of StatPersonalManager (SetAsDeleted -> SetAsDeleted), moved here from
+// The person delete of StatPersonalManager (SetAsDeleted -> StergereStagiu), moved here from
 // Classes/Core/Stage/CreareStageManager.cs, another version's piece of this manager that only it had (that
 // file stays out of the build); its calls are pointed at this version's managers.
 using System;
