@@ -80,7 +80,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.flowLayout.AutoScroll = true;
             this.flowLayout.Dock = DockStyle.Fill;
             this.pnlTotalDeViratDeTerta = new Panel();
-            this.pnlTotalDeViratDeTerta.Name = "HcjUmnNr23p";
+            this.pnlTotalDeViratDeTerta.Name = "pnlTotalDeViratDeTerta";
             this.groupBoxTotalDeViratDeTerta = new FlowLayoutPanel();
             this.groupBoxTotalDeViratDeTerta.Name = "groupBoxTotalDeViratDeTerta";
             this.txtNumarAsiguratiCASNormale = new DecimalTextBox();
