@@ -51,7 +51,7 @@ namespace Localization
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return Localization.ResourceStrings.ResourceManager.GetString(ResourceKeys.GetText(23628), Localization.ResourceStrings.resourceCulture);
+        return Localization.ResourceStrings.ResourceManager.GetString(ResourceKeys.GetKey(23628), Localization.ResourceStrings.resourceCulture);
       }
     }
   }
