@@ -159,8 +159,10 @@ namespace WinSal.Controls.d_112.v2_14
         private TextBox txtE3_42;
         private TextBox txtE3_43;
         private TextBox txtE3_44;
-        private TextBox txtE3_total;
-        private TextBox txtE3_suma;
+        // ReadFormData takes E3_total and E3_suma from these two boxes, which no piece fills; the E3 totals the screen
+        // computes go to txtE3_Total and txtE3_Suma.
+        private TextBox txtE3_totalCitit;
+        private TextBox txtE3_sumaCitita;
         private TextBox txtF1_Suma;
         private TextBox txtF1_SumaDed;
         private TextBox txtF1_DePlata;
@@ -1002,12 +1004,12 @@ namespace WinSal.Controls.d_112.v2_14
             txtE3_44 = new TextBox();
             txtE3_44.Name = "txtE3_44";
             pnlLayout.Controls.Add(txtE3_44);
-            txtE3_total = new TextBox();
-            txtE3_total.Name = "ebTAypL2wZU";
-            pnlLayout.Controls.Add(txtE3_total);
-            txtE3_suma = new TextBox();
-            txtE3_suma.Name = "Bp3AyFcK7SW";
-            pnlLayout.Controls.Add(txtE3_suma);
+            txtE3_totalCitit = new TextBox();
+            txtE3_totalCitit.Name = "ebTAypL2wZU";
+            pnlLayout.Controls.Add(txtE3_totalCitit);
+            txtE3_sumaCitita = new TextBox();
+            txtE3_sumaCitita.Name = "Bp3AyFcK7SW";
+            pnlLayout.Controls.Add(txtE3_sumaCitita);
             txtF1_Suma = new TextBox();
             txtF1_Suma.Name = "txtF1_Suma";
             pnlLayout.Controls.Add(txtF1_Suma);

@@ -278,8 +278,8 @@ namespace WinSal.Controls.d_112.v2_14
                 E3_43 = GetValueOrNull(txtE3_43),
                 E3_44 = GetValueOrNull(txtE3_44),
                 // linia total
-                E3_total = GetValueOrNull(txtE3_total),
-                E3_suma = GetValueOrNull(txtE3_suma)
+                E3_total = GetValueOrNull(txtE3_totalCitit),
+                E3_suma = GetValueOrNull(txtE3_sumaCitita)
             };
         }
 
