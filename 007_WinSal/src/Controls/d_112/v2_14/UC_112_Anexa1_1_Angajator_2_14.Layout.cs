@@ -70,7 +70,6 @@ namespace WinSal.Controls.d_112.v2_14
         private TextBox txtRegCom;
         private TextBox txtFax;
         private TextBox txtEmail;
-        // ReadFormData reads casaAng from this name; SetFormData(AngajatorType) fills casaAng into cboCasaAngajator
         private CheckBox chkDatCAM;
         private TextBox txtC2_11;
         private TextBox txtC2_21;
