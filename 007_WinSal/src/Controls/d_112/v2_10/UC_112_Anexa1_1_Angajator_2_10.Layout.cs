@@ -2,7 +2,7 @@
 // declares (types as InitializeComponent creates them), the logic pieces' names; InitializeLayout() creates those no piece creates,
 // in one FlowLayoutPanel (no captions: the labels are in no file). It runs BEFORE InitializeComponent (the parts use them).
 // Joins: set-side names of SetFormData.cs (SetSection*) -> the read-side names of ReadFormData.cs (ReadFormData) by
-// the XSD field each writes/reads; dgvF2 (SetFormData.cs F2) = dgvSediiSecundare (ReadFormData.cs F2 and the .cs; F2 rows: ordinal, CIF, sum);
+// the XSD field each writes/reads; dgvSediiSecundare is the F2 grid of SetFormData.cs, ReadFormData.cs and the .cs (F2 rows: ordinal, CIF, sum);
 // dgvAjutorDeces (SetFormData.cs and ReadFormData.cs G) = FooterGrid, whose group buttons the designer wires to Add/Edit/DeleteDeathAidRow
 // (= SetFormData.cs's death-aid add/modify/delete handlers; SetFormData.cs enables tsmiModifica/tsmiSterge = FooterPrintButton/FooterCloseButton);
 // errorProvider (SetFormData.cs ShowError, Validation.cs FormIsValid: the same Tag; declared by the .cs) is created here as its own ErrorProvider; Totals.cs disposes
@@ -484,7 +484,6 @@ namespace WinSal.Controls.d_112.v2_10
 
         private System.Windows.Forms.DataGridView dgvAjutorDeces { get { return FooterGrid; } }
         private Declaratie112Edusal_2_10 StatementID { get { return objMapper; } }
-        private DataGridView dgvF2 { get { return dgvSediiSecundare; } }
         private SalButton tsmiModificaAjutorDeces { get { return FooterPrintButton; } }
         private SalButton tsmiStergeAjutorDeces { get { return FooterCloseButton; } }
 

@@ -553,9 +553,9 @@ namespace WinSal.Controls.d_112.v2_10 {
 			if (angajator.angajatorF2 != null) {
 				// The grid is cleared before filling so that loading again does not duplicate
 				// rows. When F2 is null, the existing rows stay.
-				dgvF2.Rows.Clear();
+				dgvSediiSecundare.Rows.Clear();
 				foreach (global::WinSal.Classes.Core.d_112.v2_10.AngajatorF2Type f2 in angajator.angajatorF2) {
-					dgvF2.Rows.Add(new object[]{
+					dgvSediiSecundare.Rows.Add(new object[]{
 								f2.F2_id,
 								f2.F2_cif,
 								f2.F2_suma

@@ -359,7 +359,6 @@ namespace WinSal.Controls.d_112.v2_14
         private TextBox txtC2_Rezerva3;
         private TextBox txtC2_Rezerva4;
         private TextBox txtC2_Rezerva5;
-        private DataGridView dgvF2;
         private TextBox txtTimbruS1_6_2;
         private TextBox txtTimbruS1_6_1;
         private TextBox txtTimbruS1_6;
@@ -718,9 +717,11 @@ namespace WinSal.Controls.d_112.v2_14
             VDVAfYUKfWf = new DataGridView();
             VDVAfYUKfWf.Name = "VDVAfYUKfWf";
             pnlLayout.Controls.Add(VDVAfYUKfWf);
+            // the F2 grid: SetAngajatorF2 writes cells 0..2 = F2_id, F2_cif, F2_suma, which ReadFormData reads back; the .cs secondary-office rows (ordinal, CIF, sum) are the same rows
             dgvSediiSecundare = new DataGridView();
             dgvSediiSecundare.Name = "l81AfOwGOT8";
             pnlLayout.Controls.Add(dgvSediiSecundare);
+            // the G grid: SetAngajatorG writes cells 0..6 = cnp_d, den_d, nr_act_d, data_d, cnp_b, den_b, cuantum_d, which ReadFormData reads back
             dgvAjutorDeces = new DataGridView();
             dgvAjutorDeces.Name = "xGTAfTZVDYd";
             pnlLayout.Controls.Add(dgvAjutorDeces);
@@ -1507,7 +1508,6 @@ namespace WinSal.Controls.d_112.v2_14
             sectionItem85 = new Label();
             sectionItem85.Name = "sectionItem85";
             pnlLayout.Controls.Add(sectionItem85);
-            // the G grid: SetAngajatorG writes cells 0..6 = cnp_d, den_d, nr_act_d, data_d, cnp_b, den_b, cuantum_d, which ReadFormData reads from dgvAjutorDeces
             buEdit = new SalButton();
             buEdit.Name = "buEdit";
             pnlLayout.Controls.Add(buEdit);
@@ -1601,8 +1601,6 @@ namespace WinSal.Controls.d_112.v2_14
             txtC2_Rezerva5 = new TextBox();
             txtC2_Rezerva5.Name = "txtC2_Rezerva5";
             pnlLayout.Controls.Add(txtC2_Rezerva5);
-            // the F2 grid: SetAngajatorF2 writes cells 0..2 = F2_id, F2_cif, F2_suma, which ReadFormData reads from dgvSediiSecundare; the .cs secondary-office rows (ordinal, CIF, sum) are the same rows
-            dgvF2 = dgvSediiSecundare;
             // .cs fields no piece creates: the labels InitializeComponentPart2/3 place, the subsidy grid and buttons, the error provider
             label4 = new Label();
             label5 = new Label();

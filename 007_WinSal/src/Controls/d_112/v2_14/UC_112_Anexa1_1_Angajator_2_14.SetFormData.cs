@@ -431,10 +431,10 @@ namespace WinSal.Controls.d_112.v2_14 {
 
             // Rows are cleared only when F2 data is present; a null F2 leaves the old rows in the
             // grid.
-            dgvF2.Rows.Clear();
+            dgvSediiSecundare.Rows.Clear();
             foreach (AngajatorF2Type f2 in b.angajatorF2) 
             {
-                dgvF2.Rows.Add(new object[] {
+                dgvSediiSecundare.Rows.Add(new object[] {
                     f2.F2_id,
                     f2.F2_cif,
                     f2.F2_suma
