@@ -406,8 +406,8 @@ namespace WinSal.Controls.d_112.v2_10
         /// </summary>
         private void CompletareAnexa1_Angajator_DividendeAutomate()
         {
-            // Fills the dividend count and total from the payment grid, using the amount in column
-            // 6.
+            // Fills the death-aid count and total from the G grid (dgvAjutorDeces), using the amount
+            // in column 6.
             if (dgvAjutorDeces.Rows.Count > 0)
             {
                 decimal sumaRetinuta = 0;
