@@ -191,10 +191,10 @@ namespace Compute
                 "MĂRĂCINE MADALINA",
             };
 
-            // The bonus survives only when sp.CNP is in the list above and the unit code equals
-            // that exact string. Otherwise both the percentage and the entitled amount are reset
-            // to zero, so the realized value also becomes zero.
-            if (sp.SporConditiiPericuloasePr > 0 && (!exceptions.Contains(sp.CNP) ||
+            // The bonus survives only when the person's name is in the list above and the unit
+            // code equals that exact string. Otherwise both the percentage and the entitled amount
+            // are reset to zero, so the realized value also becomes zero.
+            if (sp.SporConditiiPericuloasePr > 0 && (!exceptions.Contains(sp.Nume + " " + sp.Prenume) ||
                   pCodScoala != "C.P.P.R.C.D. '' ST. PELRONIA' BRAŞOV"))
             {
                 sp.SporConditiiPericuloasePr = 0;

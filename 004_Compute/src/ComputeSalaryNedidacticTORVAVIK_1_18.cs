@@ -675,9 +675,8 @@ namespace Compute
 
         public virtual void SporLegea490Pe2004Realizat(StatPlataDetaliiRow sp, decimal BCSporL490, bool aplicaProcMajOUG103)
         {
-            // This one is based on the prorated tariff salary, not on the base salary the
-            // entitlement used.
-            sp.SporLegea490Pe2004 = (sp.SporLegea490Pe2004Pr / 100) * sp.SalariuRealizat;
+            // Based on the realised base salary, as the entitlement is on the base salary.
+            sp.SporLegea490Pe2004 = (sp.SporLegea490Pe2004Pr / 100) * sp.SalBazaRealizat;
             sp.SporLegea490Pe2004 = Math.Round(sp.SporLegea490Pe2004.Value, 0, MidpointRounding.AwayFromZero);
         }
 

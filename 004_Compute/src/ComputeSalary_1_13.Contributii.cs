@@ -75,14 +75,13 @@ namespace Compute
         #endregion
 
         /// <summary>
-        /// The working-day count for the month is fixed at 21 here instead of being taken from the
-        /// calendar.
+        /// The working-day count for the month is taken from the row's timesheet.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ComputeDrepturiLunare(StatPlataDetaliiRow sp)
         {
             // Nr. Zile Lucratoare Sub Luna
-            this.ComputeSalary(sp, 21);
+            this.ComputeSalary(sp, sp.Pontaj.ZileLucratoareInLuna);
         }
 
         #region'Calculeaza contributii'

@@ -6,14 +6,14 @@ namespace EduPayOUG48.Entities
     public class PersoanaEntityExtended : PersoanaEntity
     {
         /// <summary>
-        /// Stays null until set; a plain constructor never assigns it.
+        /// Not used: Eligibil reads and writes the base property, so both types see one value.
         /// </summary>
         private string eligibil;
 
-        public string Eligibil
+        public new string Eligibil
         {
-            get => this.eligibil;
-            set => this.eligibil = value;
+            get => base.Eligibil;
+            set => base.Eligibil = value;
         }
 
         public PersoanaEntityExtended()

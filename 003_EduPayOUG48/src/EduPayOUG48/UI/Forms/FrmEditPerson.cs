@@ -220,9 +220,7 @@ namespace EduPayOUG48.UI.Forms
                 }
                 else if (result == System.Windows.Forms.DialogResult.No)
                 {
-                    PersoanaService.DeleteIncadrari(_dataSource.SelectedIncadrare.PersoanaId, _dataSource.SelectedIncadrare.Id);
-                    _isModified = true;
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, "Executie", "Data publicare a fost stearsa!", true);                   
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, "Executie", "Anulare stergere data publicare!", true);
                 }
 
                 // Clearing the flag means later selection changes skip the prompts unless
