@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using Compute;
 using Compute.Pontaj;
 using Xunit;
@@ -181,6 +182,64 @@ namespace WinSal.Tests
             Calculeaza(sp, 1000m);
 
             Assert.Equal(sp.VenitNet + 1000m, sp.VenitBC);
+        }
+
+        // The older calculators as ComputeSalary.InitComputeItem picks them for their month.
+        private static IComputeItem Calculator(DateTime luna, string codScoala = "4711")
+        {
+            return new ComputeSalary().InitComputeItem(luna, Parametri(luna.Year, luna.Month), Parametri(2017, 12), Parametri(2018, 12), Parametri(2019, 12), codScoala);
+        }
+
+        // April 2024 (2.42.3): at the one unit it names, the auxiliary TORVAVIK processor keeps the
+        // hazardous-conditions bonus of the people it lists by name.
+        [Fact]
+        public void AListedPersonKeepsTheHazardBonusAtTheUnitNamed()
+        {
+            IComputeItem calculator = Calculator(new DateTime(2024, 4, 1), "C.P.P.R.C.D. '' ST. PELRONIA' BRAŞOV");
+            object procesor = calculator.GetType().GetMethod("GetAuxiliarTORVAVIKProcessor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(calculator, null);
+            StatPlataDetaliiRow sp = Persoana(3000m);
+            sp.Nume = "BURADA";
+            sp.Prenume = "LIVIA";
+            sp.SporConditiiPericuloasePr = 10m;
+
+            procesor.GetType().GetMethod("SporConditiiPericuloaseCuvenit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(procesor, new object[] { sp });
+
+            Assert.Equal(10m, sp.SporConditiiPericuloasePr);
+        }
+
+        // January 2014 (1.18), non-teaching TORVAVIK staff (category 4): the Law 490/2004 bonus of
+        // 10 % is earned on the realised base salary, which holds the management allowance too.
+        [Fact]
+        public void TheLaw490BonusIsEarnedOnTheRealisedBaseSalary()
+        {
+            IComputeItem calculator = Calculator(new DateTime(2014, 1, 1));
+            StatPlataDetaliiRow sp = Persoana(2000m);
+            sp.IDNomCategorieAngajare = 4;
+            sp.IndemnizatieConducerePr = 50m;
+            sp.SporLegea490Pe2004Pr = 10m;
+
+            Assert.Equal(0m, calculator.ComputeSalary(sp, ZileLucratoare));
+
+            Assert.NotEqual(sp.SalariuRealizat, sp.SalBazaRealizat);
+            Assert.Equal(Math.Round(sp.SalBazaRealizat.Value / 10m, MidpointRounding.AwayFromZero), sp.SporLegea490Pe2004);
+        }
+
+        // November 2011 (1.13): the monthly rights take the month's working days from the timesheet,
+        // 20 here, as the stat de plata passes them.
+        [Fact]
+        public void MonthlyRightsUseTheMonthsWorkingDays()
+        {
+            var calculator = (ComputeSalary_1_13)Calculator(new DateTime(2011, 11, 1));
+            StatPlataDetaliiRow drepturi = Persoana(2000m);
+            StatPlataDetaliiRow stat = Persoana(2000m);
+            drepturi.Pontaj.ZileLucrate = stat.Pontaj.ZileLucrate = 10;
+            drepturi.Pontaj.ZileLucratoareInLuna = 20;
+
+            calculator.ComputeDrepturiLunare(drepturi);
+            calculator.ComputeSalary(stat, 20);
+
+            Assert.Equal(stat.SalariuRealizat, drepturi.SalariuRealizat);
+            Assert.Equal(stat.VenitBrut, drepturi.VenitBrut);
         }
 
         [Fact]
