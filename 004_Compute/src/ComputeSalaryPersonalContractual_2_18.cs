@@ -16,9 +16,9 @@ namespace Compute
         public ComputeSalaryPersonalContractual_2_18(ParametriCalculRow parametriCalcul, ParametriCalculRow parametriCalcul_201712) : base(parametriCalcul, parametriCalcul_201712) {
         }
         /// <summary>
-        /// Steps run in dependency order. CheckConditions2022 fixes the threshold first. The
-        /// dangerous-conditions, control and blind-staff bonuses are computed before
-        /// SalariuBazaCuvenit, which adds them into DrepturiCuvenite. SalariuBazaCuvenit sets
+        /// Steps run in the order of every version. CheckConditions2022 fixes the threshold first.
+        /// SalariuBazaCuvenit adds the dangerous-conditions, control and blind-staff bonuses into
+        /// DrepturiCuvenite as the row holds them; they are computed after it. SalariuBazaCuvenit sets
         /// SalBazaCuvenit and Salariu2011 before SalariuBazaOUG83 reads them. TotalDrepturiCuvenite
         /// runs last so it sums the final values.
         /// </summary>
