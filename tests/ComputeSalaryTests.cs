@@ -169,6 +169,28 @@ namespace WinSal.Tests
             Assert.True(sp.UpdateMajorareSalariala201503);
         }
 
+        // An auxiliary employee (category 2) whose timesheet has no working days in the month (the
+        // count StatPersonalManager passes): each of the 2.14-2.17 calculators guards that zero
+        // further down, so the row gets a gross of 0 instead of failing with -1. The pension is not
+        // updated: each calculator's CalculeazaContributii divides its base by the same days.
+        [Theory]
+        [InlineData(typeof(ComputeSalary_1_14))]
+        [InlineData(typeof(ComputeSalary_1_15))]
+        [InlineData(typeof(ComputeSalary_1_16))]
+        [InlineData(typeof(ComputeSalary_1_17))]
+        public void AnAuxiliaryWithNoWorkingDaysInTheMonthGetsAGrossOfZero(Type versiune)
+        {
+            StatPlataDetaliiRow sp = Persoana(3000m);
+            sp.IDNomCategorieAngajare = CategorieAngajare.Auxiliar;
+            sp.Pontaj.ZileLucratoareInLuna = 0;
+            sp.Pontaj.ZileLucrate = 0;
+            sp.UpdatePensie = false;
+            var calculator = (IComputeItem)Activator.CreateInstance(versiune, Parametri(2026, 9));
+
+            Assert.Equal(0m, calculator.ComputeSalary(sp, 0));
+            Assert.Equal(0m, sp.VenitBrut);
+        }
+
         // Holiday vouchers of 1,000 with the gross from other salaries taxable but nothing entered
         // for it: the vouchers enter the tax base once.
         [Fact]

@@ -31,7 +31,11 @@ namespace Compute
 
                 // Earned salary is the normed salary scaled by _oreLucrate over the worked days. For
                 // example, 3000 * 20 / 21 = 2857.14, which rounds to 2857.
-                d.SalariuRealizat = d.SalariuTarifarNormat.Value * this._oreLucrate.Value / zileLucratoareRealizate;
+                d.SalariuRealizat = 0;
+                if (zileLucratoareRealizate > 0)
+                {
+                    d.SalariuRealizat = d.SalariuTarifarNormat.Value * this._oreLucrate.Value / zileLucratoareRealizate;
+                }
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 if (zileLucratoareRealizate > 0)
@@ -85,7 +89,11 @@ namespace Compute
 
                 d.ZoneIzolateCompRealizat = 0;
 
-                d.SporTitluDoctor = ((d.SporTitluDoctorCompensatii / zileLucratoareRealizate) * _oreLucrate);
+                d.SporTitluDoctor = 0;
+                if (zileLucratoareRealizate > 0)
+                {
+                    d.SporTitluDoctor = ((d.SporTitluDoctorCompensatii / zileLucratoareRealizate) * _oreLucrate);
+                }
 
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 
@@ -118,7 +126,10 @@ namespace Compute
                 }
 
                 d.Audit = 0;
-                d.Audit += d.AuditCompensatii / zileLucratoareRealizate * _oreLucrate * 1;
+                if (zileLucratoareRealizate > 0)
+                {
+                    d.Audit += d.AuditCompensatii / zileLucratoareRealizate * _oreLucrate * 1;
+                }
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 bool plafonat = false;
@@ -136,7 +147,7 @@ namespace Compute
                 {
                     d.SalBazaRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit;
 
-                    if (plafonat == true)
+                    if (plafonat == true && zileLucratoareRealizate > 0)
                     {
                         // The floor is scaled by the norm coefficient and by _oreLucrate over the
                         // worked days. For example, with a coefficient of 1, 10 of 20 days gives
@@ -151,9 +162,10 @@ namespace Compute
                 }
 
                 d.IndemnizatieConcediuOdihna = 0;
-                // Holiday pay is computed only when NormaCumul is zero or negative. The forecast
-                // night bonus and the salary increase are removed from the monthly gross first.
-                if (d.NormaCumul <= decimal.Zero)
+                // Holiday pay is computed only when NormaCumul is zero or negative and the month has
+                // working days. The forecast night bonus and the salary increase are removed from
+                // the monthly gross first.
+                if (d.NormaCumul <= decimal.Zero && zileLucratoareRealizate > 0)
                 {
                     // If any nullable operand is null, the result is null, and .Value throws. The
                     // catch then returns -1.

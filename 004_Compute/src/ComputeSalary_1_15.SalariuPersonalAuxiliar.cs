@@ -106,7 +106,7 @@ namespace Compute
 				detRow.IndemnizatieZoneIzolate = 0;
 				detRow.ZoneIzolateCompRealizat = 0;
 
-				detRow.SporTitluDoctor = (detRow.SporTitluDoctorCompensatii/ ore) * this.oreLucrate;
+				detRow.SporTitluDoctor = ore <= 0 ? 0 : (detRow.SporTitluDoctorCompensatii/ ore) * this.oreLucrate;
 				detRow.SporTitluDoctor = Math.Round(detRow.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 				detRow.SporPracticaPedagogica = 0;
 				detRow.SporConditiiPericuloase =
@@ -146,7 +146,7 @@ namespace Compute
 				}
 
 				detRow.Audit = 0;
-				detRow.Audit = detRow.Audit + (detRow.AuditCompensatii / ore) * this.oreLucrate;
+				detRow.Audit = detRow.Audit + (ore <= 0 ? 0 : (detRow.AuditCompensatii / ore) * this.oreLucrate);
 				detRow.Audit = Math.Round(detRow.Audit.Value, MidpointRounding.AwayFromZero);
 
 				// Only a main job with the minimum-wage flag explicitly true gets the floor. A
@@ -162,7 +162,7 @@ namespace Compute
 											 detRow.ZoneIzolateCompRealizat + detRow.SporVechimeInMunca.Value +
 											 detRow.SporTitluDoctor + detRow.CFPCompRealizat + detRow.Audit;
 
-					if (PlafonatLaSalMin)
+					if (PlafonatLaSalMin && ore > 0)
 					{
 						// The minimum-wage floor is prorated the same way as base pay, so 850 * 1
 						// * 84 / 168 = 425. Lower base pay is raised to that amount.
@@ -177,8 +177,8 @@ namespace Compute
 
 				detRow.IndemnizatieConcediuOdihna = 0;
 				// A null NormaCumul compares false, so leave pay stays 0, as it does for any
-				// positive NormaCumul.
-				if (detRow.NormaCumul <= 0)
+				// positive NormaCumul and when ore is zero or negative.
+				if (detRow.NormaCumul <= 0 && ore > 0)
 				{
 					// Leave pay starts from SalariuMinim as filled in by GetSalariuMinim, minus
 					// planned night pay and the salary increase, and is then spread per hour over

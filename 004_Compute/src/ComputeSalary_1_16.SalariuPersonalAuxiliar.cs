@@ -61,11 +61,15 @@ namespace Compute
                                                              MidpointRounding.AwayFromZero);
 
                 //Salariu Realizat
-                ComputeRow.SalariuRealizat = ComputeRow.SalariuTarifarNormat.Value *
-                                             fVentNrOreLucratePerLuna.Value /
-                                             (decimal)NormalHours;
+                ComputeRow.SalariuRealizat = 0m;
+                if (NormalHours > 0)
+                {
+                    ComputeRow.SalariuRealizat = ComputeRow.SalariuTarifarNormat.Value *
+                                                 fVentNrOreLucratePerLuna.Value /
+                                                 (decimal)NormalHours;
+                }
                 // Prorates the normed salary by hours worked. Example: 3000 normed, 84 of 168
-                // hours gives 1500. NormalHours of zero makes this division throw.
+                // hours gives 1500. With NormalHours of zero it stays 0.
                 ComputeRow.SalariuRealizat = Math.Round(ComputeRow.SalariuRealizat.Value,
                                                         0,
                                                         MidpointRounding.AwayFromZero);
@@ -312,8 +316,8 @@ namespace Compute
                 ComputeRow.DrepturiCuvenitePlataCuOra = 0m;
                 ComputeRow.TotalDrepturiPlataCuOra = 0m;
 
-                // Only the salary increase is protected by this check. Other divisions by
-                // NormalHours further down run without it.
+                // The salary increase is prorated only for a positive NormalHours, as are the
+                // other divisions by NormalHours further down.
                 if (NormalHours > 0) // calculeaza ore lucratoare doar pentru rol curent;
                 {
                     //majorare (or lucrate)
@@ -427,9 +431,13 @@ namespace Compute
                 // Prorates the compensation, not the doctor-title percentage. Example: 200 at 84
                 // of 168 hours gives 100. A null OreLucrate makes this null, and .Value then
                 // throws.
-                ComputeRow.SporTitluDoctor = ComputeRow.SporTitluDoctorCompensatii /
-                                             (decimal)NormalHours *
-                                             fVentNrOreLucratePerLuna;
+                ComputeRow.SporTitluDoctor = 0m;
+                if (NormalHours > 0)
+                {
+                    ComputeRow.SporTitluDoctor = ComputeRow.SporTitluDoctorCompensatii /
+                                                 (decimal)NormalHours *
+                                                 fVentNrOreLucratePerLuna;
+                }
 
                 ComputeRow.SporTitluDoctor = Math.Round(ComputeRow.SporTitluDoctor.Value,
                                                         0,
@@ -492,7 +500,10 @@ namespace Compute
 
                 // This overload of Math.Round rounds to whole units, the same as passing 0
                 // decimals.
-                ComputeRow.Audit += ComputeRow.AuditCompensatii / (decimal)NormalHours * fVentNrOreLucratePerLuna;
+                if (NormalHours > 0)
+                {
+                    ComputeRow.Audit += ComputeRow.AuditCompensatii / (decimal)NormalHours * fVentNrOreLucratePerLuna;
+                }
 
                 ComputeRow.Audit = Math.Round(ComputeRow.Audit.Value,
                                               MidpointRounding.AwayFromZero);
@@ -515,7 +526,7 @@ namespace Compute
                                                  ComputeRow.CFPCompRealizat +
                                                  ComputeRow.Audit;
 
-                    if (PlafonatLaSalMin850 == true)
+                    if (PlafonatLaSalMin850 == true && NormalHours > 0)
                     {
                         // The minimum is prorated by worked hours. Example: a floor of 2000 at a
                         // 1.0 norm and 84 of 168 hours gives 1000.
@@ -531,9 +542,9 @@ namespace Compute
 
                 //IndemnizatieConcediuOdihna
                 ComputeRow.IndemnizatieConcediuOdihna = 0m;
-                // Leave pay is computed only when NormaCumul is zero or negative. A null
-                // NormaCumul makes the comparison false, so it stays 0.
-                if (ComputeRow.NormaCumul <= 0m)
+                // Leave pay is computed only when NormaCumul is zero or negative and NormalHours
+                // is positive. A null NormaCumul makes the comparison false, so it stays 0.
+                if (ComputeRow.NormaCumul <= 0m && NormalHours > 0)
                 {
                     // The unrounded DrepturiCuvenite local is used, minus the night forecast and
                     // the increase, per leave day over NormalHours. Example: 4200 * 5 / 21 gives

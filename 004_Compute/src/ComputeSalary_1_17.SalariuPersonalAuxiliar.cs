@@ -38,7 +38,11 @@ namespace Compute
                 detalii.SalariuTarifarNormat = Math.Round(detalii.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
                 // Realised pay prorates the normed pay by hours worked. Example: 2500 * 80 / 160 =
                 // 1250. Every realised allowance below is derived from this value.
-                detalii.SalariuRealizat = detalii.SalariuTarifarNormat.Value * _oreLucrate.Value / oreNorma;
+                detalii.SalariuRealizat = 0M;
+                if (oreNorma > 0)
+                {
+                    detalii.SalariuRealizat = detalii.SalariuTarifarNormat.Value * _oreLucrate.Value / oreNorma;
+                }
                 detalii.SalariuRealizat = Math.Round(detalii.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 detalii.IndemnizatieInvatamentSpecialCuvenit = detalii.IndemnizatieInvatamentSpecialPr.Value / 100 * detalii.SalariuTarifarNormat.Value;
                 detalii.IndemnizatieInvatamentSpecialCuvenit = Math.Round(detalii.IndemnizatieInvatamentSpecialCuvenit.Value, 0, MidpointRounding.AwayFromZero);
@@ -186,7 +190,11 @@ namespace Compute
                 detalii.ZoneIzolateCompRealizat = 0M;
                 // The doctorate bonus is realised from the stored compensation, prorated by hours,
                 // not from its percentage.
-                detalii.SporTitluDoctor = detalii.SporTitluDoctorCompensatii / (decimal)oreNorma * _oreLucrate;
+                detalii.SporTitluDoctor = 0M;
+                if (oreNorma > 0)
+                {
+                    detalii.SporTitluDoctor = detalii.SporTitluDoctorCompensatii / (decimal)oreNorma * _oreLucrate;
+                }
                 detalii.SporTitluDoctor = Math.Round(detalii.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
                 detalii.SporPracticaPedagogica = 0M;
                 detalii.SporConditiiPericuloase = detalii.SporConditiiPericuloasePr / (decimal)procent * (detalii.SalariuRealizat + detalii.IndemnizatieConducere + detalii.IndemnizatieInvatamentSpecial + detalii.GradatieMerit + detalii.IndemnizatieDirigentie + detalii.SporStabilitate);
@@ -212,7 +220,10 @@ namespace Compute
                     }
                 }
                 detalii.Audit = 0M;
-                detalii.Audit = detalii.Audit + detalii.AuditCompensatii / (decimal)oreNorma * _oreLucrate;
+                if (oreNorma > 0)
+                {
+                    detalii.Audit = detalii.Audit + detalii.AuditCompensatii / (decimal)oreNorma * _oreLucrate;
+                }
                 // Rounds to a whole unit, the same as the explicit 0-decimal rounds elsewhere.
                 detalii.Audit = Math.Round(detalii.Audit.Value, MidpointRounding.AwayFromZero);
                 detalii.SalBazaRealizat = 0M;
@@ -220,7 +231,7 @@ namespace Compute
                 if (_oreLucrate > 0)
                 {
                     detalii.SalBazaRealizat = detalii.SalariuRealizat + detalii.SporStabilitate + detalii.IndemnizatieConducere + detalii.IndemnizatieInvatamentSpecial + detalii.GradatieMerit + detalii.IndemnizatieDirigentie + detalii.SporVechimeInMunca + detalii.ZoneIzolateCompRealizat + detalii.SporTitluDoctor + detalii.CFPCompRealizat + detalii.Audit;
-                    if (plafonare)
+                    if (plafonare && oreNorma > 0)
                     {
                         // The same floor, prorated by hours worked. Example: coefficient 1 with 80
                         // of 160 hours gives a floor of half of PlafonareSalMinim850.
@@ -230,12 +241,12 @@ namespace Compute
                     detalii.SalBazaRealizat = Math.Round(detalii.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
                 }
                 detalii.IndemnizatieConcediuOdihna = 0M;
-                if (detalii.NormaCumul <= decimal.Zero)
+                if (detalii.NormaCumul <= decimal.Zero && oreNorma > 0)
                 {
                     // Leave pay excludes the forecast night bonus and the salary increase, and is
                     // then scaled by leave days over oreNorma. Example: 3000 entitlements with 5
                     // days and oreNorma 20 give 750. It is computed only when NormaCumul is zero
-                    // or negative; otherwise it stays 0.
+                    // or negative and oreNorma is positive; otherwise it stays 0.
                     detalii.IndemnizatieConcediuOdihna = ((drepturiCuvenite.Value - detalii.SporNoaptePrevizionat) - detalii.MajorareSalariala) * detalii.ZileConcediuOdihna / oreNorma;
                     detalii.IndemnizatieConcediuOdihna = Math.Round(detalii.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
                 }
