@@ -171,8 +171,7 @@ namespace WinSal.Tests
 
         // An auxiliary employee (category 2) whose timesheet has no working days in the month (the
         // count StatPersonalManager passes): each of the 2.14-2.17 calculators guards that zero
-        // further down, so the row gets a gross of 0 instead of failing with -1. The pension is not
-        // updated: each calculator's CalculeazaContributii divides its base by the same days.
+        // further down, so the row gets a gross of 0 and its contributions instead of failing with -1.
         [Theory]
         [InlineData(typeof(ComputeSalary_1_14))]
         [InlineData(typeof(ComputeSalary_1_15))]
@@ -184,7 +183,6 @@ namespace WinSal.Tests
             sp.IDNomCategorieAngajare = CategorieAngajare.Auxiliar;
             sp.Pontaj.ZileLucratoareInLuna = 0;
             sp.Pontaj.ZileLucrate = 0;
-            sp.UpdatePensie = false;
             var calculator = (IComputeItem)Activator.CreateInstance(versiune, Parametri(2026, 9));
 
             Assert.Equal(0m, calculator.ComputeSalary(sp, 0));

@@ -17,7 +17,7 @@ namespace Compute
 
         public decimal PlafonareSalMinim850
         {
-            get { return ComputeParameters.SalariulMinimPeEconomie; }
+            get { return _parametriDeCalcul.SalariulMinimPeEconomie; }
             // The setter is empty, so assignments are ignored and the value always comes from the
             // compute parameters.
             set { }
@@ -25,7 +25,7 @@ namespace Compute
 
         public decimal SalariuMediu
         {
-            get { return ComputeParameters.SalariulMediuPeEconomie; }
+            get { return _parametriDeCalcul.SalariulMediuPeEconomie; }
             set { }
         }
 

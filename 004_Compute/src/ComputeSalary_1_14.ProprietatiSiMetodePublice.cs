@@ -246,10 +246,10 @@ namespace Compute
 			{
 				// The pension base is capped at 5 average salaries. Days paid from the FNUASS fund
 				// add 35% of the average salary, prorated over the working days of the month. A
-				// month with zero working days would divide by zero.
+				// month with zero working days adds nothing.
 				var plafonPensie = Math.Round(5 * SalariuMediu, 0, MidpointRounding.AwayFromZero);
 				var venitPentruPensie = sp.VenitBrut.Value + permiseCalatorieTotal - sp.IndemnizatieFNUASS.Value - sp.IndemnizatieFdSalarii.Value - sp.IndemnizatieFAAMBP.Value;
-				var bazaPensie = Math.Round(venitPentruPensie + 0.35m * SalariuMediu * sp.TotalZileFNUASS.Value / (decimal)pNrZileLucratoareLuna, 0, MidpointRounding.AwayFromZero);
+				var bazaPensie = Math.Round(venitPentruPensie + (pNrZileLucratoareLuna > 0 ? 0.35m * SalariuMediu * sp.TotalZileFNUASS.Value / (decimal)pNrZileLucratoareLuna : 0), 0, MidpointRounding.AwayFromZero);
 				sp.Pensie = _parametriDeCalcul.ProcentCAS * Math.Min(plafonPensie, bazaPensie);
 				if(esteTabTotal)
 				{

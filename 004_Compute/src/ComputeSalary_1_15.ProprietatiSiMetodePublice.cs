@@ -234,9 +234,9 @@ namespace Compute
                 decimal lunar_cas2 = 0.35M * GetSalariulMediuPeEconomie();
 
                 // The base is gross minus the allowances, plus a notional 0.35 of the average
-                // salary prorated over the sick-leave days. pNrZileLucratoareLuna must not be
-                // zero, or the division throws.
-                decimal lunar_cas3 = Math.Round(((sp.VenitBrut.Value - sp.IndemnizatieFNUASS.Value - sp.IndemnizatieFdSalarii.Value - sp.IndemnizatieFAAMBP.Value) + lunar_cas2 * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna), 0, MidpointRounding.AwayFromZero);
+                // salary prorated over the sick-leave days; nothing when pNrZileLucratoareLuna is
+                // zero.
+                decimal lunar_cas3 = Math.Round(((sp.VenitBrut.Value - sp.IndemnizatieFNUASS.Value - sp.IndemnizatieFdSalarii.Value - sp.IndemnizatieFAAMBP.Value) + (pNrZileLucratoareLuna > 0 ? lunar_cas2 * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna : 0)), 0, MidpointRounding.AwayFromZero);
 
                 // The contribution applies to the smaller of the ceiling and the actual base.
                 sp.Pensie = parametri.ProcentCAS * Math.Min(lunar_cas1, lunar_cas3);

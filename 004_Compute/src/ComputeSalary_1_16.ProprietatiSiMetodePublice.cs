@@ -242,8 +242,8 @@ namespace Compute
 
 			if (sp.UpdatePensie) {
 				// Pension base is capped at five times the economy-wide average salary. Sick-leave
-				// days add 35% of that average, prorated by working days; pNrZileLucratoareLuna
-				// must not be zero here. Example: average 2000, 11 sick days out of 22 give 0.35 *
+				// days add 35% of that average, prorated by working days; nothing when
+				// pNrZileLucratoareLuna is zero. Example: average 2000, 11 sick days out of 22 give 0.35 *
 				// 2000 * 11 / 22 = 350 added to the base.
 				decimal zPlafonPensie = Math.Round(5 * GetSalariulMediuPeEconomie(), 
 												   MidpointRounding.AwayFromZero);
@@ -252,7 +252,7 @@ namespace Compute
                                                             - sp.IndemnizatieFNUASS.Value 
                                                             - sp.IndemnizatieFdSalarii.Value 
                                                             - sp.IndemnizatieFAAMBP.Value 
-                                                            + 0.35m * GetSalariulMediuPeEconomie() * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna,
+                                                            + (pNrZileLucratoareLuna > 0 ? 0.35m * GetSalariulMediuPeEconomie() * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna : 0),
                                                         0,
                                                         MidpointRounding.AwayFromZero);
 

@@ -274,9 +274,9 @@ namespace Compute {
                 decimal plafonPensie = System.Math.Round(5M * GetSalariulMediuPeEconomie(), 0, System.MidpointRounding.AwayFromZero);
                 // The pension base adds back 35% of the average gross wage for each FNUASS day,
                 // prorated over the month's working days; with an average of 2000, 3 FNUASS days
-                // and 21 working days it adds 0.35 * 2000 * 3 / 21 = 100. pNrZileLucratoareLuna
-                // must be non-zero or this divides by zero.
-                decimal bazaPensie = System.Math.Round((sp.VenitBrut.Value + permiseCalatorieTotal - sp.IndemnizatieFNUASS.Value - sp.IndemnizatieFdSalarii.Value - sp.IndemnizatieFAAMBP.Value + 0.35M * GetSalariulMediuPeEconomie() * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna), 0, System.MidpointRounding.AwayFromZero);
+                // and 21 working days it adds 0.35 * 2000 * 3 / 21 = 100; with no working days it
+                // adds nothing.
+                decimal bazaPensie = System.Math.Round((sp.VenitBrut.Value + permiseCalatorieTotal - sp.IndemnizatieFNUASS.Value - sp.IndemnizatieFdSalarii.Value - sp.IndemnizatieFAAMBP.Value + (pNrZileLucratoareLuna > 0 ? 0.35M * GetSalariulMediuPeEconomie() * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna : 0)), 0, System.MidpointRounding.AwayFromZero);
                 sp.Pensie = _parametriCalcul.ProcentCAS * System.Math.Min(plafonPensie, bazaPensie);
                 if (sp.Pensie < contributieMinima && sp.Pensie > 0) {
                     sp.Pensie = contributieMinima;
