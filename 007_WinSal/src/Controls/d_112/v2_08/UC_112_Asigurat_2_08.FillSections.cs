@@ -280,7 +280,7 @@ namespace WinSal.Controls.d_112.v2_08
             ddlOreNorma.RenderAsXml(xml, "cmbTipAngajator");
             cmbB2_1.RenderAsXml(xml, "cmbLocMuncaUM");
             cmbC1.RenderAsXml(xml, "tc112DSectiuneC");
-            ddlCAS.RenderAsXml(xml, "ddlCAS");
+            ddlCAS.RenderAsXml(xml, "cmbCasaSanatate");
 
             // Under the name NomTipAsigurat this writes the employee-type list
             // (NomTipSalariatManager).
