@@ -39,9 +39,15 @@ namespace WinSal.Tests
         private static IComputeItem Calculator()
         {
             Assert.Equal(UIVersion.Ver2_48, AppVersion.GetUIVersionByDate(Luna));
-            IComputeItem calculator = new ComputeSalary().InitComputeItem(Luna, Parametri(2026, 9), Parametri(2017, 12), Parametri(2018, 12), Parametri(2019, 12), "4711");
+            IComputeItem calculator = Calculator(Luna);
             Assert.IsType<ComputeSalary_2_48>(calculator);
             return calculator;
+        }
+
+        // The calculator as ComputeSalary.InitComputeItem picks them for their month.
+        private static IComputeItem Calculator(DateTime luna, string codScoala = "4711")
+        {
+            return new ComputeSalary().InitComputeItem(luna, Parametri(luna.Year, luna.Month), Parametri(2017, 12), Parametri(2018, 12), Parametri(2019, 12), codScoala);
         }
 
         // A contractual employee (category 5) on a full norm with a tariff salary, every bonus
@@ -173,17 +179,18 @@ namespace WinSal.Tests
         // count StatPersonalManager passes): each of the 2.14-2.17 calculators guards that zero
         // further down, so the row gets a gross of 0 and its contributions instead of failing with -1.
         [Theory]
-        [InlineData(typeof(ComputeSalary_1_14))]
-        [InlineData(typeof(ComputeSalary_1_15))]
-        [InlineData(typeof(ComputeSalary_1_16))]
-        [InlineData(typeof(ComputeSalary_1_17))]
-        public void AnAuxiliaryWithNoWorkingDaysInTheMonthGetsAGrossOfZero(Type versiune)
+        [InlineData(2012, 1, typeof(ComputeSalary_1_14))]
+        [InlineData(2012, 6, typeof(ComputeSalary_1_15))]
+        [InlineData(2013, 6, typeof(ComputeSalary_1_16))]
+        [InlineData(2013, 12, typeof(ComputeSalary_1_17))]
+        public void AnAuxiliaryWithNoWorkingDaysInTheMonthGetsAGrossOfZero(int an, int luna, Type versiune)
         {
             StatPlataDetaliiRow sp = Persoana(3000m);
             sp.IDNomCategorieAngajare = CategorieAngajare.Auxiliar;
             sp.Pontaj.ZileLucratoareInLuna = 0;
             sp.Pontaj.ZileLucrate = 0;
-            var calculator = (IComputeItem)Activator.CreateInstance(versiune, Parametri(2026, 9));
+            IComputeItem calculator = Calculator(new DateTime(an, luna, 1));
+            Assert.IsType(versiune, calculator);
 
             Assert.Equal(0m, calculator.ComputeSalary(sp, 0));
             Assert.Equal(0m, sp.VenitBrut);
@@ -202,12 +209,6 @@ namespace WinSal.Tests
             Calculeaza(sp, 1000m);
 
             Assert.Equal(sp.VenitNet + 1000m, sp.VenitBC);
-        }
-
-        // The older calculators as ComputeSalary.InitComputeItem picks them for their month.
-        private static IComputeItem Calculator(DateTime luna, string codScoala = "4711")
-        {
-            return new ComputeSalary().InitComputeItem(luna, Parametri(luna.Year, luna.Month), Parametri(2017, 12), Parametri(2018, 12), Parametri(2019, 12), codScoala);
         }
 
         // April 2024 (2.42.3): at the one unit it names, the auxiliary TORVAVIK processor keeps the

@@ -7,7 +7,6 @@ namespace Compute
         #region Fields
 
         private bool isStatPersonal;
-        private ParametriCalculRow ComputeParameters;
 
         public bool IsStatPersonal
         {

@@ -31,11 +31,7 @@ namespace Compute
 
                 // Earned salary is the normed salary scaled by _oreLucrate over the worked days. For
                 // example, 3000 * 20 / 21 = 2857.14, which rounds to 2857.
-                d.SalariuRealizat = 0;
-                if (zileLucratoareRealizate > 0)
-                {
-                    d.SalariuRealizat = d.SalariuTarifarNormat.Value * this._oreLucrate.Value / zileLucratoareRealizate;
-                }
+                d.SalariuRealizat = zileLucratoareRealizate > 0 ? d.SalariuTarifarNormat.Value * this._oreLucrate.Value / zileLucratoareRealizate : 0;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 if (zileLucratoareRealizate > 0)
@@ -89,11 +85,7 @@ namespace Compute
 
                 d.ZoneIzolateCompRealizat = 0;
 
-                d.SporTitluDoctor = 0;
-                if (zileLucratoareRealizate > 0)
-                {
-                    d.SporTitluDoctor = ((d.SporTitluDoctorCompensatii / zileLucratoareRealizate) * _oreLucrate);
-                }
+                d.SporTitluDoctor = zileLucratoareRealizate > 0 ? ((d.SporTitluDoctorCompensatii / zileLucratoareRealizate) * _oreLucrate) : 0;
 
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 
@@ -126,10 +118,7 @@ namespace Compute
                 }
 
                 d.Audit = 0;
-                if (zileLucratoareRealizate > 0)
-                {
-                    d.Audit += d.AuditCompensatii / zileLucratoareRealizate * _oreLucrate * 1;
-                }
+                d.Audit += (zileLucratoareRealizate > 0 ? d.AuditCompensatii / zileLucratoareRealizate * _oreLucrate * 1 : 0);
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 bool plafonat = false;

@@ -61,13 +61,9 @@ namespace Compute
                                                              MidpointRounding.AwayFromZero);
 
                 //Salariu Realizat
-                ComputeRow.SalariuRealizat = 0m;
-                if (NormalHours > 0)
-                {
-                    ComputeRow.SalariuRealizat = ComputeRow.SalariuTarifarNormat.Value *
-                                                 fVentNrOreLucratePerLuna.Value /
-                                                 (decimal)NormalHours;
-                }
+                ComputeRow.SalariuRealizat = NormalHours > 0 ? ComputeRow.SalariuTarifarNormat.Value *
+                                             fVentNrOreLucratePerLuna.Value /
+                                             (decimal)NormalHours : 0;
                 // Prorates the normed salary by hours worked. Example: 3000 normed, 84 of 168
                 // hours gives 1500. With NormalHours of zero it stays 0.
                 ComputeRow.SalariuRealizat = Math.Round(ComputeRow.SalariuRealizat.Value,
@@ -431,13 +427,9 @@ namespace Compute
                 // Prorates the compensation, not the doctor-title percentage. Example: 200 at 84
                 // of 168 hours gives 100. A null OreLucrate makes this null, and .Value then
                 // throws.
-                ComputeRow.SporTitluDoctor = 0m;
-                if (NormalHours > 0)
-                {
-                    ComputeRow.SporTitluDoctor = ComputeRow.SporTitluDoctorCompensatii /
-                                                 (decimal)NormalHours *
-                                                 fVentNrOreLucratePerLuna;
-                }
+                ComputeRow.SporTitluDoctor = NormalHours > 0 ? ComputeRow.SporTitluDoctorCompensatii /
+                                             (decimal)NormalHours *
+                                             fVentNrOreLucratePerLuna : 0;
 
                 ComputeRow.SporTitluDoctor = Math.Round(ComputeRow.SporTitluDoctor.Value,
                                                         0,
@@ -500,10 +492,7 @@ namespace Compute
 
                 // This overload of Math.Round rounds to whole units, the same as passing 0
                 // decimals.
-                if (NormalHours > 0)
-                {
-                    ComputeRow.Audit += ComputeRow.AuditCompensatii / (decimal)NormalHours * fVentNrOreLucratePerLuna;
-                }
+                ComputeRow.Audit += (NormalHours > 0 ? ComputeRow.AuditCompensatii / (decimal)NormalHours * fVentNrOreLucratePerLuna : 0);
 
                 ComputeRow.Audit = Math.Round(ComputeRow.Audit.Value,
                                               MidpointRounding.AwayFromZero);

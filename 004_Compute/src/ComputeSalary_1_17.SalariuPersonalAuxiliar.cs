@@ -38,11 +38,7 @@ namespace Compute
                 detalii.SalariuTarifarNormat = Math.Round(detalii.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
                 // Realised pay prorates the normed pay by hours worked. Example: 2500 * 80 / 160 =
                 // 1250. Every realised allowance below is derived from this value.
-                detalii.SalariuRealizat = 0M;
-                if (oreNorma > 0)
-                {
-                    detalii.SalariuRealizat = detalii.SalariuTarifarNormat.Value * _oreLucrate.Value / oreNorma;
-                }
+                detalii.SalariuRealizat = oreNorma > 0 ? detalii.SalariuTarifarNormat.Value * _oreLucrate.Value / oreNorma : 0;
                 detalii.SalariuRealizat = Math.Round(detalii.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 detalii.IndemnizatieInvatamentSpecialCuvenit = detalii.IndemnizatieInvatamentSpecialPr.Value / 100 * detalii.SalariuTarifarNormat.Value;
                 detalii.IndemnizatieInvatamentSpecialCuvenit = Math.Round(detalii.IndemnizatieInvatamentSpecialCuvenit.Value, 0, MidpointRounding.AwayFromZero);
@@ -190,11 +186,7 @@ namespace Compute
                 detalii.ZoneIzolateCompRealizat = 0M;
                 // The doctorate bonus is realised from the stored compensation, prorated by hours,
                 // not from its percentage.
-                detalii.SporTitluDoctor = 0M;
-                if (oreNorma > 0)
-                {
-                    detalii.SporTitluDoctor = detalii.SporTitluDoctorCompensatii / (decimal)oreNorma * _oreLucrate;
-                }
+                detalii.SporTitluDoctor = oreNorma > 0 ? detalii.SporTitluDoctorCompensatii / (decimal)oreNorma * _oreLucrate : 0;
                 detalii.SporTitluDoctor = Math.Round(detalii.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
                 detalii.SporPracticaPedagogica = 0M;
                 detalii.SporConditiiPericuloase = detalii.SporConditiiPericuloasePr / (decimal)procent * (detalii.SalariuRealizat + detalii.IndemnizatieConducere + detalii.IndemnizatieInvatamentSpecial + detalii.GradatieMerit + detalii.IndemnizatieDirigentie + detalii.SporStabilitate);
@@ -220,10 +212,7 @@ namespace Compute
                     }
                 }
                 detalii.Audit = 0M;
-                if (oreNorma > 0)
-                {
-                    detalii.Audit = detalii.Audit + detalii.AuditCompensatii / (decimal)oreNorma * _oreLucrate;
-                }
+                detalii.Audit = detalii.Audit + (oreNorma > 0 ? detalii.AuditCompensatii / (decimal)oreNorma * _oreLucrate : 0);
                 // Rounds to a whole unit, the same as the explicit 0-decimal rounds elsewhere.
                 detalii.Audit = Math.Round(detalii.Audit.Value, MidpointRounding.AwayFromZero);
                 detalii.SalBazaRealizat = 0M;

@@ -1,15 +1,13 @@
 namespace EduPayOUG48.Entities
 {
     /// <summary>
-    /// Adds an eligibility text field to PersoanaEntity for the pay ordinance.
+    /// A PersoanaEntity for the pay ordinance; its eligibility text is the base one.
     /// </summary>
     public class PersoanaEntityExtended : PersoanaEntity
     {
         /// <summary>
-        /// Not used: Eligibil reads and writes the base property, so both types see one value.
+        /// Reads and writes the base property, so both types see one value.
         /// </summary>
-        private string eligibil;
-
         public new string Eligibil
         {
             get => base.Eligibil;
