@@ -88,7 +88,7 @@ public class RecapitulatieTaxeRowRaport_2_18
         // D/Cor codes.
         dr["VarSomHand_Virat"] = recap.VarPersHandVirat;
         dr["VarSomHand_CorectCa"] = recap.VarPersHandCalculat;
-        dr["D2260A"] = recap.TotalPlataContribAsigMuncaVirat;
+        dr["D2270A"] = recap.TotalPlataContribAsigMuncaVirat;
         dr["Cor9"] = recap.TotalPlataContribAsigMuncaCalculat;
         // Both differences are copied from the record as they are; nothing is computed from the
         // paid and calculated pairs here.
