@@ -249,6 +249,25 @@ namespace WinSal.Tests
             Assert.All(detalii.Rows.Cast<DataRow>(), r => Assert.Equal(new object[] { "11", 500m }, new object[] { r["LunaCO1"], Convert.ToDecimal(r["Suma1"]) }));
         }
 
+        // The advance print of the 1.19 to 2.01 versions (StatAvansManagerRaport_1_19) on an
+        // advance nobody is on yet: the layout's table, empty, sorted by name.
+        [Fact]
+        public void TheAdvancePrintOfVersion119IsBuiltForAnAdvanceWithNobodyOnIt()
+        {
+            var avans = new StateAvansRow(new DateTime(2026, 11, 20)) { IdStatPersonal = fixture.IdStatPersonal, CodScoala = DeclarationFixture.CodScoala };
+            new StateAvansManager().Init(avans);
+            try
+            {
+                DataTable detalii = new StateAvansPersoaneManager().GetRaportStatAvansDetalii(UIVersion.Ver1_19, fixture.IdStatPersonal, avans.IDStatAvans, new List<int> { 1 }, null, null);
+                Assert.Equal(0, detalii.Rows.Count);
+                Assert.True(detalii.Columns.Contains("OrdNum"));
+            }
+            finally
+            {
+                StateAvansDeleteManager.Init(avans.IDStatAvans).Delete();
+            }
+        }
+
         // Utilitare MS > court rulings of the month: the report reaches the viewer on the pay
         // statement's header, whose state it reads under the header's name (Stare).
         [Fact]
@@ -421,6 +440,22 @@ namespace WinSal.Tests
                 .OrderBy(r => Convert.ToInt32(r["EsteMajorare"]))
                 .Select(r => new object[] { r["IdSursa"].ToString(), r["Clasa"].ToString(), r["DrepturiCuvenite"] }).ToArray();
             Assert.Equal(new[] { new object[] { "1", "5", 4650m }, new object[] { "2", "", 350m } }, randuri);
+        }
+
+        // The staff statement's 2.33.04 layout filtered on an employment category the month's
+        // person does not have: the layout's table, empty.
+        [Fact]
+        public void TheStaffStatementOfLayout23304IsBuiltWhenNobodyMatchesItsFilter()
+        {
+            PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(fixture.IdStatPersonal, DeclarationFixture.LunaAn);
+            persoana.IDPersoana = -1;
+            persoana.Nume = "Vasile";
+            persoana.IDNomCategorieAngajare = 1;
+            DataTable detalii = StatPersonalManagerRaport_2_33_04.GetRaportPersonalDetalii(new List<PersoaneRow> { persoana }, new List<StatPlataDetaliiRow>(),
+                Globals.GetSurseFinantare(), new List<int>(), null, new List<int> { 2 }, null, new List<PersoaneRow> { persoana });
+
+            Assert.Equal(0, detalii.Rows.Count);
+            Assert.True(detalii.Columns.Contains("StatProcReg_StatVarGen_Crt"));
         }
 
         // The pay statement's report read (GetRaportStatPlataDetalii, Stat plată > Tipărire >

@@ -51,8 +51,9 @@ namespace Compute
                 dt.Rows.Add(row);
             }
 
-            string sort = string.Format("StatAvansManager.Raport.SortDetalii");
-            // An empty filter selects every row, and the second argument sets their order.
+            string sort = string.Format("LastName ASC, FirstName ASC");
+            // An empty filter selects every row, and the second argument orders them by surname,
+            // then first name.
             DataRow[] rows1 = dt.Select("", sort);
             // A row already in one table cannot be added to another, so the sorted values go into
             // a fresh table with the same columns.
@@ -60,9 +61,9 @@ namespace Compute
 
             foreach (DataColumn col in dt.Columns)
             {
-                // The cast needs every column to carry a "Displayed" entry. A missing entry reads
-                // as null, and unboxing null to bool throws.
-                ComputeUtil.AddDataColumn(ref dt_ordered, col.ColumnName, col.Caption, col.DataType, (bool)col.ExtendedProperties["Displayed"]);
+                // The cast reads the flag AddDataColumn stores with every column (CSVProp). A
+                // missing entry reads as null, and unboxing null to bool throws.
+                ComputeUtil.AddDataColumn(ref dt_ordered, col.ColumnName, col.Caption, col.DataType, (bool)col.ExtendedProperties[ComputeUtil.CSVProp]);
             }
 
             // Numbering starts at 1 and follows the sorted order. With three rows sorted, OrdNum

@@ -191,19 +191,19 @@ namespace Compute
         }
       }
 
-      // An empty filter returns every row, sorted by StatVarVechime2_Calculare. Row numbers are
-      // given after this sort, so the Crt column follows this order and not the order in which
-      // rows were added.
-      var orderedData = data.Select( String.Empty, String.Format( "StatVarVechime2_Calculare" ) );
+      // An empty filter returns every row, sorted by the display-order column (its caption is
+      // _OrdineAfisareStat). The numbering below then rewrites that column as 1, 2, 3 in this
+      // order, not in the order in which rows were added.
+      var orderedData = data.Select( String.Empty, String.Format( "StatProcReg_StatVarGen_Crt" ) );
 
       // The result is a new table with the same columns. Rows are copied by value on line 164
       // because a DataRow cannot be added to a second table.
       DataTable retVal = new DataTable();
       foreach ( DataColumn col in data.Columns )
       {
-        // The cast unboxes the flag stored with each column and throws if a column has no such
-        // extended property.
-        ComputeUtil.AddDataColumn( ref retVal, col.ColumnName, col.Caption, col.DataType, (bool)col.ExtendedProperties["GenElemReg_GenInfoSys"] );
+        // The cast unboxes the flag AddDataColumn stores with each column (CSVProp) and throws if
+        // a column has no such extended property.
+        ComputeUtil.AddDataColumn( ref retVal, col.ColumnName, col.Caption, col.DataType, (bool)col.ExtendedProperties[ComputeUtil.CSVProp] );
       }
 
       // Numbering starts at 1 and follows the sorted order.
