@@ -6,6 +6,7 @@ using Compute;
 using Compute.Row;
 using Compute.Pontaj;
 using Compute.Row.CO;
+using Compute.BusinessEntities;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.AnScolar;
@@ -42,6 +43,7 @@ namespace WinSal.Tests
         private int idZile;
         private readonly List<int> idsZileCO = new List<int>();
         private StatPlataDetaliiRow linieNoiembrie;
+        private StatPlataDetaliiRow incadrareNoiembrie;
         private PontajRow pontajNoiembrie;
 
         public LeavePlanningTests(DeclarationFixture fixture)
@@ -168,6 +170,35 @@ namespace WinSal.Tests
             }
         }
 
+        // The unused leave of a person of a pay statement, asked by the person's id (as the other
+        // rights' window asks it) with a substitute timesheet for the month, as the June
+        // recalculation passes one: the days taken come from the substitute, not from the
+        // month's stored timesheet. The teacher's pay line, main employment and timesheet (no
+        // leave taken) are inserted in November's pay statement as its generator writes them.
+        [Fact]
+        public void UnusedLeaveByPersonIdCountsTheSubstituteTimesheet()
+        {
+            December();
+            PersoaneRow profesor = Person("Avram", 1);
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            idsZileCO.Add((int)dataAccess.Insert(new NomZileCOSchema(), new NomZileCORow { CategorieAngajareId = 1, ZileCO = 25, ValabilDeLa = new DateTime(2020, 1, 1) }).Value);
+            linieNoiembrie = profesor.ToStatDePlataDetalii();
+            linieNoiembrie.IDStatPlata = fixture.IdStatPlata;
+            new StatPlataDetaliiManager().Insert(linieNoiembrie, dataAccess);
+            incadrareNoiembrie = profesor.ToStatDePlataDetalii();
+            incadrareNoiembrie.TipIncadrare = 2;
+            incadrareNoiembrie.IDStatPlata = fixture.IdStatPlata;
+            new StatePlataIncadrariManager().Insert(incadrareNoiembrie, dataAccess);
+            pontajNoiembrie = new PontajRow { StatPlataId = fixture.IdStatPlata, PersoanaId = profesor.IDPersoana, EsteIncadrareaPrincipala = true };
+            new PontajManager().Insert(pontajNoiembrie, dataAccess);
+            wrapper.CloseConnection();
+
+            StatePlataRow noiembrie = new StatePlataManager().Select(fixture.IdStatPlata);
+            CONeefectuatEntity co = PersoaneCOManager.CalculCoNeefectuat(profesor.IDPersoana, noiembrie, new PontajRow { ZileConcediuDeOdihna = 5 });
+            Assert.Equal(5, co.ZileCOEfectuate);
+        }
+
         /// <summary>
         /// The open month 12/2026, as "Iniţializare" makes it and the main window selects it.
         /// </summary>
@@ -254,6 +285,10 @@ namespace WinSal.Tests
             {
                 new StatPlataDetaliiManager().Delete(linieNoiembrie.IDStatPlataDetalii, dataAccess);
                 new PontajManager().Delete(pontajNoiembrie.IdPontaj, dataAccess);
+            }
+            if (incadrareNoiembrie != null)
+            {
+                new StatePlataIncadrariManager().Delete(incadrareNoiembrie.IDStatPlataIncadrare, dataAccess);
             }
             if (idZile > 0)
             {

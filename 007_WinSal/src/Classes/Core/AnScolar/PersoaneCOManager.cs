@@ -354,7 +354,7 @@ namespace WinSal.Classes.Core.AnScolar
                 return new CONeefectuatEntity("Nu e functie de baza");
             }
 
-            return CalculCoNeefectuat(det, incadrare, statPlataCurent.LunaAn, null);
+            return CalculCoNeefectuat(det, incadrare, statPlataCurent.LunaAn, pontajLunaCurenta);
         }
 
         public static bool PermiteCONeefectuat(StatPlataDetaliiRow datePersonale, StatPlataDetaliiRow incadrare)
