@@ -485,14 +485,12 @@ namespace Compute.Row.StatPlata
                     // the comparison is false and this branch is skipped.
                     if (!isFNUASSconcediu && !zilePastrate && !Continuare && DataAcordare != null && DataAcordare >= new DateTime(2026, 5, 18))
                     {
-                        // The sum of two int? values is null if either one is null, and null == 0
-                        // is false. Execution then reaches .Value below, so both deducted-day
-                        // properties must stay non-null. The constructor sets them to 0.
-                        if (ZiScazutaFNUASS + ZiScazutaFondSalarii == 0)
+                        // An unset (null) deducted-day property counts as 0.
+                        if (ZiScazutaFNUASS.GetValueOrDefault() + ZiScazutaFondSalarii.GetValueOrDefault() == 0)
                             return ZileFdSalFAMBP + ZileFdSalFNUASS + ZileFNUASS + ZileFAMBP + 1; //Daca nu exista zi scazuta, se adauga 1
                         // When a deducted day was recorded, it is added as stored instead of the
                         // fixed 1. For example, 3 + 7 + 1 (FNUASS) + 0 = 11.
-                        return ZileFdSalFAMBP + ZileFdSalFNUASS + ZileFNUASS + ZileFAMBP + ZiScazutaFNUASS.Value + ZiScazutaFondSalarii.Value;
+                        return ZileFdSalFAMBP + ZileFdSalFNUASS + ZileFNUASS + ZileFAMBP + ZiScazutaFNUASS.GetValueOrDefault() + ZiScazutaFondSalarii.GetValueOrDefault();
                     }
 
                     // This is the earlier window, from the first cutoff up to but not including
@@ -501,9 +499,9 @@ namespace Compute.Row.StatPlata
                     // false, so the branch is skipped.
                     if (!isFDSConcediu && DataAcordare >= new DateTime(2026, 2, 1) && DataAcordare < new DateTime(2026, 5, 18))
                     {
-                        if (ZiScazutaFNUASS + ZiScazutaFondSalarii == 0)
+                        if (ZiScazutaFNUASS.GetValueOrDefault() + ZiScazutaFondSalarii.GetValueOrDefault() == 0)
                             return ZileFdSalFAMBP + ZileFdSalFNUASS + ZileFNUASS + ZileFAMBP + 1; //Daca nu exista zi scazuta, se adauga 1
-                        return ZileFdSalFAMBP + ZileFdSalFNUASS + ZileFNUASS + ZileFAMBP + ZiScazutaFNUASS.Value + ZiScazutaFondSalarii.Value;
+                        return ZileFdSalFAMBP + ZileFdSalFNUASS + ZileFNUASS + ZileFAMBP + ZiScazutaFNUASS.GetValueOrDefault() + ZiScazutaFondSalarii.GetValueOrDefault();
                     }
                     
                     // This covers certificates outside both windows, or with a code excluded from

@@ -559,18 +559,18 @@ namespace WinSal.Classes.Core.CertificateMedicale
             if (!unsuportedCodIndem)
             {
                 // Inside this fixed grant-date window, every code not in the unsupported list gets
-                // extra days. If the two stored deducted-day fields add up to zero, one day is
-                // added. Otherwise their sum is added. Example: ZileFdSal 3, ZileFNUASS 2,
-                // ZileFAMBP 0 and deducted days 1 + 0 give 5 + 1 = 6 days.
+                // extra days. If the two stored deducted-day fields (an unset one counts as 0) add
+                // up to zero, one day is added. Otherwise their sum is added. Example: ZileFdSal 3,
+                // ZileFNUASS 2, ZileFAMBP 0 and deducted days 1 + 0 give 5 + 1 = 6 days.
                 if (cmRow.DataAcordare >= new DateTime(2026, 2, 1) && cmRow.DataAcordare < new DateTime(2026, 5, 18))
                 {
-                    if (cmRow.ZiScazutaFondSalarii + cmRow.ZiScazutaFNUASS == 0)
+                    if (cmRow.ZiScazutaFondSalarii.GetValueOrDefault() + cmRow.ZiScazutaFNUASS.GetValueOrDefault() == 0)
                     {
                         ++spdNrZileCM;
                     }
                     else
                     {
-                        spdNrZileCM += (cmRow.ZiScazutaFondSalarii.Value + cmRow.ZiScazutaFNUASS.Value);
+                        spdNrZileCM += (cmRow.ZiScazutaFondSalarii.GetValueOrDefault() + cmRow.ZiScazutaFNUASS.GetValueOrDefault());
                     }
                 }
             }
@@ -586,13 +586,13 @@ namespace WinSal.Classes.Core.CertificateMedicale
                 // disjoint, so the extra days are never added twice.
                 if (cmRow.DataAcordare >= new DateTime(2026, 5, 18) && cmRow.Continuare == false)
                 {
-                    if (cmRow.ZiScazutaFondSalarii + cmRow.ZiScazutaFNUASS == 0)
+                    if (cmRow.ZiScazutaFondSalarii.GetValueOrDefault() + cmRow.ZiScazutaFNUASS.GetValueOrDefault() == 0)
                     {
                         ++spdNrZileCM;
                     }
                     else
                     {
-                        spdNrZileCM += (cmRow.ZiScazutaFondSalarii.Value + cmRow.ZiScazutaFNUASS.Value);
+                        spdNrZileCM += (cmRow.ZiScazutaFondSalarii.GetValueOrDefault() + cmRow.ZiScazutaFNUASS.GetValueOrDefault());
                     }
                 }
             }
