@@ -355,6 +355,64 @@ namespace WinSal.Tests
             Assert.Equal(new[] { false, true }, vizibile.ToArray());
         }
 
+        // Changing only the diagnosis of a stored certificate, on a pay statement already sent: the
+        // certificate's save asks for no new version of the pay statement, as its days and amounts
+        // (its short hash, taken when it opens) are unchanged, and stores the change. The pay line's
+        // own save after it (the line is recomputed here) asks, and gets a "Nu".
+        [Fact]
+        public void ChangingOnlyTheDiagnosisOfAStoredCertificateAsksNoNewVersion()
+        {
+            Editor(tab => Certificate(tab, (form, model) =>
+            {
+                Fill(model, "01", new DateTime(2026, 12, 7), new DateTime(2026, 12, 11));
+                Save(form);
+            }));
+            new StatePlataManager().UpdateStatus(plata.IDStatPlata, Util.StatusStat.Trimis, Util.TipTrimitere.File);
+            Globals.SetStatPlata(new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null));
+            dialogs.Answers.Enqueue(false);
+            Editor(tab =>
+            {
+                DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "dataGridViewCertificate");
+                grid.Rows[0].Selected = true;
+                dialogs.On<FrmPersoaneDetaliiCM>(form =>
+                {
+                    ((PersoaneDetaliiCMModel)form.Model).DecCodDiagnostic.Text = "J07";
+                    Save(form);
+                    if (!form.IsDisposed && form.Visible)
+                    {
+                        form.Close();
+                    }
+                });
+                DeclarationFixture.Field<SalButton>(tab, "buttonModificare").PerformClick();
+            });
+
+            Assert.True(Certificates().Single().CodDiagnostic == "J07", dialogs.Report());
+        }
+
+        // A certificate granted in the February to May 2026 window, whose FNUASS deducted day is
+        // not set: it counts as 0, so the salary fund's deducted day is added to the 4 paid days,
+        // in the pay line's medical-leave days and in the certificate's own total.
+        [Fact]
+        public void AnUnsetDeductedDayCountsAsZero()
+        {
+            var cm = new CertificateMedicaleRow
+            {
+                CodIndemnizatie = "01",
+                TipCM = 1,
+                PerioadaDeLa = new DateTime(2026, 3, 2),
+                PerioadaPanaLa = new DateTime(2026, 3, 6),
+                DataAcordare = new DateTime(2026, 3, 2),
+                ZileFdSalFNUASS = 4,
+                ZiScazutaFondSalarii = 1,
+                ZiScazutaFNUASS = null,
+            };
+            var linie = new StatPlataDetaliiRow { IDPersoana = persoana.IDPersoana, IDStatPlata = plata.IDStatPlata, IdNomTipContract = persoana.IdNomTipContract };
+            new CertificateMedicaleManager().FillTotalZileCM(linie, cm);
+
+            Assert.Equal(5, linie.Pontaj.ZileConcediuMedical);
+            Assert.Equal(5, cm.TotalZile);
+        }
+
         public void Dispose()
         {
             dialogs.Dispose();

@@ -156,10 +156,10 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             {
                 string newHash = cmRow.GetFullHashAsString(new Compute.DecimalManager(CInfo));
 
-                // IncadrareHash holds the partial hash from Init, while this is the full hash, so
-                // the two can differ even without an edit. Any difference counts as a period
-                // change and triggers the invalidation and versioning below.
-                bool perioadaChanged = string.Compare(newHash.ToString(), InitialHashContainer.IncadrareHash) != 0;
+                // IncadrareHash holds the partial hash (days and amounts) from Init, so only a
+                // change there counts as a period change and triggers the invalidation and
+                // versioning below.
+                bool perioadaChanged = string.Compare(cmRow.GetHashAsString(new Compute.DecimalManager(CInfo)), InitialHashContainer.IncadrareHash) != 0;
 
                 // Nothing is written when the full hash matches the one taken in Init. Save then
                 // returns false with cancel false.
