@@ -171,6 +171,25 @@ namespace WinSal.Tests
             }
         }
 
+        // A pay statement that is no longer there (StatePlataManager.Select refuses its id): the
+        // delete's dialog reports the error to the caller and the month stays.
+        [Fact]
+        public void DeletingAMonthWhosePayStatementIsGoneReportsTheError()
+        {
+            try
+            {
+                new StatePersonalInitManager().Init(12, 2026);
+                int idDecembrie = new StatePersonalManager().Search(12, 2026)[0].IdStatPersonal;
+
+                Assert.Throws<Exception>(() => new StatDeleteManager().Delete(idDecembrie, int.MaxValue, 0));
+                Assert.Single(new StatePersonalManager().Search(12, 2026));
+            }
+            finally
+            {
+                DeleteMonth(12, 2026);
+            }
+        }
+
         public void Dispose()
         {
             header.Dispose();

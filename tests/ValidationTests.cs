@@ -16,6 +16,8 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.Communication;
+using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.SystemParameters;
@@ -195,6 +197,33 @@ namespace WinSal.Tests
             }
         }
 
+        // The January 2019 check of the pay statement's sending (validareDataAccident) on a
+        // teacher's contract line with no leadership function: the teacher, whose timesheet
+        // lacks the contract, request and responsible and who has no certificate, is named.
+        [Fact]
+        public void TheJanuary2019CheckNamesATeacherWithNoLeadershipFunction()
+        {
+            Globals.SetStatPlata(new StatePlataRow { IDStatPlata = fixture.IdStatPlata, LunaAn = new DateTime(2019, 1, 1) });
+            Exception eroare = Verificare("validareDataAccident", null);
+
+            Assert.True(eroare is EduSalException && eroare.Message.Contains("Ionescu Maria"), eroare?.ToString());
+        }
+
+        // The June 2019 check (VerificaPontaj_EncadrariG338_2018_Studii_Art2) excuses a teacher
+        // only by a certificate that overlaps the suspended period, 18 to 30 June, whichever of
+        // the teacher's certificates it is.
+        [Fact]
+        public void TheJune2019CheckExcusesATeacherOnlyByACertificateOfTheSuspendedPeriod()
+        {
+            Globals.SetStatPersonal(new StatePersonalRow { LunaAn = new DateTime(2019, 6, 1) });
+            var martie = new Compute.Row.StatPlata.CertificateMedicaleRow { PerioadaDeLa = new DateTime(2019, 3, 4), PerioadaPanaLa = new DateTime(2019, 3, 8) };
+            var iunie = new Compute.Row.StatPlata.CertificateMedicaleRow { PerioadaDeLa = new DateTime(2019, 6, 20), PerioadaPanaLa = new DateTime(2019, 6, 25) };
+
+            Exception eroare = Verificare("VerificaPontaj_EncadrariG338_2018_Studii_Art2", 1, martie);
+            Assert.True(eroare is EduSalException && eroare.Message.Contains("Ionescu Maria"), eroare?.ToString());
+            Assert.Null(Verificare("VerificaPontaj_EncadrariG338_2018_Studii_Art2", 1, martie, iunie));
+        }
+
         public void Dispose()
         {
             window.Dispose();
@@ -272,7 +301,7 @@ namespace WinSal.Tests
         /// A person of the month that the sending's checks accept, as the person editor's data
         /// mapper inserts one.
         /// </summary>
-        private void Persoana(string nume, string cnp, decimal drepturi)
+        private PersoaneRow Persoana(string nume, string cnp, decimal drepturi)
         {
             // A contractual employee on a full norm, whose pay line is computed (PayStatementTests).
             PersoaneRow persoana = DeclarationFixture.Contractual(month.IdStatPersonal, month.LunaAn, nume, cnp, drepturi);
@@ -284,6 +313,44 @@ namespace WinSal.Tests
             persoana.IdNomModPlata = 1;
             persoana.DrepturiCuvenite = drepturi;
             new PersoaneDataMapper().Add(persoana, false);
+            return persoana;
+        }
+
+        /// <summary>
+        /// A check of the pay statement's sending on one teacher (category 1, with the leadership
+        /// function given) of the statement's funding lines, with a timesheet of working days only
+        /// (no contract, request nor responsible) and the certificates given: the error it raises,
+        /// or null.
+        /// </summary>
+        private Exception Verificare(string verificare, int? functieConducere, params Compute.Row.StatPlata.CertificateMedicaleRow[] certificate)
+        {
+            PersoaneRow persoana = Persoana("Ionescu", "2800101400011", 4200m);
+            var cerere = new Compute.Sender.RequestStatPlataSender { StatPlata = new StatePlataRow { IDStatPlata = fixture.IdStatPlata } };
+            cerere.Incadrari.Add(new StatPlataDetaliiRow { IDPersoana = persoana.IDPersoana, IDStatPlataIncadrare = 1, IDNomCategorieAngajare = 1, IdNomFunctieConducere = functieConducere });
+            var linii = new List<StatPlataDetaliiSursaFinantareRow> { new StatPlataDetaliiSursaFinantareRow { IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IDStatPlataIncadrare = 1 } };
+            var persoane = new Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer> { [persoana.IDPersoana] = new RequestStatPlataSenderManager.PersoanaContainer { NumePrenume = "Ionescu Maria", PersoanaGuid = persoana.PersoanaGuid, IdNomTipSalariat = 1 } };
+            foreach (Compute.Row.StatPlata.CertificateMedicaleRow certificat in certificate)
+            {
+                certificat.PersoanaGuid = persoana.PersoanaGuid;
+            }
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            try
+            {
+                new PontajManager().Insert(new Compute.Pontaj.PontajRow(fixture.IdStatPlata, persoana.IDPersoana, 1, 21, 1m, 1) { ZileLucrate = 21, PersoanaGuid = persoana.PersoanaGuid }, dataAccess);
+                typeof(RequestStatPlataSenderManager).GetMethod(verificare, BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { cerere, linii, persoane, certificate.ToList() });
+                return null;
+            }
+            catch (TargetInvocationException e)
+            {
+                return e.InnerException;
+            }
+            finally
+            {
+                new PontajManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
+                wrapper.CloseConnection();
+            }
         }
 
         /// <summary>

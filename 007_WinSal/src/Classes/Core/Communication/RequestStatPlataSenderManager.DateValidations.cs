@@ -48,10 +48,9 @@ namespace WinSal.Classes.Core.Communication
 						// Only contracts with IDNomCategorieAngajare 1 are checked.
 						if (incadrareStatPlataDetaliiRow.IDNomCategorieAngajare == 1)
 						{
-							// IdNomFunctieConducere.Value throws InvalidOperationException when
-							// the value is null. Listed leadership functions are left out of the
-							// check.
-							if (!listaIduri.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+							// Listed leadership functions are left out of the check; a line with
+							// no leadership function (null) is checked.
+							if (!listaIduri.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.GetValueOrDefault()))
 							{
 								// The timesheet row is found by the person on the contract line.
 								// The certificates are filtered by item.IDPersoana, the person on
@@ -147,7 +146,7 @@ namespace WinSal.Classes.Core.Communication
 							// Employee type 1000 is skipped.
 							if (listaPersoane[item.IDPersoana].IdNomTipSalariat != 1000)
 							{
-								if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+								if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.GetValueOrDefault()))
 								{
 									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 									if (pontajRow != null)
@@ -244,7 +243,7 @@ namespace WinSal.Classes.Core.Communication
 						{
 							if (listaPersoane[item.IDPersoana].IdNomTipSalariat != 1000)
 							{
-								if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+								if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.GetValueOrDefault()))
 								{
 									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 									if (pontajRow != null)
@@ -341,7 +340,7 @@ namespace WinSal.Classes.Core.Communication
 								// condition, so it is always true here.
 								if (listaPersoane[item.IDPersoana].IdNomTipSalariat != 1000)
 								{
-									if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+									if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.GetValueOrDefault()))
 									{
 										PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 										if (pontajRow != null)

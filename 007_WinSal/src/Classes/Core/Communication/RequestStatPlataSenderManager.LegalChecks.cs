@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.Communication
                     )
                     continue;
 
-                if (RequestStatPlataSenderManager.ExceptionEmploymentIDs.Contains((int)inc.IdNomFunctieConducere)) //562857 exceptie suplimentara pt vicedir prof catedra
+                if (RequestStatPlataSenderManager.ExceptionEmploymentIDs.Contains(inc.IdNomFunctieConducere.GetValueOrDefault())) //562857 exceptie suplimentara pt vicedir prof catedra
                     continue;
 
                 var p = lstPontaj.FirstOrDefault(x => x.PersoanaId == item.IDPersoana && x.IncadrareId == item.IDStatPlataIncadrare);
@@ -93,12 +93,11 @@ namespace WinSal.Classes.Core.Communication
                 var cm = lstCertificateMed.Where(x => x.PersoanaGuid == item.PersoanaGuid).OrderBy(x => x.PerioadaPanaLa).ToList();
                 if (cm.Count > 0)
                 {
-                    // Sorted by PerioadaPanaLa, only the earliest-ending certificate is tested.
-                    // Any certificate starting on or before 30 June satisfies the second
-                    // condition, so in practice nearly any certificate excuses the person.
-                    if ((cm[0].PerioadaPanaLa >= dataMinimaPerioadeLa) ||
-                        (cm[0].PerioadaDeLa <= dataMaximaPerioadeDeLa)
-                        )
+                    // A certificate of the person that overlaps the suspended period (ends on or
+                    // after 18 June and starts on or before 30 June) excuses the person.
+                    if (cm.Any(x => (x.PerioadaPanaLa >= dataMinimaPerioadeLa) &&
+                        (x.PerioadaDeLa <= dataMaximaPerioadeDeLa)
+                        ))
                         continue;
                 }
 
@@ -167,7 +166,7 @@ namespace WinSal.Classes.Core.Communication
                 {
                     if (inc.IDNomCategorieAngajare != 1)
                         continue; // nu e didactic
-                    if (RequestStatPlataSenderManager.ExceptionEmploymentIDs.Contains((int)inc.IdNomFunctieConducere))
+                    if (RequestStatPlataSenderManager.ExceptionEmploymentIDs.Contains(inc.IdNomFunctieConducere.GetValueOrDefault()))
                         continue; // e director, directorcj - art 2.2 - 605041	605042	605043 606588 - datele despre certif medical nu exista
                 }
 

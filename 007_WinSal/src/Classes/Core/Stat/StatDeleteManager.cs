@@ -41,14 +41,14 @@ namespace WinSal.Classes.Core.Stat
             // The Init calls below load their data before the transaction begins.
             Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 10);
 
-            StatePersonalDeleteManager statPersonalDeleteManager = StatePersonalDeleteManager.Init(_statPersonalId);
-            
-            StatePlataDeleteManager statPlataDeleteManager = _statPlataId > 0 ? StatePlataDeleteManager.Init(_statPlataId, false) : null; //poate sa nu existe statul de plata
-            StateAvansDeleteManager statAvansDeleteManager = _statAvansId > 0 ? StateAvansDeleteManager.Init(_statAvansId) : null;
-
             ISqlWrapper SqlWrapper = null;
             try
             {
+                StatePersonalDeleteManager statPersonalDeleteManager = StatePersonalDeleteManager.Init(_statPersonalId);
+
+                StatePlataDeleteManager statPlataDeleteManager = _statPlataId > 0 ? StatePlataDeleteManager.Init(_statPlataId, false) : null; //poate sa nu existe statul de plata
+                StateAvansDeleteManager statAvansDeleteManager = _statAvansId > 0 ? StateAvansDeleteManager.Init(_statAvansId) : null;
+
                 SqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 SqlWrapper.BeginTransaction();
                 DataAccess dAccess = new DataAccess(SqlWrapper);
