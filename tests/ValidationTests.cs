@@ -224,6 +224,20 @@ namespace WinSal.Tests
             Assert.Null(Verificare("VerificaPontaj_EncadrariG338_2018_Studii_Art2", 1, martie, iunie));
         }
 
+        // The February 2019 check (validareDataDiabet) likewise, by a certificate that overlaps
+        // its window, 4 to 8 February.
+        [Fact]
+        public void TheFebruary2019CheckExcusesATeacherOnlyByACertificateOfItsWindow()
+        {
+            Globals.SetStatPlata(new StatePlataRow { IDStatPlata = fixture.IdStatPlata, LunaAn = new DateTime(2019, 2, 1) });
+            var ianuarie = new Compute.Row.StatPlata.CertificateMedicaleRow { PerioadaDeLa = new DateTime(2019, 1, 14), PerioadaPanaLa = new DateTime(2019, 1, 18) };
+            var februarie = new Compute.Row.StatPlata.CertificateMedicaleRow { PerioadaDeLa = new DateTime(2019, 2, 5), PerioadaPanaLa = new DateTime(2019, 2, 7) };
+
+            Exception eroare = Verificare("validareDataDiabet", 1, ianuarie);
+            Assert.True(eroare is EduSalException && eroare.Message.Contains("Ionescu Maria"), eroare?.ToString());
+            Assert.Null(Verificare("validareDataDiabet", 1, ianuarie, februarie));
+        }
+
         public void Dispose()
         {
             window.Dispose();

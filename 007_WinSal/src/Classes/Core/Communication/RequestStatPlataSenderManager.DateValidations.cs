@@ -166,25 +166,12 @@ namespace WinSal.Classes.Core.Communication
 
 												if (personaCertificatMedical.Count > 0)
 												{
-													if (personaCertificatMedical[0].PerioadaPanaLa != null)
+													// The person is excused by a certificate that overlaps
+													// the window: it ends on or after 4 Feb 2019 and starts
+													// on or before 8 Feb 2019.
+													if (personaCertificatMedical.Any(t => t.PerioadaPanaLa >= accidentDataAutomateLimit && t.PerioadaDeLa <= accidentDataAutomateLimitPanaLa))
 													{
-														// Here the ordering is by PerioadaPanaLa, so index 0
-														// is the certificate that ends first. The person is
-														// excused if it ends on or after 4 Feb 2019, or if
-														// it starts on or before 8 Feb 2019. Either test
-														// alone is enough to skip them.
-														if (personaCertificatMedical[0].PerioadaPanaLa >= accidentDataAutomateLimit)
-														{
-															continue;
-														}
-													}
-
-													if (personaCertificatMedical[0].PerioadaDeLa != null)
-													{
-														if (personaCertificatMedical[0].PerioadaDeLa <= accidentDataAutomateLimitPanaLa)
-														{
-															continue;
-														}
+														continue;
 													}
 												}
 
@@ -259,20 +246,10 @@ namespace WinSal.Classes.Core.Communication
 
 												if (personaCertificatMedical.Count > 0)
 												{
-													if (personaCertificatMedical[0].PerioadaPanaLa != null)
+													// Excused by a certificate that overlaps the window.
+													if (personaCertificatMedical.Any(t => t.PerioadaPanaLa >= accidentDataAutomateLimit && t.PerioadaDeLa <= accidentDataAutomateLimitPanaLa))
 													{
-														if (personaCertificatMedical[0].PerioadaPanaLa >= accidentDataAutomateLimit)
-														{
-															continue;
-														}
-													}
-
-													if (personaCertificatMedical[0].PerioadaDeLa != null)
-													{
-														if (personaCertificatMedical[0].PerioadaDeLa <= accidentDataAutomateLimitPanaLa)
-														{
-															continue;
-														}
+														continue;
 													}
 												}
 
@@ -359,20 +336,10 @@ namespace WinSal.Classes.Core.Communication
 
 													if (personaCertificatMedical.Count > 0)
 													{
-														if (personaCertificatMedical[0].PerioadaPanaLa != null)
+														// Excused by a certificate that overlaps the window.
+														if (personaCertificatMedical.Any(t => t.PerioadaPanaLa >= accidentDataAutomateLimit && t.PerioadaDeLa <= accidentDataAutomateLimitPanaLa))
 														{
-															if (personaCertificatMedical[0].PerioadaPanaLa >= accidentDataAutomateLimit)
-															{
-																continue;
-															}
-														}
-
-														if (personaCertificatMedical[0].PerioadaDeLa != null)
-														{
-															if (personaCertificatMedical[0].PerioadaDeLa <= accidentDataAutomateLimitPanaLa)
-															{
-																continue;
-															}
+															continue;
 														}
 													}
 
