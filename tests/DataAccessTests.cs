@@ -5,6 +5,8 @@ using System.IO;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Forms.DBRepair;
 using WinSal.Classes.Updaters;
@@ -15,7 +17,9 @@ namespace WinSal.Tests
 {
     // The data layer: rows of a table schema written by DataAccess and read by DataAccessReader,
     // through the program's SQL CE wrapper, on a database file made as the program makes one and
-    // a table made by the program's own upgrade steps.
+    // a table made by the program's own upgrade steps; and the transactions the managers share
+    // through ContextManager, on the declarations' school file.
+    [Collection("Declarations")]
     public class DataAccessTests
     {
         private const string Password = "test";
@@ -160,6 +164,37 @@ namespace WinSal.Tests
                 foreach (string copy in Directory.GetFiles(Path.GetTempPath(), Path.GetFileNameWithoutExtension(file) + "*"))
                 {
                     File.Delete(copy);
+                }
+            }
+        }
+
+        // The ContextManager instances of a thread share one transaction (EntityManager.DbRegion
+        // makes one per call): one made before the transaction began and never joined to it ends
+        // nothing when it is disposed, so what the outer scope writes afterwards is rolled back with
+        // the transaction.
+        [Fact]
+        public void AContextMadeBeforeTheTransactionDoesNotEndItWhenDisposed()
+        {
+            var row = new NomConturiBeneficiarRow { NumeBeneficiar = "Beneficiar tset", Cont = "RO49TSET1B31007593840000", CodFiscal = "4711" };
+            try
+            {
+                using (var outer = new ContextManager())
+                {
+                    var earlier = new ContextManager();
+                    outer.BeginTransaction();
+                    earlier.Dispose();
+
+                    row.IdContBeneficiar = (int)outer.DataAccess.Insert(new NomConturiBeneficiarSchema(), row).Value;
+                    outer.Failed();
+                }
+
+                Assert.Null(new NomConturiBeneficiarManager().TrySelect(row.IdContBeneficiar));
+            }
+            finally
+            {
+                using (var context = new ContextManager())
+                {
+                    context.DataAccess.Delete("NomConturiBeneficiar", "IdContBeneficiar", row.IdContBeneficiar);
                 }
             }
         }

@@ -34,8 +34,9 @@ namespace WinSal.Classes.Core
         [ThreadStatic] private static Dictionary<Type, Dictionary<int, IRow>> updateEntities;
         [ThreadStatic] private static Dictionary<Type, Dictionary<int, IRow>> deleteEntities;
         /// <summary>
-        /// Guards against one instance adding to depth twice when BeginTransaction is called again
-        /// on it.
+        /// Set when this instance joins the transaction (adds to depth); guards against it adding
+        /// twice when BeginTransaction is called again on it, and lets only a joined instance take
+        /// depth back in Dispose.
         /// </summary>
         private bool isDisposed;
 
@@ -368,11 +369,10 @@ namespace WinSal.Classes.Core
 
         public void Dispose()
         {
-            // An instance disposed without a running transaction only lowers counter.
-            if (this.TransactionStarted)
+            // An instance disposed without a running transaction, or one that never joined it
+            // (created before it began), only lowers counter.
+            if (this.TransactionStarted && isDisposed)
             {
-                // Every instance on the thread decrements depth here while a transaction runs,
-                // including those created before BeginTransaction was called.
                 depth--;
                 if (depth == 0)
                 {
