@@ -143,8 +143,8 @@ namespace WinSal.Classes.Core.DataExport
 
         /// <summary>
         /// Saves the template by replacing its fields: the old fields are deleted and the current
-        /// list is inserted again. Fields removed in the editor disappear this way, and the field
-        /// ids change.
+        /// list is inserted again, all in the template's one transaction. Fields removed in the
+        /// editor disappear this way, and the field ids change.
         /// </summary>
         void Update(ExportTemplateRow row)
         {
@@ -161,7 +161,7 @@ namespace WinSal.Classes.Core.DataExport
                 dAcess.Update(this._objSchema, row);
 
                 // stergere template fields
-                manager.DeleteByTemplate(row.IdTemplate);
+                dAcess.Delete(objSchemaCampuri.TableName, objSchemaCampuri.TemplateId.ColumnName, row.IdTemplate);
 
                 foreach (var templateField in row.TemplateFields)
                 {
