@@ -664,6 +664,30 @@ namespace WinSal.Tests
             wrapper.CloseConnection();
         }
 
+        // The beneficiary accounts' search by account (NomConturiBeneficiarManager.Search), as a
+        // check for a duplicate account makes it: with the edited row's id left out, each filter
+        // is one more condition of the one query.
+        [Fact]
+        public void BeneficiaryAccountSearchTakesTheAccountAndTheIdToLeaveOut()
+        {
+            var manager = new NomConturiBeneficiarManager();
+            var cont = new NomConturiBeneficiarRow { NumeBeneficiar = "Beneficiar tset", Cont = "RO49TSET1B31007593840000", CodFiscal = "4711" };
+            manager.Insert(cont);
+            try
+            {
+                Assert.Equal(cont.IdContBeneficiar, manager.Search(cont.Cont, null, null).Single().IdContBeneficiar);
+                Assert.Empty(manager.Search(cont.Cont, null, cont.IdContBeneficiar));
+                Assert.Single(manager.Search(cont.Cont, cont.NumeBeneficiar, cont.IdContBeneficiar + 1));
+            }
+            finally
+            {
+                using (var context = new ContextManager())
+                {
+                    context.DataAccess.Delete("NomConturiBeneficiar", "IdContBeneficiar", cont.IdContBeneficiar);
+                }
+            }
+        }
+
         // A template is added ("Adaugă": FrmExportTemplateEdit), exported to a file
         // ("Exportă"), deleted ("Şterge") and imported back from the file ("Importă"): the template
         // and its fields come back from the file as they were saved.

@@ -41,8 +41,8 @@ namespace WinSal.Classes.Core.Nomenclatures
         }
 
         /// <summary>
-        /// Each non-empty filter adds its own " WHERE ..." fragment, and the reader is left to join
-        /// them; the order here is not a priority. Quotes are doubled, so "O'Neil" is sent as
+        /// Each non-empty filter adds its own " AND ..." condition, which the reader appends to its
+        /// WHERE; the order here is not a priority. Quotes are doubled, so "O'Neil" is sent as
         /// 'O''Neil'. Null or empty strings and a null skipId add no filter.
         /// </summary>
         public List<NomConturiBeneficiarRow> Search(string exactName, string likeName, string numeBeneficiar, int? skipId, int? top)
@@ -51,26 +51,26 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             if (!string.IsNullOrEmpty(numeBeneficiar))
             {
-                whereParts.Add(" WHERE " + _schema.NumeBeneficiar.ColumnName + " = '" + numeBeneficiar.Replace("'", "''") + "' ");
+                whereParts.Add(" AND " + _schema.NumeBeneficiar.ColumnName + " = '" + numeBeneficiar.Replace("'", "''") + "' ");
             }
 
             if (!string.IsNullOrEmpty(exactName))
             {
-                whereParts.Add(" WHERE " + _schema.Cont.ColumnName + " = '" + exactName.Replace("'", "''") + "' ");
+                whereParts.Add(" AND " + _schema.Cont.ColumnName + " = '" + exactName.Replace("'", "''") + "' ");
             }
 
             // likeName is passed as given with no wildcards added, so a caller wanting a prefix
             // match must add "%" itself.
             if (!string.IsNullOrEmpty(likeName))
             {
-                whereParts.Add(" WHERE " + _schema.Cont.ColumnName + " LIKE '" + likeName.Replace("'", "''") + "' ");
+                whereParts.Add(" AND " + _schema.Cont.ColumnName + " LIKE '" + likeName.Replace("'", "''") + "' ");
             }
 
             // skipId leaves one row out, so a check that an account already exists can ignore the
             // row being edited.
             if (skipId.HasValue)
             {
-                whereParts.Add(" WHERE " + _schema.IdContBeneficiar.ColumnName + " <> " + skipId.Value);
+                whereParts.Add(" AND " + _schema.IdContBeneficiar.ColumnName + " <> " + skipId.Value);
             }
 
             var reader = new DataAccessReader<NomConturiBeneficiarRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
