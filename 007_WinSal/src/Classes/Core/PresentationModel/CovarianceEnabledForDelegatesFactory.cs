@@ -11,20 +11,17 @@ namespace WinSal.Classes.Core.PresentationModel
         public static ICovarianceEnabledForDelegates GetCovarianceInterface(Type functorTypeArgument)
         {
             ICovarianceEnabledForDelegates covarianceInterface;
-            // The first lookup takes no lock so cached types return fast; the second, inside the
-            // lock, keeps two threads from both creating an entry.
-            if (!_covarianceDictionary.TryGetValue(functorTypeArgument, out covarianceInterface))
+            // The lookup and the insert both run under the lock, as the cache is a plain
+            // Dictionary; it also keeps two threads from both creating an entry.
+            lock (_dictionaryLock)
             {
-                lock (_dictionaryLock)
+                if (!_covarianceDictionary.TryGetValue(functorTypeArgument, out covarianceInterface))
                 {
-                    if (!_covarianceDictionary.TryGetValue(functorTypeArgument, out covarianceInterface))
-                    {
-                        // Creates one CovarianceEnabledForDelegates<T> per type argument, and it
-                        // is cached for the life of the process.
-                        _covarianceDictionary[functorTypeArgument] =
-                            covarianceInterface =
-                            Activator.CreateInstance(typeof (CovarianceEnabledForDelegates<>).MakeGenericType(functorTypeArgument)) as ICovarianceEnabledForDelegates;
-                    }
+                    // Creates one CovarianceEnabledForDelegates<T> per type argument, and it
+                    // is cached for the life of the process.
+                    _covarianceDictionary[functorTypeArgument] =
+                        covarianceInterface =
+                        Activator.CreateInstance(typeof (CovarianceEnabledForDelegates<>).MakeGenericType(functorTypeArgument)) as ICovarianceEnabledForDelegates;
                 }
             }
             return covarianceInterface;

@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.PresentationModel
         }
 
         /// <summary>
-        /// Double-checked lookup: the first TryGetValue runs without the lock, the second under it,
+        /// The lookup and the insert both run under the lock, as the cache is a plain Dictionary,
         /// so two threads racing on the same type build the generic type only once. For
         /// typeArgument int and genericDefinition Func&lt;&gt;, the cached result is
         /// Func&lt;int&gt;.
@@ -50,14 +50,11 @@ namespace WinSal.Classes.Core.PresentationModel
         private static Type GetCachedGenericType(object cacheLock, Type genericDefinition, Type typeArgument, Dictionary<Type, Type> cache)
         {
             Type result;
-            if (!cache.TryGetValue(typeArgument, out result))
+            lock (cacheLock)
             {
-                lock (cacheLock)
+                if (!cache.TryGetValue(typeArgument, out result))
                 {
-                    if (!cache.TryGetValue(typeArgument, out result))
-                    {
-                        cache[typeArgument] = result = genericDefinition.MakeGenericType(typeArgument);
-                    }
+                    cache[typeArgument] = result = genericDefinition.MakeGenericType(typeArgument);
                 }
             }
 
