@@ -240,6 +240,35 @@ namespace WinSal.Tests
             Assert.Equal(new decimal?[] { 140m, 140m }, valori.Total.SurseDeFinantare.Select(sf => sf.Incadrare.TotalRetineri));
         }
 
+        // "Sincronizare" on a corrected pay statement (UCRectificativ) recomputes its lines and clears its
+        // differences statement before writing again the differences that remain: the contributions an
+        // earlier sync wrote there go with the rest, and the corrected statement keeps its own.
+        [Fact]
+        public void SyncingACorrectedStatementClearsItsDifferencesStatementsContributions()
+        {
+            StatePlataRow plata = new StatePlataInitManager().Init(month.IdStatPersonal, 23, TipStatDePlata.Normal);
+            var dataAccess = new DataAccess(new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true));
+            StatePlataRow diferente = new StatePlataRow(23, month.IdStatPersonal, 1, TipStatDePlata.StatDeDiferente) { LunaAn = Luna };
+            new StatePlataManager().Insert(diferente, dataAccess);
+            dataAccess.Insert(new StatePlataVersiuniSchema(), new StatePlataVersiuneRow(diferente.IDStatPlata, 1, 1));
+            try
+            {
+                new StatPlataContributiiManager().Insert(new StatPlataDetaliiRow { IDStatPlata = diferente.IDStatPlata, IDPersoana = IdPersoana("Ionescu"), Pensie = 250m }, dataAccess);
+                plata.TipStatPlata = (int)TipStatDePlata.Rectificativ;
+                plata.StatDiferenteId = diferente.IDStatPlata;
+
+                new WinSal.Classes.Core.StatPlata.StatPlataRectificativSyncManager().Sync(plata);
+
+                Assert.True(answers.Messages.Count == 0, answers.Report());
+                Assert.Empty(new StatPlataContributiiManager().Search(null, diferente.IDStatPlata));
+                AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
+            }
+            finally
+            {
+                StatePlataDeleteManager.Init(diferente.IDStatPlata, false).Delete();
+            }
+        }
+
         public void Dispose()
         {
             foreach (StatePersonalRow row in new StatePersonalManager().Search(Luna.Month, Luna.Year))

@@ -332,7 +332,7 @@ namespace WinSal.Classes.Core.StatPlata
 
         private void DeleteStatData( int StatPlataId, bool saveDifPrimaZi, IDataAccess dataAccess )
         {
-            new StatPlataContributiiManager().DeleteByStatPlata( StatPlata.IDStatPlata, dataAccess );
+            new StatPlataContributiiManager().DeleteByStatPlata( StatPlataId, dataAccess );
             new ValoriRealizateManager().DeleteByStatPlata( StatPlataId, dataAccess );
 
             if ( saveDifPrimaZi )
