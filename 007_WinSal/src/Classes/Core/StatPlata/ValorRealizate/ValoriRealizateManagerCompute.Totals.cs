@@ -31,7 +31,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 incadrareContainer.Incadrare = ComputeUtil.CloneItem<global::Compute.StatPlataDetaliiRow, StatPlataDetaliiSursaFinantareRow>(incadrare);
                 ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).Pontaj = ComputeUtil.CloneItem<global::Compute.Pontaj.PontajRow>(((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).Pontaj);
                 ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).SursaFinantare = NomSursaFinantareManager.ExtractSursaFinantareName(incadrare.IdNomSursaFinantare, FileManager.GetFilePath(EdusalConstants.SURSA_FINAIANTARE, LocalizationLanguages.Romanian));
-                ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).CategorieInvatamant = NomCategorieInvatamantManager.ExtractCategorieInvatamantName(incadrare.IdNomCategorieInvatamant, FileManager.GetFilePath(EdusalConstants.SURSA_FINAIANTARE, LocalizationLanguages.Romanian));
+                ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).CategorieInvatamant = NomCategorieInvatamantManager.ExtractCategorieInvatamantName(incadrare.IdNomCategorieInvatamant, Globals.GetCategoriiInvatamant());
                 incadrareContainer.Incadrare.EsteIncadrareaPrincipala = incadrare.TipIncadrare == (int)DefTipIncadrare.Principala;
                 ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).CategorieInvatamantId = incadrare.IdNomCategorieInvatamant;
                 ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).CumulPlataCuOraRealizat = ((StatPlataDetaliiSursaFinantareRow)(incadrareContainer.Incadrare)).TotalDrepturiPlataCuOra;
