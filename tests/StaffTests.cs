@@ -556,6 +556,59 @@ namespace WinSal.Tests
             }
         }
 
+        // A person imported from a file whose latest month is 05/2023 comes through the months up
+        // to the open one: June 2023's rules give the person the grid salary in force from that
+        // month (the grid row comes to a school by update, so the test puts it there).
+        [Fact]
+        public void APersonImportedFromAnEarlierMonthTakesTheGridOfTheMonthsSince()
+        {
+            string sursa = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".stat.sdf");
+            Date(d => d.ExecuteNonQuery("INSERT INTO NomSalariuGrilaOug57Values(ID, IDNomCategorieAngajare, IDNomFunctie, IDNomGradDidactic, IDNomStudii, IDNomVechimeInvatamant, Gradatie0, DeLa) VALUES (9047, 1, 1, 1, 1, 1, 5000, '2023-06-01')"));
+            try
+            {
+                File.Copy(Constants.DATABASE_FILENAME, sursa);
+                Date(date =>
+                {
+                    date.ExecuteNonQuery("UPDATE EduSal_StatePersonal SET LunaAn = '2023-04-01' WHERE IdStatPersonal <> " + month.IdStatPersonal);
+                    date.ExecuteNonQuery("UPDATE EduSal_StatePersonal SET LunaAn = '2023-05-01' WHERE IdStatPersonal = " + month.IdStatPersonal);
+                    PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(month.IdStatPersonal, new DateTime(2023, 5, 1));
+                    persoana.Nume = "Albu";
+                    persoana.Prenume = "Ion";
+                    persoana.CNP = "1790202400022";
+                    persoana.CodAngajat = "300";
+                    persoana.PersoanaGuid = Guid.NewGuid();
+                    persoana.IDNomCategorieAngajare = 1;
+                    persoana.IDNomFunctie = 1;
+                    persoana.IDNomGradDidactic = 1;
+                    persoana.IDNomStudii = 1;
+                    persoana.IDNomVechimeInvatamantL153 = 1;
+                    persoana.IdNomGradatie = 0;
+                    persoana.SalariuGrilaOUG57 = 4000m;
+                    new PersoaneDataMapper().Insert(persoana, date, false);
+                }, sursa);
+
+                ValidationTests.AnswerFileDialog(dialogs, sursa);
+                dialogs.On<FrmPersoaneImporta>(form =>
+                {
+                    DeclarationFixture.Field<Button>(form, "btnImporta").PerformClick();
+                    if (form.Visible)
+                    {
+                        form.Close();
+                    }
+                });
+                DeclarationFixture.Field<SalButton>(tab, "m_ButtonImporta").PerformClick();
+
+                PersoaneRow importata = new PersoaneManager().Search(month.IdStatPersonal).SingleOrDefault();
+                Assert.True(importata != null, dialogs.Report());
+                Assert.Equal(5000m, importata.SalariuGrilaOUG57);
+            }
+            finally
+            {
+                Date(d => d.ExecuteNonQuery("DELETE FROM NomSalariuGrilaOug57Values WHERE ID = 9047"));
+                File.Delete(sursa);
+            }
+        }
+
         // Încadrare › category "Personal Contractual": the editor reads the chosen function's
         // non-teaching grid values with no error. The grid's rows, the seniority bonus steps and the
         // unit type come to a school by update and settings (README), so the test puts them there.

@@ -121,6 +121,16 @@ namespace WinSal.Classes.Core.StatePersonal
         public void ComputePersoanaContainer(DateTime lunaAnDinCareSaImportat, List<ParametriCalculRow> parametriDeCalcul)
         {
             List<Init.IStatPersonalCustomInit> wrkList = new List<WinSal.Classes.Core.StatePersonal.Init.IStatPersonalCustomInit>();
+            // The rules of each month after the one imported from, up to the current month, in
+            // order; a month without rules of its own (LunaAn MinValue) adds none.
+            for (DateTime luna = lunaAnDinCareSaImportat.AddMonths(1); luna <= Globals.GetStatPersonal().LunaAn; luna = luna.AddMonths(1))
+            {
+                Init.IStatPersonalCustomInit customInit = StatPersonalCustomInitManager.InitCustomManager(luna);
+                if (customInit.LunaAn != DateTime.MinValue)
+                {
+                    wrkList.Add(customInit);
+                }
+            }
 
             foreach (var wrkItem in wrkList)
             {
