@@ -290,6 +290,33 @@ namespace WinSal.Tests
             Assert.True(master != null && master.Rows.Count > 0, dialogs.Report());
         }
 
+        // A pay statement approved in its first version keeps its own state on the reports' header
+        // (GetRaportStatPlata) when another statement's version is stored after it: the state is
+        // taken from the statement whose differences statement it is, and this one is none's.
+        [Fact]
+        public void AnApprovedPayStatementsHeaderKeepsItsOwnStateAfterAnotherStatementsVersion()
+        {
+            object stare = null;
+            OnPaidMonth(fixture, () =>
+            {
+                StatePlataRow plata = Globals.GetStatPlata();
+                new StatePlataManager().UpdateStatus(plata.IDStatPlata, Util.StatusStat.Aprobat, Util.TipTrimitere.Online);
+                var dataAccess = new DataAccess(new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true));
+                StatePlataRow alta = new StatePlataRow(23, plata.IDStatPersonal, 1, TipStatDePlata.StatDeDiferente) { LunaAn = plata.LunaAn };
+                new StatePlataManager().Insert(alta, dataAccess);
+                dataAccess.Insert(new StatePlataVersiuniSchema(), new StatePlataVersiuneRow(alta.IDStatPlata, 1, 1));
+                try
+                {
+                    stare = new StatePlataManager().GetRaportStatPlata(plata.IDStatPlata, 0).Rows[0]["Stare"];
+                }
+                finally
+                {
+                    StatePlataDeleteManager.Init(alta.IDStatPlata, false).Delete();
+                }
+            });
+            Assert.Equal(3, Convert.ToInt32(stare));
+        }
+
         // The allowance reports keep the rows whose payment-type code is theirs: a row holds the
         // code of its allowance when it pays one.
         [Fact]

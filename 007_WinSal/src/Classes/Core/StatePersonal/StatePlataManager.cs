@@ -173,21 +173,20 @@ namespace WinSal.Classes.Core.StatePersonal
             // throw before this point.
             if ((int)stateTable.Rows[0]["Stare"] == 3)
             {
-                // The format string uses only placeholders 0 to 3, so the remaining arguments are
-                // ignored and the filter compares the version id column to a column name, not to
-                // the id value.
-                string sqlQuery2 = string.Format("SELECT spv.{0} as Stare FROM {1} as [spv] WHERE [spv].[{2}] = {3}",
+                // The versions of the statement whose differences statement this one is.
+                string sqlQuery2 = string.Format("SELECT spv.{0} as Stare FROM {1} as [spv] WHERE [spv].[{2}] = (SELECT [{3}] FROM [{4}] WHERE [{5}] = @id)",
                                                     statePlataVersiuniSchema.Stare.ColumnName,
                                                     statePlataVersiuniSchema.TableName,
                                                     statePlataVersiuniSchema.IDStatPlata.ColumnName,
                                                     statePlataSchema.IDStatPlata.ColumnName,
                                                     statePlataSchema.TableName,
-                                                    statePlataSchema.StatDiferenteId.ColumnName,
-                                                    idStatPlata);
-                DataTable aux2 = cda.ExecuteQuery(sqlQuery2);
+                                                    statePlataSchema.StatDiferenteId.ColumnName);
+                DataTable aux2 = cda.ExecuteQuery(sqlQuery2, new Dictionary<string, object> { { "@id", idStatPlata } });
                 // The last returned row's state replaces the value on the first row of the result,
-                // which is then returned with every other column unchanged.
-                stateTable.Rows[0]["Stare"] = aux2.Rows[aux2.Rows.Count - 1]["Stare"];
+                // which is then returned with every other column unchanged. A statement that is no
+                // statement's differences statement keeps its own state.
+                if (aux2.Rows.Count > 0)
+                    stateTable.Rows[0]["Stare"] = aux2.Rows[aux2.Rows.Count - 1]["Stare"];
                 return stateTable;
             }
 
