@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
@@ -92,6 +94,25 @@ namespace WinSal.Tests
 
             Assert.Equal(500.5m, shownAgain);
             Assert.Equal(500.5m, new TaxeManager().Search(fixture.IdStatPlata, 0, null)[0].BazaCalculVarsamintePersHandicap);
+        }
+
+        // The total's tax computation (as the recap window does with no saved recap) gives the
+        // total row and then a row of the total for each education category: a category's row
+        // keeps source 0 and its category, and takes no funding source's pay (here source 2's, in
+        // category 1).
+        [Fact]
+        public void TheTotalsCategoryRowsTakeTheirCategoryNotAFundingSource()
+        {
+            fixture.SelectWorkingMonth();
+            var total = (StatPlataDetaliiSursaFinantareRow)DeclarationFixture.Zeroed(new StatPlataDetaliiSursaFinantareRow { IDPersoana = 1, IDStatPlataIncadrare = 0, IdNomSursaFinantare = 0, CategorieInvatamantId = 0, IdNomTipSalariat = 3 });
+            var sursa = (StatPlataDetaliiSursaFinantareRow)DeclarationFixture.Zeroed(new StatPlataDetaliiSursaFinantareRow { IDPersoana = 1, IDStatPlataIncadrare = 0, IdNomSursaFinantare = 2, CategorieInvatamantId = 1, IdNomTipSalariat = 3 });
+            total.VenitBrut = sursa.VenitBrut = 3000m;
+
+            var taxe = new TaxeManager().CalculeazaTaxe(fixture.IdStatPersonal, new List<StatPlataDetaliiSursaFinantareRow> { total, sursa }, new List<Compute.Row.StatPlata.CertificateMedicaleRow>(), Globals.GetStatPlata());
+
+            Assert.Equal(Globals.GetCategoriiInvatamant().Select(c => c.Value), taxe.Skip(1).Select(t => t.CategorieInvatamantId.GetValueOrDefault()));
+            Assert.All(taxe, t => Assert.Equal(0, t.IdNomSursaFinantare));
+            Assert.All(taxe.Skip(1), t => Assert.Equal(0m, t.VenitBrut.GetValueOrDefault()));
         }
 
         // The recap's print (btnPrint_OnClick) fills its row with the employees' contributions of the

@@ -248,8 +248,8 @@ namespace WinSal.Classes.Core.Taxe {
       // The category rows use a separate helper instance.
       taxeComputeItemHelper = GetComputeTaxeHelper(false);
  foreach (INomRow categorieInvatamant in Globals.GetCategoriiInvatamant()) {
-        taxeRow = new TaxeRow(categorieInvatamant.Value, 0, sPlataRow.IDStatPlata);
-        taxeRow = CalculTaxa(taxeRow, taxeComputeItemHelper, FilterValoriRealizateList(valoriRealizate,  categorieInvatamant.Value), certificateMedicale);
+        taxeRow = new TaxeRow(0, categorieInvatamant.Value, sPlataRow.IDStatPlata);
+        taxeRow = CalculTaxa(taxeRow, taxeComputeItemHelper, FilterValoriRealizateList(valoriRealizate, 0, categorieInvatamant.Value), certificateMedicale);
         toateCategoriiRows.Add(taxeRow);
       }
       // For sheet type 2 with a parent, the death aid base is copied from the parent row with the
