@@ -930,5 +930,27 @@ namespace WinSal.Tests
                 StergeBanci("TSET", 0);
             }
         }
+
+        // A year's holiday calendar, once its days are stored, sets the working-days norm of each
+        // of its months (UCCalendarZileLibere.UpdateNormaLunara, in the calendar download's unit of
+        // work); the norm is read back per month.
+        [Fact]
+        public void TheHolidayCalendarStoresTheWorkingDaysNormOfEachMonth()
+        {
+            var manager = new SetariNormaLucratoareLunaraManager();
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            try
+            {
+                UCCalendarZileLibere.UpdateNormaLunara(2031, dataAccess);
+
+                Assert.Equal(NomCalendarZileLibereManager.GetNrZileLucratoarePeAn(2031), manager.Search(2031).OrderBy(r => r.Data).Select(r => r.ZileLucratoare));
+            }
+            finally
+            {
+                dataAccess.ExecuteNonQuery("DELETE FROM SetariNormaLucratoareLunara WHERE DATEPART(year, [Data]) = 2031");
+                wrapper.CloseConnection();
+            }
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using WinSal.Classes.DataMapper.SystemParameters.Row;
 
 namespace WinSal.Classes.DataMapper.SystemParameters.Schema
@@ -19,6 +20,12 @@ namespace WinSal.Classes.DataMapper.SystemParameters.Schema
 		public DBColumn Data;
 		public DBColumn ZileLucratoare;
 
+		public SetariNormaLucratoareLunaraSchema()
+		{
+			IdNorma = new DBColumn("IdNorma", new IntToSqlConvertor(SqlInjectionAttack.BDCheckSqlInjection), 0, true, true);
+			Data = new DBColumn("Data", new DateToSqlConvertor(SqlInjectionAttack.BDCheckSqlInjection), 0);
+			ZileLucratoare = new DBColumn("ZileLucratoare", new IntToSqlConvertor(SqlInjectionAttack.BDCheckSqlInjection), 0);
+		}
 
 		#region ITableSchema Members
 
