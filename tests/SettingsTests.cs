@@ -14,12 +14,14 @@ using WinSal.Classes.Core.Communication;
 using WinSal.Classes.Core.DataExport;
 using WinSal.Classes.Core.MultiSDF;
 using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.ConturiPlatitor;
 using WinSal.Classes.DataMapper.DataExport;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
+using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Controls;
 using WinSal.Controls.MainFrame.ManagementulSalarizarii;
@@ -949,6 +951,38 @@ namespace WinSal.Tests
             finally
             {
                 dataAccess.ExecuteNonQuery("DELETE FROM SetariNormaLucratoareLunara WHERE DATEPART(year, [Data]) = 2031");
+                wrapper.CloseConnection();
+            }
+        }
+
+        // The staff grid reads the month's posts through the UI schema
+        // (StatePlataIncadrariManager.SearchWithNoJoinUI, as StatPersonalUIManager.FillGridFromDatabase
+        // does): each post comes back with its own key, not its pay statement's.
+        [Fact]
+        public void TheStaffGridReadsEachPostWithItsOwnKey()
+        {
+            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Grila", Prenume = "Ana", CNP = "2800101123465", CodAngajat = "G01", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
+            new PersoaneDataMapper().Add(persoana, false);
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            try
+            {
+                var chei = new List<int>();
+                for (int post = 0; post < 2; post++)
+                {
+                    var incadrare = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, StatPersonalId = fixture.IdStatPersonal, IDPersoana = persoana.IDPersoana, TipIncadrare = (int)TipStatPlataDetaliuEnum.Incadrare, IncadrareGuid = Guid.NewGuid() };
+                    new StatePlataIncadrariManager().Insert(incadrare, dataAccess);
+                    chei.Add(incadrare.IDStatPlataIncadrare);
+                }
+
+                var citite = new StatePlataIncadrariManager().SearchWithNoJoinUI(null, null, fixture.IdStatPersonal, TipStatPlataDetaliuEnum.Incadrare).FindAll(r => r.IDPersoana == persoana.IDPersoana);
+
+                Assert.Equal(chei, citite.Select(r => r.IDStatPlataIncadrare).OrderBy(k => k));
+            }
+            finally
+            {
+                new StatePlataIncadrariManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
+                dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
                 wrapper.CloseConnection();
             }
         }

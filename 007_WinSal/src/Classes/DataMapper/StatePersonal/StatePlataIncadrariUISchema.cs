@@ -81,9 +81,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// </summary>
         public StatePlataIncadrariUISchema()
         {
-            // This field is built on COL_IDSTATPLATA, so it reads and writes the "IDStatPlata"
-            // column by name.
-            IDStatPlataIncadrare = new DBColumn(COL_IDSTATPLATA, new IntToSqlConvertor(false), 0, true, true);
+            IDStatPlataIncadrare = new DBColumn("IDStatPlataIncadrare", new IntToSqlConvertor(false), 0, true, true);
             IDPersoana = new DBColumn(COL_IDPERSOANA, new IntToSqlConvertor(false), 0, false, true);
             // The field is called IncadrareGuid but is bound to the PersoanaHash column through a
             // Guid converter. Keep the converter in step with that column's type.
