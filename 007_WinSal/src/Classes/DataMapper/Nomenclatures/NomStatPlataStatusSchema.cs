@@ -1,5 +1,6 @@
 using System;
 using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures
 {
@@ -28,6 +29,13 @@ namespace WinSal.Classes.DataMapper.Nomenclatures
 		/// </summary>
 		public DBColumn IDNomStatPlataStatus;
 		public DBColumn NomStatPlataStatusValue;
+
+		public NomStatPlataStatusSchema()
+		{
+			IDNomStatPlataStatus = new DBColumn("IDNomStatPlataStatus", new IntToSqlConvertor(false), 0);
+			NomStatPlataStatusValue = new DBColumn("NomStatPlataStatusValue", new StringToSqlConvertor(true), 0);
+			IDNomStatPlataStatus.Identity = true;
+		}
 
 		#region ITableSchema Members
 
