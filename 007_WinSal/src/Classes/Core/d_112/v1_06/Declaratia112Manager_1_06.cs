@@ -385,34 +385,34 @@ namespace WinSal.Classes.Core.d_112.v1_06
                     // C3.
                     if (coduriC3Rand1.Contains(codIndemnizatieFaraZero))
                     {
-                        // The counters are read back with int.Parse, so a field holding a decimal
-                        // string, such as after column 3 has received a fractional amount, makes
-                        // the next parse throw.
+                        // The counters are read back with int.Parse; the amounts are written whole by
+                        // DecimalToString10, as the declaration's integer fields require, so a fractional
+                        // allowance is rounded and the next parse still reads it.
                         dUnica.angajator.angajatorC3.C3Field11 = (int.Parse(dUnica.angajator.angajatorC3.C3Field11) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3Field12 = (int.Parse(dUnica.angajator.angajatorC3.C3Field12) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field13 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field13) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field14 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field14) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field13 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field13) + statieDobanzi + cmItem.IndemnizatieFAMBP);
+                        dUnica.angajator.angajatorC3.C3Field14 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field14) + cmItem.IndemnizatieFAMBP);
                     }
                     else if (coduriC3Rand2.Contains(codIndemnizatieFaraZero))
                     {
                         dUnica.angajator.angajatorC3.C3Field21 = (int.Parse(dUnica.angajator.angajatorC3.C3Field21) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3Field22 = (int.Parse(dUnica.angajator.angajatorC3.C3Field22) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field23 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field23) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field24 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field24) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field23 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field23) + statieDobanzi + cmItem.IndemnizatieFAMBP);
+                        dUnica.angajator.angajatorC3.C3Field24 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field24) + cmItem.IndemnizatieFAMBP);
                     }
                     else if (coduriC3Rand3.Contains(codIndemnizatieFaraZero))
                     {
                         dUnica.angajator.angajatorC3.C3Field31 = (int.Parse(dUnica.angajator.angajatorC3.C3Field31) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3Field32 = (int.Parse(dUnica.angajator.angajatorC3.C3Field32) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field33 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field33) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field34 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field34) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field33 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field33) + statieDobanzi + cmItem.IndemnizatieFAMBP);
+                        dUnica.angajator.angajatorC3.C3Field34 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field34) + cmItem.IndemnizatieFAMBP);
                     }
                     else if (coduriC3Rand4.Contains(codIndemnizatieFaraZero))
                     {
                         dUnica.angajator.angajatorC3.C3Field41 = (int.Parse(dUnica.angajator.angajatorC3.C3Field41) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3Field42 = (int.Parse(dUnica.angajator.angajatorC3.C3Field42) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field43 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field43) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3Field44 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field44) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field43 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field43) + statieDobanzi + cmItem.IndemnizatieFAMBP);
+                        dUnica.angajator.angajatorC3.C3Field44 = decMgr.DecimalToString10((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field44) + cmItem.IndemnizatieFAMBP);
                     }
                 }
             }
