@@ -22,6 +22,7 @@ using WinSal.Controls.d_112.v2_30;
 using WinSal.Forms.d_112.v2_30;
 using WinSalUtils;
 using Xunit;
+using V106 = WinSal.Classes.Core.d_112.v1_06;
 
 namespace WinSal.Tests
 {
@@ -181,6 +182,46 @@ namespace WinSal.Tests
                 setari.TarifDeRisc = tarif;
                 new SetareGeneralaManager().UpSert(setari);
                 MultiSDFManager.LoadSetariGenerale();
+            }
+        }
+
+        // The 1.06 format's employer sections as FillSpecificData joins them: PopulaTotaluri adds
+        // each certificate's allowances into C3 (whole amounts, the declaration's integer fields),
+        // then FillAnexa11FromAnexa12 writes C2's rows from the insured persons' sick leave, with
+        // C2_T6 their column-6 total.
+        [Fact]
+        public void The106DeclarationAddsFractionalAllowancesAndTotalsTheC2RowsItWrites()
+        {
+            fixture.SelectWorkingMonth();
+            var linie = DeclarationFixture.Zeroed(new StatPlataDetaliiRow { PersoanaGuid = Guid.NewGuid() });
+            var certificate = new[] { 100.4m, 200.4m }.Select(suma => new Compute.Row.StatPlata.CertificateMedicaleRow { PersoanaGuid = linie.PersoanaGuid, TipCM = 2, CodIndemnizatie = "05", IndemnnizatieFdSalarii = suma, IndemnizatieFAMBP = 0m }).ToList();
+            var d = new V106.declaratieUnica_1_06 { angajator = new V106.AngajatorType(), asigurat = new[] { new V106.AsiguratType { Items = new object[] { new V106.AsiguratDType { D_9 = Str_codBoalaSType.Item08, D_21 = "300" } } } } };
+
+            WithRiskRate(() =>
+            {
+                typeof(V106.Declaratia112Manager_1_06).GetMethod("PopulaTotaluri", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { d, fixture.IdStatPlata, new List<StatPlataDetaliiRow> { linie }, certificate });
+                V106.Declaratia112Manager_1_06.FillAnexa11FromAnexa12(new V106.DataMapper.Declaratie112Edusal_1_06(d), out _);
+            });
+
+            Assert.Equal("300", d.angajator.angajatorC3.C3Field13);
+            Assert.Equal("300", d.angajator.angajatorC2.C2Field36);
+            Assert.Equal("300", d.angajator.angajatorC2.C2FieldT6);
+        }
+
+        // The annexes read the school's risk rate (Setări generale); the fixture's school has
+        // none, so one is set for the build.
+        private static void WithRiskRate(Action build)
+        {
+            SetareGeneralaRow setari = Globals.GetSetariScoala();
+            decimal? tarif = setari.TarifDeRisc;
+            setari.TarifDeRisc = 0.5m;
+            try
+            {
+                build();
+            }
+            finally
+            {
+                setari.TarifDeRisc = tarif;
             }
         }
 

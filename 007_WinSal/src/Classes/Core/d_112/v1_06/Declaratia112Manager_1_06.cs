@@ -830,10 +830,10 @@ namespace WinSal.Classes.Core.d_112.v1_06
             totalAsigurat.C1_t3 = declUnicaAnexa11.angajator.angajatorC1 == null ? 0
                                   : decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC1.C1_T3);
             declUnicaAnexa11.angajator.angajatorC2.C2FieldT6 = decMgr.DecimalToString10(decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field16) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field26) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field36) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field46) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field56)
+                                              sumaFNUASSRand2 +
+                                              sumaFNUASSRand3 +
+                                              sumaFNUASSRand4 +
+                                              sumaFNUASSRand5
                                               );
             // The health fund base is the smaller of the gross salary total and health insured
             // count × 12 × minimum salary, times the medical leave fund rate.

@@ -91,10 +91,9 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillSectionC2(declaratieUnica_1_18 declaration, decimal rate, decimal factor, decimal c2_21, decimal c2_22, decimal c2_24, decimal c2_26, decimal c2_31, decimal c2_32, decimal c2_34, decimal c2_36, decimal c2_41, decimal c2_42, decimal c2_44, decimal c2_46, decimal c2_51, decimal c2_52, decimal c2_54, decimal c2_56, decimal cap) {
-            // This total reads C2_16 through C2_56 as they already stand on the declaration.
-            // C2_26, C2_36, C2_46 and C2_56 are overwritten from the parameters only further down,
-            // so they do not feed into C2_T6.
-            declaration.angajator.angajatorC2.C2_T6 = _decimalManager.DecimalToString10(new decimal?(_decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_16) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_26) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_36) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_46) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_56)));
+            // This total reads C2_16 as it stands on the declaration and takes C2_26, C2_36,
+            // C2_46 and C2_56 from the parameters written to those fields further down.
+            declaration.angajator.angajatorC2.C2_T6 = _decimalManager.DecimalToString10(new decimal?(_decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_16) + c2_26 + c2_36 + c2_46 + c2_56));
             // B_sanatate × 12 × factor is capped at cap before the rate is applied. For example,
             // 1000 × 12 × 1 with a cap of 10000 uses 10000.
             decimal healthAmount = Math.Round(Math.Min(cap, _decimalManager.DecimalParseExact(declaration.angajator.angajatorB.B_sanatate) * 12M * factor) * rate, MidpointRounding.AwayFromZero);
