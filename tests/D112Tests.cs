@@ -23,6 +23,7 @@ using WinSal.Forms.d_112.v2_30;
 using WinSalUtils;
 using Xunit;
 using V106 = WinSal.Classes.Core.d_112.v1_06;
+using V118 = WinSal.Classes.Core.d_112.v1_18;
 
 namespace WinSal.Tests
 {
@@ -206,6 +207,35 @@ namespace WinSal.Tests
             Assert.Equal("300", d.angajator.angajatorC3.C3Field13);
             Assert.Equal("300", d.angajator.angajatorC2.C2Field36);
             Assert.Equal("300", d.angajator.angajatorC2.C2FieldT6);
+        }
+
+        // The 1.18 format's employer sections as FillDeclaratie joins them (FillAngajator, then
+        // FillAnexa11FromAnexa12): C2_T6 totals the C2 rows written, and E1's income is the C_19
+        // amount of an insured person of type 15.
+        [Fact]
+        public void The118DeclarationTotalsTheC2RowsItWritesAndDeclaresType15IncomeInE1()
+        {
+            fixture.SelectWorkingMonth();
+            var d = new V118.declaratieUnica_1_18
+            {
+                angajator = new V118.AngajatorType(),
+                asigurat = new[]
+                {
+                    new V118.AsiguratType { idAsig = "1", asiguratC = new V118.AsiguratCType { C_1 = WinSal.Classes.Core.d_112.v2_21.Int_asigTypeCSType.Item15, C_19 = "500" } },
+                    new V118.AsiguratType { idAsig = "2", asiguratD = new[] { new V118.AsiguratDType { D_9 = Str_codBoalaSType.Item08, D_21 = "300" } } },
+                },
+            };
+
+            WithRiskRate(() =>
+            {
+                typeof(V118.Declaratia112Manager_1_18).GetMethods(BindingFlags.NonPublic | BindingFlags.Static).Single(m => m.Name == "FillAngajator" && m.GetParameters().Length == 4)
+                    .Invoke(null, new object[] { d, fixture.IdStatPlata, new List<StatPlataDetaliiRow>(), new List<Compute.Row.StatPlata.CertificateMedicaleRow>() });
+                V118.Declaratia112Manager_1_18.FillAnexa11FromAnexa12(new V118.DataMapper.Declaratie112Edusal_1_18(d), out _);
+            });
+
+            Assert.Equal("300", d.angajator.angajatorC2.C2_36);
+            Assert.Equal("300", d.angajator.angajatorC2.C2_T6);
+            Assert.Equal("500", d.angajator.angajatorE1.E1_venit);
         }
 
         // The annexes read the school's risk rate (Setări generale); the fixture's school has

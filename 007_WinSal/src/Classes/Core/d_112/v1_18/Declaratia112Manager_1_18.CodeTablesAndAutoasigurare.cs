@@ -278,11 +278,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 nrAsigurati += sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item13 || sectiuneC.C_1 == Int_asigTypeCSType.Item14 ? 1 : 0;
                 totalC8 += sectiuneC.C_1 == Int_asigTypeCSType.Item2 ? valoareC8 : decimal.Zero;
 
-                // Only types Item2, Item13 and Item14 reach this block, so the test for Item15,
-                // Item17 or Item18 below never matches and totalC19Asigurati gains nothing here.
+                // The C_19 income of types Item15, Item17 and Item18 is added for every such person,
+                // outside the block below, which only types Item2, Item13 and Item14 reach.
+                totalC19Asigurati += sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18 ? _decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
                 if (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item13 || sectiuneC.C_1 == Int_asigTypeCSType.Item14)
                 {
-                    totalC19Asigurati += sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18 ? _decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
                     // Each person's C_5 is scaled by both factors and divided by the month's
                     // working days, then rounded before summing. With C_5 = 100, factors 1 and 1
                     // and 20 working days, 100 / 20 = 5 is added.
