@@ -229,8 +229,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
             var b3_10 = 0m;
             var b3_12 = 0m;
             
-            // This takes only certificates of type 2 that belong to this person or to no person.
-            foreach (var item in listaCertificateB3.Where(r => r.TipCM == 2 && (r.PersoanaId == null || r.PersoanaId == detaliu.IDPersoana) ).ToList())
+            // This takes the certificates that belong to this person or to no person; type 2 feeds
+            // B3_10 and type 1 feeds B3_12.
+            foreach (var item in listaCertificateB3.Where(r => (r.PersoanaId == null || r.PersoanaId == detaliu.IDPersoana) ).ToList())
             {
                 b3_10 += item.TipCM == 2 ? item.IndemnnizatieFdSalarii ?? decimal.Zero : decimal.Zero;
                 b3_12 += item.TipCM == 1 ? item.IndemnnizatieFdSalarii ?? decimal.Zero : decimal.Zero;
