@@ -343,6 +343,62 @@ namespace WinSal.Tests
             }
         }
 
+        // 2.10: an insured person with a certificate the employer pays (type 1) is declared in
+        // sections B1 to B4 instead of A (the insured list step, after the lookup maps, as the
+        // declaration's fill calls them); B3_12 carries the certificate's employer-paid amount,
+        // and annex 1.1's totals step (the risk rate as Setări generale stores it) counts the
+        // person as insured for leave: the gross of section B adds the gross and that amount.
+        [Fact]
+        public void The210InsuredWithAnEmployerPaidCertificateIsDeclaredInSectionB()
+        {
+            fixture.SelectWorkingMonth();
+            var setariManager = new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager();
+            WinSal.Classes.DataMapper.SystemParameters.SetareGeneralaRow setari = setariManager.Select();
+            decimal? tarif = setari.TarifDeRisc;
+            setari.TarifDeRisc = 0.5m;
+            setariManager.UpSert(setari);
+            WinSal.Classes.Core.MultiSDF.MultiSDFManager.LoadSetariGenerale();
+            // A new school's file has no medical-leave types (they come by update): one is put there.
+            var tip = new Compute.TipuriCMRow { CodIndemnizatie = "01", CodMedicalLegislatie = "01", Denumire = "Boală obişnuită", TipCM = 1, Procent = 75m, ValabilDeLa = new DateTime(2018, 1, 1), IsActive = true };
+            new WinSal.Classes.Core.CM.TipuriCMManager().Insert(tip);
+            try
+            {
+                Type manager = typeof(WinSal.Classes.Core.d_112.v2_10.Declaratia112Manager_2_10);
+                manager.GetMethod("FillServiceMaps", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                var linie = DeclarationFixture.Zeroed(new Compute.StatPlataDetaliiRow { IDStatPlataDetalii = 1, IDPersoana = 1, PersoanaGuid = Guid.NewGuid(), CNP = "1800101123456", IdNomTipSalariat = 1, IDNomPensionar = 1, IdNomConditiiMunca = 1, IDNomEsteFunctieDeBaza = 1 });
+                linie.VenitBrut = 3000m;
+                linie.ZileFdSalarii = 3m;
+                linie.Pontaj = new Compute.Pontaj.PontajRow { ZileLucrate = 18 };
+                var certificat = new Compute.Row.StatPlata.CertificateMedicaleRow
+                {
+                    PersoanaGuid = linie.PersoanaGuid, PersoanaId = 1, TipCM = 1, IdTipCM = tip.IdTip, CodIndemnizatie = "01",
+                    PerioadaDeLa = DeclarationFixture.LunaAn.AddDays(2), PerioadaPanaLa = DeclarationFixture.LunaAn.AddDays(4), MediaZilnica = 50m, IndemnnizatieFdSalarii = 150m,
+                };
+                var declaratie = new WinSal.Classes.Core.d_112.v2_10.DataMapper.Declaratie112Edusal_2_10(new WinSal.Classes.Core.d_112.v2_10.declaratieUnica_2_10());
+                declaratie.dUnica.asigurat = new WinSal.Classes.Core.d_112.v2_10.AsiguratType[1];
+                declaratie.dUnica.angajator = new WinSal.Classes.Core.d_112.v2_10.AngajatorType { angajatorC1 = new WinSal.Classes.Core.d_112.v2_10.AngajatorC1Type(), angajatorC3 = new WinSal.Classes.Core.d_112.v2_10.AngajatorC3Type(),
+                    angajatorC4 = new WinSal.Classes.Core.d_112.v2_10.AngajatorC4Type(), angajatorD = new WinSal.Classes.Core.d_112.v2_10.AngajatorDType(), angajatorE1 = new WinSal.Classes.Core.d_112.v2_10.AngajatorE1Type() };
+
+                manager.GetMethod("GenerareListaAsiguratiSenat", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { declaratie, new List<Compute.StatPlataDetaliiRow> { linie },
+                    new List<Compute.Row.StatPlata.AlteDrepturiRow>(), new List<Compute.StatPlataDetaliiSursaFinantareRow>(), new[] { certificat }, 21 });
+                WinSal.Classes.Core.d_112.v2_10.Declaratia112Manager_2_10.FillAnexa11FromAnexa12(declaratie, out _);
+
+                WinSal.Classes.Core.d_112.v2_10.AsiguratType asigurat = declaratie.dUnica.asigurat[0];
+                Assert.True(asigurat.asiguratA == null && asigurat.asiguratB1 != null);
+                Assert.Equal("150", asigurat.asiguratB3.B3_12);
+                Assert.Equal("3150", declaratie.dUnica.angajator.angajatorB.B_brutSalarii);
+            }
+            finally
+            {
+                WinSalUtils.ISqlWrapper wrapper = new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+                new WinSal.Classes.Core.DataAccess(wrapper).Delete("TipuriCM", "IdTip", tip.IdTip);
+                wrapper.CloseConnection();
+                setari.TarifDeRisc = tarif;
+                setariManager.UpSert(setari);
+                WinSal.Classes.Core.MultiSDF.MultiSDFManager.LoadSetariGenerale();
+            }
+        }
+
         /// <summary>
         /// The boxes at the head of an employer annex's panel, each after its caption (the boxes a
         /// rule switches after their check box), that carry an error mark; those whose caption

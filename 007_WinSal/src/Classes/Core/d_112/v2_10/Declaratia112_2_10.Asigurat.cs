@@ -88,14 +88,14 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 if (pr.DataPlecare.HasValue)
                     asiguratType.dataSf = pr.DataPlecare.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
-                asiguratType.asigCI = "DA";
-                // A pensioner code of null or 1 counts as "DA". Any other code gives "NU", and
-                // that value may later be overwritten when leave covers the whole month.
+                asiguratType.asigCI = "1";
+                // A pensioner code of null or 1 counts as "1" (insured). Any other code gives "2",
+                // and that value may later be overwritten when leave covers the whole month.
                 asiguratType.asigSO = !pr.IDNomPensionar.HasValue
-                    ? "DA"
+                    ? "1"
                     : pr.IDNomPensionar == 1
-                        ? "DA"
-                        : "NU";
+                        ? "1"
+                        : "2";
                 // A missing or zero exemption type leaves the field null rather than writing "0".
                 asiguratType.asigScu = pr.IdTipScutireImpozit == null || pr.IdTipScutireImpozit == 0
                     ? null
@@ -127,8 +127,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 {
                     asiguratValid = false;
                     int totalConcedii = 0;
-                    // asigSO must still be "DA" or "NU" at this point. short.Parse throws on those
-                    // strings, so this call fails whenever certificates exist.
+                    // asigSO still holds "1" or "2" here, as set above.
                     AsiguratB1Type asiguratB1 = CompleteazaSectiuneaB1(pr, OreNormaZilnica, cmsOk, short.Parse(asiguratType.asigSO), IdAngajatorPrincipal);
                     if (asiguratType.asiguratB1 == null)
                     {
@@ -176,10 +175,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     }
 
                     // When the FAMBP plus FNUASS days reach the working days of the month, asigSO
-                    // is switched to "NU". For example, 21 leave days against 21 working days
-                    // gives "NU". B1 was already built with the earlier value.
+                    // is switched to "2". For example, 21 leave days against 21 working days
+                    // gives "2". B1 was already built with the earlier value.
                     if (totalConcedii >= WinSal.Classes.Globals.NrZileLucratoare)
-                        asiguratType.asigSO = "NU";
+                        asiguratType.asigSO = "2";
                 }
 
                 asiguratType.asiguratC = CompleteazaSectiuneaC();
