@@ -343,6 +343,31 @@ namespace WinSal.Tests
             }
         }
 
+        // Section C2 of the 2.08, 2.10 and 2.13 formats, as the annex's totals step fills it (a
+        // new section, then the month's amounts): the total C2_T6 and C2_10, which repeats it, add
+        // C2_16 and the amounts the step writes in C2_26, C2_36, C2_46 and C2_56.
+        [Fact]
+        public void TheEarlierFormatsC2TotalAddsTheAmountsTheSectionDeclares()
+        {
+            var totals = new List<string>();
+            Action<Type, string, object, object> fill = (manager, method, declaration, c2) =>
+            {
+                // 10, 20, ... 160 in C2_21, C2_22, C2_24, C2_26, ... C2_56: 40 + 80 + 120 + 160.
+                var args = new List<object> { declaration, 0m, 0m };
+                args.AddRange(Enumerable.Range(1, 16).Select(i => (object)(i * 10m)));
+                args.Add(0m);
+                manager.GetMethods(BindingFlags.NonPublic | BindingFlags.Static).Single(m => m.Name == method && m.GetParameters().Length == args.Count).Invoke(null, args.ToArray());
+                totals.Add(manager.Name + " " + c2.GetType().GetProperty("C2_T6").GetValue(c2) + "/" + c2.GetType().GetProperty("C2_10").GetValue(c2));
+            };
+            var d208 = new WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 { angajator = new WinSal.Classes.Core.d_112.v2_08.AngajatorType { angajatorB = new WinSal.Classes.Core.d_112.v2_08.AngajatorBType(), angajatorC2 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC2Type(), angajatorC3 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC3Type() } };
+            fill(typeof(WinSal.Classes.Core.d_112.v2_08.Declaratia112Manager_2_08), "FillAngajatorC2", d208, d208.angajator.angajatorC2);
+            var d210 = new WinSal.Classes.Core.d_112.v2_10.declaratieUnica_2_10 { angajator = new WinSal.Classes.Core.d_112.v2_10.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_10.AngajatorC2Type() } };
+            fill(typeof(WinSal.Classes.Core.d_112.v2_10.Declaratia112Manager_2_10), "FillAngajatorC2", d210, d210.angajator.angajatorC2);
+            var d213 = new WinSal.Classes.Core.d_112.v2_13.declaratieUnica_2_13 { angajator = new WinSal.Classes.Core.d_112.v2_13.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_13.AngajatorC2Type() } };
+            fill(typeof(WinSal.Classes.Core.d_112.v2_13.Declaratia112Manager_2_13), "GenerarePersoaneFizice_DetaliiSumeDatorate", d213, d213.angajator.angajatorC2);
+            Assert.Equal(new[] { "Declaratia112Manager_2_08 400/400", "Declaratia112Manager_2_10 400/400", "Declaratia112Manager_2_13 400/400" }, totals);
+        }
+
         // 2.10: an insured person with a certificate the employer pays (type 1) is declared in
         // sections B1 to B4 instead of A (the insured list step, after the lookup maps, as the
         // declaration's fill calls them); B3_12 carries the certificate's employer-paid amount,

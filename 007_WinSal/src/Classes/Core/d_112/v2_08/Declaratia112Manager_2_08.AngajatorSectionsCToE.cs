@@ -119,9 +119,29 @@ namespace WinSal.Classes.Core.d_112.v2_08
             decimal undAc, decimal pensWithLimAnB85, decimal prelTBB2A, decimal prelTBB2, decimal ajSomajInv, decimal dilatConc, decimal dilationareB2, decimal dilationareB3limita,
             decimal ajIndemnAccidentMP, decimal locReMuncDetasatCas, decimal alteVenCasDatorataPentruFunctionari, decimal dilationareB3, decimal _limita)
         {
-            // C2_T6 is built from C2_16 through C2_56 as they stand when this method is entered.
-            // Those fields are overwritten further down, so this total reflects values set before
-            // the call, not the parameters passed to it.
+            _D112.angajator.angajatorC2.C2_21 = _DecimalManager.DecimalToString10(pensPer65Ani);
+            _D112.angajator.angajatorC2.C2_22 = _DecimalManager.DecimalToString10(nrPensionatiLimitaStrans);
+            _D112.angajator.angajatorC2.C2_24 = _DecimalManager.DecimalToString10(somajScAg);
+
+            _D112.angajator.angajatorC2.C2_26 = _DecimalManager.DecimalToString10(somajScAn);
+
+
+            _D112.angajator.angajatorC2.C2_31 = _DecimalManager.DecimalToString10(undAc);
+            _D112.angajator.angajatorC2.C2_32 = _DecimalManager.DecimalToString10(pensWithLimAnB85);
+            _D112.angajator.angajatorC2.C2_34 = _DecimalManager.DecimalToString10(prelTBB2A);
+            _D112.angajator.angajatorC2.C2_36 = _DecimalManager.DecimalToString10(prelTBB2);
+
+            _D112.angajator.angajatorC2.C2_41 = _DecimalManager.DecimalToString10(ajSomajInv);
+
+            _D112.angajator.angajatorC2.C2_42 = _DecimalManager.DecimalToString10(dilatConc);
+            _D112.angajator.angajatorC2.C2_44 = _DecimalManager.DecimalToString10(dilationareB2);
+            _D112.angajator.angajatorC2.C2_46 = _DecimalManager.DecimalToString10(dilationareB3limita);
+            _D112.angajator.angajatorC2.C2_51 = _DecimalManager.DecimalToString10(ajIndemnAccidentMP);
+            _D112.angajator.angajatorC2.C2_52 = _DecimalManager.DecimalToString10(locReMuncDetasatCas);
+            _D112.angajator.angajatorC2.C2_54 = _DecimalManager.DecimalToString10(alteVenCasDatorataPentruFunctionari);
+            _D112.angajator.angajatorC2.C2_56 = _DecimalManager.DecimalToString10(dilationareB3);
+
+            // C2_T6 is built from C2_16 and from the C2_26 to C2_56 amounts written just above.
             _D112.angajator.angajatorC2.C2_T6 = _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_16) +
              _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_26) +
              _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_36) +
@@ -150,29 +170,6 @@ namespace WinSal.Classes.Core.d_112.v2_08
             _D112.angajator.angajatorC2.C2_120 = _DecimalManager.DecimalToString10(cs1);
             var cs2 = (cur >= cs) ? (cur - cs) : 0;
             _D112.angajator.angajatorC2.C2_130 = _DecimalManager.DecimalToString10(cs2);
-
-
-            _D112.angajator.angajatorC2.C2_21 = _DecimalManager.DecimalToString10(pensPer65Ani);
-            _D112.angajator.angajatorC2.C2_22 = _DecimalManager.DecimalToString10(nrPensionatiLimitaStrans);
-            _D112.angajator.angajatorC2.C2_24 = _DecimalManager.DecimalToString10(somajScAg);
-
-            _D112.angajator.angajatorC2.C2_26 = _DecimalManager.DecimalToString10(somajScAn);
-
-
-            _D112.angajator.angajatorC2.C2_31 = _DecimalManager.DecimalToString10(undAc);
-            _D112.angajator.angajatorC2.C2_32 = _DecimalManager.DecimalToString10(pensWithLimAnB85);
-            _D112.angajator.angajatorC2.C2_34 = _DecimalManager.DecimalToString10(prelTBB2A);
-            _D112.angajator.angajatorC2.C2_36 = _DecimalManager.DecimalToString10(prelTBB2);
-
-            _D112.angajator.angajatorC2.C2_41 = _DecimalManager.DecimalToString10(ajSomajInv);
-
-            _D112.angajator.angajatorC2.C2_42 = _DecimalManager.DecimalToString10(dilatConc);
-            _D112.angajator.angajatorC2.C2_44 = _DecimalManager.DecimalToString10(dilationareB2);
-            _D112.angajator.angajatorC2.C2_46 = _DecimalManager.DecimalToString10(dilationareB3limita);
-            _D112.angajator.angajatorC2.C2_51 = _DecimalManager.DecimalToString10(ajIndemnAccidentMP);
-            _D112.angajator.angajatorC2.C2_52 = _DecimalManager.DecimalToString10(locReMuncDetasatCas);
-            _D112.angajator.angajatorC2.C2_54 = _DecimalManager.DecimalToString10(alteVenCasDatorataPentruFunctionari);
-            _D112.angajator.angajatorC2.C2_56 = _DecimalManager.DecimalToString10(dilationareB3);
         }
 
         private static void FillAngajatorC3(DataMapper.TotaluriAsigurat_2_08 totaluriAsigurat, declaratieUnica_2_08 _D112)

@@ -461,15 +461,6 @@ namespace WinSal.Classes.Core.d_112.v2_10
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAngajatorC2(declaratieUnica_2_10 dUnica, decimal fondConcediiMedicale, decimal salariulMinim, decimal c2_21, decimal c2_22, decimal c2_24, decimal c2_26, decimal c2_31, decimal c2_32, decimal c2_34, decimal c2_36, decimal c2_41, decimal c2_42, decimal c2_44, decimal c2_46, decimal c2_51, decimal c2_52, decimal c2_54, decimal c2_56, decimal brutSalarii)
         {
-            // C2_T6 adds the amounts from all five contract-type sections as they are at this
-            // point; it is computed before the per-type lines below are overwritten.
-            dUnica.angajator.angajatorC2.C2_T6 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56));
-
-            _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_T6);
-            // C2_10 and C2_140 both repeat the C2_T6 total.
-            dUnica.angajator.angajatorC2.C2_10 = dUnica.angajator.angajatorC2.C2_T6;
-            dUnica.angajator.angajatorC2.C2_140 = dUnica.angajator.angajatorC2.C2_10;
-
             // These lines overwrite whatever AddAsiguratDToAngajatorC2 added to C2 with the loop
             // totals.
             dUnica.angajator.angajatorC2.C2_21 = _decimalManager.DecimalToString10(c2_21);
@@ -491,6 +482,14 @@ namespace WinSal.Classes.Core.d_112.v2_10
             dUnica.angajator.angajatorC2.C2_52 = _decimalManager.DecimalToString10(c2_52);
             dUnica.angajator.angajatorC2.C2_54 = _decimalManager.DecimalToString10(c2_54);
             dUnica.angajator.angajatorC2.C2_56 = _decimalManager.DecimalToString10(c2_56);
+
+            // C2_T6 adds C2_16 and the C2_26 to C2_56 amounts written just above.
+            dUnica.angajator.angajatorC2.C2_T6 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56));
+
+            _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_T6);
+            // C2_10 and C2_140 both repeat the C2_T6 total.
+            dUnica.angajator.angajatorC2.C2_10 = dUnica.angajator.angajatorC2.C2_T6;
+            dUnica.angajator.angajatorC2.C2_140 = dUnica.angajator.angajatorC2.C2_10;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

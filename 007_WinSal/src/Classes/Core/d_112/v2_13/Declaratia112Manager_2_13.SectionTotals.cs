@@ -10,10 +10,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
     {
 
         /// <summary>
-        /// Order matters here: C2_T6 is summed from the C2_16, C2_26, C2_36, C2_46 and C2_56 values
-        /// already stored in DD when this method starts. C2_26, C2_36, C2_46 and C2_56 are
-        /// overwritten further down, so moving those assignments above this sum would change C2_T6,
-        /// C2_10 and C2_140.
+        /// Order matters here: C2_T6 is summed last, from C2_16 and from the C2_26, C2_36, C2_46 and
+        /// C2_56 values this method writes, so the total, C2_10 and C2_140 match the declared parts.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void GenerarePersoaneFizice_DetaliiSumeDatorate(declaratieUnica_2_13 DD,
@@ -27,15 +25,6 @@ namespace WinSal.Classes.Core.d_112.v2_13
             decimal pvidL, decimal suportPersonal, decimal indemnizatie, decimal sanatateT3)
         {
             // Calculează câmpurile
-            DD.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10((decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_16) +
-                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_26) +
-                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_36) +
-                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_46) +
-                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_56)));
-            // C2_10 and C2_140 copy the formatted total string as it is, so all three fields
-            // always hold the same text.
-            DD.angajator.angajatorC2.C2_10 = DD.angajator.angajatorC2.C2_T6;
-            DD.angajator.angajatorC2.C2_140 = DD.angajator.angajatorC2.C2_10;
             DD.angajator.angajatorC2.C2_21 = decimalManager.DecimalToString10(pensieD2);
             DD.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(pensieD3);
             DD.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(sanatateD6);
@@ -52,6 +41,15 @@ namespace WinSal.Classes.Core.d_112.v2_13
             DD.angajator.angajatorC2.C2_52 = decimalManager.DecimalToString10(pvidL);
             DD.angajator.angajatorC2.C2_54 = decimalManager.DecimalToString10(suportPersonal);
             DD.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(indemnizatie);
+            DD.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10((decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_16) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_26) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_36) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_46) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_56)));
+            // C2_10 and C2_140 copy the formatted total string as it is, so all three fields
+            // always hold the same text.
+            DD.angajator.angajatorC2.C2_10 = DD.angajator.angajatorC2.C2_T6;
+            DD.angajator.angajatorC2.C2_140 = DD.angajator.angajatorC2.C2_10;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
