@@ -311,5 +311,66 @@ namespace WinSal.Tests
 
             Assert.Equal("3000", e3.Single().E3_8);
         }
+
+        // An insured person with L19 free days in the month is declared in sections B, not A: the
+        // B1 rows take the unemployment-insurance flag as the declaration's number (1: insured),
+        // and the person is not left out of the declaration.
+        [Fact]
+        public void AnInsuredWithL19DaysIsDeclaredInSectionsB()
+        {
+            WithPayLine(2, built =>
+            {
+                AsiguratType asigurat = built.dUnica.asigurat.Single();
+                Assert.True(asigurat != null && asigurat.asiguratA == null && asigurat.asiguratB1 != null, "the insured person was left out");
+                Assert.Equal("1", asigurat.asigSO);
+            });
+        }
+
+        /// <summary>
+        /// A new 2.30 declaration built by the "D112" button's manager from one contractual pay
+        /// line of 3000 of a person who is not retired (with its main contract, funding-source values
+        /// and a timesheet of 21 days, zileL19 of them L19 free days), handed to check while the pay line and the risk rate
+        /// stand (as ANewD112IsBuiltFromThePayLines sets them).
+        /// </summary>
+        private void WithPayLine(int zileL19, Action<WinSal.Classes.Core.d_112.v2_30.DataMapper.Declaratie112Edusal_2_30> check)
+        {
+            fixture.SelectWorkingMonth();
+            var manager = new Declaratia112Manager_2_30();
+            manager.DeleteByStatPlataId(fixture.IdStatPlata);
+            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
+            decimal? tarif = setari.TarifDeRisc;
+            setari.TarifDeRisc = 0.5m;
+            new SetareGeneralaManager().UpSert(setari);
+            MultiSDFManager.LoadSetariGenerale();
+            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Dinu", Prenume = "Ana", CNP = "2800101123457", CodAngajat = "D112", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
+            new PersoaneDataMapper().Add(persoana, false);
+            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            var dataAccess = new DataAccess(wrapper);
+            try
+            {
+                var linie = DeclarationFixture.Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 });
+                linie.IDNomPensionar = EstePensionar.Nu;
+                linie.VenitBrut = 3000m;
+                new StatPlataDetaliiManager().Insert(linie, dataAccess);
+                var incadrare = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, TipIncadrare = 2, IncadrareGuid = Guid.NewGuid() };
+                new StatePlataIncadrariManager().Insert(incadrare, dataAccess);
+                new ValoriRealizateManager().Insert(new StatPlataDetaliiSursaFinantareRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataIncadrare = incadrare.IDStatPlataIncadrare, IdNomSursaFinantare = 1, VenitBrut = 3000m }, dataAccess);
+                new PontajManager().Insert(new Compute.Pontaj.PontajRow(fixture.IdStatPlata, persoana.IDPersoana, incadrare.IDStatPlataIncadrare, 21, 1m, 1) { ZileLucrate = 21 - zileL19, ZileLibereL19 = zileL19, EsteIncadrareaPrincipala = true, LunaAn = DeclarationFixture.LunaAn, PersoanaGuid = persoana.PersoanaGuid }, dataAccess);
+
+                check(manager.SelectWorkingItem(fixture.IdStatPlata, out int id));
+            }
+            finally
+            {
+                new PontajManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
+                new ValoriRealizateManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
+                new StatePlataIncadrariManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
+                new StatPlataDetaliiManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
+                dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
+                wrapper.CloseConnection();
+                setari.TarifDeRisc = tarif;
+                new SetareGeneralaManager().UpSert(setari);
+                MultiSDFManager.LoadSetariGenerale();
+            }
+        }
     }
 }

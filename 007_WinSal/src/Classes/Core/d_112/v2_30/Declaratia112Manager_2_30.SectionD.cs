@@ -96,9 +96,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         asigurat.dataSf = ((DateTime)detaliu.DataPlecare).ToString(WinSalTexts.Dictionar.GetText(17098), CultureInfo.InvariantCulture);
 
 
-                    asigurat.asigCI = "DA";
-                    // A missing pensioner id counts as DA, and so does id 1.
-                    asigurat.asigSO = (detaliu.IDNomPensionar == null) ? "DA" : (((int)detaliu.IDNomPensionar == 1) ? "DA" : "NU");
+                    asigurat.asigCI = "1";
+                    // The flags are the declaration's numeric codes, 1 (yes) or 2 (no): a missing
+                    // pensioner id counts as 1, and so does id 1.
+                    asigurat.asigSO = (detaliu.IDNomPensionar == null) ? "1" : (((int)detaliu.IDNomPensionar == 1) ? "1" : "2");
                     asigurat.asigScu = (detaliu.IdTipScutireImpozit == null || detaliu.IdTipScutireImpozit == 0) ? null : detaliu.IdTipScutireImpozit.ToString();
 
                     // The exemption flag applies only to months before MIN_DATE_V6. Later months
@@ -164,7 +165,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
                         // daca nu a fost completat asiguratA atunci trebuie completat B1
                         if ((concFNUASS + concMAMBP) >= Globals.NrZileLucratoare)
-                            asigurat.asigSO = "NU"; // pentru certificate care ocupa toata luna cu cm
+                            asigurat.asigSO = "2"; // pentru certificate care ocupa toata luna cu cm
 
                         var ListB1 = CompleteazaAsiguratB1Type(detaliu, oreNormaZi, short.Parse(asigurat.asigSO), conditii, cmLuna, lSursaFinantare);
 
