@@ -326,6 +326,24 @@ namespace WinSal.Tests
             });
         }
 
+        // Annex 1.1 recomputed from annex 1.2 (the window's FillAnexa11AndAnexa1FromAnexa12) after
+        // the insured person's section D got a certificate of code 17 whose FNUASS allowance is
+        // 500: section C2 declares it in row 4a, and its total C2_T6 (copied to C2_10 and C2_140)
+        // sums the rows as declared.
+        [Fact]
+        public void TheC2TotalSumsTheRowsItDeclares()
+        {
+            WithPayLine(0, built =>
+            {
+                built.listaAsigurati.Single().D.Add(new AsiguratDType { D_9 = Str_codBoalaSType.Item17, D_15 = "5", D_16 = "5", D_21 = "500" });
+                Declaratia112Manager_2_30.FillAnexa11AndAnexa1FromAnexa12(built);
+
+                AngajatorC2Type c2 = built.dUnica.angajator.angajatorC2;
+                Assert.Equal(500m, decimal.Parse(c2.C2_46a));
+                Assert.True(decimal.Parse(c2.C2_T6) == 500m && c2.C2_10 == c2.C2_T6 && c2.C2_140 == c2.C2_T6, "C2_T6 " + c2.C2_T6);
+            });
+        }
+
         /// <summary>
         /// A new 2.30 declaration built by the "D112" button's manager from one contractual pay
         /// line of 3000 of a person who is not retired (with its main contract, funding-source values

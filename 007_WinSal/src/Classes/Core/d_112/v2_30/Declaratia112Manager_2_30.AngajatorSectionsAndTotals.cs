@@ -124,20 +124,6 @@ namespace WinSal.Classes.Core.d_112.v2_30
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static void CompleteazaSectiuneaC2(declaratieUnica_2_30 declaratie, decimal c2Neutilizat1, decimal c2Neutilizat2, decimal c2Neutilizat3, decimal c2_22, decimal c2_24, decimal c2_26, decimal c2_31, decimal c2_32, decimal c2_34, decimal c2_36, decimal c2_41, decimal c2_42, decimal c2_44, decimal c2_46, decimal c2_51, decimal c2_52, decimal c2_54, decimal c2_56, decimal c2Neutilizat4, decimal c2_111, decimal c2_112, decimal c2_113, decimal c2_114, decimal c2_115, decimal c2_116, decimal c2_211, decimal c2_212, decimal c2_213, decimal c2_214, decimal c2_215, decimal c2_216, decimal c2_41a, decimal c2_42a, decimal c2_44a, decimal c2_46a, decimal c2_155, decimal c2_156)
     {
-        // C2_T6 is computed from the C2 values already in the declaration, before the parameters
-        // below overwrite C2_26, C2_36, C2_46, C2_46a and C2_56. If this statement is moved below
-        // those assignments, the total will change.
-        declaratie.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(
-            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) +
-            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) +
-            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) +
-            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) +
-            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46a) +
-            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56)
-        );
-        // C2_10 and C2_140 are copied from the total, so all three always hold the same value.
-        declaratie.angajator.angajatorC2.C2_10 = declaratie.angajator.angajatorC2.C2_T6;
-        declaratie.angajator.angajatorC2.C2_140 = declaratie.angajator.angajatorC2.C2_10;
         declaratie.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(c2_22);
         declaratie.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(c2_24);
         declaratie.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(c2_26);
@@ -178,6 +164,19 @@ namespace WinSal.Classes.Core.d_112.v2_30
             declaratie.angajator.angajatorC2.C2_44a = decimalManager.DecimalToString10(c2_44a);
             declaratie.angajator.angajatorC2.C2_46a = decimalManager.DecimalToString10(c2_46a);
         }
+        // C2_T6 sums the C2_x6 rows as this method leaves them, after the parameters above
+        // wrote C2_26, C2_36, C2_46, C2_46a and C2_56.
+        declaratie.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46a) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56)
+        );
+        // C2_10 and C2_140 are copied from the total, so all three always hold the same value.
+        declaratie.angajator.angajatorC2.C2_10 = declaratie.angajator.angajatorC2.C2_T6;
+        declaratie.angajator.angajatorC2.C2_140 = declaratie.angajator.angajatorC2.C2_10;
 
         // Rows 155 and 156 are filled only for months from July 2026 onward.
         if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2026, 7, 1))
