@@ -344,6 +344,42 @@ namespace WinSal.Tests
             });
         }
 
+        // The 2.14, 2.21 and 2.25 managers fill section C2 of a new declaration with 100 in row 2
+        // (C2_26): the total C2_T6, copied to C2_10 and C2_140, sums the rows as they write them.
+        [Fact]
+        public void TheOlderC2TotalsSumTheRowsTheyWrite()
+        {
+            var d214 = new WinSal.Classes.Core.d_112.v2_14.declaratieUnica_2_14 { angajator = new WinSal.Classes.Core.d_112.v2_14.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_14.AngajatorC2Type() } };
+            var d221 = new WinSal.Classes.Core.d_112.v2_21.declaratieUnica_2_21 { angajator = new WinSal.Classes.Core.d_112.v2_21.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_21.AngajatorC2Type() } };
+            var d225 = new WinSal.Classes.Core.d_112.v2_25.declaratieUnica_2_25 { angajator = new WinSal.Classes.Core.d_112.v2_25.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_25.AngajatorC2Type() } };
+            FillC2(typeof(WinSal.Classes.Core.d_112.v2_14.Declaratia112Manager_2_14), "CompleteazaSectiuneaC2", d214);
+            FillC2(typeof(WinSal.Classes.Core.d_112.v2_21.Declaratia112Manager_2_21), "SetAngajatorC2", d221);
+            FillC2(typeof(WinSal.Classes.Core.d_112.v2_25.Declaratia112Manager_2_25), "CreateAngajatorC2", d225);
+
+            var c2 = new[]
+            {
+                new[] { d214.angajator.angajatorC2.C2_T6, d214.angajator.angajatorC2.C2_10, d214.angajator.angajatorC2.C2_140 },
+                new[] { d221.angajator.angajatorC2.C2_T6, d221.angajator.angajatorC2.C2_10, d221.angajator.angajatorC2.C2_140 },
+                new[] { d225.angajator.angajatorC2.C2_T6, d225.angajator.angajatorC2.C2_10, d225.angajator.angajatorC2.C2_140 },
+            };
+            Assert.All(c2, totals => Assert.Equal(new[] { 100m, 100m, 100m }, totals.Select(decimal.Parse)));
+        }
+
+        /// <summary>
+        /// Calls a manager's section C2 method (the declaration, then 19 amounts) with 100 as the
+        /// row 2 amount (the sixth) and 0 for the others.
+        /// </summary>
+        private static void FillC2(Type manager, string method, object declaratie)
+        {
+            object[] args = new object[20];
+            args[0] = declaratie;
+            for (int i = 1; i < args.Length; i++)
+            {
+                args[i] = i == 6 ? 100m : 0m;
+            }
+            manager.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+        }
+
         /// <summary>
         /// A new 2.30 declaration built by the "D112" button's manager from one contractual pay
         /// line of 3000 of a person who is not retired (with its main contract, funding-source values

@@ -110,19 +110,6 @@ namespace WinSal.Classes.Core.d_112.v2_14
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void CompleteazaSectiuneaC2(WinSal.Classes.Core.d_112.v2_14.declaratieUnica_2_14 declaratia112, decimal val_1, decimal val_9, decimal val_14, decimal val_17, decimal val_22, decimal val_25, decimal val_29, decimal val_34, decimal val_37, decimal val_42, decimal val_2, decimal c_spoPlus, decimal c_spoMinus, decimal val_3, decimal val_21, decimal val_45, decimal val_51, decimal val_57, decimal val_58)
         {
-            // C2_T6 sums the C2_x6 fields as they stand on entry, before this method overwrites
-            // C2_26, C2_36, C2_46 and C2_56 below. Moving these assignments above this line would
-            // change C2_T6.
-            declaratia112.angajator.angajatorC2.C2_T6 = m_decimalManager.DecimalToString10(
-                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_16) +
-                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_26) +
-                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_36) +
-                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_46) +
-                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_56));
-            decimal declaratia112_angajator_angajatorC2_C2_T3 = m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_T6);
-            // C2_10 and C2_140 copy the C2_T6 string, so all three always hold the same text.
-            declaratia112.angajator.angajatorC2.C2_10 = declaratia112.angajator.angajatorC2.C2_T6;
-            declaratia112.angajator.angajatorC2.C2_140 = declaratia112.angajator.angajatorC2.C2_10;
             declaratia112.angajator.angajatorC2.C2_41 = m_decimalManager.DecimalToString10(val_2);
             declaratia112.angajator.angajatorC2.C2_42 = m_decimalManager.DecimalToString10(c_spoPlus);
             declaratia112.angajator.angajatorC2.C2_44 = m_decimalManager.DecimalToString10(c_spoMinus);
@@ -139,6 +126,18 @@ namespace WinSal.Classes.Core.d_112.v2_14
             declaratia112.angajator.angajatorC2.C2_52 = m_decimalManager.DecimalToString10(val_45);
             declaratia112.angajator.angajatorC2.C2_54 = m_decimalManager.DecimalToString10(val_51);
             declaratia112.angajator.angajatorC2.C2_56 = m_decimalManager.DecimalToString10(val_57);
+            // C2_T6 sums the C2_x6 fields as this method leaves them, after it wrote C2_26, C2_36,
+            // C2_46 and C2_56 above.
+            declaratia112.angajator.angajatorC2.C2_T6 = m_decimalManager.DecimalToString10(
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_16) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_26) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_36) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_46) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_56));
+            decimal declaratia112_angajator_angajatorC2_C2_T3 = m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_T6);
+            // C2_10 and C2_140 copy the C2_T6 string, so all three always hold the same text.
+            declaratia112.angajator.angajatorC2.C2_10 = declaratia112.angajator.angajatorC2.C2_T6;
+            declaratia112.angajator.angajatorC2.C2_140 = declaratia112.angajator.angajatorC2.C2_10;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
