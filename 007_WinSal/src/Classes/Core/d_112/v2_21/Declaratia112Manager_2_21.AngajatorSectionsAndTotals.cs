@@ -11,15 +11,6 @@ namespace WinSal.Classes.Core.d_112.v2_21
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void SetAngajatorC2(declaratieUnica_2_21 declaratieUnica_2_21, decimal decimal_10, decimal decimal_14, decimal decimal_21, decimal decimal_22, decimal decimal_24, decimal decimal_26, decimal decimal_31, decimal decimal_32, decimal decimal_34, decimal decimal_36, decimal decimal_41, decimal decimal_42, decimal decimal_44, decimal decimal_46, decimal decimal_51, decimal decimal_52, decimal decimal_54, decimal decimal_56, decimal decimal_C2)
         {
-            // C2_T6 is built from the C2_16, C2_26, C2_36, C2_46 and C2_56 values already on the
-            // declaration, before the lines below overwrite C2_26 to C2_56 with the new arguments.
-            // Moving this line below them would change the total.
-            declaratieUnica_2_21.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(new decimal?((decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_16) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_26) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_36) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_46)) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_56)));
-            decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_T6);
-            // C2_10 and C2_140 both copy the formatted C2_T6 string, so all three always hold the
-            // same text.
-            declaratieUnica_2_21.angajator.angajatorC2.C2_10 = declaratieUnica_2_21.angajator.angajatorC2.C2_T6;
-            declaratieUnica_2_21.angajator.angajatorC2.C2_140 = declaratieUnica_2_21.angajator.angajatorC2.C2_10;
             declaratieUnica_2_21.angajator.angajatorC2.C2_21 = decimalManager.DecimalToString10(new decimal?(decimal_21));
             declaratieUnica_2_21.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(new decimal?(decimal_22));
             declaratieUnica_2_21.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(new decimal?(decimal_24));
@@ -36,6 +27,14 @@ namespace WinSal.Classes.Core.d_112.v2_21
             declaratieUnica_2_21.angajator.angajatorC2.C2_52 = decimalManager.DecimalToString10(new decimal?(decimal_52));
             declaratieUnica_2_21.angajator.angajatorC2.C2_54 = decimalManager.DecimalToString10(new decimal?(decimal_54));
             declaratieUnica_2_21.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(new decimal?(decimal_56));
+            // C2_T6 is built from the C2_16, C2_26, C2_36, C2_46 and C2_56 values as this method
+            // leaves them, after the lines above wrote C2_26 to C2_56 from the new arguments.
+            declaratieUnica_2_21.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(new decimal?((decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_16) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_26) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_36) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_46)) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_56)));
+            decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_T6);
+            // C2_10 and C2_140 both copy the formatted C2_T6 string, so all three always hold the
+            // same text.
+            declaratieUnica_2_21.angajator.angajatorC2.C2_10 = declaratieUnica_2_21.angajator.angajatorC2.C2_T6;
+            declaratieUnica_2_21.angajator.angajatorC2.C2_140 = declaratieUnica_2_21.angajator.angajatorC2.C2_10;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void SetAngajatorC3(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, declaratieUnica_2_21 declaratieUnica_2_21)

@@ -12,14 +12,6 @@ public partial class Declaratia112Manager_2_25
 [MethodImpl(MethodImplOptions.NoInlining)]
 private static void CreateAngajatorC2(declaratieUnica_2_25 declaratie, decimal rezerva1, decimal rezerva2, decimal rezerva3, decimal c2_22, decimal c2_24, decimal c2_26, decimal c2_31, decimal c2_32, decimal c2_34, decimal c2_36, decimal c2_41, decimal c2_42, decimal c2_44, decimal c2_46, decimal c2_51, decimal c2_52, decimal c2_54, decimal c2_56, decimal rezerva4)
 {
-    // C2_T6 is summed from the C2_16/26/36/46/56 values already on the declaration, before the
-    // parameters below overwrite C2_26, C2_36, C2_46 and C2_56. Moving this line after those
-    // assignments would change the total to use the new values.
-    declaratie.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56));
-    // C2_10 and C2_140 receive the same total as C2_T6, so all three always match when the method
-    // returns.
-    declaratie.angajator.angajatorC2.C2_10 = declaratie.angajator.angajatorC2.C2_T6;
-    declaratie.angajator.angajatorC2.C2_140 = declaratie.angajator.angajatorC2.C2_10;
     declaratie.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(c2_22);
     declaratie.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(c2_24);
     declaratie.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(c2_26);
@@ -35,6 +27,13 @@ private static void CreateAngajatorC2(declaratieUnica_2_25 declaratie, decimal r
     declaratie.angajator.angajatorC2.C2_52 = decimalManager.DecimalToString10(c2_52);
     declaratie.angajator.angajatorC2.C2_54 = decimalManager.DecimalToString10(c2_54);
     declaratie.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(c2_56);
+    // C2_T6 is summed from the C2_16/26/36/46/56 values as this method leaves them, after the
+    // parameters above wrote C2_26, C2_36, C2_46 and C2_56.
+    declaratie.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56));
+    // C2_10 and C2_140 receive the same total as C2_T6, so all three always match when the method
+    // returns.
+    declaratie.angajator.angajatorC2.C2_10 = declaratie.angajator.angajatorC2.C2_T6;
+    declaratie.angajator.angajatorC2.C2_140 = declaratie.angajator.angajatorC2.C2_10;
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
