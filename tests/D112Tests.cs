@@ -380,11 +380,42 @@ namespace WinSal.Tests
             manager.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
         }
 
+        // The section C totals of the 2.14, 2.21, 2.25 and 2.30 managers take the C_19 income of
+        // an insured person of type 15 (1000) into the total that section E1 declares as its
+        // income (the fifth running total).
+        [Fact]
+        public void TheCTotalsTakeTheC19IncomeOfType15()
+        {
+            var tip15 = WinSal.Classes.Core.d_112.v2_21.Int_asigTypeCSType.Item15;
+            Assert.Equal(new[] { 1000m, 1000m, 1000m, 1000m }, new[]
+            {
+                C19Total(typeof(WinSal.Classes.Core.d_112.v2_14.Declaratia112Manager_2_14), "AdaugaTotaluriSectiuneaC", new WinSal.Classes.Core.d_112.v2_14.DataMapper.TotaluriAsigurat_2_13(),
+                    new WinSal.Classes.Core.d_112.v2_14.DataMapper.AsiguratEduSALItem_2_13(new WinSal.Classes.Core.d_112.v2_14.AsiguratType { asiguratC = new WinSal.Classes.Core.d_112.v2_14.AsiguratCType { C_1 = tip15, C_19 = "1000" } })),
+                C19Total(typeof(WinSal.Classes.Core.d_112.v2_21.Declaratia112Manager_2_21), "ProcessSectiuneaC", new WinSal.Classes.Core.d_112.v2_21.DataMapper.TotaluriAsigurat_2_21(),
+                    new WinSal.Classes.Core.d_112.v2_21.DataMapper.AsiguratEduSALItem_2_21(new WinSal.Classes.Core.d_112.v2_21.AsiguratType { asiguratC = new WinSal.Classes.Core.d_112.v2_21.AsiguratCType { C_1 = tip15, C_19 = "1000" } })),
+                C19Total(typeof(WinSal.Classes.Core.d_112.v2_25.Declaratia112Manager_2_25), "ProceseazaAsiguratC", new WinSal.Classes.Core.d_112.v2_25.DataMapper.TotaluriAsigurat_2_25(),
+                    new WinSal.Classes.Core.d_112.v2_25.DataMapper.AsiguratEduSALItem_2_25(new WinSal.Classes.Core.d_112.v2_25.AsiguratType { asiguratC = new WinSal.Classes.Core.d_112.v2_25.AsiguratCType { C_1 = tip15, C_19 = "1000" } })),
+                C19Total(typeof(Declaratia112Manager_2_30), "AcumuleazaC", new WinSal.Classes.Core.d_112.v2_30.DataMapper.TotaluriAsigurat_2_30(),
+                    new WinSal.Classes.Core.d_112.v2_30.DataMapper.AsiguratEduSALItem_2_30(new AsiguratType { asiguratC = new AsiguratCType { C_1 = tip15, C_19 = "1000" } })),
+            });
+        }
+
+        /// <summary>
+        /// Adds one insured person to a manager's section C totals (the totals, two rates, eight
+        /// running totals, the person) and gives the fifth running total.
+        /// </summary>
+        private static decimal C19Total(Type manager, string method, object totaluri, object asigurat)
+        {
+            object[] args = { totaluri, 0.0035m, 3000m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, asigurat };
+            manager.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+            return (decimal)args[7];
+        }
+
         /// <summary>
         /// A new 2.30 declaration built by the "D112" button's manager from one contractual pay
-        /// line of 3000 of a person who is not retired (with its main contract, funding-source values
-        /// and a timesheet of 21 days, zileL19 of them L19 free days), handed to check while the pay line and the risk rate
-        /// stand (as ANewD112IsBuiltFromThePayLines sets them).
+        /// line of 3000 of a person who is not retired (with its main contract, funding-source
+        /// values and a timesheet of 21 days, zileL19 of them L19 free days), handed to check while
+        /// the pay line and the risk rate stand (as ANewD112IsBuiltFromThePayLines sets them).
         /// </summary>
         private void WithPayLine(int zileL19, Action<WinSal.Classes.Core.d_112.v2_30.DataMapper.Declaratie112Edusal_2_30> check)
         {

@@ -36,12 +36,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
         totalC8 += (sectiuneC.C_1 == Int_asigTypeCSType.Item2 ? valoareC8 : decimal.Zero);
         if (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item13 || sectiuneC.C_1 == Int_asigTypeCSType.Item14)
         {
-          totalC19 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17) ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
           // Rounding is per employee, and Math.Round on decimal rounds half to even. For example,
           // C_5 = 3000 with both coefficients 1 and 21 working days gives 142.857..., which rounds
           // to 143. The working-day count must be nonzero.
           totalProportional += Math.Round(valoareC5 * coeficient1 * coeficient2 / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
         }
+        // The C_19 income of types 15 and 17 is totalled for every insured person, outside the
+        // main-type block (whose types it never matches).
+        totalC19 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17) ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
         // The C_19 totals are kept separately for types 15 and 17, outside the main-type block.
         totalC19Tip15 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero);
         totalC19Tip17 += (sectiuneC.C_1 == Int_asigTypeCSType.Item17 ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero);

@@ -276,9 +276,11 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // 202.
                 if (c_.C_1 == Int_asigTypeCSType.Item2 || c_.C_1 == Int_asigTypeCSType.Item13 || c_.C_1 == Int_asigTypeCSType.Item14)
                 {
-                    decimal_G2 += ((c_.C_1 == Int_asigTypeCSType.Item15 || c_.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c_.C_19) : decimal.Zero);
                     decimal_15 += Math.Round(num3 * decimal_6 * decimal_7 / (decimal)Globals.NrZileLucratoare);
                 }
+                // The C_19 income of types Item15 and Item17 is totalled for every insured person,
+                // outside the block above (whose types it never matches).
+                decimal_G2 += ((c_.C_1 == Int_asigTypeCSType.Item15 || c_.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c_.C_19) : decimal.Zero);
                 // C_19 goes to decimal_17 for Item15 and to decimal_C17 for Item17, whatever the
                 // earlier branch did.
                 decimal_17 += ((c_.C_1 == Int_asigTypeCSType.Item15) ? decimalManager.DecimalParseExact(c_.C_19) : decimal.Zero);

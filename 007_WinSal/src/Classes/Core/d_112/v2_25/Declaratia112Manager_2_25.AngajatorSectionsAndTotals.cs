@@ -248,13 +248,13 @@ private static void ProceseazaAsiguratC(DataMapper.TotaluriAsigurat_2_25 tasigur
 
         if (asigC.C_1 == Int_asigTypeCSType.Item2 || asigC.C_1 == Int_asigTypeCSType.Item13 || asigC.C_1 == Int_asigTypeCSType.Item14)
         {
-            // Entry into this block requires C_1 to be Item2, 13 or 14, so the Item15/Item17 test
-            // here can never match, and this line always adds zero.
-            t43legalaBugetSandatate += asigC.C_1 == Int_asigTypeCSType.Item15 || asigC.C_1 == Int_asigTypeCSType.Item17 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
             // The C2_33 value is C_5 times mrValid times tPermCrescator over the working days,
             // rounded to even.
             coreC2_33 += Math.Round(c14 * mrValid * tPermCrescator / Globals.NrZileLucratoare);
         }
+        // The C_19 income of types Item15 and Item17 is totalled for every insured person,
+        // outside the block above (whose types it never matches).
+        t43legalaBugetSandatate += asigC.C_1 == Int_asigTypeCSType.Item15 || asigC.C_1 == Int_asigTypeCSType.Item17 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
         coreC2_34 += asigC.C_1 == Int_asigTypeCSType.Item15 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
         asfC5_b3 += asigC.C_1 == Int_asigTypeCSType.Item17 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
     }

@@ -102,14 +102,13 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 totalC_8 = totalC_8 + (c.C_1 == Int_asigTypeCSType.Item2 ? c_8 : 0M);
                 if (c.C_1 == Int_asigTypeCSType.Item2 || c.C_1 == Int_asigTypeCSType.Item13 || c.C_1 == Int_asigTypeCSType.Item14)
                 {
-                    // This runs inside a block entered only for Item2, Item13 or Item14, so the
-                    // Item15 and Item17 test here never matches. totalC_19Special therefore never
-                    // grows.
-                    totalC_19Special = totalC_19Special + ((c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
                     // The proportional amount is C_5 * reference * factor / working days, rounded
                     // with banker's rounding. For example, 4 * 3000 * 1 / 20 = 600.
                     totalC_5Proportional = totalC_5Proportional + Math.Round(c_5 * valoareReferinta * factor / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                 }
+                // The C_19 income of categories Item15 and Item17 is totalled for every insured
+                // person, outside the block above (whose categories it never matches).
+                totalC_19Special = totalC_19Special + ((c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
                 totalC_19Item15 = totalC_19Item15 + ((c.C_1 == Int_asigTypeCSType.Item15) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
                 totalC_19Item17 = totalC_19Item17 + ((c.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
             }
