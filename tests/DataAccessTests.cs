@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using Compute;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
@@ -196,6 +198,35 @@ namespace WinSal.Tests
                 {
                     context.DataAccess.Delete("NomConturiBeneficiar", "IdContBeneficiar", row.IdContBeneficiar);
                 }
+            }
+        }
+
+        // The 2.35.03 step merges two category-8 grid rows (seniority 1) of one job title, run on the
+        // school file in a transaction, as the upgrade runs it (rolled back here): the value rows of
+        // the earlier row move to the later one, and the earlier row goes.
+        [Fact]
+        public void The2_35_03StepMovesTheValuesOfADuplicateGridRowToTheRowKept()
+        {
+            const string functie = "Functie tset dublata";
+            using (var context = new ContextManager())
+            {
+                context.BeginTransaction();
+                context.Failed();
+                int id = new NomSalariuGrilaNedidacticManager().SearchAsDataSource().Select(r => r.IDNomSalariuGrilaNedidactic).DefaultIfEmpty(0).Max() + 1;
+                int idValue = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource().Select(r => r.IDNomSalariuGrilaNedidacticValue).DefaultIfEmpty(0).Max() + 1;
+                foreach (int idGrila in new[] { id, id + 1 })
+                {
+                    NomSalariuGrilaNedidacticRow grila = NomSalariuGrilaNedidacticRow.Init(functie, 1, 4000m, 4000m, 8, new DateTime(2022, 2, 1), null, 1);
+                    grila.IDNomSalariuGrilaNedidactic = idGrila;
+                    context.DataAccess.Insert(NomSalariuGrilaNedidacticSchema.Instance, grila, false);
+                }
+                var valoare = new NomSalariuGrilaNedidacticRow(4000m, 4000m, new DateTime(2022, 2, 1), null) { IDNomSalariuGrilaNedidactic = id, IDNomSalariuGrilaNedidacticValue = idValue };
+                context.DataAccess.Insert(NomSalariuGrilaNedidacticValuesSchema.Instance, valoare, false);
+
+                new DataUpdater_2_35_03().RunDataUpdater(context.DataAccess);
+
+                Assert.Equal(new[] { id + 1 }, new NomSalariuGrilaNedidacticManager().SearchAsDataSource(null, functie).Select(r => r.IDNomSalariuGrilaNedidactic));
+                Assert.Equal(new[] { idValue }, new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(id + 1).Select(r => r.IDNomSalariuGrilaNedidacticValue));
             }
         }
 

@@ -34,10 +34,10 @@ namespace WinSal.Classes.Updaters
                 var rowCompare = zNomSalariuGrilaNedidacticAll.FirstOrDefault(b => b.NomFunctie.Trim() == row.NomFunctie.Trim() && b.IDNomSalariuGrilaNedidactic > row.IDNomSalariuGrilaNedidactic);
                 if (rowCompare != null)
                 {
-                    // Each duplicate is matched to the next later row with the same title. The
-                    // rows are read once before the loop, so deleting rows does not change which
-                    // pairs are matched.
-                    dAcessTrans.ExecuteNonQuery($"update NomSalariuGrilaNedidactic set IDNomSalariuGrilaNedidactic={rowCompare.IDNomSalariuGrilaNedidactic} where IDNomSalariuGrilaNedidactic={row.IDNomSalariuGrilaNedidactic}");
+                    // Each duplicate is matched to the next later row with the same title, and
+                    // its value rows move to that row before it is deleted. The rows are read once
+                    // before the loop, so deleting rows does not change which pairs are matched.
+                    dAcessTrans.ExecuteNonQuery($"update NomSalariuGrilaNedidacticValues set IDNomSalariuGrilaNedidactic={rowCompare.IDNomSalariuGrilaNedidactic} where IDNomSalariuGrilaNedidactic={row.IDNomSalariuGrilaNedidactic}");
                     dAcessTrans.ExecuteNonQuery($"delete NomSalariuGrilaNedidactic where IDNomSalariuGrilaNedidactic={row.IDNomSalariuGrilaNedidactic}");
                 }
 
