@@ -8,15 +8,12 @@ using Compute;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_30;
-using WinSal.Classes.Core.MultiSDF;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
-using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Controls;
 using WinSal.Controls.d_112.v2_30;
 using WinSal.Forms.d_112.v2_30;
@@ -138,31 +135,8 @@ namespace WinSal.Tests
         [Fact]
         public void ANewD112IsBuiltFromThePayLines()
         {
-            fixture.SelectWorkingMonth();
-            var manager = new Declaratia112Manager_2_30();
-            manager.DeleteByStatPlataId(fixture.IdStatPlata);
-            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
-            decimal? tarif = setari.TarifDeRisc;
-            setari.TarifDeRisc = 0.5m;
-            new SetareGeneralaManager().UpSert(setari);
-            MultiSDFManager.LoadSetariGenerale();
-            var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Barbu", Prenume = "Ana", CNP = "2800101123456", CodAngajat = "B112", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
-            new PersoaneDataMapper().Add(persoana, false);
-            ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
-            var dataAccess = new DataAccess(wrapper);
-            try
+            WithPayLine(0, (manager, persoana) =>
             {
-                // The person's line as the pay statement's generator and computation store it (a
-                // value in each of its amounts), its main contract, the contract's funding-source
-                // values and its timesheet.
-                var linie = DeclarationFixture.Zeroed(new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, PersoanaGuid = persoana.PersoanaGuid, IdNomModPlata = 1, IdNomTipSalariat = 3 });
-                linie.VenitBrut = 3000m;
-                new StatPlataDetaliiManager().Insert(linie, dataAccess);
-                var incadrare = new StatPlataDetaliiRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, TipIncadrare = 2, IncadrareGuid = Guid.NewGuid() };
-                new StatePlataIncadrariManager().Insert(incadrare, dataAccess);
-                new ValoriRealizateManager().Insert(new StatPlataDetaliiSursaFinantareRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataIncadrare = incadrare.IDStatPlataIncadrare, IdNomSursaFinantare = 1, VenitBrut = 3000m }, dataAccess);
-                new PontajManager().Insert(new Compute.Pontaj.PontajRow(fixture.IdStatPlata, persoana.IDPersoana, incadrare.IDStatPlataIncadrare, 21, 1m, 1) { ZileLucrate = 21, EsteIncadrareaPrincipala = true, LunaAn = DeclarationFixture.LunaAn, PersoanaGuid = persoana.PersoanaGuid }, dataAccess);
-
                 declaratieUnica_2_30 built = manager.SelectWorkingItem(fixture.IdStatPlata, out int id).dUnica;
                 Assert.Equal(0, id);
                 Assert.Equal(DeclarationFixture.CodFiscal, built.angajator.cif);
@@ -171,19 +145,7 @@ namespace WinSal.Tests
                 Assert.True(asigurat.cnpAsig == persoana.CNP && asigurat.numeAsig == persoana.Nume && asigurat.asiguratA != null && asigurat.asiguratB1 == null);
                 // One obligation for each nomenclature row (480, 690 and 810 in a new school's file).
                 Assert.Equal(new NomObligatiiPlata112Manager().SelectAll().Select(o => o.Valoare), built.angajator.angajatorA.Select(a => a.A_codOblig.ToString().Substring(4)));
-            }
-            finally
-            {
-                new PontajManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
-                new ValoriRealizateManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
-                new StatePlataIncadrariManager().DeleteByPersoana(persoana.IDPersoana, dataAccess);
-                new StatPlataDetaliiManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
-                dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
-                wrapper.CloseConnection();
-                setari.TarifDeRisc = tarif;
-                new SetareGeneralaManager().UpSert(setari);
-                MultiSDFManager.LoadSetariGenerale();
-            }
+            });
         }
 
         // The 1.06 format's employer sections as FillSpecificData joins them: PopulaTotaluri adds
@@ -198,7 +160,7 @@ namespace WinSal.Tests
             var certificate = new[] { 100.4m, 200.4m }.Select(suma => new Compute.Row.StatPlata.CertificateMedicaleRow { PersoanaGuid = linie.PersoanaGuid, TipCM = 2, CodIndemnizatie = "05", IndemnnizatieFdSalarii = suma, IndemnizatieFAMBP = 0m }).ToList();
             var d = new V106.declaratieUnica_1_06 { angajator = new V106.AngajatorType(), asigurat = new[] { new V106.AsiguratType { Items = new object[] { new V106.AsiguratDType { D_9 = Str_codBoalaSType.Item08, D_21 = "300" } } } } };
 
-            WithRiskRate(() =>
+            DeclarationFixture.WithRiskRate(() =>
             {
                 typeof(V106.Declaratia112Manager_1_06).GetMethod("PopulaTotaluri", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { d, fixture.IdStatPlata, new List<StatPlataDetaliiRow> { linie }, certificate });
                 V106.Declaratia112Manager_1_06.FillAnexa11FromAnexa12(new V106.DataMapper.Declaratie112Edusal_1_06(d), out _);
@@ -226,7 +188,7 @@ namespace WinSal.Tests
                 },
             };
 
-            WithRiskRate(() =>
+            DeclarationFixture.WithRiskRate(() =>
             {
                 typeof(V118.Declaratia112Manager_1_18).GetMethods(BindingFlags.NonPublic | BindingFlags.Static).Single(m => m.Name == "FillAngajator" && m.GetParameters().Length == 4)
                     .Invoke(null, new object[] { d, fixture.IdStatPlata, new List<StatPlataDetaliiRow>(), new List<Compute.Row.StatPlata.CertificateMedicaleRow>() });
@@ -236,23 +198,6 @@ namespace WinSal.Tests
             Assert.Equal("300", d.angajator.angajatorC2.C2_36);
             Assert.Equal("300", d.angajator.angajatorC2.C2_T6);
             Assert.Equal("500", d.angajator.angajatorE1.E1_venit);
-        }
-
-        // The annexes read the school's risk rate (Setări generale); the fixture's school has
-        // none, so one is set for the build.
-        private static void WithRiskRate(Action build)
-        {
-            SetareGeneralaRow setari = Globals.GetSetariScoala();
-            decimal? tarif = setari.TarifDeRisc;
-            setari.TarifDeRisc = 0.5m;
-            try
-            {
-                build();
-            }
-            finally
-            {
-                setari.TarifDeRisc = tarif;
-            }
         }
 
         /// <summary>
@@ -318,9 +263,9 @@ namespace WinSal.Tests
         [Fact]
         public void AnInsuredWithL19DaysIsDeclaredInSectionsB()
         {
-            WithPayLine(2, built =>
+            WithPayLine(2, (manager, persoana) =>
             {
-                AsiguratType asigurat = built.dUnica.asigurat.Single();
+                AsiguratType asigurat = manager.SelectWorkingItem(fixture.IdStatPlata, out _).dUnica.asigurat.Single();
                 Assert.True(asigurat != null && asigurat.asiguratA == null && asigurat.asiguratB1 != null, "the insured person was left out");
                 Assert.Equal("1", asigurat.asigSO);
             });
@@ -333,8 +278,9 @@ namespace WinSal.Tests
         [Fact]
         public void TheC2TotalSumsTheRowsItDeclares()
         {
-            WithPayLine(0, built =>
+            WithPayLine(0, (manager, persoana) =>
             {
+                var built = manager.SelectWorkingItem(fixture.IdStatPlata, out _);
                 built.listaAsigurati.Single().D.Add(new AsiguratDType { D_9 = Str_codBoalaSType.Item17, D_15 = "5", D_16 = "5", D_21 = "500" });
                 Declaratia112Manager_2_30.FillAnexa11AndAnexa1FromAnexa12(built);
 
@@ -352,9 +298,9 @@ namespace WinSal.Tests
             var d214 = new WinSal.Classes.Core.d_112.v2_14.declaratieUnica_2_14 { angajator = new WinSal.Classes.Core.d_112.v2_14.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_14.AngajatorC2Type() } };
             var d221 = new WinSal.Classes.Core.d_112.v2_21.declaratieUnica_2_21 { angajator = new WinSal.Classes.Core.d_112.v2_21.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_21.AngajatorC2Type() } };
             var d225 = new WinSal.Classes.Core.d_112.v2_25.declaratieUnica_2_25 { angajator = new WinSal.Classes.Core.d_112.v2_25.AngajatorType { angajatorC2 = new WinSal.Classes.Core.d_112.v2_25.AngajatorC2Type() } };
-            FillC2(typeof(WinSal.Classes.Core.d_112.v2_14.Declaratia112Manager_2_14), "CompleteazaSectiuneaC2", d214);
-            FillC2(typeof(WinSal.Classes.Core.d_112.v2_21.Declaratia112Manager_2_21), "SetAngajatorC2", d221);
-            FillC2(typeof(WinSal.Classes.Core.d_112.v2_25.Declaratia112Manager_2_25), "CreateAngajatorC2", d225);
+            DeclarationFixture.FillC2(typeof(WinSal.Classes.Core.d_112.v2_14.Declaratia112Manager_2_14), "CompleteazaSectiuneaC2", d214, i => i == 6 ? 100m : 0m);
+            DeclarationFixture.FillC2(typeof(WinSal.Classes.Core.d_112.v2_21.Declaratia112Manager_2_21), "SetAngajatorC2", d221, i => i == 6 ? 100m : 0m);
+            DeclarationFixture.FillC2(typeof(WinSal.Classes.Core.d_112.v2_25.Declaratia112Manager_2_25), "CreateAngajatorC2", d225, i => i == 6 ? 100m : 0m);
 
             var c2 = new[]
             {
@@ -363,21 +309,6 @@ namespace WinSal.Tests
                 new[] { d225.angajator.angajatorC2.C2_T6, d225.angajator.angajatorC2.C2_10, d225.angajator.angajatorC2.C2_140 },
             };
             Assert.All(c2, totals => Assert.Equal(new[] { 100m, 100m, 100m }, totals.Select(decimal.Parse)));
-        }
-
-        /// <summary>
-        /// Calls a manager's section C2 method (the declaration, then 19 amounts) with 100 as the
-        /// row 2 amount (the sixth) and 0 for the others.
-        /// </summary>
-        private static void FillC2(Type manager, string method, object declaratie)
-        {
-            object[] args = new object[20];
-            args[0] = declaratie;
-            for (int i = 1; i < args.Length; i++)
-            {
-                args[i] = i == 6 ? 100m : 0m;
-            }
-            manager.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
         }
 
         // The section C totals of the 2.14, 2.21, 2.25 and 2.30 managers take the C_19 income of
@@ -412,21 +343,17 @@ namespace WinSal.Tests
         }
 
         /// <summary>
-        /// A new 2.30 declaration built by the "D112" button's manager from one contractual pay
-        /// line of 3000 of a person who is not retired (with its main contract, funding-source
-        /// values and a timesheet of 21 days, zileL19 of them L19 free days), handed to check while
-        /// the pay line and the risk rate stand (as ANewD112IsBuiltFromThePayLines sets them).
+        /// The "D112" button's 2.30 manager, handed to check while one contractual pay line of 3000
+        /// of a person who is not retired stands, as the pay statement's generator and computation
+        /// store it (a value in each of its amounts), with its main contract, the contract's
+        /// funding-source values and its timesheet of 21 days, zileL19 of them L19 free days; the
+        /// school's risk rate as Setări generale stores it.
         /// </summary>
-        private void WithPayLine(int zileL19, Action<WinSal.Classes.Core.d_112.v2_30.DataMapper.Declaratie112Edusal_2_30> check)
+        private void WithPayLine(int zileL19, Action<Declaratia112Manager_2_30, PersoaneRow> check)
         {
             fixture.SelectWorkingMonth();
             var manager = new Declaratia112Manager_2_30();
             manager.DeleteByStatPlataId(fixture.IdStatPlata);
-            SetareGeneralaRow setari = new SetareGeneralaManager().Select();
-            decimal? tarif = setari.TarifDeRisc;
-            setari.TarifDeRisc = 0.5m;
-            new SetareGeneralaManager().UpSert(setari);
-            MultiSDFManager.LoadSetariGenerale();
             var persoana = new PersoaneRow { IDStatPersonal = fixture.IdStatPersonal, Nume = "Dinu", Prenume = "Ana", CNP = "2800101123457", CodAngajat = "D112", PersoanaGuid = Guid.NewGuid(), PeRectificativ = false };
             new PersoaneDataMapper().Add(persoana, false);
             ISqlWrapper wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
@@ -442,7 +369,7 @@ namespace WinSal.Tests
                 new ValoriRealizateManager().Insert(new StatPlataDetaliiSursaFinantareRow { IDStatPlata = fixture.IdStatPlata, IDPersoana = persoana.IDPersoana, IDStatPlataIncadrare = incadrare.IDStatPlataIncadrare, IdNomSursaFinantare = 1, VenitBrut = 3000m }, dataAccess);
                 new PontajManager().Insert(new Compute.Pontaj.PontajRow(fixture.IdStatPlata, persoana.IDPersoana, incadrare.IDStatPlataIncadrare, 21, 1m, 1) { ZileLucrate = 21 - zileL19, ZileLibereL19 = zileL19, EsteIncadrareaPrincipala = true, LunaAn = DeclarationFixture.LunaAn, PersoanaGuid = persoana.PersoanaGuid }, dataAccess);
 
-                check(manager.SelectWorkingItem(fixture.IdStatPlata, out int id));
+                DeclarationFixture.WithRiskRate(() => check(manager, persoana));
             }
             finally
             {
@@ -452,9 +379,6 @@ namespace WinSal.Tests
                 new StatPlataDetaliiManager().DeleteByStatPlataAndPersoana(fixture.IdStatPlata, persoana.IDPersoana, dataAccess);
                 dataAccess.Delete(new PersoaneSchema().TableName, new PersoaneSchema().IDPersoana.ColumnName, persoana.IDPersoana);
                 wrapper.CloseConnection();
-                setari.TarifDeRisc = tarif;
-                new SetareGeneralaManager().UpSert(setari);
-                MultiSDFManager.LoadSetariGenerale();
             }
         }
     }

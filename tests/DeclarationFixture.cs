@@ -200,6 +200,45 @@ namespace WinSal.Tests
             return linie;
         }
 
+        /// <summary>
+        /// The declarations read the school's risk rate (Setări generale); the fixture's school has
+        /// none, so one is stored while build runs and the old value is stored back after it.
+        /// </summary>
+        public static void WithRiskRate(Action build)
+        {
+            var manager = new SetareGeneralaManager();
+            SetareGeneralaRow setari = manager.Select();
+            decimal? tarif = setari.TarifDeRisc;
+            setari.TarifDeRisc = 0.5m;
+            manager.UpSert(setari);
+            MultiSDFManager.LoadSetariGenerale();
+            try
+            {
+                build();
+            }
+            finally
+            {
+                setari.TarifDeRisc = tarif;
+                manager.UpSert(setari);
+                MultiSDFManager.LoadSetariGenerale();
+            }
+        }
+
+        /// <summary>
+        /// Calls a declaration manager's section C2 method (the declaration, then 19 amounts,
+        /// amount(i) the i-th) as its annex's totals step does.
+        /// </summary>
+        public static void FillC2(Type manager, string method, object declaratie, Func<int, decimal> amount)
+        {
+            object[] args = new object[20];
+            args[0] = declaratie;
+            for (int i = 1; i < args.Length; i++)
+            {
+                args[i] = amount(i);
+            }
+            manager.GetMethods(BindingFlags.NonPublic | BindingFlags.Static).Single(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(null, args);
+        }
+
         public void Dispose()
         {
             Globals.SetStatPlata(null);

@@ -353,10 +353,7 @@ namespace WinSal.Tests
             Action<Type, string, object, object> fill = (manager, method, declaration, c2) =>
             {
                 // 10, 20, ... 160 in C2_21, C2_22, C2_24, C2_26, ... C2_56: 40 + 80 + 120 + 160.
-                var args = new List<object> { declaration, 0m, 0m };
-                args.AddRange(Enumerable.Range(1, 16).Select(i => (object)(i * 10m)));
-                args.Add(0m);
-                manager.GetMethods(BindingFlags.NonPublic | BindingFlags.Static).Single(m => m.Name == method && m.GetParameters().Length == args.Count).Invoke(null, args.ToArray());
+                DeclarationFixture.FillC2(manager, method, declaration, i => i >= 3 && i <= 18 ? (i - 2) * 10m : 0m);
                 totals.Add(manager.Name + " " + c2.GetType().GetProperty("C2_T6").GetValue(c2) + "/" + c2.GetType().GetProperty("C2_10").GetValue(c2));
             };
             var d208 = new WinSal.Classes.Core.d_112.v2_08.declaratieUnica_2_08 { angajator = new WinSal.Classes.Core.d_112.v2_08.AngajatorType { angajatorB = new WinSal.Classes.Core.d_112.v2_08.AngajatorBType(), angajatorC2 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC2Type(), angajatorC3 = new WinSal.Classes.Core.d_112.v2_08.AngajatorC3Type() } };
@@ -377,12 +374,6 @@ namespace WinSal.Tests
         public void The210InsuredWithAnEmployerPaidCertificateIsDeclaredInSectionB()
         {
             fixture.SelectWorkingMonth();
-            var setariManager = new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager();
-            WinSal.Classes.DataMapper.SystemParameters.SetareGeneralaRow setari = setariManager.Select();
-            decimal? tarif = setari.TarifDeRisc;
-            setari.TarifDeRisc = 0.5m;
-            setariManager.UpSert(setari);
-            WinSal.Classes.Core.MultiSDF.MultiSDFManager.LoadSetariGenerale();
             // A new school's file has no medical-leave types (they come by update): one is put there.
             var tip = new Compute.TipuriCMRow { CodIndemnizatie = "01", CodMedicalLegislatie = "01", Denumire = "Boală obişnuită", TipCM = 1, Procent = 75m, ValabilDeLa = new DateTime(2018, 1, 1), IsActive = true };
             new WinSal.Classes.Core.CM.TipuriCMManager().Insert(tip);
@@ -406,7 +397,7 @@ namespace WinSal.Tests
 
                 manager.GetMethod("GenerareListaAsiguratiSenat", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { declaratie, new List<Compute.StatPlataDetaliiRow> { linie },
                     new List<Compute.Row.StatPlata.AlteDrepturiRow>(), new List<Compute.StatPlataDetaliiSursaFinantareRow>(), new[] { certificat }, 21 });
-                WinSal.Classes.Core.d_112.v2_10.Declaratia112Manager_2_10.FillAnexa11FromAnexa12(declaratie, out _);
+                DeclarationFixture.WithRiskRate(() => WinSal.Classes.Core.d_112.v2_10.Declaratia112Manager_2_10.FillAnexa11FromAnexa12(declaratie, out _));
 
                 WinSal.Classes.Core.d_112.v2_10.AsiguratType asigurat = declaratie.dUnica.asigurat[0];
                 Assert.True(asigurat.asiguratA == null && asigurat.asiguratB1 != null);
@@ -418,9 +409,6 @@ namespace WinSal.Tests
                 WinSalUtils.ISqlWrapper wrapper = new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
                 new WinSal.Classes.Core.DataAccess(wrapper).Delete("TipuriCM", "IdTip", tip.IdTip);
                 wrapper.CloseConnection();
-                setari.TarifDeRisc = tarif;
-                setariManager.UpSert(setari);
-                WinSal.Classes.Core.MultiSDF.MultiSDFManager.LoadSetariGenerale();
             }
         }
 
