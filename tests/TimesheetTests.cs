@@ -77,6 +77,43 @@ namespace WinSal.Tests
             AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
         }
 
+        // Stat plată › Detalii on a line whose post has no grid step stored (a NULL step id): its
+        // Încadrare tab's "Vechime neîntreruptă" box is cleared with no error.
+        [Fact]
+        public void TheUninterruptedSeniorityBoxIsClearedOnAPostWithNoStep()
+        {
+            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
+            tab.GenerareStatPlata();
+            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
+            Assert.True(plata != null, answers.Report());
+            var date = new WinSal.Classes.Core.DataAccess(new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true));
+            date.ExecuteNonQuery("UPDATE EduSal_StatPlataIncadrari SET IdNomGradatie = NULL WHERE IDStatPlata = @Id", new Dictionary<string, object> { ["@Id"] = plata.IDStatPlata });
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+            tab.UpdateControls(true);
+            System.Exception eroare = null;
+            answers.On<FrmPersoaneEditStatPlata>(form =>
+            {
+                try
+                {
+                    Control incadrare = DeclarationFixture.Field<Control>(DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaIncadrareContainer>().Single(), "ucIncadrari1");
+                    CheckBox vechime = DeclarationFixture.Field<CheckBox>(incadrare, "chkVechimeNeintrerupta");
+                    vechime.Checked = false;
+                }
+                catch (System.Exception e)
+                {
+                    eroare = e;
+                }
+                finally
+                {
+                    DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
+                }
+            });
+
+            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
+
+            Assert.True(eroare == null && answers.Errors.Count == 0, eroare + " | " + answers.Report());
+        }
+
         // The leave days and allowance of the post's "Valori realizate" tab as a user sees them: each
         // box visible there, within the tab's scrolled area and not under the designer's group box.
         private static decimal[] ConcediuAratat(FrmPersoaneEditStatPlata form)

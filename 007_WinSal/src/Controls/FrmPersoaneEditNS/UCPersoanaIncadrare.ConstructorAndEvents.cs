@@ -573,7 +573,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
           void OnGrilaDidacticaSchimbata(object b ,EventArgs e)
         {
-            this.idGradatie = (this.currentRow == null) ? 0 : this.currentRow.IdNomGradatie.Value;
+            this.idGradatie = (this.currentRow == null) ? 0 : this.currentRow.IdNomGradatie.GetValueOrDefault();
             this.CalculSalariuGrilaDidactic(this.idGradatie);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
