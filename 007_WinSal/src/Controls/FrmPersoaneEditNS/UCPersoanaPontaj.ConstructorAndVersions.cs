@@ -166,6 +166,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // controls that the chosen version created.
             CoreUtil.SetTextBoxTextChangedEvent(txtZileLucrate, new EventHandler(txtZileLucrate_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileCO, new EventHandler(txtZileCO_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileCOArt30, new EventHandler(txtZileCOArt30_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileCM, new EventHandler(txtZileCM_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileCFP, new EventHandler(txtZileCFP_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileNemotivate, new EventHandler(txtZileNemotivate_TextChanged));
@@ -288,6 +289,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if (HasCOPanel)
                 CalculeazaCONeefectuat(ReadPontaj());
             SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileConcediuDeOdihna));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtZileCOArt30_TextChanged(object sender, EventArgs e)
+        {
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileConcediuDeOdihnaArt30));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileCM_TextChanged(object sender, EventArgs e)

@@ -257,8 +257,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         private void SetPontajDecNrZileConcediuDeOdihnaArt30(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeOdihna((int)txtZileCOArt30.DecimalValue, pontajEditManager.TipContract);
-            CoreUtil.SetValueToDecimalTextBox(txtOreCOArt30, b.OreConcediuDeOdihna);
+            b.SetZileSiOreConcediuDeOdihnaArt30((int)txtZileCOArt30.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(txtOreCOArt30, b.OreConcediuDeOdihnaArt30);
         }
 
         private void SetPontajDecNrZileConcediuDeOdihnaEvSpec(PontajRow b)
