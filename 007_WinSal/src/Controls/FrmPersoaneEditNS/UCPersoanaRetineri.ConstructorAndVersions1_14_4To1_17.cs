@@ -100,10 +100,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.isSettingValues = true;
 			StatPlataDetaliiEditManager editDate = (StatPlataDetaliiEditManager)editDatePers;
 			StatPlataDetaliiRow spdRow = editDate.StatDetaliu;
-			// This assignment dereferences spdRow before the null check below, so a null
-			// StatDetaliu throws here rather than skipping the load.
-			spdRow.IDNomCategorieAngajare = editDate.Incadrarea.IDNomCategorieAngajare;
 			if (spdRow != null) {
+				spdRow.IDNomCategorieAngajare = editDate.Incadrarea.IDNomCategorieAngajare;
 				this.txtSindicat.DecimalValue = spdRow.Sindicat.Value;
 				this.txtSindicatNedeductibil.DecimalValue = spdRow.SindicatNedeductibil.Value;
 				this.txtPensieAlimentara.DecimalValue = spdRow.PensieAlimentara.Value;
