@@ -254,6 +254,7 @@ namespace WinSal.Controls
             this.ValoriRealizate.OkToUpdateCMFNUASS = true;
             this.ValoriRealizate.Size = new Size(975, 622);
             this.ValoriRealizate.TabIndex = 1;
+            this.ValoriRealizate.RecalculareEvent += new EventHandler(this.ucvrCMFaIncidente1_RecalculareEvent);
             // 
             // UCValoriRealizateFunctie
             // 
