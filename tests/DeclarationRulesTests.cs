@@ -444,5 +444,35 @@ namespace WinSal.Tests
             }
             return marked;
         }
+
+        // 2.21 employer annex, section G: the user fills the G grid's first row under its column
+        // headers; reading the form declares each value in its own field (the date as yyyy-MM-dd).
+        [Fact]
+        public void The221EmployerAnnexReadsTheGRowUnderItsHeaders()
+        {
+            using (var annex = new WinSal.Controls.d_112.v2_21.UC_112_Anexa1_1_Angajator_2_21())
+            {
+                annex.SetFormData(new WinSal.Classes.Core.d_112.v2_21.DataMapper.Declaratie112Edusal_2_21(new WinSal.Classes.Core.d_112.v2_21.declaratieUnica_2_21()), fixture.IdStatPlata);
+                var grid = DeclarationFixture.Field<DataGridView>(annex, "dgv_angajatorG");
+                // Deceased's CNP and name, certificate, its date, beneficiary's CNP and name, amount.
+                var typed = new List<string[]> { new[] { "CNP/C.F.", "1800101123456" }, new[] { "Nume sau denumire", "Ion Pop" }, new[] { "Ser# & Nr", "AB 123" },
+                    new[] { "Data", "2026-11-05" }, new[] { "CNP/C.F.", "2800101123456" }, new[] { "Nume sau denumire", "Ana Pop" }, new[] { "Cuantum", "500" } };
+                var expected = typed.Select(t => t[1]).ToArray();
+                int row = grid.Rows.Add();
+                foreach (DataGridViewColumn column in grid.Columns)
+                {
+                    string[] entry = typed.FirstOrDefault(t => t[0] == column.HeaderText);
+                    if (entry != null)
+                    {
+                        grid.Rows[row].Cells[column.Index].Value = entry[1];
+                        typed.Remove(entry);
+                    }
+                }
+                var read = new WinSal.Classes.Core.d_112.v2_21.DataMapper.Declaratie112Edusal_2_21(new WinSal.Classes.Core.d_112.v2_21.declaratieUnica_2_21 { angajator = new WinSal.Classes.Core.d_112.v2_21.AngajatorType() });
+                annex.ReadFormData(read);
+                var g = read.dUnica.angajator.angajatorG;
+                Assert.Equal(expected, new[] { g.cnp_d, g.den_d, g.nr_act_d, g.data_d, g.cnp_b, g.den_b, g.cuantum_d });
+            }
+        }
     }
 }

@@ -49,12 +49,13 @@ namespace WinSal.Controls.d_112.v2_21
             dgv_angajatorG.ReadOnly = false;
             dgv_angajatorG.EditMode = DataGridViewEditMode.EditOnEnter;
             dgv_angajatorG.Columns.Clear();
-            Util.AddColumn(dgv_angajatorG, "nr_act_d", "Ser# & Nr", 30, true, true);
-            Util.AddColumn(dgv_angajatorG, "otrZY6W0CLsJWuhxbQ", "Data", 250, true, true);
+            // The order of these seven columns is what PopulateAngajatorG reads as cells 0 to 6.
             Util.AddColumn(dgv_angajatorG, "cnp_b18RTLMJZVGIWKZXH8", "CNP/C.F.", 250, true, true);
             Util.AddColumn(dgv_angajatorG, "Kta4lmnbsChakPFSkX", "Nume sau denumire", 250, true, true);
-            Util.AddColumn(dgv_angajatorG, "XYLxGBCBBkQVirVQlA", "CNP/C.F.", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "nr_act_d", "Ser# & Nr", 30, true, true);
             Util.AddColumn(dgv_angajatorG, "data_d", "Data", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "XYLxGBCBBkQVirVQlA", "CNP/C.F.", 250, true, true);
+            Util.AddColumn(dgv_angajatorG, "otrZY6W0CLsJWuhxbQ", "Nume sau denumire", 250, true, true);
             Util.AddColumn(dgv_angajatorG, "cuantum_d", "Cuantum", 250, true, true);
 
             // The employer section can be absent on a new declaration. In that case the fields
