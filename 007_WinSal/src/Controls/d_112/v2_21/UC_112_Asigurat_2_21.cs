@@ -528,8 +528,8 @@ namespace WinSal.Controls.d_112.v2_21
                     btn_remove_SectiuneaB1.Enabled = false;
                     btn_editRow_SectiuneaB1.Enabled = false;
                 }
-                // B6 and B6.1 become editable only while rows remain.
-                ActualizeazaStareSectiuni((gridSectiuneaB1.Rows.Count > 0));
+                // B6 and B6.1 stay disabled while rows remain and become editable once the grid is empty.
+                ActualizeazaStareSectiuni((gridSectiuneaB1.Rows.Count == 0));
                 gridSectiuneaB1.Refresh();
                 gridSectiuneaB1.Focus();
             }
