@@ -117,7 +117,7 @@ namespace WinSal.Controls.d_112.v2_30 {
             if (_A_sal1 != null) {
                 secA.A_sal1 = _A_sal1;
             }
-            if (_A_sal1 != null) {
+            if (_A_sal2 != null) {
                 secA.A_sal2 = _A_sal2;
             }
             asigurat.asiguratA = secA;
