@@ -77,8 +77,8 @@ namespace WinSal.Tests
             AssertTotal(plata, "Ionescu", 5000m, 1250m, 500m, 283m, 2967m, 2967m);
         }
 
-        // Stat plată › Detalii: 3 Art. 30 leave days typed on the Pontaj tab take 3 of the month's 23
-        // worked days and show their 24 hours in the Art. 30 hours box; the annual leave stays 0.
+        // Stat plată › Detalii: 3 Art. 30 leave days and 2 study-leave days typed on the Pontaj tab take
+        // 5 of the month's 23 worked days and show their hours in their own boxes; the annual leave stays 0.
         [Fact]
         public void Article30LeaveTypedOnThePontajTabTakesItsDaysFromTheWorkedDays()
         {
@@ -96,7 +96,8 @@ namespace WinSal.Tests
                     UCPersoanaPontajContainer container = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaPontajContainer>().Single();
                     UCPersoanaPontaj pontaj = (UCPersoanaPontaj)DeclarationFixture.Field<TabControl>(container, "tabPontaj").TabPages[0].Controls[0];
                     DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileCOArt30").Text = "3";
-                    zile = string.Join(" ", new[] { "txtZileLucrate", "txtOreLucrate", "txtZileCOArt30", "txtOreCOArt30", "txtZileCO", "txtOreCO" }.Select(nume => DeclarationFixture.Field<DecimalTextBox>(pontaj, nume).Text));
+                    DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileConcediuDeStudii").Text = "2";
+                    zile = string.Join(" ", new[] { "txtZileLucrate", "txtOreLucrate", "txtZileCOArt30", "txtOreCOArt30", "txtZileCO", "txtOreCO", "txtOreConcediuDeStudii" }.Select(nume => DeclarationFixture.Field<DecimalTextBox>(pontaj, nume).Text));
                 }
                 finally
                 {
@@ -106,7 +107,7 @@ namespace WinSal.Tests
 
             DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
 
-            Assert.True(zile == "20 160 3 24 0 0", zile + " | " + answers.Report());
+            Assert.True(zile == "18 144 3 24 0 0 16", zile + " | " + answers.Report());
         }
 
         // Stat plată › Detalii on a line whose post has no grid step stored (a NULL step id): its

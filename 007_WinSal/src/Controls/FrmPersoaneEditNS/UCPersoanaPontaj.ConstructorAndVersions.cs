@@ -167,6 +167,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             CoreUtil.SetTextBoxTextChangedEvent(txtZileLucrate, new EventHandler(txtZileLucrate_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileCO, new EventHandler(txtZileCO_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileCOArt30, new EventHandler(txtZileCOArt30_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileCOEvSpec, new EventHandler(txtZileCOEvSpec_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileConcediuDeStudii, new EventHandler(txtZileConcediuDeStudii_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileLibereMECS, new EventHandler(txtZileLibereMECS_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileLibereL19, new EventHandler(txtZileLibereL19_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileTelemunca, new EventHandler(decNrZileTelemunca_EditValueChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileCM, new EventHandler(txtZileCM_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileCFP, new EventHandler(txtZileCFP_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileNemotivate, new EventHandler(txtZileNemotivate_TextChanged));
@@ -294,6 +299,26 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private void txtZileCOArt30_TextChanged(object sender, EventArgs e)
         {
             SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileConcediuDeOdihnaArt30));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtZileCOEvSpec_TextChanged(object sender, EventArgs e)
+        {
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileConcediuDeOdihnaEvSpec));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtZileConcediuDeStudii_TextChanged(object sender, EventArgs e)
+        {
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileConcediuDeStudii));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtZileLibereMECS_TextChanged(object sender, EventArgs e)
+        {
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZilele19));
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void txtZileLibereL19_TextChanged(object sender, EventArgs e)
+        {
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileL19));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileCM_TextChanged(object sender, EventArgs e)
