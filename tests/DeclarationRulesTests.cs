@@ -472,6 +472,13 @@ namespace WinSal.Tests
                 annex.ReadFormData(read);
                 var g = read.dUnica.angajator.angajatorG;
                 Assert.Equal(expected, new[] { g.cnp_d, g.den_d, g.nr_act_d, g.data_d, g.cnp_b, g.den_b, g.cuantum_d });
+
+                // The declaration saved so is opened again and saved unchanged: its section G stays.
+                annex.SetFormData(read, fixture.IdStatPlata);
+                var again = new WinSal.Classes.Core.d_112.v2_21.DataMapper.Declaratie112Edusal_2_21(new WinSal.Classes.Core.d_112.v2_21.declaratieUnica_2_21 { angajator = new WinSal.Classes.Core.d_112.v2_21.AngajatorType() });
+                annex.ReadFormData(again);
+                g = again.dUnica.angajator.angajatorG;
+                Assert.Equal(expected, new[] { g?.cnp_d, g?.den_d, g?.nr_act_d, g?.data_d, g?.cnp_b, g?.den_b, g?.cuantum_d });
             }
         }
     }

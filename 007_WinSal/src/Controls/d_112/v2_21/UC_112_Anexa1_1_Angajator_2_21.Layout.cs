@@ -1719,9 +1719,8 @@ namespace WinSal.Controls.d_112.v2_21
             gridAntet = new DataGridView();
             gridAntet.Name = "gridAntet";
             pnlLayout.Controls.Add(gridAntet);
-            dgvAjutorDeces = new DataGridView();
-            dgvAjutorDeces.Name = "dgvAjutorDeces";
-            pnlLayout.Controls.Add(dgvAjutorDeces);
+            // The section G buttons and the load work on the grid that the read and the totals take.
+            dgvAjutorDeces = dgv_angajatorG;
             modifica_ajutorDeces = new Panel();
             modifica_ajutorDeces.Name = "modifica_ajutorDeces";
             pnlLayout.Controls.Add(modifica_ajutorDeces);
