@@ -381,5 +381,52 @@ namespace WinSal.Tests
                 wrapper.CloseConnection();
             }
         }
+
+        // The 1.06 window's employer annex (SetFormData as FrmDeclaratia112_1_06 calls it) holding
+        // two subsidies of one type (the subsidy list comes by update: one is stored meanwhile): a
+        // subsidy added, or the second one edited, through the subsidy dialog with the first one's
+        // type and amounts is refused as already there.
+        [Fact]
+        public void The106AnnexRefusesASubsidyItAlreadyHolds()
+        {
+            fixture.SelectWorkingMonth();
+            var d = new V106.declaratieUnica_1_06 { angajator = new V106.AngajatorType { angajatorC5 = new[]
+            {
+                new V106.AngajatorC5Type { C5_subv = 1, C5_subvSpecified = true, C5_recuperat = "100", C5_restituit = "50" },
+                new V106.AngajatorC5Type { C5_subv = 1, C5_subvSpecified = true, C5_recuperat = "200", C5_restituit = "50" },
+            } } };
+            var wrapper = new SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true);
+            wrapper.ExecuteNonQuery("INSERT INTO NomScutiri112 (IDNom, Valoare) VALUES (1, 'Scutire')");
+            try
+            {
+                using (var form = new Form())
+                using (var dialogs = new Dialogs())
+                {
+                    var annex = new WinSal.Controls.d_112.v1_06.UC_112_Anexa1_1_Angajator();
+                    form.Controls.Add(annex);
+                    annex.SetFormData(new V106.DataMapper.Declaratie112Edusal_1_06(d), fixture.IdStatPlata);
+                    form.Show();
+                    var grid = DeclarationFixture.Field<DataGridView>(annex, "dgvSubv");
+                    dialogs.On<WinSal.Forms.d_112.v1_06.FormSubventii>(subventie =>
+                    {
+                        DeclarationFixture.Field<UCDropDownList>(subventie, "ddlTipScutire").SelectedValue = 1;
+                        DeclarationFixture.Field<TextBox>(subventie, "tbSumaScutire").Text = "100";
+                        DeclarationFixture.Field<TextBox>(subventie, "tbSumaPlata").Text = "50";
+                        DeclarationFixture.Field<SalButton>(subventie, "btnSave").PerformClick();
+                    });
+                    DeclarationFixture.Field<SalButton>(annex, "btnAdaugaSubventii").PerformClick();
+                    grid.CurrentCell = grid.Rows[1].Cells[1];
+                    DeclarationFixture.Field<SalButton>(annex, "btnModificaSubventii").PerformClick();
+
+                    Assert.True(grid.Rows.Count == 2 && (string)grid.Rows[1].Cells[2].Value == "200" && dialogs.Messages.Count(m => m.Contains("Inregistrarea exista")) == 2, dialogs.Report());
+                }
+            }
+            finally
+            {
+                wrapper.ExecuteNonQuery("DELETE FROM NomScutiri112 WHERE IDNom = 1");
+                wrapper.CloseConnection();
+            }
+        }
+
     }
 }

@@ -26,9 +26,9 @@ namespace WinSal.Controls.d_112.v1_06
                         // columns 0, 2 and 3. Column 1 is not part of the check.
                         if (dgvSubv.Rows.Cast<DataGridViewRow>().Any(
                                 x =>
-                                    x.Cells[0].FormattedValue == datasub[0] &&
-                                    x.Cells[2].FormattedValue == datasub[2] &&
-                                    x.Cells[3].FormattedValue == datasub[3]))
+                                    Convert.ToString(x.Cells[0].FormattedValue) == Convert.ToString(datasub[0]) &&
+                                    Convert.ToString(x.Cells[2].FormattedValue) == Convert.ToString(datasub[2]) &&
+                                    Convert.ToString(x.Cells[3].FormattedValue) == Convert.ToString(datasub[3])))
                         {
                             BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Atentie, "Atentie", "Inregistrarea exista");
                             return;
@@ -66,7 +66,7 @@ namespace WinSal.Controls.d_112.v1_06
                     // The row being edited is excluded, so saving it with its own key values
                     // unchanged does not count as a duplicate.
                     if (dgvSubv.Rows.Cast<DataGridViewRow>().Where(x => x != dgv)
-                        .Any(x => x.Cells[0].FormattedValue == datasub[0] && x.Cells[2].FormattedValue == datasub[2] && x.Cells[3].FormattedValue == datasub[3]))
+                        .Any(x => Convert.ToString(x.Cells[0].FormattedValue) == Convert.ToString(datasub[0]) && Convert.ToString(x.Cells[2].FormattedValue) == Convert.ToString(datasub[2]) && Convert.ToString(x.Cells[3].FormattedValue) == Convert.ToString(datasub[3])))
                     {
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Atentie, "Atentie", "Inregistrarea exista");
                         return;
