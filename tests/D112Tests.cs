@@ -428,5 +428,41 @@ namespace WinSal.Tests
             }
         }
 
+        // The 1.06 insured-person window (FrmAsigurat, made on an insured person of annex 1.2 as
+        // its edit button makes it) declared through sections B1 and D: after one of two B1 rows
+        // and one of two D rows are deleted, section A stays locked and the save keeps the
+        // remaining B1 and D rows.
+        [Fact]
+        public void The106InsuredKeepsSectionsBAfterOneB1AndOneDRowAreDeleted()
+        {
+            fixture.SelectWorkingMonth();
+            var asigurat = new V106.DataMapper.AsiguratEduSALItem_1_6(new V106.AsiguratType
+            {
+                idAsig = "1", cnpAsig = "2800101123457", numeAsig = "Dinu", prenAsig = "Ana", dataAng = "01.01.2020",
+                Items = new object[]
+                {
+                    new V106.AsiguratB1Type { B1_1 = 3, B1_4 = 1, B1_6 = "10" },
+                    new V106.AsiguratB1Type { B1_1 = 3, B1_4 = 2, B1_6 = "11" },
+                    new V106.AsiguratDType { D_1 = "A", D_2 = "1" },
+                    new V106.AsiguratDType { D_1 = "B", D_2 = "2" },
+                },
+            });
+            using (var answers = new DefaultAnswers())
+            using (var window = new WinSal.Forms.d_112.v1_06.FrmAsigurat(asigurat))
+            {
+                window.Show();
+                var editor = DeclarationFixture.Field<WinSal.Controls.d_112.v1_06.UC_112_FrmAsigurat>(window, "UC_112_FrmAsigurat1");
+                foreach (var (grid, delete) in new[] { ("dgvB1", "btnDeleteB1"), ("dgvD", "btnDeleteD") })
+                {
+                    var rows = DeclarationFixture.Field<DataGridView>(editor, grid);
+                    rows.CurrentCell = rows.Rows[0].Cells[0];
+                    DeclarationFixture.Field<SalButton>(editor, delete).PerformClick();
+                }
+                DeclarationFixture.Field<SalButton>(editor, "btnSave").PerformClick();
+
+                var saved = window.Tag as V106.DataMapper.AsiguratEduSALItem_1_6;
+                Assert.True(saved != null && saved.A == null && saved.B1.Single().B1_4 == 2 && saved.D.Single().D_1 == "B", answers.Report());
+            }
+        }
     }
 }

@@ -537,10 +537,9 @@ namespace WinSal.Controls.d_112.v1_06
                 dgvB1.Rows.Remove(dgvB1.CurrentRow);
                 if (dgvB1.Rows.Count == 0)
                     iii8GNliTrO.Enabled = lml8GVtY9UL.Enabled = false;
-                // Section A is enabled again only while B1 rows remain. When the last row is
-                // deleted, Section A stays locked. That follows from this argument, so change it
-                // with care.
-                EnableControls(dgvB1.Rows.Count > 0);
+                // Section A stays locked while B1 rows remain and is enabled again when the last
+                // row is deleted, as adding the first row locked it.
+                EnableControls(dgvB1.Rows.Count == 0);
                 errorManager.RemoveErrors();
                 dgvB1.Refresh();
                 dgvB1.Focus();
@@ -605,7 +604,7 @@ namespace WinSal.Controls.d_112.v1_06
                     IZo8Gqaf3KB.Enabled = TKE8GRC5fwP.Enabled = false;
                 // This is based on the B1 grid, not the D grid. Deleting D rows leaves the lock
                 // state as the B1 rows dictate.
-                EnableControls(dgvB1.Rows.Count > 0);
+                EnableControls(dgvB1.Rows.Count == 0);
                 errorManager.RemoveErrors();
             }
         }
