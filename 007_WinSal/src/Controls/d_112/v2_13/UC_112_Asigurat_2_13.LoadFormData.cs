@@ -98,7 +98,7 @@ namespace WinSal.Controls.d_112.v2_13
                     this.btnStergeD.Enabled = false;
                     this.btnModificaD.Enabled = false;
                 }
-                this.SetEnabledControlsSectA(this.dgv_B1.Rows.Count > 0);
+                this.SetEnabledControlsSectA(this.dgv_B1.Rows.Count == 0);
                 this.errorManager.RemoveErrors();
             }
         }
