@@ -464,5 +464,34 @@ namespace WinSal.Tests
                 Assert.True(saved != null && saved.A == null && saved.B1.Single().B1_4 == 2 && saved.D.Single().D_1 == "B", answers.Report());
             }
         }
+
+        // The 1.18 employer annex (SetFormData as FrmDeclaratia112_1_18 calls it): two secondary
+        // offices added one after the other through the office dialog both stand in its grid.
+        [Fact]
+        public void The118AnnexTakesASecondSecondaryOffice()
+        {
+            fixture.SelectWorkingMonth();
+            // The 1.18 annex takes the program's culture (Program.Main sets it).
+            SelneRia.Cache.RunningCultureName = System.Threading.Thread.CurrentThread.CurrentCulture;
+            using (var form = new Form())
+            using (var answers = new DefaultAnswers())
+            {
+                var annex = new WinSal.Controls.d_112.v1_18.UC_112_Anexa1_1_Angajator_1_18();
+                form.Controls.Add(annex);
+                annex.SetFormData(new V118.DataMapper.Declaratie112Edusal_1_18(new V118.declaratieUnica_1_18()), fixture.IdStatPlata);
+                form.Show();
+                foreach (string cod in new[] { "101", "102" })
+                {
+                    answers.On<WinSal.Forms.d_112.v1_18.FrmSediiSecundare_1_18>(sediu =>
+                    {
+                        DeclarationFixture.Field<TextBox>(sediu, "nrIdentificareTextBox").Text = cod;
+                        DeclarationFixture.Field<TextBox>(sediu, "nrCusTextBox").Text = "1";
+                        DeclarationFixture.Field<SalButton>(sediu, "btnSalveaza").PerformClick();
+                    });
+                    DeclarationFixture.Field<SalButton>(annex, "btnAdaugaSediu").PerformClick();
+                }
+                Assert.True(DeclarationFixture.Field<DataGridView>(annex, "dgvSediiSecundare").Rows.Count == 2, answers.Report());
+            }
+        }
     }
 }

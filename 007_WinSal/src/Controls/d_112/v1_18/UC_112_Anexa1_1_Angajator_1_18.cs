@@ -330,11 +330,9 @@ namespace WinSal.Controls.d_112.v1_18
                     if (frmSubventii.ShowDialog() == DialogResult.OK)
                     {
                         var dataSubventii = frmSubventii.GetFormData();
-                        // A subsidy code must be unique in column 0. Both the cell value and
-                        // dataSubventii[0] must be boxed ints, or the cast throws
-                        // InvalidCastException, which the catch below logs and shows as a generic
-                        // error.
-                        if (dgvSubventiiGranterAP.Rows.Cast<DataGridViewRow>().Any(a => (int)a.Cells[0].Value == (int)dataSubventii[0]))
+                        // A subsidy code must be unique in column 0. The codes are compared as
+                        // text, as a loaded row holds its code as text and the dialog as a number.
+                        if (dgvSubventiiGranterAP.Rows.Cast<DataGridViewRow>().Any(a => Convert.ToString(a.Cells[0].Value) == Convert.ToString(dataSubventii[0])))
                         {
                             // On a duplicate code the dialog result is discarded and the grid is
                             // left unchanged.
@@ -377,9 +375,8 @@ namespace WinSal.Controls.d_112.v1_18
                 {
                     var dataSubventii = frmSubventii.GetFormData();
                     // Reject the new code only when another row already holds it, so the row being
-                    // edited may keep its own code. Both sides are unboxed as int, so a cell or
-                    // form value of any other type throws here, and this handler has no catch.
-                    if (dgvSubventiiGranterAP.Rows.Cast<DataGridViewRow>().Where(a => (int)a.Cells[0].Value == (int)dataSubventii[0]).Any(a => a != subventii))
+                    // edited may keep its own code. Both sides are compared as text.
+                    if (dgvSubventiiGranterAP.Rows.Cast<DataGridViewRow>().Where(a => Convert.ToString(a.Cells[0].Value) == Convert.ToString(dataSubventii[0])).Any(a => a != subventii))
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent, WinSal.Resources.Mesaje.EroareValidareDate);
                         return;
@@ -425,9 +422,9 @@ namespace WinSal.Controls.d_112.v1_18
                     {
                         var dataSediu = frmSediu.GetFormData();
                         // A secondary office code is unique in column 1, not column 0, because
-                        // column 0 holds the row's ordinal. As with subsidies, both values must be
-                        // boxed ints for the cast to succeed.
-                        if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Any(a => (int)a.Cells[1].Value == (int)dataSediu[0]))
+                        // column 0 holds the row's ordinal. As with subsidies, the codes are
+                        // compared as text (the dialog gives them as text).
+                        if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Any(a => Convert.ToString(a.Cells[1].Value) == Convert.ToString(dataSediu[0])))
                         {
                             EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent2, WinSal.Resources.Mesaje.RepetareSediu);
                             return;
@@ -465,7 +462,7 @@ namespace WinSal.Controls.d_112.v1_18
 
                     // Only another row with the same code is rejected, so saving an office with
                     // its unchanged code succeeds.
-                    if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Where(a => (int)a.Cells[1].Value == (int)dataSubventii[0]).Any(a => a != sediu))
+                    if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Where(a => Convert.ToString(a.Cells[1].Value) == Convert.ToString(dataSubventii[0])).Any(a => a != sediu))
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent2, WinSal.Resources.Mesaje.RepetareSediu);
                         return;
