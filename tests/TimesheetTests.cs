@@ -30,12 +30,7 @@ namespace WinSal.Tests
         [Fact]
         public void AnnualLeaveTypedOnThePontajTabIsSavedWithItsAllowance()
         {
-            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
-            tab.GenerareStatPlata();
-            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
-            Assert.True(plata != null, answers.Report());
-            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
-            tab.UpdateControls(true);
+            StatePlataRow plata = GenereazaStatPlata();
             DataGridView grid = DeclarationFixture.Field<DataGridView>(tab, "DataGridViewStatePlata");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[new PersoaneSchema().Nume.ColumnName].Value == "Popescu").Cells[1];
             string zile = null;
@@ -82,30 +77,16 @@ namespace WinSal.Tests
         [Fact]
         public void Article30LeaveTypedOnThePontajTabTakesItsDaysFromTheWorkedDays()
         {
-            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
-            tab.GenerareStatPlata();
-            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
-            Assert.True(plata != null, answers.Report());
-            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
-            tab.UpdateControls(true);
+            GenereazaStatPlata();
             string zile = null;
-            answers.On<FrmPersoaneEditStatPlata>(form =>
+            InEditor(form =>
             {
-                try
-                {
-                    UCPersoanaPontajContainer container = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaPontajContainer>().Single();
-                    UCPersoanaPontaj pontaj = (UCPersoanaPontaj)DeclarationFixture.Field<TabControl>(container, "tabPontaj").TabPages[0].Controls[0];
-                    DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileCOArt30").Text = "3";
-                    DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileConcediuDeStudii").Text = "2";
-                    zile = string.Join(" ", new[] { "txtZileLucrate", "txtOreLucrate", "txtZileCOArt30", "txtOreCOArt30", "txtZileCO", "txtOreCO", "txtOreConcediuDeStudii" }.Select(nume => DeclarationFixture.Field<DecimalTextBox>(pontaj, nume).Text));
-                }
-                finally
-                {
-                    DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
-                }
+                UCPersoanaPontajContainer container = DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaPontajContainer>().Single();
+                UCPersoanaPontaj pontaj = (UCPersoanaPontaj)DeclarationFixture.Field<TabControl>(container, "tabPontaj").TabPages[0].Controls[0];
+                DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileCOArt30").Text = "3";
+                DeclarationFixture.Field<DecimalTextBox>(pontaj, "txtZileConcediuDeStudii").Text = "2";
+                zile = string.Join(" ", new[] { "txtZileLucrate", "txtOreLucrate", "txtZileCOArt30", "txtOreCOArt30", "txtZileCO", "txtOreCO", "txtOreConcediuDeStudii" }.Select(nume => DeclarationFixture.Field<DecimalTextBox>(pontaj, nume).Text));
             });
-
-            DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
 
             Assert.True(zile == "18 144 3 24 0 0 16", zile + " | " + answers.Report());
         }
@@ -115,36 +96,53 @@ namespace WinSal.Tests
         [Fact]
         public void TheUninterruptedSeniorityBoxIsClearedOnAPostWithNoStep()
         {
-            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
-            tab.GenerareStatPlata();
-            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
-            Assert.True(plata != null, answers.Report());
+            StatePlataRow plata = GenereazaStatPlata();
             var date = new WinSal.Classes.Core.DataAccess(new WinSalUtils.SqlCEWrapper(Constants.DATABASE_FILENAME, string.Empty, true, true));
             date.ExecuteNonQuery("UPDATE EduSal_StatPlataIncadrari SET IdNomGradatie = NULL WHERE IDStatPlata = @Id", new Dictionary<string, object> { ["@Id"] = plata.IDStatPlata });
-            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
-            tab.UpdateControls(true);
             System.Exception eroare = null;
-            answers.On<FrmPersoaneEditStatPlata>(form =>
+            InEditor(form =>
             {
                 try
                 {
                     Control incadrare = DeclarationFixture.Field<Control>(DeclarationFixture.Field<List<IPersonControl>>(form, "personControls").OfType<UCPersoanaIncadrareContainer>().Single(), "ucIncadrari1");
-                    CheckBox vechime = DeclarationFixture.Field<CheckBox>(incadrare, "chkVechimeNeintrerupta");
-                    vechime.Checked = false;
+                    DeclarationFixture.Field<CheckBox>(incadrare, "chkVechimeNeintrerupta").Checked = false;
                 }
                 catch (System.Exception e)
                 {
                     eroare = e;
+                }
+            });
+
+            Assert.True(eroare == null && answers.Errors.Count == 0, eroare + " | " + answers.Report());
+        }
+
+        // Generare stat plată on the month; the statement it makes is shown on the Stat plată tab.
+        private StatePlataRow GenereazaStatPlata()
+        {
+            answers.On<FrmStatPlataCreate>(form => DeclarationFixture.Field<SalButton>(form, "btnOK").PerformClick());
+            tab.GenerareStatPlata();
+            StatePlataRow plata = new StatePlataManager().SelectWorkingItem(month.IdStatPersonal, null);
+            Assert.True(plata != null, answers.Report());
+            Globals.SetStatPlata(new StatePlataManager().Select(plata.IDStatPlata));
+            tab.UpdateControls(true);
+            return plata;
+        }
+
+        // Detalii on the selected line: the action on the pay-line editor, then its Renunţă.
+        private void InEditor(System.Action<FrmPersoaneEditStatPlata> action)
+        {
+            answers.On<FrmPersoaneEditStatPlata>(form =>
+            {
+                try
+                {
+                    action(form);
                 }
                 finally
                 {
                     DeclarationFixture.Field<Button>(form, "btnAnuleaza").PerformClick();
                 }
             });
-
             DeclarationFixture.Field<SalButton>(tab, "SalButtonDetalii").PerformClick();
-
-            Assert.True(eroare == null && answers.Errors.Count == 0, eroare + " | " + answers.Report());
         }
 
         // The leave days and allowance of the post's "Valori realizate" tab as a user sees them: each
